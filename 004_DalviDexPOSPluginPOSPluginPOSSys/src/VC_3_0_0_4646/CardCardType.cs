@@ -1,0 +1,23 @@
+namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/POS_Core.BusinessRules.Cards")]
+    public enum CardCardType {
+        
+        AmericanExpress,
+        
+        Diners,
+        
+        JBC,
+        
+        MasterCard,
+        
+        PayPak,
+        
+        Visa,
+
+        CreditDebit,
+
+        Other,
+    }
+}

@@ -1,0 +1,76 @@
+namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExtendedData[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwPropertyBase))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemGroup[]))]
+    public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted;
+        
+        public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted;
+        
+        public event GetUserNameCompletedEventHandler GetUserNameCompleted;
+        
+        public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted;
+        
+        public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted;
+        
+        public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted;
+        
+        public event GetUsersCompletedEventHandler GetUsersCompleted;
+        
+        public event GetTablesCompletedEventHandler GetTablesCompleted;
+        
+        public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted;
+        
+        public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted;
+        
+        public event DisableServicebusCompletedEventHandler DisableServicebusCompleted;
+        
+        public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted;
+        
+        public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted;
+        
+        public event LoginCompletedEventHandler LoginCompleted;
+        
+        public event LogoutCompletedEventHandler LogoutCompleted;
+        
+        public event GetLicenseIDCompletedEventHandler GetLicenseIDCompleted;
+        
+        public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted;
+        
+        public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted;
+        
+        public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
+        
+        public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
+        
+        public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
+        
+        public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
+        
+        public event GetDataCompletedEventHandler GetDataCompleted;
+        
+        public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
+        
+        public event GetMessagesCompletedEventHandler GetMessagesCompleted;
+        
+        public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
+        
+        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
+        
+        public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
+        
+        public event GetVersionCompletedEventHandler GetVersionCompleted;
+    }
+}

@@ -1,0 +1,159 @@
+#pragma warning disable 1591
+
+namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284 {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml.Schema;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
+    public class LoyaltyTicketTypeRuleEvaluation : DataObject {
+        
+        private int evaluatedDetailIDField;
+        
+        private bool evaluatedDetailIDFieldSpecified;
+        
+        private string evaluatedDetailItemField;
+        
+        private decimal grossPriceEachField;
+        
+        private bool grossPriceEachFieldSpecified;
+        
+        private decimal netPriceEachField;
+        
+        private bool netPriceEachFieldSpecified;
+        
+        private LoyaltyProviderRuleEvaluation[] providerRuleEvaluationsField;
+        
+        private decimal quantityField;
+        
+        private bool quantityFieldSpecified;
+        
+        private LoyaltyTypeRule ruleField;
+        
+        /// <remarks/>
+        public int EvaluatedDetailID {
+            get {
+                return this.evaluatedDetailIDField;
+            }
+            set {
+                this.evaluatedDetailIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EvaluatedDetailIDSpecified {
+            get {
+                return this.evaluatedDetailIDFieldSpecified;
+            }
+            set {
+                this.evaluatedDetailIDFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EvaluatedDetailItem {
+            get {
+                return this.evaluatedDetailItemField;
+            }
+            set {
+                this.evaluatedDetailItemField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal GrossPriceEach {
+            get {
+                return this.grossPriceEachField;
+            }
+            set {
+                this.grossPriceEachField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GrossPriceEachSpecified {
+            get {
+                return this.grossPriceEachFieldSpecified;
+            }
+            set {
+                this.grossPriceEachFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal NetPriceEach {
+            get {
+                return this.netPriceEachField;
+            }
+            set {
+                this.netPriceEachField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NetPriceEachSpecified {
+            get {
+                return this.netPriceEachFieldSpecified;
+            }
+            set {
+                this.netPriceEachFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public LoyaltyProviderRuleEvaluation[] ProviderRuleEvaluations {
+            get {
+                return this.providerRuleEvaluationsField;
+            }
+            set {
+                this.providerRuleEvaluationsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal Quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool QuantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public LoyaltyTypeRule Rule {
+            get {
+                return this.ruleField;
+            }
+            set {
+                this.ruleField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

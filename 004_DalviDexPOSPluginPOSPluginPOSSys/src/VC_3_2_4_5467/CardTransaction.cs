@@ -1,0 +1,945 @@
+namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
+    public partial class CardTransaction : DataObject {
+        
+        private string accountType_EnumStringField;
+        
+        private string additionalDataField;
+        
+        private string authCodeField;
+        
+        private bool balanceAmountReturnedField;
+        
+        private bool balanceAmountReturnedFieldSpecified;
+        
+        private string batchErrorRawDataField;
+        
+        private string cardMemberField;
+        
+        private string cardTransactionType_StringField;
+        
+        private string cardTransactionVerb_StringField;
+        
+        private int connectDurationField;
+        
+        private bool connectDurationFieldSpecified;
+        
+        private bool connectSuccessField;
+        
+        private bool connectSuccessFieldSpecified;
+        
+        private CardCardType creditCardTypeField;
+        
+        private bool creditCardTypeFieldSpecified;
+        
+        private string currencyField;
+        
+        private int dBTransIDField;
+        
+        private bool dBTransIDFieldSpecified;
+        
+        private System.DateTime deletedField;
+        
+        private bool deletedFieldSpecified;
+        
+        private string displayFooterMessageField;
+        
+        private string eXMessageField;
+        
+        private string eXReferenceNumberField;
+        
+        private string eXRequestDataField;
+        
+        private string eXResponseDataField;
+        
+        private string eXResponseWarningsField;
+        
+        private string eXTransactionIDField;
+        
+        private string errorMessageField;
+        
+        private string extraReceiptDataField;
+        
+        private bool forceDuplicateField;
+        
+        private bool forceDuplicateFieldSpecified;
+        
+        private bool handledByAddInField;
+        
+        private bool handledByAddInFieldSpecified;
+        
+        private System.DateTime initiatedField;
+        
+        private bool initiatedFieldSpecified;
+        
+        private bool isBarTabField;
+        
+        private bool isBarTabFieldSpecified;
+        
+        private bool isForcedField;
+        
+        private bool isForcedFieldSpecified;
+        
+        private bool isPartialApprovalField;
+        
+        private bool isPartialApprovalFieldSpecified;
+        
+        private bool isVoiceAuthorizedField;
+        
+        private bool isVoiceAuthorizedFieldSpecified;
+        
+        private float preauthExpansionFactorField;
+        
+        private bool preauthExpansionFactorFieldSpecified;
+        
+        private int preauthIdField;
+        
+        private bool preauthIdFieldSpecified;
+        
+        private string refNumField;
+        
+        private decimal responseBalanceAmountField;
+        
+        private bool responseBalanceAmountFieldSpecified;
+        
+        private string responseRawDataField;
+        
+        private string resultCodeField;
+        
+        private string resultMessageField;
+        
+        private string result_StringField;
+        
+        private string sequenceNumberField;
+        
+        private string settingsNameField;
+        
+        private System.DateTime settledField;
+        
+        private bool settledFieldSpecified;
+        
+        private int settledBatchIDField;
+        
+        private bool settledBatchIDFieldSpecified;
+        
+        private string settledBatchNameField;
+        
+        private string sourceTenderTypeNameField;
+        
+        private string status_EnumStringField;
+        
+        private int ticketIdField;
+        
+        private bool ticketIdFieldSpecified;
+        
+        private decimal transactionAmountField;
+        
+        private bool transactionAmountFieldSpecified;
+        
+        private decimal transactionAuthAmountField;
+        
+        private bool transactionAuthAmountFieldSpecified;
+        
+        private decimal transactionChangeDueField;
+        
+        private bool transactionChangeDueFieldSpecified;
+        
+        private decimal transactionFinalAmountField;
+        
+        private bool transactionFinalAmountFieldSpecified;
+        
+        private string transactionProviderField;
+        
+        private decimal transactionSalesTaxAmountField;
+        
+        private bool transactionSalesTaxAmountFieldSpecified;
+        
+        private decimal transactionTipAmountField;
+        
+        private bool transactionTipAmountFieldSpecified;
+        
+        private int transactionUserIDField;
+        
+        private bool transactionUserIDFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string AccountType_EnumString {
+            get {
+                return this.accountType_EnumStringField;
+            }
+            set {
+                this.accountType_EnumStringField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string AdditionalData {
+            get {
+                return this.additionalDataField;
+            }
+            set {
+                this.additionalDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string AuthCode {
+            get {
+                return this.authCodeField;
+            }
+            set {
+                this.authCodeField = value;
+            }
+        }
+        
+        public bool BalanceAmountReturned {
+            get {
+                return this.balanceAmountReturnedField;
+            }
+            set {
+                this.balanceAmountReturnedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BalanceAmountReturnedSpecified {
+            get {
+                return this.balanceAmountReturnedFieldSpecified;
+            }
+            set {
+                this.balanceAmountReturnedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string BatchErrorRawData {
+            get {
+                return this.batchErrorRawDataField;
+            }
+            set {
+                this.batchErrorRawDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CardMember {
+            get {
+                return this.cardMemberField;
+            }
+            set {
+                this.cardMemberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CardTransactionType_String {
+            get {
+                return this.cardTransactionType_StringField;
+            }
+            set {
+                this.cardTransactionType_StringField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CardTransactionVerb_String {
+            get {
+                return this.cardTransactionVerb_StringField;
+            }
+            set {
+                this.cardTransactionVerb_StringField = value;
+            }
+        }
+        
+        public int ConnectDuration {
+            get {
+                return this.connectDurationField;
+            }
+            set {
+                this.connectDurationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ConnectDurationSpecified {
+            get {
+                return this.connectDurationFieldSpecified;
+            }
+            set {
+                this.connectDurationFieldSpecified = value;
+            }
+        }
+        
+        public bool ConnectSuccess {
+            get {
+                return this.connectSuccessField;
+            }
+            set {
+                this.connectSuccessField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ConnectSuccessSpecified {
+            get {
+                return this.connectSuccessFieldSpecified;
+            }
+            set {
+                this.connectSuccessFieldSpecified = value;
+            }
+        }
+        
+        public CardCardType CreditCardType {
+            get {
+                return this.creditCardTypeField;
+            }
+            set {
+                this.creditCardTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreditCardTypeSpecified {
+            get {
+                return this.creditCardTypeFieldSpecified;
+            }
+            set {
+                this.creditCardTypeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Currency {
+            get {
+                return this.currencyField;
+            }
+            set {
+                this.currencyField = value;
+            }
+        }
+        
+        public int DBTransID {
+            get {
+                return this.dBTransIDField;
+            }
+            set {
+                this.dBTransIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DBTransIDSpecified {
+            get {
+                return this.dBTransIDFieldSpecified;
+            }
+            set {
+                this.dBTransIDFieldSpecified = value;
+            }
+        }
+        
+        public System.DateTime Deleted {
+            get {
+                return this.deletedField;
+            }
+            set {
+                this.deletedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DeletedSpecified {
+            get {
+                return this.deletedFieldSpecified;
+            }
+            set {
+                this.deletedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DisplayFooterMessage {
+            get {
+                return this.displayFooterMessageField;
+            }
+            set {
+                this.displayFooterMessageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EXMessage {
+            get {
+                return this.eXMessageField;
+            }
+            set {
+                this.eXMessageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EXReferenceNumber {
+            get {
+                return this.eXReferenceNumberField;
+            }
+            set {
+                this.eXReferenceNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EXRequestData {
+            get {
+                return this.eXRequestDataField;
+            }
+            set {
+                this.eXRequestDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EXResponseData {
+            get {
+                return this.eXResponseDataField;
+            }
+            set {
+                this.eXResponseDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EXResponseWarnings {
+            get {
+                return this.eXResponseWarningsField;
+            }
+            set {
+                this.eXResponseWarningsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EXTransactionID {
+            get {
+                return this.eXTransactionIDField;
+            }
+            set {
+                this.eXTransactionIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ErrorMessage {
+            get {
+                return this.errorMessageField;
+            }
+            set {
+                this.errorMessageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ExtraReceiptData {
+            get {
+                return this.extraReceiptDataField;
+            }
+            set {
+                this.extraReceiptDataField = value;
+            }
+        }
+        
+        public bool ForceDuplicate {
+            get {
+                return this.forceDuplicateField;
+            }
+            set {
+                this.forceDuplicateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ForceDuplicateSpecified {
+            get {
+                return this.forceDuplicateFieldSpecified;
+            }
+            set {
+                this.forceDuplicateFieldSpecified = value;
+            }
+        }
+        
+        public bool HandledByAddIn {
+            get {
+                return this.handledByAddInField;
+            }
+            set {
+                this.handledByAddInField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HandledByAddInSpecified {
+            get {
+                return this.handledByAddInFieldSpecified;
+            }
+            set {
+                this.handledByAddInFieldSpecified = value;
+            }
+        }
+        
+        public System.DateTime Initiated {
+            get {
+                return this.initiatedField;
+            }
+            set {
+                this.initiatedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool InitiatedSpecified {
+            get {
+                return this.initiatedFieldSpecified;
+            }
+            set {
+                this.initiatedFieldSpecified = value;
+            }
+        }
+        
+        public bool IsBarTab {
+            get {
+                return this.isBarTabField;
+            }
+            set {
+                this.isBarTabField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsBarTabSpecified {
+            get {
+                return this.isBarTabFieldSpecified;
+            }
+            set {
+                this.isBarTabFieldSpecified = value;
+            }
+        }
+        
+        public bool IsForced {
+            get {
+                return this.isForcedField;
+            }
+            set {
+                this.isForcedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsForcedSpecified {
+            get {
+                return this.isForcedFieldSpecified;
+            }
+            set {
+                this.isForcedFieldSpecified = value;
+            }
+        }
+        
+        public bool IsPartialApproval {
+            get {
+                return this.isPartialApprovalField;
+            }
+            set {
+                this.isPartialApprovalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsPartialApprovalSpecified {
+            get {
+                return this.isPartialApprovalFieldSpecified;
+            }
+            set {
+                this.isPartialApprovalFieldSpecified = value;
+            }
+        }
+        
+        public bool IsVoiceAuthorized {
+            get {
+                return this.isVoiceAuthorizedField;
+            }
+            set {
+                this.isVoiceAuthorizedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsVoiceAuthorizedSpecified {
+            get {
+                return this.isVoiceAuthorizedFieldSpecified;
+            }
+            set {
+                this.isVoiceAuthorizedFieldSpecified = value;
+            }
+        }
+        
+        public float PreauthExpansionFactor {
+            get {
+                return this.preauthExpansionFactorField;
+            }
+            set {
+                this.preauthExpansionFactorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PreauthExpansionFactorSpecified {
+            get {
+                return this.preauthExpansionFactorFieldSpecified;
+            }
+            set {
+                this.preauthExpansionFactorFieldSpecified = value;
+            }
+        }
+        
+        public int PreauthId {
+            get {
+                return this.preauthIdField;
+            }
+            set {
+                this.preauthIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PreauthIdSpecified {
+            get {
+                return this.preauthIdFieldSpecified;
+            }
+            set {
+                this.preauthIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RefNum {
+            get {
+                return this.refNumField;
+            }
+            set {
+                this.refNumField = value;
+            }
+        }
+        
+        public decimal ResponseBalanceAmount {
+            get {
+                return this.responseBalanceAmountField;
+            }
+            set {
+                this.responseBalanceAmountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResponseBalanceAmountSpecified {
+            get {
+                return this.responseBalanceAmountFieldSpecified;
+            }
+            set {
+                this.responseBalanceAmountFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ResponseRawData {
+            get {
+                return this.responseRawDataField;
+            }
+            set {
+                this.responseRawDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ResultCode {
+            get {
+                return this.resultCodeField;
+            }
+            set {
+                this.resultCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ResultMessage {
+            get {
+                return this.resultMessageField;
+            }
+            set {
+                this.resultMessageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Result_String {
+            get {
+                return this.result_StringField;
+            }
+            set {
+                this.result_StringField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string SequenceNumber {
+            get {
+                return this.sequenceNumberField;
+            }
+            set {
+                this.sequenceNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string SettingsName {
+            get {
+                return this.settingsNameField;
+            }
+            set {
+                this.settingsNameField = value;
+            }
+        }
+        
+        public System.DateTime Settled {
+            get {
+                return this.settledField;
+            }
+            set {
+                this.settledField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SettledSpecified {
+            get {
+                return this.settledFieldSpecified;
+            }
+            set {
+                this.settledFieldSpecified = value;
+            }
+        }
+        
+        public int SettledBatchID {
+            get {
+                return this.settledBatchIDField;
+            }
+            set {
+                this.settledBatchIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SettledBatchIDSpecified {
+            get {
+                return this.settledBatchIDFieldSpecified;
+            }
+            set {
+                this.settledBatchIDFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string SettledBatchName {
+            get {
+                return this.settledBatchNameField;
+            }
+            set {
+                this.settledBatchNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string SourceTenderTypeName {
+            get {
+                return this.sourceTenderTypeNameField;
+            }
+            set {
+                this.sourceTenderTypeNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Status_EnumString {
+            get {
+                return this.status_EnumStringField;
+            }
+            set {
+                this.status_EnumStringField = value;
+            }
+        }
+        
+        public int TicketId {
+            get {
+                return this.ticketIdField;
+            }
+            set {
+                this.ticketIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TicketIdSpecified {
+            get {
+                return this.ticketIdFieldSpecified;
+            }
+            set {
+                this.ticketIdFieldSpecified = value;
+            }
+        }
+        
+        public decimal TransactionAmount {
+            get {
+                return this.transactionAmountField;
+            }
+            set {
+                this.transactionAmountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransactionAmountSpecified {
+            get {
+                return this.transactionAmountFieldSpecified;
+            }
+            set {
+                this.transactionAmountFieldSpecified = value;
+            }
+        }
+        
+        public decimal TransactionAuthAmount {
+            get {
+                return this.transactionAuthAmountField;
+            }
+            set {
+                this.transactionAuthAmountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransactionAuthAmountSpecified {
+            get {
+                return this.transactionAuthAmountFieldSpecified;
+            }
+            set {
+                this.transactionAuthAmountFieldSpecified = value;
+            }
+        }
+        
+        public decimal TransactionChangeDue {
+            get {
+                return this.transactionChangeDueField;
+            }
+            set {
+                this.transactionChangeDueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransactionChangeDueSpecified {
+            get {
+                return this.transactionChangeDueFieldSpecified;
+            }
+            set {
+                this.transactionChangeDueFieldSpecified = value;
+            }
+        }
+        
+        public decimal TransactionFinalAmount {
+            get {
+                return this.transactionFinalAmountField;
+            }
+            set {
+                this.transactionFinalAmountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransactionFinalAmountSpecified {
+            get {
+                return this.transactionFinalAmountFieldSpecified;
+            }
+            set {
+                this.transactionFinalAmountFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TransactionProvider {
+            get {
+                return this.transactionProviderField;
+            }
+            set {
+                this.transactionProviderField = value;
+            }
+        }
+        
+        public decimal TransactionSalesTaxAmount {
+            get {
+                return this.transactionSalesTaxAmountField;
+            }
+            set {
+                this.transactionSalesTaxAmountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransactionSalesTaxAmountSpecified {
+            get {
+                return this.transactionSalesTaxAmountFieldSpecified;
+            }
+            set {
+                this.transactionSalesTaxAmountFieldSpecified = value;
+            }
+        }
+        
+        public decimal TransactionTipAmount {
+            get {
+                return this.transactionTipAmountField;
+            }
+            set {
+                this.transactionTipAmountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransactionTipAmountSpecified {
+            get {
+                return this.transactionTipAmountFieldSpecified;
+            }
+            set {
+                this.transactionTipAmountFieldSpecified = value;
+            }
+        }
+        
+        public int TransactionUserID {
+            get {
+                return this.transactionUserIDField;
+            }
+            set {
+                this.transactionUserIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransactionUserIDSpecified {
+            get {
+                return this.transactionUserIDFieldSpecified;
+            }
+            set {
+                this.transactionUserIDFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1125 @@
+namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsPerson))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsChoiceCategory))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsChoice))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDiscount))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsMenuItem))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsAddress))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsCategory))]
+    public partial class wsItemTemplate {
+        
+        private string idField;
+        
+        private string nAMEField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string NAME {
+            get {
+                return this.nAMEField;
+            }
+            set {
+                this.nAMEField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public partial class wsMenuItem : wsItemTemplate {
+        
+        private string aLTDESCRIPTIONField;
+        
+        private int actualCourseIdField;
+        
+        private bool actualCourseIdFieldSpecified;
+        
+        private wsChoiceCategory[] cHOICE_CATEGORIESField;
+        
+        private int courseGroupIdField;
+        
+        private bool courseGroupIdFieldSpecified;
+        
+        private string dESCRIPTIONField;
+        
+        private wsDiscount[] dISCOUNTSField;
+        
+        private decimal gROSS_PRICEField;
+        
+        private bool gROSS_PRICEFieldSpecified;
+        
+        private decimal gROSS_PRICE_WITH_AUTOField;
+        
+        private bool gROSS_PRICE_WITH_AUTOFieldSpecified;
+        
+        private bool heldManuallyField;
+        
+        private bool heldManuallyFieldSpecified;
+        
+        private bool iS_LIQUORField;
+        
+        private bool iS_LIQUORFieldSpecified;
+        
+        private decimal nET_PRICEField;
+        
+        private bool nET_PRICEFieldSpecified;
+        
+        private decimal pRICE_LESS_TICKET_DISCOUNTSField;
+        
+        private bool pRICE_LESS_TICKET_DISCOUNTSFieldSpecified;
+        
+        private int preferredCourseIdField;
+        
+        private bool preferredCourseIdFieldSpecified;
+        
+        private string sPECIAL_REQUESTField;
+        
+        private decimal tAX_TOTALField;
+        
+        private bool tAX_TOTALFieldSpecified;
+        
+        private int tICKETITEM_IDField;
+        
+        private bool tICKETITEM_IDFieldSpecified;
+        
+        private wsDiscount[] tICKET_DISCOUNTSField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ALTDESCRIPTION {
+            get {
+                return this.aLTDESCRIPTIONField;
+            }
+            set {
+                this.aLTDESCRIPTIONField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int ActualCourseId {
+            get {
+                return this.actualCourseIdField;
+            }
+            set {
+                this.actualCourseIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ActualCourseIdSpecified {
+            get {
+                return this.actualCourseIdFieldSpecified;
+            }
+            set {
+                this.actualCourseIdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public wsChoiceCategory[] CHOICE_CATEGORIES {
+            get {
+                return this.cHOICE_CATEGORIESField;
+            }
+            set {
+                this.cHOICE_CATEGORIESField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CourseGroupId {
+            get {
+                return this.courseGroupIdField;
+            }
+            set {
+                this.courseGroupIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CourseGroupIdSpecified {
+            get {
+                return this.courseGroupIdFieldSpecified;
+            }
+            set {
+                this.courseGroupIdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DESCRIPTION {
+            get {
+                return this.dESCRIPTIONField;
+            }
+            set {
+                this.dESCRIPTIONField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public wsDiscount[] DISCOUNTS {
+            get {
+                return this.dISCOUNTSField;
+            }
+            set {
+                this.dISCOUNTSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal GROSS_PRICE {
+            get {
+                return this.gROSS_PRICEField;
+            }
+            set {
+                this.gROSS_PRICEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GROSS_PRICESpecified {
+            get {
+                return this.gROSS_PRICEFieldSpecified;
+            }
+            set {
+                this.gROSS_PRICEFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal GROSS_PRICE_WITH_AUTO {
+            get {
+                return this.gROSS_PRICE_WITH_AUTOField;
+            }
+            set {
+                this.gROSS_PRICE_WITH_AUTOField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GROSS_PRICE_WITH_AUTOSpecified {
+            get {
+                return this.gROSS_PRICE_WITH_AUTOFieldSpecified;
+            }
+            set {
+                this.gROSS_PRICE_WITH_AUTOFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool HeldManually {
+            get {
+                return this.heldManuallyField;
+            }
+            set {
+                this.heldManuallyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool HeldManuallySpecified {
+            get {
+                return this.heldManuallyFieldSpecified;
+            }
+            set {
+                this.heldManuallyFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IS_LIQUOR {
+            get {
+                return this.iS_LIQUORField;
+            }
+            set {
+                this.iS_LIQUORField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IS_LIQUORSpecified {
+            get {
+                return this.iS_LIQUORFieldSpecified;
+            }
+            set {
+                this.iS_LIQUORFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal NET_PRICE {
+            get {
+                return this.nET_PRICEField;
+            }
+            set {
+                this.nET_PRICEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NET_PRICESpecified {
+            get {
+                return this.nET_PRICEFieldSpecified;
+            }
+            set {
+                this.nET_PRICEFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal PRICE_LESS_TICKET_DISCOUNTS {
+            get {
+                return this.pRICE_LESS_TICKET_DISCOUNTSField;
+            }
+            set {
+                this.pRICE_LESS_TICKET_DISCOUNTSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PRICE_LESS_TICKET_DISCOUNTSSpecified {
+            get {
+                return this.pRICE_LESS_TICKET_DISCOUNTSFieldSpecified;
+            }
+            set {
+                this.pRICE_LESS_TICKET_DISCOUNTSFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int PreferredCourseId {
+            get {
+                return this.preferredCourseIdField;
+            }
+            set {
+                this.preferredCourseIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PreferredCourseIdSpecified {
+            get {
+                return this.preferredCourseIdFieldSpecified;
+            }
+            set {
+                this.preferredCourseIdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string SPECIAL_REQUEST {
+            get {
+                return this.sPECIAL_REQUESTField;
+            }
+            set {
+                this.sPECIAL_REQUESTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal TAX_TOTAL {
+            get {
+                return this.tAX_TOTALField;
+            }
+            set {
+                this.tAX_TOTALField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TAX_TOTALSpecified {
+            get {
+                return this.tAX_TOTALFieldSpecified;
+            }
+            set {
+                this.tAX_TOTALFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int TICKETITEM_ID {
+            get {
+                return this.tICKETITEM_IDField;
+            }
+            set {
+                this.tICKETITEM_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TICKETITEM_IDSpecified {
+            get {
+                return this.tICKETITEM_IDFieldSpecified;
+            }
+            set {
+                this.tICKETITEM_IDFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public wsDiscount[] TICKET_DISCOUNTS {
+            get {
+                return this.tICKET_DISCOUNTSField;
+            }
+            set {
+                this.tICKET_DISCOUNTSField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public partial class wsChoiceCategory : wsItemTemplate {
+        
+        private string aLTDESCRIPTIONField;
+        
+        private wsChoice[] cHOICESField;
+        
+        private decimal pRICE_MODIFIERField;
+        
+        private bool pRICE_MODIFIERFieldSpecified;
+        
+        private decimal pRICE_MODIFIER_PCTField;
+        
+        private bool pRICE_MODIFIER_PCTFieldSpecified;
+        
+        private wsChoiceCategoryRequirementLevel rEQUIREMENTField;
+        
+        private bool rEQUIREMENTFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ALTDESCRIPTION {
+            get {
+                return this.aLTDESCRIPTIONField;
+            }
+            set {
+                this.aLTDESCRIPTIONField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public wsChoice[] CHOICES {
+            get {
+                return this.cHOICESField;
+            }
+            set {
+                this.cHOICESField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal PRICE_MODIFIER {
+            get {
+                return this.pRICE_MODIFIERField;
+            }
+            set {
+                this.pRICE_MODIFIERField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PRICE_MODIFIERSpecified {
+            get {
+                return this.pRICE_MODIFIERFieldSpecified;
+            }
+            set {
+                this.pRICE_MODIFIERFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal PRICE_MODIFIER_PCT {
+            get {
+                return this.pRICE_MODIFIER_PCTField;
+            }
+            set {
+                this.pRICE_MODIFIER_PCTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PRICE_MODIFIER_PCTSpecified {
+            get {
+                return this.pRICE_MODIFIER_PCTFieldSpecified;
+            }
+            set {
+                this.pRICE_MODIFIER_PCTFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public wsChoiceCategoryRequirementLevel REQUIREMENT {
+            get {
+                return this.rEQUIREMENTField;
+            }
+            set {
+                this.rEQUIREMENTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool REQUIREMENTSpecified {
+            get {
+                return this.rEQUIREMENTFieldSpecified;
+            }
+            set {
+                this.rEQUIREMENTFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public partial class wsChoice : wsItemTemplate {
+        
+        private string aLTDESCRIPTIONField;
+        
+        private wsChoiceCategory[] cHOICE_CATEGORIESField;
+        
+        private decimal pRICE_MODIFIERField;
+        
+        private bool pRICE_MODIFIERFieldSpecified;
+        
+        private decimal pRICE_MODIFIER_PCTField;
+        
+        private bool pRICE_MODIFIER_PCTFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ALTDESCRIPTION {
+            get {
+                return this.aLTDESCRIPTIONField;
+            }
+            set {
+                this.aLTDESCRIPTIONField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public wsChoiceCategory[] CHOICE_CATEGORIES {
+            get {
+                return this.cHOICE_CATEGORIESField;
+            }
+            set {
+                this.cHOICE_CATEGORIESField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal PRICE_MODIFIER {
+            get {
+                return this.pRICE_MODIFIERField;
+            }
+            set {
+                this.pRICE_MODIFIERField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PRICE_MODIFIERSpecified {
+            get {
+                return this.pRICE_MODIFIERFieldSpecified;
+            }
+            set {
+                this.pRICE_MODIFIERFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal PRICE_MODIFIER_PCT {
+            get {
+                return this.pRICE_MODIFIER_PCTField;
+            }
+            set {
+                this.pRICE_MODIFIER_PCTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PRICE_MODIFIER_PCTSpecified {
+            get {
+                return this.pRICE_MODIFIER_PCTFieldSpecified;
+            }
+            set {
+                this.pRICE_MODIFIER_PCTFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public partial class wsPerson : wsItemTemplate {
+        
+        private string aDDRESS1Field;
+        
+        private string aDDRESS2Field;
+        
+        private wsAddress[] aDDRESSESField;
+        
+        private System.DateTime aNNIVERSARYField;
+        
+        private bool aNNIVERSARYFieldSpecified;
+        
+        private string cITYField;
+        
+        private System.DateTime dOBField;
+        
+        private bool dOBFieldSpecified;
+        
+        private string eMAILField;
+        
+        private string eMAIL2Field;
+        
+        private string fNAMEField;
+        
+        private string lNAMEField;
+        
+        private string mEMBERSHIP_IDField;
+        
+        private string nOTESField;
+        
+        private string pHONEField;
+        
+        private string pOSTALField;
+        
+        private string sTATEField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ADDRESS1 {
+            get {
+                return this.aDDRESS1Field;
+            }
+            set {
+                this.aDDRESS1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ADDRESS2 {
+            get {
+                return this.aDDRESS2Field;
+            }
+            set {
+                this.aDDRESS2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public wsAddress[] ADDRESSES {
+            get {
+                return this.aDDRESSESField;
+            }
+            set {
+                this.aDDRESSESField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime ANNIVERSARY {
+            get {
+                return this.aNNIVERSARYField;
+            }
+            set {
+                this.aNNIVERSARYField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ANNIVERSARYSpecified {
+            get {
+                return this.aNNIVERSARYFieldSpecified;
+            }
+            set {
+                this.aNNIVERSARYFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CITY {
+            get {
+                return this.cITYField;
+            }
+            set {
+                this.cITYField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime DOB {
+            get {
+                return this.dOBField;
+            }
+            set {
+                this.dOBField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DOBSpecified {
+            get {
+                return this.dOBFieldSpecified;
+            }
+            set {
+                this.dOBFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EMAIL {
+            get {
+                return this.eMAILField;
+            }
+            set {
+                this.eMAILField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EMAIL2 {
+            get {
+                return this.eMAIL2Field;
+            }
+            set {
+                this.eMAIL2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FNAME {
+            get {
+                return this.fNAMEField;
+            }
+            set {
+                this.fNAMEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LNAME {
+            get {
+                return this.lNAMEField;
+            }
+            set {
+                this.lNAMEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string MEMBERSHIP_ID {
+            get {
+                return this.mEMBERSHIP_IDField;
+            }
+            set {
+                this.mEMBERSHIP_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string NOTES {
+            get {
+                return this.nOTESField;
+            }
+            set {
+                this.nOTESField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string PHONE {
+            get {
+                return this.pHONEField;
+            }
+            set {
+                this.pHONEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string POSTAL {
+            get {
+                return this.pOSTALField;
+            }
+            set {
+                this.pOSTALField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string STATE {
+            get {
+                return this.sTATEField;
+            }
+            set {
+                this.sTATEField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public partial class wsAddress : wsItemTemplate {
+        
+        private bool aCTIVEField;
+        
+        private bool aCTIVEFieldSpecified;
+        
+        private string aDDRESS1Field;
+        
+        private string aDDRESS2Field;
+        
+        private string aDDRESS_TYPEField;
+        
+        private string cITYField;
+        
+        private int cURRENT_IDField;
+        
+        private bool cURRENT_IDFieldSpecified;
+        
+        private string nOTEField;
+        
+        private int oRIGINAL_IDField;
+        
+        private bool oRIGINAL_IDFieldSpecified;
+        
+        private int pERSON_IDField;
+        
+        private bool pERSON_IDFieldSpecified;
+        
+        private string pHONEField;
+        
+        private string pOSTALField;
+        
+        private string sTATEField;
+        
+        /// <remarks/>
+        public bool ACTIVE {
+            get {
+                return this.aCTIVEField;
+            }
+            set {
+                this.aCTIVEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ACTIVESpecified {
+            get {
+                return this.aCTIVEFieldSpecified;
+            }
+            set {
+                this.aCTIVEFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ADDRESS1 {
+            get {
+                return this.aDDRESS1Field;
+            }
+            set {
+                this.aDDRESS1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ADDRESS2 {
+            get {
+                return this.aDDRESS2Field;
+            }
+            set {
+                this.aDDRESS2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ADDRESS_TYPE {
+            get {
+                return this.aDDRESS_TYPEField;
+            }
+            set {
+                this.aDDRESS_TYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CITY {
+            get {
+                return this.cITYField;
+            }
+            set {
+                this.cITYField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CURRENT_ID {
+            get {
+                return this.cURRENT_IDField;
+            }
+            set {
+                this.cURRENT_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CURRENT_IDSpecified {
+            get {
+                return this.cURRENT_IDFieldSpecified;
+            }
+            set {
+                this.cURRENT_IDFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string NOTE {
+            get {
+                return this.nOTEField;
+            }
+            set {
+                this.nOTEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int ORIGINAL_ID {
+            get {
+                return this.oRIGINAL_IDField;
+            }
+            set {
+                this.oRIGINAL_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ORIGINAL_IDSpecified {
+            get {
+                return this.oRIGINAL_IDFieldSpecified;
+            }
+            set {
+                this.oRIGINAL_IDFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int PERSON_ID {
+            get {
+                return this.pERSON_IDField;
+            }
+            set {
+                this.pERSON_IDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PERSON_IDSpecified {
+            get {
+                return this.pERSON_IDFieldSpecified;
+            }
+            set {
+                this.pERSON_IDFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string PHONE {
+            get {
+                return this.pHONEField;
+            }
+            set {
+                this.pHONEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string POSTAL {
+            get {
+                return this.pOSTALField;
+            }
+            set {
+                this.pOSTALField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string STATE {
+            get {
+                return this.sTATEField;
+            }
+            set {
+                this.sTATEField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public partial class wsCategory : wsItemTemplate {
+        
+        private wsMenuItem[] mENU_ITEMSField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public wsMenuItem[] MENU_ITEMS {
+            get {
+                return this.mENU_ITEMSField;
+            }
+            set {
+                this.mENU_ITEMSField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public partial class wsCover {
+        
+        private string idField;
+
+        private int indexField;
+
+        private bool indexFieldSpecified;
+
+        private wsMenuItem[] ticketItemsField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int Index {
+            get {
+                return this.indexField;
+            }
+            set {
+                this.indexField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IndexSpecified {
+            get {
+                return this.indexFieldSpecified;
+            }
+            set {
+                this.indexFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public wsMenuItem[] TicketItems {
+            get {
+                return this.ticketItemsField;
+            }
+            set {
+                this.ticketItemsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,831 @@
+namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public class ReceiptsInfo {
+        
+        private int closedTicketCountField;
+        
+        private bool closedTicketCountFieldSpecified;
+        
+        private decimal grossReceiptsField;
+        
+        private bool grossReceiptsFieldSpecified;
+        
+        private decimal netField;
+        
+        private bool netFieldSpecified;
+        
+        private decimal taxesField;
+        
+        private bool taxesFieldSpecified;
+        
+        public int ClosedTicketCount {
+            get {
+                return this.closedTicketCountField;
+            }
+            set {
+                this.closedTicketCountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ClosedTicketCountSpecified {
+            get {
+                return this.closedTicketCountFieldSpecified;
+            }
+            set {
+                this.closedTicketCountFieldSpecified = value;
+            }
+        }
+        
+        public decimal GrossReceipts {
+            get {
+                return this.grossReceiptsField;
+            }
+            set {
+                this.grossReceiptsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GrossReceiptsSpecified {
+            get {
+                return this.grossReceiptsFieldSpecified;
+            }
+            set {
+                this.grossReceiptsFieldSpecified = value;
+            }
+        }
+        
+        public decimal Net {
+            get {
+                return this.netField;
+            }
+            set {
+                this.netField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NetSpecified {
+            get {
+                return this.netFieldSpecified;
+            }
+            set {
+                this.netFieldSpecified = value;
+            }
+        }
+        
+        public decimal Taxes {
+            get {
+                return this.taxesField;
+            }
+            set {
+                this.taxesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TaxesSpecified {
+            get {
+                return this.taxesFieldSpecified;
+            }
+            set {
+                this.taxesFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public class CashReconciliation {
+        
+        private decimal cashDepositField;
+        
+        private bool cashDepositFieldSpecified;
+        
+        private decimal cashInField;
+        
+        private bool cashInFieldSpecified;
+        
+        private decimal cashOutField;
+        
+        private bool cashOutFieldSpecified;
+        
+        private decimal cashReceivedField;
+        
+        private bool cashReceivedFieldSpecified;
+        
+        private decimal changeGivenField;
+        
+        private bool changeGivenFieldSpecified;
+        
+        private decimal checksField;
+        
+        private bool checksFieldSpecified;
+        
+        private decimal tipReductionField;
+        
+        private bool tipReductionFieldSpecified;
+        
+        private decimal tipsField;
+        
+        private bool tipsFieldSpecified;
+        
+        private decimal totalDepositField;
+        
+        private bool totalDepositFieldSpecified;
+        
+        public decimal CashDeposit {
+            get {
+                return this.cashDepositField;
+            }
+            set {
+                this.cashDepositField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CashDepositSpecified {
+            get {
+                return this.cashDepositFieldSpecified;
+            }
+            set {
+                this.cashDepositFieldSpecified = value;
+            }
+        }
+        
+        public decimal CashIn {
+            get {
+                return this.cashInField;
+            }
+            set {
+                this.cashInField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CashInSpecified {
+            get {
+                return this.cashInFieldSpecified;
+            }
+            set {
+                this.cashInFieldSpecified = value;
+            }
+        }
+        
+        public decimal CashOut {
+            get {
+                return this.cashOutField;
+            }
+            set {
+                this.cashOutField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CashOutSpecified {
+            get {
+                return this.cashOutFieldSpecified;
+            }
+            set {
+                this.cashOutFieldSpecified = value;
+            }
+        }
+        
+        public decimal CashReceived {
+            get {
+                return this.cashReceivedField;
+            }
+            set {
+                this.cashReceivedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CashReceivedSpecified {
+            get {
+                return this.cashReceivedFieldSpecified;
+            }
+            set {
+                this.cashReceivedFieldSpecified = value;
+            }
+        }
+        
+        public decimal ChangeGiven {
+            get {
+                return this.changeGivenField;
+            }
+            set {
+                this.changeGivenField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ChangeGivenSpecified {
+            get {
+                return this.changeGivenFieldSpecified;
+            }
+            set {
+                this.changeGivenFieldSpecified = value;
+            }
+        }
+        
+        public decimal Checks {
+            get {
+                return this.checksField;
+            }
+            set {
+                this.checksField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ChecksSpecified {
+            get {
+                return this.checksFieldSpecified;
+            }
+            set {
+                this.checksFieldSpecified = value;
+            }
+        }
+        
+        public decimal TipReduction {
+            get {
+                return this.tipReductionField;
+            }
+            set {
+                this.tipReductionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TipReductionSpecified {
+            get {
+                return this.tipReductionFieldSpecified;
+            }
+            set {
+                this.tipReductionFieldSpecified = value;
+            }
+        }
+        
+        public decimal Tips {
+            get {
+                return this.tipsField;
+            }
+            set {
+                this.tipsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TipsSpecified {
+            get {
+                return this.tipsFieldSpecified;
+            }
+            set {
+                this.tipsFieldSpecified = value;
+            }
+        }
+        
+        public decimal TotalDeposit {
+            get {
+                return this.totalDepositField;
+            }
+            set {
+                this.totalDepositField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalDepositSpecified {
+            get {
+                return this.totalDepositFieldSpecified;
+            }
+            set {
+                this.totalDepositFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public class wsLicenseFeature {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        private StringDictionaryDatum[] subElementsField;
+        
+        public string Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("datum", IsNullable=false)]
+        public StringDictionaryDatum[] SubElements {
+            get {
+                return this.subElementsField;
+            }
+            set {
+                this.subElementsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public class StringDictionaryDatum {
+        
+        private string keyField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
+    public class dw_export_financial_gross_salesResult {
+        
+        private decimal amountField;
+        
+        private bool amountFieldSpecified;
+        
+        private string daypartField;
+        
+        private System.Nullable<System.DateTime> dt_finishField;
+        
+        private bool dt_finishFieldSpecified;
+        
+        private System.Nullable<System.DateTime> dt_startField;
+        
+        private bool dt_startFieldSpecified;
+        
+        private string rev_class_nameField;
+        
+        private int revcent_idField;
+        
+        private bool revcent_idFieldSpecified;
+        
+        private string revcent_nameField;
+        
+        private int revcent_ordinalField;
+        
+        private bool revcent_ordinalFieldSpecified;
+        
+        private System.Nullable<int> std_day_part_ordinalField;
+        
+        private bool std_day_part_ordinalFieldSpecified;
+        
+        public decimal amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool amountSpecified {
+            get {
+                return this.amountFieldSpecified;
+            }
+            set {
+                this.amountFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string daypart {
+            get {
+                return this.daypartField;
+            }
+            set {
+                this.daypartField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> dt_finish {
+            get {
+                return this.dt_finishField;
+            }
+            set {
+                this.dt_finishField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dt_finishSpecified {
+            get {
+                return this.dt_finishFieldSpecified;
+            }
+            set {
+                this.dt_finishFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> dt_start {
+            get {
+                return this.dt_startField;
+            }
+            set {
+                this.dt_startField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dt_startSpecified {
+            get {
+                return this.dt_startFieldSpecified;
+            }
+            set {
+                this.dt_startFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string rev_class_name {
+            get {
+                return this.rev_class_nameField;
+            }
+            set {
+                this.rev_class_nameField = value;
+            }
+        }
+        
+        public int revcent_id {
+            get {
+                return this.revcent_idField;
+            }
+            set {
+                this.revcent_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool revcent_idSpecified {
+            get {
+                return this.revcent_idFieldSpecified;
+            }
+            set {
+                this.revcent_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string revcent_name {
+            get {
+                return this.revcent_nameField;
+            }
+            set {
+                this.revcent_nameField = value;
+            }
+        }
+        
+        public int revcent_ordinal {
+            get {
+                return this.revcent_ordinalField;
+            }
+            set {
+                this.revcent_ordinalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool revcent_ordinalSpecified {
+            get {
+                return this.revcent_ordinalFieldSpecified;
+            }
+            set {
+                this.revcent_ordinalFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> std_day_part_ordinal {
+            get {
+                return this.std_day_part_ordinalField;
+            }
+            set {
+                this.std_day_part_ordinalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool std_day_part_ordinalSpecified {
+            get {
+                return this.std_day_part_ordinalFieldSpecified;
+            }
+            set {
+                this.std_day_part_ordinalFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/")]
+    public class dw_export_financial_taxesResult {
+        
+        private decimal amountField;
+        
+        private bool amountFieldSpecified;
+        
+        private string daypartField;
+        
+        private System.Nullable<System.DateTime> dt_finishField;
+        
+        private bool dt_finishFieldSpecified;
+        
+        private System.Nullable<System.DateTime> dt_startField;
+        
+        private bool dt_startFieldSpecified;
+        
+        private int revcent_idField;
+        
+        private bool revcent_idFieldSpecified;
+        
+        private string revcent_nameField;
+        
+        private int revcent_ordinalField;
+        
+        private bool revcent_ordinalFieldSpecified;
+        
+        private System.Nullable<int> std_day_part_ordinalField;
+        
+        private bool std_day_part_ordinalFieldSpecified;
+        
+        private string tax_nameField;
+        
+        public decimal amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool amountSpecified {
+            get {
+                return this.amountFieldSpecified;
+            }
+            set {
+                this.amountFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string daypart {
+            get {
+                return this.daypartField;
+            }
+            set {
+                this.daypartField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> dt_finish {
+            get {
+                return this.dt_finishField;
+            }
+            set {
+                this.dt_finishField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dt_finishSpecified {
+            get {
+                return this.dt_finishFieldSpecified;
+            }
+            set {
+                this.dt_finishFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> dt_start {
+            get {
+                return this.dt_startField;
+            }
+            set {
+                this.dt_startField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dt_startSpecified {
+            get {
+                return this.dt_startFieldSpecified;
+            }
+            set {
+                this.dt_startFieldSpecified = value;
+            }
+        }
+        
+        public int revcent_id {
+            get {
+                return this.revcent_idField;
+            }
+            set {
+                this.revcent_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool revcent_idSpecified {
+            get {
+                return this.revcent_idFieldSpecified;
+            }
+            set {
+                this.revcent_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string revcent_name {
+            get {
+                return this.revcent_nameField;
+            }
+            set {
+                this.revcent_nameField = value;
+            }
+        }
+        
+        public int revcent_ordinal {
+            get {
+                return this.revcent_ordinalField;
+            }
+            set {
+                this.revcent_ordinalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool revcent_ordinalSpecified {
+            get {
+                return this.revcent_ordinalFieldSpecified;
+            }
+            set {
+                this.revcent_ordinalFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> std_day_part_ordinal {
+            get {
+                return this.std_day_part_ordinalField;
+            }
+            set {
+                this.std_day_part_ordinalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool std_day_part_ordinalSpecified {
+            get {
+                return this.std_day_part_ordinalFieldSpecified;
+            }
+            set {
+                this.std_day_part_ordinalFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string tax_name {
+            get {
+                return this.tax_nameField;
+            }
+            set {
+                this.tax_nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
+    public class wsTicketChangeResult {
+        
+        private int idField;
+        
+        private bool idFieldSpecified;
+        
+        private TicketChangeResult resultField;
+        
+        private bool resultFieldSpecified;
+        
+        private wsTicket ticketField;
+        
+        public int ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IDSpecified {
+            get {
+                return this.idFieldSpecified;
+            }
+            set {
+                this.idFieldSpecified = value;
+            }
+        }
+        
+        public TicketChangeResult Result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ResultSpecified {
+            get {
+                return this.resultFieldSpecified;
+            }
+            set {
+                this.resultFieldSpecified = value;
+            }
+        }
+        
+        public wsTicket Ticket {
+            get {
+                return this.ticketField;
+            }
+            set {
+                this.ticketField = value;
+            }
+        }
+    }
+}

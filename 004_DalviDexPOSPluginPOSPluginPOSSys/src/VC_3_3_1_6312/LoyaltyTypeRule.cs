@@ -1,0 +1,90 @@
+namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    public class LoyaltyTypeRule : DataObject {
+        
+        private int localIDField;
+        
+        private bool localIDFieldSpecified;
+        
+        private string nameField;
+        
+        private LoyaltyProviderRule[] providerRulesField;
+        
+        private string relatedGlobalIDField;
+        
+        private LoyaltyRuleType ruleTypeField;
+        
+        private bool ruleTypeFieldSpecified;
+
+        public int LocalID {
+            get {
+                return this.localIDField;
+            }
+            set {
+                this.localIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LocalIDSpecified {
+            get {
+                return this.localIDFieldSpecified;
+            }
+            set {
+                this.localIDFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public LoyaltyProviderRule[] ProviderRules {
+            get {
+                return this.providerRulesField;
+            }
+            set {
+                this.providerRulesField = value;
+            }
+        }
+        
+        public string RelatedGlobalID {
+            get {
+                return this.relatedGlobalIDField;
+            }
+            set {
+                this.relatedGlobalIDField = value;
+            }
+        }
+        
+        public LoyaltyRuleType RuleType {
+            get {
+                return this.ruleTypeField;
+            }
+            set {
+                this.ruleTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RuleTypeSpecified {
+            get {
+                return this.ruleTypeFieldSpecified;
+            }
+            set {
+                this.ruleTypeFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1867 @@
+namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Person[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GiftCard[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CourseGroup[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemGroup[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VoidReason[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiscountSet[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VoidInstance[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExtendedData[]))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwPropertyBase))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DateRange))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RelativeDateRangeFactory))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Void))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AreaSet[]))]
+    public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback GetExtendedDataforAppOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetExtendedDataforObjectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetExtendedDataforObjectwithSubkeyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback StoreExtendedDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback StoreExtendedDataBytesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback StoreExtendedDataStringOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback StoreExtendedDataXMLOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventsByRecordedDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventsByTypeAndRecordedDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventsByTypeIDAndRecordedDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editTableOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addTableOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getNoOfPagesForAreaSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTableNextLocationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTableLocationXmlByCoordsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllPrefsCollectionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllTicketStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddTicketStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditTicketStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCustomAttrOfDinerwareObjCollectionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCustomAttrOfPreferenceCollectionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllPrefsSubcategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getwsPrefsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCustomAttrOfDinerwareObjectCollectionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCustomAttrOfDinerwareObjectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCustomAttrOfDinerwarePreferenceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllPrintJobsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAvailableJobsforAllQueuesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAvailableJobsinQueueOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RequestHandlePrintJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback NotifyPrintJobHandledOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFinancialTenderTypeListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback StartOfDayOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EndOfDayOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFinancialGrossSalesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFinancialTaxesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFinancialDiscountsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFinancialAutoGratuitiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFinancialTransactionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteExtendedDataforObjectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteExtendedDataforObjectwithSubkeyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteExtendedDataforAppOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkChoiceToPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkJobToPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetChoicesForPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetItemsForPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetJobsForPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetWorkShiftsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteWorkShiftOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditWorkShiftOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddWorkShiftOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllMessagesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback MessageReadOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback MessageUnreadForAllOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback MessageDeleteForAllOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ReadMsgAndKeepOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteMessageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getPreferenceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SendMessageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditDWPreferenceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangePinLengthOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback priGetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSettingsFromAddInsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getFastpayAmountsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getFastpayTemplatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventDefinitionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback editLoggableEventDefinitionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback incrementLoggableEventSchemaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventsByTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventsByIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventsByTypeAndIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventsByDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventsByTypeAndDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getLoggableEventsByTypeIDAndDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLoggableEventsByTypeSinceIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkJobToUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDrawersDailyReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getJobsForUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSecuritySettingsForUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getGetDisplayNameOfSecurityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkSecSettingToUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkSecSettingFromUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllDiscountListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDiscountSetContentsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback clearDiscountSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addDiscountToDiscountSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ReorderJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllPrintersFromJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkPrinterToJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPrintersForJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllReasonsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddVoidReasonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditVoidReasonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFreshSheetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ClearFreshSheetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback setFreshItemQtyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddDiscountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditDiscountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllItemsFromDiscountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllPriceGroupsFromDiscountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkItemToDiscountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkPriceGroupToDiscountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetItemsForDiscountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPGForDiscountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllChoicesFromPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllItemsFromPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllJobsFromPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddAreaToAreaSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddJobToAreaSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddSectionSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditSectionSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllTenderTypesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllDiscountSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetJobsForTenderTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkJobsFromTenderTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkJobToTenderTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetJobsForDiscountsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkJobsFromDiscountSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkJobToDiscountSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllReportsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSingleReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetHTMLFromFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetReportHtmlOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetReportXlsxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetReportCSVOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetReportPDFOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetReportRTFOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddDiscountSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditDiscountSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllLookUpOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddTenderTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRestaurantNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDSForReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addFavoriteReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteFavoriteReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRevCenterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetActiveUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDailyReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUsersDailyReportOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetJobedUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSecurityTemplateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkJobsFromUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ClearScreenCatSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddCategoryToCategorySetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EnsureUniqueOrdinalForCategorySetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnmapJobsForCategorySetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddJobToCategorySetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCourseGroupsForCourseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetItemGroupsForCourseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllCoursesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkCourseGroupFromCourseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkCourseToCourseGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkItemGroupFromCourseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkItemGroupToCourseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddCourseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditCourseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddCourseGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditCourseGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllCourseGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCoursesInCourseGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetItemGroupsForCourseGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkCoursesFromCourseGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkItemGroupFromCourseGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkItemGroupToCourseGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllRevenueCentersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllAreaSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAreaSetContentsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddRevenueCenterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditRevenueCenterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditTableAreaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addTableAreaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkTableAreaFromRevCenterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkTableAreaToRevCenterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkJobsFromRevCenterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkJobToRevCenterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetJobsInAreaSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkSectionsFromAreaSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnMapJobsFromAreaSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkChoiceSetToItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkItemToPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback reorderChoiceCatsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback reorderItemGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkItemsFromCatOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddItemToScreenCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditScreenCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback reorderScreenCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkCategoryToRCandItemGpOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllChoicesFromCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddChoiceToChoiceCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllItemsFromChoiceCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkItemToChoiceCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ClearChoiceCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditChoiceCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllPrintersFromChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkPrinterToChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkSubChoiceCategoryToChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllSubChoiceCategoryFromChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllChoiceCategoryFromChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkChoiceCategoryToChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditItemGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllTaxesFromRevClassOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkTaxToRevClassOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkMenuItemsFromTaxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkAllRevClassFromTaxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkTaxToMenuItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditRevenueClassOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditTaxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkPrintersFromItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getScreenCatSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllJobsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllJobsInCatSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddScreenCatSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditScreenCatSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EditMenuItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getCategoriesForItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getChoiceSetsForItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getPrintersForItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getHiddenTaxesForItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSingleMenuItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllItemGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllRevenueClassesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllCategoriesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllTaxesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllActiveChoiceSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllChoiceSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllPrintersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllChoicesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetItemsForCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddScreenCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetChoicesForCatRSOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetItemsForChoiceCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddChoiceCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSubChoiceSetsForChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getChoiceSetsForChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPrintersForChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddItemGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllMenuItemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllActiveCategoriesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddChoiceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTaxesForRevClassOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetItemsForTaxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRevClassesForTaxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddRevenueClassOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddTaxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCategoriesForCatSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkScreenCatFromItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveAllScreenCatFromItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LinkScreenCatToItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UnlinkChoiceSetFromItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback removeDiscountFromTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback removeDiscountFromItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback MoveItemToCoverOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addItemToTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addMultipleToTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUserTicketListForDayOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUserJobNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUserNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUsersForJobOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTenderTypesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllCustomersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTablesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTablesByAreaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTableAreasOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllMenuforScreenCateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMenuOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DOLOGetMenuOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMenuItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRestaurantInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDatabaseConnectionInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddCustomerAddressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllMembershipProvidersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerMembershipsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMembershipsForCanonicalIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EnrollMembershipOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomerFavoritesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FindCustomersByAnyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetJobIDForUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTimeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CompareTimeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddMenuItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTicketsSinceWithVoidedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getOpenTicketsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getOpenTicketsByUserIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getOpenTicketsByNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback splitTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CancelPendingTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CommitPendingTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CommitPendingTicketWithCardOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CloseTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPendingTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CommitPendingTicketWithNoTransactionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TrialCommitOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AssociateCustomerTicketsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback VoidTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRecentTicketsForCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTicketMenuItemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTicketHeadersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTicketContentsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTransForTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback canReopenTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ReopenClosedTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback MakeGuestCheckForPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback MakePrintJobForSlipPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetGuestCheckOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTransactionReceiptOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback MakeTransactionReceiptForPrinterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CancelTransactionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ReleaseHeldItemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ReleaseHeldItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addTransactionToTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveTaxFromTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddTaxToTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddGratuityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveGratuityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addDiscountToTicketOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addDiscountToItemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetProviderSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllScreenCatSetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPublicKeyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetVoidedTicketItemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DisableServicebusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FinalizeTipCardOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddCardTransactionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LogoutOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLicenseIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLicenseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ClockoutOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ClockinOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LicenseHasFeatureOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLicenseFeatureOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMenuCategoriesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDiscountsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMenuItemsForCategoryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDataProviderListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetEmployeesClockedInOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetMessagesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCustomersByEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetNewCustomersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCurrentCustomersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSchemaOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetFinancialOverviewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCashReconciliationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetReceiptsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetActiveChoicesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRecentMenuItemsForCustomerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateCustomerAddressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeactivateCustomerAddressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetActiveChoiceCategoriesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTicketsSinceOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        /// <remarks/>
+        public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted;
+        
+        /// <remarks/>
+        public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted;
+        
+        /// <remarks/>
+        public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted;
+        
+        /// <remarks/>
+        public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted;
+        
+        /// <remarks/>
+        public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted;
+        
+        /// <remarks/>
+        public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted;
+        
+        /// <remarks/>
+        public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted;
+        
+        /// <remarks/>
+        public event editTableCompletedEventHandler editTableCompleted;
+        
+        /// <remarks/>
+        public event addTableCompletedEventHandler addTableCompleted;
+        
+        /// <remarks/>
+        public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted;
+        
+        /// <remarks/>
+        public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted;
+        
+        /// <remarks/>
+        public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted;
+        
+        /// <remarks/>
+        public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted;
+        
+        /// <remarks/>
+        public event GetAllTicketStatusCompletedEventHandler GetAllTicketStatusCompleted;
+        
+        /// <remarks/>
+        public event AddTicketStatusCompletedEventHandler AddTicketStatusCompleted;
+        
+        /// <remarks/>
+        public event EditTicketStatusCompletedEventHandler EditTicketStatusCompleted;
+        
+        /// <remarks/>
+        public event getCustomAttrOfDinerwareObjCollectionCompletedEventHandler getCustomAttrOfDinerwareObjCollectionCompleted;
+        
+        /// <remarks/>
+        public event getCustomAttrOfPreferenceCollectionCompletedEventHandler getCustomAttrOfPreferenceCollectionCompleted;
+        
+        /// <remarks/>
+        public event GetAllPrefsSubcategoryCompletedEventHandler GetAllPrefsSubcategoryCompleted;
+        
+        /// <remarks/>
+        public event getwsPrefsCompletedEventHandler getwsPrefsCompleted;
+        
+        /// <remarks/>
+        public event getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler getCustomAttrOfDinerwareObjectCollectionCompleted;
+        
+        /// <remarks/>
+        public event getCustomAttrOfDinerwareObjectCompletedEventHandler getCustomAttrOfDinerwareObjectCompleted;
+        
+        /// <remarks/>
+        public event getCustomAttrOfDinerwarePreferenceCompletedEventHandler getCustomAttrOfDinerwarePreferenceCompleted;
+        
+        /// <remarks/>
+        public event TestCompletedEventHandler TestCompleted;
+        
+        /// <remarks/>
+        public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted;
+        
+        /// <remarks/>
+        public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted;
+        
+        /// <remarks/>
+        public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted;
+        
+        /// <remarks/>
+        public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted;
+        
+        /// <remarks/>
+        public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted;
+        
+        /// <remarks/>
+        public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted;
+        
+        /// <remarks/>
+        public event StartOfDayCompletedEventHandler StartOfDayCompleted;
+        
+        /// <remarks/>
+        public event EndOfDayCompletedEventHandler EndOfDayCompleted;
+        
+        /// <remarks/>
+        public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted;
+        
+        /// <remarks/>
+        public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted;
+        
+        /// <remarks/>
+        public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted;
+        
+        /// <remarks/>
+        public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted;
+        
+        /// <remarks/>
+        public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted;
+        
+        /// <remarks/>
+        public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted;
+        
+        /// <remarks/>
+        public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted;
+        
+        /// <remarks/>
+        public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted;
+        
+        /// <remarks/>
+        public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted;
+        
+        /// <remarks/>
+        public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted;
+        
+        /// <remarks/>
+        public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted;
+        
+        /// <remarks/>
+        public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted;
+        
+        /// <remarks/>
+        public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted;
+        
+        /// <remarks/>
+        public event AddPrinterCompletedEventHandler AddPrinterCompleted;
+        
+        /// <remarks/>
+        public event EditPrinterCompletedEventHandler EditPrinterCompleted;
+        
+        /// <remarks/>
+        public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
+        
+        /// <remarks/>
+        public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
+        
+        /// <remarks/>
+        public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
+        
+        /// <remarks/>
+        public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted;
+        
+        /// <remarks/>
+        public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
+        
+        /// <remarks/>
+        public event MessageReadCompletedEventHandler MessageReadCompleted;
+        
+        /// <remarks/>
+        public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted;
+        
+        /// <remarks/>
+        public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted;
+        
+        /// <remarks/>
+        public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted;
+        
+        /// <remarks/>
+        public event DeleteMessageCompletedEventHandler DeleteMessageCompleted;
+        
+        /// <remarks/>
+        public event getPreferenceCompletedEventHandler getPreferenceCompleted;
+        
+        /// <remarks/>
+        public event SendMessageCompletedEventHandler SendMessageCompleted;
+        
+        /// <remarks/>
+        public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted;
+        
+        /// <remarks/>
+        public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted;
+        
+        /// <remarks/>
+        public event priGetCompletedEventHandler priGetCompleted;
+        
+        /// <remarks/>
+        public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted;
+        
+        /// <remarks/>
+        public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted;
+        
+        /// <remarks/>
+        public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted;
+        
+        /// <remarks/>
+        public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted;
+        
+        /// <remarks/>
+        public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted;
+        
+        /// <remarks/>
+        public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted;
+        
+        /// <remarks/>
+        public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted;
+        
+        /// <remarks/>
+        public event LinkJobToUserCompletedEventHandler LinkJobToUserCompleted;
+        
+        /// <remarks/>
+        public event getDrawersDailyReportCompletedEventHandler getDrawersDailyReportCompleted;
+        
+        /// <remarks/>
+        public event getJobsForUserCompletedEventHandler getJobsForUserCompleted;
+        
+        /// <remarks/>
+        public event getSecuritySettingsForUserCompletedEventHandler getSecuritySettingsForUserCompleted;
+        
+        /// <remarks/>
+        public event getGetDisplayNameOfSecurityCompletedEventHandler getGetDisplayNameOfSecurityCompleted;
+        
+        /// <remarks/>
+        public event LinkSecSettingToUserCompletedEventHandler LinkSecSettingToUserCompleted;
+        
+        /// <remarks/>
+        public event UnlinkSecSettingFromUserCompletedEventHandler UnlinkSecSettingFromUserCompleted;
+        
+        /// <remarks/>
+        public event EditUserCompletedEventHandler EditUserCompleted;
+        
+        /// <remarks/>
+        public event AddUserCompletedEventHandler AddUserCompleted;
+        
+        /// <remarks/>
+        public event GetAllDiscountListCompletedEventHandler GetAllDiscountListCompleted;
+        
+        /// <remarks/>
+        public event GetDiscountSetContentsCompletedEventHandler GetDiscountSetContentsCompleted;
+        
+        /// <remarks/>
+        public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted;
+        
+        /// <remarks/>
+        public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted;
+        
+        /// <remarks/>
+        public event ReorderJobCompletedEventHandler ReorderJobCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted;
+        
+        /// <remarks/>
+        public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted;
+        
+        /// <remarks/>
+        public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted;
+        
+        /// <remarks/>
+        public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted;
+        
+        /// <remarks/>
+        public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted;
+        
+        /// <remarks/>
+        public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted;
+        
+        /// <remarks/>
+        public event AddJobCompletedEventHandler AddJobCompleted;
+        
+        /// <remarks/>
+        public event EditJobCompletedEventHandler EditJobCompleted;
+        
+        /// <remarks/>
+        public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted;
+        
+        /// <remarks/>
+        public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted;
+        
+        /// <remarks/>
+        public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted;
+        
+        /// <remarks/>
+        public event AddDiscountCompletedEventHandler AddDiscountCompleted;
+        
+        /// <remarks/>
+        public event EditDiscountCompletedEventHandler EditDiscountCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted;
+        
+        /// <remarks/>
+        public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted;
+        
+        /// <remarks/>
+        public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted;
+        
+        /// <remarks/>
+        public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted;
+        
+        /// <remarks/>
+        public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted;
+        
+        /// <remarks/>
+        public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted;
+        
+        /// <remarks/>
+        public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted;
+        
+        /// <remarks/>
+        public event AddSectionSetCompletedEventHandler AddSectionSetCompleted;
+        
+        /// <remarks/>
+        public event EditSectionSetCompletedEventHandler EditSectionSetCompleted;
+        
+        /// <remarks/>
+        public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted;
+        
+        /// <remarks/>
+        public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted;
+        
+        /// <remarks/>
+        public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted;
+        
+        /// <remarks/>
+        public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted;
+        
+        /// <remarks/>
+        public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted;
+        
+        /// <remarks/>
+        public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted;
+        
+        /// <remarks/>
+        public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted;
+        
+        /// <remarks/>
+        public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted;
+        
+        /// <remarks/>
+        public event GetAllReportsCompletedEventHandler GetAllReportsCompleted;
+        
+        /// <remarks/>
+        public event GetSingleReportCompletedEventHandler GetSingleReportCompleted;
+        
+        /// <remarks/>
+        public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted;
+        
+        /// <remarks/>
+        public event GetReportHtmlCompletedEventHandler GetReportHtmlCompleted;
+        
+        /// <remarks/>
+        public event GetReportXlsxCompletedEventHandler GetReportXlsxCompleted;
+        
+        /// <remarks/>
+        public event GetReportCSVCompletedEventHandler GetReportCSVCompleted;
+        
+        /// <remarks/>
+        public event GetReportPDFCompletedEventHandler GetReportPDFCompleted;
+        
+        /// <remarks/>
+        public event GetReportRTFCompletedEventHandler GetReportRTFCompleted;
+        
+        /// <remarks/>
+        public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted;
+        
+        /// <remarks/>
+        public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted;
+        
+        /// <remarks/>
+        public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted;
+        
+        /// <remarks/>
+        public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted;
+        
+        /// <remarks/>
+        public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted;
+        
+        /// <remarks/>
+        public event GetDSForReportCompletedEventHandler GetDSForReportCompleted;
+        
+        /// <remarks/>
+        public event addFavoriteReportCompletedEventHandler addFavoriteReportCompleted;
+        
+        /// <remarks/>
+        public event deleteFavoriteReportCompletedEventHandler deleteFavoriteReportCompleted;
+        
+        /// <remarks/>
+        public event GetRevCenterCompletedEventHandler GetRevCenterCompleted;
+        
+        /// <remarks/>
+        public event GetActiveUsersCompletedEventHandler GetActiveUsersCompleted;
+        
+        /// <remarks/>
+        public event GetDailyReportCompletedEventHandler GetDailyReportCompleted;
+        
+        /// <remarks/>
+        public event GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompleted;
+        
+        /// <remarks/>
+        public event GetAllUsersCompletedEventHandler GetAllUsersCompleted;
+        
+        /// <remarks/>
+        public event GetJobedUsersCompletedEventHandler GetJobedUsersCompleted;
+        
+        /// <remarks/>
+        public event GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompleted;
+        
+        /// <remarks/>
+        public event UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompleted;
+        
+        /// <remarks/>
+        public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted;
+        
+        /// <remarks/>
+        public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted;
+        
+        /// <remarks/>
+        public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
+        
+        /// <remarks/>
+        public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted;
+        
+        /// <remarks/>
+        public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted;
+        
+        /// <remarks/>
+        public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted;
+        
+        /// <remarks/>
+        public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted;
+        
+        /// <remarks/>
+        public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted;
+        
+        /// <remarks/>
+        public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted;
+        
+        /// <remarks/>
+        public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted;
+        
+        /// <remarks/>
+        public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted;
+        
+        /// <remarks/>
+        public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted;
+        
+        /// <remarks/>
+        public event AddCourseCompletedEventHandler AddCourseCompleted;
+        
+        /// <remarks/>
+        public event EditCourseCompletedEventHandler EditCourseCompleted;
+        
+        /// <remarks/>
+        public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted;
+        
+        /// <remarks/>
+        public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted;
+        
+        /// <remarks/>
+        public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted;
+        
+        /// <remarks/>
+        public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted;
+        
+        /// <remarks/>
+        public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted;
+        
+        /// <remarks/>
+        public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted;
+        
+        /// <remarks/>
+        public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted;
+        
+        /// <remarks/>
+        public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted;
+        
+        /// <remarks/>
+        public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted;
+        
+        /// <remarks/>
+        public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted;
+        
+        /// <remarks/>
+        public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted;
+        
+        /// <remarks/>
+        public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted;
+        
+        /// <remarks/>
+        public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted;
+        
+        /// <remarks/>
+        public event EditTableAreaCompletedEventHandler EditTableAreaCompleted;
+        
+        /// <remarks/>
+        public event addTableAreaCompletedEventHandler addTableAreaCompleted;
+        
+        /// <remarks/>
+        public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted;
+        
+        /// <remarks/>
+        public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted;
+        
+        /// <remarks/>
+        public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted;
+        
+        /// <remarks/>
+        public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted;
+        
+        /// <remarks/>
+        public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted;
+        
+        /// <remarks/>
+        public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted;
+        
+        /// <remarks/>
+        public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted;
+        
+        /// <remarks/>
+        public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted;
+        
+        /// <remarks/>
+        public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted;
+        
+        /// <remarks/>
+        public event reorderChoiceCatsCompletedEventHandler reorderChoiceCatsCompleted;
+        
+        /// <remarks/>
+        public event reorderItemGroupsCompletedEventHandler reorderItemGroupsCompleted;
+        
+        /// <remarks/>
+        public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted;
+        
+        /// <remarks/>
+        public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted;
+        
+        /// <remarks/>
+        public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted;
+        
+        /// <remarks/>
+        public event reorderScreenCategoryCompletedEventHandler reorderScreenCategoryCompleted;
+        
+        /// <remarks/>
+        public event LinkCategoryToRCandItemGpCompletedEventHandler LinkCategoryToRCandItemGpCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted;
+        
+        /// <remarks/>
+        public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted;
+        
+        /// <remarks/>
+        public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted;
+        
+        /// <remarks/>
+        public event ClearChoiceCategoryCompletedEventHandler ClearChoiceCategoryCompleted;
+        
+        /// <remarks/>
+        public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted;
+        
+        /// <remarks/>
+        public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
+        
+        /// <remarks/>
+        public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted;
+        
+        /// <remarks/>
+        public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted;
+        
+        /// <remarks/>
+        public event EditItemGroupCompletedEventHandler EditItemGroupCompleted;
+        
+        /// <remarks/>
+        public event EditChoiceCompletedEventHandler EditChoiceCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted;
+        
+        /// <remarks/>
+        public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted;
+        
+        /// <remarks/>
+        public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted;
+        
+        /// <remarks/>
+        public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted;
+        
+        /// <remarks/>
+        public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted;
+        
+        /// <remarks/>
+        public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted;
+        
+        /// <remarks/>
+        public event EditTaxCompletedEventHandler EditTaxCompleted;
+        
+        /// <remarks/>
+        public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted;
+        
+        /// <remarks/>
+        public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted;
+        
+        /// <remarks/>
+        public event GetAllJobsCompletedEventHandler GetAllJobsCompleted;
+        
+        /// <remarks/>
+        public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted;
+        
+        /// <remarks/>
+        public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted;
+        
+        /// <remarks/>
+        public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted;
+        
+        /// <remarks/>
+        public event EditMenuItemCompletedEventHandler EditMenuItemCompleted;
+        
+        /// <remarks/>
+        public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted;
+        
+        /// <remarks/>
+        public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted;
+        
+        /// <remarks/>
+        public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted;
+        
+        /// <remarks/>
+        public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted;
+        
+        /// <remarks/>
+        public event GetSingleMenuItemCompletedEventHandler GetSingleMenuItemCompleted;
+        
+        /// <remarks/>
+        public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted;
+        
+        /// <remarks/>
+        public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted;
+        
+        /// <remarks/>
+        public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted;
+        
+        /// <remarks/>
+        public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted;
+        
+        /// <remarks/>
+        public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted;
+        
+        /// <remarks/>
+        public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted;
+        
+        /// <remarks/>
+        public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted;
+        
+        /// <remarks/>
+        public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted;
+        
+        /// <remarks/>
+        public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted;
+        
+        /// <remarks/>
+        public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted;
+        
+        /// <remarks/>
+        public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted;
+        
+        /// <remarks/>
+        public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted;
+        
+        /// <remarks/>
+        public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted;
+        
+        /// <remarks/>
+        public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted;
+        
+        /// <remarks/>
+        public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted;
+        
+        /// <remarks/>
+        public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted;
+        
+        /// <remarks/>
+        public event AddItemGroupCompletedEventHandler AddItemGroupCompleted;
+        
+        /// <remarks/>
+        public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted;
+        
+        /// <remarks/>
+        public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted;
+        
+        /// <remarks/>
+        public event AddChoiceCompletedEventHandler AddChoiceCompleted;
+        
+        /// <remarks/>
+        public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted;
+        
+        /// <remarks/>
+        public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted;
+        
+        /// <remarks/>
+        public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted;
+        
+        /// <remarks/>
+        public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted;
+        
+        /// <remarks/>
+        public event AddTaxCompletedEventHandler AddTaxCompleted;
+        
+        /// <remarks/>
+        public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted;
+        
+        /// <remarks/>
+        public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted;
+        
+        /// <remarks/>
+        public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted;
+        
+        /// <remarks/>
+        public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted;
+        
+        /// <remarks/>
+        public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted;
+        
+        /// <remarks/>
+        public event removeDiscountFromTicketCompletedEventHandler removeDiscountFromTicketCompleted;
+        
+        /// <remarks/>
+        public event removeDiscountFromItemCompletedEventHandler removeDiscountFromItemCompleted;
+        
+        /// <remarks/>
+        public event MoveItemToCoverCompletedEventHandler MoveItemToCoverCompleted;
+        
+        /// <remarks/>
+        public event addItemToTicketCompletedEventHandler addItemToTicketCompleted;
+        
+        /// <remarks/>
+        public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted;
+        
+        /// <remarks/>
+        public event getTicketCompletedEventHandler getTicketCompleted;
+        
+        /// <remarks/>
+        public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted;
+        
+        /// <remarks/>
+        public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted;
+        
+        /// <remarks/>
+        public event GetUserNameCompletedEventHandler GetUserNameCompleted;
+        
+        /// <remarks/>
+        public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted;
+        
+        /// <remarks/>
+        public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted;
+        
+        /// <remarks/>
+        public event GetUsersCompletedEventHandler GetUsersCompleted;
+        
+        /// <remarks/>
+        public event GetAllCustomersCompletedEventHandler GetAllCustomersCompleted;
+        
+        /// <remarks/>
+        public event GetTablesCompletedEventHandler GetTablesCompleted;
+        
+        /// <remarks/>
+        public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted;
+        
+        /// <remarks/>
+        public event GetTableAreasCompletedEventHandler GetTableAreasCompleted;
+        
+        /// <remarks/>
+        public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted;
+        
+        /// <remarks/>
+        public event GetMenuCompletedEventHandler GetMenuCompleted;
+        
+        /// <remarks/>
+        public event DOLOGetMenuCompletedEventHandler DOLOGetMenuCompleted;
+        
+        /// <remarks/>
+        public event GetMenuItemCompletedEventHandler GetMenuItemCompleted;
+        
+        /// <remarks/>
+        public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted;
+        
+        /// <remarks/>
+        public event GetDatabaseConnectionInfoCompletedEventHandler GetDatabaseConnectionInfoCompleted;
+        
+        /// <remarks/>
+        public event AddCustomerAddressCompletedEventHandler AddCustomerAddressCompleted;
+        
+        /// <remarks/>
+        public event UpdateCustomerCompletedEventHandler UpdateCustomerCompleted;
+        
+        /// <remarks/>
+        public event GetCustomerCompletedEventHandler GetCustomerCompleted;
+        
+        /// <remarks/>
+        public event GetAllMembershipProvidersCompletedEventHandler GetAllMembershipProvidersCompleted;
+        
+        /// <remarks/>
+        public event GetCustomerMembershipsCompletedEventHandler GetCustomerMembershipsCompleted;
+        
+        /// <remarks/>
+        public event GetMembershipsForCanonicalIdCompletedEventHandler GetMembershipsForCanonicalIdCompleted;
+        
+        /// <remarks/>
+        public event EnrollMembershipCompletedEventHandler EnrollMembershipCompleted;
+        
+        /// <remarks/>
+        public event GetCustomerFavoritesCompletedEventHandler GetCustomerFavoritesCompleted;
+        
+        /// <remarks/>
+        public event AddCustomerCompletedEventHandler AddCustomerCompleted;
+        
+        /// <remarks/>
+        public event FindCustomersByAnyCompletedEventHandler FindCustomersByAnyCompleted;
+        
+        /// <remarks/>
+        public event GetJobIDForUserCompletedEventHandler GetJobIDForUserCompleted;
+        
+        /// <remarks/>
+        public event GetTimeCompletedEventHandler GetTimeCompleted;
+        
+        /// <remarks/>
+        public event CompareTimeCompletedEventHandler CompareTimeCompleted;
+        
+        /// <remarks/>
+        public event AddMenuItemCompletedEventHandler AddMenuItemCompleted;
+        
+        /// <remarks/>
+        public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted;
+        
+        /// <remarks/>
+        public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted;
+        
+        /// <remarks/>
+        public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted;
+        
+        /// <remarks/>
+        public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted;
+        
+        /// <remarks/>
+        public event splitTicketCompletedEventHandler splitTicketCompleted;
+        
+        /// <remarks/>
+        public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted;
+        
+        /// <remarks/>
+        public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted;
+        
+        /// <remarks/>
+        public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted;
+        
+        /// <remarks/>
+        public event CloseTicketCompletedEventHandler CloseTicketCompleted;
+        
+        /// <remarks/>
+        public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted;
+        
+        /// <remarks/>
+        public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted;
+        
+        /// <remarks/>
+        public event TrialCommitCompletedEventHandler TrialCommitCompleted;
+        
+        /// <remarks/>
+        public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted;
+        
+        /// <remarks/>
+        public event VoidTicketCompletedEventHandler VoidTicketCompleted;
+        
+        /// <remarks/>
+        public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted;
+        
+        /// <remarks/>
+        public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted;
+        
+        /// <remarks/>
+        public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted;
+        
+        /// <remarks/>
+        public event getTicketContentsCompletedEventHandler getTicketContentsCompleted;
+        
+        /// <remarks/>
+        public event getTransForTicketCompletedEventHandler getTransForTicketCompleted;
+        
+        /// <remarks/>
+        public event canReopenTicketCompletedEventHandler canReopenTicketCompleted;
+        
+        /// <remarks/>
+        public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted;
+        
+        /// <remarks/>
+        public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted;
+        
+        /// <remarks/>
+        public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted;
+        
+        /// <remarks/>
+        public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted;
+        
+        /// <remarks/>
+        public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted;
+        
+        /// <remarks/>
+        public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted;
+        
+        /// <remarks/>
+        public event CancelTransactionCompletedEventHandler CancelTransactionCompleted;
+        
+        /// <remarks/>
+        public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted;
+        
+        /// <remarks/>
+        public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted;
+        
+        /// <remarks/>
+        public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted;
+        
+        /// <remarks/>
+        public event RemoveTaxFromTicketCompletedEventHandler RemoveTaxFromTicketCompleted;
+        
+        /// <remarks/>
+        public event AddTaxToTicketCompletedEventHandler AddTaxToTicketCompleted;
+        
+        /// <remarks/>
+        public event AddGratuityCompletedEventHandler AddGratuityCompleted;
+        
+        /// <remarks/>
+        public event RemoveGratuityCompletedEventHandler RemoveGratuityCompleted;
+        
+        /// <remarks/>
+        public event addDiscountToTicketCompletedEventHandler addDiscountToTicketCompleted;
+        
+        /// <remarks/>
+        public event addDiscountToItemCompletedEventHandler addDiscountToItemCompleted;
+        
+        /// <remarks/>
+        public event GetProviderSettingsCompletedEventHandler GetProviderSettingsCompleted;
+        
+        /// <remarks/>
+        public event GetAllScreenCatSetsCompletedEventHandler GetAllScreenCatSetsCompleted;
+        
+        /// <remarks/>
+        public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted;
+        
+        /// <remarks/>
+        public event GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompleted;
+        
+        /// <remarks/>
+        public event DisableServicebusCompletedEventHandler DisableServicebusCompleted;
+        
+        /// <remarks/>
+        public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted;
+        
+        /// <remarks/>
+        public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted;
+        
+        /// <remarks/>
+        public event LoginCompletedEventHandler LoginCompleted;
+        
+        /// <remarks/>
+        public event LogoutCompletedEventHandler LogoutCompleted;
+        
+        /// <remarks/>
+        public event GetLicenseIDCompletedEventHandler GetLicenseIDCompleted;
+        
+        /// <remarks/>
+        public event GetLicenseCompletedEventHandler GetLicenseCompleted;
+        
+        /// <remarks/>
+        public event ClockoutCompletedEventHandler ClockoutCompleted;
+        
+        /// <remarks/>
+        public event ClockinCompletedEventHandler ClockinCompleted;
+        
+        /// <remarks/>
+        public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted;
+        
+        /// <remarks/>
+        public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted;
+        
+        /// <remarks/>
+        public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
+        
+        /// <remarks/>
+        public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
+        
+        /// <remarks/>
+        public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
+        
+        /// <remarks/>
+        public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
+        
+        /// <remarks/>
+        public event GetDataCompletedEventHandler GetDataCompleted;
+        
+        /// <remarks/>
+        public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
+        
+        /// <remarks/>
+        public event GetMessagesCompletedEventHandler GetMessagesCompleted;
+        
+        /// <remarks/>
+        public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
+        
+        /// <remarks/>
+        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
+        
+        /// <remarks/>
+        public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
+        
+        /// <remarks/>
+        public event GetVersionCompletedEventHandler GetVersionCompleted;
+        
+        /// <remarks/>
+        public event GetSchemaCompletedEventHandler GetSchemaCompleted;
+        
+        /// <remarks/>
+        public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted;
+        
+        /// <remarks/>
+        public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted;
+        
+        /// <remarks/>
+        public event GetReceiptsCompletedEventHandler GetReceiptsCompleted;
+        
+        /// <remarks/>
+        public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted;
+        
+        /// <remarks/>
+        public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted;
+        
+        /// <remarks/>
+        public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted;
+        
+        /// <remarks/>
+        public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted;
+        
+        /// <remarks/>
+        public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted;
+        
+        /// <remarks/>
+        public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted;
+    }
+}
