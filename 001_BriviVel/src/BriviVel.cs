@@ -13,6 +13,7 @@ using System.Security.Policy;
 using System.Security.Principal;
 using System.Threading;
 using System.Web;
+using BriviVel.Desktop.Updater_3;
 
 namespace BriviVel
 {

@@ -18,7 +18,7 @@ namespace DalviDex.POSPlugin.POSInstaller
                 csp.Flags = CspProviderFlags.UseMachineKeyStore;
 
                 rsaEncrypt = new RSACryptoServiceProvider(1024, csp);
-                String strKey = "<RSAKeyValue><Modulus>jub0X0hf+rqKKEdWlu2275bOIzX6nX2mnYL1THgrr83ge3A3TgxGbh5JWtYYcLihrXPIB/naE0XhtoxTY0a1m8frStieqqynighE+hDjTYPrBLGaSUOOuOksVXtynoGwP5ax6LQG3I+gBAQJrnNK+pmxVZPHxc9DAjPJyq6o1vs=</Modulus><Exponent>AQAB</Exponent></RSAKeyValue>";
+                String strKey = "<RSAKeyValue><Modulus>tP6yE3mrXPGV3D1VJFEEtKYDdmgV5+vSs2F8OXAG+8OWGQobCBj1y60chD+b1j4CTVWp8o0ZB+aGqdslGtVa7n8YHVnZDrSfthOVPIacl0H6+D7TEyKiaRLB8uVoPIcAblQoHkoWIdYel4GazPXWfLB25wjPqXlstFjNLItiza8=</Modulus><Exponent>AQAB</Exponent></RSAKeyValue>";
 
                 rsaEncrypt.FromXmlString(strKey);
             }
@@ -41,7 +41,7 @@ namespace DalviDex.POSPlugin.POSInstaller
             csp.Flags = CspProviderFlags.UseMachineKeyStore;
 
             RSACryptoServiceProvider rsaEncrypt = new RSACryptoServiceProvider(1024, csp);
-            String strKey = "<RSAKeyValue><Modulus>jub0X0hf+rqKKEdWlu2275bOIzX6nX2mnYL1THgrr83ge3A3TgxGbh5JWtYYcLihrXPIB/naE0XhtoxTY0a1m8frStieqqynighE+hDjTYPrBLGaSUOOuOksVXtynoGwP5ax6LQG3I+gBAQJrnNK+pmxVZPHxc9DAjPJyq6o1vs=</Modulus><Exponent>AQAB</Exponent></RSAKeyValue>";
+            String strKey = "<RSAKeyValue><Modulus>tP6yE3mrXPGV3D1VJFEEtKYDdmgV5+vSs2F8OXAG+8OWGQobCBj1y60chD+b1j4CTVWp8o0ZB+aGqdslGtVa7n8YHVnZDrSfthOVPIacl0H6+D7TEyKiaRLB8uVoPIcAblQoHkoWIdYel4GazPXWfLB25wjPqXlstFjNLItiza8=</Modulus><Exponent>AQAB</Exponent></RSAKeyValue>";
 
             rsaEncrypt.FromXmlString(strKey);
 

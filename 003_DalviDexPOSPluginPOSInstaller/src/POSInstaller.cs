@@ -1,4 +1,3 @@
-using DalviDex.POSPlugin.POSServerPlugin.POSPlugin;
 using System;
 using System.Net;
 using System.Collections;

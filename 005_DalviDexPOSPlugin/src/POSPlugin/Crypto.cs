@@ -28,9 +28,9 @@ namespace DalviDex.POSPlugin.POSPlugin
                 CspParameters cspParams = new CspParameters();
                 cspParams.Flags = CspProviderFlags.UseMachineKeyStore;
                 rsaEncrypt = new RSACryptoServiceProvider(1024, cspParams); //Each encrypted block is ((Modulus Length (1024 bits) / 8) / 3.0 bytes) rounded up to the nearest integer multiplied by 4ove
-                rsaEncrypt.FromXmlString(@"<RSAKeyValue><Modulus>jub0X0hf+rqKKEdWlu2275bOIzX6nX2mnYL1THgrr83ge3A3TgxGbh5JWtYYcLihrXPIB/naE0XhtoxTY0a1m8frStieqqynighE+hDjTYPrBLGaSUOOuOksVXtynoGwP5ax6LQG3I+gBAQJrnNK+pmxVZPHxc9DAjPJyq6o1vs=</Modulus><Exponent>AQAB</Exponent></RSAKeyValue>");
+                rsaEncrypt.FromXmlString(@"<RSAKeyValue><Modulus>tP6yE3mrXPGV3D1VJFEEtKYDdmgV5+vSs2F8OXAG+8OWGQobCBj1y60chD+b1j4CTVWp8o0ZB+aGqdslGtVa7n8YHVnZDrSfthOVPIacl0H6+D7TEyKiaRLB8uVoPIcAblQoHkoWIdYel4GazPXWfLB25wjPqXlstFjNLItiza8=</Modulus><Exponent>AQAB</Exponent></RSAKeyValue>");
                 rsaDecrypt = new RSACryptoServiceProvider(1024, cspParams);
-                rsaDecrypt.FromXmlString(@"RSA_PRIVATE_KEY_XML_PLACEHOLDER");
+                rsaDecrypt.FromXmlString(@"<RSAKeyValue><Modulus>tP6yE3mrXPGV3D1VJFEEtKYDdmgV5+vSs2F8OXAG+8OWGQobCBj1y60chD+b1j4CTVWp8o0ZB+aGqdslGtVa7n8YHVnZDrSfthOVPIacl0H6+D7TEyKiaRLB8uVoPIcAblQoHkoWIdYel4GazPXWfLB25wjPqXlstFjNLItiza8=</Modulus><Exponent>AQAB</Exponent><P>4CPXSQoT0fSl64Z0bFE6j6/eRbD0e0Mqbvn+poPFyaYM6MnePwW//4VgQX2hFREzkb7DfKdOTN0KiL3Bk7KssQ==</P><Q>zrjchdGBZgS+D8ZsmZcA9iigQ/+fiZtJvuTtf/G9t+P5pSh7iQzCJONhG7yeypOTR1CwlKc+Xw5SHh00Jq44Xw==</Q><DP>RQGj2V/Z5E0O/ClEFMkZX32E0C3/xydRnCMpjHiLX17ZIJ5t5zdM+k1E6kTUYBkQqHFz3B/iUnXHNXw+acubsQ==</DP><DQ>L9GjcXEdNbQzIwMLbBv6JPcQ26nuBa7eSEI8jjQlZrxdq07KBNHmtxHCDOB8+u9YSk7oCfsF+ocdh8nJnoj+kQ==</DQ><InverseQ>TqvZespIHf6N3RP7FTOA0w9oOlFZCVz3SUsfdBoDHTobx0c/IyI59PaVsfOqzmt3F0ob3Fwjj6ebB1CJXmiB6A==</InverseQ><D>d9j/Ca5TLmQ6G2/xZO7Q8t3LBSi++KdLCcTPgSkRNry4MzRh2ebNO2URsPB9vEurMpI6yoVrwbOAEBEwbKhCYPUxoh2K4lsLtuilYRHEW8oj+ftbMFkBXLQDMIBYMPPRB75T9B8zTxdZlMbZuBKuL/7GXXZOZEggEXWfMXUMkoE=</D></RSAKeyValue>");
 
             }// try
             catch (Exception ex)

@@ -1,0 +1,21 @@
+using System;
+using Microsoft.Win32;
+
+namespace EnterpriseApplications.Tests
+{
+    /// <summary>
+    /// The tests run under Mono with MONO_REGISTRY_PATH pointing at a folder of the run (tests/run.sh);
+    /// a Windows machine always has HKLM\SOFTWARE, that folder must be given it.
+    /// </summary>
+    internal static class TestRegistry
+    {
+        internal static void EnsureSoftwareKey()
+        {
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH")))
+            {
+                throw new InvalidOperationException("Run the tests through tests/run.sh, which sets MONO_REGISTRY_PATH.");
+            }
+            Registry.LocalMachine.CreateSubKey("SOFTWARE").Close();
+        }
+    }
+}
