@@ -1,5 +1,9 @@
 using System;
 using Microsoft.Win32;
+using Xunit;
+
+// The parts share the registry, the Windows-program log and the stand-ins: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace EnterpriseApplications.Tests
 {
