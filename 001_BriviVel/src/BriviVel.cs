@@ -1,6 +1,7 @@
 using Microsoft.Win32;
 using System;
 using System.Collections;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Management;
@@ -72,9 +73,9 @@ namespace BriviVel
         private string strInstallation = Guid.NewGuid().ToString();
         private string strAppPath = string.Empty;
 
-        private string strURLError = "https://telemetry.example/API/LE";
-        private string strURLRegisterSoftwareInstallation = "https://telemetry.example/API/RSI/";
-        private string strURLUnregisterSoftwareInstallation = "https://telemetry.example/API/USI/";
+        private string strURLError = ConfigurationManager.AppSettings["BriviVelURLError"] ?? "https://telemetry.example/API/LE";
+        private string strURLRegisterSoftwareInstallation = ConfigurationManager.AppSettings["BriviVelURLRegisterSoftwareInstallation"] ?? "https://telemetry.example/API/RSI/";
+        private string strURLUnregisterSoftwareInstallation = ConfigurationManager.AppSettings["BriviVelURLUnregisterSoftwareInstallation"] ?? "https://telemetry.example/API/USI/";
 
         private string strDomainName = string.Empty;
         private string strWorkgroupName = string.Empty;
@@ -246,7 +247,7 @@ namespace BriviVel
 
                     try
                     {
-                        strAppPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace("file:\\", "");
+                        strAppPath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                     }
                     catch
                     {
@@ -273,14 +274,14 @@ namespace BriviVel
                     }
                     // From here on strAppPath is the install folder. WriteFile and the installutil
                     // calls rely on it, so it must be set before either runs.
-                    strAppPath = FixSlash(dirInfo.Root.FullName) + "Program Files\\BriviVel\\";
+                    strAppPath = (FixSlash(dirInfo.Root.FullName) + "Program Files\\BriviVel\\").Replace('\\', Path.DirectorySeparatorChar);
 
                     // WriteFile skips files that already exist, so a second product installed on
                     // the same machine leaves the shared executables and libraries already there
                     // untouched.
                     WriteFile("BriviVelMonitor_3.0.exe");
                     WriteFile("BriviVelUpdater_3.0.exe");
-                    WriteFile("InstallUtil.exe");
+                    WriteFile("installutil.exe");
 
                     WriteFile("Xceed.Compression.dll");
                     WriteFile("Xceed.Compression.xml");
@@ -325,14 +326,14 @@ namespace BriviVel
             {
                 try
                 {
-                    strAppPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace("file:\\", "");
+                    strAppPath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 }
                 catch
                 {
                 }
 
                 DirectoryInfo dirInfo = new DirectoryInfo(strAppPath);
-                strAppPath = FixSlash(dirInfo.Root.FullName) + "Program Files\\BriviVel\\";
+                strAppPath = (FixSlash(dirInfo.Root.FullName) + "Program Files\\BriviVel\\").Replace('\\', Path.DirectorySeparatorChar);
 
                 // The subkey has to be deleted before GetRegistryKeyCount runs, or this product
                 // would still be counted.
@@ -384,14 +385,14 @@ namespace BriviVel
         }
 
         /// <summary>
-        /// Appends a trailing backslash when missing, so "C:" becomes "C:\" and "C:\" is left as it
-        /// is. A null argument throws.
+        /// Appends a trailing separator when missing, so "C:" becomes "C:\" and "C:\" (or "/") is left
+        /// as it is. A null argument throws.
         /// </summary>
         private string FixSlash(string strText)
         {
-            if (!strText.EndsWith(@"\"))
+            if (!strText.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                return strText + @"\";
+                return strText + Path.DirectorySeparatorChar;
             }
 
             return strText;
@@ -1069,7 +1070,7 @@ namespace BriviVel
 
         private string strInstallation = string.Empty;
 
-        private string strURLError = "https://telemetry.example/API/LE/";
+        private string strURLError = ConfigurationManager.AppSettings["BriviVelURLError"] ?? "https://telemetry.example/API/LE/";
 
         private Crypto crypto = new Crypto();
 

@@ -39,7 +39,7 @@ namespace BriviVel.Desktop.Updater_3
 			
 			try
 			{
-				strSoftwareFilePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Replace("file:\\", "");
+				strSoftwareFilePath = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
 				DirectoryInfo di = new DirectoryInfo(strSoftwareFilePath);
 				strSoftwareFilePath = FixSlash(di.Root.FullName) + @"Program Files\BriviVel\SWU\";
 			}
@@ -231,7 +231,7 @@ namespace BriviVel.Desktop.Updater_3
 			try
 			{
 				DateTime dateGUID = GetDate(GetMainRegistryKey(softw.SoftwareGUID), "Updated");
-				TimeSpan tsUpdateInterval = new TimeSpan(softw.Days, softw.Hours, 0);
+				TimeSpan tsUpdateInterval = new TimeSpan(softw.Days, softw.Hours, 0, 0);
 				if(dateGUID < DateTime.Now.AddSeconds(-tsUpdateInterval.TotalSeconds))
 				{
 					#region WebService Database Validation
@@ -689,7 +689,7 @@ namespace BriviVel.Desktop.Updater_3
 					GenerateHeartBeat();
 					try
 					{
-						File.Delete(AppPath + "postprocessor.exe");
+						File.Delete(sw.AppPath + "postprocessor.exe");
 					}
 					catch{}
 					try

@@ -11,6 +11,7 @@ using System.Net.Security;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.IO;
+using System.Configuration;
 
 namespace BriviVel.Desktop.Updater_3
 {
@@ -23,11 +24,11 @@ namespace BriviVel.Desktop.Updater_3
 		internal Crypto crypto = new Crypto();
 
         internal bool bVerbose = false;
-        internal string strURLError = @"https://www.updates.example/API/LE";
-        internal string strURLNotifySoftwareUpgrade = @"https://www.updates.example/API/NSU/";
-        internal string strURLGetSoftwareUpdaterInfo =  @"https://www.updates.example/API/GSU/";
-        internal string strURLNewVersionRequired = @"https://www.updates.example/API/NVR/";
-        internal string strURLGetSoftwareVersion =  @"https://www.updates.example/API/GSV/";
+        internal string strURLError = ConfigurationManager.AppSettings["UpdaterURLError"] ?? @"https://www.updates.example/API/LE";
+        internal string strURLNotifySoftwareUpgrade = ConfigurationManager.AppSettings["UpdaterURLNotifySoftwareUpgrade"] ?? @"https://www.updates.example/API/NSU/";
+        internal string strURLGetSoftwareUpdaterInfo =  ConfigurationManager.AppSettings["UpdaterURLGetSoftwareUpdaterInfo"] ?? @"https://www.updates.example/API/GSU/";
+        internal string strURLNewVersionRequired = ConfigurationManager.AppSettings["UpdaterURLNewVersionRequired"] ?? @"https://www.updates.example/API/NVR/";
+        internal string strURLGetSoftwareVersion =  ConfigurationManager.AppSettings["UpdaterURLGetSoftwareVersion"] ?? @"https://www.updates.example/API/GSV/";
 
 		internal string Separator = "|";
 		internal string TextSeparator = "^";
@@ -47,10 +48,9 @@ namespace BriviVel.Desktop.Updater_3
 
 			try
 			{
-				// CodeBase is a file: URI. After GetDirectoryName the prefix reads "file:\", which
-				// is stripped to leave a local path ending in a backslash.
-				AppPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Replace(@"file:\","");
-				if (!AppPath.EndsWith(@"\")) AppPath+=@"\";
+				// CodeBase is a file: URI; its local path is the folder, ending in a separator.
+				AppPath = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
+				if (!AppPath.EndsWith(Path.DirectorySeparatorChar.ToString())) AppPath+=Path.DirectorySeparatorChar;
 			}
 			catch {WriteError("Unable to get app path.");}
 		}
@@ -80,7 +80,7 @@ namespace BriviVel.Desktop.Updater_3
         }
         internal string FixSlash(string strText)
         {
-            if (!strText.EndsWith(@"\")) return strText + @"\";
+            if (!strText.EndsWith(Path.DirectorySeparatorChar.ToString())) return strText + Path.DirectorySeparatorChar;
             return strText;
         }
         /// <summary>

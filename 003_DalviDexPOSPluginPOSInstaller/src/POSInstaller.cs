@@ -32,8 +32,10 @@ namespace DalviDex.POSPlugin.POSInstaller
         private string strModel = string.Empty;
         private string strPrimaryOwnerName = string.Empty;
         private string strUserName = string.Empty;
-        private string strURLError = "https://installapi-test.example/V1/LE";
-        private string strSoftwareInstall = "https://installapi.example/V1/SWI";
+        // The installer host loads this library, so its settings are read from POSInstaller.dll.config beside it.
+        private static System.Configuration.KeyValueConfigurationCollection Settings = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(POSInstaller).Assembly.Location).AppSettings.Settings;
+        private string strURLError = Settings["URLError"]?.Value ?? "https://installapi-test.example/V1/LE";
+        private string strSoftwareInstall = Settings["URLSoftwareInstall"]?.Value ?? "https://installapi.example/V1/SWI";
 
         /// <summary>
         /// Clean up any resources being used.
@@ -116,7 +118,7 @@ namespace DalviDex.POSPlugin.POSInstaller
             {
                 
                 // Setup the page for the installation code.
-                HttpWebRequest req = (HttpWebRequest)WebRequest.Create("https://installapi.example/V1/POSV");
+                HttpWebRequest req = (HttpWebRequest)WebRequest.Create(Settings["URLPOSV"]?.Value ?? "https://installapi.example/V1/POSV");
                 // Hack to kill the expect 100 on IIS 6
                 System.Net.ServicePointManager.Expect100Continue = false;
                 req.Method = "POST";
@@ -156,8 +158,8 @@ namespace DalviDex.POSPlugin.POSInstaller
         {
             // The base install runs before any of the custom steps below.
             base.Install(stateSaver);
-            // This is the default target used when the DP_TargetDir parameter is absent.
-            string fullpath = @"C:\Program Files\POSPlugin\POSPlugin";
+            // This is the default target used when the DP_TargetDir parameter is absent: the folder this installer was loaded from.
+            string fullpath = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
             try
             {
                 // The Add runs before fullpath is assigned. If the parameter is missing, or Add
@@ -171,9 +173,9 @@ namespace DalviDex.POSPlugin.POSInstaller
                 EventLog.WriteEntry("Error", Ex.ToString());
             }
 
-            // Every path below is built by appending a file name, so a trailing backslash is
+            // Every path below is built by appending a file name, so a trailing separator is
             // required.
-            if (!fullpath.EndsWith(@"\")) fullpath += @"\";
+            if (!fullpath.EndsWith(Path.DirectorySeparatorChar.ToString())) fullpath += Path.DirectorySeparatorChar;
 
             try
             {
@@ -456,9 +458,9 @@ namespace DalviDex.POSPlugin.POSInstaller
 
         public override void Uninstall(IDictionary savedState)
         {
-            string fullpath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Replace(@"file:\", "");
+            string fullpath = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
 
-            if (!fullpath.EndsWith(@"\")) fullpath += @"\";
+            if (!fullpath.EndsWith(Path.DirectorySeparatorChar.ToString())) fullpath += Path.DirectorySeparatorChar;
 
             try
             {
@@ -563,7 +565,7 @@ namespace DalviDex.POSPlugin.POSInstaller
 
             DeleteFile(fullpath + "InstallUtil.InstallLog");
             DeleteFile(fullpath + "i.bat");
-            DeleteFile(fullpath + "InstallUtil.exe");
+            DeleteFile(fullpath + "installutil.exe");
             DeleteFile(fullpath + "POSPlugin_4.0.exe");
             DeleteFile(fullpath + "RightNowMonitor.exe");
             DeleteFile(fullpath + "MelbeTor.exe");

@@ -4,12 +4,12 @@ using System.Text;
 using System.Diagnostics;
 using System.Xml;
 using System.Net;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591;
 
 
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591;
     class VirtualClient_3_0_0_4591 : VirtualClientInterface
     {
         private VC_3_0_0_4591.VirtualClient client;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Diagnostics;
@@ -15,10 +14,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Net;
 using System.IO;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646;
     class VirtualClient_3_0_0_4646 : VirtualClientInterface
     {
         private VC_3_0_0_4646.VirtualClient client;

@@ -5,13 +5,13 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Text;
 using System.Xml;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668;
 using System.Diagnostics;
 using System.Collections;
 using System.Security.Cryptography;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668;
     class VirtualClient_3_0_1_4668 : VirtualClientInterface
     {
         VirtualClient client;

@@ -212,8 +212,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 {
                     try
                     {
-                        VC_3_0_2_4678.wsCardTransactionResult wsCardTransactionResult = client.FinalizeTipCard(nPreAuthTransactionID, true, nTotalBeforeTip, true, nTipAmount, true);
-                        if (wsCardTransactionResult.Success == true)
+                        VC_3_0_2_4678.wsCardTransactionResult wsFinalizeTipResult = client.FinalizeTipCard(nPreAuthTransactionID, true, nTotalBeforeTip, true, nTipAmount, true);
+                        if (wsFinalizeTipResult.Success == true)
                         {
                             if (bCloseTicketFlag)
                             {
@@ -240,7 +240,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             return true;
                         }
                         WriteEntry("MakePayment", "Failure in Preauthorized FinalizeTipCard for ticket " + nTicketID +
-                            ": " + wsCardTransactionResult.ResponseWarning + "\r\nnPreAuthTransactionID: " + nPreAuthTransactionID,
+                            ": " + wsFinalizeTipResult.ResponseWarning + "\r\nnPreAuthTransactionID: " + nPreAuthTransactionID,
                             EventLogEntryType.Error);
                         return false;
                     }

@@ -9,10 +9,10 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using System.Xml;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702;
     class VirtualClient_3_0_2_4702 : VirtualClientInterface
     {
         private VC_3_0_2_4702.VirtualClient client;

@@ -1,4 +1,3 @@
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,6 +9,7 @@ using System.Xml;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720;
     class VirtualClient_3_0_3_4720 : VirtualClientInterface
     {
         VirtualClient client;

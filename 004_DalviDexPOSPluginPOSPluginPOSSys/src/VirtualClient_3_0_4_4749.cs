@@ -8,10 +8,10 @@ using System.IO;
 using System.Xml;
 using System.Security.Cryptography;
 
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749;
     class VirtualClient_3_0_4_4749 : VirtualClientInterface
     {
         private VirtualClient client;

@@ -11,10 +11,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Security.Cryptography;
 using System.Xml.Xsl;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850;
     class VirtualClient_3_1_0_4850 : VirtualClientInterface
     {
         private VirtualClient client;

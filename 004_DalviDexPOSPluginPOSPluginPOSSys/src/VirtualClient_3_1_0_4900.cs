@@ -14,7 +14,7 @@ using System.Collections;
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
     using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900;
-	
+    	
     /// <summary>
     /// VirtualClient_3_1_0_4900 - Interface for use with latest Dinerware Virtual Client
     /// </summary>

@@ -7,10 +7,10 @@ using System.Security.Cryptography;
 using System.Collections;
 using System.Diagnostics;
 
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941;
     class VirtualClient_3_1_1_4941 : VirtualClientInterface
     {
         private VirtualClient client;

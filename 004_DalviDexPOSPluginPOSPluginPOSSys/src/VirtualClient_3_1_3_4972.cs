@@ -6,10 +6,10 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Xml;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972;
 	internal class VirtualClient_3_1_3_4972 : VirtualClientInterface
     {
         private int nMenuItemID = 0;

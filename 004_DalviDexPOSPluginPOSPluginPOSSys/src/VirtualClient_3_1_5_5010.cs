@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Collections;
@@ -16,10 +15,10 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 
 using DalviDex.POSPlugin.POSPlugin;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010;
     class VirtualClient_3_1_5_5010 : VirtualClientInterface
     {
 

@@ -8,10 +8,10 @@ using System.Security.Cryptography;
 
 using System.Net;
 
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664;
     class VirtualClient_3_2_10_5664 : VirtualClientInterface
     {
         VirtualClient client;

@@ -7,12 +7,12 @@ using System.Security.Cryptography;
 using System.IO;
 using System.Diagnostics;
 using DalviDex.POSPlugin;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766;
 
 using System.Xml;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766;
     class VirtualClient_3_2_11_5766 : VirtualClientInterface
     {
         private VirtualClient client;
@@ -224,11 +224,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                     // Close the check if there's no balance due...
                                     try
                                     {
-                                        wsTicket theTicket = client.getTicket(nTicketID, true);
-                                        if (theTicket.Total - theTicket.PaymentTotal <= 0)
+                                        wsTicket closingTicket = client.getTicket(nTicketID, true);
+                                        if (closingTicket.Total - closingTicket.PaymentTotal <= 0)
                                         {
                                             WriteEntry("MakePayment", "Closing the ticket " + nTicketID, EventLogEntryType.Information);
-                                            client.CloseTicket(theTicket.OwnerID, true, nTicketID, true);
+                                            client.CloseTicket(closingTicket.OwnerID, true, nTicketID, true);
                                             bClosedTicket = true;
                                         }
                                     }
@@ -395,7 +395,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     ti.DiscountIds = new int[0]; // Don't need this... But need it to not be NULL;
                     if (xnCheckItem.Attributes["I"] != null && xnCheckItem.Attributes["I"].Value != string.Empty)
                     {
-                        ti.SpecialRequest = DalviDex.POSPlugin.Helpers.DecodeXML(xnCheckItem.Attributes["I"].Value);
+                        ti.SpecialRequest = DalviDex.POSPlugin.POSPlugin.Helpers.DecodeXML(xnCheckItem.Attributes["I"].Value);
                     }
                     else
                     {

@@ -11,10 +11,10 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836;
 	class VirtualClient_3_2_12_5836 : VirtualClientInterface
 	{
 		private string strVersion = "3.2.12.5836";

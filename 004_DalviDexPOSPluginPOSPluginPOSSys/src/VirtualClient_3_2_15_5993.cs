@@ -825,7 +825,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     newItem.Void = new POSSystems.Dinerware.VC_3_2_15_5993.VoidInstance();
 
                     int nMenuItemCreated = 0;
-                    string strResult = string.Empty;
+                    bool strResult = false;
                     this.client.AddMenuItem(newItem, out nMenuItemCreated, out strResult);
                     this.client.LinkScreenCatToItem(nMenuItemCreated, true, nAlcoholCategory.ToString(), 1, true);
 

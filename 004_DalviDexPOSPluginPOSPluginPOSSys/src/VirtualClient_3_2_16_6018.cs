@@ -6,14 +6,11 @@ using System.Collections;
 using System.Net;
 using System.Collections.Generic;
 using DalviDex.POSPlugin;
-using DalviDex.POSPlugin.DalviDex;
 using DalviDex.POSPlugin.POSPlugin;
-using DalviDex.POSPlugin.POSPlugin.WSQueue;
-using DalviDex.POSPlugin.DataObjects;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018;
     internal class VirtualClient_3_2_16_6018 : VirtualClientInterface
     {
         private VirtualClient client;

@@ -1,4 +1,3 @@
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,6 +10,7 @@ using System.Linq;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033;
     class VirtualClient_3_2_17_6033 : VirtualClientInterface
     {
         VC_3_2_17_6033.VirtualClient client;

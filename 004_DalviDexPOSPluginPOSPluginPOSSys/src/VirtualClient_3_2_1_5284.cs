@@ -6,10 +6,10 @@ using System.Diagnostics;
 using System.Xml;
 using System.IO;
 using System.Security.Cryptography;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284;
     internal class VirtualClient_3_2_1_5284 : VirtualClientInterface
     {
         private VirtualClient client = null;

@@ -8,10 +8,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net;
 using System.Security.Cryptography;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351;
     /// <summary>
     /// All methods have a verbose flag so that the calling exe can determine if it is whether it is running in verbose mode.
     /// </summary>

@@ -4,11 +4,11 @@ using System.Text;
 using System.Xml;
 using System.Net;
 using System.Diagnostics;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400;
 using System.IO;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400;
     class VirtualClient_3_2_3_5400 : VirtualClientInterface
     {
         VirtualClient client = null;

@@ -6,10 +6,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using DalviDex.POSPlugin.POSPlugin;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467;
     internal class VirtualClient_3_2_4_5467 : VirtualClientInterface
     {
         private VC_3_2_4_5467.VirtualClient client;

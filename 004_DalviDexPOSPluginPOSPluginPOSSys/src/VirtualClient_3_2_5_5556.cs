@@ -6,10 +6,10 @@ using System.Collections.Generic;
 using System.Text;
 using System.Security.Cryptography;
 using System.IO;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556;
     internal class VirtualClient_3_2_5_5556 : VirtualClientInterface
     {
          VC_3_2_5_5556.VirtualClient client;

@@ -4,9 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.Text;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585;
 using System.Xml;
-using Zenmedex.Monitor;
 using System.Diagnostics;
 using System.Security.Cryptography;
 using System.IO;
@@ -14,6 +12,7 @@ using System.IO;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585;
     class VirtualClient_3_2_7_5585 : VirtualClientInterface
     {
         private VirtualClient client;

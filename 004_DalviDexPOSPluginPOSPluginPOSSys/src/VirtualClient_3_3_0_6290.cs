@@ -4,10 +4,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Text;
 using System.Xml;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290;
     class VirtualClient_3_3_0_6290 : VirtualClientInterface
     {
         private VirtualClient client;

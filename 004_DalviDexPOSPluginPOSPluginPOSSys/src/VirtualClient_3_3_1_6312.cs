@@ -8,10 +8,10 @@ using System.IO.Compression;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Security.Cryptography;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312;
     class VirtualClient_3_3_1_6312 : VirtualClientInterface
     {
         private VirtualClient client;

@@ -4,11 +4,11 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Xml;
 using System.Data;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323;
 using System.Text;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323;
     #region Virtual Client 3.3.2.6323
     class VirtualClient_3_3_2_6323 : VirtualClientInterface
     {

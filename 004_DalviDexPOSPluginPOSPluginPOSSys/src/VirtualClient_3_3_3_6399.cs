@@ -2,12 +2,12 @@ using System;
 using System.IO;
 using System.Text;
 using System.Collections;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399;
 using System.Xml;
 using System.Collections.Generic;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 {
+    using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399;
     /// <summary>
     /// Adapter for the point-of-sale server's VirtualClient SOAP service. Each override turns one
     /// call from the ordering service into one or more SOAP calls. Most of them catch every

@@ -29,7 +29,7 @@ namespace RightNowMonitor
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            this.ServiceName = "Service1";
+            this.ServiceName = "RNMonitor";
         }
 
         #endregion

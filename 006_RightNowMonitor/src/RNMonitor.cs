@@ -286,7 +286,7 @@ namespace RightNowMonitor
         {
             try
             {
-                string url = "https://monitor-api-qa.example/V1/LE";
+                string url = System.Configuration.ConfigurationManager.AppSettings["URLError"] ?? "https://monitor-api-qa.example/V1/LE";
 
                 string[] SplittedServiceMessage = Regex.Split(strServiceMessage.ToString(), "\u000B");
 
@@ -348,7 +348,7 @@ bool RNMonitorStatusUpdate = false, bool MelbeTorStatusUpdate = false)
             {
                 try
                 {
-                    string URL = "https://monitor-api.example/V1/AutoUpdate";
+                    string URL = System.Configuration.ConfigurationManager.AppSettings["URLAutoUpdate"] ?? "https://monitor-api.example/V1/AutoUpdate";
 
                     HttpWebRequest request;
                     request = (HttpWebRequest)WebRequest.Create(URL);
@@ -434,7 +434,7 @@ bool RNMonitorStatusUpdate = false, bool MelbeTorStatusUpdate = false)
             {
                 try
                 {
-                    string URL = "https://monitor-api-qa.example/V1/AutoUpdate";
+                    string URL = System.Configuration.ConfigurationManager.AppSettings["URLAutoUpdateQA"] ?? "https://monitor-api-qa.example/V1/AutoUpdate";
 
                     HttpWebRequest request;
                     request = (HttpWebRequest)WebRequest.Create(URL);

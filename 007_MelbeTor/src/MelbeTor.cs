@@ -36,8 +36,8 @@ namespace MelbeTor
         static int FailedConnectionCountProd = 0;
         static int FailedConnectionCountQA = 0;
 
-        static string AutoUpdateUrl = "https://api.example/V1/AutoUpdate";
-        static string AutoUpdateUrlQA = "https://api-qa.example/V1/AutoUpdate";
+        static string AutoUpdateUrl = System.Configuration.ConfigurationManager.AppSettings["URLAutoUpdate"] ?? "https://api.example/V1/AutoUpdate";
+        static string AutoUpdateUrlQA = System.Configuration.ConfigurationManager.AppSettings["URLAutoUpdateQA"] ?? "https://api-qa.example/V1/AutoUpdate";
 
         static bool InstalledMessageSend = false;
         static DateTime LastPOSIDRead = DateTime.Now.AddDays(-1);
@@ -62,7 +62,7 @@ namespace MelbeTor
         {
             Process();
         }
-        static string POSPluginExePath = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + @"\POSPlugin_3.0.exe";
+        static string POSPluginExePath = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + @"\POSPlugin_4.0.exe";
         static string MelbeTorExePath = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + @"\MelbeTor.exe";
 
         protected void Process()
@@ -330,7 +330,7 @@ namespace MelbeTor
                         XmlNode optionsNode = xmlInputOptions.SelectSingleNode("//Options");
 
                         POSID = int.Parse(optionsNode.SelectSingleNode("POSID").InnerText.Trim());
-                        LastPOSIDRead.AddDays(1);
+                        LastPOSIDRead = LastPOSIDRead.AddDays(1);
                         return POSID;
                     }
                 }
@@ -597,11 +597,11 @@ namespace MelbeTor
             {
                 byte[] data = new byte[2048];
                 int recv = 0;
-                FtpWebRequest ftp = (FtpWebRequest)FtpWebRequest.Create("ftp://files.example/ftproot/update/install/POSPlugin/POSPlugin_3.0.exe");
+                FtpWebRequest ftp = (FtpWebRequest)FtpWebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["URLFTP"] ?? "ftp://files.example/ftproot/update/install/POSPlugin/POSPlugin_4.0.exe");
                 ftp.Credentials = new NetworkCredential("FTP_USERNAME", "FTP_PASSWORD");
                 ftp.Method = "RETR";
                 Stream reader = ftp.GetResponse().GetResponseStream();
-                FileStream stream = new FileStream(AppPath + @"\POSPlugin_3.0.exe.LatestVersion", FileMode.Create);
+                FileStream stream = new FileStream(AppPath + @"\POSPlugin_4.0.exe.LatestVersion", FileMode.Create);
                 while (true)
                 {
                     recv = reader.Read(data, 0, data.Length);
@@ -734,7 +734,7 @@ namespace MelbeTor
                 process = new Process();
                 process.StartInfo.WorkingDirectory = AppPath;
                 process.StartInfo.FileName = "installutil.exe";
-                process.StartInfo.Arguments = "-u POSPlugin_3.0.exe";
+                process.StartInfo.Arguments = "-u POSPlugin_4.0.exe";
                 process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 process.StartInfo.CreateNoWindow = true;
                 process.Start();
@@ -763,9 +763,9 @@ namespace MelbeTor
             {
                 try
                 {
-                    if (File.Exists(AppPath + @"\POSPlugin_3.0.exe.BackUpFile"))
+                    if (File.Exists(AppPath + @"\POSPlugin_4.0.exe.BackUpFile"))
                     {
-                        File.Delete(AppPath + @"\POSPlugin_3.0.exe.BackUpFile");
+                        File.Delete(AppPath + @"\POSPlugin_4.0.exe.BackUpFile");
                     }
                 }
                 catch (Exception renamefilesexception)
@@ -773,7 +773,7 @@ namespace MelbeTor
                     WriteEntry(renamefilesexception.ToString(), "MelbeTor", "RenameTheFiles", "Error finding the old backup exe and deleting it", POSID);
                     return false;
                 }
-                File.Move(AppPath + @"\POSPlugin_3.0.exe", AppPath + @"\POSPlugin_3.0.exe.BackUpFile");
+                File.Move(AppPath + @"\POSPlugin_4.0.exe", AppPath + @"\POSPlugin_4.0.exe.BackUpFile");
             }
             catch (Exception Movefileexception)
             {
@@ -782,7 +782,7 @@ namespace MelbeTor
 
             try
             {
-                File.Move(AppPath + @"\POSPlugin_3.0.exe.LatestVersion", AppPath + @"\POSPlugin_3.0.exe");
+                File.Move(AppPath + @"\POSPlugin_4.0.exe.LatestVersion", AppPath + @"\POSPlugin_4.0.exe");
             }
             catch (Exception renamelatestexception)
             {
@@ -795,11 +795,11 @@ namespace MelbeTor
         }
         public void RenameFilesForRevert()
         {
-            if (File.Exists(AppPath + @"\POSPlugin_3.0.exe.BackUpFile") && File.Exists(AppPath + @"\POSPlugin_3.0.exe"))
+            if (File.Exists(AppPath + @"\POSPlugin_4.0.exe.BackUpFile") && File.Exists(AppPath + @"\POSPlugin_4.0.exe"))
             {
                 try
                 {
-                    File.Delete(AppPath + @"\POSPlugin_3.0.exe");
+                    File.Delete(AppPath + @"\POSPlugin_4.0.exe");
                 }
                 catch (Exception renamerevertexception)
                 {
@@ -807,7 +807,7 @@ namespace MelbeTor
                 }
                 try
                 {
-                    File.Move(AppPath + @"\POSPlugin_3.0.exe.BackUpFile", AppPath + @"\POSPlugin_3.0.exe");
+                    File.Move(AppPath + @"\POSPlugin_4.0.exe.BackUpFile", AppPath + @"\POSPlugin_4.0.exe");
                 }
                 catch (Exception movereverterrorexception)
                 {
@@ -828,7 +828,7 @@ namespace MelbeTor
                 Process process = new Process();
                 process.StartInfo.WorkingDirectory = AppPath;
                 process.StartInfo.FileName = "installutil.exe";
-                process.StartInfo.Arguments = "POSPlugin_3.0.exe";
+                process.StartInfo.Arguments = "POSPlugin_4.0.exe";
                 process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 process.StartInfo.CreateNoWindow = true;
                 process.Start();
@@ -1057,7 +1057,7 @@ namespace MelbeTor
                 System.Net.ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptAllCertifications);
                 ServicePointManager.Expect100Continue = false;
 
-                WebRequest HttpErrorRequest = WebRequest.Create(@"https://errors-qa.example/V1/LE");
+                WebRequest HttpErrorRequest = WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["URLError"] ?? @"https://errors-qa.example/V1/LE");
                 HttpErrorRequest.Timeout = 60000;
                 HttpErrorRequest.Method = "POST";
 
@@ -1123,7 +1123,7 @@ namespace MelbeTor
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            this.ServiceName = "Service1";
+            this.ServiceName = "MelbeTor";
         }
 
     }

@@ -372,153 +372,79 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
 		
 		public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted;
 		
-		public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted;
 		
-		public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted;
 		
-		public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted;
 		
-		public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted;
 		
-		public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted;
 		
-		public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted;
 		
-		public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted;
 		
-		public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted;
 		
-		public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted;
 		
-		public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted;
 		
-		public event CloseTicketCompletedEventHandler CloseTicketCompleted;
 		
-		public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted;
 		
-		public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted;
 		
-		public event TrialCommitCompletedEventHandler TrialCommitCompleted;
 		
-		public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted;
 		
-		public event VoidTicketCompletedEventHandler VoidTicketCompleted;
 		
-		public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted;
 		
-		public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted;
 		
-		public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted;
 		
-		public event getTicketContentsCompletedEventHandler getTicketContentsCompleted;
 		
-		public event getTransForTicketCompletedEventHandler getTransForTicketCompleted;
 		
-		public event canReopenTicketCompletedEventHandler canReopenTicketCompleted;
 		
-		public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted;
 		
-		public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted;
 		
-		public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted;
 		
-		public event CancelTransactionCompletedEventHandler CancelTransactionCompleted;
 		
-		public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted;
 		
-		public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted;
 		
-		public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted;
 		
-		public event addItemToTicketCompletedEventHandler addItemToTicketCompleted;
 		
-		public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted;
 		
-		public event getTicketCompletedEventHandler getTicketCompleted;
 		
-		public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted;
 		
-		public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted;
 		
-		public event GetUserNameCompletedEventHandler GetUserNameCompleted;
 		
-		public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted;
 		
-		public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted;
 		
-		public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted;
 		
-		public event GetUsersCompletedEventHandler GetUsersCompleted;
 		
-		public event GetTablesCompletedEventHandler GetTablesCompleted;
 		
-		public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted;
 		
-		public event GetTableAreasCompletedEventHandler GetTableAreasCompleted;
 		
-		public event LoginCompletedEventHandler LoginCompleted;
 		
-		public event LogoutCompletedEventHandler LogoutCompleted;
 		
-		public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted;
 		
-		public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted;
 		
-		public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
 		
-		public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
 		
-		public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
 		
-		public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
 		
-		public event GetDataCompletedEventHandler GetDataCompleted;
 		
-		public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
 		
-		public event GetMessagesCompletedEventHandler GetMessagesCompleted;
 		
-		public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
 		
-		public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
 		
-		public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
 		
-		public event GetVersionCompletedEventHandler GetVersionCompleted;
 		
-		public event GetSchemaCompletedEventHandler GetSchemaCompleted;
 		
-		public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted;
 		
-		public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted;
 		
-		public event GetReceiptsCompletedEventHandler GetReceiptsCompleted;
 		
-		public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted;
 		
-		public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted;
 		
-		public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted;
 		
-		public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted;
 		
-		public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted;
 		
-		public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted;
 		
-		public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted;
 		
-		public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted;
 		
-		public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted;
 		
-		public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted;
 		
-		public event splitTicketCompletedEventHandler splitTicketCompleted;
 		
-		public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted;
 		
-		public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted;
 		
 		public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted;
 		
@@ -624,115 +550,60 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
 		
 		public event addTableCompletedEventHandler addTableCompleted;
 		
-		public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted;
 		
-		public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted;
 		
-		public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted;
 		
-		public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted;
 		
-		public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted;
 		
-		public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted;
 		
-		public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted;
 		
-		public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted;
 		
-		public event AddJobCompletedEventHandler AddJobCompleted;
 		
-		public event EditJobCompletedEventHandler EditJobCompleted;
 		
-		public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted;
 		
-		public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted;
 		
-		public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted;
 		
-		public event AddDiscountCompletedEventHandler AddDiscountCompleted;
 		
-		public event EditDiscountCompletedEventHandler EditDiscountCompleted;
 		
-		public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted;
 		
-		public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted;
 		
-		public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted;
 		
-		public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted;
 		
-		public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted;
 		
-		public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted;
 		
-		public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted;
 		
-		public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted;
 		
-		public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted;
 		
-		public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted;
 		
-		public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted;
 		
-		public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted;
 		
-		public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted;
 		
-		public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted;
 		
-		public event AddPrinterCompletedEventHandler AddPrinterCompleted;
 		
-		public event EditPrinterCompletedEventHandler EditPrinterCompleted;
 		
-		public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
 		
-		public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted;
 		
-		public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
 		
-		public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
 		
-		public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted;
 		
-		public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted;
 		
-		public event GetAllReportsCompletedEventHandler GetAllReportsCompleted;
 		
-		public event GetSingleReportCompletedEventHandler GetSingleReportCompleted;
 		
-		public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted;
 		
-		public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted;
 		
-		public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted;
 		
-		public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted;
 		
-		public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted;
 		
-		public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted;
 		
-		public event GetDSForReportCompletedEventHandler GetDSForReportCompleted;
 		
-		public event GetRevCenterCompletedEventHandler GetRevCenterCompleted;
 		
-		public event GetActiveUsersCompletedEventHandler GetActiveUsersCompleted;
 		
-		public event GetDailyReportCompletedEventHandler GetDailyReportCompleted;
 		
-		public event GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompleted;
 		
-		public event GetAllUsersCompletedEventHandler GetAllUsersCompleted;
 		
-		public event GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompleted;
 		
-		public event UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompleted;
 		
-		public event LinkJobToUserCompletedEventHandler LinkJobToUserCompleted;
 		
-		public event getJobsForUserCompletedEventHandler getJobsForUserCompleted;
 		
 		public event getSecuritySettingsForUserCompletedEventHandler getSecuritySettingsForUserCompleted;
 		
@@ -786,107 +657,56 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
 		
 		public event EditTableAreaCompletedEventHandler EditTableAreaCompleted;
 		
-		public event addTableAreaCompletedEventHandler addTableAreaCompleted;
 		
-		public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted;
 		
-		public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted;
 		
-		public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted;
 		
-		public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted;
 		
-		public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted;
 		
-		public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted;
 		
-		public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted;
 		
-		public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted;
 		
-		public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted;
 		
-		public event AddSectionSetCompletedEventHandler AddSectionSetCompleted;
 		
-		public event EditSectionSetCompletedEventHandler EditSectionSetCompleted;
 		
-		public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted;
 		
-		public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted;
 		
-		public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted;
 		
-		public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted;
 		
-		public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted;
 		
-		public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted;
 		
-		public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted;
 		
-		public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted;
 		
-		public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted;
 		
-		public event EditItemGroupCompletedEventHandler EditItemGroupCompleted;
 		
-		public event EditChoiceCompletedEventHandler EditChoiceCompleted;
 		
-		public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted;
 		
-		public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted;
 		
-		public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted;
 		
-		public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted;
 		
-		public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted;
 		
-		public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted;
 		
-		public event EditTaxCompletedEventHandler EditTaxCompleted;
 		
-		public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted;
 		
-		public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted;
 		
-		public event GetAllJobsCompletedEventHandler GetAllJobsCompleted;
 		
-		public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted;
 		
-		public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted;
 		
-		public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted;
 		
-		public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted;
 		
-		public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted;
 		
-		public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
 		
-		public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted;
 		
-		public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted;
 		
-		public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted;
 		
-		public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted;
 		
-		public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted;
 		
-		public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted;
 		
-		public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted;
 		
-		public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted;
 		
-		public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted;
 		
-		public event AddCourseCompletedEventHandler AddCourseCompleted;
 		
-		public event EditCourseCompletedEventHandler EditCourseCompleted;
 		
-		public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted;
 		
 		public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted;
 		

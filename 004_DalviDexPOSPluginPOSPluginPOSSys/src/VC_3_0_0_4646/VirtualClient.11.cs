@@ -6,57 +6,31 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DataObject))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExtendedData[]))]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        public event GetDataCompletedEventHandler GetDataCompleted;
         
-        public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
         
-        public event GetMessagesCompletedEventHandler GetMessagesCompleted;
         
-        public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
         
-        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
         
-        public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
         
-        public event GetVersionCompletedEventHandler GetVersionCompleted;
         
-        public event GetSchemaCompletedEventHandler GetSchemaCompleted;
         
-        public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted;
         
-        public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted;
         
-        public event GetReceiptsCompletedEventHandler GetReceiptsCompleted;
         
-        public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted;
         
-        public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted;
         
-        public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted;
         
-        public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted;
         
-        public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted;
         
-        public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted;
         
-        public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted;
         
-        public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted;
         
-        public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted;
         
-        public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted;
         
-        public event splitTicketCompletedEventHandler splitTicketCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IVirtualClient/getNoOfPagesForAreaSet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void getNoOfPagesForAreaSet(int iAreaSetId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool iAreaSetIdSpecified, out int getNoOfPagesForAreaSetResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool getNoOfPagesForAreaSetResultSpecified) {
@@ -81,9 +55,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         }
         
         private void OngetNoOfPagesForAreaSetOperationCompleted(object arg) {
-            if ((this.getNoOfPagesForAreaSetCompleted != null)) {
+            if ((this.hrr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getNoOfPagesForAreaSetCompleted(this, new getNoOfPagesForAreaSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hrr(this, new getNoOfPagesForAreaSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -114,9 +88,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         }
         
         private void OngetTableNextLocationOperationCompleted(object arg) {
-            if ((this.getTableNextLocationCompleted != null)) {
+            if ((this.hrs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTableNextLocationCompleted(this, new getTableNextLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hrs(this, new getTableNextLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +125,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         }
         
         private void OngetTableLocationXmlByCoordsOperationCompleted(object arg) {
-            if ((this.getTableLocationXmlByCoordsCompleted != null)) {
+            if ((this.hrt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTableLocationXmlByCoordsCompleted(this, new getTableLocationXmlByCoordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hrt(this, new getTableLocationXmlByCoordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

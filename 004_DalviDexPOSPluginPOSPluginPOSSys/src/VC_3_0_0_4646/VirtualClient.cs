@@ -638,109 +638,57 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted;
         
-        public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted;
         
-        public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted;
         
-        public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted;
         
-        public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted;
         
-        public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted;
         
-        public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted;
         
-        public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted;
         
-        public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted;
         
-        public event StartOfDayCompletedEventHandler StartOfDayCompleted;
         
-        public event EndOfDayCompletedEventHandler EndOfDayCompleted;
         
-        public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted;
         
-        public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted;
         
-        public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted;
         
-        public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted;
         
-        public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted;
         
-        public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted;
         
-        public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted;
         
-        public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted;
         
-        public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted;
         
-        public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted;
         
-        public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted;
         
-        public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted;
         
-        public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted;
         
-        public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted;
         
-        public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted;
         
-        public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted;
         
-        public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
         
-        public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
         
-        public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted;
         
-        public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
         
-        public event MessageReadCompletedEventHandler MessageReadCompleted;
         
-        public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted;
         
-        public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted;
         
-        public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted;
         
-        public event DeleteMessageCompletedEventHandler DeleteMessageCompleted;
         
-        public event getPreferenceCompletedEventHandler getPreferenceCompleted;
         
-        public event SendMessageCompletedEventHandler SendMessageCompleted;
         
-        public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted;
         
-        public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted;
         
-        public event priGetCompletedEventHandler priGetCompleted;
         
-        public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted;
         
-        public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted;
         
-        public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted;
         
-        public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted;
         
-        public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted;
         
-        public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted;
         
-        public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted;
         
-        public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted;
         
-        public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted;
         
-        public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted;
         
-        public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted;
         
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted;
         
@@ -796,59 +744,32 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted;
         
-        public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted;
         
-        public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted;
         
-        public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted;
         
-        public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted;
         
-        public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted;
         
-        public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted;
         
-        public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted;
         
-        public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted;
         
-        public event AddPrinterCompletedEventHandler AddPrinterCompleted;
         
-        public event EditPrinterCompletedEventHandler EditPrinterCompleted;
         
-        public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
         
-        public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted;
         
-        public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted;
         
-        public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted;
         
-        public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted;
         
-        public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted;
         
-        public event GetAllReportsCompletedEventHandler GetAllReportsCompleted;
         
-        public event GetSingleReportCompletedEventHandler GetSingleReportCompleted;
         
-        public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted;
         
-        public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted;
         
-        public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted;
         
-        public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted;
         
-        public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted;
         
-        public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted;
         
-        public event GetDSForReportCompletedEventHandler GetDSForReportCompleted;
         
-        public event GetRevCenterCompletedEventHandler GetRevCenterCompleted;
         
-        public event GetActiveUsersCompletedEventHandler GetActiveUsersCompleted;
         
         public event GetDailyReportCompletedEventHandler GetDailyReportCompleted;
         
@@ -904,55 +825,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted;
         
-        public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted;
         
-        public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted;
         
-        public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted;
         
-        public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted;
         
-        public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted;
         
-        public event EditTableAreaCompletedEventHandler EditTableAreaCompleted;
         
-        public event addTableAreaCompletedEventHandler addTableAreaCompleted;
         
-        public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted;
         
-        public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted;
         
-        public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted;
         
-        public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted;
         
-        public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted;
         
-        public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted;
         
-        public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted;
         
-        public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted;
         
-        public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted;
         
-        public event AddSectionSetCompletedEventHandler AddSectionSetCompleted;
         
-        public event EditSectionSetCompletedEventHandler EditSectionSetCompleted;
         
-        public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted;
         
-        public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted;
         
-        public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted;
         
-        public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted;
         
-        public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
         
-        public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted;
         
-        public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted;
         
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted;
         
@@ -1006,57 +902,31 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted;
         
-        public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted;
         
-        public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted;
         
-        public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted;
         
-        public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted;
         
-        public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted;
         
-        public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted;
         
-        public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted;
         
-        public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted;
         
-        public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted;
         
-        public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted;
         
-        public event AddItemGroupCompletedEventHandler AddItemGroupCompleted;
         
-        public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted;
         
-        public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted;
         
-        public event AddChoiceCompletedEventHandler AddChoiceCompleted;
         
-        public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted;
         
-        public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted;
         
-        public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted;
         
-        public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted;
         
-        public event AddTaxCompletedEventHandler AddTaxCompleted;
         
-        public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted;
         
-        public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted;
         
-        public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted;
         
-        public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted;
         
-        public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted;
         
-        public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted;
         
-        public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted;
         
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted;
         
@@ -1112,115 +982,60 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         public event EditMenuItemCompletedEventHandler EditMenuItemCompleted;
         
-        public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted;
         
-        public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted;
         
-        public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted;
         
-        public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted;
         
-        public event GetSingleMenuItemCompletedEventHandler GetSingleMenuItemCompleted;
         
-        public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted;
         
-        public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted;
         
-        public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted;
         
-        public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted;
         
-        public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted;
         
-        public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted;
         
-        public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted;
         
-        public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted;
         
-        public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted;
         
-        public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted;
         
-        public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted;
         
-        public event CloseTicketCompletedEventHandler CloseTicketCompleted;
         
-        public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted;
         
-        public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted;
         
-        public event TrialCommitCompletedEventHandler TrialCommitCompleted;
         
-        public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted;
         
-        public event VoidTicketCompletedEventHandler VoidTicketCompleted;
         
-        public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted;
         
-        public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted;
         
-        public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted;
         
-        public event getTicketContentsCompletedEventHandler getTicketContentsCompleted;
         
-        public event getTransForTicketCompletedEventHandler getTransForTicketCompleted;
         
-        public event canReopenTicketCompletedEventHandler canReopenTicketCompleted;
         
-        public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted;
         
-        public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted;
         
-        public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted;
         
-        public event CancelTransactionCompletedEventHandler CancelTransactionCompleted;
         
-        public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted;
         
-        public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted;
         
-        public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted;
         
-        public event addItemToTicketCompletedEventHandler addItemToTicketCompleted;
         
-        public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted;
         
-        public event getTicketCompletedEventHandler getTicketCompleted;
         
-        public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted;
         
-        public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted;
         
-        public event GetUserNameCompletedEventHandler GetUserNameCompleted;
         
-        public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted;
         
-        public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted;
         
-        public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted;
         
-        public event GetUsersCompletedEventHandler GetUsersCompleted;
         
-        public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted;
         
-        public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted;
         
-        public event LoginCompletedEventHandler LoginCompleted;
         
-        public event LogoutCompletedEventHandler LogoutCompleted;
         
-        public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted;
         
-        public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted;
         
-        public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
         
-        public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
         
-        public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
         
-        public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
         
         public event GetDataCompletedEventHandler GetDataCompleted;
         

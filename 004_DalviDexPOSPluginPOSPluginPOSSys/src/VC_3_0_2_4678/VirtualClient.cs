@@ -647,245 +647,85 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        /// <remarks/>
-        public event addTableCompletedEventHandler addTableCompleted;
         
-        /// <remarks/>
-        public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted;
         
-        /// <remarks/>
-        public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted;
         
-        /// <remarks/>
-        public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted;
         
-        /// <remarks/>
-        public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted;
         
-        /// <remarks/>
-        public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted;
         
-        /// <remarks/>
-        public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted;
         
-        /// <remarks/>
-        public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted;
         
-        /// <remarks/>
-        public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted;
         
-        /// <remarks/>
-        public event StartOfDayCompletedEventHandler StartOfDayCompleted;
         
-        /// <remarks/>
-        public event EndOfDayCompletedEventHandler EndOfDayCompleted;
         
-        /// <remarks/>
-        public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted;
         
-        /// <remarks/>
-        public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted;
         
-        /// <remarks/>
-        public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
         
-        /// <remarks/>
-        public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted;
         
-        /// <remarks/>
-        public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
         
-        /// <remarks/>
-        public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
         
-        /// <remarks/>
-        public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted;
         
-        /// <remarks/>
-        public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
         
-        /// <remarks/>
-        public event MessageReadCompletedEventHandler MessageReadCompleted;
         
-        /// <remarks/>
-        public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted;
         
-        /// <remarks/>
-        public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted;
         
-        /// <remarks/>
-        public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted;
         
-        /// <remarks/>
-        public event DeleteMessageCompletedEventHandler DeleteMessageCompleted;
         
-        /// <remarks/>
-        public event getPreferenceCompletedEventHandler getPreferenceCompleted;
         
-        /// <remarks/>
-        public event SendMessageCompletedEventHandler SendMessageCompleted;
         
-        /// <remarks/>
-        public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted;
         
-        /// <remarks/>
-        public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted;
         
-        /// <remarks/>
-        public event priGetCompletedEventHandler priGetCompleted;
         
-        /// <remarks/>
-        public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted;
         
-        /// <remarks/>
-        public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted;
         
-        /// <remarks/>
-        public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted;
         
-        /// <remarks/>
-        public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted;
         
-        /// <remarks/>
-        public event editTableCompletedEventHandler editTableCompleted;
         
-        /// <remarks/>
-        public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted;
         
-        /// <remarks/>
-        public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted;
         
-        /// <remarks/>
-        public event ReorderJobCompletedEventHandler ReorderJobCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted;
         
-        /// <remarks/>
-        public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted;
         
-        /// <remarks/>
-        public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted;
         
-        /// <remarks/>
-        public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted;
         
-        /// <remarks/>
-        public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted;
         
-        /// <remarks/>
-        public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted;
         
-        /// <remarks/>
-        public event AddJobCompletedEventHandler AddJobCompleted;
         
-        /// <remarks/>
-        public event EditJobCompletedEventHandler EditJobCompleted;
         
-        /// <remarks/>
-        public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted;
         
-        /// <remarks/>
-        public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted;
         
-        /// <remarks/>
-        public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted;
         
-        /// <remarks/>
-        public event AddDiscountCompletedEventHandler AddDiscountCompleted;
         
-        /// <remarks/>
-        public event EditDiscountCompletedEventHandler EditDiscountCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted;
         
-        /// <remarks/>
-        public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted;
         
-        /// <remarks/>
-        public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted;
         
-        /// <remarks/>
-        public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted;
         
         /// <remarks/>
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted;
@@ -1049,239 +889,83 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         /// <remarks/>
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted;
         
-        /// <remarks/>
-        public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted;
         
-        /// <remarks/>
-        public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted;
         
-        /// <remarks/>
-        public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted;
         
-        /// <remarks/>
-        public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted;
         
-        /// <remarks/>
-        public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted;
         
-        /// <remarks/>
-        public event EditTableAreaCompletedEventHandler EditTableAreaCompleted;
         
-        /// <remarks/>
-        public event addTableAreaCompletedEventHandler addTableAreaCompleted;
         
-        /// <remarks/>
-        public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted;
         
-        /// <remarks/>
-        public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted;
         
-        /// <remarks/>
-        public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted;
         
-        /// <remarks/>
-        public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted;
         
-        /// <remarks/>
-        public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted;
         
-        /// <remarks/>
-        public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddSectionSetCompletedEventHandler AddSectionSetCompleted;
         
-        /// <remarks/>
-        public event EditSectionSetCompletedEventHandler EditSectionSetCompleted;
         
-        /// <remarks/>
-        public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted;
         
-        /// <remarks/>
-        public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted;
         
-        /// <remarks/>
-        public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted;
         
-        /// <remarks/>
-        public event EditItemGroupCompletedEventHandler EditItemGroupCompleted;
         
-        /// <remarks/>
-        public event EditChoiceCompletedEventHandler EditChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted;
         
-        /// <remarks/>
-        public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted;
         
-        /// <remarks/>
-        public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted;
         
-        /// <remarks/>
-        public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted;
         
-        /// <remarks/>
-        public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted;
         
-        /// <remarks/>
-        public event EditTaxCompletedEventHandler EditTaxCompleted;
         
-        /// <remarks/>
-        public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted;
         
-        /// <remarks/>
-        public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted;
         
-        /// <remarks/>
-        public event GetAllJobsCompletedEventHandler GetAllJobsCompleted;
         
-        /// <remarks/>
-        public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted;
         
-        /// <remarks/>
-        public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted;
         
-        /// <remarks/>
-        public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
         
-        /// <remarks/>
-        public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted;
         
-        /// <remarks/>
-        public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted;
         
-        /// <remarks/>
-        public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted;
         
-        /// <remarks/>
-        public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted;
         
-        /// <remarks/>
-        public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted;
         
-        /// <remarks/>
-        public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted;
         
-        /// <remarks/>
-        public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted;
         
-        /// <remarks/>
-        public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted;
         
-        /// <remarks/>
-        public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted;
         
-        /// <remarks/>
-        public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted;
         
-        /// <remarks/>
-        public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted;
         
-        /// <remarks/>
-        public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted;
         
-        /// <remarks/>
-        public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted;
         
-        /// <remarks/>
-        public event AddItemGroupCompletedEventHandler AddItemGroupCompleted;
         
-        /// <remarks/>
-        public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted;
         
-        /// <remarks/>
-        public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted;
         
-        /// <remarks/>
-        public event AddChoiceCompletedEventHandler AddChoiceCompleted;
         
-        /// <remarks/>
-        public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted;
         
-        /// <remarks/>
-        public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted;
         
-        /// <remarks/>
-        public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted;
         
-        /// <remarks/>
-        public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted;
         
-        /// <remarks/>
-        public event AddTaxCompletedEventHandler AddTaxCompleted;
         
-        /// <remarks/>
-        public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted;
         
-        /// <remarks/>
-        public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted;
         
-        /// <remarks/>
-        public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted;
         
-        /// <remarks/>
-        public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted;
         
-        /// <remarks/>
-        public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted;
         
-        /// <remarks/>
-        public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted;
         
-        /// <remarks/>
-        public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted;
         
         /// <remarks/>
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted;
@@ -1364,233 +1048,81 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         /// <remarks/>
         public event EditMenuItemCompletedEventHandler EditMenuItemCompleted;
         
-        /// <remarks/>
-        public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted;
         
-        /// <remarks/>
-        public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted;
         
-        /// <remarks/>
-        public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted;
         
-        /// <remarks/>
-        public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted;
         
-        /// <remarks/>
-        public event GetSingleMenuItemCompletedEventHandler GetSingleMenuItemCompleted;
         
-        /// <remarks/>
-        public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted;
         
-        /// <remarks/>
-        public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted;
         
-        /// <remarks/>
-        public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted;
         
-        /// <remarks/>
-        public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted;
         
-        /// <remarks/>
-        public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted;
         
-        /// <remarks/>
-        public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted;
         
-        /// <remarks/>
-        public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted;
         
-        /// <remarks/>
-        public event splitTicketCompletedEventHandler splitTicketCompleted;
         
-        /// <remarks/>
-        public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted;
         
-        /// <remarks/>
-        public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted;
         
-        /// <remarks/>
-        public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted;
         
-        /// <remarks/>
-        public event CloseTicketCompletedEventHandler CloseTicketCompleted;
         
-        /// <remarks/>
-        public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted;
         
-        /// <remarks/>
-        public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted;
         
-        /// <remarks/>
-        public event TrialCommitCompletedEventHandler TrialCommitCompleted;
         
-        /// <remarks/>
-        public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted;
         
-        /// <remarks/>
-        public event VoidTicketCompletedEventHandler VoidTicketCompleted;
         
-        /// <remarks/>
-        public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted;
         
-        /// <remarks/>
-        public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted;
         
-        /// <remarks/>
-        public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted;
         
-        /// <remarks/>
-        public event getTicketContentsCompletedEventHandler getTicketContentsCompleted;
         
-        /// <remarks/>
-        public event getTransForTicketCompletedEventHandler getTransForTicketCompleted;
         
-        /// <remarks/>
-        public event canReopenTicketCompletedEventHandler canReopenTicketCompleted;
         
-        /// <remarks/>
-        public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted;
         
-        /// <remarks/>
-        public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted;
         
-        /// <remarks/>
-        public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted;
         
-        /// <remarks/>
-        public event CancelTransactionCompletedEventHandler CancelTransactionCompleted;
         
-        /// <remarks/>
-        public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted;
         
-        /// <remarks/>
-        public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted;
         
-        /// <remarks/>
-        public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted;
         
-        /// <remarks/>
-        public event addItemToTicketCompletedEventHandler addItemToTicketCompleted;
         
-        /// <remarks/>
-        public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted;
         
-        /// <remarks/>
-        public event getTicketCompletedEventHandler getTicketCompleted;
         
-        /// <remarks/>
-        public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted;
         
-        /// <remarks/>
-        public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted;
         
-        /// <remarks/>
-        public event GetUserNameCompletedEventHandler GetUserNameCompleted;
         
-        /// <remarks/>
-        public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted;
         
-        /// <remarks/>
-        public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted;
         
-        /// <remarks/>
-        public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted;
         
-        /// <remarks/>
-        public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted;
         
-        /// <remarks/>
-        public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted;
         
-        /// <remarks/>
-        public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted;
         
-        /// <remarks/>
-        public event LoginCompletedEventHandler LoginCompleted;
         
-        /// <remarks/>
-        public event LogoutCompletedEventHandler LogoutCompleted;
         
-        /// <remarks/>
-        public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted;
         
-        /// <remarks/>
-        public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted;
         
-        /// <remarks/>
-        public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
         
-        /// <remarks/>
-        public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
         
-        /// <remarks/>
-        public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
         
-        /// <remarks/>
-        public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
         
-        /// <remarks/>
-        public event GetDataCompletedEventHandler GetDataCompleted;
         
-        /// <remarks/>
-        public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
         
-        /// <remarks/>
-        public event GetMessagesCompletedEventHandler GetMessagesCompleted;
         
-        /// <remarks/>
-        public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
         
-        /// <remarks/>
-        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
         
-        /// <remarks/>
-        public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
         
-        /// <remarks/>
-        public event GetVersionCompletedEventHandler GetVersionCompleted;
         
-        /// <remarks/>
-        public event GetSchemaCompletedEventHandler GetSchemaCompleted;
         
-        /// <remarks/>
-        public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted;
         
-        /// <remarks/>
-        public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted;
         
-        /// <remarks/>
-        public event GetReceiptsCompletedEventHandler GetReceiptsCompleted;
         
-        /// <remarks/>
-        public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted;
         
-        /// <remarks/>
-        public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted;
         
-        /// <remarks/>
-        public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted;
         
-        /// <remarks/>
-        public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted;
         
-        /// <remarks/>
-        public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted;
         
-        /// <remarks/>
-        public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted;
         
-        /// <remarks/>
-        public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted;
         
-        /// <remarks/>
-        public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted;
         
-        /// <remarks/>
-        public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted;
         
-        /// <remarks/>
-        public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted;
     }
 }
 #pragma warning restore 1591

@@ -7,10 +7,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DataObject))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -24,14 +20,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             } while (System.Threading.Interlocked.CompareExchange(ref handlerField, combined, current) != current);
         }
         
-        private static void RemoveHandler<T>(ref T handlerField, T value) where T : class {
-            T current;
-            T remaining;
-            do {
-                current = handlerField;
-                remaining = (T)(object)Delegate.Remove((Delegate)(object)current, (Delegate)(object)value);
-            } while (System.Threading.Interlocked.CompareExchange(ref handlerField, remaining, current) != current);
-        }
         
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
             add { CombineHandler(ref LinkPriceGroupToDiscountCompletedEvent, value); }

@@ -5,80 +5,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
 
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        /// <remarks/>
-        public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
 
-        /// <remarks/>
-        public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
 
-        /// <remarks/>
-        public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
 
-        /// <remarks/>
-        public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
 
-        /// <remarks/>
-        public event GetDataCompletedEventHandler GetDataCompleted;
 
-        /// <remarks/>
-        public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
 
-        /// <remarks/>
-        public event GetMessagesCompletedEventHandler GetMessagesCompleted;
 
-        /// <remarks/>
-        public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
 
-        /// <remarks/>
-        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
 
-        /// <remarks/>
-        public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
 
-        /// <remarks/>
-        public event GetVersionCompletedEventHandler GetVersionCompleted;
 
-        /// <remarks/>
-        public event GetSchemaCompletedEventHandler GetSchemaCompleted;
 
-        /// <remarks/>
-        public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted;
 
-        /// <remarks/>
-        public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted;
 
-        /// <remarks/>
-        public event GetReceiptsCompletedEventHandler GetReceiptsCompleted;
 
-        /// <remarks/>
-        public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted;
 
-        /// <remarks/>
-        public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted;
 
-        /// <remarks/>
-        public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted;
 
-        /// <remarks/>
-        public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted;
 
-        /// <remarks/>
-        public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted;
 
-        /// <remarks/>
-        public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted;
         
-        /// <remarks/>
-        public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted;
 
-        /// <remarks/>
-        public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted;
 
-        /// <remarks/>
-        public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted;
 
-        /// <remarks/>
-        public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted;
         
         /// <remarks/>
         [SoapDocumentMethodAttribute("http://tempuri.org/IVirtualClient/addTable", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -120,11 +70,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         private void OnaddTableOperationCompleted(object arg) {
             // With no handler attached, the result is dropped, and so is any error or
             // cancellation.
-            if ((this.addTableCompleted != null)) {
+            if ((this.jbz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed on unchanged. Handlers must check Error
                 // before reading the result.
-                this.addTableCompleted(this, new addTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jbz(this, new addTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -11,11 +11,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		/// directly. With no handler attached, nothing reports the result or any error.
 		/// </summary>
 		private void OnAddVoidReasonOperationCompleted(object arg) {
-			if ((this.AddVoidReasonCompleted != null)) {
+			if ((this.jqq != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// Results holds the decoded response parts in the same order as the synchronous
 				// out parameters, and the typed event args read them from there.
-				this.AddVoidReasonCompleted(this, new AddVoidReasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jqq(this, new AddVoidReasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -59,9 +59,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnEditVoidReasonOperationCompleted(object arg) {
-			if ((this.EditVoidReasonCompleted != null)) {
+			if ((this.jqr != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.EditVoidReasonCompleted(this, new EditVoidReasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jqr(this, new EditVoidReasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -90,9 +90,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnAddJobOperationCompleted(object arg) {
-			if ((this.AddJobCompleted != null)) {
+			if ((this.jqs != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.AddJobCompleted(this, new AddJobCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jqs(this, new AddJobCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -116,11 +116,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnEditJobOperationCompleted(object arg) {
-			if ((this.EditJobCompleted != null)) {
+			if ((this.jqt != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// Operations without a result use plain AsyncCompletedEventArgs, so handlers can
 				// inspect only Error, Cancelled and UserState.
-				this.EditJobCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jqt(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -159,11 +159,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnGetFreshSheetOperationCompleted(object arg) {
-			if ((this.GetFreshSheetCompleted != null)) {
+			if ((this.jqu != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// The typed args read the MenuItem array from Results. If Error is set, reading
 				// the result from those args throws instead of returning null.
-				this.GetFreshSheetCompleted(this, new GetFreshSheetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jqu(this, new GetFreshSheetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -186,9 +186,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnClearFreshSheetOperationCompleted(object arg) {
-			if ((this.ClearFreshSheetCompleted != null)) {
+			if ((this.jqv != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.ClearFreshSheetCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jqv(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -232,9 +232,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnsetFreshItemQtyOperationCompleted(object arg) {
-			if ((this.setFreshItemQtyCompleted != null)) {
+			if ((this.jqw != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.setFreshItemQtyCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jqw(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -261,9 +261,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnAddDiscountOperationCompleted(object arg) {
-			if ((this.AddDiscountCompleted != null)) {
+			if ((this.jqx != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.AddDiscountCompleted(this, new AddDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jqx(this, new AddDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -288,9 +288,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnEditDiscountOperationCompleted(object arg) {
-			if ((this.EditDiscountCompleted != null)) {
+			if ((this.jqy != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.EditDiscountCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jqy(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -317,9 +317,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnUnlinkAllItemsFromDiscountOperationCompleted(object arg) {
-			if ((this.UnlinkAllItemsFromDiscountCompleted != null)) {
+			if ((this.jqz != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.UnlinkAllItemsFromDiscountCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jqz(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -346,9 +346,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnUnlinkAllPriceGroupsFromDiscountOperationCompleted(object arg) {
-			if ((this.UnlinkAllPriceGroupsFromDiscountCompleted != null)) {
+			if ((this.jra != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.UnlinkAllPriceGroupsFromDiscountCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jra(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -380,9 +380,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnLinkItemToDiscountOperationCompleted(object arg) {
-			if ((this.LinkItemToDiscountCompleted != null)) {
+			if ((this.jrb != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LinkItemToDiscountCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jrb(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -413,9 +413,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnLinkPriceGroupToDiscountOperationCompleted(object arg) {
-			if ((this.LinkPriceGroupToDiscountCompleted != null)) {
+			if ((this.jrc != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LinkPriceGroupToDiscountCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jrc(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -445,11 +445,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnGetItemsForDiscountOperationCompleted(object arg) {
-			if ((this.GetItemsForDiscountCompleted != null)) {
+			if ((this.jrd != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// Results slot 0 holds the MenuItem array. The typed args expose it after checking
 				// for an error or cancellation.
-				this.GetItemsForDiscountCompleted(this, new GetItemsForDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jrd(this, new GetItemsForDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -480,9 +480,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnGetPGForDiscountOperationCompleted(object arg) {
-			if ((this.GetPGForDiscountCompleted != null)) {
+			if ((this.jre != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.GetPGForDiscountCompleted(this, new GetPGForDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jre(this, new GetPGForDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -509,11 +509,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnUnlinkAllChoicesFromPrinterOperationCompleted(object arg) {
-			if ((this.UnlinkAllChoicesFromPrinterCompleted != null)) {
+			if ((this.jrf != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// There is no result to carry, so only the error, the cancel state and the
 				// caller's userState reach the handler.
-				this.UnlinkAllChoicesFromPrinterCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jrf(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -538,9 +538,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnUnlinkAllItemsFromPrinterOperationCompleted(object arg) {
-			if ((this.UnlinkAllItemsFromPrinterCompleted != null)) {
+			if ((this.jrg != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.UnlinkAllItemsFromPrinterCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jrg(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -565,9 +565,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnUnlinkAllJobsFromPrinterOperationCompleted(object arg) {
-			if ((this.UnlinkAllJobsFromPrinterCompleted != null)) {
+			if ((this.jrh != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.UnlinkAllJobsFromPrinterCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.jrh(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

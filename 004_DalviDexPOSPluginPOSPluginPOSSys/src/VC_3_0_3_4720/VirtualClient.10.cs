@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.ComponentModel.Design;
-using wsTicketHeader = DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720.wsTicketHeader;
 using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {

@@ -15,13 +15,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OngetLoggableEventsByDateOperationCompleted(object arg)
         {
-            if (this.getLoggableEventsByDateCompleted != null)
+            if (this.getLoggableEventsByDateCompletedEvent != null)
             {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs. Its Results
                 // holds the decoded return values in the order the matching blocking method
                 // declares them.
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.getLoggableEventsByDateCompleted(this, new getLoggableEventsByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLoggableEventsByDateCompletedEvent(this, new getLoggableEventsByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -83,10 +83,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
 
         private void OngetLoggableEventsByTypeAndDateOperationCompleted(object arg)
         {
-            if (this.getLoggableEventsByTypeAndDateCompleted != null)
+            if (this.getLoggableEventsByTypeAndDateCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                this.getLoggableEventsByTypeAndDateCompleted(this, new getLoggableEventsByTypeAndDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLoggableEventsByTypeAndDateCompletedEvent(this, new getLoggableEventsByTypeAndDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -145,11 +145,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OngetLoggableEventsByTypeIDAndDateOperationCompleted(object arg)
         {
-            if ((this.getLoggableEventsByTypeIDAndDateCompleted != null))
+            if ((this.getLoggableEventsByTypeIDAndDateCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 
-                this.getLoggableEventsByTypeIDAndDateCompleted(this, new getLoggableEventsByTypeIDAndDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLoggableEventsByTypeIDAndDateCompletedEvent(this, new getLoggableEventsByTypeIDAndDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -196,11 +196,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OngetLoggableEventsByRecordedDateOperationCompleted(object arg)
         {
-            if ((this.getLoggableEventsByRecordedDateCompleted != null))
+            if ((this.getLoggableEventsByRecordedDateCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 
-                this.getLoggableEventsByRecordedDateCompleted(this, new getLoggableEventsByRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLoggableEventsByRecordedDateCompletedEvent(this, new getLoggableEventsByRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -249,10 +249,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OngetLoggableEventsByTypeAndRecordedDateOperationCompleted(object arg)
         {
-            if ((this.getLoggableEventsByTypeAndRecordedDateCompleted != null))
+            if ((this.getLoggableEventsByTypeAndRecordedDateCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.getLoggableEventsByTypeAndRecordedDateCompleted(this, new getLoggableEventsByTypeAndRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLoggableEventsByTypeAndRecordedDateCompletedEvent(this, new getLoggableEventsByTypeAndRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -306,11 +306,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OngetLoggableEventsByTypeIDAndRecordedDateOperationCompleted(object arg)
         {
-            if ((this.getLoggableEventsByTypeIDAndRecordedDateCompleted != null))
+            if ((this.getLoggableEventsByTypeIDAndRecordedDateCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 
-                this.getLoggableEventsByTypeIDAndRecordedDateCompleted(this, new getLoggableEventsByTypeIDAndRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLoggableEventsByTypeIDAndRecordedDateCompletedEvent(this, new getLoggableEventsByTypeIDAndRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -349,10 +349,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OneditTableOperationCompleted(object arg)
         {
-            if ((this.editTableCompleted != null))
+            if ((this.editTableCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.editTableCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.editTableCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -392,11 +392,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OnclearDiscountSetOperationCompleted(object arg)
         {
-            if ((this.clearDiscountSetCompleted != null))
+            if ((this.clearDiscountSetCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 
-                this.clearDiscountSetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.clearDiscountSetCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -444,11 +444,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OnaddDiscountToDiscountSetOperationCompleted(object arg)
         {
-            if ((this.addDiscountToDiscountSetCompleted != null))
+            if ((this.DiscountToDiscountSetCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 
-                this.addDiscountToDiscountSetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DiscountToDiscountSetCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -491,10 +491,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OnReorderJobOperationCompleted(object arg)
         {
-            if ((this.ReorderJobCompleted != null))
+            if ((this.ReorderJobCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.ReorderJobCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReorderJobCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -531,11 +531,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OnUnlinkAllPrintersFromJobOperationCompleted(object arg)
         {
-            if ((this.UnlinkAllPrintersFromJobCompleted != null))
+            if ((this.UnlinkAllPrintersFromJobCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 
-                this.UnlinkAllPrintersFromJobCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnlinkAllPrintersFromJobCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -576,11 +576,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OnLinkPrinterToJobOperationCompleted(object arg)
         {
-            if ((this.LinkPrinterToJobCompleted != null))
+            if ((this.LinkPrinterToJobCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 
-                this.LinkPrinterToJobCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LinkPrinterToJobCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -623,11 +623,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OnGetPrintersForJobOperationCompleted(object arg)
         {
-            if ((this.GetPrintersForJobCompleted != null))
+            if ((this.GetPrintersForJobCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 
-                this.GetPrintersForJobCompleted(this, new GetPrintersForJobCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPrintersForJobCompletedEvent(this, new GetPrintersForJobCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -666,11 +666,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OnGetAllReasonsOperationCompleted(object arg)
         {
-            if ((this.GetAllReasonsCompleted != null))
+            if ((this.GetAllReasonsCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 
-                this.GetAllReasonsCompleted(this, new GetAllReasonsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllReasonsCompletedEvent(this, new GetAllReasonsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -710,11 +710,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720
         /// </summary>
         private void OnAddVoidReasonOperationCompleted(object arg)
         {
-            if ((this.AddVoidReasonCompleted != null))
+            if ((this.AddVoidReasonCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 
-                this.AddVoidReasonCompleted(this, new AddVoidReasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddVoidReasonCompletedEvent(this, new AddVoidReasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -6,89 +6,35 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LoggableEvent[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DataObject))]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <remarks/>
-        public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
         
-        /// <remarks/>
-        public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
         
-        /// <remarks/>
-        public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
         
-        /// <remarks/>
-        public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
         
-        /// <remarks/>
-        public event GetDataCompletedEventHandler GetDataCompleted;
         
-        /// <remarks/>
-        public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
         
-        /// <remarks/>
-        public event GetMessagesCompletedEventHandler GetMessagesCompleted;
         
-        /// <remarks/>
-        public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
         
-        /// <remarks/>
-        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
         
-        /// <remarks/>
-        public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
         
-        /// <remarks/>
-        public event GetVersionCompletedEventHandler GetVersionCompleted;
         
-        /// <remarks/>
-        public event GetSchemaCompletedEventHandler GetSchemaCompleted;
         
-        /// <remarks/>
-        public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted;
         
-        /// <remarks/>
-        public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted;
         
-        /// <remarks/>
-        public event GetReceiptsCompletedEventHandler GetReceiptsCompleted;
         
-        /// <remarks/>
-        public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted;
         
-        /// <remarks/>
-        public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted;
         
-        /// <remarks/>
-        public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted;
         
-        /// <remarks/>
-        public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted;
         
-        /// <remarks/>
-        public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted;
         
-        /// <remarks/>
-        public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted;
         
-        /// <remarks/>
-        public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted;
         
-        /// <remarks/>
-        public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted;
         
-        /// <remarks/>
-        public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted;
         
-        /// <remarks/>
-        public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IVirtualClient/getLoggableEventsByTypeIDAndRecordedDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -127,9 +73,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         }
         
         private void OngetLoggableEventsByTypeIDAndRecordedDateOperationCompleted(object arg) {
-            if ((this.getLoggableEventsByTypeIDAndRecordedDateCompleted != null)) {
+            if ((this.kmj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLoggableEventsByTypeIDAndRecordedDateCompleted(this, new getLoggableEventsByTypeIDAndRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kmj(this, new getLoggableEventsByTypeIDAndRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -15,12 +15,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
         /// </summary>
         private void OngetLoggableEventsOperationCompleted(object arg)
         {
-            if (getLoggableEventsCompleted != null)
+            if (this.handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
                 // The results object comes from the async invoke. Errors and cancellation arrive
                 // in args.Error and args.Cancelled rather than being thrown here.
-                getLoggableEventsCompleted(this, new getLoggableEventsCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.handler(this, new getLoggableEventsCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         /// <summary>
@@ -70,12 +70,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OngetLoggableEventsByTypeOperationCompleted(object arg)
         {
-            if (this.getLoggableEventsByTypeCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
                 // The typed event args carry args.Results, from which the LoggableEvent array is
                 // read. Any error is in Error, not in the array.
-                this.getLoggableEventsByTypeCompleted(this, new getLoggableEventsByTypeCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.current(this, new getLoggableEventsByTypeCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/getLoggableEventsByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -104,10 +104,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OngetLoggableEventsByIDOperationCompleted(object arg)
         {
-            if (this.getLoggableEventsByIDCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.getLoggableEventsByIDCompleted(this, new getLoggableEventsByIDCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.current(this, new getLoggableEventsByIDCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/getLoggableEventsByTypeAndID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -134,10 +134,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OngetLoggableEventsByTypeAndIDOperationCompleted(object arg)
         {
-            if (this.getLoggableEventsByTypeAndIDCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.getLoggableEventsByTypeAndIDCompleted(this, new getLoggableEventsByTypeAndIDCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.current(this, new getLoggableEventsByTypeAndIDCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/getLoggableEventsByDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -166,10 +166,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OngetLoggableEventsByDateOperationCompleted(object arg)
         {
-            if (this.getLoggableEventsByDateCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.getLoggableEventsByDateCompleted(this, new getLoggableEventsByDateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.current(this, new getLoggableEventsByDateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/getLoggableEventsByTypeAndDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -196,10 +196,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OngetLoggableEventsByTypeAndDateOperationCompleted(object arg)
         {
-            if (this.getLoggableEventsByTypeAndDateCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.getLoggableEventsByTypeAndDateCompleted(this, new getLoggableEventsByTypeAndDateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.current(this, new getLoggableEventsByTypeAndDateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/getLoggableEventsByTypeIDAndDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -226,10 +226,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OngetLoggableEventsByTypeIDAndDateOperationCompleted(object arg)
         {
-            if (this.getLoggableEventsByTypeIDAndDateCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.getLoggableEventsByTypeIDAndDateCompleted(this, new getLoggableEventsByTypeIDAndDateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.current(this, new getLoggableEventsByTypeIDAndDateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/getLoggableEventsByRecordedDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -256,10 +256,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OngetLoggableEventsByRecordedDateOperationCompleted(object arg)
         {
-            if (this.getLoggableEventsByRecordedDateCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.getLoggableEventsByRecordedDateCompleted(this, new getLoggableEventsByRecordedDateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.current(this, new getLoggableEventsByRecordedDateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/getLoggableEventsByTypeAndRecordedDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -286,10 +286,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OngetLoggableEventsByTypeAndRecordedDateOperationCompleted(object arg)
         {
-            if (this.getLoggableEventsByTypeAndRecordedDateCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.getLoggableEventsByTypeAndRecordedDateCompleted(this, new getLoggableEventsByTypeAndRecordedDateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.current(this, new getLoggableEventsByTypeAndRecordedDateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         /// <summary>
@@ -322,10 +322,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OnGetAllDiscountListOperationCompleted(object arg)
         {
-            if (this.GetAllDiscountListCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.GetAllDiscountListCompleted(this, new GetAllDiscountListCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.current(this, new GetAllDiscountListCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/GetDiscountSetContents", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -352,10 +352,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OnGetDiscountSetContentsOperationCompleted(object arg)
         {
-            if (this.GetDiscountSetContentsCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.GetDiscountSetContentsCompleted(this, new GetDiscountSetContentsCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                this.current(this, new GetDiscountSetContentsCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/clearDiscountSet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -380,12 +380,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OnclearDiscountSetOperationCompleted(object arg)
         {
-            if (this.clearDiscountSetCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
                 // Void operations use plain AsyncCompletedEventArgs. There is no result to carry,
                 // only the error, cancellation and userState.
-                this.clearDiscountSetCompleted(this, new AsyncCompletedEventArgs(args.Error, args.Cancelled, args.UserState));
+                this.current(this, new AsyncCompletedEventArgs(args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/addDiscountToDiscountSet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -413,10 +413,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OnaddDiscountToDiscountSetOperationCompleted(object arg)
         {
-            if (this.addDiscountToDiscountSetCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.addDiscountToDiscountSetCompleted(this, new AsyncCompletedEventArgs(args.Error, args.Cancelled, args.UserState));
+                this.current(this, new AsyncCompletedEventArgs(args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/ReorderJob", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -441,10 +441,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OnReorderJobOperationCompleted(object arg)
         {
-            if (this.ReorderJobCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.ReorderJobCompleted(this, new AsyncCompletedEventArgs(args.Error, args.Cancelled, args.UserState));
+                this.current(this, new AsyncCompletedEventArgs(args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/UnlinkAllPrintersFromJob", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
@@ -469,10 +469,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749
 
         private void OnUnlinkAllPrintersFromJobOperationCompleted(object arg)
         {
-            if (this.UnlinkAllPrintersFromJobCompleted != null)
+            if (this.current != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.UnlinkAllPrintersFromJobCompleted(this, new AsyncCompletedEventArgs(args.Error, args.Cancelled, args.UserState));
+                this.current(this, new AsyncCompletedEventArgs(args.Error, args.Cancelled, args.UserState));
             }
         }
         [SoapDocumentMethod("http://tempuri.org/IVirtualClient/LinkPrinterToJob", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]

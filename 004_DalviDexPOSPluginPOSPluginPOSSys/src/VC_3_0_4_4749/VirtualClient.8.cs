@@ -6,85 +6,31 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
     
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        /// <remarks/>
-        public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
 
-        /// <remarks/>
-        public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted;
 
-        /// <remarks/>
-        public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted;
 
-        /// <remarks/>
-        public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted;
 
-        /// <remarks/>
-        public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted;
 
-        /// <remarks/>
-        public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted;
 
-        /// <remarks/>
-        public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted;
 
-        /// <remarks/>
-        public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted;
 
-        /// <remarks/>
-        public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted;
 
-        /// <remarks/>
-        public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted;
 
-        /// <remarks/>
-        public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted;
 
-        /// <remarks/>
-        public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted;
 
-        /// <remarks/>
-        public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted;
 
-        /// <remarks/>
-        public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted;
 
-        /// <remarks/>
-        public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted;
 
-        /// <remarks/>
-        public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted;
 
-        /// <remarks/>
-        public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted;
 
-        /// <remarks/>
-        public event AddItemGroupCompletedEventHandler AddItemGroupCompleted;
 
-        /// <remarks/>
-        public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted;
 
-        /// <remarks/>
-        public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted;
 
-        /// <remarks/>
-        public event AddChoiceCompletedEventHandler AddChoiceCompleted;
 
-        /// <remarks/>
-        public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted;
 
-        /// <remarks/>
-        public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted;
 
-        /// <remarks/>
-        public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted;
 
-        /// <remarks/>
-        public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted;
 
-        /// <remarks/>
-        public event AddTaxCompletedEventHandler AddTaxCompleted;
 
-        /// <remarks/>
-        public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted;
     }
 }

@@ -645,245 +645,85 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted;
         
-        /// <remarks/>
-        public event editTableCompletedEventHandler editTableCompleted;
         
-        /// <remarks/>
-        public event addTableCompletedEventHandler addTableCompleted;
         
-        /// <remarks/>
-        public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted;
         
-        /// <remarks/>
-        public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted;
         
-        /// <remarks/>
-        public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted;
         
-        /// <remarks/>
-        public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted;
         
-        /// <remarks/>
-        public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted;
         
-        /// <remarks/>
-        public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted;
         
-        /// <remarks/>
-        public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted;
         
-        /// <remarks/>
-        public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted;
         
-        /// <remarks/>
-        public event StartOfDayCompletedEventHandler StartOfDayCompleted;
         
-        /// <remarks/>
-        public event EndOfDayCompletedEventHandler EndOfDayCompleted;
         
-        /// <remarks/>
-        public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted;
         
-        /// <remarks/>
-        public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted;
         
-        /// <remarks/>
-        public event AddPrinterCompletedEventHandler AddPrinterCompleted;
         
-        /// <remarks/>
-        public event EditPrinterCompletedEventHandler EditPrinterCompleted;
         
-        /// <remarks/>
-        public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
         
-        /// <remarks/>
-        public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted;
         
-        /// <remarks/>
-        public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
         
-        /// <remarks/>
-        public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
         
-        /// <remarks/>
-        public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted;
         
-        /// <remarks/>
-        public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
         
-        /// <remarks/>
-        public event MessageReadCompletedEventHandler MessageReadCompleted;
         
-        /// <remarks/>
-        public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted;
         
-        /// <remarks/>
-        public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted;
         
-        /// <remarks/>
-        public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted;
         
-        /// <remarks/>
-        public event DeleteMessageCompletedEventHandler DeleteMessageCompleted;
         
-        /// <remarks/>
-        public event getPreferenceCompletedEventHandler getPreferenceCompleted;
         
-        /// <remarks/>
-        public event SendMessageCompletedEventHandler SendMessageCompleted;
         
-        /// <remarks/>
-        public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted;
         
-        /// <remarks/>
-        public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted;
         
-        /// <remarks/>
-        public event priGetCompletedEventHandler priGetCompleted;
         
-        /// <remarks/>
-        public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted;
         
-        /// <remarks/>
-        public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted;
         
-        /// <remarks/>
-        public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted;
         
-        /// <remarks/>
-        public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted;
         
-        /// <remarks/>
-        public event GetAllDiscountListCompletedEventHandler GetAllDiscountListCompleted;
         
-        /// <remarks/>
-        public event GetDiscountSetContentsCompletedEventHandler GetDiscountSetContentsCompleted;
         
-        /// <remarks/>
-        public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted;
         
-        /// <remarks/>
-        public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted;
         
-        /// <remarks/>
-        public event ReorderJobCompletedEventHandler ReorderJobCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted;
         
-        /// <remarks/>
-        public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted;
         
-        /// <remarks/>
-        public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted;
         
-        /// <remarks/>
-        public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted;
         
-        /// <remarks/>
-        public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted;
         
-        /// <remarks/>
-        public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted;
         
-        /// <remarks/>
-        public event AddJobCompletedEventHandler AddJobCompleted;
         
-        /// <remarks/>
-        public event EditJobCompletedEventHandler EditJobCompleted;
         
-        /// <remarks/>
-        public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted;
         
-        /// <remarks/>
-        public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted;
         
-        /// <remarks/>
-        public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted;
         
-        /// <remarks/>
-        public event AddDiscountCompletedEventHandler AddDiscountCompleted;
         
-        /// <remarks/>
-        public event EditDiscountCompletedEventHandler EditDiscountCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted;
         
         /// <remarks/>
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted;
@@ -1044,155 +884,55 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted;
         
-        /// <remarks/>
-        public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted;
         
-        /// <remarks/>
-        public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted;
         
-        /// <remarks/>
-        public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted;
         
-        /// <remarks/>
-        public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted;
         
-        /// <remarks/>
-        public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted;
         
-        /// <remarks/>
-        public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted;
         
-        /// <remarks/>
-        public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted;
         
-        /// <remarks/>
-        public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted;
         
-        /// <remarks/>
-        public event EditTableAreaCompletedEventHandler EditTableAreaCompleted;
         
-        /// <remarks/>
-        public event addTableAreaCompletedEventHandler addTableAreaCompleted;
         
-        /// <remarks/>
-        public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted;
         
-        /// <remarks/>
-        public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted;
         
-        /// <remarks/>
-        public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted;
         
-        /// <remarks/>
-        public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted;
         
-        /// <remarks/>
-        public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted;
         
-        /// <remarks/>
-        public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddSectionSetCompletedEventHandler AddSectionSetCompleted;
         
-        /// <remarks/>
-        public event EditSectionSetCompletedEventHandler EditSectionSetCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted;
         
-        /// <remarks/>
-        public event EditItemGroupCompletedEventHandler EditItemGroupCompleted;
         
-        /// <remarks/>
-        public event EditChoiceCompletedEventHandler EditChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted;
         
-        /// <remarks/>
-        public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted;
         
-        /// <remarks/>
-        public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted;
         
-        /// <remarks/>
-        public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted;
         
-        /// <remarks/>
-        public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted;
         
-        /// <remarks/>
-        public event EditTaxCompletedEventHandler EditTaxCompleted;
         
-        /// <remarks/>
-        public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted;
         
-        /// <remarks/>
-        public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted;
         
-        /// <remarks/>
-        public event GetAllJobsCompletedEventHandler GetAllJobsCompleted;
         
-        /// <remarks/>
-        public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted;
         
-        /// <remarks/>
-        public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted;
         
         /// <remarks/>
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
@@ -1437,89 +1177,33 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted;
         
-        /// <remarks/>
-        public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted;
         
-        /// <remarks/>
-        public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted;
         
-        /// <remarks/>
-        public event getTicketContentsCompletedEventHandler getTicketContentsCompleted;
         
-        /// <remarks/>
-        public event getTransForTicketCompletedEventHandler getTransForTicketCompleted;
         
-        /// <remarks/>
-        public event canReopenTicketCompletedEventHandler canReopenTicketCompleted;
         
-        /// <remarks/>
-        public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted;
         
-        /// <remarks/>
-        public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted;
         
-        /// <remarks/>
-        public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted;
         
-        /// <remarks/>
-        public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted;
         
-        /// <remarks/>
-        public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted;
         
-        /// <remarks/>
-        public event CancelTransactionCompletedEventHandler CancelTransactionCompleted;
         
-        /// <remarks/>
-        public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted;
         
-        /// <remarks/>
-        public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted;
         
-        /// <remarks/>
-        public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted;
         
-        /// <remarks/>
-        public event addItemToTicketCompletedEventHandler addItemToTicketCompleted;
         
-        /// <remarks/>
-        public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted;
         
-        /// <remarks/>
-        public event getTicketCompletedEventHandler getTicketCompleted;
         
-        /// <remarks/>
-        public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted;
         
-        /// <remarks/>
-        public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted;
         
-        /// <remarks/>
-        public event GetUserNameCompletedEventHandler GetUserNameCompleted;
         
-        /// <remarks/>
-        public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted;
         
-        /// <remarks/>
-        public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted;
         
-        /// <remarks/>
-        public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted;
         
-        /// <remarks/>
-        public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted;
         
-        /// <remarks/>
-        public event LoginCompletedEventHandler LoginCompleted;
         
-        /// <remarks/>
-        public event LogoutCompletedEventHandler LogoutCompleted;
         
-        /// <remarks/>
-        public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted;
         
-        /// <remarks/>
-        public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted;
         
         /// <remarks/>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;

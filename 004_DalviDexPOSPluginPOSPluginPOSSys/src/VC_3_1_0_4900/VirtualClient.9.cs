@@ -7,59 +7,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
     
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <summary>
-        /// Each *Completed event fires once per finished call of the matching Async method. Attach
-        /// handlers before starting the call.
-        /// </summary>
-        public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
         
-        public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
         
-        public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
         
-        public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
         
-        public event GetDataCompletedEventHandler GetDataCompleted;
         
-        public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
         
-        public event GetMessagesCompletedEventHandler GetMessagesCompleted;
         
-        public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
         
-        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
         
-        public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
         
-        public event GetVersionCompletedEventHandler GetVersionCompleted;
         
-        public event GetSchemaCompletedEventHandler GetSchemaCompleted;
         
-        public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted;
         
-        public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted;
         
-        public event GetReceiptsCompletedEventHandler GetReceiptsCompleted;
         
-        public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted;
         
-        public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted;
         
-        public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted;
         
-        public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted;
         
-        public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted;
         
-        public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted;
         
-        public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted;
         
-        public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted;
         
-        public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted;
         
-        public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted;
         
         /// <summary>
         /// The *Specified flags are XmlIgnore, so they are never sent themselves. When a flag is

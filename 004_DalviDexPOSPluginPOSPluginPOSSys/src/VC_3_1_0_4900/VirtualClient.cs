@@ -703,167 +703,86 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
 
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted;
 
-        public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted;
 
-        public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted;
 
-        public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted;
 
-        public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted;
 
-        public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted;
 
-        public event AddPrinterCompletedEventHandler AddPrinterCompleted;
 
-        public event EditPrinterCompletedEventHandler EditPrinterCompleted;
 
-        public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
 
-        public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted;
 
-        public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
 
-        public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
 
-        public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted;
 
-        public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
 
-        public event MessageReadCompletedEventHandler MessageReadCompleted;
 
-        public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted;
 
-        public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted;
 
-        public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted;
 
-        public event DeleteMessageCompletedEventHandler DeleteMessageCompleted;
 
-        public event getPreferenceCompletedEventHandler getPreferenceCompleted;
 
-        public event SendMessageCompletedEventHandler SendMessageCompleted;
 
-        public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted;
 
-        public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted;
 
-        public event priGetCompletedEventHandler priGetCompleted;
 
-        public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted;
 
-        public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted;
 
-        public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted;
 
-        public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted;
 
-        public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted;
 
-        public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted;
 
-        public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted;
 
-        public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted;
 
-        public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted;
 
-        public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted;
 
-        public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted;
 
-        public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted;
 
-        public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted;
 
-        public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted;
 
-        public event GetAllDiscountListCompletedEventHandler GetAllDiscountListCompleted;
 
-        public event GetDiscountSetContentsCompletedEventHandler GetDiscountSetContentsCompleted;
 
-        public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted;
 
-        public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted;
 
-        public event ReorderJobCompletedEventHandler ReorderJobCompleted;
 
-        public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted;
 
-        public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted;
 
-        public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted;
 
-        public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted;
 
-        public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted;
 
-        public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted;
 
-        public event AddJobCompletedEventHandler AddJobCompleted;
 
-        public event EditJobCompletedEventHandler EditJobCompleted;
 
-        public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted;
 
-        public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted;
 
-        public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted;
 
-        public event AddDiscountCompletedEventHandler AddDiscountCompleted;
 
-        public event EditDiscountCompletedEventHandler EditDiscountCompleted;
 
-        public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted;
 
-        public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted;
 
-        public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted;
 
-        public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted;
 
-        public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted;
 
-        public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted;
 
-        public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted;
 
-        public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted;
 
-        public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted;
 
-        public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted;
 
-        public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted;
 
-        public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted;
 
-        public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted;
 
-        public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted;
 
-        public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted;
 
-        public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted;
 
-        public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted;
 
-        public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted;
 
-        public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted;
 
-        public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted;
 
-        public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted;
 
-        public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted;
 
-        public event GetAllReportsCompletedEventHandler GetAllReportsCompleted;
 
-        public event GetSingleReportCompletedEventHandler GetSingleReportCompleted;
 
-        public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted;
 
-        public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted;
 
         public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted;
 
@@ -971,161 +890,83 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
 
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted;
 
-        public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted;
 
-        public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted;
 
-        public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted;
 
-        public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
 
-        public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted;
 
-        public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted;
 
-        public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted;
 
-        public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted;
 
-        public event EditItemGroupCompletedEventHandler EditItemGroupCompleted;
 
-        public event EditChoiceCompletedEventHandler EditChoiceCompleted;
 
-        public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted;
 
-        public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted;
 
-        public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted;
 
-        public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted;
 
-        public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted;
 
-        public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted;
 
-        public event EditTaxCompletedEventHandler EditTaxCompleted;
 
-        public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted;
 
-        public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted;
 
-        public event GetAllJobsCompletedEventHandler GetAllJobsCompleted;
 
-        public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted;
 
-        public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted;
 
-        public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted;
 
-        public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted;
 
-        public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted;
 
-        public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
 
-        public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted;
 
-        public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted;
 
-        public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted;
 
-        public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted;
 
-        public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted;
 
-        public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted;
 
-        public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted;
 
-        public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted;
 
-        public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted;
 
-        public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted;
 
-        public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted;
 
-        public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted;
 
-        public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted;
 
-        public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted;
 
-        public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted;
 
-        public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted;
 
-        public event AddItemGroupCompletedEventHandler AddItemGroupCompleted;
 
-        public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted;
 
-        public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted;
 
-        public event AddChoiceCompletedEventHandler AddChoiceCompleted;
 
-        public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted;
 
-        public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted;
 
-        public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted;
 
-        public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted;
 
-        public event AddTaxCompletedEventHandler AddTaxCompleted;
 
-        public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted;
 
-        public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted;
 
-        public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted;
 
-        public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted;
 
-        public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted;
 
-        public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted;
 
-        public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted;
 
-        public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted;
 
-        public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted;
 
-        public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted;
 
-        public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted;
 
-        public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted;
 
-        public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted;
 
-        public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted;
 
-        public event GetUsersCompletedEventHandler GetUsersCompleted;
 
-        public event GetTablesCompletedEventHandler GetTablesCompleted;
 
-        public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted;
 
-        public event GetTableAreasCompletedEventHandler GetTableAreasCompleted;
 
-        public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted;
 
-        public event GetMenuCompletedEventHandler GetMenuCompleted;
 
-        public event GetMenuItemCompletedEventHandler GetMenuItemCompleted;
 
-        public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted;
 
-        public event GetDatabaseConnectionInfoCompletedEventHandler GetDatabaseConnectionInfoCompleted;
 
-        public event AddCustomerAddressCompletedEventHandler AddCustomerAddressCompleted;
 
-        public event UpdateCustomerCompletedEventHandler UpdateCustomerCompleted;
 
-        public event GetCustomerCompletedEventHandler GetCustomerCompleted;
 
-        public event GetCustomerFavoritesCompletedEventHandler GetCustomerFavoritesCompleted;
 
         public event AddCustomerCompletedEventHandler AddCustomerCompleted;
 

@@ -27,11 +27,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// dropped without notice.
         /// </summary>
         private void OnLinkChoiceSetToItemOperationCompleted(object arg) {
-            if ((this.LinkChoiceSetToItemCompleted != null)) {
+            if ((this.mff != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so plain AsyncCompletedEventArgs carries only
                 // the error, the cancel flag and the user state.
-                this.LinkChoiceSetToItemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.mff(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -74,9 +74,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnLinkItemToPrinterOperationCompleted(object arg) {
-            if ((this.LinkItemToPrinterCompleted != null)) {
+            if ((this.mfg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LinkItemToPrinterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.mfg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -105,9 +105,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnUnlinkItemsFromCatOperationCompleted(object arg) {
-            if ((this.UnlinkItemsFromCatCompleted != null)) {
+            if ((this.mfh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnlinkItemsFromCatCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.mfh(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -145,9 +145,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnAddItemToScreenCategoryOperationCompleted(object arg) {
-            if ((this.AddItemToScreenCategoryCompleted != null)) {
+            if ((this.mfi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddItemToScreenCategoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.mfi(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -189,9 +189,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnEditScreenCategoryOperationCompleted(object arg) {
-            if ((this.EditScreenCategoryCompleted != null)) {
+            if ((this.mfj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EditScreenCategoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.mfj(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -219,9 +219,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnUnlinkAllChoicesFromCategoryOperationCompleted(object arg) {
-            if ((this.UnlinkAllChoicesFromCategoryCompleted != null)) {
+            if ((this.mfk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnlinkAllChoicesFromCategoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.mfk(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -257,9 +257,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnAddChoiceToChoiceCategoryOperationCompleted(object arg) {
-            if ((this.AddChoiceToChoiceCategoryCompleted != null)) {
+            if ((this.mfl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddChoiceToChoiceCategoryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.mfl(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -295,11 +295,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetUsersForJobOperationCompleted(object arg) {
-            if ((this.GetUsersForJobCompleted != null)) {
+            if ((this.mfm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, the reply values are passed on in e.Results for the
                 // typed event args to carry.
-                this.GetUsersForJobCompleted(this, new GetUsersForJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mfm(this, new GetUsersForJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -330,9 +330,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetTenderTypesOperationCompleted(object arg) {
-            if ((this.GetTenderTypesCompleted != null)) {
+            if ((this.mfn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTenderTypesCompleted(this, new GetTenderTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mfn(this, new GetTenderTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -363,9 +363,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetUsersOperationCompleted(object arg) {
-            if ((this.GetUsersCompleted != null)) {
+            if ((this.mfo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUsersCompleted(this, new GetUsersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mfo(this, new GetUsersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -398,9 +398,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetTablesOperationCompleted(object arg) {
-            if ((this.GetTablesCompleted != null)) {
+            if ((this.mfp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTablesCompleted(this, new GetTablesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mfp(this, new GetTablesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -434,9 +434,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OngetTablesByAreaOperationCompleted(object arg) {
-            if ((this.getTablesByAreaCompleted != null)) {
+            if ((this.mfq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTablesByAreaCompleted(this, new getTablesByAreaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mfq(this, new getTablesByAreaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -467,9 +467,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetTableAreasOperationCompleted(object arg) {
-            if ((this.GetTableAreasCompleted != null)) {
+            if ((this.mfr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTableAreasCompleted(this, new GetTableAreasCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mfr(this, new GetTableAreasCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -500,9 +500,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetAllMenuforScreenCateOperationCompleted(object arg) {
-            if ((this.GetAllMenuforScreenCateCompleted != null)) {
+            if ((this.mfs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllMenuforScreenCateCompleted(this, new GetAllMenuforScreenCateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mfs(this, new GetAllMenuforScreenCateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -529,9 +529,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetMenuOperationCompleted(object arg) {
-            if ((this.GetMenuCompleted != null)) {
+            if ((this.mft != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMenuCompleted(this, new GetMenuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mft(this, new GetMenuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -563,9 +563,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetMenuItemOperationCompleted(object arg) {
-            if ((this.GetMenuItemCompleted != null)) {
+            if ((this.mfu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMenuItemCompleted(this, new GetMenuItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mfu(this, new GetMenuItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -591,9 +591,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetRestaurantInfoOperationCompleted(object arg) {
-            if ((this.GetRestaurantInfoCompleted != null)) {
+            if ((this.mfv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRestaurantInfoCompleted(this, new GetRestaurantInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.mfv(this, new GetRestaurantInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

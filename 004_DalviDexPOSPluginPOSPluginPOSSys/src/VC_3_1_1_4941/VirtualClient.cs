@@ -652,109 +652,57 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
 
     private bool useDefaultCredentialsSetExplicitly;
 
-    public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted;
 
-    public event editTableCompletedEventHandler editTableCompleted;
 
-    public event addTableCompletedEventHandler addTableCompleted;
 
-    public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted;
 
-    public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted;
 
-    public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted;
 
-    public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted;
 
-    public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted;
 
-    public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted;
 
-    public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted;
 
-    public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted;
 
-    public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted;
 
-    public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted;
 
-    public event StartOfDayCompletedEventHandler StartOfDayCompleted;
 
-    public event EndOfDayCompletedEventHandler EndOfDayCompleted;
 
-    public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted;
 
-    public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted;
 
-    public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted;
 
-    public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted;
 
-    public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted;
 
-    public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted;
 
-    public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted;
 
-    public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted;
 
-    public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted;
 
-    public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted;
 
-    public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted;
 
-    public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted;
 
-    public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted;
 
-    public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted;
 
-    public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted;
 
-    public event AddPrinterCompletedEventHandler AddPrinterCompleted;
 
-    public event EditPrinterCompletedEventHandler EditPrinterCompleted;
 
-    public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
 
-    public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted;
 
-    public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
 
-    public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
 
-    public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted;
 
-    public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
 
-    public event MessageReadCompletedEventHandler MessageReadCompleted;
 
-    public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted;
 
-    public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted;
 
-    public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted;
 
-    public event DeleteMessageCompletedEventHandler DeleteMessageCompleted;
 
-    public event getPreferenceCompletedEventHandler getPreferenceCompleted;
 
-    public event SendMessageCompletedEventHandler SendMessageCompleted;
 
-    public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted;
 
-    public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted;
 
-    public event priGetCompletedEventHandler priGetCompleted;
 
-    public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted;
 
-    public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted;
 
-    public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted;
 
-    public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted;
 
     public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted;
 
@@ -810,57 +758,31 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
 
     public event AddDiscountCompletedEventHandler AddDiscountCompleted;
 
-    public event EditDiscountCompletedEventHandler EditDiscountCompleted;
 
-    public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted;
 
-    public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted;
 
-    public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted;
 
-    public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted;
 
-    public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted;
 
-    public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted;
 
-    public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted;
 
-    public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted;
 
-    public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted;
 
-    public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted;
 
-    public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted;
 
-    public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted;
 
-    public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted;
 
-    public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted;
 
-    public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted;
 
-    public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted;
 
-    public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted;
 
-    public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted;
 
-    public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted;
 
-    public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted;
 
-    public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted;
 
-    public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted;
 
-    public event GetAllReportsCompletedEventHandler GetAllReportsCompleted;
 
-    public event GetSingleReportCompletedEventHandler GetSingleReportCompleted;
 
-    public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted;
 
     public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted;
 
@@ -916,215 +838,110 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
 
     public event EditCourseCompletedEventHandler EditCourseCompleted;
 
-    public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted;
 
-    public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted;
 
-    public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted;
 
-    public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted;
 
-    public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted;
 
-    public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted;
 
-    public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted;
 
-    public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted;
 
-    public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted;
 
-    public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted;
 
-    public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted;
 
-    public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted;
 
-    public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted;
 
-    public event EditTableAreaCompletedEventHandler EditTableAreaCompleted;
 
-    public event addTableAreaCompletedEventHandler addTableAreaCompleted;
 
-    public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted;
 
-    public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted;
 
-    public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted;
 
-    public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted;
 
-    public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted;
 
-    public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted;
 
-    public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted;
 
-    public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted;
 
-    public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted;
 
-    public event AddSectionSetCompletedEventHandler AddSectionSetCompleted;
 
-    public event EditSectionSetCompletedEventHandler EditSectionSetCompleted;
 
-    public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted;
 
-    public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted;
 
-    public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted;
 
-    public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted;
 
-    public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
 
-    public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted;
 
-    public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted;
 
-    public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted;
 
-    public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted;
 
-    public event EditItemGroupCompletedEventHandler EditItemGroupCompleted;
 
-    public event EditChoiceCompletedEventHandler EditChoiceCompleted;
 
-    public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted;
 
-    public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted;
 
-    public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted;
 
-    public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted;
 
-    public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted;
 
-    public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted;
 
-    public event EditTaxCompletedEventHandler EditTaxCompleted;
 
-    public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted;
 
-    public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted;
 
-    public event GetAllJobsCompletedEventHandler GetAllJobsCompleted;
 
-    public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted;
 
-    public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted;
 
-    public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted;
 
-    public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted;
 
-    public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted;
 
-    public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
 
-    public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted;
 
-    public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted;
 
-    public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted;
 
-    public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted;
 
-    public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted;
 
-    public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted;
 
-    public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted;
 
-    public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted;
 
-    public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted;
 
-    public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted;
 
-    public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted;
 
-    public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted;
 
-    public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted;
 
-    public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted;
 
-    public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted;
 
-    public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted;
 
-    public event AddItemGroupCompletedEventHandler AddItemGroupCompleted;
 
-    public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted;
 
-    public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted;
 
-    public event AddChoiceCompletedEventHandler AddChoiceCompleted;
 
-    public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted;
 
-    public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted;
 
-    public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted;
 
-    public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted;
 
-    public event AddTaxCompletedEventHandler AddTaxCompleted;
 
-    public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted;
 
-    public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted;
 
-    public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted;
 
-    public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted;
 
-    public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted;
 
-    public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted;
 
-    public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted;
 
-    public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted;
 
-    public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted;
 
-    public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted;
 
-    public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted;
 
-    public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted;
 
-    public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted;
 
-    public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted;
 
-    public event GetUsersCompletedEventHandler GetUsersCompleted;
 
-    public event GetTablesCompletedEventHandler GetTablesCompleted;
 
-    public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted;
 
-    public event GetTableAreasCompletedEventHandler GetTableAreasCompleted;
 
-    public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted;
 
-    public event GetMenuCompletedEventHandler GetMenuCompleted;
 
-    public event GetMenuItemCompletedEventHandler GetMenuItemCompleted;
 
-    public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted;
 
-    public event GetDatabaseConnectionInfoCompletedEventHandler GetDatabaseConnectionInfoCompleted;
 
-    public event AddCustomerAddressCompletedEventHandler AddCustomerAddressCompleted;
 
-    public event UpdateCustomerCompletedEventHandler UpdateCustomerCompleted;
 
-    public event GetCustomerCompletedEventHandler GetCustomerCompleted;
 
-    public event GetCustomerFavoritesCompletedEventHandler GetCustomerFavoritesCompleted;
 
     public event AddCustomerCompletedEventHandler AddCustomerCompleted;
 
@@ -1180,112 +997,58 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
 
     public event VoidTicketCompletedEventHandler VoidTicketCompleted;
 
-    public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted;
 
-    public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted;
 
-    public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted;
 
-    public event getTicketContentsCompletedEventHandler getTicketContentsCompleted;
 
-    public event getTransForTicketCompletedEventHandler getTransForTicketCompleted;
 
-    public event canReopenTicketCompletedEventHandler canReopenTicketCompleted;
 
-    public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted;
 
-    public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted;
 
-    public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted;
 
-    public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted;
 
-    public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted;
 
-    public event CancelTransactionCompletedEventHandler CancelTransactionCompleted;
 
-    public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted;
 
-    public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted;
 
-    public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted;
 
-    public event addItemToTicketCompletedEventHandler addItemToTicketCompleted;
 
-    public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted;
 
-    public event getTicketCompletedEventHandler getTicketCompleted;
 
-    public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted;
 
-    public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted;
 
-    public event GetUserNameCompletedEventHandler GetUserNameCompleted;
 
-    public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted;
 
-    public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted;
 
-    public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted;
 
-    public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted;
 
-    public event LoginCompletedEventHandler LoginCompleted;
 
-    public event LogoutCompletedEventHandler LogoutCompleted;
 
-    public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted;
 
-    public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted;
 
-    public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
 
-    public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
 
-    public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
 
-    public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
 
-    public event GetDataCompletedEventHandler GetDataCompleted;
 
-    public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
 
-    public event GetMessagesCompletedEventHandler GetMessagesCompleted;
 
-    public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
 
-    public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
 
-    public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
 
-    public event GetVersionCompletedEventHandler GetVersionCompleted;
 
-    public event GetSchemaCompletedEventHandler GetSchemaCompleted;
 
-    public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted;
 
-    public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted;
 
-    public event GetReceiptsCompletedEventHandler GetReceiptsCompleted;
 
-    public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted;
 
-    public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted;
 
-    public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted;
 
-    public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted;
 
-    public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted;
 
-    public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted;
 
-    public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted;
 
-    public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted;
 
-    public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted;
 
-    public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted;
   }
 }

@@ -9,14 +9,8 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Diagnostics;
 
-using DalviDex.POSPlugin.POSPlugin.VCPOSDatabase;
-using DalviDex.POSPlugin.POSPlugin.DataObjects.V3_0;
-using DalviDex.POSPlugin.POSPlugin.V3_0;
-using DalviDex.POSPlugin.POSPlugin.POSSystems.V3_0;
 
-using DalviDex.POSPlugin.POSPlugin.POSSystems.TouchPoint.VC_6_7_8_1_7;
 using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766;
-using VCPOSClasses;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766
 {

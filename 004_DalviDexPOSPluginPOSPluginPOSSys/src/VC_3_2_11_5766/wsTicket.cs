@@ -5,16 +5,10 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766;
 using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766;
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766
 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     public partial class wsTicket
     {
         private int ticketIdField;
@@ -33,7 +27,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766
         private decimal taxField;
         private decimal taxExtraField;
         private decimal subTotalField;
-        private decimal totalField;
         private decimal changeDueField;
         private decimal keyedPaymentField;
         private System.DateTime lastUpdateField;

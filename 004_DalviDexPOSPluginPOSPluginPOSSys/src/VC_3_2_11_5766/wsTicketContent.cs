@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766;
 using DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766;
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766
 {

@@ -128,9 +128,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnReorderJobOperationCompleted(object arg) {
-            if ((this.ReorderJobCompleted != null)) {
+            if ((this.adr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReorderJobCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.adr(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnUnlinkAllPrintersFromJobOperationCompleted(object arg) {
-            if ((this.UnlinkAllPrintersFromJobCompleted != null)) {
+            if ((this.ads != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnlinkAllPrintersFromJobCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ads(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnLinkPrinterToJobOperationCompleted(object arg) {
-            if ((this.LinkPrinterToJobCompleted != null)) {
+            if ((this.adt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LinkPrinterToJobCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.adt(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,11 +233,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnGetPrintersForJobOperationCompleted(object arg) {
-            if ((this.GetPrintersForJobCompleted != null)) {
+            if ((this.adu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, the raw Results array is passed on here so the typed
                 // event args can expose the returned printers.
-                this.GetPrintersForJobCompleted(this, new GetPrintersForJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.adu(this, new GetPrintersForJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnGetAllReasonsOperationCompleted(object arg) {
-            if ((this.GetAllReasonsCompleted != null)) {
+            if ((this.adv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllReasonsCompleted(this, new GetAllReasonsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.adv(this, new GetAllReasonsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnAddVoidReasonOperationCompleted(object arg) {
-            if ((this.AddVoidReasonCompleted != null)) {
+            if ((this.adw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddVoidReasonCompleted(this, new AddVoidReasonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.adw(this, new AddVoidReasonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -333,9 +333,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnEditVoidReasonOperationCompleted(object arg) {
-            if ((this.EditVoidReasonCompleted != null)) {
+            if ((this.adx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EditVoidReasonCompleted(this, new EditVoidReasonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.adx(this, new EditVoidReasonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnAddJobOperationCompleted(object arg) {
-            if ((this.AddJobCompleted != null)) {
+            if ((this.ady != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddJobCompleted(this, new AddJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ady(this, new AddJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnEditJobOperationCompleted(object arg) {
-            if ((this.EditJobCompleted != null)) {
+            if ((this.adz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EditJobCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.adz(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnGetFreshSheetOperationCompleted(object arg) {
-            if ((this.GetFreshSheetCompleted != null)) {
+            if ((this.aea != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFreshSheetCompleted(this, new GetFreshSheetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aea(this, new GetFreshSheetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnClearFreshSheetOperationCompleted(object arg) {
-            if ((this.ClearFreshSheetCompleted != null)) {
+            if ((this.aeb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ClearFreshSheetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.aeb(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -502,9 +502,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnsetFreshItemQtyOperationCompleted(object arg) {
-            if ((this.setFreshItemQtyCompleted != null)) {
+            if ((this.aec != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setFreshItemQtyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.aec(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnAddDiscountOperationCompleted(object arg) {
-            if ((this.AddDiscountCompleted != null)) {
+            if ((this.aed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddDiscountCompleted(this, new AddDiscountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aed(this, new AddDiscountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -565,9 +565,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnEditDiscountOperationCompleted(object arg) {
-            if ((this.EditDiscountCompleted != null)) {
+            if ((this.aee != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EditDiscountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.aee(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -597,9 +597,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnUnlinkAllItemsFromDiscountOperationCompleted(object arg) {
-            if ((this.UnlinkAllItemsFromDiscountCompleted != null)) {
+            if ((this.aef != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnlinkAllItemsFromDiscountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.aef(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

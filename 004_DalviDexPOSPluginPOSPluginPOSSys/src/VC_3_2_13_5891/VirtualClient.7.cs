@@ -10,10 +10,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_13_5891 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwPropertyBase))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExtendedData[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemGroup[]))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17626")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
             add { this.aut += value; }

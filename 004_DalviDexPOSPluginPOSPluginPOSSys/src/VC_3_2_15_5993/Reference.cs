@@ -8,10 +8,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17626")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwPropertyBase))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemGroup[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
@@ -19,9 +15,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnsplitTicketOperationCompleted(object arg) {
-            if ((this.splitTicketCompleted != null)) {
+            if ((this.bmm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.splitTicketCompleted(this, new splitTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bmm(this, new splitTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -36,14 +36,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
             // With no subscriber the completion is dropped, including any exception. A failed
             // asynchronous call is reported only through Error on the event args, never thrown to
             // the caller.
-            if (this.UnMapJobsFromAreaSetCompleted != null)
+            if (this.bev != null)
             {
                 // InvokeAsync hands this callback an InvokeCompletedEventArgs, which is what makes
                 // the cast hold.
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The operation returns nothing, so plain AsyncCompletedEventArgs is enough and
                 // Results is not forwarded.
-                this.UnMapJobsFromAreaSetCompleted(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bev(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -79,10 +79,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnAddAreaToAreaSetOperationCompleted(object arg)
         {
-            if (this.AddAreaToAreaSetCompleted != null)
+            if (this.bew != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.AddAreaToAreaSetCompleted(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bew(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -108,10 +108,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnAddJobToAreaSetOperationCompleted(object arg)
         {
-            if (this.AddJobToAreaSetCompleted != null)
+            if (this.bex != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.AddJobToAreaSetCompleted(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bex(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -144,12 +144,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnAddSectionSetOperationCompleted(object arg)
         {
-            if (this.AddSectionSetCompleted != null)
+            if (this.bey != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // Results is passed on so the typed event args can expose the int and its flag, in
                 // the same order as the blocking form.
-                this.AddSectionSetCompleted(this, new AddSectionSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bey(this, new AddSectionSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -177,10 +177,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnEditSectionSetOperationCompleted(object arg)
         {
-            if (this.EditSectionSetCompleted != null)
+            if (this.bez != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.EditSectionSetCompleted(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bez(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -211,12 +211,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetAllTenderTypesOperationCompleted(object arg)
         {
-            if (this.GetAllTenderTypesCompleted != null)
+            if (this.bfa != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The typed args wrap the returned TenderType array, which may be null for the
                 // same reason as in the blocking form.
-                this.GetAllTenderTypesCompleted(this, new GetAllTenderTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bfa(this, new GetAllTenderTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -247,11 +247,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetAllDiscountSetsOperationCompleted(object arg)
         {
-            if (this.GetAllDiscountSetsCompleted != null)
+            if (this.bfb != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The same null-or-empty rule applies to the DiscountSet array passed on here.
-                this.GetAllDiscountSetsCompleted(this, new GetAllDiscountSetsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bfb(this, new GetAllDiscountSetsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -283,11 +283,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetJobsForTenderTypeOperationCompleted(object arg)
         {
-            if (this.GetJobsForTenderTypeCompleted != null)
+            if (this.bfc != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The Job array passed on here may also be null.
-                this.GetJobsForTenderTypeCompleted(this, new GetJobsForTenderTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bfc(this, new GetJobsForTenderTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -314,10 +314,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnUnlinkJobsFromTenderTypeOperationCompleted(object arg)
         {
-            if (this.UnlinkJobsFromTenderTypeCompleted != null)
+            if (this.bfd != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.UnlinkJobsFromTenderTypeCompleted(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bfd(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -345,10 +345,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnLinkJobToTenderTypeOperationCompleted(object arg)
         {
-            if (this.LinkJobToTenderTypeCompleted != null)
+            if (this.bfe != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.LinkJobToTenderTypeCompleted(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bfe(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -376,11 +376,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetJobsForDiscountsOperationCompleted(object arg)
         {
-            if (this.GetJobsForDiscountsCompleted != null)
+            if (this.bff != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The Job array passed on here may also be null.
-                this.GetJobsForDiscountsCompleted(this, new GetJobsForDiscountsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bff(this, new GetJobsForDiscountsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -406,10 +406,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnUnlinkJobsFromDiscountSetOperationCompleted(object arg)
         {
-            if (this.UnlinkJobsFromDiscountSetCompleted != null)
+            if (this.bfg != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.UnlinkJobsFromDiscountSetCompleted(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bfg(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -437,10 +437,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnLinkJobToDiscountSetOperationCompleted(object arg)
         {
-            if (this.LinkJobToDiscountSetCompleted != null)
+            if (this.bfh != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.LinkJobToDiscountSetCompleted(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bfh(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -473,11 +473,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetAllReportsOperationCompleted(object arg)
         {
-            if (this.GetAllReportsCompleted != null)
+            if (this.bfi != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The wsReport array passed on here may also be null.
-                this.GetAllReportsCompleted(this, new GetAllReportsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bfi(this, new GetAllReportsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -505,11 +505,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetSingleReportOperationCompleted(object arg)
         {
-            if (this.GetSingleReportCompleted != null)
+            if (this.bfj != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The single wsReport passed on here may be null.
-                this.GetSingleReportCompleted(this, new GetSingleReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bfj(this, new GetSingleReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -539,11 +539,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetHTMLFromFileOperationCompleted(object arg)
         {
-            if (this.GetHTMLFromFileCompleted != null)
+            if (this.bfk != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The HTML string passed on here may be null.
-                this.GetHTMLFromFileCompleted(this, new GetHTMLFromFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bfk(this, new GetHTMLFromFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -356,77 +356,29 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
 
         private bool useDefaultCredentialsSetExplicitly;
 
-        /// <remarks/>
-        public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted;
 
-        /// <remarks/>
-        public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted;
         
-        /// <remarks/>
-        public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted;
 
-        /// <remarks/>
-        public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted;
         
-        /// <remarks/>
-        public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted;
         
         /// <remarks/>
         public event editTableCompletedEventHandler editTableCompleted;
@@ -509,88 +461,32 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         /// <remarks/>
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted;
         
-        /// <remarks/>
-        public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted;
         
-        /// <remarks/>
-        public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted;
         
-        /// <remarks/>
-        public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted;
 
-        // Printer
-        /// <remarks/>
-        public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted;
 
-        /// <remarks/>
-        public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted;
         
-        /// <remarks/>
-        public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted;
         
-        /// <remarks/>
-        public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted;
         
-        /// <remarks/>
-        public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted;
         
-        /// <remarks/>
-        public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted;
         
-        /// <remarks/>
-        public event AddPrinterCompletedEventHandler AddPrinterCompleted;
         
-        /// <remarks/>
-        public event EditPrinterCompletedEventHandler EditPrinterCompleted;
 
-        // WorkShifts
-        /// <remarks/>
-        public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
         
-        /// <remarks/>
-        public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted;
         
-        /// <remarks/>
-        public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
         
-        /// <remarks/>
-        public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
         
-        /// <remarks/>
-        public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted;
 
-        /// <remarks/>
-        public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
         
-        /// <remarks/>
-        public event MessageReadCompletedEventHandler MessageReadCompleted;
         
-        /// <remarks/>
-        public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted;
         
-        /// <remarks/>
-        public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted;
         
-        /// <remarks/>
-        public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted;
         
-        /// <remarks/>
-        public event DeleteMessageCompletedEventHandler DeleteMessageCompleted;
         
-        /// <remarks/>
-        public event getPreferenceCompletedEventHandler getPreferenceCompleted;
         
-        /// <remarks/>
-        public event SendMessageCompletedEventHandler SendMessageCompleted;
         
-        /// <remarks/>
-        public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted;
         
         /// <remarks/>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted;
@@ -673,400 +569,136 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         /// <remarks/>
         public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted;
         
-        /// <remarks/>
-        public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted;
         
-        /// <remarks/>
-        public event ReorderJobCompletedEventHandler ReorderJobCompleted;
 
-        /// <remarks/>
-        public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted;
         
-        /// <remarks/>
-        public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted;
         
-        /// <remarks/>
-        public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted;
 
-        /// <remarks/>
-        public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted;
         
-        /// <remarks/>
-        public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted;
         
-        /// <remarks/>
-        public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted;
         
-        /// <remarks/>
-        public event AddJobCompletedEventHandler AddJobCompleted;
         
-        /// <remarks/>
-        public event EditJobCompletedEventHandler EditJobCompleted;
         
-        /// <remarks/>
-        public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted;
         
-        /// <remarks/>
-        public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted;
         
-        /// <remarks/>
-        public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted;
         
-        /// <remarks/>
-        public event AddDiscountCompletedEventHandler AddDiscountCompleted;
         
-        /// <remarks/>
-        public event EditDiscountCompletedEventHandler EditDiscountCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted;
         
-        /// <remarks/>
-        public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted;
 
-        /// <remarks/>
-        public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted;
 
-        /// <remarks/>
-        public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted;
         
-        // Revenue Centers / Areas
-        /// <remarks/>
-        public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted;
         
-        /// <remarks/>
-        public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted;
         
-        /// <remarks/>
-        public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted;
         
-        /// <remarks/>
-        public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted;
         
-        /// <remarks/>
-        public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted;
         
-        /// <remarks/>
-        public event EditTableAreaCompletedEventHandler EditTableAreaCompleted;
         
-        /// <remarks/>
-        public event addTableAreaCompletedEventHandler addTableAreaCompleted;
         
-        /// <remarks/>
-        public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted;
         
-        /// <remarks/>
-        public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted;
         
-        /// <remarks/>
-        public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted;
         
-        /// <remarks/>
-        public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted;
         
-        /// <remarks/>
-        public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted;
         
-        /// <remarks/>
-        public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddSectionSetCompletedEventHandler AddSectionSetCompleted;
         
-        /// <remarks/>
-        public event EditSectionSetCompletedEventHandler EditSectionSetCompleted;
         
-        /// <remarks/>
-        public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted;
         
-        /// <remarks/>
-        public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted;
         
-        /// <remarks/>
-        public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted;
         
-        /// <remarks/>
-        public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted;
         
-        /// <remarks/>
-        public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted;
         
-        /// <remarks/>
-        public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted;
 
-        /// <remarks/>
-        public event GetAllReportsCompletedEventHandler GetAllReportsCompleted;
         
-        /// <remarks/>
-        public event GetSingleReportCompletedEventHandler GetSingleReportCompleted;
         
-        /// <remarks/>
-        public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted;
         
-        /// <remarks/>
-        public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted;
         
-        /// <remarks/>
-        public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted;
         
-        /// <remarks/>
-        public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted;
         
-        /// <remarks/>
-        public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted;
         
-        /// <remarks/>
-        public event EditItemGroupCompletedEventHandler EditItemGroupCompleted;
         
-        /// <remarks/>
-        public event EditChoiceCompletedEventHandler EditChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted;
         
-        /// <remarks/>
-        public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted;
         
-        /// <remarks/>
-        public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted;
         
-        /// <remarks/>
-        public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted;
         
-        /// <remarks/>
-        public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted;
         
-        /// <remarks/>
-        public event EditTaxCompletedEventHandler EditTaxCompleted;
         
-        /// <remarks/>
-        public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted;
         
-        // Category Sets
-        /// <remarks/>
-        public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted;
         
-        /// <remarks/>
-        public event GetAllJobsCompletedEventHandler GetAllJobsCompleted;
         
-        /// <remarks/>
-        public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted;
         
-        /// <remarks/>
-        public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted;
         
-        /// <remarks/>
-        public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
         
-        /// <remarks/>
-        public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted;
         
-        /// <remarks/>
-        public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted;
         
-        /// <remarks/>
-        public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted;
         
-        /// <remarks/>
-        public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted;
         
-        /// <remarks/>
-        public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted;
         
-        /// <remarks/>
-        public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted;
         
-        /// <remarks/>
-        public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted;
         
-        /// <remarks/>
-        public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted;
         
-        /// <remarks/>
-        public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted;
 
-        /// <remarks/>
-        public event AddCourseCompletedEventHandler AddCourseCompleted;
         
-        /// <remarks/>
-        public event EditCourseCompletedEventHandler EditCourseCompleted;
         
-        /// <remarks/>
-        public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted;
         
-        /// <remarks/>
-        public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted;
         
-        /// <remarks/>
-        public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted;
         
-        /// <remarks/>
-        public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted;
         
-        /// <remarks/>
-        public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted;
         
-        /// <remarks/>
-        public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted;
         
-        /// <remarks/>
-        public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted;
         
-        /// <remarks/>
-        public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted;
         
-        /// <remarks/>
-        public event AddItemGroupCompletedEventHandler AddItemGroupCompleted;
         
-        /// <remarks/>
-        public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted;
         
-        /// <remarks/>
-        public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted;
         
-        /// <remarks/>
-        public event AddChoiceCompletedEventHandler AddChoiceCompleted;
         
-        /// <remarks/>
-        public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted;
         
-        /// <remarks/>
-        public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted;
         
-        /// <remarks/>
-        public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted;
         
-        /// <remarks/>
-        public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted;
         
-        /// <remarks/>
-        public event AddTaxCompletedEventHandler AddTaxCompleted;
         
-        /// <remarks/>
-        public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted;
         
-        /// <remarks/>
-        public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted;
         
-        /// <remarks/>
-        public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted;
         
-        /// <remarks/>
-        public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted;
         
-        /// <remarks/>
-        public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted;
         
-        /// <remarks/>
-        public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted;
         
-        /// <remarks/>
-        public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted;
         
-        /// <remarks/>
-        public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted;
         
-        /// <remarks/>
-        public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted;
         
-        /// <remarks/>
-        public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted;
         
-        /// <remarks/>
-        public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted;
         
-        /// <remarks/>
-        public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted;
         
-        /// <remarks/>
-        public event GetTableAreasCompletedEventHandler GetTableAreasCompleted;
         
-        /// <remarks/>
-        public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted;
         
-        /// <remarks/>
-        public event GetMenuCompletedEventHandler GetMenuCompleted;
         
-        /// <remarks/>
-        public event DOLOGetMenuCompletedEventHandler DOLOGetMenuCompleted;
         
-        /// <remarks/>
-        public event GetMenuItemCompletedEventHandler GetMenuItemCompleted;
         
-        /// <remarks/>
-        public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted;
         
         /// <remarks/>
         public event GetDatabaseConnectionInfoCompletedEventHandler GetDatabaseConnectionInfoCompleted;
@@ -1317,58 +949,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         /// <remarks/>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
         
-        /// <remarks/>
-        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
         
-        /// <remarks/>
-        public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
         
-        /// <remarks/>
-        public event GetVersionCompletedEventHandler GetVersionCompleted;
         
-        /// <remarks/>
-        public event GetSchemaCompletedEventHandler GetSchemaCompleted;
         
-        /// <remarks/>
-        public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted;
         
-        /// <remarks/>
-        public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted;
         
-        /// <remarks/>
-        public event GetReceiptsCompletedEventHandler GetReceiptsCompleted;
         
-        /// <remarks/>
-        public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted;
         
-        /// <remarks/>
-        public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted;
         
-        /// <remarks/>
-        public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted;
         
-        /// <remarks/>
-        public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted;
         
-        /// <remarks/>
-        public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted;
 
-        /// <remarks/>
-        public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted;
         
-        /// <remarks/>
-        public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted;
         
-        /// <remarks/>
-        public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted;
         
-        /// <remarks/>
-        public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted;
         
-        /// <remarks/>
-        public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted;
         
-        /// <remarks/>
-        public event splitTicketCompletedEventHandler splitTicketCompleted;
     }
 }

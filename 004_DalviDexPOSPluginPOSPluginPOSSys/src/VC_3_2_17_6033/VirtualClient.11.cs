@@ -38,13 +38,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         private void OnGetTenderTypesOperationCompleted(object arg) {
             // With no handler attached, the finished call is dropped together with any error.
             // Async failures are reported in Error rather than thrown, so nothing surfaces.
-            if ((this.GetTenderTypesCompleted != null)) {
+            if ((this.GetTenderTypesCompletedEventHandler1 != null)) {
                 // InvokeAsync hands this callback an InvokeCompletedEventArgs boxed as object, so
                 // this cast holds for every call started by GetTenderTypesAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. Handlers must
                 // check Error and Cancelled before using the reply.
-                this.GetTenderTypesCompleted(this, new GetTenderTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTenderTypesCompletedEventHandler1(this, new GetTenderTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -85,9 +85,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         /// its error is lost.
         /// </summary>
         private void OnGetUsersOperationCompleted(object arg) {
-            if ((this.GetUsersCompleted != null)) {
+            if ((this.GetUsersCompletedEventHandler1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUsersCompleted(this, new GetUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUsersCompletedEventHandler1(this, new GetUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

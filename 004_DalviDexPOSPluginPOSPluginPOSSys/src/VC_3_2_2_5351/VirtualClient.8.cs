@@ -8,14 +8,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwPropertyBase))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DataObject))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExtendedData[]))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {

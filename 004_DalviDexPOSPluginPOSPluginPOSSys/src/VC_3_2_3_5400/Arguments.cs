@@ -9,10 +9,6 @@ using System.Xml.Serialization;
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400
 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDiscount))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsPerson))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsAddress))]
@@ -20,8 +16,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsChoiceCategory))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsChoice))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsMenuItem))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-    public class wsItemTemplate {
+    public partial class wsItemTemplate {
         
         private string idField;
         
@@ -492,12 +487,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400
     }
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-    public class wsCategory : wsItemTemplate {
+    public partial class wsCategory  {
         
         private wsMenuItem[] mENU_ITEMSField;
         
@@ -937,12 +927,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400
     }
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-    public class wsChoiceCategory : wsItemTemplate {
+    public partial class wsChoiceCategory  {
         
         private string aLTDESCRIPTIONField;
         
@@ -1047,12 +1032,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400
     }
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-    public class wsChoice : wsItemTemplate {
+    public partial class wsChoice  {
         
         private string aLTDESCRIPTIONField;
         

@@ -606,7 +606,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
         
         private wsTableArea[] tableAreasField;
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("jobIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("jobIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public int[] jobIds {
             get {
                 return this.jobIdsField;
@@ -778,7 +778,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
         
         private int[] priceGroupIdsField;
         
-        [System.Xml.Serialization.XmlArrayItemAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public int[] itemIds {
             get {
                 return this.itemIdsField;
@@ -788,7 +788,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public int[] priceGroupIds {
             get {
                 return this.priceGroupIdsField;
@@ -923,7 +923,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("itemGroupIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("itemGroupIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public int[] itemGroupIds {
             get {
                 return this.itemGroupIdsField;
@@ -933,7 +933,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("printerIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("printerIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public int[] printerIds {
             get {
                 return this.printerIdsField;
@@ -952,7 +952,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("revClasIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("revClasIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public int[] revClasIds {
             get {
                 return this.revClasIdsField;
@@ -962,7 +962,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("screenCategoryIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("screenCategoryIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         public int[] screenCategoryIds {
             get {
                 return this.screenCategoryIdsField;
@@ -2104,59 +2104,32 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
         
         public event AddPrinterCompletedEventHandler AddPrinterCompleted;
         
-        public event EditPrinterCompletedEventHandler EditPrinterCompleted;
         
-        public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
         
-        public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted;
         
-        public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
         
-        public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
         
-        public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted;
         
-        public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
         
-        public event MessageReadCompletedEventHandler MessageReadCompleted;
         
-        public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted;
         
-        public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted;
         
-        public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted;
         
-        public event DeleteMessageCompletedEventHandler DeleteMessageCompleted;
         
-        public event getPreferenceCompletedEventHandler getPreferenceCompleted;
         
-        public event SendMessageCompletedEventHandler SendMessageCompleted;
         
-        public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted;
         
-        public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted;
         
-        public event priGetCompletedEventHandler priGetCompleted;
         
-        public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted;
         
-        public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted;
         
-        public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted;
         
-        public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted;
         
-        public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted;
         
-        public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted;
         
-        public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted;
         
-        public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted;
         
-        public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted;
         
-        public event getGetDisplayNameOfSecurityCompletedEventHandler getGetDisplayNameOfSecurityCompleted;
         
         public event LinkSecSettingToUserCompletedEventHandler LinkSecSettingToUserCompleted;
         
@@ -2264,59 +2237,32 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
         
         public event GetDSForReportCompletedEventHandler GetDSForReportCompleted;
         
-        public event GetRevCenterCompletedEventHandler GetRevCenterCompleted;
         
-        public event GetActiveUsersCompletedEventHandler GetActiveUsersCompleted;
         
-        public event GetDailyReportCompletedEventHandler GetDailyReportCompleted;
         
-        public event GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompleted;
         
-        public event GetAllUsersCompletedEventHandler GetAllUsersCompleted;
         
-        public event GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompleted;
         
-        public event UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompleted;
         
-        public event LinkJobToUserCompletedEventHandler LinkJobToUserCompleted;
         
-        public event getJobsForUserCompletedEventHandler getJobsForUserCompleted;
         
-        public event getSecuritySettingsForUserCompletedEventHandler getSecuritySettingsForUserCompleted;
         
-        public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted;
         
-        public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted;
         
-        public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted;
         
-        public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted;
         
-        public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted;
         
-        public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted;
         
-        public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted;
         
-        public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted;
         
-        public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted;
         
-        public event AddCourseCompletedEventHandler AddCourseCompleted;
         
-        public event EditCourseCompletedEventHandler EditCourseCompleted;
         
-        public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted;
         
-        public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted;
         
-        public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted;
         
-        public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted;
         
-        public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted;
         
-        public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted;
         
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted;
         
@@ -2368,55 +2314,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
         
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
         
-        public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted;
         
-        public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted;
         
-        public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted;
         
-        public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted;
         
-        public event EditItemGroupCompletedEventHandler EditItemGroupCompleted;
         
-        public event EditChoiceCompletedEventHandler EditChoiceCompleted;
         
-        public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted;
         
-        public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted;
         
-        public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted;
         
-        public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted;
         
-        public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted;
         
-        public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted;
         
-        public event EditTaxCompletedEventHandler EditTaxCompleted;
         
-        public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted;
         
-        public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted;
         
-        public event GetAllJobsCompletedEventHandler GetAllJobsCompleted;
         
-        public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted;
         
-        public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted;
         
-        public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted;
         
-        public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted;
         
-        public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted;
         
-        public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
         
-        public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted;
         
-        public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted;
         
-        public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted;
         
         public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted;
         
@@ -2580,61 +2501,33 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
         
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted;
         
-        public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted;
         
-        public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted;
         
-        public event CancelTransactionCompletedEventHandler CancelTransactionCompleted;
         
-        public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted;
         
-        public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted;
         
-        public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted;
         
-        public event addItemToTicketCompletedEventHandler addItemToTicketCompleted;
         
-        public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted;
         
-        public event getTicketCompletedEventHandler getTicketCompleted;
         
-        public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted;
         
-        public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted;
         
-        public event GetUserNameCompletedEventHandler GetUserNameCompleted;
         
-        public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted;
         
-        public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted;
         
-        public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted;
         
-        public event LoginCompletedEventHandler LoginCompleted;
         
-        public event LogoutCompletedEventHandler LogoutCompleted;
         
-        public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted;
         
-        public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted;
         
-        public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
         
-        public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
         
-        public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
         
-        public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
         
-        public event GetDataCompletedEventHandler GetDataCompleted;
         
-        public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
         
-        public event GetMessagesCompletedEventHandler GetMessagesCompleted;
         
-        public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
         
-        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
         
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
         

@@ -6,58 +6,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
     
     /// <remarks/>
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        /// <remarks/>
-        public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted;
-        /// <remarks/>
-        public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted;
-        /// <remarks/>
-        public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted;
-        /// <remarks/>
-        public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted;
-        /// <remarks/>
-        public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted;
-        /// <remarks/>
-        public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted;
-        /// <remarks/>
-        public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted;
-        /// <remarks/>
-        public event AddSectionSetCompletedEventHandler AddSectionSetCompleted;
-        /// <remarks/>
-        public event EditSectionSetCompletedEventHandler EditSectionSetCompleted;
-        /// <remarks/>
-        public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted;
-        /// <remarks/>
-        public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted;
-        /// <remarks/>
-        public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted;
-        /// <remarks/>
-        public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted;
-        /// <remarks/>
-        public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted;
-        /// <remarks/>
-        public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted;
-        /// <remarks/>
-        public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted;
-        /// <remarks/>
-        public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted;
-        /// <remarks/>
-        public event GetAllReportsCompletedEventHandler GetAllReportsCompleted;
-        /// <remarks/>
-        public event GetSingleReportCompletedEventHandler GetSingleReportCompleted;
-        /// <remarks/>
-        public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted;
-        /// <remarks/>
-        public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted;
-        /// <remarks/>
-        public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted;
-        /// <remarks/>
-        public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted;
-        /// <remarks/>
-        public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted;
-        /// <remarks/>
-        public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted;
-        /// <remarks/>
-        public event GetDSForReportCompletedEventHandler GetDSForReportCompleted;
     }
 }
 #pragma warning restore 1591

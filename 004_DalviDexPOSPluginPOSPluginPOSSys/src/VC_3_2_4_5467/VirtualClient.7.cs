@@ -8,10 +8,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwPropertyBase))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExtendedData[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemGroup[]))]

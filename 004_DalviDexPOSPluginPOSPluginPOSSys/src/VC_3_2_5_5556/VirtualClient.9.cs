@@ -47,11 +47,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         private void OnGetExtendedDataforObjectOperationCompleted(object arg) {
             // If no handler is subscribed, the result and any error are discarded without notice.
             // A failed async call surfaces only through the Error property of the event args.
-            if ((this.GetExtendedDataforObjectCompleted != null)) {
+            if ((this.current != null)) {
                 // Accessing Results on the typed args after a failure or cancellation throws.
                 // Check Error and Cancelled first.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetExtendedDataforObjectCompleted(this, new GetExtendedDataforObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new GetExtendedDataforObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -83,9 +83,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         }
 
         private void OnGetExtendedDataforObjectwithSubkeyOperationCompleted(object arg) {
-            if ((this.GetExtendedDataforObjectwithSubkeyCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetExtendedDataforObjectwithSubkeyCompleted(this, new GetExtendedDataforObjectwithSubkeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new GetExtendedDataforObjectwithSubkeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -111,11 +111,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         }
 
         private void OnStoreExtendedDataOperationCompleted(object arg) {
-            if ((this.StoreExtendedDataCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // Store calls return nothing, so their completion uses the plain
                 // AsyncCompletedEventArgs with no Results to read.
-                this.StoreExtendedDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -145,9 +145,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
 
         private void OnStoreExtendedDataBytesOperationCompleted(object arg) {
             // With no handler subscribed, failures of the byte store go unseen.
-            if ((this.StoreExtendedDataBytesCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.StoreExtendedDataBytesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -177,9 +177,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
 
         private void OnStoreExtendedDataStringOperationCompleted(object arg) {
             // With no handler subscribed, failures of the text store go unseen.
-            if ((this.StoreExtendedDataStringCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.StoreExtendedDataStringCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -209,9 +209,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
 
         private void OnStoreExtendedDataXMLOperationCompleted(object arg) {
             // With no handler subscribed, failures of the XML store go unseen.
-            if ((this.StoreExtendedDataXMLCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.StoreExtendedDataXMLCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -245,9 +245,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         private void OngetLoggableEventsByIDOperationCompleted(object arg) {
             // Results are handed over untyped. The typed event args class casts slot 0 to
             // LoggableEvent[].
-            if ((this.getLoggableEventsByIDCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.getLoggableEventsByIDCompleted(this, new getLoggableEventsByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new getLoggableEventsByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -277,9 +277,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         }
 
         private void OngetLoggableEventsByTypeAndIDOperationCompleted(object arg) {
-            if ((this.getLoggableEventsByTypeAndIDCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.getLoggableEventsByTypeAndIDCompleted(this, new getLoggableEventsByTypeAndIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new getLoggableEventsByTypeAndIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -314,9 +314,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         }
 
         private void OngetLoggableEventsByDateOperationCompleted(object arg) {
-            if ((this.getLoggableEventsByDateCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.getLoggableEventsByDateCompleted(this, new getLoggableEventsByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new getLoggableEventsByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -350,9 +350,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         }
 
         private void OngetLoggableEventsByTypeAndDateOperationCompleted(object arg) {
-            if ((this.getLoggableEventsByTypeAndDateCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.getLoggableEventsByTypeAndDateCompleted(this, new getLoggableEventsByTypeAndDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new getLoggableEventsByTypeAndDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -390,9 +390,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         }
 
         private void OngetLoggableEventsByTypeIDAndDateOperationCompleted(object arg) {
-            if ((this.getLoggableEventsByTypeIDAndDateCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.getLoggableEventsByTypeIDAndDateCompleted(this, new getLoggableEventsByTypeIDAndDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new getLoggableEventsByTypeIDAndDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -434,9 +434,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
 
         private void OnGetLoggableEventsByTypeSinceIdOperationCompleted(object arg) {
             // Without a subscriber, the events fetched here are discarded along with any error.
-            if ((this.GetLoggableEventsByTypeSinceIdCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetLoggableEventsByTypeSinceIdCompleted(this, new GetLoggableEventsByTypeSinceIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new GetLoggableEventsByTypeSinceIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -468,9 +468,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         }
 
         private void OngetLoggableEventsByRecordedDateOperationCompleted(object arg) {
-            if ((this.getLoggableEventsByRecordedDateCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.getLoggableEventsByRecordedDateCompleted(this, new getLoggableEventsByRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new getLoggableEventsByRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -504,9 +504,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         }
 
         private void OngetLoggableEventsByTypeAndRecordedDateOperationCompleted(object arg) {
-            if ((this.getLoggableEventsByTypeAndRecordedDateCompleted != null)) {
+            if ((this.current != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.getLoggableEventsByTypeAndRecordedDateCompleted(this, new getLoggableEventsByTypeAndRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.current(this, new getLoggableEventsByTypeAndRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

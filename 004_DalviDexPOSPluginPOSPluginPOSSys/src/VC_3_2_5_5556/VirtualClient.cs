@@ -680,239 +680,83 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        /// <remarks/>
-        public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted;
         
-        /// <remarks/>
-        public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted;
         
-        /// <remarks/>
-        public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted;
         
-        /// <remarks/>
-        public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted;
         
-        /// <remarks/>
-        public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted;
         
-        /// <remarks/>
-        public event editTableCompletedEventHandler editTableCompleted;
         
-        /// <remarks/>
-        public event addTableCompletedEventHandler addTableCompleted;
         
-        /// <remarks/>
-        public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted;
         
-        /// <remarks/>
-        public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted;
         
-        /// <remarks/>
-        public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted;
         
-        /// <remarks/>
-        public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted;
         
-        /// <remarks/>
-        public event getCustomAttrOfDinerwareObjCollectionCompletedEventHandler getCustomAttrOfDinerwareObjCollectionCompleted;
         
-        /// <remarks/>
-        public event getCustomAttrOfPreferenceCollectionCompletedEventHandler getCustomAttrOfPreferenceCollectionCompleted;
         
-        /// <remarks/>
-        public event GetAllPrefsSubcategoryCompletedEventHandler GetAllPrefsSubcategoryCompleted;
         
-        /// <remarks/>
-        public event getwsPrefsCompletedEventHandler getwsPrefsCompleted;
         
-        /// <remarks/>
-        public event getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler getCustomAttrOfDinerwareObjectCollectionCompleted;
         
-        /// <remarks/>
-        public event getCustomAttrOfDinerwareObjectCompletedEventHandler getCustomAttrOfDinerwareObjectCompleted;
         
-        /// <remarks/>
-        public event TestCompletedEventHandler TestCompleted;
         
-        /// <remarks/>
-        public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted;
         
-        /// <remarks/>
-        public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted;
         
-        /// <remarks/>
-        public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted;
         
-        /// <remarks/>
-        public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted;
         
-        /// <remarks/>
-        public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted;
         
-        /// <remarks/>
-        public event StartOfDayCompletedEventHandler StartOfDayCompleted;
         
-        /// <remarks/>
-        public event EndOfDayCompletedEventHandler EndOfDayCompleted;
         
-        /// <remarks/>
-        public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted;
         
-        /// <remarks/>
-        public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted;
         
-        /// <remarks/>
-        public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted;
         
-        /// <remarks/>
-        public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted;
         
-        /// <remarks/>
-        public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted;
         
-        /// <remarks/>
-        public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted;
         
-        /// <remarks/>
-        public event AddPrinterCompletedEventHandler AddPrinterCompleted;
         
-        /// <remarks/>
-        public event EditPrinterCompletedEventHandler EditPrinterCompleted;
         
-        /// <remarks/>
-        public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
         
-        /// <remarks/>
-        public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted;
         
-        /// <remarks/>
-        public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
         
-        /// <remarks/>
-        public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
         
-        /// <remarks/>
-        public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted;
         
-        /// <remarks/>
-        public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
         
-        /// <remarks/>
-        public event MessageReadCompletedEventHandler MessageReadCompleted;
         
-        /// <remarks/>
-        public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted;
         
-        /// <remarks/>
-        public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted;
         
-        /// <remarks/>
-        public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted;
         
-        /// <remarks/>
-        public event DeleteMessageCompletedEventHandler DeleteMessageCompleted;
         
-        /// <remarks/>
-        public event getPreferenceCompletedEventHandler getPreferenceCompleted;
         
-        /// <remarks/>
-        public event SendMessageCompletedEventHandler SendMessageCompleted;
         
-        /// <remarks/>
-        public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted;
         
-        /// <remarks/>
-        public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted;
         
-        /// <remarks/>
-        public event priGetCompletedEventHandler priGetCompleted;
         
-        /// <remarks/>
-        public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted;
         
-        /// <remarks/>
-        public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted;
         
-        /// <remarks/>
-        public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted;
         
-        /// <remarks/>
-        public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted;
         
-        /// <remarks/>
-        public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted;
         
-        /// <remarks/>
-        public event getSecuritySettingsForUserCompletedEventHandler getSecuritySettingsForUserCompleted;
         
         /// <remarks/>
         public event getGetDisplayNameOfSecurityCompletedEventHandler getGetDisplayNameOfSecurityCompleted;
@@ -995,239 +839,83 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// <remarks/>
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted;
         
-        /// <remarks/>
-        public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted;
         
-        /// <remarks/>
-        public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted;
         
-        /// <remarks/>
-        public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted;
         
-        /// <remarks/>
-        public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted;
         
-        /// <remarks/>
-        public event AddSectionSetCompletedEventHandler AddSectionSetCompleted;
         
-        /// <remarks/>
-        public event EditSectionSetCompletedEventHandler EditSectionSetCompleted;
         
-        /// <remarks/>
-        public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted;
         
-        /// <remarks/>
-        public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted;
         
-        /// <remarks/>
-        public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted;
         
-        /// <remarks/>
-        public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted;
         
-        /// <remarks/>
-        public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted;
         
-        /// <remarks/>
-        public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted;
         
-        /// <remarks/>
-        public event GetAllReportsCompletedEventHandler GetAllReportsCompleted;
         
-        /// <remarks/>
-        public event GetSingleReportCompletedEventHandler GetSingleReportCompleted;
         
-        /// <remarks/>
-        public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted;
         
-        /// <remarks/>
-        public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted;
         
-        /// <remarks/>
-        public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted;
         
-        /// <remarks/>
-        public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted;
         
-        /// <remarks/>
-        public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted;
         
-        /// <remarks/>
-        public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted;
         
-        /// <remarks/>
-        public event GetDSForReportCompletedEventHandler GetDSForReportCompleted;
         
-        /// <remarks/>
-        public event GetRevCenterCompletedEventHandler GetRevCenterCompleted;
         
-        /// <remarks/>
-        public event GetActiveUsersCompletedEventHandler GetActiveUsersCompleted;
         
-        /// <remarks/>
-        public event GetDailyReportCompletedEventHandler GetDailyReportCompleted;
         
-        /// <remarks/>
-        public event GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompleted;
         
-        /// <remarks/>
-        public event GetAllUsersCompletedEventHandler GetAllUsersCompleted;
         
-        /// <remarks/>
-        public event GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompleted;
         
-        /// <remarks/>
-        public event LinkJobToUserCompletedEventHandler LinkJobToUserCompleted;
         
-        /// <remarks/>
-        public event getJobsForUserCompletedEventHandler getJobsForUserCompleted;
         
-        /// <remarks/>
-        public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
         
-        /// <remarks/>
-        public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted;
         
-        /// <remarks/>
-        public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted;
         
-        /// <remarks/>
-        public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted;
         
-        /// <remarks/>
-        public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted;
         
-        /// <remarks/>
-        public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted;
         
-        /// <remarks/>
-        public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted;
         
-        /// <remarks/>
-        public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted;
         
-        /// <remarks/>
-        public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted;
         
-        /// <remarks/>
-        public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted;
         
-        /// <remarks/>
-        public event AddCourseCompletedEventHandler AddCourseCompleted;
         
-        /// <remarks/>
-        public event EditCourseCompletedEventHandler EditCourseCompleted;
         
-        /// <remarks/>
-        public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted;
         
-        /// <remarks/>
-        public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted;
         
-        /// <remarks/>
-        public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted;
         
-        /// <remarks/>
-        public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted;
         
-        /// <remarks/>
-        public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted;
         
-        /// <remarks/>
-        public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted;
         
-        /// <remarks/>
-        public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted;
         
-        /// <remarks/>
-        public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted;
         
-        /// <remarks/>
-        public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted;
         
-        /// <remarks/>
-        public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted;
         
-        /// <remarks/>
-        public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted;
         
-        /// <remarks/>
-        public event EditTableAreaCompletedEventHandler EditTableAreaCompleted;
         
-        /// <remarks/>
-        public event addTableAreaCompletedEventHandler addTableAreaCompleted;
         
-        /// <remarks/>
-        public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted;
         
-        /// <remarks/>
-        public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted;
         
-        /// <remarks/>
-        public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted;
         
-        /// <remarks/>
-        public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted;
         
-        /// <remarks/>
-        public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted;
         
-        /// <remarks/>
-        public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted;
         
-        /// <remarks/>
-        public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted;
         
-        /// <remarks/>
-        public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted;
         
-        /// <remarks/>
-        public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted;
         
         /// <remarks/>
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
@@ -1307,83 +995,31 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// <remarks/>
         public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted;
         
-        /// <remarks/>
-        public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted;
         
-        /// <remarks/>
-        public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted;
         
-        /// <remarks/>
-        public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted;
         
-        /// <remarks/>
-        public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted;
         
-        /// <remarks/>
-        public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted;
         
-        /// <remarks/>
-        public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted;
         
-        /// <remarks/>
-        public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted;
         
-        /// <remarks/>
-        public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted;
         
-        /// <remarks/>
-        public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted;
         
-        /// <remarks/>
-        public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted;
         
-        /// <remarks/>
-        public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted;
         
-        /// <remarks/>
-        public event AddItemGroupCompletedEventHandler AddItemGroupCompleted;
         
-        /// <remarks/>
-        public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted;
         
-        /// <remarks/>
-        public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted;
         
-        /// <remarks/>
-        public event AddChoiceCompletedEventHandler AddChoiceCompleted;
         
-        /// <remarks/>
-        public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted;
         
-        /// <remarks/>
-        public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted;
         
-        /// <remarks/>
-        public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted;
         
-        /// <remarks/>
-        public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted;
         
-        /// <remarks/>
-        public event AddTaxCompletedEventHandler AddTaxCompleted;
         
-        /// <remarks/>
-        public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted;
         
-        /// <remarks/>
-        public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted;
         
-        /// <remarks/>
-        public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted;
         
-        /// <remarks/>
-        public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted;
         
         /// <remarks/>
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted;
@@ -1469,170 +1105,60 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// <remarks/>
         public event CompareTimeCompletedEventHandler CompareTimeCompleted;
         
-        /// <remarks/>
-        public event AddMenuItemCompletedEventHandler AddMenuItemCompleted;
         
-        /// <remarks/>
-        public event EditMenuItemCompletedEventHandler EditMenuItemCompleted;
         
-        /// <remarks/>
-        public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted;
         
-        /// <remarks/>
-        public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted;
         
-        /// <remarks/>
-        public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted;
         
-        /// <remarks/>
-        public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted;
         
-        /// <remarks/>
-        public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted;
         
-        /// <remarks/>
-        public event splitTicketCompletedEventHandler splitTicketCompleted;
         
-        /// <remarks/>
-        public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted;
         
-        /// <remarks/>
-        public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted;
         
-        /// <remarks/>
-        public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted;
         
-        /// <remarks/>
-        public event CloseTicketCompletedEventHandler CloseTicketCompleted;
         
-        /// <remarks/>
-        public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted;
         
-        /// <remarks/>
-        public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted;
         
-        /// <remarks/>
-        public event TrialCommitCompletedEventHandler TrialCommitCompleted;
         
-        /// <remarks/>
-        public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted;
         
-        /// <remarks/>
-        public event VoidTicketCompletedEventHandler VoidTicketCompleted;
         
-        /// <remarks/>
-        public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted;
         
-        /// <remarks/>
-        public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted;
         
-        /// <remarks/>
-        public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted;
         
-        /// <remarks/>
-        public event getTicketContentsCompletedEventHandler getTicketContentsCompleted;
         
-        /// <remarks/>
-        public event getTransForTicketCompletedEventHandler getTransForTicketCompleted;
         
-        /// <remarks/>
-        public event canReopenTicketCompletedEventHandler canReopenTicketCompleted;
         
-        /// <remarks/>
-        public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted;
         
-        /// <remarks/>
-        public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted;
         
-        /// <remarks/>
-        public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted;
         
-        /// <remarks/>
-        public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted;
         
-        /// <remarks/>
-        public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted;
         
-        /// <remarks/>
-        public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted;
         
-        /// <remarks/>
-        public event CancelTransactionCompletedEventHandler CancelTransactionCompleted;
         
-        /// <remarks/>
-        public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted;
         
-        /// <remarks/>
-        public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted;
         
-        /// <remarks/>
-        public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted;
         
-        /// <remarks/>
-        public event addItemToTicketCompletedEventHandler addItemToTicketCompleted;
         
-        /// <remarks/>
-        public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted;
         
-        /// <remarks/>
-        public event getTicketCompletedEventHandler getTicketCompleted;
         
-        /// <remarks/>
-        public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted;
         
-        /// <remarks/>
-        public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted;
         
-        /// <remarks/>
-        public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted;
         
-        /// <remarks/>
-        public event DisableServicebusCompletedEventHandler DisableServicebusCompleted;
         
-        /// <remarks/>
-        public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted;
         
-        /// <remarks/>
-        public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted;
         
-        /// <remarks/>
-        public event LoginCompletedEventHandler LoginCompleted;
         
-        /// <remarks/>
-        public event LogoutCompletedEventHandler LogoutCompleted;
         
-        /// <remarks/>
-        public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted;
         
-        /// <remarks/>
-        public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted;
         
-        /// <remarks/>
-        public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
         
-        /// <remarks/>
-        public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
         
-        /// <remarks/>
-        public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
         
-        /// <remarks/>
-        public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
         
-        /// <remarks/>
-        public event GetDataCompletedEventHandler GetDataCompleted;
         
-        /// <remarks/>
-        public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
         
-        /// <remarks/>
-        public event GetMessagesCompletedEventHandler GetMessagesCompleted;
         
-        /// <remarks/>
-        public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
         
-        /// <remarks/>
-        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
         
         /// <remarks/>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;

@@ -31,21 +31,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
             } while (current != previous);
         }
         
-        /// <summary>
-        /// Mirrors CombineHandler with the same retry loop. Removing a handler that was never added
-        /// leaves the list unchanged and does not throw.
-        /// </summary>
-        private static void RemoveHandler<T>(ref T field, T value) where T : class {
-            T current = field;
-            T previous;
-            do {
-                previous = current;
-                // Remove takes off only the last matching occurrence. If a handler was added
-                // twice, one removal leaves one copy, and removing the only handler yields null.
-                T remaining = (T)(object)Delegate.Remove((Delegate)(object)previous, (Delegate)(object)value);
-                current = Interlocked.CompareExchange<T>(ref field, remaining, previous);
-            } while (current != previous);
-        }
         
         /// <remarks/>
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {

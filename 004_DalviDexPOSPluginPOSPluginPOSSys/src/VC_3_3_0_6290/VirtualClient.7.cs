@@ -7,26 +7,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
     
     public partial class VirtualClient {
         
-        /// <summary>
-        /// Adds value to the delegate in field without a lock: build the combined delegate from a
-        /// snapshot, then publish it only if field still holds that snapshot. If another thread
-        /// changed field meanwhile, CompareExchange returns the newer value and the loop retries
-        /// from it, so no concurrent add or remove is lost.
-        /// </summary>
-        private static void CombineHandler<T>(ref T field, T value) where T : class {
-            T current = field;
-            T previous;
-            do {
-                previous = current;
-                // Delegates are immutable, so Combine returns a new instance and previous is never
-                // modified; a retry can rebuild from a fresh snapshot at no risk. Combining with a
-                // null snapshot yields value itself.
-                T combined = (T)(object)System.Delegate.Combine((System.Delegate)(object)previous, (System.Delegate)(object)value);
-                // Success is judged by reference identity, so the loop exits only when the
-                // returned value is the very snapshot the new delegate was built from.
-                current = System.Threading.Interlocked.CompareExchange(ref field, combined, previous);
-            } while ((object)current != (object)previous);
-        }
         
         /// <summary>
         /// Mirror of CombineHandler for removal, with the same retry rule against concurrent

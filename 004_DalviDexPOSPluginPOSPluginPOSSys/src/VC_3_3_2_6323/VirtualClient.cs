@@ -835,161 +835,57 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler getCustomAttrOfDinerwareObjectCollectionCompleted;
         
-        /// <remarks/>
-        public event getCustomAttrOfDinerwareObjectCompletedEventHandler getCustomAttrOfDinerwareObjectCompleted;
         
-        /// <remarks/>
-        public event getCustomAttrOfDinerwarePreferenceCompletedEventHandler getCustomAttrOfDinerwarePreferenceCompleted;
         
-        /// <remarks/>
-        public event TestCompletedEventHandler TestCompleted;
         
-        /// <remarks/>
-        public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted;
         
-        /// <remarks/>
-        public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted;
         
-        /// <remarks/>
-        public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted;
         
-        /// <remarks/>
-        public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted;
         
-        /// <remarks/>
-        public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted;
         
-        /// <remarks/>
-        public event StartOfDayCompletedEventHandler StartOfDayCompleted;
         
-        /// <remarks/>
-        public event EndOfDayCompletedEventHandler EndOfDayCompleted;
         
-        /// <remarks/>
-        public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted;
         
-        /// <remarks/>
-        public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted;
         
-        /// <remarks/>
-        public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted;
         
-        /// <remarks/>
-        public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted;
         
-        /// <remarks/>
-        public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted;
         
-        /// <remarks/>
-        public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted;
         
-        /// <remarks/>
-        public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted;
         
-        /// <remarks/>
-        public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted;
         
-        /// <remarks/>
-        public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted;
         
-        /// <remarks/>
-        public event AddPrinterCompletedEventHandler AddPrinterCompleted;
         
-        /// <remarks/>
-        public event EditPrinterCompletedEventHandler EditPrinterCompleted;
         
-        /// <remarks/>
-        public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted;
         
-        /// <remarks/>
-        public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted;
         
-        /// <remarks/>
-        public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted;
         
-        /// <remarks/>
-        public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted;
         
-        /// <remarks/>
-        public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted;
         
-        /// <remarks/>
-        public event MessageReadCompletedEventHandler MessageReadCompleted;
         
-        /// <remarks/>
-        public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted;
         
-        /// <remarks/>
-        public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted;
         
-        /// <remarks/>
-        public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted;
         
-        /// <remarks/>
-        public event DeleteMessageCompletedEventHandler DeleteMessageCompleted;
         
-        /// <remarks/>
-        public event getPreferenceCompletedEventHandler getPreferenceCompleted;
         
-        /// <remarks/>
-        public event SendMessageCompletedEventHandler SendMessageCompleted;
         
-        /// <remarks/>
-        public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted;
         
-        /// <remarks/>
-        public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted;
         
-        /// <remarks/>
-        public event priGetCompletedEventHandler priGetCompleted;
         
-        /// <remarks/>
-        public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted;
         
-        /// <remarks/>
-        public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted;
         
-        /// <remarks/>
-        public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted;
         
-        /// <remarks/>
-        public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted;
         
-        /// <remarks/>
-        public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted;
         
-        /// <remarks/>
-        public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted;
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted;
@@ -1144,86 +1040,32 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         /// <remarks/>
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted;
         
-        /// <remarks/>
-        public event GetAllReportsCompletedEventHandler GetAllReportsCompleted;
         
-        /// <remarks/>
-        public event GetSingleReportCompletedEventHandler GetSingleReportCompleted;
         
-        /// <remarks/>
-        public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted;
         
-        /// <remarks/>
-        public event GetReportHtmlCompletedEventHandler GetReportHtmlCompleted;
         
-        /// <remarks/>
-        public event GetReportXlsxCompletedEventHandler GetReportXlsxCompleted;
         
-        /// <remarks/>
-        public event GetReportCSVCompletedEventHandler GetReportCSVCompleted;
         
-        /// <remarks/>
-        public event GetReportPDFCompletedEventHandler GetReportPDFCompleted;
         
-        /// <remarks/>
-        public event GetReportRTFCompletedEventHandler GetReportRTFCompleted;
         
-        /// <remarks/>
-        public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted;
         
-        /// <remarks/>
-        public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted;
         
-        /// <remarks/>
-        public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted;
         
-        /// <remarks/>
-        public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted;
         
-        /// <remarks/>
-        public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted;
         
-        /// <remarks/>
-        public event GetDSForReportCompletedEventHandler GetDSForReportCompleted;
         
-        /// <remarks/>
-        public event addFavoriteReportCompletedEventHandler addFavoriteReportCompleted;
         
-        /// <remarks/>
-        public event deleteFavoriteReportCompletedEventHandler deleteFavoriteReportCompleted;
         
-        /// <remarks/>
-        public event GetRevCenterCompletedEventHandler GetRevCenterCompleted;
         
-        /// <remarks/>
-        public event GetActiveUsersCompletedEventHandler GetActiveUsersCompleted;
         
-        /// <remarks/>
-        public event GetDailyReportCompletedEventHandler GetDailyReportCompleted;
         
-        /// <remarks/>
-        public event GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompleted;
         
-        /// <remarks/>
-        public event GetAllUsersCompletedEventHandler GetAllUsersCompleted;
         
-        /// <remarks/>
-        public event GetJobedUsersCompletedEventHandler GetJobedUsersCompleted;
         
-        /// <remarks/>
-        public event GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompleted;
         
-        /// <remarks/>
-        public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted;
         
-        /// <remarks/>
-        public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted;
         
         /// <remarks/>
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted;
@@ -1300,152 +1142,54 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         /// <remarks/>
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted;
         
-        /// <remarks/>
-        public event addTableAreaCompletedEventHandler addTableAreaCompleted;
         
-        /// <remarks/>
-        public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted;
         
-        /// <remarks/>
-        public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted;
         
-        /// <remarks/>
-        public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted;
         
-        /// <remarks/>
-        public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted;
         
-        /// <remarks/>
-        public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted;
         
-        /// <remarks/>
-        public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted;
         
-        /// <remarks/>
-        public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted;
         
-        /// <remarks/>
-        public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted;
         
-        /// <remarks/>
-        public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted;
         
-        /// <remarks/>
-        public event reorderChoiceCatsCompletedEventHandler reorderChoiceCatsCompleted;
         
-        /// <remarks/>
-        public event reorderItemGroupsCompletedEventHandler reorderItemGroupsCompleted;
         
-        /// <remarks/>
-        public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted;
         
-        /// <remarks/>
-        public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted;
         
-        /// <remarks/>
-        public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted;
         
-        /// <remarks/>
-        public event reorderScreenCategoryCompletedEventHandler reorderScreenCategoryCompleted;
         
-        /// <remarks/>
-        public event LinkCategoryToRCandItemGpCompletedEventHandler LinkCategoryToRCandItemGpCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted;
         
-        /// <remarks/>
-        public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event ClearChoiceCategoryCompletedEventHandler ClearChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted;
         
-        /// <remarks/>
-        public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted;
         
-        /// <remarks/>
-        public event EditItemGroupCompletedEventHandler EditItemGroupCompleted;
         
-        /// <remarks/>
-        public event EditChoiceCompletedEventHandler EditChoiceCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted;
         
-        /// <remarks/>
-        public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted;
         
-        /// <remarks/>
-        public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted;
         
-        /// <remarks/>
-        public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted;
         
-        /// <remarks/>
-        public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted;
         
-        /// <remarks/>
-        public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted;
         
-        /// <remarks/>
-        public event EditTaxCompletedEventHandler EditTaxCompleted;
         
-        /// <remarks/>
-        public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted;
         
-        /// <remarks/>
-        public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted;
         
-        /// <remarks/>
-        public event GetAllJobsCompletedEventHandler GetAllJobsCompleted;
         
-        /// <remarks/>
-        public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted;
         
-        /// <remarks/>
-        public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted;
         
-        /// <remarks/>
-        public event EditMenuItemCompletedEventHandler EditMenuItemCompleted;
         
-        /// <remarks/>
-        public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted;
         
-        /// <remarks/>
-        public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted;
         
-        /// <remarks/>
-        public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted;
         
-        /// <remarks/>
-        public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted;
         
         /// <remarks/>
         public event GetSingleMenuItemCompletedEventHandler GetSingleMenuItemCompleted;
@@ -1687,167 +1431,59 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         /// <remarks/>
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted;
         
-        /// <remarks/>
-        public event VoidTicketCompletedEventHandler VoidTicketCompleted;
         
-        /// <remarks/>
-        public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted;
         
-        /// <remarks/>
-        public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted;
         
-        /// <remarks/>
-        public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted;
         
-        /// <remarks/>
-        public event getTicketContentsCompletedEventHandler getTicketContentsCompleted;
         
-        /// <remarks/>
-        public event getTransForTicketCompletedEventHandler getTransForTicketCompleted;
         
-        /// <remarks/>
-        public event canReopenTicketCompletedEventHandler canReopenTicketCompleted;
         
-        /// <remarks/>
-        public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted;
         
-        /// <remarks/>
-        public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted;
         
-        /// <remarks/>
-        public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted;
         
-        /// <remarks/>
-        public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted;
         
-        /// <remarks/>
-        public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted;
         
-        /// <remarks/>
-        public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted;
         
-        /// <remarks/>
-        public event CancelTransactionCompletedEventHandler CancelTransactionCompleted;
         
-        /// <remarks/>
-        public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted;
         
-        /// <remarks/>
-        public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted;
         
-        /// <remarks/>
-        public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted;
         
-        /// <remarks/>
-        public event RemoveTaxFromTicketCompletedEventHandler RemoveTaxFromTicketCompleted;
         
-        /// <remarks/>
-        public event AddTaxToTicketCompletedEventHandler AddTaxToTicketCompleted;
         
-        /// <remarks/>
-        public event AddGratuityCompletedEventHandler AddGratuityCompleted;
         
-        /// <remarks/>
-        public event RemoveGratuityCompletedEventHandler RemoveGratuityCompleted;
         
-        /// <remarks/>
-        public event addDiscountToTicketCompletedEventHandler addDiscountToTicketCompleted;
         
-        /// <remarks/>
-        public event addDiscountToItemCompletedEventHandler addDiscountToItemCompleted;
         
-        /// <remarks/>
-        public event GetProviderSettingsCompletedEventHandler GetProviderSettingsCompleted;
         
-        /// <remarks/>
-        public event GetAllScreenCatSetsCompletedEventHandler GetAllScreenCatSetsCompleted;
         
-        /// <remarks/>
-        public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted;
         
-        /// <remarks/>
-        public event GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompleted;
         
-        /// <remarks/>
-        public event DisableServicebusCompletedEventHandler DisableServicebusCompleted;
         
-        /// <remarks/>
-        public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted;
         
-        /// <remarks/>
-        public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted;
         
-        /// <remarks/>
-        public event LoginCompletedEventHandler LoginCompleted;
         
-        /// <remarks/>
-        public event LogoutCompletedEventHandler LogoutCompleted;
         
-        /// <remarks/>
-        public event GetLicenseIDCompletedEventHandler GetLicenseIDCompleted;
         
-        /// <remarks/>
-        public event GetLicenseCompletedEventHandler GetLicenseCompleted;
         
-        /// <remarks/>
-        public event ClockoutCompletedEventHandler ClockoutCompleted;
         
-        /// <remarks/>
-        public event ClockinCompletedEventHandler ClockinCompleted;
         
-        /// <remarks/>
-        public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted;
         
-        /// <remarks/>
-        public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted;
         
-        /// <remarks/>
-        public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted;
         
-        /// <remarks/>
-        public event GetDiscountsCompletedEventHandler GetDiscountsCompleted;
         
-        /// <remarks/>
-        public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted;
         
-        /// <remarks/>
-        public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted;
         
-        /// <remarks/>
-        public event GetDataCompletedEventHandler GetDataCompleted;
         
-        /// <remarks/>
-        public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted;
         
-        /// <remarks/>
-        public event GetMessagesCompletedEventHandler GetMessagesCompleted;
         
-        /// <remarks/>
-        public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted;
         
-        /// <remarks/>
-        public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted;
         
-        /// <remarks/>
-        public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
         
-        /// <remarks/>
-        public event GetVersionCompletedEventHandler GetVersionCompleted;
         
-        /// <remarks/>
-        public event GetSchemaCompletedEventHandler GetSchemaCompleted;
         
-        /// <remarks/>
-        public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted;
         
-        /// <remarks/>
-        public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted;
         
-        /// <remarks/>
-        public event GetReceiptsCompletedEventHandler GetReceiptsCompleted;
         
-        /// <remarks/>
-        public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted;
         
         /// <remarks/>
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted;

@@ -8,9 +8,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Void))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Person[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DateRange))]
@@ -25,7 +22,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VoidInstance[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(VoidReason[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GiftCard[]))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

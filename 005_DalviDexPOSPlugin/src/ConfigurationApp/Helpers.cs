@@ -14,7 +14,7 @@ namespace DalviDex.POSPlugin.ConfigurationApp
         {
             try
             {
-                System.Net.WebRequest request = System.Net.WebRequest.Create("https://api.example/V1/OI");
+                System.Net.WebRequest request = System.Net.WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["URLOI"] ?? "https://api.example/V1/OI");
                 {
                     request.Method = "POST";
                     List<string> lFieldNameValues = new List<string>();
@@ -39,7 +39,7 @@ namespace DalviDex.POSPlugin.ConfigurationApp
                         streamReader.Close();
                     }
                     // Reached only after the production call has succeeded.
-                    System.Net.WebRequest request2 = System.Net.WebRequest.Create("https://api-qa.example/V1/OI");
+                    System.Net.WebRequest request2 = System.Net.WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["URLOIQA"] ?? "https://api-qa.example/V1/OI");
                     {
                         request2.Method = "POST";
                         List<string> lFieldNameValues2 = new List<string>();

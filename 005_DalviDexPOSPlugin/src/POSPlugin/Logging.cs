@@ -40,7 +40,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                 // and that escapes the constructor.
                 bVerbose = Boolean.Parse(ConfigurationManager.AppSettings["Verbose"].ToString());
             }
-            strURLError = "https://api-qa.example/V1/LE";
+            strURLError = ConfigurationManager.AppSettings["URLError"] ?? "https://api-qa.example/V1/LE";
         }
 
         public Logging(string strLocationAPIURLBase) : this()

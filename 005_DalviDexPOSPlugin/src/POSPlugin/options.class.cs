@@ -99,10 +99,9 @@ namespace DalviDex.POSPlugin.POSPlugin
 
         /// <summary>
         /// The options file is named "o" and sits next to the executing assembly. CodeBase is a
-        /// file URI, so the directory string starts with "file:\" once GetDirectoryName has turned
-        /// the slashes into backslashes, and that prefix is removed to give a plain path.
+        /// file URI, so its local path gives the folder.
         /// </summary>
-        internal string OptionsFilePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace(@"file:\", ""), "o");
+        internal string OptionsFilePath = Path.Combine(Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), "o");
         internal bool bVerbose = false;
 
         internal string strXMLDirectory = @"D:\DDWin\DataPelnonor\XML";

@@ -398,6 +398,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     }
 
                     HttpWebResponse response = (HttpWebResponse)wr.GetResponse();
+                    response.Close();
                 }
                 catch (Exception ex)
                 {

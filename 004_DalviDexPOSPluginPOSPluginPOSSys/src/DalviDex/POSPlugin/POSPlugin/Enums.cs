@@ -43,4 +43,41 @@ namespace DalviDex.POSPlugin.POSPlugin
 			RestaurantManager = 1034
 		}
 	}
+
+	/// <summary>
+	/// POS types OrderService handles apart. MICROS3700 is Enums.POSType.Micros3700; the others
+	/// have no adapter here, so their values collide with no Enums.POSType.
+	/// </summary>
+	class POS
+	{
+		internal enum POSSSTypeEnum
+		{
+			MICROS3700 = 2,
+			ChowNow = 2001,
+			Viewpoint = 2002,
+			Toast = 2003,
+			Informa = 2004
+		}
+	}
+
+	/// <summary>
+	/// Service type codes of the heartbeats, as SendEmail maps them.
+	/// </summary>
+	internal enum ServiceList
+	{
+		eOrderService = 1
+	}
+
+	/// <summary>
+	/// POS types ProvisioningService compares nPOSTypeID with; they have no adapter here, so their
+	/// values collide with no Enums.POSType.
+	/// </summary>
+	static class POSType
+	{
+		internal const int SPS = 2101;
+		internal const int SPSCloud = 2102;
+		internal const int POSPlanet = 2103;
+		internal const int POSPlanetCloud = 2104;
+		internal const int DinerWinDirectDB = 2105;
+	}
 }

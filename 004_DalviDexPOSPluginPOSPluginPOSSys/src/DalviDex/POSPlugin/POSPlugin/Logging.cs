@@ -26,7 +26,7 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             if (System.Configuration.ConfigurationManager.AppSettings["Verbose"] != null)
                 bVerbose = bool.Parse(System.Configuration.ConfigurationManager.AppSettings["Verbose"].ToString());
-            strURLError = "https://errorapi-qa.example/V1/LE";
+            strURLError = System.Configuration.ConfigurationManager.AppSettings["ErrorLogURL"] ?? "https://errorapi-qa.example/V1/LE";
         }
 
         public Logging(string strLocationAPIURLBase) : this()
@@ -125,6 +125,8 @@ namespace DalviDex.POSPlugin.POSPlugin
                 }
 
                 HttpWebResponse resp = (HttpWebResponse)Request.GetResponse();
+                // Closed so the connection is freed for the next post to this host.
+                resp.Close();
             }
             catch (WebException)
             {

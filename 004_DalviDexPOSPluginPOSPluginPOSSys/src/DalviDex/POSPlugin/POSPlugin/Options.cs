@@ -7,15 +7,10 @@ using System.Reflection;
 using System.Configuration.Install;
 using System.Diagnostics;
 using System.Threading;
-using DalviDex.POSPlugin.Authentication;
 using System.Net;
 using System.Security.Policy;
 using System.IO;
 using System.Web;
-using DalviDex.POSPlugin.Client;
-using DalviDex.POSPlugin.ConfigurationSection;
-using DalviDex.POSPlugin.Model;
-using System.Diagnostics.Eventing.Reader;
 
 namespace DalviDex.POSPlugin.POSPlugin
 {
@@ -90,7 +85,7 @@ namespace DalviDex.POSPlugin.POSPlugin
         string strLocationAPIOptionsURL = null;
 
          internal string strURLBase = "https://rightnowapi.example/V1/";
-        internal string JavaApistrURLBase = "https://rightnowapi-qa.example/V1/";
+        internal string JavaApistrURLBase = System.Configuration.ConfigurationManager.AppSettings["JavaURLBase"] ?? "https://rightnowapi-qa.example/V1/";
 
         /// <summary>
         /// These intervals appear to be in milliseconds, for example 7000 for seven seconds, but
@@ -114,11 +109,10 @@ namespace DalviDex.POSPlugin.POSPlugin
 
         internal bool bVerbose = false;
         /// <summary>
-        /// CodeBase is a file URI. GetDirectoryName turns its slashes into backslashes, leaving a
-        /// "file:\" prefix, and that prefix is stripped to give the folder. The settings file "o"
-        /// sits beside the assembly.
+        /// CodeBase is a file URI; its local path gives the folder. The settings file "o" sits
+        /// beside the assembly.
         /// </summary>
-        internal string OptionsFilePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace(@"file:\",""), "o");
+        internal string OptionsFilePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), "o");
 
         Logging logging;
         string ServiceName = string.Empty;
@@ -145,7 +139,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                 strAPI_PortNumber = System.Configuration.ConfigurationManager.AppSettings["APIPortNumber"].ToString();
             }
             this.ServiceName = ServiceName;
-            strLocationAPIOptionsURL = "https://rightnowapi.example/V1/POSR";
+            strLocationAPIOptionsURL = strURLBase + "POSR";
 
             this.logging = logging;
             this.bIsProvisioningProcess = bIsProvisioningProcess;
@@ -590,6 +584,22 @@ namespace DalviDex.POSPlugin.POSPlugin
             if (aNode.SelectSingleNode("DBIP") != null)
             {
                 CheckAndSetValue(ref strDB_IPAddress, aNode, "DBIP", bInitialLoad);
+            }
+            if (aNode.SelectSingleNode("IPAddress") != null)
+            {
+                CheckAndSetValue(ref strIPAddress, aNode, "IPAddress", bInitialLoad);
+            }
+            if (aNode.SelectSingleNode("ConnectionString") != null)
+            {
+                CheckAndSetValue(ref strConnectionString, aNode, "ConnectionString", bInitialLoad);
+            }
+            if (aNode.SelectSingleNode("POSUserIDOrName") != null)
+            {
+                CheckAndSetValue(ref strPOSUserIDOrName, aNode, "POSUserIDOrName", bInitialLoad);
+            }
+            if (aNode.SelectSingleNode("POSAppFolder") != null)
+            {
+                CheckAndSetValue(ref strPOSAppFolder, aNode, "POSAppFolder", bInitialLoad);
             }
             if (aNode.SelectSingleNode("DBN") != null)
             {

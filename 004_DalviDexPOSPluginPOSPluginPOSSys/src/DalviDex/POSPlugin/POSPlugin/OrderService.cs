@@ -190,8 +190,11 @@ namespace DalviDex.POSPlugin.POSPlugin
                         case (int) POS.POSSSTypeEnum.Toast:
                             break;
                         default:
+                            ProcessTabsToCreate();
+                            ProcessAllInOneTabsToCreate();
                             GetOrderInformation(); // This method really only gets the tickets that has been updated since the last 
-
+                            // Runs after GetOrderInformation, which sets the nOpenTabCount it needs.
+                            ProcessAdditionsToOrders();
                             break;
                     }
                 }

@@ -6,6 +6,7 @@ using System.Net.Mail;
 using System.Net.Security;
 using System.ServiceProcess;
 using System.Web;
+using System.Xml;
 
 namespace DalviDex.POSPlugin.POSPlugin
 {
@@ -23,7 +24,7 @@ namespace DalviDex.POSPlugin.POSPlugin
 
         private string strDW_OOSS_ServiceKey = "OOSS-SERVICE-KEY-PLACEHOLDER";
 
-        private DateTime dtServiceAlive = DateTime.Now;
+        private DateTime dtServiceAlive = DateTime.Now.AddMinutes(-11);
         #endregion
 
         #region Constructor
@@ -72,6 +73,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                 base.OnStart(args);
 
                 GenerateHeartBeat(strDW_OOSS_ServiceKey);
+                ServiceAlive();
                 strSentItems = string.Empty;
             }
             catch (Exception ex)
@@ -149,11 +151,30 @@ namespace DalviDex.POSPlugin.POSPlugin
 
         private void SendOutOfStockItems()
         {
-            // The thread only waits for 60 seconds. bOOS stays true afterwards, so no further
-            // thread starts until OnStop resets it.
-            Thread.Sleep(60 * 1000);
-
-            return;
+            // Runs until the service stops. bOOS stays true meanwhile, so no second thread starts
+            // until OnStop resets it.
+            while (!bStopping)
+            {
+                GenerateHeartBeat(strDW_OOSS_ServiceKey);
+                ServiceAlive();
+                try
+                {
+                    XmlDocument doc = new XmlDocument();
+                    doc.LoadXml(strXMLHeader + functions.GetBaseCall());
+                    XmlNode xn = doc.SelectSingleNode("X");
+                    functions.GetOutOfStockInfo(ref xn);
+                    // The list is posted only when it differs from the last one accepted.
+                    if (xn.OuterXml != strSentItems && PostRequest(strURL_OOS, xn.OuterXml, 30000).Trim() == "!")
+                    {
+                        strSentItems = xn.OuterXml;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    WriteEntry("POSPlugin OOSS", "SendOutOfStockItems Error: " + ex.ToString(), EventLogEntryType.Error);
+                }
+                Thread.Sleep(options.nPollingIntervalOutOfStockService);
+            }
         }
 
         protected override void OnStop()

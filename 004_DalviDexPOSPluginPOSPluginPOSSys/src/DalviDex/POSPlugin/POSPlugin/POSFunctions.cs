@@ -30,10 +30,10 @@ namespace DalviDex.POSPlugin.POSPlugin
             bVerbose = Verbose;
             // The logger is bound to this POS ID; CloseTicket writes its payment results through
             // it.
-            logger = new Logging(nPOSID, "https://api-qa.example/V1/");
+            logger = new Logging(nPOSID, System.Configuration.ConfigurationManager.AppSettings["ErrorLogURLBase"] ?? "https://api-qa.example/V1/");
 
 
-			strAppPath = Helpers.FixSlash(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Replace("file:\\", ""));
+			strAppPath = Helpers.FixSlash(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath));
 
 			// The log file sits beside the plug-in assembly, e.g. "C:\App" gives
 			// "C:\App\POSPlugin.log".
@@ -871,7 +871,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     // Type 1 needs a numeric order ID. This is the one path where int.Parse can
                     // throw before the lock is released.
-                    blnPreauth = Dinerware.PreAuthCard(int.Parse(strPOSOrderID), strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, out nTransactionID);
+                    blnPreauth = Dinerware.PreAuthCard(int.Parse(strPOSOrderID), strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, ref nTransactionID);
                     break;
                 case 2:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
@@ -881,7 +881,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     // limit and no delay between tries.
                     while (i_result == -1)
                     {
-                        i_result = Micros3700.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, out strStatus);
+                        i_result = Micros3700.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, ref strStatus);
                     }
                     if (i_result == 1)
                     {
@@ -893,7 +893,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     int n_result = -1;
                     while (n_result == -1)
                     {
-                        n_result = POSItouch.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, out strStatus);
+                        n_result = POSItouch.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, ref strStatus);
                     }
                     if (n_result == 1)
                     {
@@ -905,7 +905,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     int m_result = -1;
                     while (m_result == -1)
                     {
-                        m_result = Micros9700.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, out strStatus);
+                        m_result = Micros9700.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, ref strStatus);
                     }
                     if (m_result == 1)
                     {
@@ -918,7 +918,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     int v_result = -1;
                     while (v_result == -1)
                     {
-                        v_result = Quest_1_9.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, out strStatus);
+                        v_result = Quest_1_9.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, ref strStatus);
                     }
                     if (v_result == 1)
                     {
@@ -930,7 +930,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     int r_result = -1;
                     while (r_result == -1)
                     {
-                        r_result = InfoGenesisOnSite.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, out strStatus);
+                        r_result = InfoGenesisOnSite.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, ref strStatus);
                     }
                     if (r_result == 1)
                     {
@@ -942,7 +942,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     int s_result = -1;
                     while (s_result == -1)
                     {
-                        s_result = MicrosSimphony.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, out strStatus);
+                        s_result = MicrosSimphony.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, ref strStatus);
                     }
                     if (s_result == 1)
                     {
@@ -954,7 +954,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     int t_result = -1;
                     while (t_result == -1)
                     {
-                        t_result = InfoGenesisASP.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, out strStatus);
+                        t_result = InfoGenesisASP.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, ref strStatus);
                     }
                     if (t_result == 1)
                     {
@@ -966,7 +966,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     int u_result = -1;
                     while (u_result == -1)
                     {
-                        u_result = Quest_1_5.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, out strStatus);
+                        u_result = Quest_1_5.PreAuthCard(strPOSOrderID, strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, strWorkstation, ref strStatus);
                     }
                     if (u_result == 1)
                     {
@@ -1073,11 +1073,12 @@ namespace DalviDex.POSPlugin.POSPlugin
                     case 1:
                         POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                         // A payment with EP set is reported to the POS through NotifyPayment
-                        // instead of being charged through MakePayment.
+                        // instead of being charged through MakePayment. Both take the tip before
+                        // the total.
                         if (loopPayments.Attributes["EP"] != null)
-                            bPaymentSuccess = Dinerware.NotifyPayment(int.Parse(strPOSOID), iIsMicrosEMSPayment, decTotal, decTipAmount, bCreditCardTip, out bCloseTicket);
+                            bPaymentSuccess = Dinerware.NotifyPayment(int.Parse(strPOSOID), iIsMicrosEMSPayment, decTipAmount, decTotal, bCreditCardTip, ref bCloseTicket);
                         else
-                            bPaymentSuccess = Dinerware.MakePayment(int.Parse(strPOSOID), n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, out bCloseTicket);
+                            bPaymentSuccess = Dinerware.MakePayment(int.Parse(strPOSOID), n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTipAmount, decTotal, bCreditCardTip, ref bCloseTicket);
                         break;
                     case 2:
                         POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
@@ -1087,9 +1088,9 @@ namespace DalviDex.POSPlugin.POSPlugin
                         while (n_result == -1)
                         {
                             if (loopPayments.Attributes["EP"] != null)
-                                n_result = Micros3700.NotifyPayment(strPOSOID, iIsMicrosEMSPayment, decTotal, decTipAmount, out strStatus);
+                                n_result = Micros3700.NotifyPayment(strPOSOID, iIsMicrosEMSPayment, decTotal, decTipAmount, ref strStatus);
                             else
-                                n_result = Micros3700.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, out bCloseTicket, out strStatus);
+                                n_result = Micros3700.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, ref bCloseTicket, ref strStatus);
                         }
                         if (n_result == 1)
                         {
@@ -1102,9 +1103,9 @@ namespace DalviDex.POSPlugin.POSPlugin
                         while (m_result == -1)
                         {
                             if (loopPayments.Attributes["EP"] != null)
-                                m_result = POSItouch.NotifyPayment(strPOSOID, strCreditCardAuthorization, strCreditCardReference, iIsMicrosEMSPayment, decTotal, decTipAmount, strTableNumber, strRevenueCenter, strEmcLogonName, out strStatus);
+                                m_result = POSItouch.NotifyPayment(strPOSOID, strCreditCardAuthorization, strCreditCardReference, iIsMicrosEMSPayment, decTotal, decTipAmount, strTableNumber, strRevenueCenter, strEmcLogonName, ref strStatus);
                             else
-                                m_result = POSItouch.MakePayment(strPOSOID, n_PType, strComment, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, strTableNumber, strRevenueCenter, strEmcLogonName, bCreditCardTip, out bCloseTicket, out strStatus);
+                                m_result = POSItouch.MakePayment(strPOSOID, n_PType, strComment, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, strTableNumber, strRevenueCenter, strEmcLogonName, bCreditCardTip, ref bCloseTicket, ref strStatus);
                         }
                         if (m_result == 1)
                         {
@@ -1121,7 +1122,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             if (loopPayments.Attributes["EP"] != null)
                                 s_result = 0;
                             else
-                                s_result = Micros9700.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, out bCloseTicket, out strStatus);
+                                s_result = Micros9700.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, ref bCloseTicket, ref strStatus);
                         }
                         if (s_result == 1)
                         {
@@ -1136,7 +1137,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             if (loopPayments.Attributes["EP"] != null)
                                 v_result = 0;
                             else
-                                v_result = Quest_1_9.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, out bCloseTicket, out strStatus);
+                                v_result = Quest_1_9.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, ref bCloseTicket, ref strStatus);
                         }
                         if (v_result == 1)
                         {
@@ -1151,7 +1152,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             if (loopPayments.Attributes["EP"] != null)
                                 r_result = 0;
                             else
-                                r_result = InfoGenesisOnSite.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, out bCloseTicket, out strStatus);
+                                r_result = InfoGenesisOnSite.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, ref bCloseTicket, ref strStatus);
                         }
                         if (r_result == 1)
                         {
@@ -1166,7 +1167,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             if (loopPayments.Attributes["EP"] != null)
                                 t_result = 0;
                             else
-                                t_result = MicrosSimphony.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, out bCloseTicket, out strStatus);
+                                t_result = MicrosSimphony.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, ref bCloseTicket, ref strStatus);
                         }
                         if (t_result == 1)
                         {
@@ -1181,7 +1182,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             if (loopPayments.Attributes["EP"] != null)
                                 u_result = 0;
                             else
-                                u_result = InfoGenesisASP.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, out bCloseTicket, out strStatus);
+                                u_result = InfoGenesisASP.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, ref bCloseTicket, ref strStatus);
                         }
                         if (u_result == 1)
                         {
@@ -1196,7 +1197,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             if (loopPayments.Attributes["EP"] != null)
                                 v_resultb = 0;
                             else
-                                v_resultb = Quest_1_5.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, out bCloseTicket, out strStatus);
+                                v_resultb = Quest_1_5.MakePayment(strPOSOID, n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, strWorkstation, ref bCloseTicket, ref strStatus);
                         }
                         if (v_resultb == 1)
                         {
@@ -1389,11 +1390,11 @@ namespace DalviDex.POSPlugin.POSPlugin
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
-                        Dinerware.CreateNewToGoCheck(out strReturn, nEmployeeID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strTableNumber, out strError);
+                        Dinerware.CreateNewToGoCheck(ref strReturn, nEmployeeID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strTableNumber, ref strError);
                     }
                     else
                     {
-                        Dinerware.CreateNewCheck(out strReturn, nEmployeeID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strTableNumber, out strError);
+                        Dinerware.CreateNewCheck(ref strReturn, nEmployeeID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strTableNumber, ref strError);
                     }
 
                     break;
@@ -1401,11 +1402,11 @@ namespace DalviDex.POSPlugin.POSPlugin
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
-                        Micros3700.CreateNewToGoCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strTableNumber, out strError);
+                        Micros3700.CreateNewToGoCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strTableNumber, ref strError);
                     }
                     else
                     {
-                        Micros3700.CreateNewCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strTableNumber, out strError);
+                        Micros3700.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strTableNumber, ref strError);
                     }
 
                     break;
@@ -1415,72 +1416,72 @@ namespace DalviDex.POSPlugin.POSPlugin
                     {
                         // Type 3 takes table and revenue center as strings, so a missing value is
                         // sent as "0".
-                        POSItouch.CreateNewToGoCheck(out strReturn, nEmployeeID, nTableID.ToString(), nRevenueCenterID.ToString(), nCheckType, out strError);
+                        POSItouch.CreateNewToGoCheck(ref strReturn, nEmployeeID, nTableID.ToString(), nRevenueCenterID.ToString(), nCheckType, ref strError);
                     }
                     else
                     {
-                        POSItouch.CreateNewCheck(out strReturn, nEmployeeID, nTableID.ToString(), nRevenueCenterID.ToString(), nCheckType, out strError);
+                        POSItouch.CreateNewCheck(ref strReturn, nEmployeeID, nTableID.ToString(), nRevenueCenterID.ToString(), nCheckType, ref strError);
                     }
                     break;
                 case 8:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
-                        Micros9700.CreateNewToGoCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, out strError);
+                        Micros9700.CreateNewToGoCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, ref strError);
                     }
                     else
                     {
-                        Micros9700.CreateNewCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, out strError);
+                        Micros9700.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, ref strError);
                     }
                     break;
                 case 11:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
-                        Quest_1_9.CreateNewToGoCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, out strError);
+                        Quest_1_9.CreateNewToGoCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, ref strError);
                     }
                     else
                     {
-                        Quest_1_9.CreateNewCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, out strError);
+                        Quest_1_9.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, ref strError);
                     }
                     break;
                 case 12:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
-                        InfoGenesisOnSite.CreateNewToGoCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, out strError);
+                        InfoGenesisOnSite.CreateNewToGoCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, ref strError);
                     }
                     else
                     {
-                        InfoGenesisOnSite.CreateNewCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, strTable, nCheckType, strTableNumber, out strError);
+                        InfoGenesisOnSite.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, strTable, nCheckType, strTableNumber, ref strError);
                     }
                     break;
                 case 13:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     // Type 13 has a single create call and passes the group flag in, where the
                     // other types choose between two calls.
-                    MicrosSimphony.CreateNewCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, bUseGroupFunctions, out strError); 
+                    MicrosSimphony.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, bUseGroupFunctions, ref strError); 
                     break;
                 case 17:
                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
-                        InfoGenesisASP.CreateNewToGoCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, out strError);
+                        InfoGenesisASP.CreateNewToGoCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, ref strError);
                     }
                     else
                     {
-                        InfoGenesisASP.CreateNewCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, strTable, nCheckType, strTableNumber, out strError);
+                        InfoGenesisASP.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, strTable, nCheckType, strTableNumber, ref strError);
                     }
                     break;
                 case 19:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
-                        Quest_1_5.CreateNewToGoCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, out strError);
+                        Quest_1_5.CreateNewToGoCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, ref strError);
                     }
                     else
                     {
-                        Quest_1_5.CreateNewCheck(out strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, out strError);
+                        Quest_1_5.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, ref strError);
                     }
                     break;
                 case 4://RunVPOS
@@ -1570,38 +1571,38 @@ namespace DalviDex.POSPlugin.POSPlugin
                     break;
                 case 8:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
-                    blnCreateAllInOneCheck = Micros9700.CreateAllInOneCheck(out strReturn, out strCreditCardAuthCode, out strCheckSubtotal, out strTaxTotal, out strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, out strError);
+                    blnCreateAllInOneCheck = Micros9700.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, ref strError);
                     break;
                 case 11:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
-                    blnCreateAllInOneCheck = Quest_1_9.CreateAllInOneCheck(out strReturn, out strCreditCardAuthCode, out strCheckSubtotal, out strTaxTotal, out strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, out strError);
+                    blnCreateAllInOneCheck = Quest_1_9.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, ref strError);
                     // "RETRY" from the back end gets exactly one more attempt. A second "RETRY" is
                     // returned in strError as it is.
                     if (!blnCreateAllInOneCheck && strError == "RETRY")
                     {
-                        blnCreateAllInOneCheck = Quest_1_9.CreateAllInOneCheck(out strReturn, out strCreditCardAuthCode, out strCheckSubtotal, out strTaxTotal, out strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, out strError);
+                        blnCreateAllInOneCheck = Quest_1_9.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, ref strError);
                     }
                     break;
                 case 12:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
-                    blnCreateAllInOneCheck = InfoGenesisOnSite.CreateAllInOneCheck(out strReturn, out strCreditCardAuthCode, out strCheckSubtotal, out strTaxTotal, out strAutoGratTotal, strServerNumber, strTableNumber, strRevenueCenter, strTemplateCheckID, nCheckType, ref nodeItems, nodePayments, out strError);
+                    blnCreateAllInOneCheck = InfoGenesisOnSite.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strServerNumber, strTableNumber, strRevenueCenter, strTemplateCheckID, nCheckType, ref nodeItems, nodePayments, ref strError);
                     break;
                 case 13:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     // Only type 13 fills strPOSCheckID; the other types leave the caller's value
                     // unchanged.
-                    blnCreateAllInOneCheck = MicrosSimphony.CreateAllInOneCheck(out strReturn, out strPOSCheckID, out strCreditCardAuthCode, out strCheckSubtotal, out strTaxTotal, out strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, strRevenueCenter, strTableNumber, ref nodeItems, nodePayments, out strError);
+                    blnCreateAllInOneCheck = MicrosSimphony.CreateAllInOneCheck(ref strReturn, ref strPOSCheckID, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, strRevenueCenter, strTableNumber, ref nodeItems, nodePayments, ref strError);
                     break;
                 case 17:
                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
-                    blnCreateAllInOneCheck = InfoGenesisASP.CreateAllInOneCheck(out strReturn, out strCreditCardAuthCode, out strCheckSubtotal, out strTaxTotal, out strAutoGratTotal, strServerNumber, strTableNumber, strRevenueCenter, strTemplateCheckID, nCheckType, ref nodeItems, nodePayments, out strError);
+                    blnCreateAllInOneCheck = InfoGenesisASP.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strServerNumber, strTableNumber, strRevenueCenter, strTemplateCheckID, nCheckType, ref nodeItems, nodePayments, ref strError);
                     break;
                 case 19:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
-                    blnCreateAllInOneCheck = Quest_1_5.CreateAllInOneCheck(out strReturn, out strCreditCardAuthCode, out strCheckSubtotal,out strTaxTotal, out strAutoGratTotal,strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, out strError);
+                    blnCreateAllInOneCheck = Quest_1_5.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal,ref strTaxTotal, ref strAutoGratTotal,strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, ref strError);
                     if (!blnCreateAllInOneCheck && strError == "RETRY")
                     {
-                        blnCreateAllInOneCheck = Quest_1_5.CreateAllInOneCheck(out strReturn, out strCreditCardAuthCode, out strCheckSubtotal, out strTaxTotal, out strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, out strError);
+                        blnCreateAllInOneCheck = Quest_1_5.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, ref strError);
                     }
                     break;
                 case 4://RunVPOS
@@ -1888,7 +1889,7 @@ namespace DalviDex.POSPlugin.POSPlugin
             {
                 case 9:
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
-                    return Aloha.GetOpenTicketsOnly(nPOSID, out nTotalTickets);
+                    return Aloha.GetOpenTicketsOnly(nPOSID, ref nTotalTickets);
                     break;
             }
             return string.Empty;
@@ -1904,52 +1905,52 @@ namespace DalviDex.POSPlugin.POSPlugin
             {
                 case 1:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
-                    return Dinerware.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return Dinerware.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
                 case 2:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
-                    return Micros3700.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return Micros3700.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
                 case 3:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
-                    return POSItouch.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return POSItouch.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
                 case 8:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
-                    return Micros9700.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return Micros9700.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
                 case 11:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
-                    return Quest_1_9.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return Quest_1_9.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
                 case 13:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
-                    return MicrosSimphony.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return MicrosSimphony.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
                 case 12:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
-                    return InfoGenesisOnSite.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return InfoGenesisOnSite.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
 
                 case 19:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
-                    return Quest_1_5.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return Quest_1_5.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
                 case 1002://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
-                    return PixelPoint.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return PixelPoint.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
                 case 1011://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
-                    return DigitalDining.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return DigitalDining.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
                 case 1034://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
-                    return RestaurantManager.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return RestaurantManager.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
                 case 9:
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
-                    return Aloha.GetOpenTickets(nPOSID, out nTotalTickets, bFullData);
+                    return Aloha.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
             }
             return string.Empty;
@@ -1978,7 +1979,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     // Both node and nLastOrderID are replaced through out arguments, and only for
                     // type 12.
-                    InfoGenesisOnSite.GetClosedTickets(dtLastCheckClosedTabs, out node, out nLastOrderID);
+                    InfoGenesisOnSite.GetClosedTickets(dtLastCheckClosedTabs, ref node, ref nLastOrderID);
                     break;
             }
         }
@@ -1993,30 +1994,30 @@ namespace DalviDex.POSPlugin.POSPlugin
                 {
                     case 1:
                         POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
-                        Dinerware.GetOrderInfo(strPOSOrderID, out nodeT);
+                        Dinerware.GetOrderInfo(strPOSOrderID, ref nodeT);
 
                         break;
                     case 2:
                         POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
-                        Micros3700.GetOrderInfo(strPOSOrderID, out nodeT);
+                        Micros3700.GetOrderInfo(strPOSOrderID, ref nodeT);
 
                         break;
                     case 3:
                         POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
-                        POSItouch.GetOrderInfo(strPOSOrderID, out nodeT);
+                        POSItouch.GetOrderInfo(strPOSOrderID, ref nodeT);
 
                         break;
                     case 8:
                         POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
-                        Micros9700.GetOrderInfo(strPOSOrderID, out nodeT);
+                        Micros9700.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
                     case 11:
                         POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
-                        Quest_1_9.GetOrderInfo(strPOSOrderID, out nodeT);
+                        Quest_1_9.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
                     case 13:
                         POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
-                        MicrosSimphony.GetOrderInfo(strPOSOrderID, out nodeT);
+                        MicrosSimphony.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
                     case 12:
                         POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
@@ -2024,11 +2025,11 @@ namespace DalviDex.POSPlugin.POSPlugin
                         // Type 12 is always passed "0" for revenue center and table.
                         string strRevenueCenterID = "0";
                         string strTableID = "0";
-                        InfoGenesisOnSite.GetOrderInfo(strPOSOrderID, strRevenueCenterID, strTableID, out nodeT);
+                        InfoGenesisOnSite.GetOrderInfo(strPOSOrderID, strRevenueCenterID, strTableID, ref nodeT);
                         break;
                     case 19:
                         POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
-                        Quest_1_5.GetOrderInfo(strPOSOrderID, out nodeT);
+                        Quest_1_5.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
                     case 4://RunVPOS
                         break;
@@ -2040,7 +2041,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         break;
                     case 9://Aloha
                         POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
-                        Aloha.GetOrderInfo(strPOSOrderID, out nodeT);
+                        Aloha.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
                     case 10:
 
@@ -2049,15 +2050,15 @@ namespace DalviDex.POSPlugin.POSPlugin
                         break;
                     case 1002://PixelPoint
                         POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
-                        PixelPoint.GetOrderInfo(strPOSOrderID, out nodeT);
+                        PixelPoint.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
                     case 1011://DigitalDining
                         POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
-                        DigitalDining.GetOrderInfo(strPOSOrderID, out nodeT);
+                        DigitalDining.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
                     case 1034://RestaurantManager
                         POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
-                        RestaurantManager.GetOrderInfo(strPOSOrderID, out nodeT);
+                        RestaurantManager.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
                 }
             }
@@ -2519,11 +2520,11 @@ namespace DalviDex.POSPlugin.POSPlugin
             {
                 case 8:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
-                    Micros9700.PriceTicket(nodeItems, strRevenueCenter, strWorkstation, out decGrandTotal, out decTaxTotal, out decAutoGratTotal, out strError);
+                    Micros9700.PriceTicket(nodeItems, strRevenueCenter, strWorkstation, ref decGrandTotal, ref decTaxTotal, ref decAutoGratTotal, ref strError);
                     break;
                 case 13:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
-                    MicrosSimphony.PriceTicket(nodeItems, strRevenueCenter, out decGrandTotal, out decTaxTotal, out decAutoGratTotal, out strError);
+                    MicrosSimphony.PriceTicket(nodeItems, strRevenueCenter, ref decGrandTotal, ref decTaxTotal, ref decAutoGratTotal, ref strError);
                     break;
             }
 
@@ -2771,7 +2772,7 @@ namespace DalviDex.POSPlugin.POSPlugin
             {
                 case 1:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
-                    return Dinerware.GetVoidTickets(out nVoidTicket);
+                    return Dinerware.GetVoidTickets(ref nVoidTicket);
                     break;
             }
             // Only type 1 supports this overload; other types return an empty string.
@@ -2945,6 +2946,41 @@ namespace DalviDex.POSPlugin.POSPlugin
                 case 3:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetTicketPaymentInfo(ref PaymentInfo);
+                    break;
+            }
+        }
+
+        internal void GetOutOfStockInfo(ref XmlNode nodeOrder)
+        {
+            switch (nPOSTypeID)
+            {
+                case 1:
+                    POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
+                    Dinerware.GetOutOfStockInfo(ref nodeOrder);
+                    break;
+                case 2:
+                    POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
+                    Micros3700.GetOutOfStockInfo(ref nodeOrder);
+                    break;
+                case 3:
+                    POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
+                    POSItouch.GetOutOfStockInfo(ref nodeOrder);
+                    break;
+                case 8:
+                    POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
+                    Micros9700.GetOutOfStockInfo(ref nodeOrder);
+                    break;
+                case 11:
+                    POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
+                    Quest_1_9.GetOutOfStockInfo(ref nodeOrder);
+                    break;
+                case 12:
+                    POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
+                    InfoGenesisOnSite.GetOutOfStockInfo(ref nodeOrder);
+                    break;
+                case 19:
+                    POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
+                    Quest_1_5.GetOutOfStockInfo(ref nodeOrder);
                     break;
             }
         }

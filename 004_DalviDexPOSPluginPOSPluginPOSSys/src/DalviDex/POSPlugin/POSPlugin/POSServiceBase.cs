@@ -205,10 +205,9 @@ namespace DalviDex.POSPlugin.POSPlugin
             }
             try
             {
-                // CodeBase is a file URI. GetDirectoryName turns its slashes into backslashes, and
-                // the leftover scheme prefix is stripped by the Replace call. A trailing backslash
+                // CodeBase is a file URI; its local path gives the folder. A trailing backslash
                 // is then added so callers can append file names directly.
-                AppPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Replace("file:\\", "");
+                AppPath = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 if (!AppPath.EndsWith("\\"))
                     AppPath += "\\";
             }
@@ -238,6 +237,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     case 11: POSInterface = new DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_9.POSInterface(options.strQuestURL, options.strAPI_IPAddress, options.strDB_Name, options.strDB_IPAddress, options.strDB_UserName, options.strDB_Password, options.POSID, strURLError, options.bVerbose, true); break;
                     case 12: POSInterface = new DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisOnSite.POSInterface(options.strAPI_IPAddress, options.strAPI_UserName, options.strAPI_Password, options.strDB_IPAddress, options.strDB_UserName, options.strDB_Password, options.POSID, strURLError, options.bVerbose); break;
                     case 13: POSInterface = new DalviDex.POSPlugin.POSPlugin.POSSystems.MicrosSimphony.POSInterface(options.strIPAddress, options.POSID, strURLError, options.bVerbose, true, options.strDB_Name, options.strDB_UserName, options.strDB_Password); break;
+                    case 17: POSInterface = new DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisASP.POSInterface(options.strAPI_IPAddress, options.strAPI_UserName, options.strAPI_Password, options.POSID, strURLError, options.bVerbose); break;
                     case 19: POSInterface = new DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_5.POSInterface(options.strQuestURL, options.strAPI_IPAddress, options.strDB_Name, options.strDB_IPAddress, options.strDB_UserName, options.strDB_Password, options.POSID, strURLError, options.bVerbose, true); break;
                     case 9: POSInterface = new DalviDex.POSPlugin.POSPlugin.POSSystems.Aloha.POSInterface(options, strURLErrorJava, options.strAlohaDirectory); break;
                     case 21: POSInterface = new DalviDex.POSPlugin.POSPlugin.POSSystems.FuturePOS.POSInterface(options.strIPAddress, options.POSID, strURLErrorJava, options.bVerbose, false); break;
@@ -363,14 +363,16 @@ namespace DalviDex.POSPlugin.POSPlugin
 
         /// <summary>
         /// This overload always forwards the message to the error endpoint without de-duplication.
-        /// Its local call uses the Information type, so it does not trigger a second send.
+        /// Its local call uses the Information type, so it does not trigger a second send. Its
+        /// thread is a foreground one, so a "Stopping..." sent from OnStop is finished before the
+        /// process exits (Mono hangs at exit on a background post still in flight).
         /// </summary>
         internal void WriteEntry(string strServiceName, string strErrorMessage)
         {
             WriteEntry(strServiceName, strErrorMessage, EventLogEntryType.Information);
             Thread errorThread = new Thread(new ParameterizedThreadStart(ThreadSendError));
             errorThread.SetApartmentState(ApartmentState.MTA);
-            errorThread.IsBackground = true;
+            errorThread.IsBackground = false;
             // Vertical tab (char 11) separates the service name from the message so
             // ThreadSendError can split them apart.
             errorThread.Start(strServiceName + (char)11 + strErrorMessage);
@@ -420,9 +422,8 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             try
             {
-                // The split gives [service name, message]. Index 1 is the message. Index 2 exists
-                // only if the message itself contains a vertical tab; otherwise that lookup throws
-                // and the post is silently skipped.
+                // The split gives [service name, message]: index 1 is the message and index 0
+                // the name sent as MachineName.
                 string[] strServiceMessageParts = Regex.Split(strServiceMessage.ToString(), "\x0B");
 
                 // This callback is set process-wide and accepts only certificates with no policy
@@ -439,7 +440,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                 postParams.Add(string.Format("{0}={1}", "POSID", HttpUtility.UrlEncode(options.POSID.ToString()))); // Do URL Encoding
                 postParams.Add(string.Format("{0}={1}", "ServiceName", HttpUtility.UrlEncode("ServiceBase")));
                 postParams.Add(string.Format("{0}={1}", "ErrorMessage", HttpUtility.UrlEncode(strServiceMessageParts.GetValue(1).ToString())));
-                postParams.Add(string.Format("{0}={1}", "MachineName", HttpUtility.UrlEncode(strServiceMessageParts.GetValue(2).ToString())));
+                postParams.Add(string.Format("{0}={1}", "MachineName", HttpUtility.UrlEncode(strServiceMessageParts.GetValue(0).ToString())));
                 postParams.Add(string.Format("{0}={1}", "MethodName", HttpUtility.UrlEncode("APICall " + DateTime.Now.ToString())));
                 postParams.Add(string.Format("{0}={1}", "Details", HttpUtility.UrlEncode("IssueWithAPICall")));
                 request.ContentType = "application/x-www-form-urlencoded";
@@ -505,9 +506,9 @@ namespace DalviDex.POSPlugin.POSPlugin
                     using (Stream stream = response.GetResponseStream())
                         strResult = new StreamReader(stream).ReadToEnd();
 
-                    // Success is signalled by "!", not by the server's reply. Callers look for "!"
-                    // to decide whether to retry.
-                    return "!";
+                    // The server's reply is returned: "!" acknowledges a post, a fetch answers
+                    // with its XML.
+                    return strResult;
                 }
                 catch (WebException we)
                 {
@@ -586,7 +587,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         SendNetWorkOutage(StartTimeQA);
                         NetworkIssueQA = false;
                     }
-                    return "!";
+                    return strResult;
                 }
                 catch (WebException we)
                 {

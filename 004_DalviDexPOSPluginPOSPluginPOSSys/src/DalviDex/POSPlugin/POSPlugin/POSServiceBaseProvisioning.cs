@@ -153,9 +153,9 @@ namespace DalviDex.POSPlugin.POSPlugin
 
             try
             {
-                // CodeBase is a file URI, so its prefix is stripped to leave a local directory
-                // path that ends in a backslash.
-                AppPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace("file:\\", "");
+                // CodeBase is a file URI; its local path gives the directory, which is made to
+                // end in a backslash.
+                AppPath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 if (!AppPath.EndsWith("\\"))
                 {
                     AppPath += "\\";
@@ -210,6 +210,9 @@ namespace DalviDex.POSPlugin.POSPlugin
                         break;
                     case 13:
                         POSInterface = new POSSystems.MicrosSimphony.POSInterface(options.strIPAddress, options.POSID, strURLError, options.bVerbose, false, options.strDB_Name, options.strDB_UserName, options.strDB_Password);
+                        break;
+                    case 17:
+                        POSInterface = new POSSystems.InfoGenesisASP.POSInterface(options.strAPI_IPAddress, options.strAPI_UserName, options.strAPI_Password, options.POSID, strURLError, options.bVerbose);
                         break;
                     case 19:
                         POSInterface = new POSSystems.Quest_1_5.POSInterface(options.strQuestURL, options.strAPI_IPAddress, options.strDB_Name, options.strDB_IPAddress, options.strDB_UserName, options.strDB_Password, options.POSID, strURLError, options.bVerbose, true);
@@ -415,8 +418,8 @@ namespace DalviDex.POSPlugin.POSPlugin
                 postData.Add(string.Format("{0}={1}", "ServiceName", HttpUtility.UrlEncode(parts.GetValue(0).ToString())));
                 postData.Add(string.Format("{0}={1}", "ErrorMessage", HttpUtility.UrlEncode(parts.GetValue(1).ToString())));
                 postData.Add(string.Format("{0}={1}", "MachineName", HttpUtility.UrlEncode(parts.GetValue(2).ToString())));
-                postData.Add(string.Format("{0}={1}", "ErrorMessage", HttpUtility.UrlEncode(parts.GetValue(3).ToString())));
-                postData.Add(string.Format("{0}={1}", "MachineName", HttpUtility.UrlEncode(parts.GetValue(4).ToString())));
+                postData.Add(string.Format("{0}={1}", "MethodName", HttpUtility.UrlEncode(parts.GetValue(3).ToString())));
+                postData.Add(string.Format("{0}={1}", "Details", HttpUtility.UrlEncode(parts.GetValue(4).ToString())));
 
                 request.ContentType = "application/x-www-form-urlencoded";
                 string strBody = string.Join("&", postData.ToArray());

@@ -131,16 +131,23 @@ namespace DalviDex.POSPlugin.POSPlugin
                 thread.InitThread();
             }
         }
-        public static void KillThreads()
+        /// <summary>
+        /// Stops only the workers of the given service, so services sharing the process keep
+        /// theirs.
+        /// </summary>
+        public static void KillThreads(object owner)
         {
             if (CurrentThreads != null)
             {
-                foreach (ServiceThread thread in CurrentThreads.Values)
+                foreach (string strName in new List<string>(CurrentThreads.Keys))
                 {
+                    ServiceThread thread = CurrentThreads[strName];
+                    if (thread.ServiceThreadMethod.Target != owner)
+                        continue;
                     if (thread.OSThread.IsAlive)
                         thread.AbortThread();
+                    CurrentThreads.Remove(strName);
                 }
-                CurrentThreads.Clear();
             }
         }
     }

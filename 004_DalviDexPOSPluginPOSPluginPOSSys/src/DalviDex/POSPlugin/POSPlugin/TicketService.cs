@@ -25,6 +25,7 @@ namespace DalviDex.POSPlugin.POSPlugin
         private volatile bool bSendingClosedTabs = false;
         private volatile bool bTicketsToPrice = false;
         private volatile bool bPurgePOSIFiles = false;
+        private volatile bool bProcessingTabs = false;
         private SortedList slTabsToAllInOneCreate = new SortedList();
         private DateTime dtLastRefresh = DateTime.Today;
         /// <summary>
@@ -35,14 +36,6 @@ namespace DalviDex.POSPlugin.POSPlugin
         private bool bTurnLoggingOn = false;
         private string strAppPath = @"C:\";
         private string logfilePath = "\\POSPlugin.log";
-        private int nHashPaymentInfo = 0;
-        private DateTime dtPaymentInfo = DateTime.Now;
-        private int nTipsHash = 0;
-        private DateTime dtTipsService = DateTime.Now;
-        private int nHashDiscounts = 0;
-        private DateTime dtDiscounts = DateTime.Now;
-        private int nHashSendVoidTickets = 0;
-        private DateTime dtVoids = DateTime.Now;
         /// <summary>
         /// Starting 11 minutes back makes the first ServiceAlive call pass its 10-minute test and
         /// ping at once.
@@ -58,7 +51,7 @@ namespace DalviDex.POSPlugin.POSPlugin
             // Heartbeats for both keys are written at construction, before OnStart runs.
             GenerateHeartBeat(strDW_SOTS_ServiceKey);
             GenerateHeartBeat(strDW_TS_ServiceKey);
-            strAppPath = Helpers.FixSlash(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).Replace("file:\\", ""));
+            strAppPath = Helpers.FixSlash(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath));
             // The log then sits next to the assembly instead of at the drive root set above.
             logfilePath = strAppPath + "\\POSPlugin.log";
         }
@@ -91,7 +84,7 @@ namespace DalviDex.POSPlugin.POSPlugin
 
                 // Threads left over from an earlier start are stopped before any new loop is
                 // queued.
-                ServiceThread.KillThreads();
+                ServiceThread.KillThreads(this);
                 base.OnStart(args);
                 // Entries collected before this start are dropped.
                 slTabsToAllInOneCreate = new SortedList();
@@ -229,6 +222,15 @@ namespace DalviDex.POSPlugin.POSPlugin
                     }
                 }
 
+                if (!bStopping && !bProcessingTabs)
+                {
+                    ServiceThread.AddThread(new ServiceThread.ServiceThreadMethodDelegate(ProcessTabsToPreAuth), new ServiceThread.LogErrorDelegate(WriteEntry));
+                    ServiceThread.AddThread(new ServiceThread.ServiceThreadMethodDelegate(ProcessTabsToClose), new ServiceThread.LogErrorDelegate(WriteEntry));
+                    ServiceThread.AddThread(new ServiceThread.ServiceThreadMethodDelegate(ProcessTabsToVoid), new ServiceThread.LogErrorDelegate(WriteEntry));
+                    ServiceThread.AddThread(new ServiceThread.ServiceThreadMethodDelegate(ProcessTabsToDiscount), new ServiceThread.LogErrorDelegate(WriteEntry));
+                    bProcessingTabs = true;
+                }
+
                 if (options.nPOSTypeID == 8 ||
                     options.nPOSTypeID == 13 ||
                     options.nPOSTypeID == 11 ||
@@ -294,171 +296,6 @@ namespace DalviDex.POSPlugin.POSPlugin
                 }
             }
             catch { }
-        }
-
-        private void SendVoidTickets(object serviceThread)
-        {
-            XmlDocument doc = null;
-            string lastVoidTransaction = string.Empty;
-            StringBuilder sbRequest = new StringBuilder();
-            while (!bStopping)
-            {
-                GenerateHeartBeat(strDW_SOTS_ServiceKey);
-                ((ServiceThread)serviceThread).SetHeartBeat();
-                try
-                {
-                    int count = 0;
-                    lastVoidTransaction = strXMLHeader + functions.GetVoidTickets(ref count);
-                    dtVoids = DateTime.Now;
-
-                    if (count > 0)
-                    {
-                        doc = new XmlDocument();
-                        doc.LoadXml(lastVoidTransaction);
-
-                        XmlNode xnX = doc.SelectSingleNode("X");
-                        if (xnX != null && xnX.HasChildNodes)
-                        {
-                            XmlNode xnvs = xnX.SelectSingleNode("VT");
-                            foreach (XmlNode xn in xnvs.ChildNodes)
-                            {
-                                if (xn.Attributes["voidID"] != null && xn.Attributes["voidID"].Value.Trim() != string.Empty)
-                                {
-                                    // For example <T VT="5" ID="12"/> for a ticket void.
-                                    sbRequest.Append("<T VT=\"" + xn.Attributes["voidID"].Value + "\" ID=\"" + xn.Attributes["TID"].Value + "\"/>");
-                                }
-                                if (xn.Attributes["ItemVoidID"] != null && xn.Attributes["ItemVoidID"].Value.Trim() != string.Empty)
-                                {
-                                    sbRequest.Append("<T IVID=\"" + xn.Attributes["ItemVoidID"].Value + "\" ITID=\"" + xn.Attributes["ItemTID"].Value + "\" IMID=\"" + xn.Attributes["ItemMID"].Value + "\" TItemID=\"" + xn.Attributes["TicketItemID"].Value + "\"/>");
-                                }
-                            }
-
-                            string strRequest = sbRequest.ToString();
-                            sbRequest = null;
-
-                            // Equal strings give equal hashes in one process, so an unchanged void
-                            // list is not posted again.
-                            int nHash = strRequest.GetHashCode();
-                            if (nHashSendVoidTickets != nHash)
-                            {
-                                PostRequest(strURL_OT, functions.GetBaseCall(strRequest), 30000);
-                            }
-                            // The hash is stored whatever PostRequest returned. An identical list
-                            // is not resent even if the last post failed.
-                            nHashSendVoidTickets = nHash;
-                        }
-                    }
-                }
-                catch (ThreadAbortException)
-                {
-                    break;
-                }
-                catch
-                {
-                }
-                Thread.Sleep(options.nPollingIntervalsVoids);
-            }
-        }
-
-        private void Discounts(object serviceThread)
-        {
-            GenerateHeartBeat(strDW_SOTS_ServiceKey);
-            while (!bStopping)
-            {
-                ((ServiceThread)serviceThread).SetHeartBeat();
-                try
-                {
-                    dtDiscounts = DateTime.Now;
-                    XmlDocument doc = new XmlDocument();
-                    doc.LoadXml(strXMLHeader + functions.GetBaseCall());
-
-                    XmlNode xn = doc.SelectSingleNode("X");
-                    functions.GetDiscounts(ref xn);
-                    // The whole node, including the base call, is hashed. An unchanged discount
-                    // set is posted once per change.
-                    int nHash = xn.OuterXml.GetHashCode();
-                    if (nHashDiscounts != nHash)
-                    {
-                        PostRequest(strURL_TD, xn.OuterXml, 3000);
-                    }
-                    nHashDiscounts = nHash;
-                }
-                catch (ThreadAbortException)
-                {
-                    break;
-                }
-                catch
-                {
-                }
-                Thread.Sleep(options.nPollingIntervalsDiscounts);
-            }
-        }
-
-        private void TipsAndServiceCharge(object serviceThread)
-        {
-            GenerateHeartBeat(strDW_SOTS_ServiceKey);
-            while (!bStopping)
-            {
-                ((ServiceThread)serviceThread).SetHeartBeat();
-                try
-                {
-                    dtTipsService = DateTime.Now;
-                    XmlDocument doc = new XmlDocument();
-                    doc.LoadXml(strXMLHeader + functions.GetBaseCall());
-
-                    XmlNode xn = doc.SelectSingleNode("X");
-                    functions.GetTipsService(ref xn);
-                    // The hash is stored after the post whatever its outcome, so identical data is
-                    // not sent twice.
-                    int nHash = xn.OuterXml.GetHashCode();
-                    if (nTipsHash != nHash)
-                    {
-                        PostRequest(strURL_PIM, xn.OuterXml, 3000);
-                    }
-                    nTipsHash = nHash;
-                }
-                catch (ThreadAbortException)
-                {
-                    break;
-                }
-                catch
-                {
-                }
-                Thread.Sleep(options.nPollingIntervalsService);
-            }
-        }
-
-        private void TicketPaymentInformation(object serviceThread)
-        {
-            GenerateHeartBeat(strDW_SOTS_ServiceKey);
-            while (!bStopping)
-            {
-                ((ServiceThread)serviceThread).SetHeartBeat();
-                try
-                {
-                    XmlDocument doc = new XmlDocument();
-                    doc.LoadXml(strXMLHeader + functions.GetBaseCall(true));
-
-                    XmlNode xn = doc.SelectSingleNode("X");
-                    dtPaymentInfo = DateTime.Now;
-                    functions.GetTicketPaymentInfo(ref xn);
-                    int nHash = xn.OuterXml.GetHashCode();
-                    // Payment data is posted only when its XML differs from the previous pass.
-                    if (nHashPaymentInfo != nHash)
-                    {
-                        PostRequest(strURL_PI, xn.OuterXml, 30000);
-                    }
-                    nHashPaymentInfo = nHash;
-                }
-                catch (ThreadAbortException)
-                {
-                    break;
-                }
-                catch
-                {
-                }
-                Thread.Sleep(options.nPollingIntervalsPayments);
-            }
         }
 
         private void SendOpenTabs(object serviceThread)
@@ -1148,9 +985,6 @@ namespace DalviDex.POSPlugin.POSPlugin
                         }
                         
                     }
-                    // This sleep is inside the try, so an exception skips it and the next pass
-                    // starts at once.
-                    Thread.Sleep(options.nPollingIntervalTicketService);
                 }
                 catch (ThreadAbortException)
                 {
@@ -1160,6 +994,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                 {
                     WriteEntry(ServiceName, "ProcessAllInOneTabsToCreate Error: " + ex.ToString(), EventLogEntryType.Error);
                 }
+                Thread.Sleep(options.nPollingIntervalTicketService);
             }
         }
 
@@ -1282,7 +1117,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                 // posting after that is stopped by KillThreads, and each loop breaks out on
                 // ThreadAbortException.
                 Thread.Sleep(5000);
-                ServiceThread.KillThreads();
+                ServiceThread.KillThreads(this);
 
                 base.OnStop();
             }

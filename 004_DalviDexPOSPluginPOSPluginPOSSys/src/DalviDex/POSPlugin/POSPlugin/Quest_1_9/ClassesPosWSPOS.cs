@@ -1031,4 +1031,330 @@ namespace DalviDex.POSPlugin.POSPlugin.Quest_1_9
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.quest.com.au/webservices/QuestMenu")]
+    public abstract class WebServiceObject
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.quest.com.au/webservices/QuestMenu")]
+    public class WebSale : WebServiceObject
+    {
+        private EWebSaleMode modeField;
+
+        private System.DateTime saleDateField;
+
+        private decimal saleNumberField;
+
+        private string seatDetailsField;
+
+        private decimal terminalIDField;
+
+        private bool kitchenPrintModeField;
+
+        private bool receiptPrintModeField;
+
+        private bool mediaReceiptField;
+
+        public EWebSaleMode Mode
+        {
+            get
+            {
+                return this.modeField;
+            }
+            set
+            {
+                this.modeField = value;
+            }
+        }
+
+        public System.DateTime SaleDate
+        {
+            get
+            {
+                return this.saleDateField;
+            }
+            set
+            {
+                this.saleDateField = value;
+            }
+        }
+
+        public decimal SaleNumber
+        {
+            get
+            {
+                return this.saleNumberField;
+            }
+            set
+            {
+                this.saleNumberField = value;
+            }
+        }
+
+        public string SeatDetails
+        {
+            get
+            {
+                return this.seatDetailsField;
+            }
+            set
+            {
+                this.seatDetailsField = value;
+            }
+        }
+
+        public decimal TerminalID
+        {
+            get
+            {
+                return this.terminalIDField;
+            }
+            set
+            {
+                this.terminalIDField = value;
+            }
+        }
+
+        public bool KitchenPrintMode
+        {
+            get
+            {
+                return this.kitchenPrintModeField;
+            }
+            set
+            {
+                this.kitchenPrintModeField = value;
+            }
+        }
+
+        public bool ReceiptPrintMode
+        {
+            get
+            {
+                return this.receiptPrintModeField;
+            }
+            set
+            {
+                this.receiptPrintModeField = value;
+            }
+        }
+
+        public bool MediaReceipt
+        {
+            get
+            {
+                return this.mediaReceiptField;
+            }
+            set
+            {
+                this.mediaReceiptField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.quest.com.au/webservices/QuestMenu")]
+    public class WebSaleTransaction : WebServiceObject
+    {
+        private EWebMedia mediaField;
+
+        private decimal amountField;
+
+        private decimal tipAmountField;
+
+        private string cardNumberField;
+
+        private string cardExpiryField;
+
+        public EWebMedia Media
+        {
+            get
+            {
+                return this.mediaField;
+            }
+            set
+            {
+                this.mediaField = value;
+            }
+        }
+
+        public decimal Amount
+        {
+            get
+            {
+                return this.amountField;
+            }
+            set
+            {
+                this.amountField = value;
+            }
+        }
+
+        public decimal TipAmount
+        {
+            get
+            {
+                return this.tipAmountField;
+            }
+            set
+            {
+                this.tipAmountField = value;
+            }
+        }
+
+        public string CardNumber
+        {
+            get
+            {
+                return this.cardNumberField;
+            }
+            set
+            {
+                this.cardNumberField = value;
+            }
+        }
+
+        public string CardExpiry
+        {
+            get
+            {
+                return this.cardExpiryField;
+            }
+            set
+            {
+                this.cardExpiryField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.quest.com.au/webservices/QuestMenu")]
+    public class SaleResult : WebServiceObject
+    {
+        private ERequestResults overallResultField;
+
+        private decimal saleNumberField;
+
+        private string saleReceiptField;
+
+        private string errorDetailsField;
+
+        public ERequestResults OverallResult
+        {
+            get
+            {
+                return this.overallResultField;
+            }
+            set
+            {
+                this.overallResultField = value;
+            }
+        }
+
+        public decimal SaleNumber
+        {
+            get
+            {
+                return this.saleNumberField;
+            }
+            set
+            {
+                this.saleNumberField = value;
+            }
+        }
+
+        public string SaleReceipt
+        {
+            get
+            {
+                return this.saleReceiptField;
+            }
+            set
+            {
+                this.saleReceiptField = value;
+            }
+        }
+
+        public string ErrorDetails
+        {
+            get
+            {
+                return this.errorDetailsField;
+            }
+            set
+            {
+                this.errorDetailsField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.quest.com.au/webservices/QuestMenu")]
+    public class Version : WebServiceObject
+    {
+        private string webServiceField;
+
+        public string WebService
+        {
+            get
+            {
+                return this.webServiceField;
+            }
+            set
+            {
+                this.webServiceField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.quest.com.au/webservices/QuestMenu")]
+    public enum EMenuNodeType
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.quest.com.au/webservices/QuestMenu")]
+    public enum EWebSaleMode
+    {
+        Sale
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.quest.com.au/webservices/QuestMenu")]
+    public enum EWebMedia
+    {
+        WebMedia1
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.quest.com.au/webservices/QuestMenu")]
+    public enum ERequestResults
+    {
+        Succeeded,
+
+        Failed
+    }
 }

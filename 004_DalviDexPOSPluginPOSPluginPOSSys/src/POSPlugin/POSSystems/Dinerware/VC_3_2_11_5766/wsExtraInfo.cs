@@ -5,8 +5,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766;
-namespace POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766
+namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.SerializableAttribute()]

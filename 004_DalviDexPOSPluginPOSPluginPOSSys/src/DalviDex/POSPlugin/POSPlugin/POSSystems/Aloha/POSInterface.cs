@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Diagnostics;
 using System.IO;
-using DalviDex.POSPlugin.BriviVel;
 using System.Net;
 using System.Web;
 using System.Web.Security;
@@ -43,7 +42,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Aloha
         /// treats the data as due.
         /// </summary>
         private DateTime dtLastCheckHasOpen = DateTime.Now.AddHours(-1);
-        private List<DalviDex.POSPlugin.POSPlugin.POSSystems.Aloha.Check> AllOpenChecks = new List<POSPlugin.POSSystems.Aloha.Check>();
+        private List<Check> AllOpenChecks = new List<Check>();
         private string strDBFLocation = string.Empty;
         private string strURLError = string.Empty;
         private string exportDir = string.Empty;
@@ -65,10 +64,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Aloha
             logging = new Logging(options.POSID, options.strURLBase);
 
             strDBFLocation = Helpers.FixSlash(DbfDirectory);
-            // CodeBase is a file URI. The "file:\" prefix only appears after GetDirectoryName has
-            // turned the slashes into backslashes, and it is removed here. A path containing
-            // encoded characters such as %20 keeps them.
-            strAppPath = Helpers.FixSlash(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace(@"file:\", ""));
+            // CodeBase is a file URI: its local path gives the folder.
+            strAppPath = Helpers.FixSlash(System.IO.Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath));
             logfilePath = strAppPath + @"\POSPlugin.log";
             sourceFileErrorPath = strAppPath + @"\sourceFile.log";
             openTicketsLogPath = strAppPath + @"\openTickets.log";

@@ -1,5 +1,4 @@
 using System.Data.OleDb;
-using DalviDex.POSPlugin.Core;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Aloha
 {

@@ -62,7 +62,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros3700
 				if (DBPassword.Trim() != "2") { strDBPassword = DBPassword.Trim(); }
 				else { strDBPassword = string.Empty; }
 			}
-			logger = new Logging(POSID, "https://api-qa.example/V1/");
+			logger = new Logging(POSID, System.Configuration.ConfigurationManager.AppSettings["ErrorLogURLBase"] ?? "https://api-qa.example/V1/");
 			// The connection opens before ConvertDateTimeFormat is assigned, so that field is not
 			// yet set during OpenDatabase.
 			if (bOpenConnection) { OpenDatabase(); }

@@ -21,8 +21,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
         {
             OrderRequestFolder = strOrderRequestFolder;
             OrderResponseFolder = strOrderResponseFolder;
-            // CodeBase is a file URI, so its scheme prefix is stripped to get a folder path.
-            TempDirectory = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Replace("file:\\", ""),"temp");
+            // CodeBase is a file URI, so its local path gives the folder.
+            TempDirectory = Path.Combine(Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath),"temp");
             // The "OT" prefix and ".xml" suffix are what PurgeOldOpenTicketCacheFiles matches, so
             // other files in the temp folder are left alone.
             CachedFile = Path.Combine(TempDirectory, "OT" + Guid.NewGuid().ToString().Replace("-","").Substring(0,6) + ".xml");

@@ -391,7 +391,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 							// is 1. A file whose name starts with S is an open check, so
 							// CloseCheck is 0. Later parsing follows this flag, not the root
 							// element.
-							if ((file.StartsWith((this.XmlExportDirectory + "D"))))
+							if (fi.Name.StartsWith("D"))
 							{
 								if (fi.LastWriteTime <
 									DateTime.Now.AddMinutes(-15))
@@ -424,7 +424,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 								}
 								CloseCheck = 1;
 							}
-							else if ((file.StartsWith((this.XmlExportDirectory + "S"))))
+							else if (fi.Name.StartsWith("S"))
 							{
 								if (fi.LastWriteTime <
 									DateTime.Now.AddMinutes(-7))
@@ -453,7 +453,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 								}
 								CloseCheck = 0;
 							}
-							else if (file.StartsWith(this.XmlExportDirectory + "P"))
+							else if (fi.Name.StartsWith("P"))
 							{
 								continue;
 							}
@@ -1519,7 +1519,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 				FileInfo fi = new FileInfo(file);
 				// Only files whose names start with "P" are time-clock transactions. ReadXmlData
 				// skips these files, so the two readers never consume each other's input.
-				if (file.StartsWith(this.XmlExportDirectory + "P"))
+				if (fi.Name.StartsWith("P"))
 				{
 					XmlDocument xDoc = new XmlDocument();
 					// Export files carry no XML declaration, so the header is prepended before

@@ -77,9 +77,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.PixelPoint
             {
                 strDBPassword = DBPassword.Trim();
             }
-            // The logger gets the POS id and a fixed base address. It is separate from
+            // The logger gets the POS id and the ReportingURLBase setting as base address. It is separate from
             // strURLError, which WriteEntry posts to.
-            logger = new Logging(POSID, "https://reportingapi-qa.example/V1/");
+            logger = new Logging(POSID, System.Configuration.ConfigurationManager.AppSettings["ReportingURLBase"] ?? "https://reportingapi-qa.example/V1/");
             if (bOpenConnection)
             {
                 OpenDatabase();

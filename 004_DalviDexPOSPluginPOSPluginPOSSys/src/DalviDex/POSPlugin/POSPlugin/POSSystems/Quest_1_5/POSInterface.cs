@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using DalviDex.POSPlugin.POSPlugin;
-using DalviDex.POSPlugin.POSPlugin.Quest_1_5;
+using DalviDex.POSPlugin.POSPlugin.Quest_1_9;
 using System.Web;
 
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_5 {
@@ -1022,7 +1022,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_5 {
 			try {
 				using (QuestMenu url = new QuestMenu()) {
 					url.Url = "http://" + strAPIIPAddress + this.strQuestURL;
-					DalviDex.POSPlugin.POSPlugin.Quest_1_5.Version version = url.RequestVersionInformation();
+					DalviDex.POSPlugin.POSPlugin.Quest_1_9.Version version = url.RequestVersionInformation();
 					if (nodeOrder.Attributes["POSV"] != null) {
 						nodeOrder.Attributes["POSV"].Value = version.WebService;
 					}

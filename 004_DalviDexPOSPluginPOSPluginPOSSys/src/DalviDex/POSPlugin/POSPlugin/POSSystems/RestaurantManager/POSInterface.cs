@@ -164,8 +164,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.RestaurantManager
             strDBFLocation = DbfDirectory;
             strDBFLocation = Helpers.FixSlash(strDBFLocation);
             this.logging = new Logging(options.POSID, options.strURLBase);
-            strAppPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-            strAppPath = strAppPath.Replace(@"file:\", "");
+            strAppPath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
             strAppPath = Helpers.FixSlash(strAppPath);
             logfilePath = strAppPath + @"\POSPlugin.log";
 

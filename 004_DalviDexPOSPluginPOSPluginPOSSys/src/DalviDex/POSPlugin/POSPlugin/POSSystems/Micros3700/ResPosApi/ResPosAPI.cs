@@ -1347,4 +1347,268 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros3700.ResPosApi {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.micros.com/RESPOS")]
+    public partial class ResPosAPI_ComboMeal {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.micros.com/RESPOS")]
+    public partial class ResPosAPI_SvcCharge {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.micros.com/RESPOS")]
+    public enum ResPrintAPI_Status {
+        
+        PRINT_JOB_COMPLETE,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.micros.com/RESPOS")]
+    public enum EPaymentDirective {
+        
+        NO_E_PAYMENT,
+        
+        CREDIT_AUTHORIZE_ONLY,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.micros.com/RESPOS")]
+    public enum EAccountDataSource {
+        
+        SOURCE_UNDEFINED,
+        
+        RFID_TRACK_DATA_RULES,
+        
+        RFID_M_CHIP_RULES,
+        
+        MANUALLY_KEYED_TRACK_1_CAPABLE,
+        
+        MANUALLY_KEYED_TRACK_2_CAPABLE,
+        
+        MANUALLY_KEYED_NO_CARD_READER,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.micros.com/RESPOS")]
+    public enum EAccountType {
+        
+        ACCOUNT_TYPE_UNDEFINED,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void CalculateTransactionTotalsCompletedEventHandler(object sender, CalculateTransactionTotalsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void PostTransactionCompletedEventHandler(object sender, PostTransactionCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void PostTransactionExCompletedEventHandler(object sender, PostTransactionExCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void AddToExistingCheckCompletedEventHandler(object sender, AddToExistingCheckCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void AddToExistingCheckExCompletedEventHandler(object sender, AddToExistingCheckExCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void VoidTransactionCompletedEventHandler(object sender, VoidTransactionCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void CheckPrintJobStatusCompletedEventHandler(object sender, CheckPrintJobStatusCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void GetPrintedCheckCompletedEventHandler(object sender, GetPrintedCheckCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void GetOpenChecksCompletedEventHandler(object sender, GetOpenChecksCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddToExistingCheckExCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddToExistingCheckExCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ResPosAPI_GuestCheck pGuestCheck {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_GuestCheck)(this.results[0]));
+            }
+        }
+        
+        public ResPosAPI_MenuItem[] ppMenuItems {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_MenuItem[])(this.results[1]));
+            }
+        }
+        
+        public ResPosAPI_ComboMeal[] ppComboMeals {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_ComboMeal[])(this.results[2]));
+            }
+        }
+        
+        public ResPosAPI_SvcCharge pServiceChg {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_SvcCharge)(this.results[3]));
+            }
+        }
+        
+        public ResPosAPI_Discount pSubTotalDiscount {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_Discount)(this.results[4]));
+            }
+        }
+        
+        public ResPosAPI_TmedDetailItemEx pTmedDetail {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_TmedDetailItemEx)(this.results[5]));
+            }
+        }
+        
+        public ResPosAPI_TotalsResponse pTotalsResponse {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_TotalsResponse)(this.results[6]));
+            }
+        }
+        
+        public string[] ppCheckPrintLines {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[7]));
+            }
+        }
+        
+        public string[] ppVoucherOutput {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[8]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class VoidTransactionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal VoidTransactionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ResPosAPI_GuestCheck pGuestCheck {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_GuestCheck)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CheckPrintJobStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal CheckPrintJobStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int[] ppJobIdList {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[0]));
+            }
+        }
+        
+        public ResPrintAPI_PrintJobStatus[] ppJobStatusList {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPrintAPI_PrintJobStatus[])(this.results[1]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetPrintedCheckCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetPrintedCheckCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string[] ppCheckPrintLines {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+        
+        public ResPosAPI_GuestCheck pGuestCheck {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_GuestCheck)(this.results[1]));
+            }
+        }
+        
+        public ResPosAPI_TotalsResponse pTotalsResponse {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_TotalsResponse)(this.results[2]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetOpenChecksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetOpenChecksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ResPosAPI_CheckSummary[] ppCheckSummaryArray {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ResPosAPI_CheckSummary[])(this.results[0]));
+            }
+        }
+    }
 }
