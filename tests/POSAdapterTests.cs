@@ -21,6 +21,7 @@ namespace EnterpriseApplications.Tests
             POSStandIns.Server.Stop();
             POSStandIns.Server.SetState("<State/>");
             try { Directory.Delete(dir, true); } catch { }
+            foreach (string f in madeRootFolders) try { Directory.Delete(f, true); } catch { }
         }
 
         static XmlNode Node(string xml = "<T/>")
@@ -38,9 +39,9 @@ namespace EnterpriseApplications.Tests
             return o;
         }
 
-        string POSItouchState(string checks)
+        string POSItouchState(string checks, string root = null, string tcpPort = "15003")
         {
-            return "<State><POSItouch Root='" + dir + "' ExportFolder='" + dir + "/XML/' TcpPort='15003' TaxRate='0.08'>" +
+            return "<State><POSItouch Root='" + (root ?? dir) + "' ExportFolder='" + dir + "/XML/' TcpPort='" + tcpPort + "' TaxRate='0.08'>" +
                 "<Item Number='101' Name='Burger' Price='9.50' Minor='1' MinorName='Food' Major='1' MajorName='Grill'/>" +
                 "<Employee Number='5' Name='Jane Doe'/><CostCenter Number='1' Name='Main'/><Tender Number='4' Name='VISA'/>" + checks + "</POSItouch></State>";
         }
@@ -82,6 +83,84 @@ namespace EnterpriseApplications.Tests
             XmlNode node = Node();
             Assert.True(pos.GetTicketPaymentInfo(ref node));
             Assert.Contains("10.26", node.OuterXml);
+        }
+
+        // The drop-file jobs find the terminal on the first fixed drive holding SC/SPCWIN.exe (here "/", so the
+        // stand-in makes /SC) and build their order files in the drive root's Temp; the test removes what it made.
+        string[] madeRootFolders = new string[0];
+
+        DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch.POSInterface POSItouchTerminal(string tcpPort = "15003")
+        {
+            madeRootFolders = new[] { "/SC", "/Temp" }.Where(f => !Directory.Exists(f)).ToArray();
+            POSStandIns.Server.Start(POSItouchState(OpenCheck, "/", tcpPort));
+            return new DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch.POSInterface(POSItouchOptions(dir + "/XML"), Url);
+        }
+
+        [Fact]
+        public void POSItouch_NewAndToGoChecks_AreOpenedThroughTheDropFolder()
+        {
+            var pos = POSItouchTerminal();
+            string id = "", err = "";
+            Assert.True(pos.CreateNewCheck(ref id, 5, "14", "1", 3, ref err), err);
+            Assert.Equal("1002", id);
+            Assert.True(pos.CreateNewToGoCheck(ref id, 5, "0", "1", 1, ref err), err);
+            Assert.Equal("1003", id);
+            Assert.Contains("Number=\"1002\" Table=\"14\" CostCenter=\"1\" Server=\"5\" Party=\"3\"", POSStandIns.Server.GetState());
+            Assert.True(File.Exists(dir + "/XML/S1003.xml"));
+        }
+
+        [Fact]
+        public void POSItouch_AddToOrder_SkipsDiscreetItemsUnderDrinkBlockAndReportsTheTerminalsError()
+        {
+            var pos = POSItouchTerminal();
+            string err = "";
+            Assert.True(pos.AddToOrder("1001", "12", "5", "1", Node("<O><I SDIID='9' POSId='101' Q='1'/><I SDIID='10' POSId='101' D='1'/></O>"), true, ref err), err);
+            Assert.Equal(2, System.Xml.Linq.XElement.Parse(POSStandIns.Server.GetState()).Descendants("Check").First().Elements("ItemDetail").Count());
+            Assert.False(pos.AddToOrder("1001", "12", "5", "1", Node("<O><I SDIID='11' POSId='999'/></O>"), false, ref err));
+            Assert.Equal("Item 999 is not on the menu", err);
+        }
+
+        [Fact]
+        public void POSItouch_DrinkOrderBlock_IsSetWhenTheOpenCheckHoldsTheNoAlcoholItem()
+        {
+            var pos = POSItouchTerminal();
+            Assert.True(pos.HasDrinkOrderBlock("1001", 101));
+            Assert.False(pos.HasDrinkOrderBlock("1001", 102));
+        }
+
+        [Fact]
+        public void POSItouch_NotifyPayment_PostsTheTenderAndFinalizesThePaidCheck()
+        {
+            var pos = POSItouchTerminal();
+            string msg = "";
+            Assert.Equal(1, pos.NotifyPayment("1001", "A12345", "REF1", 4, 3.00m, 20.52m, "12", "1", "5", ref msg));
+            Assert.Contains("<Payment Type=\"4\" Name=\"VISA\" Amount=\"20.52\" Tip=\"3.00\"", POSStandIns.Server.GetState());
+            Assert.True(File.Exists(dir + "/XML/D1001.xml"));
+        }
+
+        [Fact]
+        public void POSItouch_CardPayment_IsApprovedByTheHostAndPostedToTheCheck()
+        {
+            var pos = POSItouchTerminal("5003");
+            bool closed = false;
+            string msg = "";
+            Assert.Equal(1, pos.MakePayment("1001", 0, "Jane Doe", "4111111111111111", "", "", new DateTime(2030, 12, 1), "", 3.00m, 20.52m, "12", "1", "5", false, ref closed, ref msg));
+            Assert.Equal("A00001", msg);
+            string state = POSStandIns.Server.GetState();
+            Assert.Contains("Amount=\"20.52\" Tip=\"3.00\" Last4=\"1111\"", state);
+            Assert.Contains("Name=\"CREDIT\" Amount=\"20.52\" Tip=\"3.00\"", state);
+            Assert.True(File.Exists(dir + "/XML/D1001.xml"));
+        }
+
+        [Fact]
+        public void POSItouch_DeclinedCard_IsNotPostedToTheCheck()
+        {
+            var pos = POSItouchTerminal("5003");
+            bool closed = false;
+            string msg = "";
+            Assert.Equal(0, pos.MakePayment("1001", 0, "Jane Doe", "4111111111111112", "", "", new DateTime(2030, 12, 1), "", 0m, 20.52m, "12", "1", "5", false, ref closed, ref msg));
+            Assert.Equal("DECLINED", msg);
+            Assert.DoesNotContain("<Payment", POSStandIns.Server.GetState());
         }
 
         string DigitalDiningState()

@@ -47,7 +47,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 		string strFile_Version = "VERSION.DBF";
 		string strXMLHeader = "<?xml version=\"1.0\" encoding=\"utf-8\"?>";
 		string strXML_GetCheck = "<OpenChecksRequest><ResponseFileName>######</ResponseFileName><Check>######</Check></OpenChecksRequest>";
-		string strAppPath = "C:\\";
+		string strAppPath = Path.GetPathRoot(AppDomain.CurrentDomain.BaseDirectory).Replace('/', '\\');
 		bool bLeaveFilesOnDrive = false;
 		string XmlExportDirectory = string.Empty;
 		DateTime LastRunTARWFile = DateTime.Now.AddMinutes(-35);
@@ -4791,6 +4791,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
                                 strbOrder.AppendLine("\t\t\t\t<CostCenter>" + EscapeXmlText(strRevenueCenter) + "</CostCenter>");
                                 strbOrder.AppendLine("\t\t\t\t<ServerNumber>" + EscapeXmlText(strServerNumber) + "</ServerNumber>");
                                 strbOrder.AppendLine("\t\t\t</CheckHeader>");
+                                strbOrder.AppendLine("\t\t</Check>");
 
                                 strbOrder.AppendLine("\t\t<Payment>");
                                 strbOrder.AppendLine("\t\t<PaymentHeader>");
@@ -4820,6 +4821,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
                                 strbOrder.AppendLine("\t\t\t\t\t<Debit>N</Debit>");
                                 strbOrder.AppendLine("\t\t\t\t</CardPayment>");
                                 strbOrder.AppendLine("\t\t</PaymentDetail>");
+                                strbOrder.AppendLine("\t\t</Payment>");
                                 strbOrder.AppendLine("\t</UpdateOrder>");
                                 strbOrder.AppendLine("</Orders>");
 

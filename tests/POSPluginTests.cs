@@ -1,0 +1,422 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.ServiceProcess;
+using System.Threading;
+using System.Web;
+using System.Xml;
+using System.Xml.Linq;
+using DalviDex.POSPlugin.POSPlugin;
+using Xunit;
+
+namespace EnterpriseApplications.Tests
+{
+    /// <summary>
+    /// 004, the POS plugin's services (jobs P1-P9), run as their users run them: under Mono's service
+    /// host from a folder holding POSPlugin_4.0.exe, its .config (pointing at the cloud stand-in) and
+    /// the options file "o", or in this process through the services' own start, pass and stop. The
+    /// in-process services keep "o" beside POSPlugin_4.0.exe in the test folder, as the program does.
+    /// </summary>
+    public class POSPluginTests : IDisposable
+    {
+        const int Port = 18765;
+        const string Cloud = "http://127.0.0.1:18765/V1/";
+        readonly string dir = Path.Combine(Path.GetTempPath(), "posplugin-" + Guid.NewGuid().ToString("N"));
+        static readonly string exeDir = Path.GetDirectoryName(new Uri(typeof(Options).Assembly.CodeBase).LocalPath);
+
+        static POSPluginTests()
+        {
+            // Under Mono, System.Web's first use (HttpUtility, which every post makes) swaps
+            // ConfigurationManager's config system for its own, which in the test AppDomain reads no
+            // appSettings; the client one is put back so that the parts read tests/app.config.
+            HttpUtility.UrlEncode("<X/>");
+            typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null,
+                Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+        }
+
+        public POSPluginTests()
+        {
+            TestRegistry.EnsureSoftwareKey();
+            Directory.CreateDirectory(dir);
+            CloudStandIn.Server.Start(Port, Path.Combine(dir, "cloud"));
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(dir, true); } catch { }
+        }
+
+        // The Q xml (or the form, for LE) of every post the stand-in got at ENDPOINT.
+        static List<string> Posted(string endpoint)
+        {
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    if (!File.Exists(CloudStandIn.Server.LogPath))
+                        return new List<string>();
+                    return File.ReadAllLines(CloudStandIn.Server.LogPath).Select(l => l.Split('\t')).Where(p => p[0] == endpoint)
+                        .Select(p => HttpUtility.ParseQueryString(p[2])["Q"] ?? p[2]).ToList();
+                }
+                catch (IOException) when (i < 10) { Thread.Sleep(100); }
+            }
+        }
+
+        static bool WaitFor(Func<bool> condition, int seconds)
+        {
+            DateTime until = DateTime.Now.AddSeconds(seconds);
+            while (!condition())
+            {
+                if (DateTime.Now > until)
+                    return false;
+                Thread.Sleep(200);
+            }
+            return true;
+        }
+
+        // Writes the options file "o" through Options.SaveOptionFile, as the provisioning service does.
+        static void WriteOptions(string path, int posID, int posType, Action<Options> set = null)
+        {
+            Options o = new Options("POSPluginTests", new Logging(), false);
+            o.OptionsFilePath = path;
+            o.POSID = posID;
+            o.nPOSTypeID = posType;
+            set?.Invoke(o);
+            o.SaveOptionFile();
+        }
+
+        static Options ReadOptions(string path)
+        {
+            Options o = new Options("POSPluginTests", new Logging(), false);
+            o.OptionsFilePath = path;
+            // The first load (of the folder's own "o") holds off rereads for five minutes.
+            typeof(Options).GetField("dtLastFileReadTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, DateTime.MinValue);
+            Assert.True(o.Load(true));
+            return o;
+        }
+
+        static void Call(ServiceBase service, string method, params object[] args)
+        {
+            MethodInfo m = service.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
+            m.Invoke(service, args);
+        }
+
+        // A folder holding the program as installed: POSPlugin_4.0.exe, BriviVel.dll, a .config whose
+        // URLs point at the stand-in, and "o".
+        string Install(string name, int posType, Action<Options> set = null)
+        {
+            string bin = Path.Combine(dir, name);
+            Directory.CreateDirectory(bin);
+            foreach (string file in new[] { "POSPlugin_4.0.exe", "BriviVel.dll" })
+                File.Copy(Path.Combine(exeDir, file), Path.Combine(bin, file));
+            File.WriteAllText(Path.Combine(bin, "POSPlugin_4.0.exe.config"),
+                "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><appSettings>" +
+                "<add key=\"URLBase\" value=\"" + Cloud + "\"/><add key=\"JavaURLBase\" value=\"" + Cloud + "\"/>" +
+                "<add key=\"ErrorLogURL\" value=\"" + Cloud + "LE\"/><add key=\"ErrorLogURLBase\" value=\"" + Cloud + "\"/>" +
+                "</appSettings><system.net><connectionManagement><add address=\"*\" maxconnection=\"20\"/></connectionManagement></system.net></configuration>");
+            WriteOptions(Path.Combine(bin, "o"), 7, posType, set);
+            return bin;
+        }
+
+        static Process StartService(string bin, string serviceName)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "/usr/lib/mono/4.5/mono-service.exe -d:" + bin + " -l:" + Path.Combine(bin, serviceName.Replace(' ', '_') + ".lock") + " \"-n:" + serviceName + "\" POSPlugin_4.0.exe");
+            psi.UseShellExecute = false;
+            return Process.Start(psi);
+        }
+
+        [Fact]
+        public void EachServiceStartsUnderTheServiceHostWithItsOptionsPostsItsHeartbeatAndStopsOnSigterm()
+        {
+            string bin = Install("bin", 0);
+            // The Aloha grind service names itself only on POS type 9; its tool is the grind.exe stand-in.
+            string aloha = Install("aloha", 9, o => { o.strFileName = "grind.exe"; o.nExportInterval = 1000; });
+            var services = new[]
+            {
+                new { Bin = bin, Name = "POSPlugin OS", Beat = "<OS ST=\"1\" />" },
+                new { Bin = bin, Name = "POSPlugin TS", Beat = "<TS ST=\"2\" />" },
+                new { Bin = bin, Name = "POSPlugin OOSS", Beat = "<TLT ST=\"4\" />" },
+                new { Bin = bin, Name = "POSPlugin TLT", Beat = "<TLT ST=\"5\" />" },
+                new { Bin = bin, Name = "POSPlugin LS", Beat = "<LS ST=\"6\" />" },
+                new { Bin = bin, Name = "POSPlugin PS", Beat = "<PS ST=\"3\" />" },
+                new { Bin = aloha, Name = "POSPlugin AGS", Beat = "<LS ST=\"7\" />" },
+            };
+            List<Process> running = services.Select(s => StartService(s.Bin, s.Name)).ToList();
+            try
+            {
+                // POSID 7 comes from "o": every heartbeat is <X P="7">BEAT</X>.
+                foreach (var s in services)
+                {
+                    Assert.True(WaitFor(() => Posted("Alerts").Any(q => Heartbeat(q) == "7" + s.Beat), 60), s.Name + " posted no heartbeat");
+                }
+                // Every process builds all seven services (one Main), so the order service's heartbeat
+                // comes from each; its own start is the "Starting..." it reports.
+                Assert.True(WaitFor(() => Posted("LE").Any(f => Field(f, "ErrorMessage") == "Starting..." && Field(f, "MachineName") == "POSPlugin OS"), 30));
+                foreach (Process p in running)
+                {
+                    Assert.False(p.HasExited);
+                    Process.Start("kill", "-TERM " + p.Id).WaitForExit();
+                }
+                for (int i = 0; i < running.Count; i++)
+                {
+                    Assert.True(running[i].WaitForExit(30000), services[i].Name + " did not stop on SIGTERM");
+                }
+            }
+            finally
+            {
+                foreach (Process p in running.Where(p => !p.HasExited))
+                    p.Kill();
+            }
+        }
+
+        static string Heartbeat(string q)
+        {
+            XmlDocument d = new XmlDocument();
+            d.LoadXml(q);
+            return d.DocumentElement.GetAttribute("P") + d.DocumentElement.InnerXml;
+        }
+
+        static string Field(string form, string key)
+        {
+            return HttpUtility.ParseQueryString(form)[key];
+        }
+
+        [Fact]
+        public void OptionsSavedToTheFileAreReadBackAsSavedIncludingTheAdapterHostSettings()
+        {
+            string o = Path.Combine(dir, "o");
+            WriteOptions(o, 7, 3, x =>
+            {
+                x.strAPI_IPAddress = "127.0.0.3"; x.strAPI_PortNumber = "8084"; x.strDB_Name = "Menu";
+                x.strIPAddress = "127.0.0.2"; x.strConnectionString = "Server=db;Database=pos";
+                x.strPOSUserIDOrName = "manager"; x.strPOSAppFolder = @"C:\POS\";
+                x.strNetworkDrive = @"N:\SC\XML\"; x.closedTicketMode = ClosedTicketMode.NightOnly;
+                x.nPollingIntervalTicketService = 30000; x.PostData = 2;
+            });
+
+            Options r = ReadOptions(o);
+
+            Assert.Equal(7, r.POSID);
+            Assert.Equal(3, r.nPOSTypeID);
+            Assert.Equal("127.0.0.3", r.strAPI_IPAddress);
+            Assert.Equal("8084", r.strAPI_PortNumber);
+            Assert.Equal("Menu", r.strDB_Name);
+            Assert.Equal("127.0.0.2", r.strIPAddress);
+            Assert.Equal("Server=db;Database=pos", r.strConnectionString);
+            Assert.Equal("manager", r.strPOSUserIDOrName);
+            Assert.Equal(@"C:\POS\", r.strPOSAppFolder);
+            Assert.Equal(@"N:\SC\XML\", r.strNetworkDrive);
+            Assert.Equal(ClosedTicketMode.NightOnly, r.closedTicketMode);
+            Assert.Equal(30000, r.nPollingIntervalTicketService);
+            Assert.Equal(2, r.PostData);
+        }
+
+        [Fact]
+        public void OptionsFileKeepsOnlyTheCurrentPOSTypesFolderSettingsAndDefaultsMissingIntervals()
+        {
+            string o = Path.Combine(dir, "o");
+            // NetworkDrive is saved for type 3 only; a type 12 file falls back to the default folder.
+            WriteOptions(o, 7, 12, x => { x.strNetworkDrive = @"N:\Other\"; x.nPollingIntervalTLT = 0; });
+
+            Options r = ReadOptions(o);
+
+            Assert.Equal(@"C:\SC\XML\XML\", r.strNetworkDrive);
+            Assert.Equal(0, r.nPollingIntervalTLT);
+            Assert.Equal(120000, r.nPollingIntervalTicketService);
+        }
+
+        [Fact]
+        public void ProvisioningFetchesTheOptionsFromPOSRAndWritesThemToTheOptionsFile()
+        {
+            CloudStandIn.Server.Admin("Options", "<POS POSID=\"7\" POSTypeID=\"1\"><APIIP>127.0.0.1</APIIP><APIPort>18766</APIPort>" +
+                "<IPAddress>127.0.0.1</IPAddress><PollingIntervalTS>30000</PollingIntervalTS><ClosedTicketMode>1</ClosedTicketMode></POS>");
+            string o = Path.Combine(dir, "o");
+            WriteOptions(o, 7, 0);
+            Options p = ReadOptions(o);
+
+            Assert.True(p.FetchOptions());
+
+            Assert.Equal("<X P=\"7\"/>", Posted("POSR").Single());
+            Options r = ReadOptions(o);
+            Assert.Equal(1, r.nPOSTypeID);
+            Assert.Equal("18766", r.strAPI_PortNumber);
+            Assert.Equal("127.0.0.1", r.strIPAddress);
+            Assert.Equal(30000, r.nPollingIntervalTicketService);
+            Assert.Equal(ClosedTicketMode.AllDay, r.closedTicketMode);
+        }
+
+        [Fact]
+        public void AnErrorIsReportedToTheErrorLogOnceInFiveMinutes()
+        {
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 0);
+            LaborService service = new LaborService();
+
+            service.WriteEntry("POSPlugin LS", "labor export failed", EventLogEntryType.Error);
+            service.WriteEntry("POSPlugin LS", "labor export failed", EventLogEntryType.Error);
+
+            Assert.True(WaitFor(() => Posted("LE").Any(f => Field(f, "ErrorMessage") == "labor export failed"), 10));
+            Thread.Sleep(500);
+            string le = Posted("LE").Single(f => Field(f, "ErrorMessage") == "labor export failed");
+            Assert.Equal("7", Field(le, "POSID"));
+            Assert.Equal("POSPlugin LS", Field(le, "MachineName"));
+        }
+
+        // A Dinerware site (POS type 1) at the Dinerware stand-in: open tickets 100 and 200, a burger (30) that
+        // is out of stock, a clocked-in server, a printer and a void reason.
+        const string Dinerware = "<State Version=\"3.3.3.6399\" TaxRate=\"0.08\">" +
+            "<User ID=\"1\" username=\"jdoe\" first_name=\"Jane\" last_name=\"Doe\" ClockedIn=\"true\" ClockInTime=\"2026-12-13T09:00:00\"/>" +
+            "<Job ID=\"2\" JobName=\"Server\" RevenueCenterID=\"1\"/><JobLink UserID=\"1\" JobID=\"2\" PayRate=\"9.5\" OvertimeRate=\"14.25\"/>" +
+            "<RevenueCenter Id=\"1\" Name=\"Main\"/><MenuItem ID=\"30\" ItemName=\"Burger\" Price=\"9.50\" FreshThreshold=\"0\"/>" +
+            "<PrintQueueSettings Id=\"9\" Name=\"Kitchen\"/><VoidReason ID=\"7\" Name=\"Mistake\"/>" +
+            "<Ticket ID=\"100\" Name=\"12\" OwnerID=\"1\" CreateTime=\"2026-12-13T10:00:00\"><Item ID=\"101\" MenuItemId=\"30\" Name=\"Burger\" Quantity=\"1\" Price=\"10.00\" Cover=\"0\"/></Ticket>" +
+            "<Ticket ID=\"200\" Name=\"13\" OwnerID=\"1\" CreateTime=\"2026-12-13T10:05:00\"><Item ID=\"201\" MenuItemId=\"30\" Name=\"Burger\" Quantity=\"1\" Price=\"10.00\" Cover=\"0\"/></Ticket></State>";
+
+        static void DinerwareSite()
+        {
+            DinerwareStandIn.Server.Start(84, Dinerware);
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 1, o => { o.strIPAddress = "127.0.0.1"; o.strAPI_PortNumber = "84"; });
+        }
+
+        static XElement DinerwareState()
+        {
+            return XElement.Parse(DinerwareStandIn.Server.GetState());
+        }
+
+        [Fact]
+        public void OrderServicePassCreatesTheCloudsTicketsAddsItsItemsAndSendsTheOpenTicketsOrderInfo()
+        {
+            DinerwareSite();
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"NT\"><T SDOID=\"n1\" U=\"1\" RC=\"1\" T=\"5\" Ta=\"12\" C=\"1\" CBN=\"\" CN=\"\" CP=\"\" WS=\"1\" TN=\"12\"/></X>");
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"GATO\" NA=\"0\"><T ID=\"c1\" I=\"100\" U=\"1\" T=\"1\" S=\"12\" RC=\"1\" WS=\"1\"><SDI SDIID=\"g1\" POSId=\"30\" Q=\"1\" D=\"\" POSIID=\"\"/></T></X>");
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"NAIOT\"><T SDOID=\"a1\" C=\"1\" CN=\"\" WS=\"1\" E=\"1\" RC=\"1\" Ta=\"3\"><Is><I SDIID=\"s1\" POSIID=\"\"/></Is><Ps/></T></X>");
+            OrderService service = new OrderService();
+
+            Call(service, "Execute");
+
+            // NT: the new ticket is made in the POS and its number sent back.
+            XElement created = DinerwareState().Elements("Ticket").Single(t => (string)t.Attribute("ID") != "100" && (string)t.Attribute("ID") != "200");
+            Assert.Equal("<X P=\"7\"><NT SDOID=\"n1\" POSOID=\"" + (string)created.Attribute("ID") + "\"><![CDATA[]]></NT></X>", Posted("NTC").Single());
+            // GATO: the item is added to ticket 100 and its POS line sent back.
+            XElement added = DinerwareState().Elements("Ticket").Single(t => (string)t.Attribute("ID") == "100").Elements("Item").Single(i => (string)i.Attribute("ID") != "101");
+            Assert.Equal("<X P=\"7\"><I SDIID=\"g1\" PIID=\"" + (string)added.Attribute("ID") + "\"><![CDATA[]]></I></X>", Posted("ATO").Single());
+            // NAIOT: Dinerware makes no all-in-one tickets; the order is answered with POS order 0.
+            Assert.StartsWith("<X P=\"7\"><NAIOT SDOID=\"a1\" POSOID=\"0\"", Posted("NAIOTC").Single());
+            // OI: each open ticket's order info, one post per ticket.
+            Assert.True(WaitFor(() => Posted("OI").Count(q => q.Contains("<T POSOID=\"200\"")) == 2, 10));
+            Assert.Contains(Posted("OI"), q => q.StartsWith("<X P=\"7\"><T POSOID=\"100\"") && q.Contains("Su=\"10.00\""));
+        }
+
+        [Fact]
+        public void TicketServiceChargesThePaymentWithItsTipVoidsTheTicketAndAcknowledgesEach()
+        {
+            DinerwareSite();
+            // T is the amount, TB the tip; Pr the printer of the guest check.
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"GTTC\"><T SDOID=\"s1\" POSOID=\"100\" Pr=\"9\">" +
+                "<P ID=\"p1\" P=\"0\" C=\"4111111111111111\" X=\"03/01/2027\" Z=\"12345\" T=\"10.80\" TB=\"2.00\"/></T></X>");
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"GTTV\"><T SDOID=\"v1\" POSOID=\"200\" WS=\"1\"/></X>");
+            TicketService service = new TicketService();
+
+            Call(service, "OnStart", new object[] { new string[0] });
+            try
+            {
+                Assert.True(WaitFor(() => Posted("CT").Any() && Posted("VT").Any(), 20));
+                Assert.Equal("<X P=\"7\"><OTC><O I=\"s1\"><P I=\"p1\"/></O></OTC></X>", Posted("CT").Single());
+                Assert.Equal("<X P=\"7\"><OTV><O I=\"v1\" VS=\"1\"/></OTV></X>", Posted("VT").Single());
+                XElement payment = DinerwareState().Descendants("Payment").Single();
+                Assert.Equal("100", (string)payment.Attribute("TicketID"));
+                Assert.Equal(10.80m, (decimal)payment.Attribute("NetAmount"));
+                Assert.Equal(2.00m, (decimal)payment.Attribute("TipAmount"));
+                XElement[] tickets = DinerwareState().Elements("Ticket").ToArray();
+                Assert.Equal("9", (string)tickets[0].Attribute("_Printed"));
+                Assert.Equal("7", (string)tickets[1].Attribute("VoidID"));
+                // OT: the open tickets as the POS has them.
+                Assert.Contains("<I ID=\"100\"/>", Posted("OT").First());
+            }
+            finally
+            {
+                Call(service, "OnStop");
+            }
+        }
+
+        [Fact]
+        public void OutOfStockServiceSendsThePOSsOutOfStockItemsOnce()
+        {
+            DinerwareSite();
+            OutOfStockService service = new OutOfStockService();
+            service.options.nPollingIntervalOutOfStockService = 200;
+
+            Call(service, "OnStart", new object[] { new string[0] });
+            try
+            {
+                // The service's loop runs the first pass a minute after the start; the pass itself:
+                Call(service, "Execute");
+                Assert.True(WaitFor(() => Posted("OOS").Any(), 10));
+                Thread.Sleep(1000);
+                string oos = Posted("OOS").Single();
+                Assert.StartsWith("<X P=\"7\"><Is><I Na=\"Burger\" HK=\"30\"", oos);
+                Assert.Contains(Posted("Alerts"), q => Heartbeat(q) == "7<TLT ST=\"4\" />");
+            }
+            finally
+            {
+                Call(service, "OnStop");
+            }
+        }
+
+        [Fact]
+        public void TicketLevelTransactionsPostPaymentTipAndDiscountDataOnlyWhenItChanges()
+        {
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 0);
+            TicketLevelTrans service = new TicketLevelTrans();
+            service.options.nPollingIntervalsPayments = 100;
+            service.options.nPollingIntervalsService = 100;
+            service.options.nPollingIntervalsDiscounts = 100;
+
+            Call(service, "OnStart", new object[] { new string[0] });
+            try
+            {
+                Assert.True(WaitFor(() => Posted("PI").Any() && Posted("PIM").Any() && Posted("TD").Any(), 15));
+                Thread.Sleep(1000);
+                Assert.Equal("<X P=\"7\" HV=\"1\" />", Posted("PI").Single());
+                Assert.Single(Posted("PIM"));
+                Assert.Single(Posted("TD"));
+                Assert.Contains(Posted("Alerts"), q => Heartbeat(q) == "7<TLT ST=\"5\" />");
+            }
+            finally
+            {
+                Call(service, "OnStop");
+            }
+        }
+
+        [Fact]
+        public void ProvisioningStartSendsThePOSsRevenueCentersFirst()
+        {
+            // The full pass (GT, GTT, RMI, GU, GP, GV, .. JobDepartment) follows five minutes later and
+            // pauses about 30 s between its data sets; the start sends the revenue centers at once.
+            DinerwareSite();
+            ProvisioningService service = new ProvisioningService();
+
+            Call(service, "OnStart", new object[] { new string[0] });
+            Call(service, "OnStop");
+
+            Assert.Equal("<X P=\"7\"><RCs><RC ID=\"1\" Na=\"Main\" /></RCs></X>", Posted("GRC").First());
+            Assert.Contains(Posted("Alerts"), q => Heartbeat(q) == "7<PS ST=\"3\" />");
+        }
+
+        [Fact]
+        public void LaborServicePassSendsTheClockedInStaffAndTheirUpdate()
+        {
+            DinerwareSite();
+            LaborService service = new LaborService();
+            service.options.nPollingIntervalsLaborDataUpdate = 0;
+
+            Call(service, "Execute");
+
+            Assert.Contains(Posted("Labor"), q => q.StartsWith("<X P=\"7\"><Ld><L fN=\"Jane\" lN=\"Doe\" ID=\"1\"") && q.Contains("JCN=\"Server\""));
+            Assert.Contains(Posted("Labor"), q => q.StartsWith("<X P=\"7\" CT=\"") && q.EndsWith("\"><I ID=\"1\"/></X>"));
+        }
+    }
+}
