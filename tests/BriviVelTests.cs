@@ -150,7 +150,6 @@ namespace EnterpriseApplications.Tests
 
         internal BriviVelRun()
         {
-            KeepClientConfigurationSystem();
             TestRegistry.EnsureSoftwareKey();
             Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\BriviVel", false);
             if (Directory.Exists(InstallRoot)) Directory.Delete(InstallRoot, true);
@@ -168,23 +167,6 @@ namespace EnterpriseApplications.Tests
             Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\BriviVel", false);
             if (Directory.Exists(InstallRoot)) Directory.Delete(InstallRoot, true);
             try { Directory.Delete(Dir, true); } catch (IOException) { }
-        }
-
-        /// <summary>
-        /// Mono's System.Web, at its first use in a process (HttpUtility.UrlEncode in every post), puts its
-        /// own configuration system in place of the client one. In a program that changes nothing; in the
-        /// test host it reads the host's .config instead of this assembly's, so every appSettings key of
-        /// tests/app.config reads null from then on and the parts post to their real hosts. Put the client
-        /// configuration system back once System.Web has done so.
-        /// </summary>
-        internal static void KeepClientConfigurationSystem()
-        {
-            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-            HttpUtility.UrlEncode(" ");
-            if (configSystem != null && configSystem.GetValue(null).GetType().Name != "ClientConfigurationSystem")
-            {
-                configSystem.SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
-            }
         }
 
         // The one product key pair: what 001 encrypts, 002 decrypts.

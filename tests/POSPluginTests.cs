@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.ServiceProcess;
 using System.Threading;
@@ -27,16 +28,6 @@ namespace EnterpriseApplications.Tests
         const string Cloud = "http://127.0.0.1:18765/V1/";
         readonly string dir = Path.Combine(Path.GetTempPath(), "posplugin-" + Guid.NewGuid().ToString("N"));
         static readonly string exeDir = Path.GetDirectoryName(new Uri(typeof(Options).Assembly.CodeBase).LocalPath);
-
-        static POSPluginTests()
-        {
-            // Under Mono, System.Web's first use (HttpUtility, which every post makes) swaps
-            // ConfigurationManager's config system for its own, which in the test AppDomain reads no
-            // appSettings; the client one is put back so that the parts read tests/app.config.
-            HttpUtility.UrlEncode("<X/>");
-            typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null,
-                Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
-        }
 
         public POSPluginTests()
         {
@@ -156,6 +147,9 @@ namespace EnterpriseApplications.Tests
                 // Every process builds all seven services (one Main), so the order service's heartbeat
                 // comes from each; its own start is the "Starting..." it reports.
                 Assert.True(WaitFor(() => Posted("LE").Any(f => Field(f, "ErrorMessage") == "Starting..." && Field(f, "MachineName") == "POSPlugin OS"), 30));
+                // A SIGTERM that comes while the host is still in a service's OnStart is lost (the host
+                // waits for signals only after it): the heartbeats come from OnStart, so give it a moment.
+                Thread.Sleep(2000);
                 foreach (Process p in running)
                 {
                     Assert.False(p.HasExited);
@@ -417,6 +411,46 @@ namespace EnterpriseApplications.Tests
 
             Assert.Contains(Posted("Labor"), q => q.StartsWith("<X P=\"7\"><Ld><L fN=\"Jane\" lN=\"Doe\" ID=\"1\"") && q.Contains("JCN=\"Server\""));
             Assert.Contains(Posted("Labor"), q => q.StartsWith("<X P=\"7\" CT=\"") && q.EndsWith("\"><I ID=\"1\"/></X>"));
+        }
+
+        [Fact]
+        public void ANewTicketsAcknowledgementIsTriedTwiceThenReportedAsAnError()
+        {
+            DinerwareSite();
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"NT\"><T SDOID=\"n1\" U=\"1\" RC=\"1\" T=\"5\" Ta=\"12\" C=\"1\" CBN=\"\" CN=\"\" CP=\"\" WS=\"1\" TN=\"12\"/></X>");
+            // A location that answers the acknowledgement with anything but "!".
+            int tries = 0;
+            HttpListener refusing = new HttpListener();
+            refusing.Prefixes.Add("http://127.0.0.1:18766/");
+            refusing.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext c = refusing.GetContext();
+                        Interlocked.Increment(ref tries);
+                        c.Response.OutputStream.Write(new byte[] { (byte)'?' }, 0, 1);
+                        c.Response.Close();
+                    }
+                }
+                catch { }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                OrderService service = new OrderService();
+                service.strURL_NTC = "http://127.0.0.1:18766/V1/NTC";
+
+                Call(service, "Execute");
+
+                Assert.Equal(2, tries);
+                Assert.True(WaitFor(() => Posted("LE").Any(f => Field(f, "ErrorMessage").StartsWith("ProcessTabsToCreate failed to call NTC for ticket n1 ")), 10));
+            }
+            finally
+            {
+                refusing.Close();
+            }
         }
     }
 }
