@@ -148,16 +148,18 @@ namespace EnterpriseApplications.Tests
                 // comes from each; its own start is the "Starting..." it reports.
                 Assert.True(WaitFor(() => Posted("LE").Any(f => Field(f, "ErrorMessage") == "Starting..." && Field(f, "MachineName") == "POSPlugin OS"), 30));
                 // A SIGTERM that comes while the host is still in a service's OnStart is lost (the host
-                // waits for signals only after it): the heartbeats come from OnStart, so give it a moment.
-                Thread.Sleep(2000);
-                foreach (Process p in running)
-                {
-                    Assert.False(p.HasExited);
-                    Process.Start("kill", "-TERM " + p.Id).WaitForExit();
-                }
+                // waits for signals only after it): the heartbeats come from OnStart, so the signal is
+                // sent again until the service has stopped.
+                Assert.DoesNotContain(running, p => p.HasExited);
                 for (int i = 0; i < running.Count; i++)
                 {
-                    Assert.True(running[i].WaitForExit(30000), services[i].Name + " did not stop on SIGTERM");
+                    bool stopped = false;
+                    for (int tries = 0; tries < 6 && !stopped; tries++)
+                    {
+                        Process.Start("kill", "-TERM " + running[i].Id).WaitForExit();
+                        stopped = running[i].WaitForExit(5000);
+                    }
+                    Assert.True(stopped, services[i].Name + " did not stop on SIGTERM");
                 }
             }
             finally

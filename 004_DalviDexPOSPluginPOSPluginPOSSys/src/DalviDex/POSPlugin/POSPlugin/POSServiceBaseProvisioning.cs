@@ -202,6 +202,9 @@ namespace DalviDex.POSPlugin.POSPlugin
                     case 9:
                         POSInterface = new POSSystems.Aloha.POSInterface(options, strURLErrorJava, options.strAlohaDirectory);
                         break;
+                    case 10:
+                        POSInterface = new POSSystems.Squirrel.POSInterface();
+                        break;
                     case 11:
                         POSInterface = new POSSystems.Quest_1_9.POSInterface(options.strQuestURL, options.strAPI_IPAddress, options.strDB_Name, options.strDB_IPAddress, options.strDB_UserName, options.strDB_Password, options.POSID, strURLError, options.bVerbose, true);
                         break;
