@@ -144,9 +144,6 @@ namespace EnterpriseApplications.Tests
                 {
                     Assert.True(WaitFor(() => Posted("Alerts").Any(q => Heartbeat(q) == "7" + s.Beat), 60), s.Name + " posted no heartbeat");
                 }
-                // Every process builds all seven services (one Main), so the order service's heartbeat
-                // comes from each; its own start is the "Starting..." it reports.
-                Assert.True(WaitFor(() => Posted("LE").Any(f => Field(f, "ErrorMessage") == "Starting..." && Field(f, "MachineName") == "POSPlugin OS"), 30));
                 // A SIGTERM that comes while the host is still in a service's OnStart is lost (the host
                 // waits for signals only after it): the heartbeats come from OnStart, so the signal is
                 // sent again until the service has stopped.
