@@ -25,13 +25,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         private UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompletedField;
         private UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompletedField;
         private UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompletedField;
-        private LinkTaxToRevClassCompletedEventHandler delegateHandler;
-        private LinkTaxToRevClassCompletedEventHandler delegateHandler1;
-        private CommitPendingTicketCompletedEventHandler e;
         private getScreenCatSetsCompletedEventHandler getScreenCatSetsCompletedField;
-        private GetNewCustomersCompletedEventHandler handler;
-        private GetNewCustomersCompletedEventHandler handler2;
-        private GetNewCustomersCompletedEventHandler handler3;
         private GetAllPrintJobsCompletedEventHandler hfs;
         private GetAvailableJobsforAllQueuesCompletedEventHandler hft;
         private GetAvailableJobsinQueueCompletedEventHandler hfu;
@@ -191,8 +185,5 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         private splitTicketCompletedEventHandler hro;
         private CancelPendingTicketCompletedEventHandler hrp;
         private CommitPendingTicketCompletedEventHandler hrq;
-        private LinkTaxToRevClassCompletedEventHandler newDelegateHandler;
-        private CommitPendingTicketCompletedEventHandler w;
-        private CommitPendingTicketCompletedEventHandler x;
     }
 }

@@ -384,41 +384,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         
         private string descriptionField;
 
-        private string exportIDField;
-
-        private int favoritesCountField;
-
-        private bool favoritesCountFieldSpecified;
-
         private string idField;
-
-        private bool includeInGratuityCalculationsField;
-
-        private bool includeInGratuityCalculationsFieldSpecified;
 
         private bool isGiftCardField;
 
         private bool isGiftCardFieldSpecified;
 
-        private bool isIncludedInFavoritesField;
-
-        private bool isIncludedInFavoritesFieldSpecified;
-
         private bool isLiquorField;
 
         private bool isLiquorFieldSpecified;
-
-        private bool isNonSalesField;
-
-        private bool isNonSalesFieldSpecified;
-
-        private bool isTipOutField;
-
-        private bool isTipOutFieldSpecified;
-
-        private decimal tipOutPercentField;
-
-        private bool tipOutPercentFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -433,65 +407,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int FavoritesCount {
-            get {
-                return this.favoritesCountField;
-            }
-            set {
-                this.favoritesCountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FavoritesCountSpecified {
-            get {
-                return this.favoritesCountFieldSpecified;
-            }
-            set {
-                this.favoritesCountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IncludeInGratuityCalculations {
-            get {
-                return this.includeInGratuityCalculationsField;
-            }
-            set {
-                this.includeInGratuityCalculationsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IncludeInGratuityCalculationsSpecified {
-            get {
-                return this.includeInGratuityCalculationsFieldSpecified;
-            }
-            set {
-                this.includeInGratuityCalculationsFieldSpecified = value;
             }
         }
 
@@ -517,27 +438,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         }
 
         /// <remarks/>
-        public bool IsIncludedInFavorites {
-            get {
-                return this.isIncludedInFavoritesField;
-            }
-            set {
-                this.isIncludedInFavoritesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsIncludedInFavoritesSpecified {
-            get {
-                return this.isIncludedInFavoritesFieldSpecified;
-            }
-            set {
-                this.isIncludedInFavoritesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         public bool IsLiquor {
             get {
                 return this.isLiquorField;
@@ -557,69 +457,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
                 this.isLiquorFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public bool IsNonSales {
-            get {
-                return this.isNonSalesField;
-            }
-            set {
-                this.isNonSalesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNonSalesSpecified {
-            get {
-                return this.isNonSalesFieldSpecified;
-            }
-            set {
-                this.isNonSalesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsTipOut {
-            get {
-                return this.isTipOutField;
-            }
-            set {
-                this.isTipOutField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsTipOutSpecified {
-            get {
-                return this.isTipOutFieldSpecified;
-            }
-            set {
-                this.isTipOutFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal TipOutPercent {
-            get {
-                return this.tipOutPercentField;
-            }
-            set {
-                this.tipOutPercentField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TipOutPercentSpecified {
-            get {
-                return this.tipOutPercentFieldSpecified;
-            }
-            set {
-                this.tipOutPercentFieldSpecified = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -634,75 +471,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         
         private bool activeFieldSpecified;
         
-        private bool allowChangeField;
-        
-        private bool allowChangeFieldSpecified;
-        
-        private bool allowTipField;
-        
-        private bool allowTipFieldSpecified;
-        
-        private bool cancelOnNoAuthField;
-        
-        private bool cancelOnNoAuthFieldSpecified;
-        
-        private bool cashDrawerField;
-        
-        private bool cashDrawerFieldSpecified;
-        
-        private bool customerRequiredField;
-        
-        private bool customerRequiredFieldSpecified;
-        
         private string descriptionField;
         
-        private bool editableField;
-        
-        private bool editableFieldSpecified;
-        
-        private string exchangeAbbrevField;
-        
-        private string exchangeRateField;
-        
         private string idField;
-        
-        private bool isForeignField;
-        
-        private bool isForeignFieldSpecified;
-        
-        private string localNameField;
-        
-        private int lookupTypeIDField;
-        
-        private bool lookupTypeIDFieldSpecified;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private TenderTypeOverageBehavior overTenderDefaultField;
-        
-        private bool overTenderDefaultFieldSpecified;
-        
-        private string providerNameField;
-        
-        private TenderTypeReferenceMode refModeField;
-        
-        private bool refModeFieldSpecified;
-        
-        private string refPromptField;
-        
-        private bool showOnAllGuestChecksField;
-        
-        private bool showOnAllGuestChecksFieldSpecified;
         
         private string tenderTypeNameField;
         
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        private string workstationAddInNameField;
         
         /// <remarks/>
         public bool Active {
@@ -726,111 +503,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         }
         
         /// <remarks/>
-        public bool AllowChange {
-            get {
-                return this.allowChangeField;
-            }
-            set {
-                this.allowChangeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowChangeSpecified {
-            get {
-                return this.allowChangeFieldSpecified;
-            }
-            set {
-                this.allowChangeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AllowTip {
-            get {
-                return this.allowTipField;
-            }
-            set {
-                this.allowTipField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowTipSpecified {
-            get {
-                return this.allowTipFieldSpecified;
-            }
-            set {
-                this.allowTipFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool CancelOnNoAuth {
-            get {
-                return this.cancelOnNoAuthField;
-            }
-            set {
-                this.cancelOnNoAuthField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CancelOnNoAuthSpecified {
-            get {
-                return this.cancelOnNoAuthFieldSpecified;
-            }
-            set {
-                this.cancelOnNoAuthFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool CashDrawer {
-            get {
-                return this.cashDrawerField;
-            }
-            set {
-                this.cashDrawerField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashDrawerSpecified {
-            get {
-                return this.cashDrawerFieldSpecified;
-            }
-            set {
-                this.cashDrawerFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool CustomerRequired {
-            get {
-                return this.customerRequiredField;
-            }
-            set {
-                this.customerRequiredField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerRequiredSpecified {
-            get {
-                return this.customerRequiredFieldSpecified;
-            }
-            set {
-                this.customerRequiredFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -842,49 +514,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         }
         
         /// <remarks/>
-        public bool Editable {
-            get {
-                return this.editableField;
-            }
-            set {
-                this.editableField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditableSpecified {
-            get {
-                return this.editableFieldSpecified;
-            }
-            set {
-                this.editableFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeAbbrev {
-            get {
-                return this.exchangeAbbrevField;
-            }
-            set {
-                this.exchangeAbbrevField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeRate {
-            get {
-                return this.exchangeRateField;
-            }
-            set {
-                this.exchangeRateField = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -892,165 +521,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsForeign {
-            get {
-                return this.isForeignField;
-            }
-            set {
-                this.isForeignField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsForeignSpecified {
-            get {
-                return this.isForeignFieldSpecified;
-            }
-            set {
-                this.isForeignFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalName {
-            get {
-                return this.localNameField;
-            }
-            set {
-                this.localNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int LookupTypeID {
-            get {
-                return this.lookupTypeIDField;
-            }
-            set {
-                this.lookupTypeIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LookupTypeIDSpecified {
-            get {
-                return this.lookupTypeIDFieldSpecified;
-            }
-            set {
-                this.lookupTypeIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public TenderTypeOverageBehavior OverTenderDefault {
-            get {
-                return this.overTenderDefaultField;
-            }
-            set {
-                this.overTenderDefaultField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OverTenderDefaultSpecified {
-            get {
-                return this.overTenderDefaultFieldSpecified;
-            }
-            set {
-                this.overTenderDefaultFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public TenderTypeReferenceMode RefMode {
-            get {
-                return this.refModeField;
-            }
-            set {
-                this.refModeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RefModeSpecified {
-            get {
-                return this.refModeFieldSpecified;
-            }
-            set {
-                this.refModeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RefPrompt {
-            get {
-                return this.refPromptField;
-            }
-            set {
-                this.refPromptField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ShowOnAllGuestChecks {
-            get {
-                return this.showOnAllGuestChecksField;
-            }
-            set {
-                this.showOnAllGuestChecksField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowOnAllGuestChecksSpecified {
-            get {
-                return this.showOnAllGuestChecksFieldSpecified;
-            }
-            set {
-                this.showOnAllGuestChecksFieldSpecified = value;
             }
         }
         
@@ -1085,36 +555,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
                 this.visibleFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string WorkstationAddInName {
-            get {
-                return this.workstationAddInNameField;
-            }
-            set {
-                this.workstationAddInNameField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TenderType.OverageBehavior", Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum TenderTypeOverageBehavior {
-        Change,
-        Tip,
-        Cash,
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TenderType.ReferenceMode", Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum TenderTypeReferenceMode {
-        None,
-        Numeric,
-        Alphanumeric,
-        Lookup,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -1151,10 +591,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         private decimal taxTotalField;
 
         private bool taxTotalFieldSpecified;
-
-        private decimal ticketTotalField;
-
-        private bool ticketTotalFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -1229,27 +665,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
                 this.taxTotalFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public decimal TicketTotal {
-            get {
-                return this.ticketTotalField;
-            }
-            set {
-                this.ticketTotalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketTotalSpecified {
-            get {
-                return this.ticketTotalFieldSpecified;
-            }
-            set {
-                this.ticketTotalFieldSpecified = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -1284,10 +699,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         
         private bool choiceHoldFieldSpecified;
         
-        private bool closeImmediatelyField;
-        
-        private bool closeImmediatelyFieldSpecified;
-        
         private System.DateTime closeTimeField;
         
         private bool closeTimeFieldSpecified;
@@ -1301,16 +712,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         private System.DateTime createTimeField;
         
         private bool createTimeFieldSpecified;
-        
-        private Person customerField;
-        
-        private System.DateTime deliveryTimeField;
-        
-        private bool deliveryTimeFieldSpecified;
-        
-        private decimal discountFactorField;
-        
-        private bool discountFactorFieldSpecified;
         
         private decimal discountTotalField;
         
@@ -1326,57 +727,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         
         private string idField;
         
-        private bool manualHoldField;
-        
-        private bool manualHoldFieldSpecified;
-        
         private string nameField;
-        
-        private decimal oldSubtotalField;
-        
-        private bool oldSubtotalFieldSpecified;
         
         private int ownerIDField;
         
         private bool ownerIDFieldSpecified;
         
-        private decimal paymentTotalField;
-        
-        private bool paymentTotalFieldSpecified;
-        
-        private wsPayment[] paymentsField;
-        
-        private decimal preauthTotalField;
-        
-        private bool preauthTotalFieldSpecified;
-        
-        private System.DateTime promiseTimeField;
-        
-        private bool promiseTimeFieldSpecified;
-        
-        private decimal realSubtotalField;
-        
-        private bool realSubtotalFieldSpecified;
-        
-        private decimal realTaxTotalField;
-        
-        private bool realTaxTotalFieldSpecified;
-        
-        private string remainingTimeField;
-        
         private int revCenterIdField;
         
         private bool revCenterIdFieldSpecified;
-        
-        private TableArea sectionField;
-        
-        private int sectionIdField;
-        
-        private bool sectionIdFieldSpecified;
-        
-        private string sequenceNumField;
-        
-        private string statusField;
         
         private decimal subtotalField;
         
@@ -1390,17 +749,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         
         private wsTax[] taxesField;
         
-        private Table ticketTableField;
-        
         private decimal totalField;
         
         private bool totalFieldSpecified;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
-        
-        private string userNameField;
         
         private VoidInstance voidField;
         
@@ -1443,25 +794,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             }
             set {
                 this.choiceHoldFieldSpecified = value;
-            }
-        }
-        
-        public bool CloseImmediately {
-            get {
-                return this.closeImmediatelyField;
-            }
-            set {
-                this.closeImmediatelyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CloseImmediatelySpecified {
-            get {
-                return this.closeImmediatelyFieldSpecified;
-            }
-            set {
-                this.closeImmediatelyFieldSpecified = value;
             }
         }
         
@@ -1533,54 +865,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Person Customer {
-            get {
-                return this.customerField;
-            }
-            set {
-                this.customerField = value;
-            }
-        }
-        
-        public System.DateTime DeliveryTime {
-            get {
-                return this.deliveryTimeField;
-            }
-            set {
-                this.deliveryTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeliveryTimeSpecified {
-            get {
-                return this.deliveryTimeFieldSpecified;
-            }
-            set {
-                this.deliveryTimeFieldSpecified = value;
-            }
-        }
-        
-        public decimal DiscountFactor {
-            get {
-                return this.discountFactorField;
-            }
-            set {
-                this.discountFactorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountFactorSpecified {
-            get {
-                return this.discountFactorFieldSpecified;
-            }
-            set {
-                this.discountFactorFieldSpecified = value;
-            }
-        }
-        
         public decimal DiscountTotal {
             get {
                 return this.discountTotalField;
@@ -1649,25 +933,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             }
         }
         
-        public bool ManualHold {
-            get {
-                return this.manualHoldField;
-            }
-            set {
-                this.manualHoldField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ManualHoldSpecified {
-            get {
-                return this.manualHoldFieldSpecified;
-            }
-            set {
-                this.manualHoldFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -1675,25 +940,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        public decimal OldSubtotal {
-            get {
-                return this.oldSubtotalField;
-            }
-            set {
-                this.oldSubtotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OldSubtotalSpecified {
-            get {
-                return this.oldSubtotalFieldSpecified;
-            }
-            set {
-                this.oldSubtotalFieldSpecified = value;
             }
         }
         
@@ -1716,122 +962,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             }
         }
         
-        public decimal PaymentTotal {
-            get {
-                return this.paymentTotalField;
-            }
-            set {
-                this.paymentTotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaymentTotalSpecified {
-            get {
-                return this.paymentTotalFieldSpecified;
-            }
-            set {
-                this.paymentTotalFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
-        public wsPayment[] Payments {
-            get {
-                return this.paymentsField;
-            }
-            set {
-                this.paymentsField = value;
-            }
-        }
-        
-        public decimal PreauthTotal {
-            get {
-                return this.preauthTotalField;
-            }
-            set {
-                this.preauthTotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthTotalSpecified {
-            get {
-                return this.preauthTotalFieldSpecified;
-            }
-            set {
-                this.preauthTotalFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime PromiseTime {
-            get {
-                return this.promiseTimeField;
-            }
-            set {
-                this.promiseTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PromiseTimeSpecified {
-            get {
-                return this.promiseTimeFieldSpecified;
-            }
-            set {
-                this.promiseTimeFieldSpecified = value;
-            }
-        }
-        
-        public decimal RealSubtotal {
-            get {
-                return this.realSubtotalField;
-            }
-            set {
-                this.realSubtotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RealSubtotalSpecified {
-            get {
-                return this.realSubtotalFieldSpecified;
-            }
-            set {
-                this.realSubtotalFieldSpecified = value;
-            }
-        }
-        
-        public decimal RealTaxTotal {
-            get {
-                return this.realTaxTotalField;
-            }
-            set {
-                this.realTaxTotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RealTaxTotalSpecified {
-            get {
-                return this.realTaxTotalFieldSpecified;
-            }
-            set {
-                this.realTaxTotalFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="duration")]
-        public string RemainingTime {
-            get {
-                return this.remainingTimeField;
-            }
-            set {
-                this.remainingTimeField = value;
-            }
-        }
-        
         public int RevCenterId {
             get {
                 return this.revCenterIdField;
@@ -1848,55 +978,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             }
             set {
                 this.revCenterIdFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public TableArea Section {
-            get {
-                return this.sectionField;
-            }
-            set {
-                this.sectionField = value;
-            }
-        }
-        
-        public int SectionId {
-            get {
-                return this.sectionIdField;
-            }
-            set {
-                this.sectionIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SectionIdSpecified {
-            get {
-                return this.sectionIdFieldSpecified;
-            }
-            set {
-                this.sectionIdFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SequenceNum {
-            get {
-                return this.sequenceNumField;
-            }
-            set {
-                this.sequenceNumField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Status {
-            get {
-                return this.statusField;
-            }
-            set {
-                this.statusField = value;
             }
         }
         
@@ -1959,16 +1040,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Table TicketTable {
-            get {
-                return this.ticketTableField;
-            }
-            set {
-                this.ticketTableField = value;
-            }
-        }
-        
         public decimal Total {
             get {
                 return this.totalField;
@@ -1985,35 +1056,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             }
             set {
                 this.totalFieldSpecified = value;
-            }
-        }
-        
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName {
-            get {
-                return this.userNameField;
-            }
-            set {
-                this.userNameField = value;
             }
         }
         
@@ -2219,23 +1261,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
 
         private wsTrialChoice[] choicesField;
 
-        private int courseGroupIdField;
-
-        private bool courseGroupIdFieldSpecified;
-
-        private int courseIdField;
-
-        private bool courseIdFieldSpecified;
-
-        private int coverIndexField;
-
-        private bool coverIndexFieldSpecified;
-
         private int[] discountIdsField;
-
-        private bool heldManuallyField;
-
-        private bool heldManuallyFieldSpecified;
 
         private int itemIDField;
 
@@ -2270,69 +1296,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         }
 
         /// <remarks/>
-        public int CourseGroupId {
-            get {
-                return this.courseGroupIdField;
-            }
-            set {
-                this.courseGroupIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIdSpecified {
-            get {
-                return this.courseGroupIdFieldSpecified;
-            }
-            set {
-                this.courseGroupIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CourseId {
-            get {
-                return this.courseIdField;
-            }
-            set {
-                this.courseIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseIdSpecified {
-            get {
-                return this.courseIdFieldSpecified;
-            }
-            set {
-                this.courseIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CoverIndex {
-            get {
-                return this.coverIndexField;
-            }
-            set {
-                this.coverIndexField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CoverIndexSpecified {
-            get {
-                return this.coverIndexFieldSpecified;
-            }
-            set {
-                this.coverIndexFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
         public int[] DiscountIds {
@@ -2341,27 +1304,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             }
             set {
                 this.discountIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool HeldManually {
-            get {
-                return this.heldManuallyField;
-            }
-            set {
-                this.heldManuallyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HeldManuallySpecified {
-            get {
-                return this.heldManuallyFieldSpecified;
-            }
-            set {
-                this.heldManuallyFieldSpecified = value;
             }
         }
 

@@ -3,8 +3,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         private string arbitraryLabelField;
         
-        private string instanceGuidField;
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ArbitraryLabel {
             get {
@@ -12,15 +10,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.arbitraryLabelField = value;
-            }
-        }
-        
-        public string InstanceGuid {
-            get {
-                return this.instanceGuidField;
-            }
-            set {
-                this.instanceGuidField = value;
             }
         }
     }

@@ -388,13 +388,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         private string idField;
         
-        private MenuItem[] itemsField;
-        
         private string nameField;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
         
         public bool Active {
             get {
@@ -425,16 +419,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public MenuItem[] Items {
-            get {
-                return this.itemsField;
-            }
-            set {
-                this.itemsField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -442,25 +426,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
             }
         }
     }
@@ -474,41 +439,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         private string descriptionField;
 
-        private string exportIDField;
-
-        private int favoritesCountField;
-
-        private bool favoritesCountFieldSpecified;
-
         private string idField;
-
-        private bool includeInGratuityCalculationsField;
-
-        private bool includeInGratuityCalculationsFieldSpecified;
 
         private bool isGiftCardField;
 
         private bool isGiftCardFieldSpecified;
 
-        private bool isIncludedInFavoritesField;
-
-        private bool isIncludedInFavoritesFieldSpecified;
-
         private bool isLiquorField;
 
         private bool isLiquorFieldSpecified;
-
-        private bool isNonSalesField;
-
-        private bool isNonSalesFieldSpecified;
-
-        private bool isTipOutField;
-
-        private bool isTipOutFieldSpecified;
-
-        private decimal tipOutPercentField;
-
-        private bool tipOutPercentFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -523,65 +462,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int FavoritesCount {
-            get {
-                return this.favoritesCountField;
-            }
-            set {
-                this.favoritesCountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FavoritesCountSpecified {
-            get {
-                return this.favoritesCountFieldSpecified;
-            }
-            set {
-                this.favoritesCountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IncludeInGratuityCalculations {
-            get {
-                return this.includeInGratuityCalculationsField;
-            }
-            set {
-                this.includeInGratuityCalculationsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IncludeInGratuityCalculationsSpecified {
-            get {
-                return this.includeInGratuityCalculationsFieldSpecified;
-            }
-            set {
-                this.includeInGratuityCalculationsFieldSpecified = value;
             }
         }
 
@@ -607,27 +493,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         }
 
         /// <remarks/>
-        public bool IsIncludedInFavorites {
-            get {
-                return this.isIncludedInFavoritesField;
-            }
-            set {
-                this.isIncludedInFavoritesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsIncludedInFavoritesSpecified {
-            get {
-                return this.isIncludedInFavoritesFieldSpecified;
-            }
-            set {
-                this.isIncludedInFavoritesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         public bool IsLiquor {
             get {
                 return this.isLiquorField;
@@ -647,69 +512,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 this.isLiquorFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public bool IsNonSales {
-            get {
-                return this.isNonSalesField;
-            }
-            set {
-                this.isNonSalesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNonSalesSpecified {
-            get {
-                return this.isNonSalesFieldSpecified;
-            }
-            set {
-                this.isNonSalesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsTipOut {
-            get {
-                return this.isTipOutField;
-            }
-            set {
-                this.isTipOutField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsTipOutSpecified {
-            get {
-                return this.isTipOutFieldSpecified;
-            }
-            set {
-                this.isTipOutFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal TipOutPercent {
-            get {
-                return this.tipOutPercentField;
-            }
-            set {
-                this.tipOutPercentField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TipOutPercentSpecified {
-            get {
-                return this.tipOutPercentFieldSpecified;
-            }
-            set {
-                this.tipOutPercentFieldSpecified = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -722,10 +524,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private SecurityTemplateInstance[] instancesField;
-        
-        private string userPinField;
         
         public int ID {
             get {
@@ -745,131 +543,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 this.idFieldSpecified = value;
             }
         }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SecurityTemplateInstance[] Instances {
-            get {
-                return this.instancesField;
-            }
-            set {
-                this.instancesField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserPin {
-            get {
-                return this.userPinField;
-            }
-            set {
-                this.userPinField = value;
-            }
-        }
-    }
-    
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public class SecurityTemplateInstance : DataObject {
-        private bool allowNoPINField;
-        private bool allowNoPINFieldSpecified;
-        private string descriptionField;
-        private string displayNameField;
-        private bool isManagementField;
-        private bool isManagementFieldSpecified;
-        private int templateActionField;
-        private bool templateActionFieldSpecified;
-        private string unbrandedNameField;
-        private string xmlNameField;
-        public bool AllowNoPIN {
-            get {
-                return this.allowNoPINField;
-            }
-            set {
-                this.allowNoPINField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowNoPINSpecified {
-            get {
-                return this.allowNoPINFieldSpecified;
-            }
-            set {
-                this.allowNoPINFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Description {
-            get {
-                return this.descriptionField;
-            }
-            set {
-                this.descriptionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
-        public bool IsManagement {
-            get {
-                return this.isManagementField;
-            }
-            set {
-                this.isManagementField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsManagementSpecified {
-            get {
-                return this.isManagementFieldSpecified;
-            }
-            set {
-                this.isManagementFieldSpecified = value;
-            }
-        }
-        public int TemplateAction {
-            get {
-                return this.templateActionField;
-            }
-            set {
-                this.templateActionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateActionSpecified {
-            get {
-                return this.templateActionFieldSpecified;
-            }
-            set {
-                this.templateActionFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UnbrandedName {
-            get {
-                return this.unbrandedNameField;
-            }
-            set {
-                this.unbrandedNameField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string XmlName {
-            get {
-                return this.xmlNameField;
-            }
-            set {
-                this.xmlNameField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -884,75 +557,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         private bool activeFieldSpecified;
         
-        private bool allowChangeField;
-        
-        private bool allowChangeFieldSpecified;
-        
-        private bool allowTipField;
-        
-        private bool allowTipFieldSpecified;
-        
-        private bool cancelOnNoAuthField;
-        
-        private bool cancelOnNoAuthFieldSpecified;
-        
-        private bool cashDrawerField;
-        
-        private bool cashDrawerFieldSpecified;
-        
-        private bool customerRequiredField;
-        
-        private bool customerRequiredFieldSpecified;
-        
         private string descriptionField;
         
-        private bool editableField;
-        
-        private bool editableFieldSpecified;
-        
-        private string exchangeAbbrevField;
-        
-        private string exchangeRateField;
-        
         private string idField;
-        
-        private bool isForeignField;
-        
-        private bool isForeignFieldSpecified;
-        
-        private string localNameField;
-        
-        private int lookupTypeIDField;
-        
-        private bool lookupTypeIDFieldSpecified;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private TenderTypeOverageBehavior overTenderDefaultField;
-        
-        private bool overTenderDefaultFieldSpecified;
-        
-        private string providerNameField;
-        
-        private TenderTypeReferenceMode refModeField;
-        
-        private bool refModeFieldSpecified;
-        
-        private string refPromptField;
-        
-        private bool showOnAllGuestChecksField;
-        
-        private bool showOnAllGuestChecksFieldSpecified;
         
         private string tenderTypeNameField;
         
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        private string workstationAddInNameField;
         
         /// <remarks/>
         public bool Active {
@@ -976,111 +589,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         }
         
         /// <remarks/>
-        public bool AllowChange {
-            get {
-                return this.allowChangeField;
-            }
-            set {
-                this.allowChangeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowChangeSpecified {
-            get {
-                return this.allowChangeFieldSpecified;
-            }
-            set {
-                this.allowChangeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AllowTip {
-            get {
-                return this.allowTipField;
-            }
-            set {
-                this.allowTipField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowTipSpecified {
-            get {
-                return this.allowTipFieldSpecified;
-            }
-            set {
-                this.allowTipFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool CancelOnNoAuth {
-            get {
-                return this.cancelOnNoAuthField;
-            }
-            set {
-                this.cancelOnNoAuthField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CancelOnNoAuthSpecified {
-            get {
-                return this.cancelOnNoAuthFieldSpecified;
-            }
-            set {
-                this.cancelOnNoAuthFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool CashDrawer {
-            get {
-                return this.cashDrawerField;
-            }
-            set {
-                this.cashDrawerField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashDrawerSpecified {
-            get {
-                return this.cashDrawerFieldSpecified;
-            }
-            set {
-                this.cashDrawerFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool CustomerRequired {
-            get {
-                return this.customerRequiredField;
-            }
-            set {
-                this.customerRequiredField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerRequiredSpecified {
-            get {
-                return this.customerRequiredFieldSpecified;
-            }
-            set {
-                this.customerRequiredFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -1092,49 +600,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         }
         
         /// <remarks/>
-        public bool Editable {
-            get {
-                return this.editableField;
-            }
-            set {
-                this.editableField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditableSpecified {
-            get {
-                return this.editableFieldSpecified;
-            }
-            set {
-                this.editableFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeAbbrev {
-            get {
-                return this.exchangeAbbrevField;
-            }
-            set {
-                this.exchangeAbbrevField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeRate {
-            get {
-                return this.exchangeRateField;
-            }
-            set {
-                this.exchangeRateField = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -1142,165 +607,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsForeign {
-            get {
-                return this.isForeignField;
-            }
-            set {
-                this.isForeignField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsForeignSpecified {
-            get {
-                return this.isForeignFieldSpecified;
-            }
-            set {
-                this.isForeignFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalName {
-            get {
-                return this.localNameField;
-            }
-            set {
-                this.localNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int LookupTypeID {
-            get {
-                return this.lookupTypeIDField;
-            }
-            set {
-                this.lookupTypeIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LookupTypeIDSpecified {
-            get {
-                return this.lookupTypeIDFieldSpecified;
-            }
-            set {
-                this.lookupTypeIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public TenderTypeOverageBehavior OverTenderDefault {
-            get {
-                return this.overTenderDefaultField;
-            }
-            set {
-                this.overTenderDefaultField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OverTenderDefaultSpecified {
-            get {
-                return this.overTenderDefaultFieldSpecified;
-            }
-            set {
-                this.overTenderDefaultFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public TenderTypeReferenceMode RefMode {
-            get {
-                return this.refModeField;
-            }
-            set {
-                this.refModeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RefModeSpecified {
-            get {
-                return this.refModeFieldSpecified;
-            }
-            set {
-                this.refModeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RefPrompt {
-            get {
-                return this.refPromptField;
-            }
-            set {
-                this.refPromptField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ShowOnAllGuestChecks {
-            get {
-                return this.showOnAllGuestChecksField;
-            }
-            set {
-                this.showOnAllGuestChecksField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowOnAllGuestChecksSpecified {
-            get {
-                return this.showOnAllGuestChecksFieldSpecified;
-            }
-            set {
-                this.showOnAllGuestChecksFieldSpecified = value;
             }
         }
         
@@ -1335,36 +641,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 this.visibleFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string WorkstationAddInName {
-            get {
-                return this.workstationAddInNameField;
-            }
-            set {
-                this.workstationAddInNameField = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TenderType.OverageBehavior", Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum TenderTypeOverageBehavior {
-        Change,
-        Tip,
-        Cash,
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TenderType.ReferenceMode", Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum TenderTypeReferenceMode {
-        None,
-        Numeric,
-        Alphanumeric,
-        Lookup,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -1401,10 +677,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         private decimal taxTotalField;
 
         private bool taxTotalFieldSpecified;
-
-        private decimal ticketTotalField;
-
-        private bool ticketTotalFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -1479,27 +751,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 this.taxTotalFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public decimal TicketTotal {
-            get {
-                return this.ticketTotalField;
-            }
-            set {
-                this.ticketTotalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketTotalSpecified {
-            get {
-                return this.ticketTotalFieldSpecified;
-            }
-            set {
-                this.ticketTotalFieldSpecified = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -1545,10 +796,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         private string SSNField;
         
         private DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646.Security SecurityField;
-        
-        private int SecurityTemplateIDField;
-        
-        private bool SecurityTemplateIDFieldSpecified;
         
         private bool activeField;
         
@@ -1698,25 +945,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.SecurityField = value;
-            }
-        }
-        
-        public int SecurityTemplateID {
-            get {
-                return this.SecurityTemplateIDField;
-            }
-            set {
-                this.SecurityTemplateIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SecurityTemplateIDSpecified {
-            get {
-                return this.SecurityTemplateIDFieldSpecified;
-            }
-            set {
-                this.SecurityTemplateIDFieldSpecified = value;
             }
         }
         
@@ -1995,55 +1223,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsCardTransactionResult {
-        private decimal authAmountField;
-
-        private bool authAmountFieldSpecified;
-
-        private string authCodeField;
 
         private string responseWarningField;
-
-        private bool responseWarningPresentField;
-
-        private bool responseWarningPresentFieldSpecified;
 
         private bool successField;
 
         private bool successFieldSpecified;
 
-        private int transactionIdField;
-
-        private bool transactionIdFieldSpecified;
-        
-        public decimal AuthAmount {
-            get {
-                return this.authAmountField;
-            }
-            set {
-                this.authAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AuthAmountSpecified {
-            get {
-                return this.authAmountFieldSpecified;
-            }
-            set {
-                this.authAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AuthCode {
-            get {
-                return this.authCodeField;
-            }
-            set {
-                this.authCodeField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ResponseWarning {
             get {
@@ -2051,25 +1237,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.responseWarningField = value;
-            }
-        }
-        
-        public bool ResponseWarningPresent {
-            get {
-                return this.responseWarningPresentField;
-            }
-            set {
-                this.responseWarningPresentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResponseWarningPresentSpecified {
-            get {
-                return this.responseWarningPresentFieldSpecified;
-            }
-            set {
-                this.responseWarningPresentFieldSpecified = value;
             }
         }
         
@@ -2091,25 +1258,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 this.successFieldSpecified = value;
             }
         }
-        
-        public int TransactionId {
-            get {
-                return this.transactionIdField;
-            }
-            set {
-                this.transactionIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TransactionIdSpecified {
-            get {
-                return this.transactionIdFieldSpecified;
-            }
-            set {
-                this.transactionIdFieldSpecified = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
@@ -2121,10 +1269,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         private string idField;
 
-        private int indexField;
-
-        private bool indexFieldSpecified;
-
         private wsMenuItem[] ticketItemsField;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2134,25 +1278,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
             }
         }
         
@@ -2172,206 +1297,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-    public class wsPayment {
-        
-        private decimal gratuityAmountField;
-
-        private bool gratuityAmountFieldSpecified;
-
-        private int idField;
-
-        private bool idFieldSpecified;
-
-        private System.DateTime paymentTimeField;
-
-        private bool paymentTimeFieldSpecified;
-
-        private string tenderTypeField;
-
-        private decimal tenderedAmountField;
-
-        private bool tenderedAmountFieldSpecified;
-        
-        public decimal GratuityAmount {
-            get {
-                return this.gratuityAmountField;
-            }
-            set {
-                this.gratuityAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GratuityAmountSpecified {
-            get {
-                return this.gratuityAmountFieldSpecified;
-            }
-            set {
-                this.gratuityAmountFieldSpecified = value;
-            }
-        }
-        
-        public int ID {
-            get {
-                return this.idField;
-            }
-            set {
-                this.idField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IDSpecified {
-            get {
-                return this.idFieldSpecified;
-            }
-            set {
-                this.idFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime PaymentTime {
-            get {
-                return this.paymentTimeField;
-            }
-            set {
-                this.paymentTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaymentTimeSpecified {
-            get {
-                return this.paymentTimeFieldSpecified;
-            }
-            set {
-                this.paymentTimeFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TenderType {
-            get {
-                return this.tenderTypeField;
-            }
-            set {
-                this.tenderTypeField = value;
-            }
-        }
-        
-        public decimal TenderedAmount {
-            get {
-                return this.tenderedAmountField;
-            }
-            set {
-                this.tenderedAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TenderedAmountSpecified {
-            get {
-                return this.tenderedAmountFieldSpecified;
-            }
-            set {
-                this.tenderedAmountFieldSpecified = value;
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public class wsTax {
         
         private bool activeField;
 
         private bool activeFieldSpecified;
 
-        private bool appliesAllField;
-
-        private bool appliesAllFieldSpecified;
-
-        private bool appliesGratuityField;
-
-        private bool appliesGratuityFieldSpecified;
-
-        private decimal flatFeeAmountField;
-
-        private bool flatFeeAmountFieldSpecified;
-
-        private bool hideWhenAllLiquorField;
-
-        private bool hideWhenAllLiquorFieldSpecified;
-
         private string idField;
 
-        private bool inclusiveField;
-
-        private bool inclusiveFieldSpecified;
-
-        private bool isFloridaTaxField;
-
-        private bool isFloridaTaxFieldSpecified;
-
-        private int levelField;
-
-        private bool levelFieldSpecified;
-
-        private bool nonLiquorField;
-
-        private bool nonLiquorFieldSpecified;
-
-        private bool perPersonThresholdField;
-
-        private bool perPersonThresholdFieldSpecified;
-
-        private decimal perPersonThresholdAmountField;
-
-        private bool perPersonThresholdAmountFieldSpecified;
-
-        private decimal percentField;
-
-        private bool percentFieldSpecified;
-
-        private bool rCThresholdField;
-
-        private bool rCThresholdFieldSpecified;
-
-        private decimal rCThresholdAmountField;
-
-        private bool rCThresholdAmountFieldSpecified;
-
-        private string rateNameField;
-
-        private string reasonField;
-
-        private decimal removedAmountField;
-
-        private bool removedAmountFieldSpecified;
-
-        private string roundingTypeField;
-
-        private decimal totalAmountField;
-
-        private bool totalAmountFieldSpecified;
-
-        private bool usesFlatFeeField;
-
-        private bool usesFlatFeeFieldSpecified;
-
-        private string addInDataField;
-
-        private bool isProratedInstanceField;
-
-        private bool isProratedInstanceFieldSpecified;
-
-        private bool isTicketlevelField;
-
-        private bool isTicketlevelFieldSpecified;
-        
         public bool Active {
             get {
                 return this.activeField;
@@ -2391,82 +1324,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
         }
         
-        public bool AppliesAll {
-            get {
-                return this.appliesAllField;
-            }
-            set {
-                this.appliesAllField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesAllSpecified {
-            get {
-                return this.appliesAllFieldSpecified;
-            }
-            set {
-                this.appliesAllFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesGratuity {
-            get {
-                return this.appliesGratuityField;
-            }
-            set {
-                this.appliesGratuityField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesGratuitySpecified {
-            get {
-                return this.appliesGratuityFieldSpecified;
-            }
-            set {
-                this.appliesGratuityFieldSpecified = value;
-            }
-        }
-        
-        public decimal FlatFeeAmount {
-            get {
-                return this.flatFeeAmountField;
-            }
-            set {
-                this.flatFeeAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FlatFeeAmountSpecified {
-            get {
-                return this.flatFeeAmountFieldSpecified;
-            }
-            set {
-                this.flatFeeAmountFieldSpecified = value;
-            }
-        }
-        
-        public bool HideWhenAllLiquor {
-            get {
-                return this.hideWhenAllLiquorField;
-            }
-            set {
-                this.hideWhenAllLiquorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HideWhenAllLiquorSpecified {
-            get {
-                return this.hideWhenAllLiquorFieldSpecified;
-            }
-            set {
-                this.hideWhenAllLiquorFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -2474,312 +1331,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        public bool Inclusive {
-            get {
-                return this.inclusiveField;
-            }
-            set {
-                this.inclusiveField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool InclusiveSpecified {
-            get {
-                return this.inclusiveFieldSpecified;
-            }
-            set {
-                this.inclusiveFieldSpecified = value;
-            }
-        }
-        
-        public bool IsFloridaTax {
-            get {
-                return this.isFloridaTaxField;
-            }
-            set {
-                this.isFloridaTaxField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsFloridaTaxSpecified {
-            get {
-                return this.isFloridaTaxFieldSpecified;
-            }
-            set {
-                this.isFloridaTaxFieldSpecified = value;
-            }
-        }
-        
-        public int Level {
-            get {
-                return this.levelField;
-            }
-            set {
-                this.levelField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LevelSpecified {
-            get {
-                return this.levelFieldSpecified;
-            }
-            set {
-                this.levelFieldSpecified = value;
-            }
-        }
-        
-        public bool NonLiquor {
-            get {
-                return this.nonLiquorField;
-            }
-            set {
-                this.nonLiquorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NonLiquorSpecified {
-            get {
-                return this.nonLiquorFieldSpecified;
-            }
-            set {
-                this.nonLiquorFieldSpecified = value;
-            }
-        }
-        
-        public bool PerPersonThreshold {
-            get {
-                return this.perPersonThresholdField;
-            }
-            set {
-                this.perPersonThresholdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PerPersonThresholdSpecified {
-            get {
-                return this.perPersonThresholdFieldSpecified;
-            }
-            set {
-                this.perPersonThresholdFieldSpecified = value;
-            }
-        }
-        
-        public decimal PerPersonThresholdAmount {
-            get {
-                return this.perPersonThresholdAmountField;
-            }
-            set {
-                this.perPersonThresholdAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PerPersonThresholdAmountSpecified {
-            get {
-                return this.perPersonThresholdAmountFieldSpecified;
-            }
-            set {
-                this.perPersonThresholdAmountFieldSpecified = value;
-            }
-        }
-        
-        public decimal Percent {
-            get {
-                return this.percentField;
-            }
-            set {
-                this.percentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PercentSpecified {
-            get {
-                return this.percentFieldSpecified;
-            }
-            set {
-                this.percentFieldSpecified = value;
-            }
-        }
-        
-        public bool RCThreshold {
-            get {
-                return this.rCThresholdField;
-            }
-            set {
-                this.rCThresholdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RCThresholdSpecified {
-            get {
-                return this.rCThresholdFieldSpecified;
-            }
-            set {
-                this.rCThresholdFieldSpecified = value;
-            }
-        }
-        
-        public decimal RCThresholdAmount {
-            get {
-                return this.rCThresholdAmountField;
-            }
-            set {
-                this.rCThresholdAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RCThresholdAmountSpecified {
-            get {
-                return this.rCThresholdAmountFieldSpecified;
-            }
-            set {
-                this.rCThresholdAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RateName {
-            get {
-                return this.rateNameField;
-            }
-            set {
-                this.rateNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Reason {
-            get {
-                return this.reasonField;
-            }
-            set {
-                this.reasonField = value;
-            }
-        }
-        
-        public decimal RemovedAmount {
-            get {
-                return this.removedAmountField;
-            }
-            set {
-                this.removedAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RemovedAmountSpecified {
-            get {
-                return this.removedAmountFieldSpecified;
-            }
-            set {
-                this.removedAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RoundingType {
-            get {
-                return this.roundingTypeField;
-            }
-            set {
-                this.roundingTypeField = value;
-            }
-        }
-        
-        public decimal TotalAmount {
-            get {
-                return this.totalAmountField;
-            }
-            set {
-                this.totalAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TotalAmountSpecified {
-            get {
-                return this.totalAmountFieldSpecified;
-            }
-            set {
-                this.totalAmountFieldSpecified = value;
-            }
-        }
-        
-        public bool UsesFlatFee {
-            get {
-                return this.usesFlatFeeField;
-            }
-            set {
-                this.usesFlatFeeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsesFlatFeeSpecified {
-            get {
-                return this.usesFlatFeeFieldSpecified;
-            }
-            set {
-                this.usesFlatFeeFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string addInData {
-            get {
-                return this.addInDataField;
-            }
-            set {
-                this.addInDataField = value;
-            }
-        }
-        
-        public bool isProratedInstance {
-            get {
-                return this.isProratedInstanceField;
-            }
-            set {
-                this.isProratedInstanceField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isProratedInstanceSpecified {
-            get {
-                return this.isProratedInstanceFieldSpecified;
-            }
-            set {
-                this.isProratedInstanceFieldSpecified = value;
-            }
-        }
-        
-        public bool isTicketlevel {
-            get {
-                return this.isTicketlevelField;
-            }
-            set {
-                this.isTicketlevelField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isTicketlevelSpecified {
-            get {
-                return this.isTicketlevelFieldSpecified;
-            }
-            set {
-                this.isTicketlevelFieldSpecified = value;
             }
         }
     }
@@ -2799,10 +1350,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         private bool choiceHoldFieldSpecified;
         
-        private bool closeImmediatelyField;
-        
-        private bool closeImmediatelyFieldSpecified;
-        
         private System.DateTime closeTimeField;
         
         private bool closeTimeFieldSpecified;
@@ -2816,16 +1363,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         private System.DateTime createTimeField;
         
         private bool createTimeFieldSpecified;
-        
-        private Person customerField;
-        
-        private System.DateTime deliveryTimeField;
-        
-        private bool deliveryTimeFieldSpecified;
-        
-        private decimal discountFactorField;
-        
-        private bool discountFactorFieldSpecified;
         
         private decimal discountTotalField;
         
@@ -2841,15 +1378,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         private string idField;
         
-        private bool manualHoldField;
-        
-        private bool manualHoldFieldSpecified;
-        
         private string nameField;
-        
-        private decimal oldSubtotalField;
-        
-        private bool oldSubtotalFieldSpecified;
         
         private int ownerIDField;
         
@@ -2859,39 +1388,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         private bool paymentTotalFieldSpecified;
         
-        private wsPayment[] paymentsField;
-        
-        private decimal preauthTotalField;
-        
-        private bool preauthTotalFieldSpecified;
-        
-        private System.DateTime promiseTimeField;
-        
-        private bool promiseTimeFieldSpecified;
-        
-        private decimal realSubtotalField;
-        
-        private bool realSubtotalFieldSpecified;
-        
-        private decimal realTaxTotalField;
-        
-        private bool realTaxTotalFieldSpecified;
-        
-        private string remainingTimeField;
-        
         private int revCenterIdField;
         
         private bool revCenterIdFieldSpecified;
-        
-        private TableArea sectionField;
-        
-        private int sectionIdField;
-        
-        private bool sectionIdFieldSpecified;
-        
-        private string sequenceNumField;
-        
-        private string statusField;
         
         private decimal subtotalField;
         
@@ -2905,17 +1404,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         
         private wsTax[] taxesField;
         
-        private Table ticketTableField;
-        
         private decimal totalField;
         
         private bool totalFieldSpecified;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
-        
-        private string userNameField;
         
         private VoidInstance voidField;
         
@@ -2958,25 +1449,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.choiceHoldFieldSpecified = value;
-            }
-        }
-        
-        public bool CloseImmediately {
-            get {
-                return this.closeImmediatelyField;
-            }
-            set {
-                this.closeImmediatelyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CloseImmediatelySpecified {
-            get {
-                return this.closeImmediatelyFieldSpecified;
-            }
-            set {
-                this.closeImmediatelyFieldSpecified = value;
             }
         }
         
@@ -3048,54 +1520,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Person Customer {
-            get {
-                return this.customerField;
-            }
-            set {
-                this.customerField = value;
-            }
-        }
-        
-        public System.DateTime DeliveryTime {
-            get {
-                return this.deliveryTimeField;
-            }
-            set {
-                this.deliveryTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeliveryTimeSpecified {
-            get {
-                return this.deliveryTimeFieldSpecified;
-            }
-            set {
-                this.deliveryTimeFieldSpecified = value;
-            }
-        }
-        
-        public decimal DiscountFactor {
-            get {
-                return this.discountFactorField;
-            }
-            set {
-                this.discountFactorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountFactorSpecified {
-            get {
-                return this.discountFactorFieldSpecified;
-            }
-            set {
-                this.discountFactorFieldSpecified = value;
-            }
-        }
-        
         public decimal DiscountTotal {
             get {
                 return this.discountTotalField;
@@ -3164,25 +1588,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
         }
         
-        public bool ManualHold {
-            get {
-                return this.manualHoldField;
-            }
-            set {
-                this.manualHoldField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ManualHoldSpecified {
-            get {
-                return this.manualHoldFieldSpecified;
-            }
-            set {
-                this.manualHoldFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -3190,25 +1595,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        public decimal OldSubtotal {
-            get {
-                return this.oldSubtotalField;
-            }
-            set {
-                this.oldSubtotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OldSubtotalSpecified {
-            get {
-                return this.oldSubtotalFieldSpecified;
-            }
-            set {
-                this.oldSubtotalFieldSpecified = value;
             }
         }
         
@@ -3250,103 +1636,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
-        public wsPayment[] Payments {
-            get {
-                return this.paymentsField;
-            }
-            set {
-                this.paymentsField = value;
-            }
-        }
-        
-        public decimal PreauthTotal {
-            get {
-                return this.preauthTotalField;
-            }
-            set {
-                this.preauthTotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthTotalSpecified {
-            get {
-                return this.preauthTotalFieldSpecified;
-            }
-            set {
-                this.preauthTotalFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime PromiseTime {
-            get {
-                return this.promiseTimeField;
-            }
-            set {
-                this.promiseTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PromiseTimeSpecified {
-            get {
-                return this.promiseTimeFieldSpecified;
-            }
-            set {
-                this.promiseTimeFieldSpecified = value;
-            }
-        }
-        
-        public decimal RealSubtotal {
-            get {
-                return this.realSubtotalField;
-            }
-            set {
-                this.realSubtotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RealSubtotalSpecified {
-            get {
-                return this.realSubtotalFieldSpecified;
-            }
-            set {
-                this.realSubtotalFieldSpecified = value;
-            }
-        }
-        
-        public decimal RealTaxTotal {
-            get {
-                return this.realTaxTotalField;
-            }
-            set {
-                this.realTaxTotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RealTaxTotalSpecified {
-            get {
-                return this.realTaxTotalFieldSpecified;
-            }
-            set {
-                this.realTaxTotalFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="duration")]
-        public string RemainingTime {
-            get {
-                return this.remainingTimeField;
-            }
-            set {
-                this.remainingTimeField = value;
-            }
-        }
-        
         public int RevCenterId {
             get {
                 return this.revCenterIdField;
@@ -3363,55 +1652,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.revCenterIdFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public TableArea Section {
-            get {
-                return this.sectionField;
-            }
-            set {
-                this.sectionField = value;
-            }
-        }
-        
-        public int SectionId {
-            get {
-                return this.sectionIdField;
-            }
-            set {
-                this.sectionIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SectionIdSpecified {
-            get {
-                return this.sectionIdFieldSpecified;
-            }
-            set {
-                this.sectionIdFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SequenceNum {
-            get {
-                return this.sequenceNumField;
-            }
-            set {
-                this.sequenceNumField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Status {
-            get {
-                return this.statusField;
-            }
-            set {
-                this.statusField = value;
             }
         }
         
@@ -3474,16 +1714,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Table TicketTable {
-            get {
-                return this.ticketTableField;
-            }
-            set {
-                this.ticketTableField = value;
-            }
-        }
-        
         public decimal Total {
             get {
                 return this.totalField;
@@ -3500,35 +1730,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.totalFieldSpecified = value;
-            }
-        }
-        
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName {
-            get {
-                return this.userNameField;
-            }
-            set {
-                this.userNameField = value;
             }
         }
         
@@ -3734,23 +1935,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
 
         private wsTrialChoice[] choicesField;
 
-        private int courseGroupIdField;
-
-        private bool courseGroupIdFieldSpecified;
-
-        private int courseIdField;
-
-        private bool courseIdFieldSpecified;
-
-        private int coverIndexField;
-
-        private bool coverIndexFieldSpecified;
-
         private int[] discountIdsField;
-
-        private bool heldManuallyField;
-
-        private bool heldManuallyFieldSpecified;
 
         private int itemIDField;
 
@@ -3785,69 +1970,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         }
 
         /// <remarks/>
-        public int CourseGroupId {
-            get {
-                return this.courseGroupIdField;
-            }
-            set {
-                this.courseGroupIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIdSpecified {
-            get {
-                return this.courseGroupIdFieldSpecified;
-            }
-            set {
-                this.courseGroupIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CourseId {
-            get {
-                return this.courseIdField;
-            }
-            set {
-                this.courseIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseIdSpecified {
-            get {
-                return this.courseIdFieldSpecified;
-            }
-            set {
-                this.courseIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CoverIndex {
-            get {
-                return this.coverIndexField;
-            }
-            set {
-                this.coverIndexField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CoverIndexSpecified {
-            get {
-                return this.coverIndexFieldSpecified;
-            }
-            set {
-                this.coverIndexFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
         public int[] DiscountIds {
@@ -3856,27 +1978,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
             set {
                 this.discountIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool HeldManually {
-            get {
-                return this.heldManuallyField;
-            }
-            set {
-                this.heldManuallyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HeldManuallySpecified {
-            get {
-                return this.heldManuallyFieldSpecified;
-            }
-            set {
-                this.heldManuallyFieldSpecified = value;
             }
         }
 

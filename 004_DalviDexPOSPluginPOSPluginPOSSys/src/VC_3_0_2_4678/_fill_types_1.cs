@@ -15,116 +15,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Address : DataObject {
         
-        private string address1Field;
-        
-        private string address2Field;
-        
-        private string addressTypeField;
-        
-        private string cityField;
-        
-        private int currentIdField;
-        
-        private bool currentIdFieldSpecified;
-        
         private string idField;
         
-        private bool isActiveField;
-        
-        private bool isActiveFieldSpecified;
-        
-        private bool isChangedField;
-        
-        private bool isChangedFieldSpecified;
-        
-        private bool isDeletedField;
-        
-        private bool isDeletedFieldSpecified;
-        
-        private bool isNewField;
-        
-        private bool isNewFieldSpecified;
-        
         private string nameField;
-        
-        private string noteField;
-        
-        private int originalIdField;
-        
-        private bool originalIdFieldSpecified;
-        
-        private int personIDField;
-        
-        private bool personIDFieldSpecified;
-        
-        private string phoneField;
-        
-        private string postalCodeField;
-        
-        private string stateField;
-        
-        private int supercededByIdField;
-        
-        private bool supercededByIdFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address1 {
-            get {
-                return this.address1Field;
-            }
-            set {
-                this.address1Field = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address2 {
-            get {
-                return this.address2Field;
-            }
-            set {
-                this.address2Field = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AddressType {
-            get {
-                return this.addressTypeField;
-            }
-            set {
-                this.addressTypeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string City {
-            get {
-                return this.cityField;
-            }
-            set {
-                this.cityField = value;
-            }
-        }
-        
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
@@ -136,82 +29,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
         }
         
-        public bool IsActive {
-            get {
-                return this.isActiveField;
-            }
-            set {
-                this.isActiveField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsActiveSpecified {
-            get {
-                return this.isActiveFieldSpecified;
-            }
-            set {
-                this.isActiveFieldSpecified = value;
-            }
-        }
-        
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-        
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-        
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -219,103 +36,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Note {
-            get {
-                return this.noteField;
-            }
-            set {
-                this.noteField = value;
-            }
-        }
-        
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-        
-        public int PersonID {
-            get {
-                return this.personIDField;
-            }
-            set {
-                this.personIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIDSpecified {
-            get {
-                return this.personIDFieldSpecified;
-            }
-            set {
-                this.personIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PostalCode {
-            get {
-                return this.postalCodeField;
-            }
-            set {
-                this.postalCodeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string State {
-            get {
-                return this.stateField;
-            }
-            set {
-                this.stateField = value;
-            }
-        }
-        
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
             }
         }
     }
@@ -365,13 +85,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         
         private string idField;
         
-        private MenuItem[] itemsField;
-        
         private string nameField;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
         
         public bool Active {
             get {
@@ -402,16 +116,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public MenuItem[] Items {
-            get {
-                return this.itemsField;
-            }
-            set {
-                this.itemsField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -421,34 +125,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 this.nameField = value;
             }
         }
-        
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-    }
-
-/// <remarks />
-    [Serializable, GeneratedCode("System.Xml", "2.0.50727.4927"), XmlType(TypeName = "ChoiceCategory.QuantityBehavior", Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum ChoiceCategoryQuantityBehavior
-    {
-        SameAsParent,
-        OnePerParent,
-        MinMax
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -473,36 +149,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
 public class DataRequest : DataObject {
-    private string databaseNameField;
-    private ParameterValue[] parameterValuesField;
-    private DataProviderDescription providerField;
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public string DatabaseName {
-        get {
-            return this.databaseNameField;
-        }
-        set {
-            this.databaseNameField = value;
-        }
-    }
-    [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-    public ParameterValue[] ParameterValues {
-        get {
-            return this.parameterValuesField;
-        }
-        set {
-            this.parameterValuesField = value;
-        }
-    }
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public DataProviderDescription Provider {
-        get {
-            return this.providerField;
-        }
-        set {
-            this.providerField = value;
-        }
-    }
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -544,107 +190,6 @@ public class DataRequest : DataObject {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class ExtendedData : DataObject {
-        
-        private string addinKeyField;
-        
-        private byte[] binaryDataField;
-        
-        private string objectKeyField;
-        
-        private string stringDataField;
-        
-        private string stringKeyField;
-        
-        private System.DateTime updatedField;
-        
-        private bool updatedFieldSpecified;
-        
-        private System.Xml.XmlElement xmlDataField;
-        
-        /// <remarks/>
-        public string addinKey {
-            get {
-                return this.addinKeyField;
-            }
-            set {
-                this.addinKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] binaryData {
-            get {
-                return this.binaryDataField;
-            }
-            set {
-                this.binaryDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string objectKey {
-            get {
-                return this.objectKeyField;
-            }
-            set {
-                this.objectKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string stringData {
-            get {
-                return this.stringDataField;
-            }
-            set {
-                this.stringDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string stringKey {
-            get {
-                return this.stringKeyField;
-            }
-            set {
-                this.stringKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime updated {
-            get {
-                return this.updatedField;
-            }
-            set {
-                this.updatedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool updatedSpecified {
-            get {
-                return this.updatedFieldSpecified;
-            }
-            set {
-                this.updatedFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Xml.XmlElement xmlData {
-            get {
-                return this.xmlDataField;
-            }
-            set {
-                this.xmlDataField = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
@@ -683,41 +228,15 @@ public class ParameterValue : DataObject {
         
         private string descriptionField;
 
-        private string exportIDField;
-
-        private int favoritesCountField;
-
-        private bool favoritesCountFieldSpecified;
-
         private string idField;
-
-        private bool includeInGratuityCalculationsField;
-
-        private bool includeInGratuityCalculationsFieldSpecified;
 
         private bool isGiftCardField;
 
         private bool isGiftCardFieldSpecified;
 
-        private bool isIncludedInFavoritesField;
-
-        private bool isIncludedInFavoritesFieldSpecified;
-
         private bool isLiquorField;
 
         private bool isLiquorFieldSpecified;
-
-        private bool isNonSalesField;
-
-        private bool isNonSalesFieldSpecified;
-
-        private bool isTipOutField;
-
-        private bool isTipOutFieldSpecified;
-
-        private decimal tipOutPercentField;
-
-        private bool tipOutPercentFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -732,65 +251,12 @@ public class ParameterValue : DataObject {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int FavoritesCount {
-            get {
-                return this.favoritesCountField;
-            }
-            set {
-                this.favoritesCountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FavoritesCountSpecified {
-            get {
-                return this.favoritesCountFieldSpecified;
-            }
-            set {
-                this.favoritesCountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IncludeInGratuityCalculations {
-            get {
-                return this.includeInGratuityCalculationsField;
-            }
-            set {
-                this.includeInGratuityCalculationsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IncludeInGratuityCalculationsSpecified {
-            get {
-                return this.includeInGratuityCalculationsFieldSpecified;
-            }
-            set {
-                this.includeInGratuityCalculationsFieldSpecified = value;
             }
         }
 
@@ -816,27 +282,6 @@ public class ParameterValue : DataObject {
         }
 
         /// <remarks/>
-        public bool IsIncludedInFavorites {
-            get {
-                return this.isIncludedInFavoritesField;
-            }
-            set {
-                this.isIncludedInFavoritesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsIncludedInFavoritesSpecified {
-            get {
-                return this.isIncludedInFavoritesFieldSpecified;
-            }
-            set {
-                this.isIncludedInFavoritesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         public bool IsLiquor {
             get {
                 return this.isLiquorField;
@@ -856,78 +301,6 @@ public class ParameterValue : DataObject {
                 this.isLiquorFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public bool IsNonSales {
-            get {
-                return this.isNonSalesField;
-            }
-            set {
-                this.isNonSalesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNonSalesSpecified {
-            get {
-                return this.isNonSalesFieldSpecified;
-            }
-            set {
-                this.isNonSalesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsTipOut {
-            get {
-                return this.isTipOutField;
-            }
-            set {
-                this.isTipOutField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsTipOutSpecified {
-            get {
-                return this.isTipOutFieldSpecified;
-            }
-            set {
-                this.isTipOutFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal TipOutPercent {
-            get {
-                return this.tipOutPercentField;
-            }
-            set {
-                this.tipOutPercentField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TipOutPercentSpecified {
-            get {
-                return this.tipOutPercentFieldSpecified;
-            }
-            set {
-                this.tipOutPercentFieldSpecified = value;
-            }
-        }
-    }
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum SectionNameBehavior {
-        Allow,
-        Deny,
-        Force,
     }
 
 [System.Serializable()]
@@ -937,9 +310,6 @@ public class ParameterValue : DataObject {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplate : DataObject {
         private SecurityTemplateInstance[] instancesField;
-        private int templateIDField;
-        private bool templateIDFieldSpecified;
-        private string templateNameField;
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public SecurityTemplateInstance[] Instances {
             get {
@@ -947,32 +317,6 @@ public class ParameterValue : DataObject {
             }
             set {
                 this.instancesField = value;
-            }
-        }
-        public int TemplateID {
-            get {
-                return this.templateIDField;
-            }
-            set {
-                this.templateIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateIDSpecified {
-            get {
-                return this.templateIDFieldSpecified;
-            }
-            set {
-                this.templateIDFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TemplateName {
-            get {
-                return this.templateNameField;
-            }
-            set {
-                this.templateNameField = value;
             }
         }
     }
@@ -985,160 +329,7 @@ public class ParameterValue : DataObject {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Shift : DataObject {
         
-        private decimal cCTipsField;
-        
-        private bool cCTipsFieldSpecified;
-        
-        private decimal cashTipsField;
-        
-        private bool cashTipsFieldSpecified;
-        
-        private decimal cumulativeHoursField;
-        
-        private bool cumulativeHoursFieldSpecified;
-        
-        private System.DateTime endDateField;
-        
-        private bool endDateFieldSpecified;
-        
-        private decimal hoursField;
-        
-        private bool hoursFieldSpecified;
-        
         private string idField;
-        
-        private string jobIDField;
-        
-        private decimal oTHoursField;
-        
-        private bool oTHoursFieldSpecified;
-        
-        private decimal overtimeRateField;
-        
-        private bool overtimeRateFieldSpecified;
-        
-        private decimal payField;
-        
-        private bool payFieldSpecified;
-        
-        private decimal payRateField;
-        
-        private bool payRateFieldSpecified;
-        
-        private System.DateTime startDateField;
-        
-        private bool startDateFieldSpecified;
-        
-        private string userIDField;
-        
-        private int editingUserIDField;
-        
-        private bool editingUserIDFieldSpecified;
-
-        /// <remarks/>
-        public decimal CCTips {
-            get {
-                return this.cCTipsField;
-            }
-            set {
-                this.cCTipsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CCTipsSpecified {
-            get {
-                return this.cCTipsFieldSpecified;
-            }
-            set {
-                this.cCTipsFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal CashTips {
-            get {
-                return this.cashTipsField;
-            }
-            set {
-                this.cashTipsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashTipsSpecified {
-            get {
-                return this.cashTipsFieldSpecified;
-            }
-            set {
-                this.cashTipsFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal CumulativeHours {
-            get {
-                return this.cumulativeHoursField;
-            }
-            set {
-                this.cumulativeHoursField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CumulativeHoursSpecified {
-            get {
-                return this.cumulativeHoursFieldSpecified;
-            }
-            set {
-                this.cumulativeHoursFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime EndDate {
-            get {
-                return this.endDateField;
-            }
-            set {
-                this.endDateField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified {
-            get {
-                return this.endDateFieldSpecified;
-            }
-            set {
-                this.endDateFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal Hours {
-            get {
-                return this.hoursField;
-            }
-            set {
-                this.hoursField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HoursSpecified {
-            get {
-                return this.hoursFieldSpecified;
-            }
-            set {
-                this.hoursFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -1148,154 +339,6 @@ public class ParameterValue : DataObject {
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal OTHours {
-            get {
-                return this.oTHoursField;
-            }
-            set {
-                this.oTHoursField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OTHoursSpecified {
-            get {
-                return this.oTHoursFieldSpecified;
-            }
-            set {
-                this.oTHoursFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal OvertimeRate {
-            get {
-                return this.overtimeRateField;
-            }
-            set {
-                this.overtimeRateField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OvertimeRateSpecified {
-            get {
-                return this.overtimeRateFieldSpecified;
-            }
-            set {
-                this.overtimeRateFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal Pay {
-            get {
-                return this.payField;
-            }
-            set {
-                this.payField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaySpecified {
-            get {
-                return this.payFieldSpecified;
-            }
-            set {
-                this.payFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal PayRate {
-            get {
-                return this.payRateField;
-            }
-            set {
-                this.payRateField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PayRateSpecified {
-            get {
-                return this.payRateFieldSpecified;
-            }
-            set {
-                this.payRateFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime StartDate {
-            get {
-                return this.startDateField;
-            }
-            set {
-                this.startDateField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified {
-            get {
-                return this.startDateFieldSpecified;
-            }
-            set {
-                this.startDateFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int editingUserID {
-            get {
-                return this.editingUserIDField;
-            }
-            set {
-                this.editingUserIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool editingUserIDSpecified {
-            get {
-                return this.editingUserIDFieldSpecified;
-            }
-            set {
-                this.editingUserIDFieldSpecified = value;
             }
         }
     }
@@ -1326,10 +369,6 @@ public class ParameterValue : DataObject {
         private string SSNField;
         
         private DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678.Security SecurityField;
-        
-        private int SecurityTemplateIDField;
-        
-        private bool SecurityTemplateIDFieldSpecified;
         
         private bool activeField;
         
@@ -1479,25 +518,6 @@ public class ParameterValue : DataObject {
             }
             set {
                 this.SecurityField = value;
-            }
-        }
-        
-        public int SecurityTemplateID {
-            get {
-                return this.SecurityTemplateIDField;
-            }
-            set {
-                this.SecurityTemplateIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SecurityTemplateIDSpecified {
-            get {
-                return this.SecurityTemplateIDFieldSpecified;
-            }
-            set {
-                this.SecurityTemplateIDFieldSpecified = value;
             }
         }
         
@@ -1770,7 +790,6 @@ public class ParameterValue : DataObject {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class addTableCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1793,7 +812,6 @@ public class ParameterValue : DataObject {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getNoOfPagesForAreaSetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1816,7 +834,6 @@ public class ParameterValue : DataObject {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getTableNextLocationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

@@ -495,10 +495,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
 
         private bool taxTotalFieldSpecified;
 
-        private decimal ticketTotalField;
-
-        private bool ticketTotalFieldSpecified;
-
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Message {
@@ -572,27 +568,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 this.taxTotalFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public decimal TicketTotal {
-            get {
-                return this.ticketTotalField;
-            }
-            set {
-                this.ticketTotalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketTotalSpecified {
-            get {
-                return this.ticketTotalFieldSpecified;
-            }
-            set {
-                this.ticketTotalFieldSpecified = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -618,17 +593,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsCardTransactionResult {
-        private decimal authAmountField;
-
-        private bool authAmountFieldSpecified;
-
-        private string authCodeField;
 
         private string responseWarningField;
-
-        private bool responseWarningPresentField;
-
-        private bool responseWarningPresentFieldSpecified;
 
         private bool successField;
 
@@ -638,35 +604,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
 
         private bool transactionIdFieldSpecified;
         
-        public decimal AuthAmount {
-            get {
-                return this.authAmountField;
-            }
-            set {
-                this.authAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AuthAmountSpecified {
-            get {
-                return this.authAmountFieldSpecified;
-            }
-            set {
-                this.authAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AuthCode {
-            get {
-                return this.authCodeField;
-            }
-            set {
-                this.authCodeField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ResponseWarning {
             get {
@@ -674,25 +611,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
             set {
                 this.responseWarningField = value;
-            }
-        }
-        
-        public bool ResponseWarningPresent {
-            get {
-                return this.responseWarningPresentField;
-            }
-            set {
-                this.responseWarningPresentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResponseWarningPresentSpecified {
-            get {
-                return this.responseWarningPresentFieldSpecified;
-            }
-            set {
-                this.responseWarningPresentFieldSpecified = value;
             }
         }
         
@@ -750,10 +668,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         
         private bool choiceHoldFieldSpecified;
         
-        private bool closeImmediatelyField;
-        
-        private bool closeImmediatelyFieldSpecified;
-        
         private System.DateTime closeTimeField;
         
         private bool closeTimeFieldSpecified;
@@ -767,16 +681,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         private System.DateTime createTimeField;
         
         private bool createTimeFieldSpecified;
-        
-        private Person customerField;
-        
-        private System.DateTime deliveryTimeField;
-        
-        private bool deliveryTimeFieldSpecified;
-        
-        private decimal discountFactorField;
-        
-        private bool discountFactorFieldSpecified;
         
         private decimal discountTotalField;
         
@@ -792,15 +696,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         
         private string idField;
         
-        private bool manualHoldField;
-        
-        private bool manualHoldFieldSpecified;
-        
         private string nameField;
-        
-        private decimal oldSubtotalField;
-        
-        private bool oldSubtotalFieldSpecified;
         
         private int ownerIDField;
         
@@ -810,39 +706,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         
         private bool paymentTotalFieldSpecified;
         
-        private wsPayment[] paymentsField;
-        
-        private decimal preauthTotalField;
-        
-        private bool preauthTotalFieldSpecified;
-        
-        private System.DateTime promiseTimeField;
-        
-        private bool promiseTimeFieldSpecified;
-        
-        private decimal realSubtotalField;
-        
-        private bool realSubtotalFieldSpecified;
-        
-        private decimal realTaxTotalField;
-        
-        private bool realTaxTotalFieldSpecified;
-        
-        private string remainingTimeField;
-        
         private int revCenterIdField;
         
         private bool revCenterIdFieldSpecified;
-        
-        private TableArea sectionField;
-        
-        private int sectionIdField;
-        
-        private bool sectionIdFieldSpecified;
-        
-        private string sequenceNumField;
-        
-        private string statusField;
         
         private decimal subtotalField;
         
@@ -856,17 +722,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         
         private wsTax[] taxesField;
         
-        private Table ticketTableField;
-        
         private decimal totalField;
         
         private bool totalFieldSpecified;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
-        
-        private string userNameField;
         
         private VoidInstance voidField;
         
@@ -909,25 +767,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
             set {
                 this.choiceHoldFieldSpecified = value;
-            }
-        }
-        
-        public bool CloseImmediately {
-            get {
-                return this.closeImmediatelyField;
-            }
-            set {
-                this.closeImmediatelyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CloseImmediatelySpecified {
-            get {
-                return this.closeImmediatelyFieldSpecified;
-            }
-            set {
-                this.closeImmediatelyFieldSpecified = value;
             }
         }
         
@@ -999,54 +838,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Person Customer {
-            get {
-                return this.customerField;
-            }
-            set {
-                this.customerField = value;
-            }
-        }
-        
-        public System.DateTime DeliveryTime {
-            get {
-                return this.deliveryTimeField;
-            }
-            set {
-                this.deliveryTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeliveryTimeSpecified {
-            get {
-                return this.deliveryTimeFieldSpecified;
-            }
-            set {
-                this.deliveryTimeFieldSpecified = value;
-            }
-        }
-        
-        public decimal DiscountFactor {
-            get {
-                return this.discountFactorField;
-            }
-            set {
-                this.discountFactorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountFactorSpecified {
-            get {
-                return this.discountFactorFieldSpecified;
-            }
-            set {
-                this.discountFactorFieldSpecified = value;
-            }
-        }
-        
         public decimal DiscountTotal {
             get {
                 return this.discountTotalField;
@@ -1115,25 +906,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
         }
         
-        public bool ManualHold {
-            get {
-                return this.manualHoldField;
-            }
-            set {
-                this.manualHoldField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ManualHoldSpecified {
-            get {
-                return this.manualHoldFieldSpecified;
-            }
-            set {
-                this.manualHoldFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -1141,25 +913,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        public decimal OldSubtotal {
-            get {
-                return this.oldSubtotalField;
-            }
-            set {
-                this.oldSubtotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OldSubtotalSpecified {
-            get {
-                return this.oldSubtotalFieldSpecified;
-            }
-            set {
-                this.oldSubtotalFieldSpecified = value;
             }
         }
         
@@ -1201,103 +954,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
-        public wsPayment[] Payments {
-            get {
-                return this.paymentsField;
-            }
-            set {
-                this.paymentsField = value;
-            }
-        }
-        
-        public decimal PreauthTotal {
-            get {
-                return this.preauthTotalField;
-            }
-            set {
-                this.preauthTotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthTotalSpecified {
-            get {
-                return this.preauthTotalFieldSpecified;
-            }
-            set {
-                this.preauthTotalFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime PromiseTime {
-            get {
-                return this.promiseTimeField;
-            }
-            set {
-                this.promiseTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PromiseTimeSpecified {
-            get {
-                return this.promiseTimeFieldSpecified;
-            }
-            set {
-                this.promiseTimeFieldSpecified = value;
-            }
-        }
-        
-        public decimal RealSubtotal {
-            get {
-                return this.realSubtotalField;
-            }
-            set {
-                this.realSubtotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RealSubtotalSpecified {
-            get {
-                return this.realSubtotalFieldSpecified;
-            }
-            set {
-                this.realSubtotalFieldSpecified = value;
-            }
-        }
-        
-        public decimal RealTaxTotal {
-            get {
-                return this.realTaxTotalField;
-            }
-            set {
-                this.realTaxTotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RealTaxTotalSpecified {
-            get {
-                return this.realTaxTotalFieldSpecified;
-            }
-            set {
-                this.realTaxTotalFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="duration")]
-        public string RemainingTime {
-            get {
-                return this.remainingTimeField;
-            }
-            set {
-                this.remainingTimeField = value;
-            }
-        }
-        
         public int RevCenterId {
             get {
                 return this.revCenterIdField;
@@ -1314,55 +970,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
             set {
                 this.revCenterIdFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public TableArea Section {
-            get {
-                return this.sectionField;
-            }
-            set {
-                this.sectionField = value;
-            }
-        }
-        
-        public int SectionId {
-            get {
-                return this.sectionIdField;
-            }
-            set {
-                this.sectionIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SectionIdSpecified {
-            get {
-                return this.sectionIdFieldSpecified;
-            }
-            set {
-                this.sectionIdFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SequenceNum {
-            get {
-                return this.sequenceNumField;
-            }
-            set {
-                this.sequenceNumField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Status {
-            get {
-                return this.statusField;
-            }
-            set {
-                this.statusField = value;
             }
         }
         
@@ -1425,16 +1032,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Table TicketTable {
-            get {
-                return this.ticketTableField;
-            }
-            set {
-                this.ticketTableField = value;
-            }
-        }
-        
         public decimal Total {
             get {
                 return this.totalField;
@@ -1451,35 +1048,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
             set {
                 this.totalFieldSpecified = value;
-            }
-        }
-        
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName {
-            get {
-                return this.userNameField;
-            }
-            set {
-                this.userNameField = value;
             }
         }
         
@@ -1685,23 +1253,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
 
         private wsTrialChoice[] choicesField;
 
-        private int courseGroupIdField;
-
-        private bool courseGroupIdFieldSpecified;
-
-        private int courseIdField;
-
-        private bool courseIdFieldSpecified;
-
-        private int coverIndexField;
-
-        private bool coverIndexFieldSpecified;
-
         private int[] discountIdsField;
-
-        private bool heldManuallyField;
-
-        private bool heldManuallyFieldSpecified;
 
         private int itemIDField;
 
@@ -1736,69 +1288,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         }
 
         /// <remarks/>
-        public int CourseGroupId {
-            get {
-                return this.courseGroupIdField;
-            }
-            set {
-                this.courseGroupIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIdSpecified {
-            get {
-                return this.courseGroupIdFieldSpecified;
-            }
-            set {
-                this.courseGroupIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CourseId {
-            get {
-                return this.courseIdField;
-            }
-            set {
-                this.courseIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseIdSpecified {
-            get {
-                return this.courseIdFieldSpecified;
-            }
-            set {
-                this.courseIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CoverIndex {
-            get {
-                return this.coverIndexField;
-            }
-            set {
-                this.coverIndexField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CoverIndexSpecified {
-            get {
-                return this.coverIndexFieldSpecified;
-            }
-            set {
-                this.coverIndexFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
         public int[] DiscountIds {
@@ -1807,27 +1296,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             }
             set {
                 this.discountIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool HeldManually {
-            get {
-                return this.heldManuallyField;
-            }
-            set {
-                this.heldManuallyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HeldManuallySpecified {
-            get {
-                return this.heldManuallyFieldSpecified;
-            }
-            set {
-                this.heldManuallyFieldSpecified = value;
             }
         }
 

@@ -26,9 +26,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         private UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompletedEvent;
         private UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompletedEvent;
         private UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompletedEvent;
-        private UnlinkAllPrintersFromChoiceCompletedEventHandler h0;
-        private UnlinkAllPrintersFromChoiceCompletedEventHandler h1;
-        private UnlinkAllPrintersFromChoiceCompletedEventHandler h2;
         private addTableCompletedEventHandler jbz;
         private getNoOfPagesForAreaSetCompletedEventHandler jca;
         private getTableNextLocationCompletedEventHandler jcb;

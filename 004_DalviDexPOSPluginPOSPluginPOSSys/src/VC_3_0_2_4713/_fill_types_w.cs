@@ -495,10 +495,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 
         private bool taxTotalFieldSpecified;
 
-        private decimal ticketTotalField;
-
-        private bool ticketTotalFieldSpecified;
-
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Message {
@@ -572,27 +568,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
                 this.taxTotalFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public decimal TicketTotal {
-            get {
-                return this.ticketTotalField;
-            }
-            set {
-                this.ticketTotalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketTotalSpecified {
-            get {
-                return this.ticketTotalFieldSpecified;
-            }
-            set {
-                this.ticketTotalFieldSpecified = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -618,17 +593,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsCardTransactionResult {
-        private decimal authAmountField;
-
-        private bool authAmountFieldSpecified;
-
-        private string authCodeField;
 
         private string responseWarningField;
-
-        private bool responseWarningPresentField;
-
-        private bool responseWarningPresentFieldSpecified;
 
         private bool successField;
 
@@ -638,35 +604,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 
         private bool transactionIdFieldSpecified;
         
-        public decimal AuthAmount {
-            get {
-                return this.authAmountField;
-            }
-            set {
-                this.authAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AuthAmountSpecified {
-            get {
-                return this.authAmountFieldSpecified;
-            }
-            set {
-                this.authAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AuthCode {
-            get {
-                return this.authCodeField;
-            }
-            set {
-                this.authCodeField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ResponseWarning {
             get {
@@ -674,25 +611,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
             }
             set {
                 this.responseWarningField = value;
-            }
-        }
-        
-        public bool ResponseWarningPresent {
-            get {
-                return this.responseWarningPresentField;
-            }
-            set {
-                this.responseWarningPresentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResponseWarningPresentSpecified {
-            get {
-                return this.responseWarningPresentFieldSpecified;
-            }
-            set {
-                this.responseWarningPresentFieldSpecified = value;
             }
         }
         
@@ -751,10 +669,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         
         private bool choiceHoldFieldSpecified;
         
-        private bool closeImmediatelyField;
-        
-        private bool closeImmediatelyFieldSpecified;
-        
         private System.DateTime closeTimeField;
         
         private bool closeTimeFieldSpecified;
@@ -768,16 +682,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         private System.DateTime createTimeField;
         
         private bool createTimeFieldSpecified;
-        
-        private Person customerField;
-        
-        private System.DateTime deliveryTimeField;
-        
-        private bool deliveryTimeFieldSpecified;
-        
-        private decimal discountFactorField;
-        
-        private bool discountFactorFieldSpecified;
         
         private decimal discountTotalField;
         
@@ -793,15 +697,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         
         private string idField;
         
-        private bool manualHoldField;
-        
-        private bool manualHoldFieldSpecified;
-        
         private string nameField;
-        
-        private decimal oldSubtotalField;
-        
-        private bool oldSubtotalFieldSpecified;
         
         private int ownerIDField;
         
@@ -811,39 +707,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         
         private bool paymentTotalFieldSpecified;
         
-        private wsPayment[] paymentsField;
-        
-        private decimal preauthTotalField;
-        
-        private bool preauthTotalFieldSpecified;
-        
-        private System.DateTime promiseTimeField;
-        
-        private bool promiseTimeFieldSpecified;
-        
-        private decimal realSubtotalField;
-        
-        private bool realSubtotalFieldSpecified;
-        
-        private decimal realTaxTotalField;
-        
-        private bool realTaxTotalFieldSpecified;
-        
-        private string remainingTimeField;
-        
         private int revCenterIdField;
         
         private bool revCenterIdFieldSpecified;
-        
-        private TableArea sectionField;
-        
-        private int sectionIdField;
-        
-        private bool sectionIdFieldSpecified;
-        
-        private string sequenceNumField;
-        
-        private string statusField;
         
         private decimal subtotalField;
         
@@ -857,17 +723,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         
         private wsTax[] taxesField;
         
-        private Table ticketTableField;
-        
         private decimal totalField;
         
         private bool totalFieldSpecified;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
-        
-        private string userNameField;
         
         private VoidInstance voidField;
         
@@ -914,27 +772,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
             }
             set {
                 this.choiceHoldFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool CloseImmediately {
-            get {
-                return this.closeImmediatelyField;
-            }
-            set {
-                this.closeImmediatelyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CloseImmediatelySpecified {
-            get {
-                return this.closeImmediatelyFieldSpecified;
-            }
-            set {
-                this.closeImmediatelyFieldSpecified = value;
             }
         }
         
@@ -1014,59 +851,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Person Customer {
-            get {
-                return this.customerField;
-            }
-            set {
-                this.customerField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime DeliveryTime {
-            get {
-                return this.deliveryTimeField;
-            }
-            set {
-                this.deliveryTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeliveryTimeSpecified {
-            get {
-                return this.deliveryTimeFieldSpecified;
-            }
-            set {
-                this.deliveryTimeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal DiscountFactor {
-            get {
-                return this.discountFactorField;
-            }
-            set {
-                this.discountFactorField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountFactorSpecified {
-            get {
-                return this.discountFactorFieldSpecified;
-            }
-            set {
-                this.discountFactorFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         public decimal DiscountTotal {
             get {
                 return this.discountTotalField;
@@ -1142,27 +926,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         }
         
         /// <remarks/>
-        public bool ManualHold {
-            get {
-                return this.manualHoldField;
-            }
-            set {
-                this.manualHoldField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ManualHoldSpecified {
-            get {
-                return this.manualHoldFieldSpecified;
-            }
-            set {
-                this.manualHoldFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -1170,27 +933,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal OldSubtotal {
-            get {
-                return this.oldSubtotalField;
-            }
-            set {
-                this.oldSubtotalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OldSubtotalSpecified {
-            get {
-                return this.oldSubtotalFieldSpecified;
-            }
-            set {
-                this.oldSubtotalFieldSpecified = value;
             }
         }
         
@@ -1237,113 +979,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
-        public wsPayment[] Payments {
-            get {
-                return this.paymentsField;
-            }
-            set {
-                this.paymentsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal PreauthTotal {
-            get {
-                return this.preauthTotalField;
-            }
-            set {
-                this.preauthTotalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthTotalSpecified {
-            get {
-                return this.preauthTotalFieldSpecified;
-            }
-            set {
-                this.preauthTotalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime PromiseTime {
-            get {
-                return this.promiseTimeField;
-            }
-            set {
-                this.promiseTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PromiseTimeSpecified {
-            get {
-                return this.promiseTimeFieldSpecified;
-            }
-            set {
-                this.promiseTimeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RealSubtotal {
-            get {
-                return this.realSubtotalField;
-            }
-            set {
-                this.realSubtotalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RealSubtotalSpecified {
-            get {
-                return this.realSubtotalFieldSpecified;
-            }
-            set {
-                this.realSubtotalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RealTaxTotal {
-            get {
-                return this.realTaxTotalField;
-            }
-            set {
-                this.realTaxTotalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RealTaxTotalSpecified {
-            get {
-                return this.realTaxTotalFieldSpecified;
-            }
-            set {
-                this.realTaxTotalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="duration")]
-        public string RemainingTime {
-            get {
-                return this.remainingTimeField;
-            }
-            set {
-                this.remainingTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
         public int RevCenterId {
             get {
                 return this.revCenterIdField;
@@ -1361,60 +996,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
             }
             set {
                 this.revCenterIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public TableArea Section {
-            get {
-                return this.sectionField;
-            }
-            set {
-                this.sectionField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int SectionId {
-            get {
-                return this.sectionIdField;
-            }
-            set {
-                this.sectionIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SectionIdSpecified {
-            get {
-                return this.sectionIdFieldSpecified;
-            }
-            set {
-                this.sectionIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SequenceNum {
-            get {
-                return this.sequenceNumField;
-            }
-            set {
-                this.sequenceNumField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Status {
-            get {
-                return this.statusField;
-            }
-            set {
-                this.statusField = value;
             }
         }
         
@@ -1484,17 +1065,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Table TicketTable {
-            get {
-                return this.ticketTableField;
-            }
-            set {
-                this.ticketTableField = value;
-            }
-        }
-        
-        /// <remarks/>
         public decimal Total {
             get {
                 return this.totalField;
@@ -1512,38 +1082,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
             }
             set {
                 this.totalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName {
-            get {
-                return this.userNameField;
-            }
-            set {
-                this.userNameField = value;
             }
         }
         
@@ -1752,23 +1290,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 
         private wsTrialChoice[] choicesField;
 
-        private int courseGroupIdField;
-
-        private bool courseGroupIdFieldSpecified;
-
-        private int courseIdField;
-
-        private bool courseIdFieldSpecified;
-
-        private int coverIndexField;
-
-        private bool coverIndexFieldSpecified;
-
         private int[] discountIdsField;
-
-        private bool heldManuallyField;
-
-        private bool heldManuallyFieldSpecified;
 
         private int itemIDField;
 
@@ -1803,69 +1325,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         }
 
         /// <remarks/>
-        public int CourseGroupId {
-            get {
-                return this.courseGroupIdField;
-            }
-            set {
-                this.courseGroupIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIdSpecified {
-            get {
-                return this.courseGroupIdFieldSpecified;
-            }
-            set {
-                this.courseGroupIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CourseId {
-            get {
-                return this.courseIdField;
-            }
-            set {
-                this.courseIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseIdSpecified {
-            get {
-                return this.courseIdFieldSpecified;
-            }
-            set {
-                this.courseIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CoverIndex {
-            get {
-                return this.coverIndexField;
-            }
-            set {
-                this.coverIndexField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CoverIndexSpecified {
-            get {
-                return this.coverIndexFieldSpecified;
-            }
-            set {
-                this.coverIndexFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
         public int[] DiscountIds {
@@ -1874,27 +1333,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
             }
             set {
                 this.discountIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool HeldManually {
-            get {
-                return this.heldManuallyField;
-            }
-            set {
-                this.heldManuallyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HeldManuallySpecified {
-            get {
-                return this.heldManuallyFieldSpecified;
-            }
-            set {
-                this.heldManuallyFieldSpecified = value;
             }
         }
 

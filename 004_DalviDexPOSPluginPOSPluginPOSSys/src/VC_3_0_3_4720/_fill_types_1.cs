@@ -8,7 +8,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class AddVoidReasonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -31,7 +30,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetAllReasonsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -48,7 +46,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetPrintersForJobCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -76,10 +73,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
 		
 		private bool itemIDFieldSpecified;
 		
-		private int ordinalField;
-		
-		private bool ordinalFieldSpecified;
-		
 		public int ItemID {
 			get {
 				return this.itemIDField;
@@ -98,35 +91,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
 				this.itemIDFieldSpecified = value;
 			}
 		}
-		
-		public int Ordinal {
-			get {
-				return this.ordinalField;
-			}
-			set {
-				this.ordinalField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool OrdinalSpecified {
-			get {
-				return this.ordinalFieldSpecified;
-			}
-			set {
-				this.ordinalFieldSpecified = value;
-			}
-		}
 	}
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum SectionNameBehavior {
-        Allow,
-        Deny,
-        Force,
-    }
 
 [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
 	[DebuggerStepThrough()]
@@ -134,169 +99,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
 	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
 	[SerializableAttribute()]
 	public class SimpleChoiceSetMember {
-		
-		private int choiceIDField;
-		
-		private bool choiceIDFieldSpecified;
-		
-		private int ordinalField;
-		
-		private bool ordinalFieldSpecified;
-		
-		public int ChoiceID {
-			get {
-				return this.choiceIDField;
-			}
-			set {
-				this.choiceIDField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool ChoiceIDSpecified {
-			get {
-				return this.choiceIDFieldSpecified;
-			}
-			set {
-				this.choiceIDFieldSpecified = value;
-			}
-		}
-		
-		public int Ordinal {
-			get {
-				return this.ordinalField;
-			}
-			set {
-				this.ordinalField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool OrdinalSpecified {
-			get {
-				return this.ordinalFieldSpecified;
-			}
-			set {
-				this.ordinalFieldSpecified = value;
-			}
-		}
 	}
 
-/// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-    public partial class SimpleScreenCategorySetMember {
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private int screenCategoryIDField;
-        
-        private bool screenCategoryIDFieldSpecified;
-        
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int ScreenCategoryID {
-            get {
-                return this.screenCategoryIDField;
-            }
-            set {
-                this.screenCategoryIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCategoryIDSpecified {
-            get {
-                return this.screenCategoryIDFieldSpecified;
-            }
-            set {
-                this.screenCategoryIDFieldSpecified = value;
-            }
-        }
-    }
-
-[XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-	[DebuggerStepThrough()]
-	[DesignerCategoryAttribute("code")]
-	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-	[SerializableAttribute()]
-	public class TimeSliceItemPrototype {
-		
-		private string timeSliceField;
-		
-		private bool timeofDayOnlyField;
-		
-		private bool timeofDayOnlyFieldSpecified;
-		
-		private wsMenuItem theItemField;
-		
-		[XmlElementAttribute(DataType="duration")]
-		public string TimeSlice {
-			get {
-				return this.timeSliceField;
-			}
-			set {
-				this.timeSliceField = value;
-			}
-		}
-		
-		public bool TimeofDayOnly {
-			get {
-				return this.timeofDayOnlyField;
-			}
-			set {
-				this.timeofDayOnlyField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool TimeofDayOnlySpecified {
-			get {
-				return this.timeofDayOnlyFieldSpecified;
-			}
-			set {
-				this.timeofDayOnlyFieldSpecified = value;
-			}
-		}
-		
-		[XmlElementAttribute(IsNullable=true)]
-		public wsMenuItem theItem {
-			get {
-				return this.theItemField;
-			}
-			set {
-				this.theItemField = value;
-			}
-		}
-	}
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class addTableCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -339,7 +143,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getLoggableEventsByRecordedDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -356,7 +159,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getLoggableEventsByTypeAndDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -373,7 +175,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getLoggableEventsByTypeAndRecordedDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -390,7 +191,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getLoggableEventsByTypeIDAndDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -407,7 +207,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getLoggableEventsByTypeIDAndRecordedDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -424,7 +223,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getNoOfPagesForAreaSetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

@@ -1,12 +1,7 @@
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
     public partial class VirtualClient {
-        private StoreExtendedDataCompletedEventHandler A;
         private UnlinkAllItemsFromDiscountCompletedEventHandler current;
-        private GetLicenseFeatureCompletedEventHandler e;
-        private AddCategoryToCategorySetCompletedEventHandler h;
         private getLoggableEventsCompletedEventHandler handler;
-        private getLoggableEventsCompletedEventHandler handler2;
-        private getLoggableEventsCompletedEventHandler handler3;
         private getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler kmj;
         private editTableCompletedEventHandler kmk;
         private addTableCompletedEventHandler kml;
@@ -142,9 +137,5 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         private GetLicenseFeatureCompletedEventHandler kxo;
         private getOpenTicketsByUserIdCompletedEventHandler kym;
         private getOpenTicketsByNameCompletedEventHandler kyn;
-        private UnlinkAllItemsFromDiscountCompletedEventHandler original;
-        private UnlinkAllItemsFromDiscountCompletedEventHandler updated;
-        private AddCategoryToCategorySetCompletedEventHandler w;
-        private AddCategoryToCategorySetCompletedEventHandler x;
     }
 }

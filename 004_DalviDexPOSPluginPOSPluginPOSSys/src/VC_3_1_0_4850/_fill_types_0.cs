@@ -8,91 +8,62 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddAreaToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCardTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCategoryToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemToScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddVoidReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
@@ -102,116 +73,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Address : DataObject {
         
-        private string address1Field;
-        
-        private string address2Field;
-        
-        private string addressTypeField;
-        
-        private string cityField;
-        
-        private int currentIdField;
-        
-        private bool currentIdFieldSpecified;
-        
         private string idField;
         
-        private bool isActiveField;
-        
-        private bool isActiveFieldSpecified;
-        
-        private bool isChangedField;
-        
-        private bool isChangedFieldSpecified;
-        
-        private bool isDeletedField;
-        
-        private bool isDeletedFieldSpecified;
-        
-        private bool isNewField;
-        
-        private bool isNewFieldSpecified;
-        
         private string nameField;
-        
-        private string noteField;
-        
-        private int originalIdField;
-        
-        private bool originalIdFieldSpecified;
-        
-        private int personIDField;
-        
-        private bool personIDFieldSpecified;
-        
-        private string phoneField;
-        
-        private string postalCodeField;
-        
-        private string stateField;
-        
-        private int supercededByIdField;
-        
-        private bool supercededByIdFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address1 {
-            get {
-                return this.address1Field;
-            }
-            set {
-                this.address1Field = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address2 {
-            get {
-                return this.address2Field;
-            }
-            set {
-                this.address2Field = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AddressType {
-            get {
-                return this.addressTypeField;
-            }
-            set {
-                this.addressTypeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string City {
-            get {
-                return this.cityField;
-            }
-            set {
-                this.cityField = value;
-            }
-        }
-        
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
@@ -223,82 +87,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
         }
         
-        public bool IsActive {
-            get {
-                return this.isActiveField;
-            }
-            set {
-                this.isActiveField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsActiveSpecified {
-            get {
-                return this.isActiveFieldSpecified;
-            }
-            set {
-                this.isActiveFieldSpecified = value;
-            }
-        }
-        
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-        
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-        
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -306,103 +94,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Note {
-            get {
-                return this.noteField;
-            }
-            set {
-                this.noteField = value;
-            }
-        }
-        
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-        
-        public int PersonID {
-            get {
-                return this.personIDField;
-            }
-            set {
-                this.personIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIDSpecified {
-            get {
-                return this.personIDFieldSpecified;
-            }
-            set {
-                this.personIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PostalCode {
-            get {
-                return this.postalCodeField;
-            }
-            set {
-                this.postalCodeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string State {
-            get {
-                return this.stateField;
-            }
-            set {
-                this.stateField = value;
-            }
-        }
-        
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
             }
         }
     }
@@ -439,13 +130,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AssociateCustomerTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -470,7 +158,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         Other,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ChangePinLengthCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks />
@@ -482,25 +169,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         MinMax
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearFreshSheetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CloseTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithNoTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CompareTimeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -527,22 +207,16 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         All
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeactivateCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
@@ -556,129 +230,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         
         private bool activeFieldSpecified;
         
-        private decimal amountDeltaField;
-        
-        private bool amountDeltaFieldSpecified;
-        
-        private bool appliesOnFridayField;
-        
-        private bool appliesOnFridayFieldSpecified;
-        
-        private bool appliesOnMondayField;
-        
-        private bool appliesOnMondayFieldSpecified;
-        
-        private bool appliesOnSaturdayField;
-        
-        private bool appliesOnSaturdayFieldSpecified;
-        
-        private bool appliesOnSundayField;
-        
-        private bool appliesOnSundayFieldSpecified;
-        
-        private bool appliesOnThursdayField;
-        
-        private bool appliesOnThursdayFieldSpecified;
-        
-        private bool appliesOnTuesdayField;
-        
-        private bool appliesOnTuesdayFieldSpecified;
-        
-        private bool appliesOnWednesdayField;
-        
-        private bool appliesOnWednesdayFieldSpecified;
-        
-        private bool appliesToItemsField;
-        
-        private bool appliesToItemsFieldSpecified;
-        
-        private bool appliesToTicketsField;
-        
-        private bool appliesToTicketsFieldSpecified;
-        
-        private bool autoApplyField;
-        
-        private bool autoApplyFieldSpecified;
-        
         private string descriptionField;
         
-        private bool doNotRecalculateField;
-        
-        private bool doNotRecalculateFieldSpecified;
-        
-        private System.DateTime endDateField;
-        
-        private bool endDateFieldSpecified;
-        
-        private System.DateTime endTimeField;
-        
-        private bool endTimeFieldSpecified;
-        
-        private decimal forceAmountField;
-        
-        private bool forceAmountFieldSpecified;
-        
-        private string instanceIDField;
-        
-        private bool isAmountDeltaField;
-        
-        private bool isAmountDeltaFieldSpecified;
-        
-        private bool isForceAmountField;
-        
-        private bool isForceAmountFieldSpecified;
-        
-        private bool isPercentField;
-        
-        private bool isPercentFieldSpecified;
-        
-        private bool isProRatedInstanceField;
-        
-        private bool isProRatedInstanceFieldSpecified;
-        
-        private bool mustGiveReasonField;
-        
-        private bool mustGiveReasonFieldSpecified;
-        
         private string nameField;
-        
-        private bool notOnPriceChangingChoicesField;
-        
-        private bool notOnPriceChangingChoicesFieldSpecified;
-        
-        private bool openDiscountField;
-        
-        private bool openDiscountFieldSpecified;
-
-        private string parentInstanceIdField;
-        
-        private decimal percentField;
-        
-        private bool percentFieldSpecified;
-        
-        private string reasonField;
-        
-        private bool reasonIsNumericField;
-        
-        private bool reasonIsNumericFieldSpecified;
-        
-        private System.DateTime startDateField;
-        
-        private bool startDateFieldSpecified;
-        
-        private System.DateTime startTimeField;
-        
-        private bool startTimeFieldSpecified;
-        
-        private string typeIDField;
-        
-        private bool useItemFilterField;
-        
-        private bool useItemFilterFieldSpecified;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
         
         private decimal valueField;
         
@@ -703,215 +257,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
         }
         
-        public decimal AmountDelta {
-            get {
-                return this.amountDeltaField;
-            }
-            set {
-                this.amountDeltaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AmountDeltaSpecified {
-            get {
-                return this.amountDeltaFieldSpecified;
-            }
-            set {
-                this.amountDeltaFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesOnFriday {
-            get {
-                return this.appliesOnFridayField;
-            }
-            set {
-                this.appliesOnFridayField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesOnFridaySpecified {
-            get {
-                return this.appliesOnFridayFieldSpecified;
-            }
-            set {
-                this.appliesOnFridayFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesOnMonday {
-            get {
-                return this.appliesOnMondayField;
-            }
-            set {
-                this.appliesOnMondayField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesOnMondaySpecified {
-            get {
-                return this.appliesOnMondayFieldSpecified;
-            }
-            set {
-                this.appliesOnMondayFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesOnSaturday {
-            get {
-                return this.appliesOnSaturdayField;
-            }
-            set {
-                this.appliesOnSaturdayField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesOnSaturdaySpecified {
-            get {
-                return this.appliesOnSaturdayFieldSpecified;
-            }
-            set {
-                this.appliesOnSaturdayFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesOnSunday {
-            get {
-                return this.appliesOnSundayField;
-            }
-            set {
-                this.appliesOnSundayField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesOnSundaySpecified {
-            get {
-                return this.appliesOnSundayFieldSpecified;
-            }
-            set {
-                this.appliesOnSundayFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesOnThursday {
-            get {
-                return this.appliesOnThursdayField;
-            }
-            set {
-                this.appliesOnThursdayField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesOnThursdaySpecified {
-            get {
-                return this.appliesOnThursdayFieldSpecified;
-            }
-            set {
-                this.appliesOnThursdayFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesOnTuesday {
-            get {
-                return this.appliesOnTuesdayField;
-            }
-            set {
-                this.appliesOnTuesdayField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesOnTuesdaySpecified {
-            get {
-                return this.appliesOnTuesdayFieldSpecified;
-            }
-            set {
-                this.appliesOnTuesdayFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesOnWednesday {
-            get {
-                return this.appliesOnWednesdayField;
-            }
-            set {
-                this.appliesOnWednesdayField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesOnWednesdaySpecified {
-            get {
-                return this.appliesOnWednesdayFieldSpecified;
-            }
-            set {
-                this.appliesOnWednesdayFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesToItems {
-            get {
-                return this.appliesToItemsField;
-            }
-            set {
-                this.appliesToItemsField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesToItemsSpecified {
-            get {
-                return this.appliesToItemsFieldSpecified;
-            }
-            set {
-                this.appliesToItemsFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesToTickets {
-            get {
-                return this.appliesToTicketsField;
-            }
-            set {
-                this.appliesToTicketsField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesToTicketsSpecified {
-            get {
-                return this.appliesToTicketsFieldSpecified;
-            }
-            set {
-                this.appliesToTicketsFieldSpecified = value;
-            }
-        }
-        
-        public bool AutoApply {
-            get {
-                return this.autoApplyField;
-            }
-            set {
-                this.autoApplyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutoApplySpecified {
-            get {
-                return this.autoApplyFieldSpecified;
-            }
-            set {
-                this.autoApplyFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -922,187 +267,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
         }
         
-        public bool DoNotRecalculate {
-            get {
-                return this.doNotRecalculateField;
-            }
-            set {
-                this.doNotRecalculateField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DoNotRecalculateSpecified {
-            get {
-                return this.doNotRecalculateFieldSpecified;
-            }
-            set {
-                this.doNotRecalculateFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime EndDate {
-            get {
-                return this.endDateField;
-            }
-            set {
-                this.endDateField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified {
-            get {
-                return this.endDateFieldSpecified;
-            }
-            set {
-                this.endDateFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime EndTime {
-            get {
-                return this.endTimeField;
-            }
-            set {
-                this.endTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndTimeSpecified {
-            get {
-                return this.endTimeFieldSpecified;
-            }
-            set {
-                this.endTimeFieldSpecified = value;
-            }
-        }
-        
-        public decimal ForceAmount {
-            get {
-                return this.forceAmountField;
-            }
-            set {
-                this.forceAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ForceAmountSpecified {
-            get {
-                return this.forceAmountFieldSpecified;
-            }
-            set {
-                this.forceAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string InstanceID {
-            get {
-                return this.instanceIDField;
-            }
-            set {
-                this.instanceIDField = value;
-            }
-        }
-        
-        public bool IsAmountDelta {
-            get {
-                return this.isAmountDeltaField;
-            }
-            set {
-                this.isAmountDeltaField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAmountDeltaSpecified {
-            get {
-                return this.isAmountDeltaFieldSpecified;
-            }
-            set {
-                this.isAmountDeltaFieldSpecified = value;
-            }
-        }
-        
-        public bool IsForceAmount {
-            get {
-                return this.isForceAmountField;
-            }
-            set {
-                this.isForceAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsForceAmountSpecified {
-            get {
-                return this.isForceAmountFieldSpecified;
-            }
-            set {
-                this.isForceAmountFieldSpecified = value;
-            }
-        }
-        
-        public bool IsPercent {
-            get {
-                return this.isPercentField;
-            }
-            set {
-                this.isPercentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsPercentSpecified {
-            get {
-                return this.isPercentFieldSpecified;
-            }
-            set {
-                this.isPercentFieldSpecified = value;
-            }
-        }
-        
-        public bool IsProRatedInstance {
-            get {
-                return this.isProRatedInstanceField;
-            }
-            set {
-                this.isProRatedInstanceField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsProRatedInstanceSpecified {
-            get {
-                return this.isProRatedInstanceFieldSpecified;
-            }
-            set {
-                this.isProRatedInstanceFieldSpecified = value;
-            }
-        }
-        
-        public bool MustGiveReason {
-            get {
-                return this.mustGiveReasonField;
-            }
-            set {
-                this.mustGiveReasonField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MustGiveReasonSpecified {
-            get {
-                return this.mustGiveReasonFieldSpecified;
-            }
-            set {
-                this.mustGiveReasonFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -1110,188 +274,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        public bool NotOnPriceChangingChoices {
-            get {
-                return this.notOnPriceChangingChoicesField;
-            }
-            set {
-                this.notOnPriceChangingChoicesField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NotOnPriceChangingChoicesSpecified {
-            get {
-                return this.notOnPriceChangingChoicesFieldSpecified;
-            }
-            set {
-                this.notOnPriceChangingChoicesFieldSpecified = value;
-            }
-        }
-        
-        public bool OpenDiscount {
-            get {
-                return this.openDiscountField;
-            }
-            set {
-                this.openDiscountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OpenDiscountSpecified {
-            get {
-                return this.openDiscountFieldSpecified;
-            }
-            set {
-                this.openDiscountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ParentInstanceId {
-            get {
-                return this.parentInstanceIdField;
-            }
-            set {
-                this.parentInstanceIdField = value;
-            }
-        }
-        
-        public decimal Percent {
-            get {
-                return this.percentField;
-            }
-            set {
-                this.percentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PercentSpecified {
-            get {
-                return this.percentFieldSpecified;
-            }
-            set {
-                this.percentFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Reason {
-            get {
-                return this.reasonField;
-            }
-            set {
-                this.reasonField = value;
-            }
-        }
-        
-        public bool ReasonIsNumeric {
-            get {
-                return this.reasonIsNumericField;
-            }
-            set {
-                this.reasonIsNumericField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ReasonIsNumericSpecified {
-            get {
-                return this.reasonIsNumericFieldSpecified;
-            }
-            set {
-                this.reasonIsNumericFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime StartDate {
-            get {
-                return this.startDateField;
-            }
-            set {
-                this.startDateField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified {
-            get {
-                return this.startDateFieldSpecified;
-            }
-            set {
-                this.startDateFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime StartTime {
-            get {
-                return this.startTimeField;
-            }
-            set {
-                this.startTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartTimeSpecified {
-            get {
-                return this.startTimeFieldSpecified;
-            }
-            set {
-                this.startTimeFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TypeID {
-            get {
-                return this.typeIDField;
-            }
-            set {
-                this.typeIDField = value;
-            }
-        }
-        
-        public bool UseItemFilter {
-            get {
-                return this.useItemFilterField;
-            }
-            set {
-                this.useItemFilterField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UseItemFilterSpecified {
-            get {
-                return this.useItemFilterFieldSpecified;
-            }
-            set {
-                this.useItemFilterFieldSpecified = value;
-            }
-        }
-        
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
             }
         }
         
@@ -1347,73 +329,50 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDWPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditItemGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTableAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditVoidReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EndOfDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EnsureUniqueOrdinalForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
@@ -1422,444 +381,236 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class ExtendedData : DataObject {
-        
-        private string addinKeyField;
-        
-        private byte[] binaryDataField;
-        
-        private string objectKeyField;
-        
-        private string stringDataField;
-        
-        private string stringKeyField;
-
-        private System.DateTime updatedField;
-
-        private bool updatedFieldSpecified;
-        
-        private System.Xml.XmlElement xmlDataField;
-        
-        public string addinKey {
-            get {
-                return this.addinKeyField;
-            }
-            set {
-                this.addinKeyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] binaryData {
-            get {
-                return this.binaryDataField;
-            }
-            set {
-                this.binaryDataField = value;
-            }
-        }
-        
-        public string objectKey {
-            get {
-                return this.objectKeyField;
-            }
-            set {
-                this.objectKeyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string stringData {
-            get {
-                return this.stringDataField;
-            }
-            set {
-                this.stringDataField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string stringKey {
-            get {
-                return this.stringKeyField;
-            }
-            set {
-                this.stringKeyField = value;
-            }
-        }
-        
-        public System.DateTime updated {
-            get {
-                return this.updatedField;
-            }
-            set {
-                this.updatedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool updatedSpecified {
-            get {
-                return this.updatedFieldSpecified;
-            }
-            set {
-                this.updatedFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Xml.XmlElement xmlData {
-            get {
-                return this.xmlDataField;
-            }
-            set {
-                this.xmlDataField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FinalizeTipCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FindCustomersByAnyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoiceCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoicesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveChoiceSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllAreaSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoiceSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoicesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCourseGroupsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCoursesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllItemGroupsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsInCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllLookUpCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuforScreenCateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintJobsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReasonsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReportsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueCentersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueClassesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTaxesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTenderTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAreaSetContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsforAllQueuesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsinQueueCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCashReconciliationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCategoriesForCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForCatRSCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetClockedInUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCourseGroupsForCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCoursesInCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCurrentCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerFavoritesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomersByEmailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDSForReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataProviderListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDatabaseConnectionInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountSetContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetEmployeesClockedInCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialAutoGratuitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialGrossSalesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialOverviewCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTaxesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTenderTypeListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTransactionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFreshSheetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetHTMLFromFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobIDForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsInAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemsForCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetNewCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPGForDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPublicKeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReceiptsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentMenuItemsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentTicketsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRevClassesForTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSecurityTemplateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSingleMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSingleReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTableAreasCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTablesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTaxesForRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTenderTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTicketMenuItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTimeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserJobNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserTicketListForDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersClockedInCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersForJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetVersionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetWorkShiftsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1868,52 +619,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [System.Serializable()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class Gratuity : DataObject {
-        
-        private decimal amountField;
-        
-        private bool amountFieldSpecified;
-        
-        private decimal percentField;
-        
-        private bool percentFieldSpecified;
-        
-        public decimal Amount {
-            get {
-                return this.amountField;
-            }
-            set {
-                this.amountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AmountSpecified {
-            get {
-                return this.amountFieldSpecified;
-            }
-            set {
-                this.amountFieldSpecified = value;
-            }
-        }
-        
-        public decimal Percent {
-            get {
-                return this.percentField;
-            }
-            set {
-                this.percentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PercentSpecified {
-            get {
-                return this.percentFieldSpecified;
-            }
-            set {
-                this.percentFieldSpecified = value;
-            }
-        }
     }
 
 [System.SerializableAttribute()]
@@ -1923,40 +628,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class ItemGroup : DataObject {
         
-        private int courseGroupIDField;
-
-        private bool courseGroupIDFieldSpecified;
-
         private string descriptionField;
 
-        private decimal dollarAmountField;
-
-        private bool dollarAmountFieldSpecified;
-
         private string idField;
-
-        private int preferredCourseIDField;
-
-        private bool preferredCourseIDFieldSpecified;
-
-        public int CourseGroupID {
-            get {
-                return this.courseGroupIDField;
-            }
-            set {
-                this.courseGroupIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIDSpecified {
-            get {
-                return this.courseGroupIDFieldSpecified;
-            }
-            set {
-                this.courseGroupIDFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
@@ -1965,25 +639,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
             set {
                 this.descriptionField = value;
-            }
-        }
-
-        public decimal DollarAmount {
-            get {
-                return this.dollarAmountField;
-            }
-            set {
-                this.dollarAmountField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DollarAmountSpecified {
-            get {
-                return this.dollarAmountFieldSpecified;
-            }
-            set {
-                this.dollarAmountFieldSpecified = value;
             }
         }
 
@@ -1996,25 +651,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
                 this.idField = value;
             }
         }
-
-        public int PreferredCourseID {
-            get {
-                return this.preferredCourseIDField;
-            }
-            set {
-                this.preferredCourseIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreferredCourseIDSpecified {
-            get {
-                return this.preferredCourseIDFieldSpecified;
-            }
-            set {
-                this.preferredCourseIDFieldSpecified = value;
-            }
-        }
     }
 
 /// <summary>
@@ -2024,87 +660,54 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [Serializable, XmlType(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware"), DesignerCategory("code"), GeneratedCode("System.Xml", "2.0.50727.4927"), DebuggerStepThrough]
     public class KeyPair : DataObject
     {
-        /// <summary>
-        /// Element names come from the member names, so renaming theKey or theValue changes the XML
-        /// and breaks exchange with the service.
-        /// </summary>
-        [XmlElement(IsNullable = true)]
-        public string theKey { get; set; }
-
-        [XmlElement(IsNullable = true)]
-        public string theValue { get; set; }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LicenseHasFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceCategoryToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceSetToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkCourseToCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemGroupToCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemGroupToCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPriceGroupToDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPrinterToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPrinterToJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkScreenCatToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkSecSettingToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkSubChoiceCategoryToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTableAreaToRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTaxToMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTaxToRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <summary>
@@ -2114,36 +717,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [Serializable, XmlType(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware"), DesignerCategory("code"), GeneratedCode("System.Xml", "2.0.50727.4927"), DebuggerStepThrough]
     public class LoggableEventDefinition : DataObject
     {
-        [XmlElement(IsNullable = true)]
-        public string CanonicalName { get; set; }
-
-        [XmlElement(IsNullable = true)]
-        public string DisplayName { get; set; }
 
         public int ID { get; set; }
 
         [XmlIgnore]
         public bool IDSpecified { get; set; }
-
-        public bool LoggingEnabled { get; set; }
-
-        [XmlIgnore]
-        public bool LoggingEnabledSpecified { get; set; }
-
-        /// <summary>
-        /// Decimal number of hours, so fractional values such as 0.5 for thirty minutes are
-        /// representable. Sent only when RetentionTimeHoursSpecified is true.
-        /// </summary>
-        public decimal RetentionTimeHours { get; set; }
-
-        [XmlIgnore]
-        public bool RetentionTimeHoursSpecified { get; set; }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LogoutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -2156,10 +738,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         Discount,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakeGuestCheckForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakeTransactionReceiptForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -2170,77 +750,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class MemberOffer: DataObject {
         
-        private bool acceptedField;
-        
-        private bool acceptedFieldSpecified;
-        
-        private int customerMembershipIdField;
-        
-        private bool customerMembershipIdFieldSpecified;
-        
         private Discount discountField;
-        
-        private int discountIDField;
-        
-        private bool discountIDFieldSpecified;
-        
-        private int offerInstanceIdField;
-        
-        private bool offerInstanceIdFieldSpecified;
-        
-        private decimal pointCostField;
-        
-        private bool pointCostFieldSpecified;
-        
-        private string promotionNameField;
-        
-        private string providerGuidField;
-        
-        private string providerNameField;
-        
-        private string referenceIDField;
-        
-        /// <remarks/>
-        public bool Accepted {
-            get {
-                return this.acceptedField;
-            }
-            set {
-                this.acceptedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AcceptedSpecified {
-            get {
-                return this.acceptedFieldSpecified;
-            }
-            set {
-                this.acceptedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int CustomerMembershipId {
-            get {
-                return this.customerMembershipIdField;
-            }
-            set {
-                this.customerMembershipIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerMembershipIdSpecified {
-            get {
-                return this.customerMembershipIdFieldSpecified;
-            }
-            set {
-                this.customerMembershipIdFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2252,112 +762,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
                 this.discountField = value;
             }
         }
-        
-        /// <remarks/>
-        public int DiscountID {
-            get {
-                return this.discountIDField;
-            }
-            set {
-                this.discountIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountIDSpecified {
-            get {
-                return this.discountIDFieldSpecified;
-            }
-            set {
-                this.discountIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int OfferInstanceId {
-            get {
-                return this.offerInstanceIdField;
-            }
-            set {
-                this.offerInstanceIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OfferInstanceIdSpecified {
-            get {
-                return this.offerInstanceIdFieldSpecified;
-            }
-            set {
-                this.offerInstanceIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal PointCost {
-            get {
-                return this.pointCostField;
-            }
-            set {
-                this.pointCostField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PointCostSpecified {
-            get {
-                return this.pointCostFieldSpecified;
-            }
-            set {
-                this.pointCostFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PromotionName {
-            get {
-                return this.promotionNameField;
-            }
-            set {
-                this.promotionNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string ProviderGuid {
-            get {
-                return this.providerGuidField;
-            }
-            set {
-                this.providerGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ReferenceID {
-            get {
-                return this.referenceIDField;
-            }
-            set {
-                this.referenceIDField = value;
-            }
-        }
     }
 
 /// <summary>
@@ -2367,54 +771,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [Serializable, XmlType(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware"), DesignerCategory("code"), GeneratedCode("System.Xml", "2.0.50727.4927"), DebuggerStepThrough]
     public class Message : DataObject
     {
-        public int FromID { get; set; }
-
-        [XmlIgnore]
-        public bool FromIDSpecified { get; set; }
-
-        public bool HasBeenRead { get; set; }
-
-        [XmlIgnore]
-        public bool HasBeenReadSpecified { get; set; }
 
         [XmlElement(IsNullable = true)]
         public string ID { get; set; }
 
-        public int MessageCoreID { get; set; }
-
-        [XmlIgnore]
-        public bool MessageCoreIDSpecified { get; set; }
-
         [XmlElement(IsNullable = true)]
         public string Text { get; set; }
-
-        /// <summary>
-        /// DateTime is a value type, so it is sent only when TimeSentSpecified is true. An unset
-        /// value would otherwise go out as DateTime.MinValue.
-        /// </summary>
-        public DateTime TimeSent { get; set; }
-
-        [XmlIgnore]
-        public bool TimeSentSpecified { get; set; }
-
-        /// <summary>
-        /// Holds all recipients in one string, not an array, so any list format is up to the
-        /// service.
-        /// </summary>
-        [XmlElement(IsNullable = true)]
-        public string ToIDs { get; set; }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageDeleteForAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageReadCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageUnreadForAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void NotifyPrintJobHandledCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -2438,74 +808,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         
         private bool activeFieldSpecified;
         
-        private System.DateTime anniversaryField;
-        
-        private bool anniversaryFieldSpecified;
-        
-        private System.DateTime birthdayField;
-        
-        private bool birthdayFieldSpecified;
-        
-        private string callerIDField;
-        
-        private int currentIdField;
-        
-        private bool currentIdFieldSpecified;
-        
-        private System.DateTime dateAddedField;
-        
-        private bool dateAddedFieldSpecified;
-        
-        private System.DateTime dateEditedField;
-        
-        private bool dateEditedFieldSpecified;
-        
-        private int editedByUserIdField;
-        
-        private bool editedByUserIdFieldSpecified;
-        
-        private string editedByUserNameField;
-        
-        private string emailField;
-        
-        private string email2Field;
-        
-        private string fNameField;
-
         private string idField;
         
-        private bool isChangedField;
-        
-        private bool isChangedFieldSpecified;
-        
-        private bool isDeletedField;
-        
-        private bool isDeletedFieldSpecified;
-        
-        private bool isNewField;
-        
-        private bool isNewFieldSpecified;
-        
-        private string lNameField;
-        
-        private string membershipCardInfoField;
-        
-        private string membershipIDField;
-        
-        private string notesField;
-        
-        private int originalIdField;
-        
-        private bool originalIdFieldSpecified;
-        
-        private string phoneField;
-        
-        private int supercededByIdField;
-        
-        private bool supercededByIdFieldSpecified;
-        
-        private Address[] theAddressesField;
-
         public bool Active {
             get {
                 return this.activeField;
@@ -2525,170 +829,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
         }
         
-        public System.DateTime Anniversary {
-            get {
-                return this.anniversaryField;
-            }
-            set {
-                this.anniversaryField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AnniversarySpecified {
-            get {
-                return this.anniversaryFieldSpecified;
-            }
-            set {
-                this.anniversaryFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime Birthday {
-            get {
-                return this.birthdayField;
-            }
-            set {
-                this.birthdayField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BirthdaySpecified {
-            get {
-                return this.birthdayFieldSpecified;
-            }
-            set {
-                this.birthdayFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CallerID {
-            get {
-                return this.callerIDField;
-            }
-            set {
-                this.callerIDField = value;
-            }
-        }
-        
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime DateAdded {
-            get {
-                return this.dateAddedField;
-            }
-            set {
-                this.dateAddedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateAddedSpecified {
-            get {
-                return this.dateAddedFieldSpecified;
-            }
-            set {
-                this.dateAddedFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime DateEdited {
-            get {
-                return this.dateEditedField;
-            }
-            set {
-                this.dateEditedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateEditedSpecified {
-            get {
-                return this.dateEditedFieldSpecified;
-            }
-            set {
-                this.dateEditedFieldSpecified = value;
-            }
-        }
-        
-        public int EditedByUserId {
-            get {
-                return this.editedByUserIdField;
-            }
-            set {
-                this.editedByUserIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditedByUserIdSpecified {
-            get {
-                return this.editedByUserIdFieldSpecified;
-            }
-            set {
-                this.editedByUserIdFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EditedByUserName {
-            get {
-                return this.editedByUserNameField;
-            }
-            set {
-                this.editedByUserNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Email {
-            get {
-                return this.emailField;
-            }
-            set {
-                this.emailField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Email2 {
-            get {
-                return this.email2Field;
-            }
-            set {
-                this.email2Field = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string FName {
-            get {
-                return this.fNameField;
-            }
-            set {
-                this.fNameField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -2696,161 +836,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-        
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-        
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LName {
-            get {
-                return this.lNameField;
-            }
-            set {
-                this.lNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MembershipCardInfo {
-            get {
-                return this.membershipCardInfoField;
-            }
-            set {
-                this.membershipCardInfoField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MembershipID {
-            get {
-                return this.membershipIDField;
-            }
-            set {
-                this.membershipIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Notes {
-            get {
-                return this.notesField;
-            }
-            set {
-                this.notesField = value;
-            }
-        }
-        
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-        
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public Address[] theAddresses {
-            get {
-                return this.theAddressesField;
-            }
-            set {
-                this.theAddressesField = value;
             }
         }
     }
@@ -2866,25 +851,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         GroupNameHeavyLine,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReadMsgAndKeepCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReleaseHeldItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReleaseHeldItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RemoveAllScreenCatFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReopenClosedTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReorderJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RequestHandlePrintJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -2895,41 +873,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         
         private string descriptionField;
 
-        private string exportIDField;
-
-        private int favoritesCountField;
-
-        private bool favoritesCountFieldSpecified;
-
         private string idField;
-
-        private bool includeInGratuityCalculationsField;
-
-        private bool includeInGratuityCalculationsFieldSpecified;
 
         private bool isGiftCardField;
 
         private bool isGiftCardFieldSpecified;
 
-        private bool isIncludedInFavoritesField;
-
-        private bool isIncludedInFavoritesFieldSpecified;
-
         private bool isLiquorField;
 
         private bool isLiquorFieldSpecified;
-
-        private bool isNonSalesField;
-
-        private bool isNonSalesFieldSpecified;
-
-        private bool isTipOutField;
-
-        private bool isTipOutFieldSpecified;
-
-        private decimal tipOutPercentField;
-
-        private bool tipOutPercentFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2944,65 +896,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int FavoritesCount {
-            get {
-                return this.favoritesCountField;
-            }
-            set {
-                this.favoritesCountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FavoritesCountSpecified {
-            get {
-                return this.favoritesCountFieldSpecified;
-            }
-            set {
-                this.favoritesCountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IncludeInGratuityCalculations {
-            get {
-                return this.includeInGratuityCalculationsField;
-            }
-            set {
-                this.includeInGratuityCalculationsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IncludeInGratuityCalculationsSpecified {
-            get {
-                return this.includeInGratuityCalculationsFieldSpecified;
-            }
-            set {
-                this.includeInGratuityCalculationsFieldSpecified = value;
             }
         }
 
@@ -3028,27 +927,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         }
 
         /// <remarks/>
-        public bool IsIncludedInFavorites {
-            get {
-                return this.isIncludedInFavoritesField;
-            }
-            set {
-                this.isIncludedInFavoritesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsIncludedInFavoritesSpecified {
-            get {
-                return this.isIncludedInFavoritesFieldSpecified;
-            }
-            set {
-                this.isIncludedInFavoritesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         public bool IsLiquor {
             get {
                 return this.isLiquorField;
@@ -3068,69 +946,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
                 this.isLiquorFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public bool IsNonSales {
-            get {
-                return this.isNonSalesField;
-            }
-            set {
-                this.isNonSalesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNonSalesSpecified {
-            get {
-                return this.isNonSalesFieldSpecified;
-            }
-            set {
-                this.isNonSalesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsTipOut {
-            get {
-                return this.isTipOutField;
-            }
-            set {
-                this.isTipOutField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsTipOutSpecified {
-            get {
-                return this.isTipOutFieldSpecified;
-            }
-            set {
-                this.isTipOutFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal TipOutPercent {
-            get {
-                return this.tipOutPercentField;
-            }
-            set {
-                this.tipOutPercentField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TipOutPercentSpecified {
-            get {
-                return this.tipOutPercentFieldSpecified;
-            }
-            set {
-                this.tipOutPercentFieldSpecified = value;
-            }
-        }
     }
 
 /// <summary>
@@ -3143,16 +958,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 
         [XmlIgnore]
         public bool IDSpecified { get; set; }
-
-        /// <summary>
-        /// XmlArray with IsNullable: a null array is written as a nil element, and an empty array
-        /// as an empty element with no children. Readers may get either.
-        /// </summary>
-        [XmlArray(IsNullable = true)]
-        public SecurityTemplateInstance[] Instances { get; set; }
-
-        [XmlElement(IsNullable = true)]
-        public string UserPin { get; set; }
     }
 
 [System.Serializable()]
@@ -3161,45 +966,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplate : DataObject {
-        private SecurityTemplateInstance[] instancesField;
-        private int templateIDField;
-        private bool templateIDFieldSpecified;
-        private string templateNameField;
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SecurityTemplateInstance[] Instances {
-            get {
-                return this.instancesField;
-            }
-            set {
-                this.instancesField = value;
-            }
-        }
-        public int TemplateID {
-            get {
-                return this.templateIDField;
-            }
-            set {
-                this.templateIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateIDSpecified {
-            get {
-                return this.templateIDFieldSpecified;
-            }
-            set {
-                this.templateIDFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TemplateName {
-            get {
-                return this.templateNameField;
-            }
-            set {
-                this.templateNameField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -3208,33 +974,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplateInstance : DataObject {
-        private bool allowNoPINField;
-        private bool allowNoPINFieldSpecified;
         private string descriptionField;
-        private string displayNameField;
-        private bool isManagementField;
-        private bool isManagementFieldSpecified;
-        private int templateActionField;
-        private bool templateActionFieldSpecified;
-        private string unbrandedNameField;
-        private string xmlNameField;
-        public bool AllowNoPIN {
-            get {
-                return this.allowNoPINField;
-            }
-            set {
-                this.allowNoPINField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowNoPINSpecified {
-            get {
-                return this.allowNoPINFieldSpecified;
-            }
-            set {
-                this.allowNoPINFieldSpecified = value;
-            }
-        }
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -3244,70 +984,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
                 this.descriptionField = value;
             }
         }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
-        public bool IsManagement {
-            get {
-                return this.isManagementField;
-            }
-            set {
-                this.isManagementField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsManagementSpecified {
-            get {
-                return this.isManagementFieldSpecified;
-            }
-            set {
-                this.isManagementFieldSpecified = value;
-            }
-        }
-        public int TemplateAction {
-            get {
-                return this.templateActionField;
-            }
-            set {
-                this.templateActionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateActionSpecified {
-            get {
-                return this.templateActionFieldSpecified;
-            }
-            set {
-                this.templateActionFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UnbrandedName {
-            get {
-                return this.unbrandedNameField;
-            }
-            set {
-                this.unbrandedNameField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string XmlName {
-            get {
-                return this.xmlNameField;
-            }
-            set {
-                this.xmlNameField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void SendMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
@@ -3316,150 +994,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class Shift : DataObject {
-        private decimal cCTipsField;
-        
-        private bool cCTipsFieldSpecified;
-        
-        private decimal cashTipsField;
-        
-        private bool cashTipsFieldSpecified;
-        
-        private decimal cumulativeHoursField;
-        
-        private bool cumulativeHoursFieldSpecified;
-        
-        private System.DateTime endDateField;
-        
-        private bool endDateFieldSpecified;
-        
-        private decimal hoursField;
-        
-        private bool hoursFieldSpecified;
         
         private string idField;
-        
-        private string jobIDField;
-        
-        private decimal oTHoursField;
-        
-        private bool oTHoursFieldSpecified;
-        
-        private decimal overtimeRateField;
-        
-        private bool overtimeRateFieldSpecified;
-        
-        private decimal payField;
-        
-        private bool payFieldSpecified;
-        
-        private decimal payRateField;
-        
-        private bool payRateFieldSpecified;
-        
-        private System.DateTime startDateField;
-        
-        private bool startDateFieldSpecified;
-        
-        private string userIDField;
-        
-        private int editingUserIDField;
-        
-        private bool editingUserIDFieldSpecified;
-        
-        public decimal CCTips {
-            get {
-                return this.cCTipsField;
-            }
-            set {
-                this.cCTipsField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CCTipsSpecified {
-            get {
-                return this.cCTipsFieldSpecified;
-            }
-            set {
-                this.cCTipsFieldSpecified = value;
-            }
-        }
-        
-        public decimal CashTips {
-            get {
-                return this.cashTipsField;
-            }
-            set {
-                this.cashTipsField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashTipsSpecified {
-            get {
-                return this.cashTipsFieldSpecified;
-            }
-            set {
-                this.cashTipsFieldSpecified = value;
-            }
-        }
-        
-        public decimal CumulativeHours {
-            get {
-                return this.cumulativeHoursField;
-            }
-            set {
-                this.cumulativeHoursField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CumulativeHoursSpecified {
-            get {
-                return this.cumulativeHoursFieldSpecified;
-            }
-            set {
-                this.cumulativeHoursFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime EndDate {
-            get {
-                return this.endDateField;
-            }
-            set {
-                this.endDateField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified {
-            get {
-                return this.endDateFieldSpecified;
-            }
-            set {
-                this.endDateFieldSpecified = value;
-            }
-        }
-        
-        public decimal Hours {
-            get {
-                return this.hoursField;
-            }
-            set {
-                this.hoursField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HoursSpecified {
-            get {
-                return this.hoursFieldSpecified;
-            }
-            set {
-                this.hoursFieldSpecified = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
@@ -3468,140 +1004,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-        
-        public decimal OTHours {
-            get {
-                return this.oTHoursField;
-            }
-            set {
-                this.oTHoursField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OTHoursSpecified {
-            get {
-                return this.oTHoursFieldSpecified;
-            }
-            set {
-                this.oTHoursFieldSpecified = value;
-            }
-        }
-        
-        public decimal OvertimeRate {
-            get {
-                return this.overtimeRateField;
-            }
-            set {
-                this.overtimeRateField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OvertimeRateSpecified {
-            get {
-                return this.overtimeRateFieldSpecified;
-            }
-            set {
-                this.overtimeRateFieldSpecified = value;
-            }
-        }
-        
-        public decimal Pay {
-            get {
-                return this.payField;
-            }
-            set {
-                this.payField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaySpecified {
-            get {
-                return this.payFieldSpecified;
-            }
-            set {
-                this.payFieldSpecified = value;
-            }
-        }
-        
-        public decimal PayRate {
-            get {
-                return this.payRateField;
-            }
-            set {
-                this.payRateField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PayRateSpecified {
-            get {
-                return this.payRateFieldSpecified;
-            }
-            set {
-                this.payRateFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime StartDate {
-            get {
-                return this.startDateField;
-            }
-            set {
-                this.startDateField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified {
-            get {
-                return this.startDateFieldSpecified;
-            }
-            set {
-                this.startDateFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        public int editingUserID {
-            get {
-                return this.editingUserIDField;
-            }
-            set {
-                this.editingUserIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool editingUserIDSpecified {
-            get {
-                return this.editingUserIDFieldSpecified;
-            }
-            set {
-                this.editingUserIDFieldSpecified = value;
             }
         }
     }
@@ -3613,36 +1015,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 	[SerializableAttribute()]
 	public class SimpleChoiceSet {
 		
-		private int choiceSetIDField;
-		
-		private bool choiceSetIDFieldSpecified;
-		
 		private SimpleChoiceSetMember[] choicesField;
 		
 		private string nameField;
-		
-		private int ordinalField;
-		
-		private bool ordinalFieldSpecified;
-		
-		public int ChoiceSetID {
-			get {
-				return this.choiceSetIDField;
-			}
-			set {
-				this.choiceSetIDField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool ChoiceSetIDSpecified {
-			get {
-				return this.choiceSetIDFieldSpecified;
-			}
-			set {
-				this.choiceSetIDFieldSpecified = value;
-			}
-		}
 		
 		[XmlArrayAttribute(IsNullable=true)]
 		[XmlArrayItemAttribute(IsNullable=false)]
@@ -3664,25 +1039,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 				this.nameField = value;
 			}
 		}
-		
-		public int Ordinal {
-			get {
-				return this.ordinalField;
-			}
-			set {
-				this.ordinalField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool OrdinalSpecified {
-			get {
-				return this.ordinalFieldSpecified;
-			}
-			set {
-				this.ordinalFieldSpecified = value;
-			}
-		}
 	}
 
 [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
@@ -3695,10 +1051,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 		private ScreenCategoryItem[] itemsField;
 		
 		private string nameField;
-		
-		private int screenCategoryIDField;
-		
-		private bool screenCategoryIDFieldSpecified;
 		
 		[XmlArrayAttribute(IsNullable=true)]
 		[XmlArrayItemAttribute(IsNullable=false)]
@@ -3720,25 +1072,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 				this.nameField = value;
 			}
 		}
-		
-		public int ScreenCategoryID {
-			get {
-				return this.screenCategoryIDField;
-			}
-			set {
-				this.screenCategoryIDField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool ScreenCategoryIDSpecified {
-			get {
-				return this.screenCategoryIDFieldSpecified;
-			}
-			set {
-				this.screenCategoryIDFieldSpecified = value;
-			}
-		}
 	}
 
 /// <remarks/>
@@ -3749,25 +1082,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class SimpleScreenCategorySet {
         
-        private SimpleScreenCategorySetMember[] membersField;
-        
         private string nameField;
-        
-        private int screenCategorySetIDField;
-        
-        private bool screenCategorySetIDFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SimpleScreenCategorySetMember[] Members {
-            get {
-                return this.membersField;
-            }
-            set {
-                this.membersField = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3779,42 +1094,16 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
                 this.nameField = value;
             }
         }
-        
-        /// <remarks/>
-        public int ScreenCategorySetID {
-            get {
-                return this.screenCategorySetIDField;
-            }
-            set {
-                this.screenCategorySetIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCategorySetIDSpecified {
-            get {
-                return this.screenCategorySetIDFieldSpecified;
-            }
-            set {
-                this.screenCategorySetIDFieldSpecified = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StartOfDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataBytesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataStringCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataXMLCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -3828,65 +1117,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         
         private bool activeFieldSpecified;
         
-        private bool alwaysRenameOnCollisionField;
-        
-        private bool alwaysRenameOnCollisionFieldSpecified;
-        
-        private string areaNameField;
-        
-        private decimal autoGratuityRateField;
-        
-        private bool autoGratuityRateFieldSpecified;
-        
-        private SectionNameBehavior customerBehaviorField;
-        
-        private bool customerBehaviorFieldSpecified;
-        
-        private bool hasTablesField;
-        
-        private bool hasTablesFieldSpecified;
-        
         private string idField;
         
-        private string layoutDataField;
-        
-        private SectionNameBehavior nameBehaviorField;
-        
-        private bool nameBehaviorFieldSpecified;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private bool printCCPreauthWithDeliveryField;
-        
-        private bool printCCPreauthWithDeliveryFieldSpecified;
-        
-        private bool printsInRedField;
-        
-        private bool printsInRedFieldSpecified;
-        
-        private int promiseTimeOffsetField;
-        
-        private bool promiseTimeOffsetFieldSpecified;
-        
-        private bool requireTicketHeadcountField;
-        
-        private bool requireTicketHeadcountFieldSpecified;
-        
-        private int revenueCenterIDField;
-        
-        private bool revenueCenterIDFieldSpecified;
-        
         private Table[] tablesField;
-        
-        private bool updateExpectedTimeOnCommitField;
-        
-        private bool updateExpectedTimeOnCommitFieldSpecified;
-        
-        private bool usesPromiseTimeField;
-        
-        private bool usesPromiseTimeFieldSpecified;
         
         public bool Active {
             get {
@@ -3907,92 +1140,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
         }
         
-        public bool AlwaysRenameOnCollision {
-            get {
-                return this.alwaysRenameOnCollisionField;
-            }
-            set {
-                this.alwaysRenameOnCollisionField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AlwaysRenameOnCollisionSpecified {
-            get {
-                return this.alwaysRenameOnCollisionFieldSpecified;
-            }
-            set {
-                this.alwaysRenameOnCollisionFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AreaName {
-            get {
-                return this.areaNameField;
-            }
-            set {
-                this.areaNameField = value;
-            }
-        }
-        
-        public decimal AutoGratuityRate {
-            get {
-                return this.autoGratuityRateField;
-            }
-            set {
-                this.autoGratuityRateField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutoGratuityRateSpecified {
-            get {
-                return this.autoGratuityRateFieldSpecified;
-            }
-            set {
-                this.autoGratuityRateFieldSpecified = value;
-            }
-        }
-        
-        public SectionNameBehavior CustomerBehavior {
-            get {
-                return this.customerBehaviorField;
-            }
-            set {
-                this.customerBehaviorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerBehaviorSpecified {
-            get {
-                return this.customerBehaviorFieldSpecified;
-            }
-            set {
-                this.customerBehaviorFieldSpecified = value;
-            }
-        }
-        
-        public bool HasTables {
-            get {
-                return this.hasTablesField;
-            }
-            set {
-                this.hasTablesField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasTablesSpecified {
-            get {
-                return this.hasTablesFieldSpecified;
-            }
-            set {
-                this.hasTablesFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -4003,149 +1150,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LayoutData {
-            get {
-                return this.layoutDataField;
-            }
-            set {
-                this.layoutDataField = value;
-            }
-        }
-        
-        public SectionNameBehavior NameBehavior {
-            get {
-                return this.nameBehaviorField;
-            }
-            set {
-                this.nameBehaviorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NameBehaviorSpecified {
-            get {
-                return this.nameBehaviorFieldSpecified;
-            }
-            set {
-                this.nameBehaviorFieldSpecified = value;
-            }
-        }
-        
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        
-        public bool PrintCCPreauthWithDelivery {
-            get {
-                return this.printCCPreauthWithDeliveryField;
-            }
-            set {
-                this.printCCPreauthWithDeliveryField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintCCPreauthWithDeliverySpecified {
-            get {
-                return this.printCCPreauthWithDeliveryFieldSpecified;
-            }
-            set {
-                this.printCCPreauthWithDeliveryFieldSpecified = value;
-            }
-        }
-        
-        public bool PrintsInRed {
-            get {
-                return this.printsInRedField;
-            }
-            set {
-                this.printsInRedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintsInRedSpecified {
-            get {
-                return this.printsInRedFieldSpecified;
-            }
-            set {
-                this.printsInRedFieldSpecified = value;
-            }
-        }
-        
-        public int PromiseTimeOffset {
-            get {
-                return this.promiseTimeOffsetField;
-            }
-            set {
-                this.promiseTimeOffsetField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PromiseTimeOffsetSpecified {
-            get {
-                return this.promiseTimeOffsetFieldSpecified;
-            }
-            set {
-                this.promiseTimeOffsetFieldSpecified = value;
-            }
-        }
-        
-        public bool RequireTicketHeadcount {
-            get {
-                return this.requireTicketHeadcountField;
-            }
-            set {
-                this.requireTicketHeadcountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RequireTicketHeadcountSpecified {
-            get {
-                return this.requireTicketHeadcountFieldSpecified;
-            }
-            set {
-                this.requireTicketHeadcountFieldSpecified = value;
-            }
-        }
-        
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public Table[] Tables {
             get {
@@ -4153,44 +1157,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
             set {
                 this.tablesField = value;
-            }
-        }
-        
-        public bool UpdateExpectedTimeOnCommit {
-            get {
-                return this.updateExpectedTimeOnCommitField;
-            }
-            set {
-                this.updateExpectedTimeOnCommitField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdateExpectedTimeOnCommitSpecified {
-            get {
-                return this.updateExpectedTimeOnCommitFieldSpecified;
-            }
-            set {
-                this.updateExpectedTimeOnCommitFieldSpecified = value;
-            }
-        }
-        
-        public bool UsesPromiseTime {
-            get {
-                return this.usesPromiseTimeField;
-            }
-            set {
-                this.usesPromiseTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsesPromiseTimeSpecified {
-            get {
-                return this.usesPromiseTimeFieldSpecified;
-            }
-            set {
-                this.usesPromiseTimeFieldSpecified = value;
             }
         }
     }
@@ -4206,75 +1172,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 
         private bool activeFieldSpecified;
 
-        private bool allowChangeField;
-
-        private bool allowChangeFieldSpecified;
-
-        private bool allowTipField;
-
-        private bool allowTipFieldSpecified;
-
-        private bool cancelOnNoAuthField;
-
-        private bool cancelOnNoAuthFieldSpecified;
-
-        private bool cashDrawerField;
-
-        private bool cashDrawerFieldSpecified;
-
-        private bool customerRequiredField;
-
-        private bool customerRequiredFieldSpecified;
-
         private string descriptionField;
 
-        private bool editableField;
-
-        private bool editableFieldSpecified;
-
-        private string exchangeAbbrevField;
-
-        private string exchangeRateField;
-
         private string idField;
-
-        private bool isForeignField;
-
-        private bool isForeignFieldSpecified;
-
-        private string localNameField;
-
-        private int lookupTypeIDField;
-
-        private bool lookupTypeIDFieldSpecified;
-
-        private int ordinalField;
-
-        private bool ordinalFieldSpecified;
-
-        private TenderTypeOverageBehavior overTenderDefaultField;
-
-        private bool overTenderDefaultFieldSpecified;
-
-        private string providerNameField;
-
-        private TenderTypeReferenceMode refModeField;
-
-        private bool refModeFieldSpecified;
-
-        private string refPromptField;
-
-        private bool showOnAllGuestChecksField;
-
-        private bool showOnAllGuestChecksFieldSpecified;
 
         private string tenderTypeNameField;
 
         private bool visibleField;
 
         private bool visibleFieldSpecified;
-
-        private string workstationAddInNameField;
 
         public bool Active {
             get {
@@ -4295,101 +1201,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
         }
 
-        public bool AllowChange {
-            get {
-                return this.allowChangeField;
-            }
-            set {
-                this.allowChangeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowChangeSpecified {
-            get {
-                return this.allowChangeFieldSpecified;
-            }
-            set {
-                this.allowChangeFieldSpecified = value;
-            }
-        }
-
-        public bool AllowTip {
-            get {
-                return this.allowTipField;
-            }
-            set {
-                this.allowTipField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowTipSpecified {
-            get {
-                return this.allowTipFieldSpecified;
-            }
-            set {
-                this.allowTipFieldSpecified = value;
-            }
-        }
-
-        public bool CancelOnNoAuth {
-            get {
-                return this.cancelOnNoAuthField;
-            }
-            set {
-                this.cancelOnNoAuthField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CancelOnNoAuthSpecified {
-            get {
-                return this.cancelOnNoAuthFieldSpecified;
-            }
-            set {
-                this.cancelOnNoAuthFieldSpecified = value;
-            }
-        }
-
-        public bool CashDrawer {
-            get {
-                return this.cashDrawerField;
-            }
-            set {
-                this.cashDrawerField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashDrawerSpecified {
-            get {
-                return this.cashDrawerFieldSpecified;
-            }
-            set {
-                this.cashDrawerFieldSpecified = value;
-            }
-        }
-
-        public bool CustomerRequired {
-            get {
-                return this.customerRequiredField;
-            }
-            set {
-                this.customerRequiredField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerRequiredSpecified {
-            get {
-                return this.customerRequiredFieldSpecified;
-            }
-            set {
-                this.customerRequiredFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -4400,45 +1211,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
         }
 
-        public bool Editable {
-            get {
-                return this.editableField;
-            }
-            set {
-                this.editableField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditableSpecified {
-            get {
-                return this.editableFieldSpecified;
-            }
-            set {
-                this.editableFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeAbbrev {
-            get {
-                return this.exchangeAbbrevField;
-            }
-            set {
-                this.exchangeAbbrevField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeRate {
-            get {
-                return this.exchangeRateField;
-            }
-            set {
-                this.exchangeRateField = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -4446,150 +1218,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        public bool IsForeign {
-            get {
-                return this.isForeignField;
-            }
-            set {
-                this.isForeignField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsForeignSpecified {
-            get {
-                return this.isForeignFieldSpecified;
-            }
-            set {
-                this.isForeignFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalName {
-            get {
-                return this.localNameField;
-            }
-            set {
-                this.localNameField = value;
-            }
-        }
-
-        public int LookupTypeID {
-            get {
-                return this.lookupTypeIDField;
-            }
-            set {
-                this.lookupTypeIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LookupTypeIDSpecified {
-            get {
-                return this.lookupTypeIDFieldSpecified;
-            }
-            set {
-                this.lookupTypeIDFieldSpecified = value;
-            }
-        }
-
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-
-        public TenderTypeOverageBehavior OverTenderDefault {
-            get {
-                return this.overTenderDefaultField;
-            }
-            set {
-                this.overTenderDefaultField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OverTenderDefaultSpecified {
-            get {
-                return this.overTenderDefaultFieldSpecified;
-            }
-            set {
-                this.overTenderDefaultFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
-
-        public TenderTypeReferenceMode RefMode {
-            get {
-                return this.refModeField;
-            }
-            set {
-                this.refModeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RefModeSpecified {
-            get {
-                return this.refModeFieldSpecified;
-            }
-            set {
-                this.refModeFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RefPrompt {
-            get {
-                return this.refPromptField;
-            }
-            set {
-                this.refPromptField = value;
-            }
-        }
-
-        public bool ShowOnAllGuestChecks {
-            get {
-                return this.showOnAllGuestChecksField;
-            }
-            set {
-                this.showOnAllGuestChecksField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowOnAllGuestChecksSpecified {
-            get {
-                return this.showOnAllGuestChecksFieldSpecified;
-            }
-            set {
-                this.showOnAllGuestChecksFieldSpecified = value;
             }
         }
 
@@ -4621,16 +1249,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
                 this.visibleFieldSpecified = value;
             }
         }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string WorkstationAddInName {
-            get {
-                return this.workstationAddInNameField;
-            }
-            set {
-                this.workstationAddInNameField = value;
-            }
-        }
     }
 
 [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
@@ -4645,8 +1263,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 		private int itemIDField;
 		
 		private bool itemIDFieldSpecified;
-		
-		private TimeSliceItemPrototype[] prototypesField;
 		
 		[XmlArrayAttribute(IsNullable=true)]
 		[XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
@@ -4677,119 +1293,74 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 				this.itemIDFieldSpecified = value;
 			}
 		}
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		[XmlArrayItemAttribute(IsNullable=false)]
-		public TimeSliceItemPrototype[] Prototypes {
-			get {
-				return this.prototypesField;
-			}
-			set {
-				this.prototypesField = value;
-			}
-		}
 	}
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void TrialCommitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnMapJobsFromAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoicesFromCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoicesFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllJobsFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPriceGroupsFromDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPrintersFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPrintersFromJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllRevClassFromTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllTaxesFromRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkChoiceSetFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkCourseGroupFromCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkCoursesFromCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemGroupFromCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemGroupFromCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemsFromCatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkMenuItemsFromTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkPrintersFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkScreenCatFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkSecSettingFromUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkSectionsFromAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkTableAreaFromRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnmapJobsForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UpdateCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UpdateCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <summary>
@@ -4837,11 +1408,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// </summary>
         [XmlElement(IsNullable = true)]
         public Security Security { get; set; }
-
-        public int SecurityTemplateID { get; set; }
-
-        [XmlIgnore]
-        public bool SecurityTemplateIDSpecified { get; set; }
 
         /// <summary>
         /// Lower-case member names map straight to element names. Keep their case, because XML
@@ -4937,208 +1503,110 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     [System.Serializable()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class VoidInstance : DataObject {
-        
-        private int reasonIDField;
-
-        private bool reasonIDFieldSpecified;
-
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
-        
-        public int ReasonID {
-            get {
-                return this.reasonIDField;
-            }
-            set {
-                this.reasonIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ReasonIDSpecified {
-            get {
-                return this.reasonIDFieldSpecified;
-            }
-            set {
-                this.reasonIDFieldSpecified = value;
-            }
-        }
-        
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void VoidTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addDiscountToDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addItemToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addMultipleToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTableAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTableCompletedEventHandler(object sender, addTableCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTransactionToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void canReopenTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void clearDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editLoggableEventDefinitionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCategoriesForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayAmountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayTemplatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getGetDisplayNameOfSecurityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getHiddenTaxesForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getJobsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventDefinitionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getNoOfPagesForAreaSetCompletedEventHandler(object sender, getNoOfPagesForAreaSetCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByUserIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPrintersForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getScreenCatSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSecuritySettingsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSettingsFromAddInsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSubChoiceSetsForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableLocationXmlByCoordsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableNextLocationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTablesByAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketHeadersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceWithVoidedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTransForTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void priGetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void setFreshItemQtyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void splitTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -5171,10 +1639,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         
         private string idField;
         
-        private int indexField;
-        
-        private bool indexFieldSpecified;
-        
         private wsMenuItem[] ticketItemsField;
         
         /// <remarks/>
@@ -5185,27 +1649,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
             }
         }
         
@@ -5279,10 +1722,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         
         private bool idFieldSpecified;
         
-        private System.DateTime paymentTimeField;
-        
-        private bool paymentTimeFieldSpecified;
-        
         private string tenderTypeField;
         
         private decimal tenderedAmountField;
@@ -5328,27 +1767,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             }
             set {
                 this.idFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime PaymentTime {
-            get {
-                return this.paymentTimeField;
-            }
-            set {
-                this.paymentTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaymentTimeSpecified {
-            get {
-                return this.paymentTimeFieldSpecified;
-            }
-            set {
-                this.paymentTimeFieldSpecified = value;
             }
         }
         

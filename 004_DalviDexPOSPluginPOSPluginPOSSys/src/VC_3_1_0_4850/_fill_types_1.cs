@@ -19,10 +19,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 		
 		private bool itemIDFieldSpecified;
 		
-		private int ordinalField;
-		
-		private bool ordinalFieldSpecified;
-		
 		public int ItemID {
 			get {
 				return this.itemIDField;
@@ -41,35 +37,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 				this.itemIDFieldSpecified = value;
 			}
 		}
-		
-		public int Ordinal {
-			get {
-				return this.ordinalField;
-			}
-			set {
-				this.ordinalField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool OrdinalSpecified {
-			get {
-				return this.ordinalFieldSpecified;
-			}
-			set {
-				this.ordinalFieldSpecified = value;
-			}
-		}
 	}
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum SectionNameBehavior {
-        Allow,
-        Deny,
-        Force,
-    }
 
 [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
 	[DebuggerStepThrough()]
@@ -77,188 +45,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
 	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
 	[SerializableAttribute()]
 	public class SimpleChoiceSetMember {
-		
-		private int choiceIDField;
-		
-		private bool choiceIDFieldSpecified;
-		
-		private int ordinalField;
-		
-		private bool ordinalFieldSpecified;
-		
-		public int ChoiceID {
-			get {
-				return this.choiceIDField;
-			}
-			set {
-				this.choiceIDField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool ChoiceIDSpecified {
-			get {
-				return this.choiceIDFieldSpecified;
-			}
-			set {
-				this.choiceIDFieldSpecified = value;
-			}
-		}
-		
-		public int Ordinal {
-			get {
-				return this.ordinalField;
-			}
-			set {
-				this.ordinalField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool OrdinalSpecified {
-			get {
-				return this.ordinalFieldSpecified;
-			}
-			set {
-				this.ordinalFieldSpecified = value;
-			}
-		}
 	}
 
-/// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-    public partial class SimpleScreenCategorySetMember {
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private int screenCategoryIDField;
-        
-        private bool screenCategoryIDFieldSpecified;
-        
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int ScreenCategoryID {
-            get {
-                return this.screenCategoryIDField;
-            }
-            set {
-                this.screenCategoryIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCategoryIDSpecified {
-            get {
-                return this.screenCategoryIDFieldSpecified;
-            }
-            set {
-                this.screenCategoryIDFieldSpecified = value;
-            }
-        }
-    }
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TenderType.OverageBehavior", Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum TenderTypeOverageBehavior {
-        Change,
-        Tip,
-        Cash,
-    }
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TenderType.ReferenceMode", Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum TenderTypeReferenceMode {
-        None,
-        Numeric,
-        Alphanumeric,
-        Lookup,
-    }
-
-[XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-	[DebuggerStepThrough()]
-	[DesignerCategoryAttribute("code")]
-	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-	[SerializableAttribute()]
-	public class TimeSliceItemPrototype {
-		
-		private string timeSliceField;
-		
-		private bool timeofDayOnlyField;
-		
-		private bool timeofDayOnlyFieldSpecified;
-		
-		private wsMenuItem theItemField;
-		
-		[XmlElementAttribute(DataType="duration")]
-		public string TimeSlice {
-			get {
-				return this.timeSliceField;
-			}
-			set {
-				this.timeSliceField = value;
-			}
-		}
-		
-		public bool TimeofDayOnly {
-			get {
-				return this.timeofDayOnlyField;
-			}
-			set {
-				this.timeofDayOnlyField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool TimeofDayOnlySpecified {
-			get {
-				return this.timeofDayOnlyFieldSpecified;
-			}
-			set {
-				this.timeofDayOnlyFieldSpecified = value;
-			}
-		}
-		
-		[XmlElementAttribute(IsNullable=true)]
-		public wsMenuItem theItem {
-			get {
-				return this.theItemField;
-			}
-			set {
-				this.theItemField = value;
-			}
-		}
-	}
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class addTableCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -281,7 +69,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getNoOfPagesForAreaSetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

@@ -1,10 +1,5 @@
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
     public partial class VirtualClient {
-        private editLoggableEventDefinitionCompletedEventHandler current;
-        private editLoggableEventDefinitionCompletedEventHandler expected;
-        private GetCustomerFavoritesCompletedEventHandler handler;
-        private GetCustomerFavoritesCompletedEventHandler handler2;
-        private GetCustomerFavoritesCompletedEventHandler handler3;
         private GetExtendedDataforObjectwithSubkeyCompletedEventHandler llr;
         private StoreExtendedDataCompletedEventHandler lls;
         private StoreExtendedDataBytesCompletedEventHandler llt;
@@ -139,6 +134,5 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         private UpdateCustomerCompletedEventHandler lts;
         private GetCustomerCompletedEventHandler ltt;
         private GetCustomerFavoritesCompletedEventHandler ltu;
-        private editLoggableEventDefinitionCompletedEventHandler updated;
     }
 }

@@ -1,37 +1,5 @@
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
     public partial class VirtualClient {
-        private DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventLocal;
-        private GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventLocal;
-        private GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventLocal;
-        private GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventLocal;
-        private GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventLocal;
-        private GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventLocal;
-        private GetDataCompletedEventHandler GetDataCompletedEventLocal;
-        private GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventLocal;
-        private GetDiscountsCompletedEventHandler GetDiscountsCompletedEventLocal;
-        private GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventLocal;
-        private GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventLocal;
-        private GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedEventLocal;
-        private GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedEventLocal;
-        private GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventLocal;
-        private GetMessagesCompletedEventHandler GetMessagesCompletedEventLocal;
-        private GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventLocal;
-        private GetReceiptsCompletedEventHandler GetReceiptsCompletedEventLocal;
-        private GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventLocal;
-        private GetSchemaCompletedEventHandler GetSchemaCompletedEventLocal;
-        private GetVersionCompletedEventHandler GetVersionCompletedEventLocal;
-        private UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventLocal;
-        private AddTaxCompletedEventHandler combined;
-        private AddTaxCompletedEventHandler current;
-        private getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventLocal;
-        private getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventLocal;
-        private getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventLocal;
-        private getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventLocal;
-        private getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventLocal;
-        private GetHTMLFromFileCompletedEventHandler h;
-        private GetHTMLFromFileCompletedEventHandler h2;
-        private GetHTMLFromFileCompletedEventHandler h3;
-        private AddTaxCompletedEventHandler handler;
         private getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler lwy;
         private editTableCompletedEventHandler lwz;
         private addTableCompletedEventHandler lxa;
@@ -244,8 +212,5 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         private getOpenTicketsCompletedEventHandler mjb;
         private getOpenTicketsByUserIdCompletedEventHandler mjc;
         private getOpenTicketsByNameCompletedEventHandler mjd;
-        private getOpenTicketsByNameCompletedEventHandler newHandler;
-        private getOpenTicketsByNameCompletedEventHandler prevHandler;
-        private AddTaxCompletedEventHandler remaining;
     }
 }

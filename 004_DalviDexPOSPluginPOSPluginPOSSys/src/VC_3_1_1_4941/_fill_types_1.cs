@@ -8,7 +8,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetAllMenuforScreenCateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -25,7 +24,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetMenuCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -42,7 +40,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetMenuItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -59,7 +56,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetRestaurantInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -76,7 +72,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetTableAreasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -93,7 +88,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetTablesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -110,7 +104,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetTenderTypesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -127,7 +120,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -144,7 +136,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetUsersForJobCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -161,16 +152,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum ParameterMultiplicity {
-        
-        One,
-
-        OneOrMore
-	}
-
 [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
 	[DebuggerStepThrough()]
 	[DesignerCategoryAttribute("code")]
@@ -181,10 +162,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
 		private int itemIDField;
 		
 		private bool itemIDFieldSpecified;
-		
-		private int ordinalField;
-		
-		private bool ordinalFieldSpecified;
 		
 		public int ItemID {
 			get {
@@ -204,35 +181,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
 				this.itemIDFieldSpecified = value;
 			}
 		}
-		
-		public int Ordinal {
-			get {
-				return this.ordinalField;
-			}
-			set {
-				this.ordinalField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool OrdinalSpecified {
-			get {
-				return this.ordinalFieldSpecified;
-			}
-			set {
-				this.ordinalFieldSpecified = value;
-			}
-		}
 	}
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum SectionNameBehavior {
-        Allow,
-        Deny,
-        Force,
-    }
 
 [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
 	[DebuggerStepThrough()]
@@ -240,188 +189,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
 	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
 	[SerializableAttribute()]
 	public class SimpleChoiceSetMember {
-		
-		private int choiceIDField;
-		
-		private bool choiceIDFieldSpecified;
-		
-		private int ordinalField;
-		
-		private bool ordinalFieldSpecified;
-		
-		public int ChoiceID {
-			get {
-				return this.choiceIDField;
-			}
-			set {
-				this.choiceIDField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool ChoiceIDSpecified {
-			get {
-				return this.choiceIDFieldSpecified;
-			}
-			set {
-				this.choiceIDFieldSpecified = value;
-			}
-		}
-		
-		public int Ordinal {
-			get {
-				return this.ordinalField;
-			}
-			set {
-				this.ordinalField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool OrdinalSpecified {
-			get {
-				return this.ordinalFieldSpecified;
-			}
-			set {
-				this.ordinalFieldSpecified = value;
-			}
-		}
 	}
 
-/// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-    public partial class SimpleScreenCategorySetMember {
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private int screenCategoryIDField;
-        
-        private bool screenCategoryIDFieldSpecified;
-        
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int ScreenCategoryID {
-            get {
-                return this.screenCategoryIDField;
-            }
-            set {
-                this.screenCategoryIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCategoryIDSpecified {
-            get {
-                return this.screenCategoryIDFieldSpecified;
-            }
-            set {
-                this.screenCategoryIDFieldSpecified = value;
-            }
-        }
-    }
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TenderType.OverageBehavior", Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum TenderTypeOverageBehavior {
-        Change,
-        Tip,
-        Cash,
-    }
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TenderType.ReferenceMode", Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum TenderTypeReferenceMode {
-        None,
-        Numeric,
-        Alphanumeric,
-        Lookup,
-    }
-
-[XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-	[DebuggerStepThrough()]
-	[DesignerCategoryAttribute("code")]
-	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-	[SerializableAttribute()]
-	public class TimeSliceItemPrototype {
-		
-		private string timeSliceField;
-		
-		private bool timeofDayOnlyField;
-		
-		private bool timeofDayOnlyFieldSpecified;
-		
-		private wsMenuItem theItemField;
-		
-		[XmlElementAttribute(DataType="duration")]
-		public string TimeSlice {
-			get {
-				return this.timeSliceField;
-			}
-			set {
-				this.timeSliceField = value;
-			}
-		}
-		
-		public bool TimeofDayOnly {
-			get {
-				return this.timeofDayOnlyField;
-			}
-			set {
-				this.timeofDayOnlyField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool TimeofDayOnlySpecified {
-			get {
-				return this.timeofDayOnlyFieldSpecified;
-			}
-			set {
-				this.timeofDayOnlyFieldSpecified = value;
-			}
-		}
-		
-		[XmlElementAttribute(IsNullable=true)]
-		public wsMenuItem theItem {
-			get {
-				return this.theItemField;
-			}
-			set {
-				this.theItemField = value;
-			}
-		}
-	}
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getOpenTicketsByNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -438,7 +207,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getOpenTicketsByUserIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -455,7 +223,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getOpenTicketsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -472,7 +239,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getTablesByAreaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -489,7 +255,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getTicketsSinceWithVoidedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -515,49 +280,5 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwPropertyBase))]
     public partial class wsDwObjectBase {
-        
-        private byte[] emBlobField;
-        
-        private int idField;
-        
-        private string nameField;
-        
-        private int typeField;
-        
-        public byte[] emBlob {
-            get {
-                return this.emBlobField;
-            }
-            set {
-                this.emBlobField = value;
-            }
-        }
-        
-        public int id {
-            get {
-                return this.idField;
-            }
-            set {
-                this.idField = value;
-            }
-        }
-        
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-        
-        public int type {
-            get {
-                return this.typeField;
-            }
-            set {
-                this.typeField = value;
-            }
-        }
     }
 }

@@ -1,8 +1,5 @@
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
     public partial class VirtualClient {
-        private GetLicenseFeatureCompletedEventHandler d;
-        private getLoggableEventDefinitionsCompletedEventHandler e;
-        private GetLicenseFeatureCompletedEventHandler e2;
         private getLoggableEventsByTypeAndRecordedDateCompletedEventHandler mje;
         private getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler mjf;
         private editTableCompletedEventHandler mjg;
@@ -188,9 +185,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         private getOpenTicketsByUserIdCompletedEventHandler mvj;
         private getOpenTicketsByNameCompletedEventHandler mvk;
         private UnlinkAllItemsFromChoiceCategoryCompletedEventHandler prior;
-        private UnlinkAllItemsFromChoiceCategoryCompletedEventHandler seen;
-        private getLoggableEventDefinitionsCompletedEventHandler w;
-        private getLoggableEventDefinitionsCompletedEventHandler x;
         private EnsureUniqueOrdinalForCategorySetCompletedEventHandler mqh;
         private UnmapJobsForCategorySetCompletedEventHandler mqi;
         private AddJobToCategorySetCompletedEventHandler mqj;

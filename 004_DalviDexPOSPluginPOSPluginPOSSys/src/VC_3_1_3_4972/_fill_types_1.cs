@@ -8,15 +8,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum ParameterMultiplicity {
-        
-        One,
-
-        OneOrMore
-	}
 
 [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
 	[DebuggerStepThrough()]
@@ -28,10 +19,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
 		private int itemIDField;
 		
 		private bool itemIDFieldSpecified;
-		
-		private int ordinalField;
-		
-		private bool ordinalFieldSpecified;
 		
 		public int ItemID {
 			get {
@@ -51,35 +38,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
 				this.itemIDFieldSpecified = value;
 			}
 		}
-		
-		public int Ordinal {
-			get {
-				return this.ordinalField;
-			}
-			set {
-				this.ordinalField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool OrdinalSpecified {
-			get {
-				return this.ordinalFieldSpecified;
-			}
-			set {
-				this.ordinalFieldSpecified = value;
-			}
-		}
 	}
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum SectionNameBehavior {
-        Allow,
-        Deny,
-        Force,
-    }
 
 [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
 	[DebuggerStepThrough()]
@@ -87,188 +46,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
 	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
 	[SerializableAttribute()]
 	public class SimpleChoiceSetMember {
-		
-		private int choiceIDField;
-		
-		private bool choiceIDFieldSpecified;
-		
-		private int ordinalField;
-		
-		private bool ordinalFieldSpecified;
-		
-		public int ChoiceID {
-			get {
-				return this.choiceIDField;
-			}
-			set {
-				this.choiceIDField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool ChoiceIDSpecified {
-			get {
-				return this.choiceIDFieldSpecified;
-			}
-			set {
-				this.choiceIDFieldSpecified = value;
-			}
-		}
-		
-		public int Ordinal {
-			get {
-				return this.ordinalField;
-			}
-			set {
-				this.ordinalField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool OrdinalSpecified {
-			get {
-				return this.ordinalFieldSpecified;
-			}
-			set {
-				this.ordinalFieldSpecified = value;
-			}
-		}
 	}
 
-/// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-    public partial class SimpleScreenCategorySetMember {
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private int screenCategoryIDField;
-        
-        private bool screenCategoryIDFieldSpecified;
-        
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int ScreenCategoryID {
-            get {
-                return this.screenCategoryIDField;
-            }
-            set {
-                this.screenCategoryIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCategoryIDSpecified {
-            get {
-                return this.screenCategoryIDFieldSpecified;
-            }
-            set {
-                this.screenCategoryIDFieldSpecified = value;
-            }
-        }
-    }
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TenderType.OverageBehavior", Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum TenderTypeOverageBehavior {
-        Change,
-        Tip,
-        Cash,
-    }
-
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TenderType.ReferenceMode", Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum TenderTypeReferenceMode {
-        None,
-        Numeric,
-        Alphanumeric,
-        Lookup,
-    }
-
-[XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-	[DebuggerStepThrough()]
-	[DesignerCategoryAttribute("code")]
-	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-	[SerializableAttribute()]
-	public class TimeSliceItemPrototype {
-		
-		private string timeSliceField;
-		
-		private bool timeofDayOnlyField;
-		
-		private bool timeofDayOnlyFieldSpecified;
-		
-		private wsMenuItem theItemField;
-		
-		[XmlElementAttribute(DataType="duration")]
-		public string TimeSlice {
-			get {
-				return this.timeSliceField;
-			}
-			set {
-				this.timeSliceField = value;
-			}
-		}
-		
-		public bool TimeofDayOnly {
-			get {
-				return this.timeofDayOnlyField;
-			}
-			set {
-				this.timeofDayOnlyField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool TimeofDayOnlySpecified {
-			get {
-				return this.timeofDayOnlyFieldSpecified;
-			}
-			set {
-				this.timeofDayOnlyFieldSpecified = value;
-			}
-		}
-		
-		[XmlElementAttribute(IsNullable=true)]
-		public wsMenuItem theItem {
-			get {
-				return this.theItemField;
-			}
-			set {
-				this.theItemField = value;
-			}
-		}
-	}
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getLoggableEventsByTypeAndRecordedDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -285,7 +64,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getOpenTicketsByNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -302,7 +80,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getOpenTicketsByUserIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -319,7 +96,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getOpenTicketsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -336,7 +112,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getTicketsSinceWithVoidedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -362,49 +137,5 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwPropertyBase))]
     public partial class wsDwObjectBase {
-        
-        private byte[] emBlobField;
-        
-        private int idField;
-        
-        private string nameField;
-        
-        private int typeField;
-        
-        public byte[] emBlob {
-            get {
-                return this.emBlobField;
-            }
-            set {
-                this.emBlobField = value;
-            }
-        }
-        
-        public int id {
-            get {
-                return this.idField;
-            }
-            set {
-                this.idField = value;
-            }
-        }
-        
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-        
-        public int type {
-            get {
-                return this.typeField;
-            }
-            set {
-                this.typeField = value;
-            }
-        }
     }
 }

@@ -16,52 +16,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExtendedData[]))]
     public partial class wsDwPropertyBase : wsDwObjectBase {
         
-        private int bitMaskField;
-        
-        private int diSrvField;
-        
-        private string objectDesignationField;
-        
-        private int propertyIdField;
-        
         private int valueField;
-        
-        public int bitMask {
-            get {
-                return this.bitMaskField;
-            }
-            set {
-                this.bitMaskField = value;
-            }
-        }
-        
-        public int diSrv {
-            get {
-                return this.diSrvField;
-            }
-            set {
-                this.diSrvField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public string objectDesignation {
-            get {
-                return this.objectDesignationField;
-            }
-            set {
-                this.objectDesignationField = value;
-            }
-        }
-        
-        public int propertyId {
-            get {
-                return this.propertyIdField;
-            }
-            set {
-                this.propertyIdField = value;
-            }
-        }
         
         public int value {
             get {

@@ -58,11 +58,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         private SendMessageCompletedEventHandler cf;
         private EditDWPreferenceCompletedEventHandler cg;
         private ChangePinLengthCompletedEventHandler ch;
-        private UnlinkAllTaxesFromRevClassCompletedEventHandler check;
         private priGetCompletedEventHandler ci;
         private getSettingsFromAddInsCompletedEventHandler cj;
-        private UnlinkAllTaxesFromRevClassCompletedEventHandler combine;
-        private EditCourseCompletedEventHandler current;
         private GetJobsInAreaSetCompletedEventHandler eo;
         private UnlinkSectionsFromAreaSetCompletedEventHandler ep;
         private UnMapJobsFromAreaSetCompletedEventHandler eq;
@@ -145,7 +142,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         private GetDatabaseConnectionInfoCompletedEventHandler io;
         private AddCustomerAddressCompletedEventHandler ip;
         private UpdateCustomerCompletedEventHandler iq;
-        private EditCourseCompletedEventHandler it;
         private DeleteExtendedDataforAppCompletedEventHandler j;
         private CommitPendingTicketCompletedEventHandler jt;
         private CommitPendingTicketWithCardCompletedEventHandler ju;
@@ -182,11 +178,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         private StoreExtendedDataStringCompletedEventHandler p;
         private StoreExtendedDataXMLCompletedEventHandler q;
         private getLoggableEventsCompletedEventHandler r;
-        private UnlinkAllTaxesFromRevClassCompletedEventHandler remainder;
         private getLoggableEventsByTypeCompletedEventHandler s;
         private getLoggableEventsByIDCompletedEventHandler t;
         private getLoggableEventsByTypeAndIDCompletedEventHandler u;
-        private EditCourseCompletedEventHandler updated;
         private getLoggableEventsByDateCompletedEventHandler v;
         private getLoggableEventsByTypeAndDateCompletedEventHandler y;
         private getLoggableEventsByTypeIDAndDateCompletedEventHandler z;

@@ -8,7 +8,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class AddDiscountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -31,7 +30,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class AddJobCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -54,7 +52,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class AddVoidReasonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -84,116 +81,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Address : DataObject {
 
-        private string address1Field;
-
-        private string address2Field;
-
-        private string addressTypeField;
-
-        private string cityField;
-
-        private int currentIdField;
-
-        private bool currentIdFieldSpecified;
-
         private string idField;
 
-        private bool isActiveField;
-
-        private bool isActiveFieldSpecified;
-
-        private bool isChangedField;
-
-        private bool isChangedFieldSpecified;
-
-        private bool isDeletedField;
-
-        private bool isDeletedFieldSpecified;
-
-        private bool isNewField;
-
-        private bool isNewFieldSpecified;
-
         private string nameField;
-
-        private string noteField;
-
-        private int originalIdField;
-
-        private bool originalIdFieldSpecified;
-
-        private int personIDField;
-
-        private bool personIDFieldSpecified;
-
-        private string phoneField;
-
-        private string postalCodeField;
-
-        private string stateField;
-
-        private int supercededByIdField;
-
-        private bool supercededByIdFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address1 {
-            get {
-                return this.address1Field;
-            }
-            set {
-                this.address1Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address2 {
-            get {
-                return this.address2Field;
-            }
-            set {
-                this.address2Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AddressType {
-            get {
-                return this.addressTypeField;
-            }
-            set {
-                this.addressTypeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string City {
-            get {
-                return this.cityField;
-            }
-            set {
-                this.cityField = value;
-            }
-        }
-
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
@@ -205,82 +95,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
             }
         }
 
-        public bool IsActive {
-            get {
-                return this.isActiveField;
-            }
-            set {
-                this.isActiveField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsActiveSpecified {
-            get {
-                return this.isActiveFieldSpecified;
-            }
-            set {
-                this.isActiveFieldSpecified = value;
-            }
-        }
-
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -288,103 +102,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Note {
-            get {
-                return this.noteField;
-            }
-            set {
-                this.noteField = value;
-            }
-        }
-
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-
-        public int PersonID {
-            get {
-                return this.personIDField;
-            }
-            set {
-                this.personIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIDSpecified {
-            get {
-                return this.personIDFieldSpecified;
-            }
-            set {
-                this.personIDFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PostalCode {
-            get {
-                return this.postalCodeField;
-            }
-            set {
-                this.postalCodeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string State {
-            get {
-                return this.stateField;
-            }
-            set {
-                this.stateField = value;
-            }
-        }
-
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
             }
         }
     }
@@ -436,25 +153,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
 
         private bool activeFieldSpecified;
 
-        private CategoryMap contentMapField;
-
-        private CategoryCategoryContent contentSourceField;
-
-        private bool contentSourceFieldSpecified;
-
         private string idField;
 
-        private MenuItem[] itemsField;
-
         private string nameField;
-
-        private int ordinalField;
-
-        private bool ordinalFieldSpecified;
-
-        private bool viewAsListField;
-
-        private bool viewAsListFieldSpecified;
 
         /// <remarks/>
         public bool Active {
@@ -479,55 +180,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CategoryMap ContentMap {
-            get {
-                return this.contentMapField;
-            }
-            set {
-                this.contentMapField = value;
-            }
-        }
-
-        /// <remarks/>
-        public CategoryCategoryContent ContentSource {
-            get {
-                return this.contentSourceField;
-            }
-            set {
-                this.contentSourceField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContentSourceSpecified {
-            get {
-                return this.contentSourceFieldSpecified;
-            }
-            set {
-                this.contentSourceFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public MenuItem[] Items {
-            get {
-                return this.itemsField;
-            }
-            set {
-                this.itemsField = value;
             }
         }
 
@@ -539,48 +197,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool ViewAsList {
-            get {
-                return this.viewAsListField;
-            }
-            set {
-                this.viewAsListField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ViewAsListSpecified {
-            get {
-                return this.viewAsListFieldSpecified;
-            }
-            set {
-                this.viewAsListFieldSpecified = value;
             }
         }
     }
@@ -592,47 +208,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class CategoryMap : DataObject {
-
-        private int[] itemGroupIdsField;
-
-        private int[] revClassIdsField;
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("int", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public int[] ItemGroupIds {
-            get {
-                return this.itemGroupIdsField;
-            }
-            set {
-                this.itemGroupIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("int", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public int[] RevClassIds {
-            get {
-                return this.revClassIdsField;
-            }
-            set {
-                this.revClassIdsField = value;
-            }
-        }
     }
 
 public partial class Course { }
 
 public partial class CourseGroup { }
-
-/// <remarks />
-    [Serializable, GeneratedCode("System.Xml", "2.0.50727.4927"), XmlType(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum CustomerInfoLevel
-    {
-        None,
-        All
-    }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
     [System.SerializableAttribute()]
@@ -641,45 +221,7 @@ public partial class CourseGroup { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DataProviderDescription : DataObject {
         
-        private string dataSetDescriptionField;
-        
-        private string dataSetIdentifierField;
-        
-        private object[] dataSetParametersField;
-        
         private string nameField;
-        
-        private string schemaDefinitionField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DataSetDescription {
-            get {
-                return this.dataSetDescriptionField;
-            }
-            set {
-                this.dataSetDescriptionField = value;
-            }
-        }
-        
-        public string DataSetIdentifier {
-            get {
-                return this.dataSetIdentifierField;
-            }
-            set {
-                this.dataSetIdentifierField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription")]
-        public object[] DataSetParameters {
-            get {
-                return this.dataSetParametersField;
-            }
-            set {
-                this.dataSetParametersField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
@@ -690,16 +232,6 @@ public partial class CourseGroup { }
                 this.nameField = value;
             }
         }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SchemaDefinition {
-            get {
-                return this.schemaDefinitionField;
-            }
-            set {
-                this.schemaDefinitionField = value;
-            }
-        }
     }
 
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
@@ -708,42 +240,6 @@ public partial class CourseGroup { }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DataRequest : DataObject {
-        
-        private string databaseNameField;
-        
-        private ParameterValue[] parameterValuesField;
-        
-        private DataProviderDescription providerField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DatabaseName {
-            get {
-                return this.databaseNameField;
-            }
-            set {
-                this.databaseNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public ParameterValue[] ParameterValues {
-            get {
-                return this.parameterValuesField;
-            }
-            set {
-                this.parameterValuesField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DataProviderDescription Provider {
-            get {
-                return this.providerField;
-            }
-            set {
-                this.providerField = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -786,367 +282,9 @@ public partial class CourseGroup { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DwProperty : DwPropertyBase {
         
-        private string changeConfirmationLabelField;
-        
-        private string changeConfirmationMessageField;
-        
-        private bool changeConfirmationRequiredField;
-        
-        private bool changeConfirmationRequiredFieldSpecified;
-        
-        private bool changeConfirmedField;
-        
-        private bool changeConfirmedFieldSpecified;
-        
-        private DwProperty[] childernField;
-        
-        private DwPropertyConstraint[] constraintsField;
-        
-        private object dataField;
-        
-        private string dataTypeFullNameField;
-        
-        private DwPropertyEditorType editorTypeField;
-        
-        private bool editorTypeFieldSpecified;
-        
-        private bool enableField;
-        
-        private bool enableFieldSpecified;
-        
-        private string errorMessageField;
-        
-        private bool hasErrorsField;
-        
-        private bool hasErrorsFieldSpecified;
-        
-        private int nestingLevelField;
-        
-        private bool nestingLevelFieldSpecified;
-        
-        private bool noSaveField;
-        
-        private bool noSaveFieldSpecified;
-        
-        private DwProperty parentField;
-        
-        private string parentNameField;
-        
-        private object selectedDataField;
-        
-        private DwPropertySubcategory subcategoryField;
-        
-        private string[] tagsField;
-        
-        private DwPropertyTrigger[] triggersField;
-        
-        private DwPropertyValue[] valuesField;
-        
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationLabel {
-            get {
-                return this.changeConfirmationLabelField;
-            }
-            set {
-                this.changeConfirmationLabelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationMessage {
-            get {
-                return this.changeConfirmationMessageField;
-            }
-            set {
-                this.changeConfirmationMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ChangeConfirmationRequired {
-            get {
-                return this.changeConfirmationRequiredField;
-            }
-            set {
-                this.changeConfirmationRequiredField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeConfirmationRequiredSpecified {
-            get {
-                return this.changeConfirmationRequiredFieldSpecified;
-            }
-            set {
-                this.changeConfirmationRequiredFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ChangeConfirmed {
-            get {
-                return this.changeConfirmedField;
-            }
-            set {
-                this.changeConfirmedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeConfirmedSpecified {
-            get {
-                return this.changeConfirmedFieldSpecified;
-            }
-            set {
-                this.changeConfirmedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwProperty[] Childern {
-            get {
-                return this.childernField;
-            }
-            set {
-                this.childernField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyConstraint[] Constraints {
-            get {
-                return this.constraintsField;
-            }
-            set {
-                this.constraintsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Data {
-            get {
-                return this.dataField;
-            }
-            set {
-                this.dataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DataTypeFullName {
-            get {
-                return this.dataTypeFullNameField;
-            }
-            set {
-                this.dataTypeFullNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DwPropertyEditorType EditorType {
-            get {
-                return this.editorTypeField;
-            }
-            set {
-                this.editorTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditorTypeSpecified {
-            get {
-                return this.editorTypeFieldSpecified;
-            }
-            set {
-                this.editorTypeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool Enable {
-            get {
-                return this.enableField;
-            }
-            set {
-                this.enableField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EnableSpecified {
-            get {
-                return this.enableFieldSpecified;
-            }
-            set {
-                this.enableFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ErrorMessage {
-            get {
-                return this.errorMessageField;
-            }
-            set {
-                this.errorMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool HasErrors {
-            get {
-                return this.hasErrorsField;
-            }
-            set {
-                this.hasErrorsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasErrorsSpecified {
-            get {
-                return this.hasErrorsFieldSpecified;
-            }
-            set {
-                this.hasErrorsFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int NestingLevel {
-            get {
-                return this.nestingLevelField;
-            }
-            set {
-                this.nestingLevelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NestingLevelSpecified {
-            get {
-                return this.nestingLevelFieldSpecified;
-            }
-            set {
-                this.nestingLevelFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool NoSave {
-            get {
-                return this.noSaveField;
-            }
-            set {
-                this.noSaveField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NoSaveSpecified {
-            get {
-                return this.noSaveFieldSpecified;
-            }
-            set {
-                this.noSaveFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DwProperty Parent {
-            get {
-                return this.parentField;
-            }
-            set {
-                this.parentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ParentName {
-            get {
-                return this.parentNameField;
-            }
-            set {
-                this.parentNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object SelectedData {
-            get {
-                return this.selectedDataField;
-            }
-            set {
-                this.selectedDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DwPropertySubcategory Subcategory {
-            get {
-                return this.subcategoryField;
-            }
-            set {
-                this.subcategoryField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
-        public string[] Tags {
-            get {
-                return this.tagsField;
-            }
-            set {
-                this.tagsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyTrigger[] Triggers {
-            get {
-                return this.triggersField;
-            }
-            set {
-                this.triggersField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyValue[] Values {
-            get {
-                return this.valuesField;
-            }
-            set {
-                this.valuesField = value;
-            }
-        }
         
         /// <remarks/>
         public bool Visible {
@@ -1180,54 +318,7 @@ public partial class CourseGroup { }
     public partial class DwPropertyBase : DataObject
     {
 
-        private string helpTextField;
-
-        private int indexField;
-
-        private bool indexFieldSpecified;
-
-        private string labelField;
-
         private string nameField;
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-
-        [XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
-            }
-        }
 
         [XmlElementAttribute(IsNullable = true)]
         public string Name {
@@ -1247,70 +338,6 @@ public partial class CourseGroup { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DwPropertyConstraint : DataObject {
-        
-        private ConstraintType constraintTypeField;
-        
-        private bool constraintTypeFieldSpecified;
-        
-        private string errorMessageField;
-        
-        private object value1Field;
-        
-        private object value2Field;
-        
-        /// <remarks/>
-        public ConstraintType ConstraintType {
-            get {
-                return this.constraintTypeField;
-            }
-            set {
-                this.constraintTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ConstraintTypeSpecified {
-            get {
-                return this.constraintTypeFieldSpecified;
-            }
-            set {
-                this.constraintTypeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ErrorMessage {
-            get {
-                return this.errorMessageField;
-            }
-            set {
-                this.errorMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Value1 {
-            get {
-                return this.value1Field;
-            }
-            set {
-                this.value1Field = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Value2 {
-            get {
-                return this.value2Field;
-            }
-            set {
-                this.value2Field = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -1319,112 +346,6 @@ public partial class CourseGroup { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DwPropertySetter : DataObject {
-
-        private bool originalEnableField;
-
-        private bool originalEnableFieldSpecified;
-
-        private object originalValueField;
-
-        private bool originalVisibleField;
-
-        private bool originalVisibleFieldSpecified;
-
-        private string propertyNameField;
-
-        private object propertyValueField;
-
-        private DwProperty targetPropertyField;
-
-        private string targetPropertyNameField;
-
-        public bool OriginalEnable {
-            get {
-                return this.originalEnableField;
-            }
-            set {
-                this.originalEnableField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalEnableSpecified {
-            get {
-                return this.originalEnableFieldSpecified;
-            }
-            set {
-                this.originalEnableFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public object OriginalValue {
-            get {
-                return this.originalValueField;
-            }
-            set {
-                this.originalValueField = value;
-            }
-        }
-
-        public bool OriginalVisible {
-            get {
-                return this.originalVisibleField;
-            }
-            set {
-                this.originalVisibleField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalVisibleSpecified {
-            get {
-                return this.originalVisibleFieldSpecified;
-            }
-            set {
-                this.originalVisibleFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string PropertyName {
-            get {
-                return this.propertyNameField;
-            }
-            set {
-                this.propertyNameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public object PropertyValue {
-            get {
-                return this.propertyValueField;
-            }
-            set {
-                this.propertyValueField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public DwProperty TargetProperty {
-            get {
-                return this.targetPropertyField;
-            }
-            set {
-                this.targetPropertyField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string TargetPropertyName {
-            get {
-                return this.targetPropertyNameField;
-            }
-            set {
-                this.targetPropertyNameField = value;
-            }
-        }
     }
 
 public partial class DwPropertySubcategory { }
@@ -1439,82 +360,12 @@ public partial class DwPropertyTriggerCondition { }
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DwPropertyValue : DataObject {
-        private object dataField;
-
-        private string dataTypeFullNameField;
-
-        private string helpTextField;
-
-        private int indexField;
-
-        private bool indexFieldSpecified;
-
-        private string labelField;
 
         private string nameField;
 
         private bool visibleField;
 
         private bool visibleFieldSpecified;
-
-        [XmlElementAttribute(IsNullable = true)]
-        public object Data {
-            get {
-                return this.dataField;
-            }
-            set {
-                this.dataField = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string DataTypeFullName {
-            get {
-                return this.dataTypeFullNameField;
-            }
-            set {
-                this.dataTypeFullNameField = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-
-        [XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
-            }
-        }
 
         [XmlElementAttribute(IsNullable = true)]
         public string Name {
@@ -1546,7 +397,6 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class EditVoidReasonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1569,7 +419,6 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetAllReasonsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1586,7 +435,6 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetExtendedDataforAppCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1603,7 +451,6 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetFinancialAutoGratuitiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1620,7 +467,6 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetFinancialTransactionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1637,7 +483,6 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetFreshSheetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1654,7 +499,6 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetPrintersForJobCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1678,32 +522,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class KeyPair : DataObject {
-        
-        private string theKeyField;
-        
-        private string theValueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string theKey {
-            get {
-                return this.theKeyField;
-            }
-            set {
-                this.theKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string theValue {
-            get {
-                return this.theValueField;
-            }
-            set {
-                this.theValueField = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -1713,107 +531,10 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class LoggableEvent : DataObject {
-        private string eventWhatField;
-        
-        private System.DateTime eventWhenField;
-        
-        private bool eventWhenFieldSpecified;
-        
-        private Workstation eventWhereField;
-        
-        private int eventWhoField;
-        
-        private bool eventWhoFieldSpecified;
         
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private System.DateTime recordedWhenField;
-        
-        private bool recordedWhenFieldSpecified;
-        
-        private decimal relatedAmountField;
-        
-        private bool relatedAmountFieldSpecified;
-        
-        private string relatedGuidField;
-        
-        private int relatedIDField;
-        
-        private bool relatedIDFieldSpecified;
-        
-        private string relatedNotesField;
-        
-        private string relatedObjectXMLField;
-        
-        private string relatedParentGuidField;
-        
-        private string ticketGuidField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EventWhat {
-            get {
-                return this.eventWhatField;
-            }
-            set {
-                this.eventWhatField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime EventWhen {
-            get {
-                return this.eventWhenField;
-            }
-            set {
-                this.eventWhenField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EventWhenSpecified {
-            get {
-                return this.eventWhenFieldSpecified;
-            }
-            set {
-                this.eventWhenFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Workstation EventWhere {
-            get {
-                return this.eventWhereField;
-            }
-            set {
-                this.eventWhereField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int EventWho {
-            get {
-                return this.eventWhoField;
-            }
-            set {
-                this.eventWhoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EventWhoSpecified {
-            get {
-                return this.eventWhoFieldSpecified;
-            }
-            set {
-                this.eventWhoFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         public int ID {
@@ -1833,121 +554,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.idFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime RecordedWhen {
-            get {
-                return this.recordedWhenField;
-            }
-            set {
-                this.recordedWhenField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecordedWhenSpecified {
-            get {
-                return this.recordedWhenFieldSpecified;
-            }
-            set {
-                this.recordedWhenFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RelatedAmount {
-            get {
-                return this.relatedAmountField;
-            }
-            set {
-                this.relatedAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RelatedAmountSpecified {
-            get {
-                return this.relatedAmountFieldSpecified;
-            }
-            set {
-                this.relatedAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string RelatedGuid {
-            get {
-                return this.relatedGuidField;
-            }
-            set {
-                this.relatedGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int RelatedID {
-            get {
-                return this.relatedIDField;
-            }
-            set {
-                this.relatedIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RelatedIDSpecified {
-            get {
-                return this.relatedIDFieldSpecified;
-            }
-            set {
-                this.relatedIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RelatedNotes {
-            get {
-                return this.relatedNotesField;
-            }
-            set {
-                this.relatedNotesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RelatedObjectXML {
-            get {
-                return this.relatedObjectXMLField;
-            }
-            set {
-                this.relatedObjectXMLField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string RelatedParentGuid {
-            get {
-                return this.relatedParentGuidField;
-            }
-            set {
-                this.relatedParentGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string TicketGuid {
-            get {
-                return this.ticketGuidField;
-            }
-            set {
-                this.ticketGuidField = value;
             }
         }
     }
@@ -1960,43 +566,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class LoggableEventDefinition : DataObject {
         
-        private string canonicalNameField;
-        
-        private string displayNameField;
-        
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private LoggableEventDefinitionLogMode logLevelField;
-        
-        private bool logLevelFieldSpecified;
-        
-        private decimal retentionTimeHoursField;
-        
-        private bool retentionTimeHoursFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CanonicalName {
-            get {
-                return this.canonicalNameField;
-            }
-            set {
-                this.canonicalNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
         
         /// <remarks/>
         public int ID {
@@ -2018,48 +590,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.idFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        public LoggableEventDefinitionLogMode LogLevel {
-            get {
-                return this.logLevelField;
-            }
-            set {
-                this.logLevelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LogLevelSpecified {
-            get {
-                return this.logLevelFieldSpecified;
-            }
-            set {
-                this.logLevelFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RetentionTimeHours {
-            get {
-                return this.retentionTimeHoursField;
-            }
-            set {
-                this.retentionTimeHoursField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetentionTimeHoursSpecified {
-            get {
-                return this.retentionTimeHoursFieldSpecified;
-            }
-            set {
-                this.retentionTimeHoursFieldSpecified = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -2069,101 +599,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class LoyaltyProviderPointsSummary : DataObject {
         
-        private int dBIdField;
-        
-        private bool dBIdFieldSpecified;
-        
-        private decimal pointsEarnedField;
-        
-        private bool pointsEarnedFieldSpecified;
-        
-        private decimal pointsSpentField;
-        
-        private bool pointsSpentFieldSpecified;
-        
-        private string providerAddinKeyField;
-        
-        private string providerNameField;
-        
         private int ticketIdField;
         
         private bool ticketIdFieldSpecified;
-        
-        public int DBId {
-            get {
-                return this.dBIdField;
-            }
-            set {
-                this.dBIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DBIdSpecified {
-            get {
-                return this.dBIdFieldSpecified;
-            }
-            set {
-                this.dBIdFieldSpecified = value;
-            }
-        }
-        
-        public decimal PointsEarned {
-            get {
-                return this.pointsEarnedField;
-            }
-            set {
-                this.pointsEarnedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PointsEarnedSpecified {
-            get {
-                return this.pointsEarnedFieldSpecified;
-            }
-            set {
-                this.pointsEarnedFieldSpecified = value;
-            }
-        }
-        
-        public decimal PointsSpent {
-            get {
-                return this.pointsSpentField;
-            }
-            set {
-                this.pointsSpentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PointsSpentSpecified {
-            get {
-                return this.pointsSpentFieldSpecified;
-            }
-            set {
-                this.pointsSpentFieldSpecified = value;
-            }
-        }
-        
-        public string ProviderAddinKey {
-            get {
-                return this.providerAddinKeyField;
-            }
-            set {
-                this.providerAddinKeyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
         
         public int TicketId {
             get {
@@ -2192,104 +630,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class LoyaltyTicketTypeRuleEvaluation : DataObject {
         
-        private int evaluatedDetailIDField;
-        
-        private bool evaluatedDetailIDFieldSpecified;
-        
-        private string evaluatedDetailItemField;
-        
-        private decimal grossPriceEachField;
-        
-        private bool grossPriceEachFieldSpecified;
-        
-        private decimal netPriceEachField;
-        
-        private bool netPriceEachFieldSpecified;
-        
-        private LoyaltyProviderRuleEvaluation[] providerRuleEvaluationsField;
-        
         private decimal quantityField;
         
         private bool quantityFieldSpecified;
-        
-        private LoyaltyTypeRule ruleField;
-        
-        public int EvaluatedDetailID {
-            get {
-                return this.evaluatedDetailIDField;
-            }
-            set {
-                this.evaluatedDetailIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EvaluatedDetailIDSpecified {
-            get {
-                return this.evaluatedDetailIDFieldSpecified;
-            }
-            set {
-                this.evaluatedDetailIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EvaluatedDetailItem {
-            get {
-                return this.evaluatedDetailItemField;
-            }
-            set {
-                this.evaluatedDetailItemField = value;
-            }
-        }
-        
-        public decimal GrossPriceEach {
-            get {
-                return this.grossPriceEachField;
-            }
-            set {
-                this.grossPriceEachField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GrossPriceEachSpecified {
-            get {
-                return this.grossPriceEachFieldSpecified;
-            }
-            set {
-                this.grossPriceEachFieldSpecified = value;
-            }
-        }
-        
-        public decimal NetPriceEach {
-            get {
-                return this.netPriceEachField;
-            }
-            set {
-                this.netPriceEachField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NetPriceEachSpecified {
-            get {
-                return this.netPriceEachFieldSpecified;
-            }
-            set {
-                this.netPriceEachFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public LoyaltyProviderRuleEvaluation[] ProviderRuleEvaluations {
-            get {
-                return this.providerRuleEvaluationsField;
-            }
-            set {
-                this.providerRuleEvaluationsField = value;
-            }
-        }
         
         public decimal Quantity {
             get {
@@ -2309,16 +652,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.quantityFieldSpecified = value;
             }
         }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public LoyaltyTypeRule Rule {
-            get {
-                return this.ruleField;
-            }
-            set {
-                this.ruleField = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -2329,69 +662,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Message : DataObject {
         
-        private int fromIDField;
-        
-        private bool fromIDFieldSpecified;
-        
-        private bool hasBeenReadField;
-        
-        private bool hasBeenReadFieldSpecified;
-        
         private string idField;
         
-        private int messageCoreIDField;
-        
-        private bool messageCoreIDFieldSpecified;
-        
         private string textField;
-        
-        private System.DateTime timeSentField;
-        
-        private bool timeSentFieldSpecified;
-        
-        private string toIDsField;
-        
-        /// <remarks/>
-        public int FromID {
-            get {
-                return this.fromIDField;
-            }
-            set {
-                this.fromIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FromIDSpecified {
-            get {
-                return this.fromIDFieldSpecified;
-            }
-            set {
-                this.fromIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool HasBeenRead {
-            get {
-                return this.hasBeenReadField;
-            }
-            set {
-                this.hasBeenReadField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasBeenReadSpecified {
-            get {
-                return this.hasBeenReadFieldSpecified;
-            }
-            set {
-                this.hasBeenReadFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2405,27 +678,6 @@ public partial class DwPropertyTriggerCondition { }
         }
         
         /// <remarks/>
-        public int MessageCoreID {
-            get {
-                return this.messageCoreIDField;
-            }
-            set {
-                this.messageCoreIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MessageCoreIDSpecified {
-            get {
-                return this.messageCoreIDFieldSpecified;
-            }
-            set {
-                this.messageCoreIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Text {
             get {
@@ -2433,38 +685,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.textField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime TimeSent {
-            get {
-                return this.timeSentField;
-            }
-            set {
-                this.timeSentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TimeSentSpecified {
-            get {
-                return this.timeSentFieldSpecified;
-            }
-            set {
-                this.timeSentFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ToIDs {
-            get {
-                return this.toIDsField;
-            }
-            set {
-                this.toIDsField = value;
             }
         }
     }
@@ -2475,35 +695,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class ParameterDescription : DataObject {
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public ParameterMultiplicity Multiplicity {
-            get {
-                return this.multiplicityField;
-            }
-            set {
-                this.multiplicityField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MultiplicitySpecified {
-            get {
-                return this.multiplicityFieldSpecified;
-            }
-            set {
-                this.multiplicityFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
@@ -2524,12 +715,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.typeField = value;
             }
         }
-
-        private string helpTextField;
-
-        private ParameterMultiplicity multiplicityField;
-
-        private bool multiplicityFieldSpecified;
 
         private string nameField;
 
@@ -2600,16 +785,6 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-    public enum PrintQueueSectionSeparatorSettings {
-        None,
-        BlankLine,
-        HeavyLine,
-        GroupName,
-        GroupNameHeavyLine,
-    }
 /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
     [System.SerializableAttribute()]
@@ -2620,41 +795,15 @@ public partial class DwPropertyTriggerCondition { }
 
         private string descriptionField;
 
-        private string exportIDField;
-
-        private int favoritesCountField;
-
-        private bool favoritesCountFieldSpecified;
-
         private string idField;
-
-        private bool includeInGratuityCalculationsField;
-
-        private bool includeInGratuityCalculationsFieldSpecified;
 
         private bool isGiftCardField;
 
         private bool isGiftCardFieldSpecified;
 
-        private bool isIncludedInFavoritesField;
-
-        private bool isIncludedInFavoritesFieldSpecified;
-
         private bool isLiquorField;
 
         private bool isLiquorFieldSpecified;
-
-        private bool isNonSalesField;
-
-        private bool isNonSalesFieldSpecified;
-
-        private bool isTipOutField;
-
-        private bool isTipOutFieldSpecified;
-
-        private decimal tipOutPercentField;
-
-        private bool tipOutPercentFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2669,65 +818,12 @@ public partial class DwPropertyTriggerCondition { }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int FavoritesCount {
-            get {
-                return this.favoritesCountField;
-            }
-            set {
-                this.favoritesCountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FavoritesCountSpecified {
-            get {
-                return this.favoritesCountFieldSpecified;
-            }
-            set {
-                this.favoritesCountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IncludeInGratuityCalculations {
-            get {
-                return this.includeInGratuityCalculationsField;
-            }
-            set {
-                this.includeInGratuityCalculationsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IncludeInGratuityCalculationsSpecified {
-            get {
-                return this.includeInGratuityCalculationsFieldSpecified;
-            }
-            set {
-                this.includeInGratuityCalculationsFieldSpecified = value;
             }
         }
 
@@ -2753,27 +849,6 @@ public partial class DwPropertyTriggerCondition { }
         }
 
         /// <remarks/>
-        public bool IsIncludedInFavorites {
-            get {
-                return this.isIncludedInFavoritesField;
-            }
-            set {
-                this.isIncludedInFavoritesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsIncludedInFavoritesSpecified {
-            get {
-                return this.isIncludedInFavoritesFieldSpecified;
-            }
-            set {
-                this.isIncludedInFavoritesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         public bool IsLiquor {
             get {
                 return this.isLiquorField;
@@ -2793,69 +868,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.isLiquorFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public bool IsNonSales {
-            get {
-                return this.isNonSalesField;
-            }
-            set {
-                this.isNonSalesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNonSalesSpecified {
-            get {
-                return this.isNonSalesFieldSpecified;
-            }
-            set {
-                this.isNonSalesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsTipOut {
-            get {
-                return this.isTipOutField;
-            }
-            set {
-                this.isTipOutField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsTipOutSpecified {
-            get {
-                return this.isTipOutFieldSpecified;
-            }
-            set {
-                this.isTipOutFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal TipOutPercent {
-            get {
-                return this.tipOutPercentField;
-            }
-            set {
-                this.tipOutPercentField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TipOutPercentSpecified {
-            get {
-                return this.tipOutPercentFieldSpecified;
-            }
-            set {
-                this.tipOutPercentFieldSpecified = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -2869,10 +881,6 @@ public partial class DwPropertyTriggerCondition { }
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private SecurityTemplateInstance[] instancesField;
-        
-        private string userPinField;
         
         /// <remarks/>
         public int ID {
@@ -2894,28 +902,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.idFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SecurityTemplateInstance[] Instances {
-            get {
-                return this.instancesField;
-            }
-            set {
-                this.instancesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserPin {
-            get {
-                return this.userPinField;
-            }
-            set {
-                this.userPinField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -2924,45 +910,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplate : DataObject {
-        private SecurityTemplateInstance[] instancesField;
-        private int templateIDField;
-        private bool templateIDFieldSpecified;
-        private string templateNameField;
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SecurityTemplateInstance[] Instances {
-            get {
-                return this.instancesField;
-            }
-            set {
-                this.instancesField = value;
-            }
-        }
-        public int TemplateID {
-            get {
-                return this.templateIDField;
-            }
-            set {
-                this.templateIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateIDSpecified {
-            get {
-                return this.templateIDFieldSpecified;
-            }
-            set {
-                this.templateIDFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TemplateName {
-            get {
-                return this.templateNameField;
-            }
-            set {
-                this.templateNameField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -2971,33 +918,7 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplateInstance : DataObject {
-        private bool allowNoPINField;
-        private bool allowNoPINFieldSpecified;
         private string descriptionField;
-        private string displayNameField;
-        private bool isManagementField;
-        private bool isManagementFieldSpecified;
-        private int templateActionField;
-        private bool templateActionFieldSpecified;
-        private string unbrandedNameField;
-        private string xmlNameField;
-        public bool AllowNoPIN {
-            get {
-                return this.allowNoPINField;
-            }
-            set {
-                this.allowNoPINField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowNoPINSpecified {
-            get {
-                return this.allowNoPINFieldSpecified;
-            }
-            set {
-                this.allowNoPINFieldSpecified = value;
-            }
-        }
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -3005,67 +926,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.descriptionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
-        public bool IsManagement {
-            get {
-                return this.isManagementField;
-            }
-            set {
-                this.isManagementField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsManagementSpecified {
-            get {
-                return this.isManagementFieldSpecified;
-            }
-            set {
-                this.isManagementFieldSpecified = value;
-            }
-        }
-        public int TemplateAction {
-            get {
-                return this.templateActionField;
-            }
-            set {
-                this.templateActionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateActionSpecified {
-            get {
-                return this.templateActionFieldSpecified;
-            }
-            set {
-                this.templateActionFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UnbrandedName {
-            get {
-                return this.unbrandedNameField;
-            }
-            set {
-                this.unbrandedNameField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string XmlName {
-            get {
-                return this.xmlNameField;
-            }
-            set {
-                this.xmlNameField = value;
             }
         }
     }
@@ -3077,126 +937,7 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Shift : DataObject
     {
-        private decimal cCTipsField;
-        private bool cCTipsFieldSpecified;
-        private decimal cashTipsField;
-        private bool cashTipsFieldSpecified;
-        private decimal cumulativeHoursField;
-        private bool cumulativeHoursFieldSpecified;
-        private System.DateTime endDateField;
-        private bool endDateFieldSpecified;
-        private decimal hoursField;
-        private bool hoursFieldSpecified;
         private string idField;
-        private string jobIDField;
-        private decimal oTHoursField;
-        private bool oTHoursFieldSpecified;
-        private decimal overtimeRateField;
-        private bool overtimeRateFieldSpecified;
-        private decimal payField;
-        private bool payFieldSpecified;
-        private decimal payRateField;
-        private bool payRateFieldSpecified;
-        private System.DateTime startDateField;
-        private bool startDateFieldSpecified;
-        private string userIDField;
-        private int editingUserIDField;
-        private bool editingUserIDFieldSpecified;
-
-        public decimal CCTips {
-            get {
-                return this.cCTipsField;
-            }
-            set {
-                this.cCTipsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CCTipsSpecified {
-            get {
-                return this.cCTipsFieldSpecified;
-            }
-            set {
-                this.cCTipsFieldSpecified = value;
-            }
-        }
-
-        public decimal CashTips {
-            get {
-                return this.cashTipsField;
-            }
-            set {
-                this.cashTipsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashTipsSpecified {
-            get {
-                return this.cashTipsFieldSpecified;
-            }
-            set {
-                this.cashTipsFieldSpecified = value;
-            }
-        }
-
-        public decimal CumulativeHours {
-            get {
-                return this.cumulativeHoursField;
-            }
-            set {
-                this.cumulativeHoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CumulativeHoursSpecified {
-            get {
-                return this.cumulativeHoursFieldSpecified;
-            }
-            set {
-                this.cumulativeHoursFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime EndDate {
-            get {
-                return this.endDateField;
-            }
-            set {
-                this.endDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified {
-            get {
-                return this.endDateFieldSpecified;
-            }
-            set {
-                this.endDateFieldSpecified = value;
-            }
-        }
-
-        public decimal Hours {
-            get {
-                return this.hoursField;
-            }
-            set {
-                this.hoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HoursSpecified {
-            get {
-                return this.hoursFieldSpecified;
-            }
-            set {
-                this.hoursFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ID {
@@ -3205,140 +946,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-
-        public decimal OTHours {
-            get {
-                return this.oTHoursField;
-            }
-            set {
-                this.oTHoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OTHoursSpecified {
-            get {
-                return this.oTHoursFieldSpecified;
-            }
-            set {
-                this.oTHoursFieldSpecified = value;
-            }
-        }
-
-        public decimal OvertimeRate {
-            get {
-                return this.overtimeRateField;
-            }
-            set {
-                this.overtimeRateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OvertimeRateSpecified {
-            get {
-                return this.overtimeRateFieldSpecified;
-            }
-            set {
-                this.overtimeRateFieldSpecified = value;
-            }
-        }
-
-        public decimal Pay {
-            get {
-                return this.payField;
-            }
-            set {
-                this.payField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaySpecified {
-            get {
-                return this.payFieldSpecified;
-            }
-            set {
-                this.payFieldSpecified = value;
-            }
-        }
-
-        public decimal PayRate {
-            get {
-                return this.payRateField;
-            }
-            set {
-                this.payRateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PayRateSpecified {
-            get {
-                return this.payRateFieldSpecified;
-            }
-            set {
-                this.payRateFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime StartDate {
-            get {
-                return this.startDateField;
-            }
-            set {
-                this.startDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified {
-            get {
-                return this.startDateFieldSpecified;
-            }
-            set {
-                this.startDateFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-
-        public int editingUserID {
-            get {
-                return this.editingUserIDField;
-            }
-            set {
-                this.editingUserIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool editingUserIDSpecified {
-            get {
-                return this.editingUserIDFieldSpecified;
-            }
-            set {
-                this.editingUserIDFieldSpecified = value;
             }
         }
     }
@@ -3355,75 +962,15 @@ public partial class DwPropertyTriggerCondition { }
         
         private bool activeFieldSpecified;
         
-        private bool allowChangeField;
-        
-        private bool allowChangeFieldSpecified;
-        
-        private bool allowTipField;
-        
-        private bool allowTipFieldSpecified;
-        
-        private bool cancelOnNoAuthField;
-        
-        private bool cancelOnNoAuthFieldSpecified;
-        
-        private bool cashDrawerField;
-        
-        private bool cashDrawerFieldSpecified;
-        
-        private bool customerRequiredField;
-        
-        private bool customerRequiredFieldSpecified;
-        
         private string descriptionField;
         
-        private bool editableField;
-        
-        private bool editableFieldSpecified;
-        
-        private string exchangeAbbrevField;
-        
-        private string exchangeRateField;
-        
         private string idField;
-        
-        private bool isForeignField;
-        
-        private bool isForeignFieldSpecified;
-        
-        private string localNameField;
-        
-        private int lookupTypeIDField;
-        
-        private bool lookupTypeIDFieldSpecified;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private TenderTypeOverageBehavior overTenderDefaultField;
-        
-        private bool overTenderDefaultFieldSpecified;
-        
-        private string providerNameField;
-        
-        private TenderTypeReferenceMode refModeField;
-        
-        private bool refModeFieldSpecified;
-        
-        private string refPromptField;
-        
-        private bool showOnAllGuestChecksField;
-        
-        private bool showOnAllGuestChecksFieldSpecified;
         
         private string tenderTypeNameField;
         
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        private string workstationAddInNameField;
         
         /// <remarks/>
         public bool Active {
@@ -3447,111 +994,6 @@ public partial class DwPropertyTriggerCondition { }
         }
 
         /// <remarks/>
-        public bool AllowChange {
-            get {
-                return this.allowChangeField;
-            }
-            set {
-                this.allowChangeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowChangeSpecified {
-            get {
-                return this.allowChangeFieldSpecified;
-            }
-            set {
-                this.allowChangeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowTip {
-            get {
-                return this.allowTipField;
-            }
-            set {
-                this.allowTipField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowTipSpecified {
-            get {
-                return this.allowTipFieldSpecified;
-            }
-            set {
-                this.allowTipFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CancelOnNoAuth {
-            get {
-                return this.cancelOnNoAuthField;
-            }
-            set {
-                this.cancelOnNoAuthField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CancelOnNoAuthSpecified {
-            get {
-                return this.cancelOnNoAuthFieldSpecified;
-            }
-            set {
-                this.cancelOnNoAuthFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CashDrawer {
-            get {
-                return this.cashDrawerField;
-            }
-            set {
-                this.cashDrawerField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashDrawerSpecified {
-            get {
-                return this.cashDrawerFieldSpecified;
-            }
-            set {
-                this.cashDrawerFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CustomerRequired {
-            get {
-                return this.customerRequiredField;
-            }
-            set {
-                this.customerRequiredField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerRequiredSpecified {
-            get {
-                return this.customerRequiredFieldSpecified;
-            }
-            set {
-                this.customerRequiredFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -3563,49 +1005,6 @@ public partial class DwPropertyTriggerCondition { }
         }
 
         /// <remarks/>
-        public bool Editable {
-            get {
-                return this.editableField;
-            }
-            set {
-                this.editableField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditableSpecified {
-            get {
-                return this.editableFieldSpecified;
-            }
-            set {
-                this.editableFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeAbbrev {
-            get {
-                return this.exchangeAbbrevField;
-            }
-            set {
-                this.exchangeAbbrevField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeRate {
-            get {
-                return this.exchangeRateField;
-            }
-            set {
-                this.exchangeRateField = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -3613,165 +1012,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsForeign {
-            get {
-                return this.isForeignField;
-            }
-            set {
-                this.isForeignField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsForeignSpecified {
-            get {
-                return this.isForeignFieldSpecified;
-            }
-            set {
-                this.isForeignFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalName {
-            get {
-                return this.localNameField;
-            }
-            set {
-                this.localNameField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int LookupTypeID {
-            get {
-                return this.lookupTypeIDField;
-            }
-            set {
-                this.lookupTypeIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LookupTypeIDSpecified {
-            get {
-                return this.lookupTypeIDFieldSpecified;
-            }
-            set {
-                this.lookupTypeIDFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public TenderTypeOverageBehavior OverTenderDefault {
-            get {
-                return this.overTenderDefaultField;
-            }
-            set {
-                this.overTenderDefaultField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OverTenderDefaultSpecified {
-            get {
-                return this.overTenderDefaultFieldSpecified;
-            }
-            set {
-                this.overTenderDefaultFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
-
-        /// <remarks/>
-        public TenderTypeReferenceMode RefMode {
-            get {
-                return this.refModeField;
-            }
-            set {
-                this.refModeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RefModeSpecified {
-            get {
-                return this.refModeFieldSpecified;
-            }
-            set {
-                this.refModeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RefPrompt {
-            get {
-                return this.refPromptField;
-            }
-            set {
-                this.refPromptField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool ShowOnAllGuestChecks {
-            get {
-                return this.showOnAllGuestChecksField;
-            }
-            set {
-                this.showOnAllGuestChecksField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowOnAllGuestChecksSpecified {
-            get {
-                return this.showOnAllGuestChecksFieldSpecified;
-            }
-            set {
-                this.showOnAllGuestChecksFieldSpecified = value;
             }
         }
 
@@ -3806,17 +1046,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.visibleFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string WorkstationAddInName {
-            get {
-                return this.workstationAddInNameField;
-            }
-            set {
-                this.workstationAddInNameField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -3825,28 +1054,7 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class TicketList : DataObject {
-        private int jobIDField;
-        private bool jobIDFieldSpecified;
         private Ticket[] ticketsField;
-        private int userIDField;
-        private bool userIDFieldSpecified;
-        public int JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool JobIDSpecified {
-            get {
-                return this.jobIDFieldSpecified;
-            }
-            set {
-                this.jobIDFieldSpecified = value;
-            }
-        }
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public Ticket[] Tickets {
             get {
@@ -3854,23 +1062,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.ticketsField = value;
-            }
-        }
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
             }
         }
     }
@@ -3902,10 +1093,6 @@ public partial class DwPropertyTriggerCondition { }
         private string sSNField;
 
         private Security securityField;
-
-        private int securityTemplateIDField;
-
-        private bool securityTemplateIDFieldSpecified;
 
         private bool activeField;
 
@@ -4085,31 +1272,6 @@ public partial class DwPropertyTriggerCondition { }
             set
             {
                 this.securityField = value;
-            }
-        }
-
-        public int SecurityTemplateID
-        {
-            get
-            {
-                return this.securityTemplateIDField;
-            }
-            set
-            {
-                this.securityTemplateIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SecurityTemplateIDSpecified
-        {
-            get
-            {
-                return this.securityTemplateIDFieldSpecified;
-            }
-            set
-            {
-                this.securityTemplateIDFieldSpecified = value;
             }
         }
 
@@ -4470,41 +1632,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Workstation : DataObject {
         
-        private string configurationXMLStringField;
-        
-        private string iPAddressField;
-        
         private string idField;
         
-        private string locationField;
-        
         private string nameField;
-        
-        private int revenueCenterIDField;
-        
-        private bool revenueCenterIDFieldSpecified;
-        
-        private string serialNumberField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ConfigurationXMLString {
-            get {
-                return this.configurationXMLStringField;
-            }
-            set {
-                this.configurationXMLStringField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string IPAddress {
-            get {
-                return this.iPAddressField;
-            }
-            set {
-                this.iPAddressField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Id {
@@ -4517,51 +1647,12 @@ public partial class DwPropertyTriggerCondition { }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Location {
-            get {
-                return this.locationField;
-            }
-            set {
-                this.locationField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
                 return this.nameField;
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SerialNumber {
-            get {
-                return this.serialNumberField;
-            }
-            set {
-                this.serialNumberField = value;
             }
         }
     }
@@ -4572,194 +1663,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsAddress : wsItemTemplate {
-        
-        private bool aCTIVEField;
-        
-        private bool aCTIVEFieldSpecified;
-        
-        private string aDDRESS1Field;
-        
-        private string aDDRESS2Field;
-        
-        private string aDDRESS_TYPEField;
-        
-        private string cITYField;
-        
-        private int cURRENT_IDField;
-        
-        private bool cURRENT_IDFieldSpecified;
-        
-        private string nOTEField;
-        
-        private int oRIGINAL_IDField;
-        
-        private bool oRIGINAL_IDFieldSpecified;
-        
-        private int pERSON_IDField;
-        
-        private bool pERSON_IDFieldSpecified;
-        
-        private string pHONEField;
-        
-        private string pOSTALField;
-
-        private string sTATEField;
-
-        public bool ACTIVE {
-            get {
-                return this.aCTIVEField;
-            }
-            set {
-                this.aCTIVEField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ACTIVESpecified {
-            get {
-                return this.aCTIVEFieldSpecified;
-            }
-            set {
-                this.aCTIVEFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ADDRESS1 {
-            get {
-                return this.aDDRESS1Field;
-            }
-            set {
-                this.aDDRESS1Field = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ADDRESS2 {
-            get {
-                return this.aDDRESS2Field;
-            }
-            set {
-                this.aDDRESS2Field = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ADDRESS_TYPE {
-            get {
-                return this.aDDRESS_TYPEField;
-            }
-            set {
-                this.aDDRESS_TYPEField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CITY {
-            get {
-                return this.cITYField;
-            }
-            set {
-                this.cITYField = value;
-            }
-        }
-        
-        public int CURRENT_ID {
-            get {
-                return this.cURRENT_IDField;
-            }
-            set {
-                this.cURRENT_IDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CURRENT_IDSpecified {
-            get {
-                return this.cURRENT_IDFieldSpecified;
-            }
-            set {
-                this.cURRENT_IDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string NOTE {
-            get {
-                return this.nOTEField;
-            }
-            set {
-                this.nOTEField = value;
-            }
-        }
-        
-        public int ORIGINAL_ID {
-            get {
-                return this.oRIGINAL_IDField;
-            }
-            set {
-                this.oRIGINAL_IDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ORIGINAL_IDSpecified {
-            get {
-                return this.oRIGINAL_IDFieldSpecified;
-            }
-            set {
-                this.oRIGINAL_IDFieldSpecified = value;
-            }
-        }
-        
-        public int PERSON_ID {
-            get {
-                return this.pERSON_IDField;
-            }
-            set {
-                this.pERSON_IDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PERSON_IDSpecified {
-            get {
-                return this.pERSON_IDFieldSpecified;
-            }
-            set {
-                this.pERSON_IDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PHONE {
-            get {
-                return this.pHONEField;
-            }
-            set {
-                this.pHONEField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string POSTAL {
-            get {
-                return this.pOSTALField;
-            }
-            set {
-                this.pOSTALField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string STATE {
-            get {
-                return this.sTATEField;
-            }
-            set {
-                this.sTATEField = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -4768,18 +1671,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsCategory : wsItemTemplate {
-        
-        private wsMenuItem[] mENU_ITEMSField;
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsMenuItem[] MENU_ITEMS {
-            get {
-                return this.mENU_ITEMSField;
-            }
-            set {
-                this.mENU_ITEMSField = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -4788,76 +1679,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsChoice : wsItemTemplate {
-        
-        private string aLTDESCRIPTIONField;
-        
-        private wsChoiceCategory[] cHOICE_CATEGORIESField;
-        
-        private decimal pRICE_MODIFIERField;
-        
-        private bool pRICE_MODIFIERFieldSpecified;
-        
-        private decimal pRICE_MODIFIER_PCTField;
-        
-        private bool pRICE_MODIFIER_PCTFieldSpecified;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ALTDESCRIPTION {
-            get {
-                return this.aLTDESCRIPTIONField;
-            }
-            set {
-                this.aLTDESCRIPTIONField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsChoiceCategory[] CHOICE_CATEGORIES {
-            get {
-                return this.cHOICE_CATEGORIESField;
-            }
-            set {
-                this.cHOICE_CATEGORIESField = value;
-            }
-        }
-        
-        public decimal PRICE_MODIFIER {
-            get {
-                return this.pRICE_MODIFIERField;
-            }
-            set {
-                this.pRICE_MODIFIERField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PRICE_MODIFIERSpecified {
-            get {
-                return this.pRICE_MODIFIERFieldSpecified;
-            }
-            set {
-                this.pRICE_MODIFIERFieldSpecified = value;
-            }
-        }
-        
-        public decimal PRICE_MODIFIER_PCT {
-            get {
-                return this.pRICE_MODIFIER_PCTField;
-            }
-            set {
-                this.pRICE_MODIFIER_PCTField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PRICE_MODIFIER_PCTSpecified {
-            get {
-                return this.pRICE_MODIFIER_PCTFieldSpecified;
-            }
-            set {
-                this.pRICE_MODIFIER_PCTFieldSpecified = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -4866,99 +1687,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsChoiceCategory : wsItemTemplate {
-        
-        private string aLTDESCRIPTIONField;
-        
-        private wsChoice[] cHOICESField;
-        
-        private decimal pRICE_MODIFIERField;
-        
-        private bool pRICE_MODIFIERFieldSpecified;
-        
-        private decimal pRICE_MODIFIER_PCTField;
-        
-        private bool pRICE_MODIFIER_PCTFieldSpecified;
-        
-        private wsChoiceCategoryRequirementLevel rEQUIREMENTField;
-        
-        private bool rEQUIREMENTFieldSpecified;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ALTDESCRIPTION {
-            get {
-                return this.aLTDESCRIPTIONField;
-            }
-            set {
-                this.aLTDESCRIPTIONField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsChoice[] CHOICES {
-            get {
-                return this.cHOICESField;
-            }
-            set {
-                this.cHOICESField = value;
-            }
-        }
-        
-        public decimal PRICE_MODIFIER {
-            get {
-                return this.pRICE_MODIFIERField;
-            }
-            set {
-                this.pRICE_MODIFIERField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PRICE_MODIFIERSpecified {
-            get {
-                return this.pRICE_MODIFIERFieldSpecified;
-            }
-            set {
-                this.pRICE_MODIFIERFieldSpecified = value;
-            }
-        }
-        
-        public decimal PRICE_MODIFIER_PCT {
-            get {
-                return this.pRICE_MODIFIER_PCTField;
-            }
-            set {
-                this.pRICE_MODIFIER_PCTField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PRICE_MODIFIER_PCTSpecified {
-            get {
-                return this.pRICE_MODIFIER_PCTFieldSpecified;
-            }
-            set {
-                this.pRICE_MODIFIER_PCTFieldSpecified = value;
-            }
-        }
-        
-        public wsChoiceCategoryRequirementLevel REQUIREMENT {
-            get {
-                return this.rEQUIREMENTField;
-            }
-            set {
-                this.rEQUIREMENTField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool REQUIREMENTSpecified {
-            get {
-                return this.rEQUIREMENTFieldSpecified;
-            }
-            set {
-                this.rEQUIREMENTFieldSpecified = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -4969,202 +1697,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsDwProperty : wsDwPropertyBase {
         
-        private string changeConfirmationLabelField;
-        
-        private string changeConfirmationMessageField;
-        
-        private bool changeConfirmationRequiredField;
-        
-        private bool changeConfirmationRequiredFieldSpecified;
-        
-        private DwPropertyConstraint[] constraintsField;
-        
-        private DwPropertyEditorType editorTypeField;
-        
-        private bool editorTypeFieldSpecified;
-        
-        private bool enableField;
-        
-        private bool enableFieldSpecified;
-        
-        private bool noSaveField;
-        
-        private bool noSaveFieldSpecified;
-        
-        private string propertyNameField;
-        
-        private string[] tagsField;
-        
-        private wsDwPropertyTrigger[] triggersField;
-        
-        private wsDwPropertyValue[] valuesField;
-        
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationLabel {
-            get {
-                return this.changeConfirmationLabelField;
-            }
-            set {
-                this.changeConfirmationLabelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationMessage {
-            get {
-                return this.changeConfirmationMessageField;
-            }
-            set {
-                this.changeConfirmationMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ChangeConfirmationRequired {
-            get {
-                return this.changeConfirmationRequiredField;
-            }
-            set {
-                this.changeConfirmationRequiredField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeConfirmationRequiredSpecified {
-            get {
-                return this.changeConfirmationRequiredFieldSpecified;
-            }
-            set {
-                this.changeConfirmationRequiredFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyConstraint[] Constraints {
-            get {
-                return this.constraintsField;
-            }
-            set {
-                this.constraintsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DwPropertyEditorType EditorType {
-            get {
-                return this.editorTypeField;
-            }
-            set {
-                this.editorTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditorTypeSpecified {
-            get {
-                return this.editorTypeFieldSpecified;
-            }
-            set {
-                this.editorTypeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool Enable {
-            get {
-                return this.enableField;
-            }
-            set {
-                this.enableField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EnableSpecified {
-            get {
-                return this.enableFieldSpecified;
-            }
-            set {
-                this.enableFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool NoSave {
-            get {
-                return this.noSaveField;
-            }
-            set {
-                this.noSaveField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NoSaveSpecified {
-            get {
-                return this.noSaveFieldSpecified;
-            }
-            set {
-                this.noSaveFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PropertyName {
-            get {
-                return this.propertyNameField;
-            }
-            set {
-                this.propertyNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public string[] Tags {
-            get {
-                return this.tagsField;
-            }
-            set {
-                this.tagsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsDwPropertyTrigger[] Triggers {
-            get {
-                return this.triggersField;
-            }
-            set {
-                this.triggersField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsDwPropertyValue[] Values {
-            get {
-                return this.valuesField;
-            }
-            set {
-                this.valuesField = value;
-            }
-        }
         
         /// <remarks/>
         public bool Visible {
@@ -5195,19 +1730,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsDwPropertySubcategory : wsDwPropertyBase {
-        
-        private string propertyNameField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PropertyName {
-            get {
-                return this.propertyNameField;
-            }
-            set {
-                this.propertyNameField = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -5217,123 +1739,19 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsMenuItem : wsItemTemplate {
         
-        private string aLTDESCRIPTIONField;
-        
-        private int actualCourseIdField;
-        
-        private bool actualCourseIdFieldSpecified;
-        
-        private wsChoiceCategory[] cHOICE_CATEGORIESField;
-        
-        private int courseGroupIdField;
-        
-        private bool courseGroupIdFieldSpecified;
-        
         private string dESCRIPTIONField;
-        
-        private wsDiscount[] dISCOUNTSField;
         
         private decimal gROSS_PRICEField;
         
         private bool gROSS_PRICEFieldSpecified;
         
-        private decimal gROSS_PRICE_WITH_AUTOField;
-        
-        private bool gROSS_PRICE_WITH_AUTOFieldSpecified;
-        
-        private bool heldManuallyField;
-        
-        private bool heldManuallyFieldSpecified;
-        
-        private bool iS_LIQUORField;
-        
-        private bool iS_LIQUORFieldSpecified;
-        
-        private decimal nET_PRICEField;
-        
-        private bool nET_PRICEFieldSpecified;
-        
-        private decimal pRICE_LESS_TICKET_DISCOUNTSField;
-        
-        private bool pRICE_LESS_TICKET_DISCOUNTSFieldSpecified;
-        
-        private int preferredCourseIdField;
-        
-        private bool preferredCourseIdFieldSpecified;
-        
         private decimal quantityField;
         
         private bool quantityFieldSpecified;
         
-        private string sPECIAL_REQUESTField;
-        
-        private decimal tAX_TOTALField;
-        
-        private bool tAX_TOTALFieldSpecified;
-        
         private int tICKETITEM_IDField;
         
         private bool tICKETITEM_IDFieldSpecified;
-        
-        private wsDiscount[] tICKET_DISCOUNTSField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ALTDESCRIPTION {
-            get {
-                return this.aLTDESCRIPTIONField;
-            }
-            set {
-                this.aLTDESCRIPTIONField = value;
-            }
-        }
-        
-        public int ActualCourseId {
-            get {
-                return this.actualCourseIdField;
-            }
-            set {
-                this.actualCourseIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActualCourseIdSpecified {
-            get {
-                return this.actualCourseIdFieldSpecified;
-            }
-            set {
-                this.actualCourseIdFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsChoiceCategory[] CHOICE_CATEGORIES {
-            get {
-                return this.cHOICE_CATEGORIESField;
-            }
-            set {
-                this.cHOICE_CATEGORIESField = value;
-            }
-        }
-        
-        public int CourseGroupId {
-            get {
-                return this.courseGroupIdField;
-            }
-            set {
-                this.courseGroupIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIdSpecified {
-            get {
-                return this.courseGroupIdFieldSpecified;
-            }
-            set {
-                this.courseGroupIdFieldSpecified = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string DESCRIPTION {
@@ -5342,16 +1760,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.dESCRIPTIONField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsDiscount[] DISCOUNTS {
-            get {
-                return this.dISCOUNTSField;
-            }
-            set {
-                this.dISCOUNTSField = value;
             }
         }
         
@@ -5374,120 +1782,6 @@ public partial class DwPropertyTriggerCondition { }
             }
         }
         
-        public decimal GROSS_PRICE_WITH_AUTO {
-            get {
-                return this.gROSS_PRICE_WITH_AUTOField;
-            }
-            set {
-                this.gROSS_PRICE_WITH_AUTOField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GROSS_PRICE_WITH_AUTOSpecified {
-            get {
-                return this.gROSS_PRICE_WITH_AUTOFieldSpecified;
-            }
-            set {
-                this.gROSS_PRICE_WITH_AUTOFieldSpecified = value;
-            }
-        }
-        
-        public bool HeldManually {
-            get {
-                return this.heldManuallyField;
-            }
-            set {
-                this.heldManuallyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HeldManuallySpecified {
-            get {
-                return this.heldManuallyFieldSpecified;
-            }
-            set {
-                this.heldManuallyFieldSpecified = value;
-            }
-        }
-        
-        public bool IS_LIQUOR {
-            get {
-                return this.iS_LIQUORField;
-            }
-            set {
-                this.iS_LIQUORField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IS_LIQUORSpecified {
-            get {
-                return this.iS_LIQUORFieldSpecified;
-            }
-            set {
-                this.iS_LIQUORFieldSpecified = value;
-            }
-        }
-        
-        public decimal NET_PRICE {
-            get {
-                return this.nET_PRICEField;
-            }
-            set {
-                this.nET_PRICEField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NET_PRICESpecified {
-            get {
-                return this.nET_PRICEFieldSpecified;
-            }
-            set {
-                this.nET_PRICEFieldSpecified = value;
-            }
-        }
-        
-        public decimal PRICE_LESS_TICKET_DISCOUNTS {
-            get {
-                return this.pRICE_LESS_TICKET_DISCOUNTSField;
-            }
-            set {
-                this.pRICE_LESS_TICKET_DISCOUNTSField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PRICE_LESS_TICKET_DISCOUNTSSpecified {
-            get {
-                return this.pRICE_LESS_TICKET_DISCOUNTSFieldSpecified;
-            }
-            set {
-                this.pRICE_LESS_TICKET_DISCOUNTSFieldSpecified = value;
-            }
-        }
-        
-        public int PreferredCourseId {
-            get {
-                return this.preferredCourseIdField;
-            }
-            set {
-                this.preferredCourseIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreferredCourseIdSpecified {
-            get {
-                return this.preferredCourseIdFieldSpecified;
-            }
-            set {
-                this.preferredCourseIdFieldSpecified = value;
-            }
-        }
-        
         public decimal Quantity {
             get {
                 return this.quantityField;
@@ -5504,35 +1798,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.quantityFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SPECIAL_REQUEST {
-            get {
-                return this.sPECIAL_REQUESTField;
-            }
-            set {
-                this.sPECIAL_REQUESTField = value;
-            }
-        }
-        
-        public decimal TAX_TOTAL {
-            get {
-                return this.tAX_TOTALField;
-            }
-            set {
-                this.tAX_TOTALField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TAX_TOTALSpecified {
-            get {
-                return this.tAX_TOTALFieldSpecified;
-            }
-            set {
-                this.tAX_TOTALFieldSpecified = value;
             }
         }
         
@@ -5554,16 +1819,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.tICKETITEM_IDFieldSpecified = value;
             }
         }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsDiscount[] TICKET_DISCOUNTS {
-            get {
-                return this.tICKET_DISCOUNTSField;
-            }
-            set {
-                this.tICKET_DISCOUNTSField = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -5572,207 +1827,5 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsPerson : wsItemTemplate {
-        
-        private string aDDRESS1Field;
-        
-        private string aDDRESS2Field;
-        
-        private wsAddress[] aDDRESSESField;
-        
-        private System.DateTime aNNIVERSARYField;
-        
-        private bool aNNIVERSARYFieldSpecified;
-        
-        private string cITYField;
-        
-        private System.DateTime dOBField;
-
-        private bool dOBFieldSpecified;
-        
-        private string eMAILField;
-        
-        private string eMAIL2Field;
-        
-        private string fNAMEField;
-        
-        private string lNAMEField;
-        
-        private string mEMBERSHIP_IDField;
-        
-        private string nOTESField;
-        
-        private string pHONEField;
-        
-        private string pOSTALField;
-        
-        private string sTATEField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ADDRESS1 {
-            get {
-                return this.aDDRESS1Field;
-            }
-            set {
-                this.aDDRESS1Field = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ADDRESS2 {
-            get {
-                return this.aDDRESS2Field;
-            }
-            set {
-                this.aDDRESS2Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsAddress[] ADDRESSES {
-            get {
-                return this.aDDRESSESField;
-            }
-            set {
-                this.aDDRESSESField = value;
-            }
-        }
-        
-        public System.DateTime ANNIVERSARY {
-            get {
-                return this.aNNIVERSARYField;
-            }
-            set {
-                this.aNNIVERSARYField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ANNIVERSARYSpecified {
-            get {
-                return this.aNNIVERSARYFieldSpecified;
-            }
-            set {
-                this.aNNIVERSARYFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CITY {
-            get {
-                return this.cITYField;
-            }
-            set {
-                this.cITYField = value;
-            }
-        }
-        
-        public System.DateTime DOB {
-            get {
-                return this.dOBField;
-            }
-            set {
-                this.dOBField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DOBSpecified {
-            get {
-                return this.dOBFieldSpecified;
-            }
-            set {
-                this.dOBFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EMAIL {
-            get {
-                return this.eMAILField;
-            }
-            set {
-                this.eMAILField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EMAIL2 {
-            get {
-                return this.eMAIL2Field;
-            }
-            set {
-                this.eMAIL2Field = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string FNAME {
-            get {
-                return this.fNAMEField;
-            }
-            set {
-                this.fNAMEField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LNAME {
-            get {
-                return this.lNAMEField;
-            }
-            set {
-                this.lNAMEField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MEMBERSHIP_ID {
-            get {
-                return this.mEMBERSHIP_IDField;
-            }
-            set {
-                this.mEMBERSHIP_IDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string NOTES {
-            get {
-                return this.nOTESField;
-            }
-            set {
-                this.nOTESField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PHONE {
-            get {
-                return this.pHONEField;
-            }
-            set {
-                this.pHONEField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string POSTAL {
-            get {
-                return this.pOSTALField;
-            }
-            set {
-                this.pOSTALField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string STATE {
-            get {
-                return this.sTATEField;
-            }
-            set {
-                this.sTATEField = value;
-            }
-        }
     }
 }

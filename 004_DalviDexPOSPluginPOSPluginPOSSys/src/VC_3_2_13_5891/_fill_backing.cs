@@ -137,9 +137,5 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_13_5891 {
         private MakeGuestCheckForPrinterCompletedEventHandler axl;
         private MakePrintJobForSlipPrinterCompletedEventHandler axm;
         private GetGuestCheckCompletedEventHandler axn;
-        private UnlinkTableAreaFromRevCenterCompletedEventHandler handler;
-        private UnlinkTableAreaFromRevCenterCompletedEventHandler handler2;
-        private UnlinkTableAreaFromRevCenterCompletedEventHandler handler3;
-        private GetAllReasonsCompletedEventHandler so;
     }
 }

@@ -1,55 +1,5 @@
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
     public partial class VirtualClient {
-        private AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted2;
-        private AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompletedEvent;
-        private AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted2;
-        private AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompletedEvent;
-        private AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted2;
-        private AddScreenCatSetCompletedEventHandler AddScreenCatSetCompletedEvent;
-        private ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted2;
-        private ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompletedEvent;
-        private EditChoiceCompletedEventHandler EditChoiceCompleted2;
-        private EditChoiceCompletedEventHandler EditChoiceCompletedEvent;
-        private EditItemGroupCompletedEventHandler EditItemGroupCompleted2;
-        private EditItemGroupCompletedEventHandler EditItemGroupCompletedEvent;
-        private EditRevenueClassCompletedEventHandler EditRevenueClassCompleted2;
-        private EditRevenueClassCompletedEventHandler EditRevenueClassCompletedEvent;
-        private EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted2;
-        private EditScreenCatSetCompletedEventHandler EditScreenCatSetCompletedEvent;
-        private EditTaxCompletedEventHandler EditTaxCompleted2;
-        private EditTaxCompletedEventHandler EditTaxCompletedEvent;
-        private EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted2;
-        private EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompletedEvent;
-        private GetAllCoursesCompletedEventHandler GetAllCoursesCompleted2;
-        private GetAllCoursesCompletedEventHandler GetAllCoursesCompletedEvent;
-        private GetAllJobsCompletedEventHandler GetAllJobsCompleted2;
-        private GetAllJobsCompletedEventHandler GetAllJobsCompletedEvent;
-        private GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted2;
-        private GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompletedEvent;
-        private GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted2;
-        private GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompletedEvent;
-        private GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted2;
-        private GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompletedEvent;
-        private LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted2;
-        private LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompletedEvent;
-        private LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted2;
-        private LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompletedEvent;
-        private LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted2;
-        private LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompletedEvent;
-        private LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted2;
-        private LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompletedEvent;
-        private UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted2;
-        private UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompletedEvent;
-        private UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted2;
-        private UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompletedEvent;
-        private UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted2;
-        private UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompletedEvent;
-        private UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted2;
-        private UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompletedEvent;
-        private UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted2;
-        private UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompletedEvent;
-        private UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted2;
-        private UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompletedEvent;
         private GetFinancialAutoGratuitiesCompletedEventHandler azp;
         private GetFinancialTransactionsCompletedEventHandler azq;
         private DeleteExtendedDataforObjectCompletedEventHandler azr;
@@ -250,11 +200,5 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         private getOpenTicketsByUserIdCompletedEventHandler bmk;
         private getOpenTicketsByNameCompletedEventHandler bml;
         private splitTicketCompletedEventHandler bmm;
-        private splitTicketCompletedEventHandler combined;
-        private splitTicketCompletedEventHandler current;
-        private getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted2;
-        private getScreenCatSetsCompletedEventHandler getScreenCatSetsCompletedEvent;
-        private splitTicketCompletedEventHandler previous;
-        private splitTicketCompletedEventHandler reduced;
     }
 }

@@ -8,40 +8,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddAreaToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCardTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCategoryToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class AddDiscountSetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -64,58 +52,40 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountSetCompletedEventHandler(object sender, AddDiscountSetCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemToScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddSectionSetCompletedEventHandler(object sender, AddSectionSetCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddVoidReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -125,116 +95,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Address : DataObject {
 
-        private string address1Field;
-
-        private string address2Field;
-
-        private string addressTypeField;
-
-        private string cityField;
-
-        private int currentIdField;
-
-        private bool currentIdFieldSpecified;
-
         private string idField;
 
-        private bool isActiveField;
-
-        private bool isActiveFieldSpecified;
-
-        private bool isChangedField;
-
-        private bool isChangedFieldSpecified;
-
-        private bool isDeletedField;
-
-        private bool isDeletedFieldSpecified;
-
-        private bool isNewField;
-
-        private bool isNewFieldSpecified;
-
         private string nameField;
-
-        private string noteField;
-
-        private int originalIdField;
-
-        private bool originalIdFieldSpecified;
-
-        private int personIDField;
-
-        private bool personIDFieldSpecified;
-
-        private string phoneField;
-
-        private string postalCodeField;
-
-        private string stateField;
-
-        private int supercededByIdField;
-
-        private bool supercededByIdFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address1 {
-            get {
-                return this.address1Field;
-            }
-            set {
-                this.address1Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address2 {
-            get {
-                return this.address2Field;
-            }
-            set {
-                this.address2Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AddressType {
-            get {
-                return this.addressTypeField;
-            }
-            set {
-                this.addressTypeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string City {
-            get {
-                return this.cityField;
-            }
-            set {
-                this.cityField = value;
-            }
-        }
-
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
@@ -246,82 +109,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
             }
         }
 
-        public bool IsActive {
-            get {
-                return this.isActiveField;
-            }
-            set {
-                this.isActiveField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsActiveSpecified {
-            get {
-                return this.isActiveFieldSpecified;
-            }
-            set {
-                this.isActiveFieldSpecified = value;
-            }
-        }
-
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -329,103 +116,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Note {
-            get {
-                return this.noteField;
-            }
-            set {
-                this.noteField = value;
-            }
-        }
-
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-
-        public int PersonID {
-            get {
-                return this.personIDField;
-            }
-            set {
-                this.personIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIDSpecified {
-            get {
-                return this.personIDFieldSpecified;
-            }
-            set {
-                this.personIDFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PostalCode {
-            get {
-                return this.postalCodeField;
-            }
-            set {
-                this.postalCodeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string State {
-            get {
-                return this.stateField;
-            }
-            set {
-                this.stateField = value;
-            }
-        }
-
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
             }
         }
     }
@@ -465,13 +155,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AssociateCustomerTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -508,25 +195,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
 
         private bool activeFieldSpecified;
 
-        private CategoryMap contentMapField;
-
-        private CategoryCategoryContent contentSourceField;
-
-        private bool contentSourceFieldSpecified;
-
         private string idField;
 
-        private MenuItem[] itemsField;
-
         private string nameField;
-
-        private int ordinalField;
-
-        private bool ordinalFieldSpecified;
-
-        private bool viewAsListField;
-
-        private bool viewAsListFieldSpecified;
 
         /// <remarks/>
         public bool Active {
@@ -551,55 +222,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CategoryMap ContentMap {
-            get {
-                return this.contentMapField;
-            }
-            set {
-                this.contentMapField = value;
-            }
-        }
-
-        /// <remarks/>
-        public CategoryCategoryContent ContentSource {
-            get {
-                return this.contentSourceField;
-            }
-            set {
-                this.contentSourceField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContentSourceSpecified {
-            get {
-                return this.contentSourceFieldSpecified;
-            }
-            set {
-                this.contentSourceFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public MenuItem[] Items {
-            get {
-                return this.itemsField;
-            }
-            set {
-                this.itemsField = value;
             }
         }
 
@@ -613,48 +241,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
                 this.nameField = value;
             }
         }
-
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool ViewAsList {
-            get {
-                return this.viewAsListField;
-            }
-            set {
-                this.viewAsListField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ViewAsListSpecified {
-            get {
-                return this.viewAsListFieldSpecified;
-            }
-            set {
-                this.viewAsListFieldSpecified = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -664,37 +250,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class CategoryMap : DataObject {
-
-        private int[] itemGroupIdsField;
-
-        private int[] revClassIdsField;
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("int", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public int[] ItemGroupIds {
-            get {
-                return this.itemGroupIdsField;
-            }
-            set {
-                this.itemGroupIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("int", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public int[] RevClassIds {
-            get {
-                return this.revClassIdsField;
-            }
-            set {
-                this.revClassIdsField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ChangePinLengthCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks />
@@ -706,25 +263,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         MinMax
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearFreshSheetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CloseTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithNoTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CompareTimeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class Course { }
@@ -741,10 +291,6 @@ public class Cover : DataObject {
     
     private string idField;
     
-    private int indexField;
-    
-    private bool indexFieldSpecified;
-    
     private bool selectedField;
     
     private bool selectedFieldSpecified;
@@ -759,27 +305,6 @@ public class Cover : DataObject {
         }
         set {
             this.idField = value;
-        }
-    }
-    
-    /// <remarks/>
-    public int Index {
-        get {
-            return this.indexField;
-        }
-        set {
-            this.indexField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool IndexSpecified {
-        get {
-            return this.indexFieldSpecified;
-        }
-        set {
-            this.indexFieldSpecified = value;
         }
     }
     
@@ -816,7 +341,6 @@ public class Cover : DataObject {
     }
 }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DOLOGetMenuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -826,45 +350,7 @@ public class Cover : DataObject {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DataProviderDescription : DataObject {
         
-        private string dataSetDescriptionField;
-        
-        private string dataSetIdentifierField;
-        
-        private object[] dataSetParametersField;
-        
         private string nameField;
-        
-        private string schemaDefinitionField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DataSetDescription {
-            get {
-                return this.dataSetDescriptionField;
-            }
-            set {
-                this.dataSetDescriptionField = value;
-            }
-        }
-        
-        public string DataSetIdentifier {
-            get {
-                return this.dataSetIdentifierField;
-            }
-            set {
-                this.dataSetIdentifierField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription")]
-        public object[] DataSetParameters {
-            get {
-                return this.dataSetParametersField;
-            }
-            set {
-                this.dataSetParametersField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
@@ -875,16 +361,6 @@ public class Cover : DataObject {
                 this.nameField = value;
             }
         }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SchemaDefinition {
-            get {
-                return this.schemaDefinitionField;
-            }
-            set {
-                this.schemaDefinitionField = value;
-            }
-        }
     }
 
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
@@ -893,63 +369,20 @@ public class Cover : DataObject {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DataRequest : DataObject {
-        
-        private string databaseNameField;
-        
-        private ParameterValue[] parameterValuesField;
-        
-        private DataProviderDescription providerField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DatabaseName {
-            get {
-                return this.databaseNameField;
-            }
-            set {
-                this.databaseNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public ParameterValue[] ParameterValues {
-            get {
-                return this.parameterValuesField;
-            }
-            set {
-                this.parameterValuesField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DataProviderDescription Provider {
-            get {
-                return this.providerField;
-            }
-            set {
-                this.providerField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeactivateCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DisableServicebusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -992,367 +425,9 @@ public class Cover : DataObject {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DwProperty : DwPropertyBase {
         
-        private string changeConfirmationLabelField;
-        
-        private string changeConfirmationMessageField;
-        
-        private bool changeConfirmationRequiredField;
-        
-        private bool changeConfirmationRequiredFieldSpecified;
-        
-        private bool changeConfirmedField;
-        
-        private bool changeConfirmedFieldSpecified;
-        
-        private DwProperty[] childernField;
-        
-        private DwPropertyConstraint[] constraintsField;
-        
-        private object dataField;
-        
-        private string dataTypeFullNameField;
-        
-        private DwPropertyEditorType editorTypeField;
-        
-        private bool editorTypeFieldSpecified;
-        
-        private bool enableField;
-        
-        private bool enableFieldSpecified;
-        
-        private string errorMessageField;
-        
-        private bool hasErrorsField;
-        
-        private bool hasErrorsFieldSpecified;
-        
-        private int nestingLevelField;
-        
-        private bool nestingLevelFieldSpecified;
-        
-        private bool noSaveField;
-        
-        private bool noSaveFieldSpecified;
-        
-        private DwProperty parentField;
-        
-        private string parentNameField;
-        
-        private object selectedDataField;
-        
-        private DwPropertySubcategory subcategoryField;
-        
-        private string[] tagsField;
-        
-        private DwPropertyTrigger[] triggersField;
-        
-        private DwPropertyValue[] valuesField;
-        
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationLabel {
-            get {
-                return this.changeConfirmationLabelField;
-            }
-            set {
-                this.changeConfirmationLabelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationMessage {
-            get {
-                return this.changeConfirmationMessageField;
-            }
-            set {
-                this.changeConfirmationMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ChangeConfirmationRequired {
-            get {
-                return this.changeConfirmationRequiredField;
-            }
-            set {
-                this.changeConfirmationRequiredField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeConfirmationRequiredSpecified {
-            get {
-                return this.changeConfirmationRequiredFieldSpecified;
-            }
-            set {
-                this.changeConfirmationRequiredFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ChangeConfirmed {
-            get {
-                return this.changeConfirmedField;
-            }
-            set {
-                this.changeConfirmedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeConfirmedSpecified {
-            get {
-                return this.changeConfirmedFieldSpecified;
-            }
-            set {
-                this.changeConfirmedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwProperty[] Childern {
-            get {
-                return this.childernField;
-            }
-            set {
-                this.childernField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyConstraint[] Constraints {
-            get {
-                return this.constraintsField;
-            }
-            set {
-                this.constraintsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Data {
-            get {
-                return this.dataField;
-            }
-            set {
-                this.dataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DataTypeFullName {
-            get {
-                return this.dataTypeFullNameField;
-            }
-            set {
-                this.dataTypeFullNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DwPropertyEditorType EditorType {
-            get {
-                return this.editorTypeField;
-            }
-            set {
-                this.editorTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditorTypeSpecified {
-            get {
-                return this.editorTypeFieldSpecified;
-            }
-            set {
-                this.editorTypeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool Enable {
-            get {
-                return this.enableField;
-            }
-            set {
-                this.enableField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EnableSpecified {
-            get {
-                return this.enableFieldSpecified;
-            }
-            set {
-                this.enableFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ErrorMessage {
-            get {
-                return this.errorMessageField;
-            }
-            set {
-                this.errorMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool HasErrors {
-            get {
-                return this.hasErrorsField;
-            }
-            set {
-                this.hasErrorsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasErrorsSpecified {
-            get {
-                return this.hasErrorsFieldSpecified;
-            }
-            set {
-                this.hasErrorsFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int NestingLevel {
-            get {
-                return this.nestingLevelField;
-            }
-            set {
-                this.nestingLevelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NestingLevelSpecified {
-            get {
-                return this.nestingLevelFieldSpecified;
-            }
-            set {
-                this.nestingLevelFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool NoSave {
-            get {
-                return this.noSaveField;
-            }
-            set {
-                this.noSaveField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NoSaveSpecified {
-            get {
-                return this.noSaveFieldSpecified;
-            }
-            set {
-                this.noSaveFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DwProperty Parent {
-            get {
-                return this.parentField;
-            }
-            set {
-                this.parentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ParentName {
-            get {
-                return this.parentNameField;
-            }
-            set {
-                this.parentNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object SelectedData {
-            get {
-                return this.selectedDataField;
-            }
-            set {
-                this.selectedDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DwPropertySubcategory Subcategory {
-            get {
-                return this.subcategoryField;
-            }
-            set {
-                this.subcategoryField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
-        public string[] Tags {
-            get {
-                return this.tagsField;
-            }
-            set {
-                this.tagsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyTrigger[] Triggers {
-            get {
-                return this.triggersField;
-            }
-            set {
-                this.triggersField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyValue[] Values {
-            get {
-                return this.valuesField;
-            }
-            set {
-                this.valuesField = value;
-            }
-        }
         
         /// <remarks/>
         public bool Visible {
@@ -1386,54 +461,7 @@ public class Cover : DataObject {
     public partial class DwPropertyBase : DataObject
     {
 
-        private string helpTextField;
-
-        private int indexField;
-
-        private bool indexFieldSpecified;
-
-        private string labelField;
-
         private string nameField;
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-
-        [XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
-            }
-        }
 
         [XmlElementAttribute(IsNullable = true)]
         public string Name {
@@ -1453,70 +481,6 @@ public class Cover : DataObject {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DwPropertyConstraint : DataObject {
-        
-        private ConstraintType constraintTypeField;
-        
-        private bool constraintTypeFieldSpecified;
-        
-        private string errorMessageField;
-        
-        private object value1Field;
-        
-        private object value2Field;
-        
-        /// <remarks/>
-        public ConstraintType ConstraintType {
-            get {
-                return this.constraintTypeField;
-            }
-            set {
-                this.constraintTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ConstraintTypeSpecified {
-            get {
-                return this.constraintTypeFieldSpecified;
-            }
-            set {
-                this.constraintTypeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ErrorMessage {
-            get {
-                return this.errorMessageField;
-            }
-            set {
-                this.errorMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Value1 {
-            get {
-                return this.value1Field;
-            }
-            set {
-                this.value1Field = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Value2 {
-            get {
-                return this.value2Field;
-            }
-            set {
-                this.value2Field = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -1525,112 +489,6 @@ public class Cover : DataObject {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DwPropertySetter : DataObject {
-
-        private bool originalEnableField;
-
-        private bool originalEnableFieldSpecified;
-
-        private object originalValueField;
-
-        private bool originalVisibleField;
-
-        private bool originalVisibleFieldSpecified;
-
-        private string propertyNameField;
-
-        private object propertyValueField;
-
-        private DwProperty targetPropertyField;
-
-        private string targetPropertyNameField;
-
-        public bool OriginalEnable {
-            get {
-                return this.originalEnableField;
-            }
-            set {
-                this.originalEnableField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalEnableSpecified {
-            get {
-                return this.originalEnableFieldSpecified;
-            }
-            set {
-                this.originalEnableFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public object OriginalValue {
-            get {
-                return this.originalValueField;
-            }
-            set {
-                this.originalValueField = value;
-            }
-        }
-
-        public bool OriginalVisible {
-            get {
-                return this.originalVisibleField;
-            }
-            set {
-                this.originalVisibleField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalVisibleSpecified {
-            get {
-                return this.originalVisibleFieldSpecified;
-            }
-            set {
-                this.originalVisibleFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string PropertyName {
-            get {
-                return this.propertyNameField;
-            }
-            set {
-                this.propertyNameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public object PropertyValue {
-            get {
-                return this.propertyValueField;
-            }
-            set {
-                this.propertyValueField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public DwProperty TargetProperty {
-            get {
-                return this.targetPropertyField;
-            }
-            set {
-                this.targetPropertyField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string TargetPropertyName {
-            get {
-                return this.targetPropertyNameField;
-            }
-            set {
-                this.targetPropertyNameField = value;
-            }
-        }
     }
 
 public partial class DwPropertySubcategory { }
@@ -1645,82 +503,12 @@ public partial class DwPropertyTriggerCondition { }
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DwPropertyValue : DataObject {
-        private object dataField;
-
-        private string dataTypeFullNameField;
-
-        private string helpTextField;
-
-        private int indexField;
-
-        private bool indexFieldSpecified;
-
-        private string labelField;
 
         private string nameField;
 
         private bool visibleField;
 
         private bool visibleFieldSpecified;
-
-        [XmlElementAttribute(IsNullable = true)]
-        public object Data {
-            get {
-                return this.dataField;
-            }
-            set {
-                this.dataField = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string DataTypeFullName {
-            get {
-                return this.dataTypeFullNameField;
-            }
-            set {
-                this.dataTypeFullNameField = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-
-        [XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
-            }
-        }
 
         [XmlElementAttribute(IsNullable = true)]
         public string Name {
@@ -1752,76 +540,52 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDWPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditItemGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTableAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditVoidReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EndOfDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EnrollMembershipCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EnsureUniqueOrdinalForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -1832,42 +596,7 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class ExtendedData : DataObject {
 
-        private string addinKeyField;
-
-        private byte[] binaryDataField;
-
         private string objectKeyField;
-
-        private string stringDataField;
-
-        private string stringKeyField;
-
-        private System.DateTime updatedField;
-
-        private bool updatedFieldSpecified;
-
-        private System.Xml.XmlElement xmlDataField;
-
-        /// <remarks/>
-        public string addinKey {
-            get {
-                return this.addinKeyField;
-            }
-            set {
-                this.addinKeyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] binaryData {
-            get {
-                return this.binaryDataField;
-            }
-            set {
-                this.binaryDataField = value;
-            }
-        }
 
         /// <remarks/>
         public string objectKey {
@@ -1878,231 +607,120 @@ public partial class DwPropertyTriggerCondition { }
                 this.objectKeyField = value;
             }
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string stringData {
-            get {
-                return this.stringDataField;
-            }
-            set {
-                this.stringDataField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string stringKey {
-            get {
-                return this.stringKeyField;
-            }
-            set {
-                this.stringKeyField = value;
-            }
-        }
-
-        /// <remarks/>
-        public System.DateTime updated {
-            get {
-                return this.updatedField;
-            }
-            set {
-                this.updatedField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool updatedSpecified {
-            get {
-                return this.updatedFieldSpecified;
-            }
-            set {
-                this.updatedFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Xml.XmlElement xmlData {
-            get {
-                return this.xmlDataField;
-            }
-            set {
-                this.xmlDataField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FinalizeTipCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FindCustomersByAnyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoiceCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoicesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveChoiceSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllAreaSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoiceSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoicesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCourseGroupsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCoursesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountSetsCompletedEventHandler(object sender, GetAllDiscountSetsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllItemGroupsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsInCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllLookUpCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMembershipProvidersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuforScreenCateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrefsSubcategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintJobsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReasonsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReportsCompletedEventHandler(object sender, GetAllReportsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueCentersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueClassesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTaxesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTenderTypesCompletedEventHandler(object sender, GetAllTenderTypesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAreaSetContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsforAllQueuesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsinQueueCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCashReconciliationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCategoriesForCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForCatRSCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetClockedInUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCourseGroupsForCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCoursesInCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCurrentCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerFavoritesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerMembershipsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomersByEmailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDSForReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataProviderListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDatabaseConnectionInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountSetContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetEmployeesClockedInCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetExtendedDataforAppCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -2119,208 +737,140 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforAppCompletedEventHandler(object sender, GetExtendedDataforAppCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialAutoGratuitiesCompletedEventHandler(object sender, GetFinancialAutoGratuitiesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialGrossSalesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialOverviewCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTaxesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTenderTypeListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTransactionsCompletedEventHandler(object sender, GetFinancialTransactionsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFreshSheetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetGuestCheckCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetHTMLFromFileCompletedEventHandler(object sender, GetHTMLFromFileCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobIDForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForDiscountsCompletedEventHandler(object sender, GetJobsForDiscountsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForTenderTypeCompletedEventHandler(object sender, GetJobsForTenderTypeCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsInAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLoggableEventsByTypeSinceIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMembershipsForCanonicalIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemsForCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetNewCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPGForDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPublicKeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReceiptsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentMenuItemsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentTicketsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRevClassesForTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSecurityTemplateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSingleMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSingleReportCompletedEventHandler(object sender, GetSingleReportCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTableAreasCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTablesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTaxesForRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTenderTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTicketMenuItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTimeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTransactionReceiptCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserJobNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserTicketListForDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersClockedInCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersForJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetVersionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetVoidedTicketItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetWorkShiftsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -2331,44 +881,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class ItemGroup : DataObject {
 
-        private int courseGroupIDField;
-
-        private bool courseGroupIDFieldSpecified;
-
         private string descriptionField;
 
-        private decimal dollarAmountField;
-
-        private bool dollarAmountFieldSpecified;
-
-        private string exportIDField;
-
         private string idField;
-
-        private int preferredCourseIDField;
-
-        private bool preferredCourseIDFieldSpecified;
-
-        /// <remarks/>
-        public int CourseGroupID {
-            get {
-                return this.courseGroupIDField;
-            }
-            set {
-                this.courseGroupIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIDSpecified {
-            get {
-                return this.courseGroupIDFieldSpecified;
-            }
-            set {
-                this.courseGroupIDFieldSpecified = value;
-            }
-        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2382,38 +897,6 @@ public partial class DwPropertyTriggerCondition { }
         }
 
         /// <remarks/>
-        public decimal DollarAmount {
-            get {
-                return this.dollarAmountField;
-            }
-            set {
-                this.dollarAmountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DollarAmountSpecified {
-            get {
-                return this.dollarAmountFieldSpecified;
-            }
-            set {
-                this.dollarAmountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -2421,27 +904,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int PreferredCourseID {
-            get {
-                return this.preferredCourseIDField;
-            }
-            set {
-                this.preferredCourseIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreferredCourseIDSpecified {
-            get {
-                return this.preferredCourseIDFieldSpecified;
-            }
-            set {
-                this.preferredCourseIDFieldSpecified = value;
             }
         }
     }
@@ -2463,33 +925,9 @@ public partial class DwPropertyTriggerCondition { }
 
         private string allTicketsModeField;
 
-        private bool allTicketsSectionRestrictField;
-
-        private bool allTicketsSectionRestrictFieldSpecified;
-
-        private bool allowDeliveryModeField;
-
-        private bool allowDeliveryModeFieldSpecified;
-
-        private bool allowDiscountedHoldField;
-
-        private bool allowDiscountedHoldFieldSpecified;
-
         private bool allowFastPayField;
 
         private bool allowFastPayFieldSpecified;
-
-        private bool allowHidePreauthsField;
-
-        private bool allowHidePreauthsFieldSpecified;
-
-        private bool allowHoldField;
-
-        private bool allowHoldFieldSpecified;
-
-        private bool autologoutOverrideField;
-
-        private bool autologoutOverrideFieldSpecified;
 
         private bool bartenderField;
 
@@ -2507,21 +945,11 @@ public partial class DwPropertyTriggerCondition { }
 
         private bool clockoutAllowedFieldSpecified;
 
-        private int defaultSectionIdField;
-
-        private bool defaultSectionIdFieldSpecified;
-
         private string descriptionField;
-
-        private int discountSetIDField;
-
-        private bool discountSetIDFieldSpecified;
 
         private string idField;
 
         private string jobNameField;
-
-        private string lastClosedModeField;
 
         private bool noTipsOnClockoutField;
 
@@ -2531,19 +959,7 @@ public partial class DwPropertyTriggerCondition { }
 
         private bool overtimePayRateFieldSpecified;
 
-        private int revenueCenterIDField;
-
-        private bool revenueCenterIDFieldSpecified;
-
         private string roleField;
-
-        private int screenCatSetIDField;
-
-        private bool screenCatSetIDFieldSpecified;
-
-        private int tableAreaSetIDField;
-
-        private bool tableAreaSetIDFieldSpecified;
 
         private bool transferOnBarcodeField;
 
@@ -2616,81 +1032,6 @@ public partial class DwPropertyTriggerCondition { }
             }
         }
 
-        public bool AllTicketsSectionRestrict
-        {
-            get
-            {
-                return this.allTicketsSectionRestrictField;
-            }
-            set
-            {
-                this.allTicketsSectionRestrictField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllTicketsSectionRestrictSpecified
-        {
-            get
-            {
-                return this.allTicketsSectionRestrictFieldSpecified;
-            }
-            set
-            {
-                this.allTicketsSectionRestrictFieldSpecified = value;
-            }
-        }
-
-        public bool AllowDeliveryMode
-        {
-            get
-            {
-                return this.allowDeliveryModeField;
-            }
-            set
-            {
-                this.allowDeliveryModeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowDeliveryModeSpecified
-        {
-            get
-            {
-                return this.allowDeliveryModeFieldSpecified;
-            }
-            set
-            {
-                this.allowDeliveryModeFieldSpecified = value;
-            }
-        }
-
-        public bool AllowDiscountedHold
-        {
-            get
-            {
-                return this.allowDiscountedHoldField;
-            }
-            set
-            {
-                this.allowDiscountedHoldField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowDiscountedHoldSpecified
-        {
-            get
-            {
-                return this.allowDiscountedHoldFieldSpecified;
-            }
-            set
-            {
-                this.allowDiscountedHoldFieldSpecified = value;
-            }
-        }
-
         public bool AllowFastPay
         {
             get
@@ -2713,81 +1054,6 @@ public partial class DwPropertyTriggerCondition { }
             set
             {
                 this.allowFastPayFieldSpecified = value;
-            }
-        }
-
-        public bool AllowHidePreauths
-        {
-            get
-            {
-                return this.allowHidePreauthsField;
-            }
-            set
-            {
-                this.allowHidePreauthsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowHidePreauthsSpecified
-        {
-            get
-            {
-                return this.allowHidePreauthsFieldSpecified;
-            }
-            set
-            {
-                this.allowHidePreauthsFieldSpecified = value;
-            }
-        }
-
-        public bool AllowHold
-        {
-            get
-            {
-                return this.allowHoldField;
-            }
-            set
-            {
-                this.allowHoldField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowHoldSpecified
-        {
-            get
-            {
-                return this.allowHoldFieldSpecified;
-            }
-            set
-            {
-                this.allowHoldFieldSpecified = value;
-            }
-        }
-
-        public bool AutologoutOverride
-        {
-            get
-            {
-                return this.autologoutOverrideField;
-            }
-            set
-            {
-                this.autologoutOverrideField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutologoutOverrideSpecified
-        {
-            get
-            {
-                return this.autologoutOverrideFieldSpecified;
-            }
-            set
-            {
-                this.autologoutOverrideFieldSpecified = value;
             }
         }
 
@@ -2891,31 +1157,6 @@ public partial class DwPropertyTriggerCondition { }
             }
         }
 
-        public int DefaultSectionId
-        {
-            get
-            {
-                return this.defaultSectionIdField;
-            }
-            set
-            {
-                this.defaultSectionIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DefaultSectionIdSpecified
-        {
-            get
-            {
-                return this.defaultSectionIdFieldSpecified;
-            }
-            set
-            {
-                this.defaultSectionIdFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Description
         {
@@ -2926,31 +1167,6 @@ public partial class DwPropertyTriggerCondition { }
             set
             {
                 this.descriptionField = value;
-            }
-        }
-
-        public int DiscountSetID
-        {
-            get
-            {
-                return this.discountSetIDField;
-            }
-            set
-            {
-                this.discountSetIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountSetIDSpecified
-        {
-            get
-            {
-                return this.discountSetIDFieldSpecified;
-            }
-            set
-            {
-                this.discountSetIDFieldSpecified = value;
             }
         }
 
@@ -2977,19 +1193,6 @@ public partial class DwPropertyTriggerCondition { }
             set
             {
                 this.jobNameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string LastClosedMode
-        {
-            get
-            {
-                return this.lastClosedModeField;
-            }
-            set
-            {
-                this.lastClosedModeField = value;
             }
         }
 
@@ -3043,31 +1246,6 @@ public partial class DwPropertyTriggerCondition { }
             }
         }
 
-        public int RevenueCenterID
-        {
-            get
-            {
-                return this.revenueCenterIDField;
-            }
-            set
-            {
-                this.revenueCenterIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified
-        {
-            get
-            {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set
-            {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Role
         {
@@ -3078,56 +1256,6 @@ public partial class DwPropertyTriggerCondition { }
             set
             {
                 this.roleField = value;
-            }
-        }
-
-        public int ScreenCatSetID
-        {
-            get
-            {
-                return this.screenCatSetIDField;
-            }
-            set
-            {
-                this.screenCatSetIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCatSetIDSpecified
-        {
-            get
-            {
-                return this.screenCatSetIDFieldSpecified;
-            }
-            set
-            {
-                this.screenCatSetIDFieldSpecified = value;
-            }
-        }
-
-        public int TableAreaSetID
-        {
-            get
-            {
-                return this.tableAreaSetIDField;
-            }
-            set
-            {
-                this.tableAreaSetIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TableAreaSetIDSpecified
-        {
-            get
-            {
-                return this.tableAreaSetIDFieldSpecified;
-            }
-            set
-            {
-                this.tableAreaSetIDFieldSpecified = value;
             }
         }
 
@@ -3189,104 +1317,54 @@ public partial class DwPropertyTriggerCondition { }
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class KeyPair : DataObject {
-        
-        private string theKeyField;
-        
-        private string theValueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string theKey {
-            get {
-                return this.theKeyField;
-            }
-            set {
-                this.theKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string theValue {
-            get {
-                return this.theValueField;
-            }
-            set {
-                this.theValueField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LicenseHasFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceCategoryToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceSetToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkCourseToCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemGroupToCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemGroupToCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPriceGroupToDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPrinterToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPrinterToJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkScreenCatToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkSecSettingToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkSubChoiceCategoryToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTableAreaToRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTaxToMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTaxToRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -3296,107 +1374,10 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class LoggableEvent : DataObject {
-        private string eventWhatField;
-        
-        private System.DateTime eventWhenField;
-        
-        private bool eventWhenFieldSpecified;
-        
-        private Workstation eventWhereField;
-        
-        private int eventWhoField;
-        
-        private bool eventWhoFieldSpecified;
         
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private System.DateTime recordedWhenField;
-        
-        private bool recordedWhenFieldSpecified;
-        
-        private decimal relatedAmountField;
-        
-        private bool relatedAmountFieldSpecified;
-        
-        private string relatedGuidField;
-        
-        private int relatedIDField;
-        
-        private bool relatedIDFieldSpecified;
-        
-        private string relatedNotesField;
-        
-        private string relatedObjectXMLField;
-        
-        private string relatedParentGuidField;
-        
-        private string ticketGuidField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EventWhat {
-            get {
-                return this.eventWhatField;
-            }
-            set {
-                this.eventWhatField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime EventWhen {
-            get {
-                return this.eventWhenField;
-            }
-            set {
-                this.eventWhenField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EventWhenSpecified {
-            get {
-                return this.eventWhenFieldSpecified;
-            }
-            set {
-                this.eventWhenFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Workstation EventWhere {
-            get {
-                return this.eventWhereField;
-            }
-            set {
-                this.eventWhereField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int EventWho {
-            get {
-                return this.eventWhoField;
-            }
-            set {
-                this.eventWhoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EventWhoSpecified {
-            get {
-                return this.eventWhoFieldSpecified;
-            }
-            set {
-                this.eventWhoFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         public int ID {
@@ -3416,121 +1397,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.idFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime RecordedWhen {
-            get {
-                return this.recordedWhenField;
-            }
-            set {
-                this.recordedWhenField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecordedWhenSpecified {
-            get {
-                return this.recordedWhenFieldSpecified;
-            }
-            set {
-                this.recordedWhenFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RelatedAmount {
-            get {
-                return this.relatedAmountField;
-            }
-            set {
-                this.relatedAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RelatedAmountSpecified {
-            get {
-                return this.relatedAmountFieldSpecified;
-            }
-            set {
-                this.relatedAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string RelatedGuid {
-            get {
-                return this.relatedGuidField;
-            }
-            set {
-                this.relatedGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int RelatedID {
-            get {
-                return this.relatedIDField;
-            }
-            set {
-                this.relatedIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RelatedIDSpecified {
-            get {
-                return this.relatedIDFieldSpecified;
-            }
-            set {
-                this.relatedIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RelatedNotes {
-            get {
-                return this.relatedNotesField;
-            }
-            set {
-                this.relatedNotesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RelatedObjectXML {
-            get {
-                return this.relatedObjectXMLField;
-            }
-            set {
-                this.relatedObjectXMLField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string RelatedParentGuid {
-            get {
-                return this.relatedParentGuidField;
-            }
-            set {
-                this.relatedParentGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string TicketGuid {
-            get {
-                return this.ticketGuidField;
-            }
-            set {
-                this.ticketGuidField = value;
             }
         }
     }
@@ -3543,43 +1409,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class LoggableEventDefinition : DataObject {
         
-        private string canonicalNameField;
-        
-        private string displayNameField;
-        
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private LoggableEventDefinitionLogMode logLevelField;
-        
-        private bool logLevelFieldSpecified;
-        
-        private decimal retentionTimeHoursField;
-        
-        private bool retentionTimeHoursFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CanonicalName {
-            get {
-                return this.canonicalNameField;
-            }
-            set {
-                this.canonicalNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
         
         /// <remarks/>
         public int ID {
@@ -3601,54 +1433,10 @@ public partial class DwPropertyTriggerCondition { }
                 this.idFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        public LoggableEventDefinitionLogMode LogLevel {
-            get {
-                return this.logLevelField;
-            }
-            set {
-                this.logLevelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LogLevelSpecified {
-            get {
-                return this.logLevelFieldSpecified;
-            }
-            set {
-                this.logLevelFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RetentionTimeHours {
-            get {
-                return this.retentionTimeHoursField;
-            }
-            set {
-                this.retentionTimeHoursField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetentionTimeHoursSpecified {
-            get {
-                return this.retentionTimeHoursFieldSpecified;
-            }
-            set {
-                this.retentionTimeHoursFieldSpecified = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LogoutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -3661,13 +1449,10 @@ public partial class DwPropertyTriggerCondition { }
         Discount,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakeGuestCheckForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakePrintJobForSlipPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakeTransactionReceiptForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -3678,69 +1463,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Message : DataObject {
         
-        private int fromIDField;
-        
-        private bool fromIDFieldSpecified;
-        
-        private bool hasBeenReadField;
-        
-        private bool hasBeenReadFieldSpecified;
-        
         private string idField;
         
-        private int messageCoreIDField;
-        
-        private bool messageCoreIDFieldSpecified;
-        
         private string textField;
-        
-        private System.DateTime timeSentField;
-        
-        private bool timeSentFieldSpecified;
-        
-        private string toIDsField;
-        
-        /// <remarks/>
-        public int FromID {
-            get {
-                return this.fromIDField;
-            }
-            set {
-                this.fromIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FromIDSpecified {
-            get {
-                return this.fromIDFieldSpecified;
-            }
-            set {
-                this.fromIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool HasBeenRead {
-            get {
-                return this.hasBeenReadField;
-            }
-            set {
-                this.hasBeenReadField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasBeenReadSpecified {
-            get {
-                return this.hasBeenReadFieldSpecified;
-            }
-            set {
-                this.hasBeenReadFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3754,27 +1479,6 @@ public partial class DwPropertyTriggerCondition { }
         }
         
         /// <remarks/>
-        public int MessageCoreID {
-            get {
-                return this.messageCoreIDField;
-            }
-            set {
-                this.messageCoreIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MessageCoreIDSpecified {
-            get {
-                return this.messageCoreIDFieldSpecified;
-            }
-            set {
-                this.messageCoreIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Text {
             get {
@@ -3784,50 +1488,14 @@ public partial class DwPropertyTriggerCondition { }
                 this.textField = value;
             }
         }
-        
-        /// <remarks/>
-        public System.DateTime TimeSent {
-            get {
-                return this.timeSentField;
-            }
-            set {
-                this.timeSentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TimeSentSpecified {
-            get {
-                return this.timeSentFieldSpecified;
-            }
-            set {
-                this.timeSentFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ToIDs {
-            get {
-                return this.toIDsField;
-            }
-            set {
-                this.toIDsField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageDeleteForAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageReadCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageUnreadForAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void NotifyPrintJobHandledCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -3836,35 +1504,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class ParameterDescription : DataObject {
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public ParameterMultiplicity Multiplicity {
-            get {
-                return this.multiplicityField;
-            }
-            set {
-                this.multiplicityField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MultiplicitySpecified {
-            get {
-                return this.multiplicityFieldSpecified;
-            }
-            set {
-                this.multiplicityFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
@@ -3885,12 +1524,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.typeField = value;
             }
         }
-
-        private string helpTextField;
-
-        private ParameterMultiplicity multiplicityField;
-
-        private bool multiplicityFieldSpecified;
 
         private string nameField;
 
@@ -3973,115 +1606,13 @@ public partial class DwPropertyTriggerCondition { }
 
         private bool activeFieldSpecified;
 
-        private string adoptionAddressField;
-
-        private string adoptionMachineField;
-
-        private bool cutBetweenField;
-
-        private bool cutBetweenFieldSpecified;
-
-        private int failoverPrinterIdField;
-
-        private bool failoverPrinterIdFieldSpecified;
-
         private string idField;
-
-        private bool indicateMultiPrintField;
-
-        private bool indicateMultiPrintFieldSpecified;
-
-        private bool isAdoptedField;
-
-        private bool isAdoptedFieldSpecified;
 
         private bool isLockedField;
 
         private bool isLockedFieldSpecified;
 
-        private int itemPaddingLengthField;
-
-        private bool itemPaddingLengthFieldSpecified;
-
         private string nameField;
-
-        private bool padItemField;
-
-        private bool padItemFieldSpecified;
-
-        private bool printBarcodeField;
-
-        private bool printBarcodeFieldSpecified;
-
-        private CustomerInfoLevel printCustomerInfoLevelField;
-
-        private bool printCustomerInfoLevelFieldSpecified;
-
-        private bool printFootersField;
-
-        private bool printFootersFieldSpecified;
-
-        private bool printGuestCountField;
-
-        private bool printGuestCountFieldSpecified;
-
-        private bool printHeadersField;
-
-        private bool printHeadersFieldSpecified;
-
-        private bool printIndividualSlipsPerLineItemField;
-
-        private bool printIndividualSlipsPerLineItemFieldSpecified;
-
-        private bool printNofNField;
-
-        private bool printNofNFieldSpecified;
-
-        private bool printSeatPositionField;
-
-        private bool printSeatPositionFieldSpecified;
-
-        private bool printVoidsField;
-
-        private bool printVoidsFieldSpecified;
-
-        private bool printsToLocalReceiptPrinterField;
-
-        private bool printsToLocalReceiptPrinterFieldSpecified;
-
-        private bool rollupChoicesField;
-
-        private bool rollupChoicesFieldSpecified;
-
-        private bool rollupQtyField;
-
-        private bool rollupQtyFieldSpecified;
-
-        private PrintQueueSectionSeparatorSettings sectionSeparatorField;
-
-        private bool sectionSeparatorFieldSpecified;
-
-        private bool separatorsInRedField;
-
-        private bool separatorsInRedFieldSpecified;
-
-        private bool showSectionNameField;
-
-        private bool showSectionNameFieldSpecified;
-
-        private bool smallFontField;
-
-        private bool smallFontFieldSpecified;
-
-        private string sortField;
-
-        private bool useAlternateKPrintField;
-
-        private bool useAlternateKPrintFieldSpecified;
-
-        private int widthField;
-
-        private bool widthFieldSpecified;
 
         /// <remarks/>
         public bool Active {
@@ -4106,118 +1637,12 @@ public partial class DwPropertyTriggerCondition { }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AdoptionAddress {
-            get {
-                return this.adoptionAddressField;
-            }
-            set {
-                this.adoptionAddressField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AdoptionMachine {
-            get {
-                return this.adoptionMachineField;
-            }
-            set {
-                this.adoptionMachineField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CutBetween {
-            get {
-                return this.cutBetweenField;
-            }
-            set {
-                this.cutBetweenField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CutBetweenSpecified {
-            get {
-                return this.cutBetweenFieldSpecified;
-            }
-            set {
-                this.cutBetweenFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int FailoverPrinterId {
-            get {
-                return this.failoverPrinterIdField;
-            }
-            set {
-                this.failoverPrinterIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FailoverPrinterIdSpecified {
-            get {
-                return this.failoverPrinterIdFieldSpecified;
-            }
-            set {
-                this.failoverPrinterIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Id {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IndicateMultiPrint {
-            get {
-                return this.indicateMultiPrintField;
-            }
-            set {
-                this.indicateMultiPrintField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndicateMultiPrintSpecified {
-            get {
-                return this.indicateMultiPrintFieldSpecified;
-            }
-            set {
-                this.indicateMultiPrintFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsAdopted {
-            get {
-                return this.isAdoptedField;
-            }
-            set {
-                this.isAdoptedField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAdoptedSpecified {
-            get {
-                return this.isAdoptedFieldSpecified;
-            }
-            set {
-                this.isAdoptedFieldSpecified = value;
             }
         }
 
@@ -4243,27 +1668,6 @@ public partial class DwPropertyTriggerCondition { }
         }
 
         /// <remarks/>
-        public int ItemPaddingLength {
-            get {
-                return this.itemPaddingLengthField;
-            }
-            set {
-                this.itemPaddingLengthField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ItemPaddingLengthSpecified {
-            get {
-                return this.itemPaddingLengthFieldSpecified;
-            }
-            set {
-                this.itemPaddingLengthFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -4273,419 +1677,8 @@ public partial class DwPropertyTriggerCondition { }
                 this.nameField = value;
             }
         }
-
-        /// <remarks/>
-        public bool PadItem {
-            get {
-                return this.padItemField;
-            }
-            set {
-                this.padItemField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PadItemSpecified {
-            get {
-                return this.padItemFieldSpecified;
-            }
-            set {
-                this.padItemFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool PrintBarcode {
-            get {
-                return this.printBarcodeField;
-            }
-            set {
-                this.printBarcodeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintBarcodeSpecified {
-            get {
-                return this.printBarcodeFieldSpecified;
-            }
-            set {
-                this.printBarcodeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public CustomerInfoLevel PrintCustomerInfoLevel {
-            get {
-                return this.printCustomerInfoLevelField;
-            }
-            set {
-                this.printCustomerInfoLevelField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintCustomerInfoLevelSpecified {
-            get {
-                return this.printCustomerInfoLevelFieldSpecified;
-            }
-            set {
-                this.printCustomerInfoLevelFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool PrintFooters {
-            get {
-                return this.printFootersField;
-            }
-            set {
-                this.printFootersField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintFootersSpecified {
-            get {
-                return this.printFootersFieldSpecified;
-            }
-            set {
-                this.printFootersFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool PrintGuestCount {
-            get {
-                return this.printGuestCountField;
-            }
-            set {
-                this.printGuestCountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintGuestCountSpecified {
-            get {
-                return this.printGuestCountFieldSpecified;
-            }
-            set {
-                this.printGuestCountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool PrintHeaders {
-            get {
-                return this.printHeadersField;
-            }
-            set {
-                this.printHeadersField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintHeadersSpecified {
-            get {
-                return this.printHeadersFieldSpecified;
-            }
-            set {
-                this.printHeadersFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool PrintIndividualSlipsPerLineItem {
-            get {
-                return this.printIndividualSlipsPerLineItemField;
-            }
-            set {
-                this.printIndividualSlipsPerLineItemField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintIndividualSlipsPerLineItemSpecified {
-            get {
-                return this.printIndividualSlipsPerLineItemFieldSpecified;
-            }
-            set {
-                this.printIndividualSlipsPerLineItemFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool PrintNofN {
-            get {
-                return this.printNofNField;
-            }
-            set {
-                this.printNofNField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintNofNSpecified {
-            get {
-                return this.printNofNFieldSpecified;
-            }
-            set {
-                this.printNofNFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool PrintSeatPosition {
-            get {
-                return this.printSeatPositionField;
-            }
-            set {
-                this.printSeatPositionField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintSeatPositionSpecified {
-            get {
-                return this.printSeatPositionFieldSpecified;
-            }
-            set {
-                this.printSeatPositionFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool PrintVoids {
-            get {
-                return this.printVoidsField;
-            }
-            set {
-                this.printVoidsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintVoidsSpecified {
-            get {
-                return this.printVoidsFieldSpecified;
-            }
-            set {
-                this.printVoidsFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool PrintsToLocalReceiptPrinter {
-            get {
-                return this.printsToLocalReceiptPrinterField;
-            }
-            set {
-                this.printsToLocalReceiptPrinterField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintsToLocalReceiptPrinterSpecified {
-            get {
-                return this.printsToLocalReceiptPrinterFieldSpecified;
-            }
-            set {
-                this.printsToLocalReceiptPrinterFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool RollupChoices {
-            get {
-                return this.rollupChoicesField;
-            }
-            set {
-                this.rollupChoicesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RollupChoicesSpecified {
-            get {
-                return this.rollupChoicesFieldSpecified;
-            }
-            set {
-                this.rollupChoicesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool RollupQty {
-            get {
-                return this.rollupQtyField;
-            }
-            set {
-                this.rollupQtyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RollupQtySpecified {
-            get {
-                return this.rollupQtyFieldSpecified;
-            }
-            set {
-                this.rollupQtyFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public PrintQueueSectionSeparatorSettings SectionSeparator {
-            get {
-                return this.sectionSeparatorField;
-            }
-            set {
-                this.sectionSeparatorField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SectionSeparatorSpecified {
-            get {
-                return this.sectionSeparatorFieldSpecified;
-            }
-            set {
-                this.sectionSeparatorFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool SeparatorsInRed {
-            get {
-                return this.separatorsInRedField;
-            }
-            set {
-                this.separatorsInRedField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SeparatorsInRedSpecified {
-            get {
-                return this.separatorsInRedFieldSpecified;
-            }
-            set {
-                this.separatorsInRedFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool ShowSectionName {
-            get {
-                return this.showSectionNameField;
-            }
-            set {
-                this.showSectionNameField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowSectionNameSpecified {
-            get {
-                return this.showSectionNameFieldSpecified;
-            }
-            set {
-                this.showSectionNameFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool SmallFont {
-            get {
-                return this.smallFontField;
-            }
-            set {
-                this.smallFontField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SmallFontSpecified {
-            get {
-                return this.smallFontFieldSpecified;
-            }
-            set {
-                this.smallFontFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Sort {
-            get {
-                return this.sortField;
-            }
-            set {
-                this.sortField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool UseAlternateKPrint {
-            get {
-                return this.useAlternateKPrintField;
-            }
-            set {
-                this.useAlternateKPrintField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UseAlternateKPrintSpecified {
-            get {
-                return this.useAlternateKPrintFieldSpecified;
-            }
-            set {
-                this.useAlternateKPrintFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int Width {
-            get {
-                return this.widthField;
-            }
-            set {
-                this.widthField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool WidthSpecified {
-            get {
-                return this.widthFieldSpecified;
-            }
-            set {
-                this.widthFieldSpecified = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReadMsgAndKeepCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -4696,22 +1689,16 @@ public partial class DwPropertyTriggerCondition { }
         Chronological,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReleaseHeldItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReleaseHeldItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RemoveAllScreenCatFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReopenClosedTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReorderJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RequestHandlePrintJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -4723,41 +1710,15 @@ public partial class DwPropertyTriggerCondition { }
 
         private string descriptionField;
 
-        private string exportIDField;
-
-        private int favoritesCountField;
-
-        private bool favoritesCountFieldSpecified;
-
         private string idField;
-
-        private bool includeInGratuityCalculationsField;
-
-        private bool includeInGratuityCalculationsFieldSpecified;
 
         private bool isGiftCardField;
 
         private bool isGiftCardFieldSpecified;
 
-        private bool isIncludedInFavoritesField;
-
-        private bool isIncludedInFavoritesFieldSpecified;
-
         private bool isLiquorField;
 
         private bool isLiquorFieldSpecified;
-
-        private bool isNonSalesField;
-
-        private bool isNonSalesFieldSpecified;
-
-        private bool isTipOutField;
-
-        private bool isTipOutFieldSpecified;
-
-        private decimal tipOutPercentField;
-
-        private bool tipOutPercentFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -4772,65 +1733,12 @@ public partial class DwPropertyTriggerCondition { }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int FavoritesCount {
-            get {
-                return this.favoritesCountField;
-            }
-            set {
-                this.favoritesCountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FavoritesCountSpecified {
-            get {
-                return this.favoritesCountFieldSpecified;
-            }
-            set {
-                this.favoritesCountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IncludeInGratuityCalculations {
-            get {
-                return this.includeInGratuityCalculationsField;
-            }
-            set {
-                this.includeInGratuityCalculationsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IncludeInGratuityCalculationsSpecified {
-            get {
-                return this.includeInGratuityCalculationsFieldSpecified;
-            }
-            set {
-                this.includeInGratuityCalculationsFieldSpecified = value;
             }
         }
 
@@ -4856,27 +1764,6 @@ public partial class DwPropertyTriggerCondition { }
         }
 
         /// <remarks/>
-        public bool IsIncludedInFavorites {
-            get {
-                return this.isIncludedInFavoritesField;
-            }
-            set {
-                this.isIncludedInFavoritesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsIncludedInFavoritesSpecified {
-            get {
-                return this.isIncludedInFavoritesFieldSpecified;
-            }
-            set {
-                this.isIncludedInFavoritesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         public bool IsLiquor {
             get {
                 return this.isLiquorField;
@@ -4894,69 +1781,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.isLiquorFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsNonSales {
-            get {
-                return this.isNonSalesField;
-            }
-            set {
-                this.isNonSalesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNonSalesSpecified {
-            get {
-                return this.isNonSalesFieldSpecified;
-            }
-            set {
-                this.isNonSalesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsTipOut {
-            get {
-                return this.isTipOutField;
-            }
-            set {
-                this.isTipOutField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsTipOutSpecified {
-            get {
-                return this.isTipOutFieldSpecified;
-            }
-            set {
-                this.isTipOutFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal TipOutPercent {
-            get {
-                return this.tipOutPercentField;
-            }
-            set {
-                this.tipOutPercentField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TipOutPercentSpecified {
-            get {
-                return this.tipOutPercentFieldSpecified;
-            }
-            set {
-                this.tipOutPercentFieldSpecified = value;
             }
         }
     }
@@ -4982,10 +1806,6 @@ public partial class DwPropertyTriggerCondition { }
         
         private bool idFieldSpecified;
         
-        private SecurityTemplateInstance[] instancesField;
-        
-        private string userPinField;
-        
         /// <remarks/>
         public int ID {
             get {
@@ -5006,28 +1826,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.idFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SecurityTemplateInstance[] Instances {
-            get {
-                return this.instancesField;
-            }
-            set {
-                this.instancesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserPin {
-            get {
-                return this.userPinField;
-            }
-            set {
-                this.userPinField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -5036,45 +1834,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplate : DataObject {
-        private SecurityTemplateInstance[] instancesField;
-        private int templateIDField;
-        private bool templateIDFieldSpecified;
-        private string templateNameField;
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SecurityTemplateInstance[] Instances {
-            get {
-                return this.instancesField;
-            }
-            set {
-                this.instancesField = value;
-            }
-        }
-        public int TemplateID {
-            get {
-                return this.templateIDField;
-            }
-            set {
-                this.templateIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateIDSpecified {
-            get {
-                return this.templateIDFieldSpecified;
-            }
-            set {
-                this.templateIDFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TemplateName {
-            get {
-                return this.templateNameField;
-            }
-            set {
-                this.templateNameField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -5083,33 +1842,7 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplateInstance : DataObject {
-        private bool allowNoPINField;
-        private bool allowNoPINFieldSpecified;
         private string descriptionField;
-        private string displayNameField;
-        private bool isManagementField;
-        private bool isManagementFieldSpecified;
-        private int templateActionField;
-        private bool templateActionFieldSpecified;
-        private string unbrandedNameField;
-        private string xmlNameField;
-        public bool AllowNoPIN {
-            get {
-                return this.allowNoPINField;
-            }
-            set {
-                this.allowNoPINField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowNoPINSpecified {
-            get {
-                return this.allowNoPINFieldSpecified;
-            }
-            set {
-                this.allowNoPINFieldSpecified = value;
-            }
-        }
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -5119,70 +1852,8 @@ public partial class DwPropertyTriggerCondition { }
                 this.descriptionField = value;
             }
         }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
-        public bool IsManagement {
-            get {
-                return this.isManagementField;
-            }
-            set {
-                this.isManagementField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsManagementSpecified {
-            get {
-                return this.isManagementFieldSpecified;
-            }
-            set {
-                this.isManagementFieldSpecified = value;
-            }
-        }
-        public int TemplateAction {
-            get {
-                return this.templateActionField;
-            }
-            set {
-                this.templateActionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateActionSpecified {
-            get {
-                return this.templateActionFieldSpecified;
-            }
-            set {
-                this.templateActionFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UnbrandedName {
-            get {
-                return this.unbrandedNameField;
-            }
-            set {
-                this.unbrandedNameField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string XmlName {
-            get {
-                return this.xmlNameField;
-            }
-            set {
-                this.xmlNameField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void SendMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -5192,126 +1863,7 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Shift : DataObject
     {
-        private decimal cCTipsField;
-        private bool cCTipsFieldSpecified;
-        private decimal cashTipsField;
-        private bool cashTipsFieldSpecified;
-        private decimal cumulativeHoursField;
-        private bool cumulativeHoursFieldSpecified;
-        private System.DateTime endDateField;
-        private bool endDateFieldSpecified;
-        private decimal hoursField;
-        private bool hoursFieldSpecified;
         private string idField;
-        private string jobIDField;
-        private decimal oTHoursField;
-        private bool oTHoursFieldSpecified;
-        private decimal overtimeRateField;
-        private bool overtimeRateFieldSpecified;
-        private decimal payField;
-        private bool payFieldSpecified;
-        private decimal payRateField;
-        private bool payRateFieldSpecified;
-        private System.DateTime startDateField;
-        private bool startDateFieldSpecified;
-        private string userIDField;
-        private int editingUserIDField;
-        private bool editingUserIDFieldSpecified;
-
-        public decimal CCTips {
-            get {
-                return this.cCTipsField;
-            }
-            set {
-                this.cCTipsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CCTipsSpecified {
-            get {
-                return this.cCTipsFieldSpecified;
-            }
-            set {
-                this.cCTipsFieldSpecified = value;
-            }
-        }
-
-        public decimal CashTips {
-            get {
-                return this.cashTipsField;
-            }
-            set {
-                this.cashTipsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashTipsSpecified {
-            get {
-                return this.cashTipsFieldSpecified;
-            }
-            set {
-                this.cashTipsFieldSpecified = value;
-            }
-        }
-
-        public decimal CumulativeHours {
-            get {
-                return this.cumulativeHoursField;
-            }
-            set {
-                this.cumulativeHoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CumulativeHoursSpecified {
-            get {
-                return this.cumulativeHoursFieldSpecified;
-            }
-            set {
-                this.cumulativeHoursFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime EndDate {
-            get {
-                return this.endDateField;
-            }
-            set {
-                this.endDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified {
-            get {
-                return this.endDateFieldSpecified;
-            }
-            set {
-                this.endDateFieldSpecified = value;
-            }
-        }
-
-        public decimal Hours {
-            get {
-                return this.hoursField;
-            }
-            set {
-                this.hoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HoursSpecified {
-            get {
-                return this.hoursFieldSpecified;
-            }
-            set {
-                this.hoursFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ID {
@@ -5322,155 +1874,16 @@ public partial class DwPropertyTriggerCondition { }
                 this.idField = value;
             }
         }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-
-        public decimal OTHours {
-            get {
-                return this.oTHoursField;
-            }
-            set {
-                this.oTHoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OTHoursSpecified {
-            get {
-                return this.oTHoursFieldSpecified;
-            }
-            set {
-                this.oTHoursFieldSpecified = value;
-            }
-        }
-
-        public decimal OvertimeRate {
-            get {
-                return this.overtimeRateField;
-            }
-            set {
-                this.overtimeRateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OvertimeRateSpecified {
-            get {
-                return this.overtimeRateFieldSpecified;
-            }
-            set {
-                this.overtimeRateFieldSpecified = value;
-            }
-        }
-
-        public decimal Pay {
-            get {
-                return this.payField;
-            }
-            set {
-                this.payField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaySpecified {
-            get {
-                return this.payFieldSpecified;
-            }
-            set {
-                this.payFieldSpecified = value;
-            }
-        }
-
-        public decimal PayRate {
-            get {
-                return this.payRateField;
-            }
-            set {
-                this.payRateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PayRateSpecified {
-            get {
-                return this.payRateFieldSpecified;
-            }
-            set {
-                this.payRateFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime StartDate {
-            get {
-                return this.startDateField;
-            }
-            set {
-                this.startDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified {
-            get {
-                return this.startDateFieldSpecified;
-            }
-            set {
-                this.startDateFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-
-        public int editingUserID {
-            get {
-                return this.editingUserIDField;
-            }
-            set {
-                this.editingUserIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool editingUserIDSpecified {
-            get {
-                return this.editingUserIDFieldSpecified;
-            }
-            set {
-                this.editingUserIDFieldSpecified = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StartOfDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataBytesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataStringCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataXMLCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -5485,75 +1898,15 @@ public partial class DwPropertyTriggerCondition { }
         
         private bool activeFieldSpecified;
         
-        private bool allowChangeField;
-        
-        private bool allowChangeFieldSpecified;
-        
-        private bool allowTipField;
-        
-        private bool allowTipFieldSpecified;
-        
-        private bool cancelOnNoAuthField;
-        
-        private bool cancelOnNoAuthFieldSpecified;
-        
-        private bool cashDrawerField;
-        
-        private bool cashDrawerFieldSpecified;
-        
-        private bool customerRequiredField;
-        
-        private bool customerRequiredFieldSpecified;
-        
         private string descriptionField;
         
-        private bool editableField;
-        
-        private bool editableFieldSpecified;
-        
-        private string exchangeAbbrevField;
-        
-        private string exchangeRateField;
-        
         private string idField;
-        
-        private bool isForeignField;
-        
-        private bool isForeignFieldSpecified;
-        
-        private string localNameField;
-        
-        private int lookupTypeIDField;
-        
-        private bool lookupTypeIDFieldSpecified;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private TenderTypeOverageBehavior overTenderDefaultField;
-        
-        private bool overTenderDefaultFieldSpecified;
-        
-        private string providerNameField;
-        
-        private TenderTypeReferenceMode refModeField;
-        
-        private bool refModeFieldSpecified;
-        
-        private string refPromptField;
-        
-        private bool showOnAllGuestChecksField;
-        
-        private bool showOnAllGuestChecksFieldSpecified;
         
         private string tenderTypeNameField;
         
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        private string workstationAddInNameField;
         
         /// <remarks/>
         public bool Active {
@@ -5577,111 +1930,6 @@ public partial class DwPropertyTriggerCondition { }
         }
 
         /// <remarks/>
-        public bool AllowChange {
-            get {
-                return this.allowChangeField;
-            }
-            set {
-                this.allowChangeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowChangeSpecified {
-            get {
-                return this.allowChangeFieldSpecified;
-            }
-            set {
-                this.allowChangeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowTip {
-            get {
-                return this.allowTipField;
-            }
-            set {
-                this.allowTipField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowTipSpecified {
-            get {
-                return this.allowTipFieldSpecified;
-            }
-            set {
-                this.allowTipFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CancelOnNoAuth {
-            get {
-                return this.cancelOnNoAuthField;
-            }
-            set {
-                this.cancelOnNoAuthField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CancelOnNoAuthSpecified {
-            get {
-                return this.cancelOnNoAuthFieldSpecified;
-            }
-            set {
-                this.cancelOnNoAuthFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CashDrawer {
-            get {
-                return this.cashDrawerField;
-            }
-            set {
-                this.cashDrawerField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashDrawerSpecified {
-            get {
-                return this.cashDrawerFieldSpecified;
-            }
-            set {
-                this.cashDrawerFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CustomerRequired {
-            get {
-                return this.customerRequiredField;
-            }
-            set {
-                this.customerRequiredField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerRequiredSpecified {
-            get {
-                return this.customerRequiredFieldSpecified;
-            }
-            set {
-                this.customerRequiredFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -5693,49 +1941,6 @@ public partial class DwPropertyTriggerCondition { }
         }
 
         /// <remarks/>
-        public bool Editable {
-            get {
-                return this.editableField;
-            }
-            set {
-                this.editableField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditableSpecified {
-            get {
-                return this.editableFieldSpecified;
-            }
-            set {
-                this.editableFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeAbbrev {
-            get {
-                return this.exchangeAbbrevField;
-            }
-            set {
-                this.exchangeAbbrevField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeRate {
-            get {
-                return this.exchangeRateField;
-            }
-            set {
-                this.exchangeRateField = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -5743,165 +1948,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsForeign {
-            get {
-                return this.isForeignField;
-            }
-            set {
-                this.isForeignField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsForeignSpecified {
-            get {
-                return this.isForeignFieldSpecified;
-            }
-            set {
-                this.isForeignFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalName {
-            get {
-                return this.localNameField;
-            }
-            set {
-                this.localNameField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int LookupTypeID {
-            get {
-                return this.lookupTypeIDField;
-            }
-            set {
-                this.lookupTypeIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LookupTypeIDSpecified {
-            get {
-                return this.lookupTypeIDFieldSpecified;
-            }
-            set {
-                this.lookupTypeIDFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public TenderTypeOverageBehavior OverTenderDefault {
-            get {
-                return this.overTenderDefaultField;
-            }
-            set {
-                this.overTenderDefaultField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OverTenderDefaultSpecified {
-            get {
-                return this.overTenderDefaultFieldSpecified;
-            }
-            set {
-                this.overTenderDefaultFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
-
-        /// <remarks/>
-        public TenderTypeReferenceMode RefMode {
-            get {
-                return this.refModeField;
-            }
-            set {
-                this.refModeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RefModeSpecified {
-            get {
-                return this.refModeFieldSpecified;
-            }
-            set {
-                this.refModeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RefPrompt {
-            get {
-                return this.refPromptField;
-            }
-            set {
-                this.refPromptField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool ShowOnAllGuestChecks {
-            get {
-                return this.showOnAllGuestChecksField;
-            }
-            set {
-                this.showOnAllGuestChecksField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowOnAllGuestChecksSpecified {
-            get {
-                return this.showOnAllGuestChecksFieldSpecified;
-            }
-            set {
-                this.showOnAllGuestChecksFieldSpecified = value;
             }
         }
 
@@ -5936,20 +1982,8 @@ public partial class DwPropertyTriggerCondition { }
                 this.visibleFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string WorkstationAddInName {
-            get {
-                return this.workstationAddInNameField;
-            }
-            set {
-                this.workstationAddInNameField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void TestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -5960,21 +1994,9 @@ public partial class DwPropertyTriggerCondition { }
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
 public class Ticket : DataObject {
     
-    private int addressIDField;
-    
-    private bool addressIDFieldSpecified;
-    
-    private decimal autoGratApplicableAmountField;
-    
-    private bool autoGratApplicableAmountFieldSpecified;
-    
     private bool choiceHoldField;
     
     private bool choiceHoldFieldSpecified;
-    
-    private bool closeImmediatelyField;
-    
-    private bool closeImmediatelyFieldSpecified;
     
     private System.DateTime closeTimeField;
     
@@ -5990,23 +2012,11 @@ public class Ticket : DataObject {
     
     private bool createTimeFieldSpecified;
     
-    private Person customerField;
-    
-    private System.DateTime deliveryTimeField;
-    
-    private bool deliveryTimeFieldSpecified;
-    
-    private decimal discountFactorField;
-    
-    private bool discountFactorFieldSpecified;
-    
     private decimal discountTotalField;
     
     private bool discountTotalFieldSpecified;
     
     private Discount[] discountsField;
-    
-    private string fastPayCashDrawerField;
     
     private Gratuity gratuityField;
     
@@ -6016,24 +2026,6 @@ public class Ticket : DataObject {
     
     private string idField;
     
-    private bool isClosedField;
-    
-    private bool isClosedFieldSpecified;
-    
-    private LoyaltyTicketEvaluation loyaltyEvaluationField;
-    
-    private bool manualHoldField;
-    
-    private bool manualHoldFieldSpecified;
-    
-    private Membership[] membershipsField;
-    
-    private decimal oldSubtotalField;
-    
-    private bool oldSubtotalFieldSpecified;
-    
-    private string overrideKitchenPrinterField;
-    
     private int ownerIDField;
     
     private bool ownerIDFieldSpecified;
@@ -6042,35 +2034,9 @@ public class Ticket : DataObject {
     
     private bool paymentTotalFieldSpecified;
     
-    private decimal preauthTotalField;
-    
-    private bool preauthTotalFieldSpecified;
-    
-    private System.DateTime promiseTimeField;
-    
-    private bool promiseTimeFieldSpecified;
-    
-    private decimal realSubtotalField;
-    
-    private bool realSubtotalFieldSpecified;
-    
-    private decimal realTaxTotalField;
-    
-    private bool realTaxTotalFieldSpecified;
-    
     private int revCenterIdField;
     
     private bool revCenterIdFieldSpecified;
-    
-    private TableArea sectionField;
-    
-    private int sectionIdField;
-    
-    private bool sectionIdFieldSpecified;
-    
-    private string sequenceNumField;
-    
-    private string statusField;
     
     private decimal subtotalField;
     
@@ -6084,71 +2050,15 @@ public class Ticket : DataObject {
     
     private Tax[] taxesField;
     
-    private bool ticketDiscountsRemovedField;
-    
-    private bool ticketDiscountsRemovedFieldSpecified;
-    
-    private string ticketGuidField;
-    
-    private Table ticketTableField;
-    
     private decimal totalField;
     
     private bool totalFieldSpecified;
-    
-    private int userIDField;
-    
-    private bool userIDFieldSpecified;
-    
-    private string userNameField;
     
     private VoidInstance voidField;
     
     private int voidIDField;
     
     private bool voidIDFieldSpecified;
-    
-    /// <remarks/>
-    public int AddressID {
-        get {
-            return this.addressIDField;
-        }
-        set {
-            this.addressIDField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool AddressIDSpecified {
-        get {
-            return this.addressIDFieldSpecified;
-        }
-        set {
-            this.addressIDFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    public decimal AutoGratApplicableAmount {
-        get {
-            return this.autoGratApplicableAmountField;
-        }
-        set {
-            this.autoGratApplicableAmountField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool AutoGratApplicableAmountSpecified {
-        get {
-            return this.autoGratApplicableAmountFieldSpecified;
-        }
-        set {
-            this.autoGratApplicableAmountFieldSpecified = value;
-        }
-    }
     
     /// <remarks/>
     public bool ChoiceHold {
@@ -6168,27 +2078,6 @@ public class Ticket : DataObject {
         }
         set {
             this.choiceHoldFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    public bool CloseImmediately {
-        get {
-            return this.closeImmediatelyField;
-        }
-        set {
-            this.closeImmediatelyField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool CloseImmediatelySpecified {
-        get {
-            return this.closeImmediatelyFieldSpecified;
-        }
-        set {
-            this.closeImmediatelyFieldSpecified = value;
         }
     }
     
@@ -6267,59 +2156,6 @@ public class Ticket : DataObject {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public Person Customer {
-        get {
-            return this.customerField;
-        }
-        set {
-            this.customerField = value;
-        }
-    }
-    
-    /// <remarks/>
-    public System.DateTime DeliveryTime {
-        get {
-            return this.deliveryTimeField;
-        }
-        set {
-            this.deliveryTimeField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool DeliveryTimeSpecified {
-        get {
-            return this.deliveryTimeFieldSpecified;
-        }
-        set {
-            this.deliveryTimeFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    public decimal DiscountFactor {
-        get {
-            return this.discountFactorField;
-        }
-        set {
-            this.discountFactorField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool DiscountFactorSpecified {
-        get {
-            return this.discountFactorFieldSpecified;
-        }
-        set {
-            this.discountFactorFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
     public decimal DiscountTotal {
         get {
             return this.discountTotalField;
@@ -6348,17 +2184,6 @@ public class Ticket : DataObject {
         }
         set {
             this.discountsField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public string FastPayCashDrawer {
-        get {
-            return this.fastPayCashDrawerField;
-        }
-        set {
-            this.fastPayCashDrawerField = value;
         }
     }
     
@@ -6406,102 +2231,6 @@ public class Ticket : DataObject {
     }
     
     /// <remarks/>
-    public bool IsClosed {
-        get {
-            return this.isClosedField;
-        }
-        set {
-            this.isClosedField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool IsClosedSpecified {
-        get {
-            return this.isClosedFieldSpecified;
-        }
-        set {
-            this.isClosedFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public LoyaltyTicketEvaluation LoyaltyEvaluation {
-        get {
-            return this.loyaltyEvaluationField;
-        }
-        set {
-            this.loyaltyEvaluationField = value;
-        }
-    }
-    
-    /// <remarks/>
-    public bool ManualHold {
-        get {
-            return this.manualHoldField;
-        }
-        set {
-            this.manualHoldField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool ManualHoldSpecified {
-        get {
-            return this.manualHoldFieldSpecified;
-        }
-        set {
-            this.manualHoldFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-    public Membership[] Memberships {
-        get {
-            return this.membershipsField;
-        }
-        set {
-            this.membershipsField = value;
-        }
-    }
-    
-    /// <remarks/>
-    public decimal OldSubtotal {
-        get {
-            return this.oldSubtotalField;
-        }
-        set {
-            this.oldSubtotalField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool OldSubtotalSpecified {
-        get {
-            return this.oldSubtotalFieldSpecified;
-        }
-        set {
-            this.oldSubtotalFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public string OverrideKitchenPrinter {
-        get {
-            return this.overrideKitchenPrinterField;
-        }
-        set {
-            this.overrideKitchenPrinterField = value;
-        }
-    }
-    
-    /// <remarks/>
     public int OwnerID {
         get {
             return this.ownerIDField;
@@ -6544,90 +2273,6 @@ public class Ticket : DataObject {
     }
     
     /// <remarks/>
-    public decimal PreauthTotal {
-        get {
-            return this.preauthTotalField;
-        }
-        set {
-            this.preauthTotalField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool PreauthTotalSpecified {
-        get {
-            return this.preauthTotalFieldSpecified;
-        }
-        set {
-            this.preauthTotalFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    public System.DateTime PromiseTime {
-        get {
-            return this.promiseTimeField;
-        }
-        set {
-            this.promiseTimeField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool PromiseTimeSpecified {
-        get {
-            return this.promiseTimeFieldSpecified;
-        }
-        set {
-            this.promiseTimeFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    public decimal RealSubtotal {
-        get {
-            return this.realSubtotalField;
-        }
-        set {
-            this.realSubtotalField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool RealSubtotalSpecified {
-        get {
-            return this.realSubtotalFieldSpecified;
-        }
-        set {
-            this.realSubtotalFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    public decimal RealTaxTotal {
-        get {
-            return this.realTaxTotalField;
-        }
-        set {
-            this.realTaxTotalField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool RealTaxTotalSpecified {
-        get {
-            return this.realTaxTotalFieldSpecified;
-        }
-        set {
-            this.realTaxTotalFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
     public int RevCenterId {
         get {
             return this.revCenterIdField;
@@ -6645,60 +2290,6 @@ public class Ticket : DataObject {
         }
         set {
             this.revCenterIdFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public TableArea Section {
-        get {
-            return this.sectionField;
-        }
-        set {
-            this.sectionField = value;
-        }
-    }
-    
-    /// <remarks/>
-    public int SectionId {
-        get {
-            return this.sectionIdField;
-        }
-        set {
-            this.sectionIdField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool SectionIdSpecified {
-        get {
-            return this.sectionIdFieldSpecified;
-        }
-        set {
-            this.sectionIdFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public string SequenceNum {
-        get {
-            return this.sequenceNumField;
-        }
-        set {
-            this.sequenceNumField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public string Status {
-        get {
-            return this.statusField;
-        }
-        set {
-            this.statusField = value;
         }
     }
     
@@ -6767,48 +2358,6 @@ public class Ticket : DataObject {
     }
     
     /// <remarks/>
-    public bool TicketDiscountsRemoved {
-        get {
-            return this.ticketDiscountsRemovedField;
-        }
-        set {
-            this.ticketDiscountsRemovedField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool TicketDiscountsRemovedSpecified {
-        get {
-            return this.ticketDiscountsRemovedFieldSpecified;
-        }
-        set {
-            this.ticketDiscountsRemovedFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    public string TicketGuid {
-        get {
-            return this.ticketGuidField;
-        }
-        set {
-            this.ticketGuidField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public Table TicketTable {
-        get {
-            return this.ticketTableField;
-        }
-        set {
-            this.ticketTableField = value;
-        }
-    }
-    
-    /// <remarks/>
     public decimal Total {
         get {
             return this.totalField;
@@ -6826,38 +2375,6 @@ public class Ticket : DataObject {
         }
         set {
             this.totalFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    public int UserID {
-        get {
-            return this.userIDField;
-        }
-        set {
-            this.userIDField = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool UserIDSpecified {
-        get {
-            return this.userIDFieldSpecified;
-        }
-        set {
-            this.userIDFieldSpecified = value;
-        }
-    }
-    
-    /// <remarks/>
-    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public string UserName {
-        get {
-            return this.userNameField;
-        }
-        set {
-            this.userNameField = value;
         }
     }
     
@@ -6900,28 +2417,7 @@ public class Ticket : DataObject {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class TicketList : DataObject {
-        private int jobIDField;
-        private bool jobIDFieldSpecified;
         private Ticket[] ticketsField;
-        private int userIDField;
-        private bool userIDFieldSpecified;
-        public int JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool JobIDSpecified {
-            get {
-                return this.jobIDFieldSpecified;
-            }
-            set {
-                this.jobIDFieldSpecified = value;
-            }
-        }
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public Ticket[] Tickets {
             get {
@@ -6929,23 +2425,6 @@ public class Ticket : DataObject {
             }
             set {
                 this.ticketsField = value;
-            }
-        }
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
             }
         }
     }
@@ -6958,106 +2437,72 @@ public class Ticket : DataObject {
         Net,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void TrialCommitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnMapJobsFromAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoicesFromCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoicesFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllJobsFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPriceGroupsFromDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPrintersFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPrintersFromJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllRevClassFromTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllTaxesFromRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkChoiceSetFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkCourseGroupFromCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkCoursesFromCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemGroupFromCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemGroupFromCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemsFromCatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkMenuItemsFromTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkPrintersFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkScreenCatFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkSecSettingFromUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkSectionsFromAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkTableAreaFromRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnmapJobsForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UpdateCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UpdateCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -7087,10 +2532,6 @@ public class Ticket : DataObject {
         private string sSNField;
 
         private Security securityField;
-
-        private int securityTemplateIDField;
-
-        private bool securityTemplateIDFieldSpecified;
 
         private bool activeField;
 
@@ -7270,31 +2711,6 @@ public class Ticket : DataObject {
             set
             {
                 this.securityField = value;
-            }
-        }
-
-        public int SecurityTemplateID
-        {
-            get
-            {
-                return this.securityTemplateIDField;
-            }
-            set
-            {
-                this.securityTemplateIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SecurityTemplateIDSpecified
-        {
-            get
-            {
-                return this.securityTemplateIDFieldSpecified;
-            }
-            set
-            {
-                this.securityTemplateIDFieldSpecified = value;
             }
         }
 
@@ -7660,8 +3076,6 @@ public class Ticket : DataObject {
         
         private bool activeFieldSpecified;
         
-        private string exportIDField;
-        
         private string idField;
         
         private string nameField;
@@ -7686,17 +3100,6 @@ public class Ticket : DataObject {
             }
             set {
                 this.activeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
             }
         }
         
@@ -7734,7 +3137,6 @@ public class Ticket : DataObject {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void VoidTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.SerializableAttribute()]
@@ -7744,41 +3146,9 @@ public class Ticket : DataObject {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Workstation : DataObject {
         
-        private string configurationXMLStringField;
-        
-        private string iPAddressField;
-        
         private string idField;
         
-        private string locationField;
-        
         private string nameField;
-        
-        private int revenueCenterIDField;
-        
-        private bool revenueCenterIDFieldSpecified;
-        
-        private string serialNumberField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ConfigurationXMLString {
-            get {
-                return this.configurationXMLStringField;
-            }
-            set {
-                this.configurationXMLStringField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string IPAddress {
-            get {
-                return this.iPAddressField;
-            }
-            set {
-                this.iPAddressField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Id {
@@ -7791,16 +3161,6 @@ public class Ticket : DataObject {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Location {
-            get {
-                return this.locationField;
-            }
-            set {
-                this.locationField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
                 return this.nameField;
@@ -7809,59 +3169,22 @@ public class Ticket : DataObject {
                 this.nameField = value;
             }
         }
-        
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SerialNumber {
-            get {
-                return this.serialNumberField;
-            }
-            set {
-                this.serialNumberField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addDiscountToDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addItemToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addMultipleToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTableAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTransactionToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void canReopenTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void clearDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -7876,12 +3199,6 @@ public class Ticket : DataObject {
         
         private bool amountFieldSpecified;
         
-        private int countField;
-        
-        private bool countFieldSpecified;
-        
-        private string daypartField;
-        
         private System.Nullable<System.DateTime> dt_finishField;
         
         private bool dt_finishFieldSpecified;
@@ -7890,21 +3207,9 @@ public class Ticket : DataObject {
         
         private bool dt_startFieldSpecified;
         
-        private int revcent_idField;
-        
-        private bool revcent_idFieldSpecified;
-        
-        private string revcent_nameField;
-        
-        private int revcent_ordinalField;
-        
-        private bool revcent_ordinalFieldSpecified;
-        
         private System.Nullable<int> std_day_part_ordinalField;
         
         private bool std_day_part_ordinalFieldSpecified;
-        
-        private string typeField;
         
         /// <remarks/>
         public decimal amount {
@@ -7924,38 +3229,6 @@ public class Ticket : DataObject {
             }
             set {
                 this.amountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int count {
-            get {
-                return this.countField;
-            }
-            set {
-                this.countField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool countSpecified {
-            get {
-                return this.countFieldSpecified;
-            }
-            set {
-                this.countFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string daypart {
-            get {
-                return this.daypartField;
-            }
-            set {
-                this.daypartField = value;
             }
         }
         
@@ -8004,59 +3277,6 @@ public class Ticket : DataObject {
         }
         
         /// <remarks/>
-        public int revcent_id {
-            get {
-                return this.revcent_idField;
-            }
-            set {
-                this.revcent_idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool revcent_idSpecified {
-            get {
-                return this.revcent_idFieldSpecified;
-            }
-            set {
-                this.revcent_idFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string revcent_name {
-            get {
-                return this.revcent_nameField;
-            }
-            set {
-                this.revcent_nameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int revcent_ordinal {
-            get {
-                return this.revcent_ordinalField;
-            }
-            set {
-                this.revcent_ordinalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool revcent_ordinalSpecified {
-            get {
-                return this.revcent_ordinalFieldSpecified;
-            }
-            set {
-                this.revcent_ordinalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<int> std_day_part_ordinal {
             get {
@@ -8077,167 +3297,106 @@ public class Ticket : DataObject {
                 this.std_day_part_ordinalFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string type {
-            get {
-                return this.typeField;
-            }
-            set {
-                this.typeField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editLoggableEventDefinitionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getAllPrefsCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCategoriesForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfPreferenceCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayAmountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayTemplatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getGetDisplayNameOfSecurityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getHiddenTaxesForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getJobsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventDefinitionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getNoOfPagesForAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByUserIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPrintersForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getScreenCatSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSecuritySettingsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSettingsFromAddInsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSubChoiceSetsForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableLocationXmlByCoordsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableNextLocationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTablesByAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketHeadersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceWithVoidedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTransForTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getwsPrefsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void incrementLoggableEventSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void priGetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void setFreshItemQtyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void splitTicketCompletedEventHandler(object sender, splitTicketCompletedEventArgs e);
 
 public partial class wsChoiceCategoryRequirementLevel { }
@@ -8252,58 +3411,7 @@ public partial class wsChoiceCategoryRequirementLevel { }
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwProperty))]
     public partial class wsDwPropertyBase {
         
-        private string helpTextField;
-        
-        private int indexField;
-        
-        private bool indexFieldSpecified;
-        
-        private string labelField;
-        
         private string nameField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]

@@ -15,116 +15,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Address : DataObject {
 
-        private string address1Field;
-
-        private string address2Field;
-
-        private string addressTypeField;
-
-        private string cityField;
-
-        private int currentIdField;
-
-        private bool currentIdFieldSpecified;
-
         private string idField;
 
-        private bool isActiveField;
-
-        private bool isActiveFieldSpecified;
-
-        private bool isChangedField;
-
-        private bool isChangedFieldSpecified;
-
-        private bool isDeletedField;
-
-        private bool isDeletedFieldSpecified;
-
-        private bool isNewField;
-
-        private bool isNewFieldSpecified;
-
         private string nameField;
-
-        private string noteField;
-
-        private int originalIdField;
-
-        private bool originalIdFieldSpecified;
-
-        private int personIDField;
-
-        private bool personIDFieldSpecified;
-
-        private string phoneField;
-
-        private string postalCodeField;
-
-        private string stateField;
-
-        private int supercededByIdField;
-
-        private bool supercededByIdFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address1 {
-            get {
-                return this.address1Field;
-            }
-            set {
-                this.address1Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address2 {
-            get {
-                return this.address2Field;
-            }
-            set {
-                this.address2Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AddressType {
-            get {
-                return this.addressTypeField;
-            }
-            set {
-                this.addressTypeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string City {
-            get {
-                return this.cityField;
-            }
-            set {
-                this.cityField = value;
-            }
-        }
-
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
@@ -136,82 +29,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
         }
 
-        public bool IsActive {
-            get {
-                return this.isActiveField;
-            }
-            set {
-                this.isActiveField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsActiveSpecified {
-            get {
-                return this.isActiveFieldSpecified;
-            }
-            set {
-                this.isActiveFieldSpecified = value;
-            }
-        }
-
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -219,103 +36,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Note {
-            get {
-                return this.noteField;
-            }
-            set {
-                this.noteField = value;
-            }
-        }
-
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-
-        public int PersonID {
-            get {
-                return this.personIDField;
-            }
-            set {
-                this.personIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIDSpecified {
-            get {
-                return this.personIDFieldSpecified;
-            }
-            set {
-                this.personIDFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PostalCode {
-            get {
-                return this.postalCodeField;
-            }
-            set {
-                this.postalCodeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string State {
-            get {
-                return this.stateField;
-            }
-            set {
-                this.stateField = value;
-            }
-        }
-
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
             }
         }
     }
@@ -366,45 +86,7 @@ public partial class CourseGroup { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DataProviderDescription : DataObject {
         
-        private string dataSetDescriptionField;
-        
-        private string dataSetIdentifierField;
-        
-        private object[] dataSetParametersField;
-        
         private string nameField;
-        
-        private string schemaDefinitionField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DataSetDescription {
-            get {
-                return this.dataSetDescriptionField;
-            }
-            set {
-                this.dataSetDescriptionField = value;
-            }
-        }
-        
-        public string DataSetIdentifier {
-            get {
-                return this.dataSetIdentifierField;
-            }
-            set {
-                this.dataSetIdentifierField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription")]
-        public object[] DataSetParameters {
-            get {
-                return this.dataSetParametersField;
-            }
-            set {
-                this.dataSetParametersField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
@@ -415,16 +97,6 @@ public partial class CourseGroup { }
                 this.nameField = value;
             }
         }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SchemaDefinition {
-            get {
-                return this.schemaDefinitionField;
-            }
-            set {
-                this.schemaDefinitionField = value;
-            }
-        }
     }
 
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
@@ -433,42 +105,6 @@ public partial class CourseGroup { }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DataRequest : DataObject {
-        
-        private string databaseNameField;
-        
-        private ParameterValue[] parameterValuesField;
-        
-        private DataProviderDescription providerField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DatabaseName {
-            get {
-                return this.databaseNameField;
-            }
-            set {
-                this.databaseNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public ParameterValue[] ParameterValues {
-            get {
-                return this.parameterValuesField;
-            }
-            set {
-                this.parameterValuesField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DataProviderDescription Provider {
-            get {
-                return this.providerField;
-            }
-            set {
-                this.providerField = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -479,367 +115,9 @@ public partial class CourseGroup { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DwProperty : DwPropertyBase {
         
-        private string changeConfirmationLabelField;
-        
-        private string changeConfirmationMessageField;
-        
-        private bool changeConfirmationRequiredField;
-        
-        private bool changeConfirmationRequiredFieldSpecified;
-        
-        private bool changeConfirmedField;
-        
-        private bool changeConfirmedFieldSpecified;
-        
-        private DwProperty[] childernField;
-        
-        private DwPropertyConstraint[] constraintsField;
-        
-        private object dataField;
-        
-        private string dataTypeFullNameField;
-        
-        private DwPropertyEditorType editorTypeField;
-        
-        private bool editorTypeFieldSpecified;
-        
-        private bool enableField;
-        
-        private bool enableFieldSpecified;
-        
-        private string errorMessageField;
-        
-        private bool hasErrorsField;
-        
-        private bool hasErrorsFieldSpecified;
-        
-        private int nestingLevelField;
-        
-        private bool nestingLevelFieldSpecified;
-        
-        private bool noSaveField;
-        
-        private bool noSaveFieldSpecified;
-        
-        private DwProperty parentField;
-        
-        private string parentNameField;
-        
-        private object selectedDataField;
-        
-        private DwPropertySubcategory subcategoryField;
-        
-        private string[] tagsField;
-        
-        private DwPropertyTrigger[] triggersField;
-        
-        private DwPropertyValue[] valuesField;
-        
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationLabel {
-            get {
-                return this.changeConfirmationLabelField;
-            }
-            set {
-                this.changeConfirmationLabelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationMessage {
-            get {
-                return this.changeConfirmationMessageField;
-            }
-            set {
-                this.changeConfirmationMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ChangeConfirmationRequired {
-            get {
-                return this.changeConfirmationRequiredField;
-            }
-            set {
-                this.changeConfirmationRequiredField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeConfirmationRequiredSpecified {
-            get {
-                return this.changeConfirmationRequiredFieldSpecified;
-            }
-            set {
-                this.changeConfirmationRequiredFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ChangeConfirmed {
-            get {
-                return this.changeConfirmedField;
-            }
-            set {
-                this.changeConfirmedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeConfirmedSpecified {
-            get {
-                return this.changeConfirmedFieldSpecified;
-            }
-            set {
-                this.changeConfirmedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwProperty[] Childern {
-            get {
-                return this.childernField;
-            }
-            set {
-                this.childernField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyConstraint[] Constraints {
-            get {
-                return this.constraintsField;
-            }
-            set {
-                this.constraintsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Data {
-            get {
-                return this.dataField;
-            }
-            set {
-                this.dataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DataTypeFullName {
-            get {
-                return this.dataTypeFullNameField;
-            }
-            set {
-                this.dataTypeFullNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DwPropertyEditorType EditorType {
-            get {
-                return this.editorTypeField;
-            }
-            set {
-                this.editorTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditorTypeSpecified {
-            get {
-                return this.editorTypeFieldSpecified;
-            }
-            set {
-                this.editorTypeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool Enable {
-            get {
-                return this.enableField;
-            }
-            set {
-                this.enableField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EnableSpecified {
-            get {
-                return this.enableFieldSpecified;
-            }
-            set {
-                this.enableFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ErrorMessage {
-            get {
-                return this.errorMessageField;
-            }
-            set {
-                this.errorMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool HasErrors {
-            get {
-                return this.hasErrorsField;
-            }
-            set {
-                this.hasErrorsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasErrorsSpecified {
-            get {
-                return this.hasErrorsFieldSpecified;
-            }
-            set {
-                this.hasErrorsFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int NestingLevel {
-            get {
-                return this.nestingLevelField;
-            }
-            set {
-                this.nestingLevelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NestingLevelSpecified {
-            get {
-                return this.nestingLevelFieldSpecified;
-            }
-            set {
-                this.nestingLevelFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool NoSave {
-            get {
-                return this.noSaveField;
-            }
-            set {
-                this.noSaveField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NoSaveSpecified {
-            get {
-                return this.noSaveFieldSpecified;
-            }
-            set {
-                this.noSaveFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DwProperty Parent {
-            get {
-                return this.parentField;
-            }
-            set {
-                this.parentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ParentName {
-            get {
-                return this.parentNameField;
-            }
-            set {
-                this.parentNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object SelectedData {
-            get {
-                return this.selectedDataField;
-            }
-            set {
-                this.selectedDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DwPropertySubcategory Subcategory {
-            get {
-                return this.subcategoryField;
-            }
-            set {
-                this.subcategoryField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
-        public string[] Tags {
-            get {
-                return this.tagsField;
-            }
-            set {
-                this.tagsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyTrigger[] Triggers {
-            get {
-                return this.triggersField;
-            }
-            set {
-                this.triggersField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyValue[] Values {
-            get {
-                return this.valuesField;
-            }
-            set {
-                this.valuesField = value;
-            }
-        }
         
         /// <remarks/>
         public bool Visible {
@@ -873,54 +151,7 @@ public partial class CourseGroup { }
     public partial class DwPropertyBase : DataObject
     {
 
-        private string helpTextField;
-
-        private int indexField;
-
-        private bool indexFieldSpecified;
-
-        private string labelField;
-
         private string nameField;
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-
-        [XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
-            }
-        }
 
         [XmlElementAttribute(IsNullable = true)]
         public string Name {
@@ -940,70 +171,6 @@ public partial class CourseGroup { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DwPropertyConstraint : DataObject {
-        
-        private ConstraintType constraintTypeField;
-        
-        private bool constraintTypeFieldSpecified;
-        
-        private string errorMessageField;
-        
-        private object value1Field;
-        
-        private object value2Field;
-        
-        /// <remarks/>
-        public ConstraintType ConstraintType {
-            get {
-                return this.constraintTypeField;
-            }
-            set {
-                this.constraintTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ConstraintTypeSpecified {
-            get {
-                return this.constraintTypeFieldSpecified;
-            }
-            set {
-                this.constraintTypeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ErrorMessage {
-            get {
-                return this.errorMessageField;
-            }
-            set {
-                this.errorMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Value1 {
-            get {
-                return this.value1Field;
-            }
-            set {
-                this.value1Field = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Value2 {
-            get {
-                return this.value2Field;
-            }
-            set {
-                this.value2Field = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -1012,112 +179,6 @@ public partial class CourseGroup { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DwPropertySetter : DataObject {
-
-        private bool originalEnableField;
-
-        private bool originalEnableFieldSpecified;
-
-        private object originalValueField;
-
-        private bool originalVisibleField;
-
-        private bool originalVisibleFieldSpecified;
-
-        private string propertyNameField;
-
-        private object propertyValueField;
-
-        private DwProperty targetPropertyField;
-
-        private string targetPropertyNameField;
-
-        public bool OriginalEnable {
-            get {
-                return this.originalEnableField;
-            }
-            set {
-                this.originalEnableField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalEnableSpecified {
-            get {
-                return this.originalEnableFieldSpecified;
-            }
-            set {
-                this.originalEnableFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public object OriginalValue {
-            get {
-                return this.originalValueField;
-            }
-            set {
-                this.originalValueField = value;
-            }
-        }
-
-        public bool OriginalVisible {
-            get {
-                return this.originalVisibleField;
-            }
-            set {
-                this.originalVisibleField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalVisibleSpecified {
-            get {
-                return this.originalVisibleFieldSpecified;
-            }
-            set {
-                this.originalVisibleFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string PropertyName {
-            get {
-                return this.propertyNameField;
-            }
-            set {
-                this.propertyNameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public object PropertyValue {
-            get {
-                return this.propertyValueField;
-            }
-            set {
-                this.propertyValueField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public DwProperty TargetProperty {
-            get {
-                return this.targetPropertyField;
-            }
-            set {
-                this.targetPropertyField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string TargetPropertyName {
-            get {
-                return this.targetPropertyNameField;
-            }
-            set {
-                this.targetPropertyNameField = value;
-            }
-        }
     }
 
 public partial class DwPropertySubcategory { }
@@ -1132,82 +193,12 @@ public partial class DwPropertyTriggerCondition { }
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DwPropertyValue : DataObject {
-        private object dataField;
-
-        private string dataTypeFullNameField;
-
-        private string helpTextField;
-
-        private int indexField;
-
-        private bool indexFieldSpecified;
-
-        private string labelField;
 
         private string nameField;
 
         private bool visibleField;
 
         private bool visibleFieldSpecified;
-
-        [XmlElementAttribute(IsNullable = true)]
-        public object Data {
-            get {
-                return this.dataField;
-            }
-            set {
-                this.dataField = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string DataTypeFullName {
-            get {
-                return this.dataTypeFullNameField;
-            }
-            set {
-                this.dataTypeFullNameField = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-
-        [XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
-            }
-        }
 
         [XmlElementAttribute(IsNullable = true)]
         public string Name {
@@ -1239,7 +230,6 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class EndOfDayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1262,7 +252,6 @@ public partial class DwPropertyTriggerCondition { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetFinancialGrossSalesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1296,33 +285,9 @@ public partial class DwPropertyTriggerCondition { }
 
         private string allTicketsModeField;
 
-        private bool allTicketsSectionRestrictField;
-
-        private bool allTicketsSectionRestrictFieldSpecified;
-
-        private bool allowDeliveryModeField;
-
-        private bool allowDeliveryModeFieldSpecified;
-
-        private bool allowDiscountedHoldField;
-
-        private bool allowDiscountedHoldFieldSpecified;
-
         private bool allowFastPayField;
 
         private bool allowFastPayFieldSpecified;
-
-        private bool allowHidePreauthsField;
-
-        private bool allowHidePreauthsFieldSpecified;
-
-        private bool allowHoldField;
-
-        private bool allowHoldFieldSpecified;
-
-        private bool autologoutOverrideField;
-
-        private bool autologoutOverrideFieldSpecified;
 
         private bool bartenderField;
 
@@ -1340,21 +305,11 @@ public partial class DwPropertyTriggerCondition { }
 
         private bool clockoutAllowedFieldSpecified;
 
-        private int defaultSectionIdField;
-
-        private bool defaultSectionIdFieldSpecified;
-
         private string descriptionField;
-
-        private int discountSetIDField;
-
-        private bool discountSetIDFieldSpecified;
 
         private string idField;
 
         private string jobNameField;
-
-        private string lastClosedModeField;
 
         private bool noTipsOnClockoutField;
 
@@ -1364,19 +319,7 @@ public partial class DwPropertyTriggerCondition { }
 
         private bool overtimePayRateFieldSpecified;
 
-        private int revenueCenterIDField;
-
-        private bool revenueCenterIDFieldSpecified;
-
         private string roleField;
-
-        private int screenCatSetIDField;
-
-        private bool screenCatSetIDFieldSpecified;
-
-        private int tableAreaSetIDField;
-
-        private bool tableAreaSetIDFieldSpecified;
 
         private bool transferOnBarcodeField;
 
@@ -1449,81 +392,6 @@ public partial class DwPropertyTriggerCondition { }
             }
         }
 
-        public bool AllTicketsSectionRestrict
-        {
-            get
-            {
-                return this.allTicketsSectionRestrictField;
-            }
-            set
-            {
-                this.allTicketsSectionRestrictField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllTicketsSectionRestrictSpecified
-        {
-            get
-            {
-                return this.allTicketsSectionRestrictFieldSpecified;
-            }
-            set
-            {
-                this.allTicketsSectionRestrictFieldSpecified = value;
-            }
-        }
-
-        public bool AllowDeliveryMode
-        {
-            get
-            {
-                return this.allowDeliveryModeField;
-            }
-            set
-            {
-                this.allowDeliveryModeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowDeliveryModeSpecified
-        {
-            get
-            {
-                return this.allowDeliveryModeFieldSpecified;
-            }
-            set
-            {
-                this.allowDeliveryModeFieldSpecified = value;
-            }
-        }
-
-        public bool AllowDiscountedHold
-        {
-            get
-            {
-                return this.allowDiscountedHoldField;
-            }
-            set
-            {
-                this.allowDiscountedHoldField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowDiscountedHoldSpecified
-        {
-            get
-            {
-                return this.allowDiscountedHoldFieldSpecified;
-            }
-            set
-            {
-                this.allowDiscountedHoldFieldSpecified = value;
-            }
-        }
-
         public bool AllowFastPay
         {
             get
@@ -1546,81 +414,6 @@ public partial class DwPropertyTriggerCondition { }
             set
             {
                 this.allowFastPayFieldSpecified = value;
-            }
-        }
-
-        public bool AllowHidePreauths
-        {
-            get
-            {
-                return this.allowHidePreauthsField;
-            }
-            set
-            {
-                this.allowHidePreauthsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowHidePreauthsSpecified
-        {
-            get
-            {
-                return this.allowHidePreauthsFieldSpecified;
-            }
-            set
-            {
-                this.allowHidePreauthsFieldSpecified = value;
-            }
-        }
-
-        public bool AllowHold
-        {
-            get
-            {
-                return this.allowHoldField;
-            }
-            set
-            {
-                this.allowHoldField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowHoldSpecified
-        {
-            get
-            {
-                return this.allowHoldFieldSpecified;
-            }
-            set
-            {
-                this.allowHoldFieldSpecified = value;
-            }
-        }
-
-        public bool AutologoutOverride
-        {
-            get
-            {
-                return this.autologoutOverrideField;
-            }
-            set
-            {
-                this.autologoutOverrideField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutologoutOverrideSpecified
-        {
-            get
-            {
-                return this.autologoutOverrideFieldSpecified;
-            }
-            set
-            {
-                this.autologoutOverrideFieldSpecified = value;
             }
         }
 
@@ -1724,31 +517,6 @@ public partial class DwPropertyTriggerCondition { }
             }
         }
 
-        public int DefaultSectionId
-        {
-            get
-            {
-                return this.defaultSectionIdField;
-            }
-            set
-            {
-                this.defaultSectionIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DefaultSectionIdSpecified
-        {
-            get
-            {
-                return this.defaultSectionIdFieldSpecified;
-            }
-            set
-            {
-                this.defaultSectionIdFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Description
         {
@@ -1759,31 +527,6 @@ public partial class DwPropertyTriggerCondition { }
             set
             {
                 this.descriptionField = value;
-            }
-        }
-
-        public int DiscountSetID
-        {
-            get
-            {
-                return this.discountSetIDField;
-            }
-            set
-            {
-                this.discountSetIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountSetIDSpecified
-        {
-            get
-            {
-                return this.discountSetIDFieldSpecified;
-            }
-            set
-            {
-                this.discountSetIDFieldSpecified = value;
             }
         }
 
@@ -1810,19 +553,6 @@ public partial class DwPropertyTriggerCondition { }
             set
             {
                 this.jobNameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string LastClosedMode
-        {
-            get
-            {
-                return this.lastClosedModeField;
-            }
-            set
-            {
-                this.lastClosedModeField = value;
             }
         }
 
@@ -1876,31 +606,6 @@ public partial class DwPropertyTriggerCondition { }
             }
         }
 
-        public int RevenueCenterID
-        {
-            get
-            {
-                return this.revenueCenterIDField;
-            }
-            set
-            {
-                this.revenueCenterIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified
-        {
-            get
-            {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set
-            {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Role
         {
@@ -1911,56 +616,6 @@ public partial class DwPropertyTriggerCondition { }
             set
             {
                 this.roleField = value;
-            }
-        }
-
-        public int ScreenCatSetID
-        {
-            get
-            {
-                return this.screenCatSetIDField;
-            }
-            set
-            {
-                this.screenCatSetIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCatSetIDSpecified
-        {
-            get
-            {
-                return this.screenCatSetIDFieldSpecified;
-            }
-            set
-            {
-                this.screenCatSetIDFieldSpecified = value;
-            }
-        }
-
-        public int TableAreaSetID
-        {
-            get
-            {
-                return this.tableAreaSetIDField;
-            }
-            set
-            {
-                this.tableAreaSetIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TableAreaSetIDSpecified
-        {
-            get
-            {
-                return this.tableAreaSetIDFieldSpecified;
-            }
-            set
-            {
-                this.tableAreaSetIDFieldSpecified = value;
             }
         }
 
@@ -2022,32 +677,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class KeyPair : DataObject {
-        
-        private string theKeyField;
-        
-        private string theValueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string theKey {
-            get {
-                return this.theKeyField;
-            }
-            set {
-                this.theKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string theValue {
-            get {
-                return this.theValueField;
-            }
-            set {
-                this.theValueField = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -2057,107 +686,10 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class LoggableEvent : DataObject {
-        private string eventWhatField;
-        
-        private System.DateTime eventWhenField;
-        
-        private bool eventWhenFieldSpecified;
-        
-        private Workstation eventWhereField;
-        
-        private int eventWhoField;
-        
-        private bool eventWhoFieldSpecified;
         
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private System.DateTime recordedWhenField;
-        
-        private bool recordedWhenFieldSpecified;
-        
-        private decimal relatedAmountField;
-        
-        private bool relatedAmountFieldSpecified;
-        
-        private string relatedGuidField;
-        
-        private int relatedIDField;
-        
-        private bool relatedIDFieldSpecified;
-        
-        private string relatedNotesField;
-        
-        private string relatedObjectXMLField;
-        
-        private string relatedParentGuidField;
-        
-        private string ticketGuidField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EventWhat {
-            get {
-                return this.eventWhatField;
-            }
-            set {
-                this.eventWhatField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime EventWhen {
-            get {
-                return this.eventWhenField;
-            }
-            set {
-                this.eventWhenField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EventWhenSpecified {
-            get {
-                return this.eventWhenFieldSpecified;
-            }
-            set {
-                this.eventWhenFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Workstation EventWhere {
-            get {
-                return this.eventWhereField;
-            }
-            set {
-                this.eventWhereField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int EventWho {
-            get {
-                return this.eventWhoField;
-            }
-            set {
-                this.eventWhoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EventWhoSpecified {
-            get {
-                return this.eventWhoFieldSpecified;
-            }
-            set {
-                this.eventWhoFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         public int ID {
@@ -2177,121 +709,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.idFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime RecordedWhen {
-            get {
-                return this.recordedWhenField;
-            }
-            set {
-                this.recordedWhenField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecordedWhenSpecified {
-            get {
-                return this.recordedWhenFieldSpecified;
-            }
-            set {
-                this.recordedWhenFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RelatedAmount {
-            get {
-                return this.relatedAmountField;
-            }
-            set {
-                this.relatedAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RelatedAmountSpecified {
-            get {
-                return this.relatedAmountFieldSpecified;
-            }
-            set {
-                this.relatedAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string RelatedGuid {
-            get {
-                return this.relatedGuidField;
-            }
-            set {
-                this.relatedGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int RelatedID {
-            get {
-                return this.relatedIDField;
-            }
-            set {
-                this.relatedIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RelatedIDSpecified {
-            get {
-                return this.relatedIDFieldSpecified;
-            }
-            set {
-                this.relatedIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RelatedNotes {
-            get {
-                return this.relatedNotesField;
-            }
-            set {
-                this.relatedNotesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RelatedObjectXML {
-            get {
-                return this.relatedObjectXMLField;
-            }
-            set {
-                this.relatedObjectXMLField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string RelatedParentGuid {
-            get {
-                return this.relatedParentGuidField;
-            }
-            set {
-                this.relatedParentGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string TicketGuid {
-            get {
-                return this.ticketGuidField;
-            }
-            set {
-                this.ticketGuidField = value;
             }
         }
     }
@@ -2304,43 +721,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class LoggableEventDefinition : DataObject {
         
-        private string canonicalNameField;
-        
-        private string displayNameField;
-        
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private LoggableEventDefinitionLogMode logLevelField;
-        
-        private bool logLevelFieldSpecified;
-        
-        private decimal retentionTimeHoursField;
-        
-        private bool retentionTimeHoursFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CanonicalName {
-            get {
-                return this.canonicalNameField;
-            }
-            set {
-                this.canonicalNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
         
         /// <remarks/>
         public int ID {
@@ -2362,48 +745,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.idFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        public LoggableEventDefinitionLogMode LogLevel {
-            get {
-                return this.logLevelField;
-            }
-            set {
-                this.logLevelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LogLevelSpecified {
-            get {
-                return this.logLevelFieldSpecified;
-            }
-            set {
-                this.logLevelFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RetentionTimeHours {
-            get {
-                return this.retentionTimeHoursField;
-            }
-            set {
-                this.retentionTimeHoursField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetentionTimeHoursSpecified {
-            get {
-                return this.retentionTimeHoursFieldSpecified;
-            }
-            set {
-                this.retentionTimeHoursFieldSpecified = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -2414,69 +755,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Message : DataObject {
         
-        private int fromIDField;
-        
-        private bool fromIDFieldSpecified;
-        
-        private bool hasBeenReadField;
-        
-        private bool hasBeenReadFieldSpecified;
-        
         private string idField;
         
-        private int messageCoreIDField;
-        
-        private bool messageCoreIDFieldSpecified;
-        
         private string textField;
-        
-        private System.DateTime timeSentField;
-        
-        private bool timeSentFieldSpecified;
-        
-        private string toIDsField;
-        
-        /// <remarks/>
-        public int FromID {
-            get {
-                return this.fromIDField;
-            }
-            set {
-                this.fromIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FromIDSpecified {
-            get {
-                return this.fromIDFieldSpecified;
-            }
-            set {
-                this.fromIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool HasBeenRead {
-            get {
-                return this.hasBeenReadField;
-            }
-            set {
-                this.hasBeenReadField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasBeenReadSpecified {
-            get {
-                return this.hasBeenReadFieldSpecified;
-            }
-            set {
-                this.hasBeenReadFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2490,27 +771,6 @@ public partial class DwPropertyTriggerCondition { }
         }
         
         /// <remarks/>
-        public int MessageCoreID {
-            get {
-                return this.messageCoreIDField;
-            }
-            set {
-                this.messageCoreIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MessageCoreIDSpecified {
-            get {
-                return this.messageCoreIDFieldSpecified;
-            }
-            set {
-                this.messageCoreIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Text {
             get {
@@ -2518,38 +778,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.textField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime TimeSent {
-            get {
-                return this.timeSentField;
-            }
-            set {
-                this.timeSentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TimeSentSpecified {
-            get {
-                return this.timeSentFieldSpecified;
-            }
-            set {
-                this.timeSentFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ToIDs {
-            get {
-                return this.toIDsField;
-            }
-            set {
-                this.toIDsField = value;
             }
         }
     }
@@ -2560,35 +788,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class ParameterDescription : DataObject {
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public ParameterMultiplicity Multiplicity {
-            get {
-                return this.multiplicityField;
-            }
-            set {
-                this.multiplicityField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MultiplicitySpecified {
-            get {
-                return this.multiplicityFieldSpecified;
-            }
-            set {
-                this.multiplicityFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
@@ -2609,12 +808,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.typeField = value;
             }
         }
-
-        private string helpTextField;
-
-        private ParameterMultiplicity multiplicityField;
-
-        private bool multiplicityFieldSpecified;
 
         private string nameField;
 
@@ -2696,10 +889,6 @@ public partial class DwPropertyTriggerCondition { }
         
         private bool idFieldSpecified;
         
-        private SecurityTemplateInstance[] instancesField;
-        
-        private string userPinField;
-        
         /// <remarks/>
         public int ID {
             get {
@@ -2720,28 +909,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.idFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SecurityTemplateInstance[] Instances {
-            get {
-                return this.instancesField;
-            }
-            set {
-                this.instancesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserPin {
-            get {
-                return this.userPinField;
-            }
-            set {
-                this.userPinField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -2750,45 +917,6 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplate : DataObject {
-        private SecurityTemplateInstance[] instancesField;
-        private int templateIDField;
-        private bool templateIDFieldSpecified;
-        private string templateNameField;
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SecurityTemplateInstance[] Instances {
-            get {
-                return this.instancesField;
-            }
-            set {
-                this.instancesField = value;
-            }
-        }
-        public int TemplateID {
-            get {
-                return this.templateIDField;
-            }
-            set {
-                this.templateIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateIDSpecified {
-            get {
-                return this.templateIDFieldSpecified;
-            }
-            set {
-                this.templateIDFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TemplateName {
-            get {
-                return this.templateNameField;
-            }
-            set {
-                this.templateNameField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -2797,33 +925,7 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplateInstance : DataObject {
-        private bool allowNoPINField;
-        private bool allowNoPINFieldSpecified;
         private string descriptionField;
-        private string displayNameField;
-        private bool isManagementField;
-        private bool isManagementFieldSpecified;
-        private int templateActionField;
-        private bool templateActionFieldSpecified;
-        private string unbrandedNameField;
-        private string xmlNameField;
-        public bool AllowNoPIN {
-            get {
-                return this.allowNoPINField;
-            }
-            set {
-                this.allowNoPINField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowNoPINSpecified {
-            get {
-                return this.allowNoPINFieldSpecified;
-            }
-            set {
-                this.allowNoPINFieldSpecified = value;
-            }
-        }
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -2831,67 +933,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.descriptionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
-        public bool IsManagement {
-            get {
-                return this.isManagementField;
-            }
-            set {
-                this.isManagementField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsManagementSpecified {
-            get {
-                return this.isManagementFieldSpecified;
-            }
-            set {
-                this.isManagementFieldSpecified = value;
-            }
-        }
-        public int TemplateAction {
-            get {
-                return this.templateActionField;
-            }
-            set {
-                this.templateActionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateActionSpecified {
-            get {
-                return this.templateActionFieldSpecified;
-            }
-            set {
-                this.templateActionFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UnbrandedName {
-            get {
-                return this.unbrandedNameField;
-            }
-            set {
-                this.unbrandedNameField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string XmlName {
-            get {
-                return this.xmlNameField;
-            }
-            set {
-                this.xmlNameField = value;
             }
         }
     }
@@ -2903,126 +944,7 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Shift : DataObject
     {
-        private decimal cCTipsField;
-        private bool cCTipsFieldSpecified;
-        private decimal cashTipsField;
-        private bool cashTipsFieldSpecified;
-        private decimal cumulativeHoursField;
-        private bool cumulativeHoursFieldSpecified;
-        private System.DateTime endDateField;
-        private bool endDateFieldSpecified;
-        private decimal hoursField;
-        private bool hoursFieldSpecified;
         private string idField;
-        private string jobIDField;
-        private decimal oTHoursField;
-        private bool oTHoursFieldSpecified;
-        private decimal overtimeRateField;
-        private bool overtimeRateFieldSpecified;
-        private decimal payField;
-        private bool payFieldSpecified;
-        private decimal payRateField;
-        private bool payRateFieldSpecified;
-        private System.DateTime startDateField;
-        private bool startDateFieldSpecified;
-        private string userIDField;
-        private int editingUserIDField;
-        private bool editingUserIDFieldSpecified;
-
-        public decimal CCTips {
-            get {
-                return this.cCTipsField;
-            }
-            set {
-                this.cCTipsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CCTipsSpecified {
-            get {
-                return this.cCTipsFieldSpecified;
-            }
-            set {
-                this.cCTipsFieldSpecified = value;
-            }
-        }
-
-        public decimal CashTips {
-            get {
-                return this.cashTipsField;
-            }
-            set {
-                this.cashTipsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashTipsSpecified {
-            get {
-                return this.cashTipsFieldSpecified;
-            }
-            set {
-                this.cashTipsFieldSpecified = value;
-            }
-        }
-
-        public decimal CumulativeHours {
-            get {
-                return this.cumulativeHoursField;
-            }
-            set {
-                this.cumulativeHoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CumulativeHoursSpecified {
-            get {
-                return this.cumulativeHoursFieldSpecified;
-            }
-            set {
-                this.cumulativeHoursFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime EndDate {
-            get {
-                return this.endDateField;
-            }
-            set {
-                this.endDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified {
-            get {
-                return this.endDateFieldSpecified;
-            }
-            set {
-                this.endDateFieldSpecified = value;
-            }
-        }
-
-        public decimal Hours {
-            get {
-                return this.hoursField;
-            }
-            set {
-                this.hoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HoursSpecified {
-            get {
-                return this.hoursFieldSpecified;
-            }
-            set {
-                this.hoursFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ID {
@@ -3031,140 +953,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-
-        public decimal OTHours {
-            get {
-                return this.oTHoursField;
-            }
-            set {
-                this.oTHoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OTHoursSpecified {
-            get {
-                return this.oTHoursFieldSpecified;
-            }
-            set {
-                this.oTHoursFieldSpecified = value;
-            }
-        }
-
-        public decimal OvertimeRate {
-            get {
-                return this.overtimeRateField;
-            }
-            set {
-                this.overtimeRateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OvertimeRateSpecified {
-            get {
-                return this.overtimeRateFieldSpecified;
-            }
-            set {
-                this.overtimeRateFieldSpecified = value;
-            }
-        }
-
-        public decimal Pay {
-            get {
-                return this.payField;
-            }
-            set {
-                this.payField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaySpecified {
-            get {
-                return this.payFieldSpecified;
-            }
-            set {
-                this.payFieldSpecified = value;
-            }
-        }
-
-        public decimal PayRate {
-            get {
-                return this.payRateField;
-            }
-            set {
-                this.payRateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PayRateSpecified {
-            get {
-                return this.payRateFieldSpecified;
-            }
-            set {
-                this.payRateFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime StartDate {
-            get {
-                return this.startDateField;
-            }
-            set {
-                this.startDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified {
-            get {
-                return this.startDateFieldSpecified;
-            }
-            set {
-                this.startDateFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-
-        public int editingUserID {
-            get {
-                return this.editingUserIDField;
-            }
-            set {
-                this.editingUserIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool editingUserIDSpecified {
-            get {
-                return this.editingUserIDFieldSpecified;
-            }
-            set {
-                this.editingUserIDFieldSpecified = value;
             }
         }
     }
@@ -3181,75 +969,15 @@ public partial class DwPropertyTriggerCondition { }
         
         private bool activeFieldSpecified;
         
-        private bool allowChangeField;
-        
-        private bool allowChangeFieldSpecified;
-        
-        private bool allowTipField;
-        
-        private bool allowTipFieldSpecified;
-        
-        private bool cancelOnNoAuthField;
-        
-        private bool cancelOnNoAuthFieldSpecified;
-        
-        private bool cashDrawerField;
-        
-        private bool cashDrawerFieldSpecified;
-        
-        private bool customerRequiredField;
-        
-        private bool customerRequiredFieldSpecified;
-        
         private string descriptionField;
         
-        private bool editableField;
-        
-        private bool editableFieldSpecified;
-        
-        private string exchangeAbbrevField;
-        
-        private string exchangeRateField;
-        
         private string idField;
-        
-        private bool isForeignField;
-        
-        private bool isForeignFieldSpecified;
-        
-        private string localNameField;
-        
-        private int lookupTypeIDField;
-        
-        private bool lookupTypeIDFieldSpecified;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private TenderTypeOverageBehavior overTenderDefaultField;
-        
-        private bool overTenderDefaultFieldSpecified;
-        
-        private string providerNameField;
-        
-        private TenderTypeReferenceMode refModeField;
-        
-        private bool refModeFieldSpecified;
-        
-        private string refPromptField;
-        
-        private bool showOnAllGuestChecksField;
-        
-        private bool showOnAllGuestChecksFieldSpecified;
         
         private string tenderTypeNameField;
         
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        private string workstationAddInNameField;
         
         /// <remarks/>
         public bool Active {
@@ -3273,111 +1001,6 @@ public partial class DwPropertyTriggerCondition { }
         }
 
         /// <remarks/>
-        public bool AllowChange {
-            get {
-                return this.allowChangeField;
-            }
-            set {
-                this.allowChangeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowChangeSpecified {
-            get {
-                return this.allowChangeFieldSpecified;
-            }
-            set {
-                this.allowChangeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowTip {
-            get {
-                return this.allowTipField;
-            }
-            set {
-                this.allowTipField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowTipSpecified {
-            get {
-                return this.allowTipFieldSpecified;
-            }
-            set {
-                this.allowTipFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CancelOnNoAuth {
-            get {
-                return this.cancelOnNoAuthField;
-            }
-            set {
-                this.cancelOnNoAuthField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CancelOnNoAuthSpecified {
-            get {
-                return this.cancelOnNoAuthFieldSpecified;
-            }
-            set {
-                this.cancelOnNoAuthFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CashDrawer {
-            get {
-                return this.cashDrawerField;
-            }
-            set {
-                this.cashDrawerField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashDrawerSpecified {
-            get {
-                return this.cashDrawerFieldSpecified;
-            }
-            set {
-                this.cashDrawerFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CustomerRequired {
-            get {
-                return this.customerRequiredField;
-            }
-            set {
-                this.customerRequiredField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerRequiredSpecified {
-            get {
-                return this.customerRequiredFieldSpecified;
-            }
-            set {
-                this.customerRequiredFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -3389,49 +1012,6 @@ public partial class DwPropertyTriggerCondition { }
         }
 
         /// <remarks/>
-        public bool Editable {
-            get {
-                return this.editableField;
-            }
-            set {
-                this.editableField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditableSpecified {
-            get {
-                return this.editableFieldSpecified;
-            }
-            set {
-                this.editableFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeAbbrev {
-            get {
-                return this.exchangeAbbrevField;
-            }
-            set {
-                this.exchangeAbbrevField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeRate {
-            get {
-                return this.exchangeRateField;
-            }
-            set {
-                this.exchangeRateField = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -3439,165 +1019,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsForeign {
-            get {
-                return this.isForeignField;
-            }
-            set {
-                this.isForeignField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsForeignSpecified {
-            get {
-                return this.isForeignFieldSpecified;
-            }
-            set {
-                this.isForeignFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalName {
-            get {
-                return this.localNameField;
-            }
-            set {
-                this.localNameField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int LookupTypeID {
-            get {
-                return this.lookupTypeIDField;
-            }
-            set {
-                this.lookupTypeIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LookupTypeIDSpecified {
-            get {
-                return this.lookupTypeIDFieldSpecified;
-            }
-            set {
-                this.lookupTypeIDFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public TenderTypeOverageBehavior OverTenderDefault {
-            get {
-                return this.overTenderDefaultField;
-            }
-            set {
-                this.overTenderDefaultField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OverTenderDefaultSpecified {
-            get {
-                return this.overTenderDefaultFieldSpecified;
-            }
-            set {
-                this.overTenderDefaultFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
-
-        /// <remarks/>
-        public TenderTypeReferenceMode RefMode {
-            get {
-                return this.refModeField;
-            }
-            set {
-                this.refModeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RefModeSpecified {
-            get {
-                return this.refModeFieldSpecified;
-            }
-            set {
-                this.refModeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RefPrompt {
-            get {
-                return this.refPromptField;
-            }
-            set {
-                this.refPromptField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool ShowOnAllGuestChecks {
-            get {
-                return this.showOnAllGuestChecksField;
-            }
-            set {
-                this.showOnAllGuestChecksField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowOnAllGuestChecksSpecified {
-            get {
-                return this.showOnAllGuestChecksFieldSpecified;
-            }
-            set {
-                this.showOnAllGuestChecksFieldSpecified = value;
             }
         }
 
@@ -3632,17 +1053,6 @@ public partial class DwPropertyTriggerCondition { }
                 this.visibleFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string WorkstationAddInName {
-            get {
-                return this.workstationAddInNameField;
-            }
-            set {
-                this.workstationAddInNameField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -3651,28 +1061,7 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class TicketList : DataObject {
-        private int jobIDField;
-        private bool jobIDFieldSpecified;
         private Ticket[] ticketsField;
-        private int userIDField;
-        private bool userIDFieldSpecified;
-        public int JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool JobIDSpecified {
-            get {
-                return this.jobIDFieldSpecified;
-            }
-            set {
-                this.jobIDFieldSpecified = value;
-            }
-        }
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public Ticket[] Tickets {
             get {
@@ -3680,23 +1069,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.ticketsField = value;
-            }
-        }
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
             }
         }
     }
@@ -3728,10 +1100,6 @@ public partial class DwPropertyTriggerCondition { }
         private string sSNField;
 
         private Security securityField;
-
-        private int securityTemplateIDField;
-
-        private bool securityTemplateIDFieldSpecified;
 
         private bool activeField;
 
@@ -3911,31 +1279,6 @@ public partial class DwPropertyTriggerCondition { }
             set
             {
                 this.securityField = value;
-            }
-        }
-
-        public int SecurityTemplateID
-        {
-            get
-            {
-                return this.securityTemplateIDField;
-            }
-            set
-            {
-                this.securityTemplateIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SecurityTemplateIDSpecified
-        {
-            get
-            {
-                return this.securityTemplateIDFieldSpecified;
-            }
-            set
-            {
-                this.securityTemplateIDFieldSpecified = value;
             }
         }
 
@@ -4301,8 +1644,6 @@ public partial class DwPropertyTriggerCondition { }
         
         private bool activeFieldSpecified;
         
-        private string exportIDField;
-        
         private string idField;
         
         private string nameField;
@@ -4327,17 +1668,6 @@ public partial class DwPropertyTriggerCondition { }
             }
             set {
                 this.activeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
             }
         }
         
@@ -4382,41 +1712,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Workstation : DataObject {
         
-        private string configurationXMLStringField;
-        
-        private string iPAddressField;
-        
         private string idField;
         
-        private string locationField;
-        
         private string nameField;
-        
-        private int revenueCenterIDField;
-        
-        private bool revenueCenterIDFieldSpecified;
-        
-        private string serialNumberField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ConfigurationXMLString {
-            get {
-                return this.configurationXMLStringField;
-            }
-            set {
-                this.configurationXMLStringField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string IPAddress {
-            get {
-                return this.iPAddressField;
-            }
-            set {
-                this.iPAddressField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Id {
@@ -4429,51 +1727,12 @@ public partial class DwPropertyTriggerCondition { }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Location {
-            get {
-                return this.locationField;
-            }
-            set {
-                this.locationField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
                 return this.nameField;
             }
             set {
                 this.nameField = value;
-            }
-        }
-        
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SerialNumber {
-            get {
-                return this.serialNumberField;
-            }
-            set {
-                this.serialNumberField = value;
             }
         }
     }
@@ -4486,202 +1745,9 @@ public partial class DwPropertyTriggerCondition { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsDwProperty : wsDwPropertyBase {
         
-        private string changeConfirmationLabelField;
-        
-        private string changeConfirmationMessageField;
-        
-        private bool changeConfirmationRequiredField;
-        
-        private bool changeConfirmationRequiredFieldSpecified;
-        
-        private DwPropertyConstraint[] constraintsField;
-        
-        private DwPropertyEditorType editorTypeField;
-        
-        private bool editorTypeFieldSpecified;
-        
-        private bool enableField;
-        
-        private bool enableFieldSpecified;
-        
-        private bool noSaveField;
-        
-        private bool noSaveFieldSpecified;
-        
-        private string propertyNameField;
-        
-        private string[] tagsField;
-        
-        private wsDwPropertyTrigger[] triggersField;
-        
-        private wsDwPropertyValue[] valuesField;
-        
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationLabel {
-            get {
-                return this.changeConfirmationLabelField;
-            }
-            set {
-                this.changeConfirmationLabelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationMessage {
-            get {
-                return this.changeConfirmationMessageField;
-            }
-            set {
-                this.changeConfirmationMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ChangeConfirmationRequired {
-            get {
-                return this.changeConfirmationRequiredField;
-            }
-            set {
-                this.changeConfirmationRequiredField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeConfirmationRequiredSpecified {
-            get {
-                return this.changeConfirmationRequiredFieldSpecified;
-            }
-            set {
-                this.changeConfirmationRequiredFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwPropertyConstraint[] Constraints {
-            get {
-                return this.constraintsField;
-            }
-            set {
-                this.constraintsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DwPropertyEditorType EditorType {
-            get {
-                return this.editorTypeField;
-            }
-            set {
-                this.editorTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditorTypeSpecified {
-            get {
-                return this.editorTypeFieldSpecified;
-            }
-            set {
-                this.editorTypeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool Enable {
-            get {
-                return this.enableField;
-            }
-            set {
-                this.enableField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EnableSpecified {
-            get {
-                return this.enableFieldSpecified;
-            }
-            set {
-                this.enableFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool NoSave {
-            get {
-                return this.noSaveField;
-            }
-            set {
-                this.noSaveField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NoSaveSpecified {
-            get {
-                return this.noSaveFieldSpecified;
-            }
-            set {
-                this.noSaveFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PropertyName {
-            get {
-                return this.propertyNameField;
-            }
-            set {
-                this.propertyNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public string[] Tags {
-            get {
-                return this.tagsField;
-            }
-            set {
-                this.tagsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsDwPropertyTrigger[] Triggers {
-            get {
-                return this.triggersField;
-            }
-            set {
-                this.triggersField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsDwPropertyValue[] Values {
-            get {
-                return this.valuesField;
-            }
-            set {
-                this.valuesField = value;
-            }
-        }
         
         /// <remarks/>
         public bool Visible {
@@ -4712,18 +1778,5 @@ public partial class DwPropertyTriggerCondition { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsDwPropertySubcategory : wsDwPropertyBase {
-        
-        private string propertyNameField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PropertyName {
-            get {
-                return this.propertyNameField;
-            }
-            set {
-                this.propertyNameField = value;
-            }
-        }
     }
 }

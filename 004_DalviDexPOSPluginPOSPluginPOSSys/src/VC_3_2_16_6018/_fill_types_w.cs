@@ -499,10 +499,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         private bool taxTotalFieldSpecified;
         
-        private decimal ticketTotalField;
-        
-        private bool ticketTotalFieldSpecified;
-        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Message {
@@ -576,27 +572,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
                 this.taxTotalFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        public decimal TicketTotal {
-            get {
-                return this.ticketTotalField;
-            }
-            set {
-                this.ticketTotalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketTotalSpecified {
-            get {
-                return this.ticketTotalFieldSpecified;
-            }
-            set {
-                this.ticketTotalFieldSpecified = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -622,17 +597,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsCardTransactionResult {
-        private decimal authAmountField;
-
-        private bool authAmountFieldSpecified;
-
-        private string authCodeField;
 
         private string responseWarningField;
-
-        private bool responseWarningPresentField;
-
-        private bool responseWarningPresentFieldSpecified;
 
         private bool successField;
 
@@ -642,35 +608,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
 
         private bool transactionIdFieldSpecified;
         
-        public decimal AuthAmount {
-            get {
-                return this.authAmountField;
-            }
-            set {
-                this.authAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AuthAmountSpecified {
-            get {
-                return this.authAmountFieldSpecified;
-            }
-            set {
-                this.authAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AuthCode {
-            get {
-                return this.authCodeField;
-            }
-            set {
-                this.authCodeField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ResponseWarning {
             get {
@@ -678,25 +615,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.responseWarningField = value;
-            }
-        }
-        
-        public bool ResponseWarningPresent {
-            get {
-                return this.responseWarningPresentField;
-            }
-            set {
-                this.responseWarningPresentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResponseWarningPresentSpecified {
-            get {
-                return this.responseWarningPresentFieldSpecified;
-            }
-            set {
-                this.responseWarningPresentFieldSpecified = value;
             }
         }
         
@@ -747,10 +665,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         private string idField;
         
-        private int indexField;
-        
-        private bool indexFieldSpecified;
-        
         private wsMenuItem[] ticketItemsField;
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -760,25 +674,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
             }
         }
 
@@ -804,87 +699,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         private bool activeFieldSpecified;
         
-        private bool appliesAllField;
-        
-        private bool appliesAllFieldSpecified;
-        
-        private bool appliesGratuityField;
-        
-        private bool appliesGratuityFieldSpecified;
-        
-        private decimal flatFeeAmountField;
-        
-        private bool flatFeeAmountFieldSpecified;
-        
-        private bool hideWhenAllLiquorField;
-        
-        private bool hideWhenAllLiquorFieldSpecified;
-        
         private string idField;
-        
-        private bool inclusiveField;
-        
-        private bool inclusiveFieldSpecified;
-        
-        private bool isFloridaTaxField;
-        
-        private bool isFloridaTaxFieldSpecified;
-        
-        private int levelField;
-        
-        private bool levelFieldSpecified;
-        
-        private bool nonLiquorField;
-        
-        private bool nonLiquorFieldSpecified;
-        
-        private bool perPersonThresholdField;
-        
-        private bool perPersonThresholdFieldSpecified;
-        
-        private decimal perPersonThresholdAmountField;
-        
-        private bool perPersonThresholdAmountFieldSpecified;
-        
-        private decimal percentField;
-        
-        private bool percentFieldSpecified;
-        
-        private bool rCThresholdField;
-        
-        private bool rCThresholdFieldSpecified;
-        
-        private decimal rCThresholdAmountField;
-        
-        private bool rCThresholdAmountFieldSpecified;
-        
-        private string rateNameField;
-        
-        private string reasonField;
-        
-        private decimal removedAmountField;
-        
-        private bool removedAmountFieldSpecified;
-        
-        private string roundingTypeField;
-        
-        private decimal totalAmountField;
-        
-        private bool totalAmountFieldSpecified;
-        
-        private bool usesFlatFeeField;
-        
-        private bool usesFlatFeeFieldSpecified;
-        
-        private string addInDataField;
-        
-        private bool isProratedInstanceField;
-        
-        private bool isProratedInstanceFieldSpecified;
-        
-        private bool isTicketlevelField;
-        
-        private bool isTicketlevelFieldSpecified;
         
         public bool Active {
             get {
@@ -905,82 +720,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
         }
         
-        public bool AppliesAll {
-            get {
-                return this.appliesAllField;
-            }
-            set {
-                this.appliesAllField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesAllSpecified {
-            get {
-                return this.appliesAllFieldSpecified;
-            }
-            set {
-                this.appliesAllFieldSpecified = value;
-            }
-        }
-        
-        public bool AppliesGratuity {
-            get {
-                return this.appliesGratuityField;
-            }
-            set {
-                this.appliesGratuityField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AppliesGratuitySpecified {
-            get {
-                return this.appliesGratuityFieldSpecified;
-            }
-            set {
-                this.appliesGratuityFieldSpecified = value;
-            }
-        }
-        
-        public decimal FlatFeeAmount {
-            get {
-                return this.flatFeeAmountField;
-            }
-            set {
-                this.flatFeeAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FlatFeeAmountSpecified {
-            get {
-                return this.flatFeeAmountFieldSpecified;
-            }
-            set {
-                this.flatFeeAmountFieldSpecified = value;
-            }
-        }
-        
-        public bool HideWhenAllLiquor {
-            get {
-                return this.hideWhenAllLiquorField;
-            }
-            set {
-                this.hideWhenAllLiquorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HideWhenAllLiquorSpecified {
-            get {
-                return this.hideWhenAllLiquorFieldSpecified;
-            }
-            set {
-                this.hideWhenAllLiquorFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -988,312 +727,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        public bool Inclusive {
-            get {
-                return this.inclusiveField;
-            }
-            set {
-                this.inclusiveField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool InclusiveSpecified {
-            get {
-                return this.inclusiveFieldSpecified;
-            }
-            set {
-                this.inclusiveFieldSpecified = value;
-            }
-        }
-        
-        public bool IsFloridaTax {
-            get {
-                return this.isFloridaTaxField;
-            }
-            set {
-                this.isFloridaTaxField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsFloridaTaxSpecified {
-            get {
-                return this.isFloridaTaxFieldSpecified;
-            }
-            set {
-                this.isFloridaTaxFieldSpecified = value;
-            }
-        }
-        
-        public int Level {
-            get {
-                return this.levelField;
-            }
-            set {
-                this.levelField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LevelSpecified {
-            get {
-                return this.levelFieldSpecified;
-            }
-            set {
-                this.levelFieldSpecified = value;
-            }
-        }
-        
-        public bool NonLiquor {
-            get {
-                return this.nonLiquorField;
-            }
-            set {
-                this.nonLiquorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NonLiquorSpecified {
-            get {
-                return this.nonLiquorFieldSpecified;
-            }
-            set {
-                this.nonLiquorFieldSpecified = value;
-            }
-        }
-        
-        public bool PerPersonThreshold {
-            get {
-                return this.perPersonThresholdField;
-            }
-            set {
-                this.perPersonThresholdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PerPersonThresholdSpecified {
-            get {
-                return this.perPersonThresholdFieldSpecified;
-            }
-            set {
-                this.perPersonThresholdFieldSpecified = value;
-            }
-        }
-        
-        public decimal PerPersonThresholdAmount {
-            get {
-                return this.perPersonThresholdAmountField;
-            }
-            set {
-                this.perPersonThresholdAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PerPersonThresholdAmountSpecified {
-            get {
-                return this.perPersonThresholdAmountFieldSpecified;
-            }
-            set {
-                this.perPersonThresholdAmountFieldSpecified = value;
-            }
-        }
-        
-        public decimal Percent {
-            get {
-                return this.percentField;
-            }
-            set {
-                this.percentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PercentSpecified {
-            get {
-                return this.percentFieldSpecified;
-            }
-            set {
-                this.percentFieldSpecified = value;
-            }
-        }
-        
-        public bool RCThreshold {
-            get {
-                return this.rCThresholdField;
-            }
-            set {
-                this.rCThresholdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RCThresholdSpecified {
-            get {
-                return this.rCThresholdFieldSpecified;
-            }
-            set {
-                this.rCThresholdFieldSpecified = value;
-            }
-        }
-        
-        public decimal RCThresholdAmount {
-            get {
-                return this.rCThresholdAmountField;
-            }
-            set {
-                this.rCThresholdAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RCThresholdAmountSpecified {
-            get {
-                return this.rCThresholdAmountFieldSpecified;
-            }
-            set {
-                this.rCThresholdAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RateName {
-            get {
-                return this.rateNameField;
-            }
-            set {
-                this.rateNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Reason {
-            get {
-                return this.reasonField;
-            }
-            set {
-                this.reasonField = value;
-            }
-        }
-        
-        public decimal RemovedAmount {
-            get {
-                return this.removedAmountField;
-            }
-            set {
-                this.removedAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RemovedAmountSpecified {
-            get {
-                return this.removedAmountFieldSpecified;
-            }
-            set {
-                this.removedAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RoundingType {
-            get {
-                return this.roundingTypeField;
-            }
-            set {
-                this.roundingTypeField = value;
-            }
-        }
-        
-        public decimal TotalAmount {
-            get {
-                return this.totalAmountField;
-            }
-            set {
-                this.totalAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TotalAmountSpecified {
-            get {
-                return this.totalAmountFieldSpecified;
-            }
-            set {
-                this.totalAmountFieldSpecified = value;
-            }
-        }
-        
-        public bool UsesFlatFee {
-            get {
-                return this.usesFlatFeeField;
-            }
-            set {
-                this.usesFlatFeeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsesFlatFeeSpecified {
-            get {
-                return this.usesFlatFeeFieldSpecified;
-            }
-            set {
-                this.usesFlatFeeFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string addInData {
-            get {
-                return this.addInDataField;
-            }
-            set {
-                this.addInDataField = value;
-            }
-        }
-        
-        public bool isProratedInstance {
-            get {
-                return this.isProratedInstanceField;
-            }
-            set {
-                this.isProratedInstanceField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isProratedInstanceSpecified {
-            get {
-                return this.isProratedInstanceFieldSpecified;
-            }
-            set {
-                this.isProratedInstanceFieldSpecified = value;
-            }
-        }
-        
-        public bool isTicketlevel {
-            get {
-                return this.isTicketlevelField;
-            }
-            set {
-                this.isTicketlevelField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isTicketlevelSpecified {
-            get {
-                return this.isTicketlevelFieldSpecified;
-            }
-            set {
-                this.isTicketlevelFieldSpecified = value;
             }
         }
     }
@@ -1313,10 +746,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         private bool choiceHoldFieldSpecified;
         
-        private bool closeImmediatelyField;
-        
-        private bool closeImmediatelyFieldSpecified;
-        
         private System.DateTime closeTimeField;
         
         private bool closeTimeFieldSpecified;
@@ -1330,16 +759,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         private System.DateTime createTimeField;
         
         private bool createTimeFieldSpecified;
-        
-        private Person customerField;
-        
-        private System.DateTime deliveryTimeField;
-        
-        private bool deliveryTimeFieldSpecified;
-        
-        private decimal discountFactorField;
-        
-        private bool discountFactorFieldSpecified;
         
         private decimal discountTotalField;
         
@@ -1355,15 +774,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         private string idField;
         
-        private bool manualHoldField;
-        
-        private bool manualHoldFieldSpecified;
-        
         private string nameField;
-        
-        private decimal oldSubtotalField;
-        
-        private bool oldSubtotalFieldSpecified;
         
         private int ownerIDField;
         
@@ -1373,39 +784,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         private bool paymentTotalFieldSpecified;
         
-        private wsPayment[] paymentsField;
-        
-        private decimal preauthTotalField;
-        
-        private bool preauthTotalFieldSpecified;
-        
-        private System.DateTime promiseTimeField;
-        
-        private bool promiseTimeFieldSpecified;
-        
-        private decimal realSubtotalField;
-        
-        private bool realSubtotalFieldSpecified;
-        
-        private decimal realTaxTotalField;
-        
-        private bool realTaxTotalFieldSpecified;
-        
-        private string remainingTimeField;
-        
         private int revCenterIdField;
         
         private bool revCenterIdFieldSpecified;
-        
-        private TableArea sectionField;
-        
-        private int sectionIdField;
-        
-        private bool sectionIdFieldSpecified;
-        
-        private string sequenceNumField;
-        
-        private string statusField;
         
         private decimal subtotalField;
         
@@ -1419,17 +800,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         private wsTax[] taxesField;
         
-        private Table ticketTableField;
-        
         private decimal totalField;
         
         private bool totalFieldSpecified;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
-        
-        private string userNameField;
         
         private VoidInstance voidField;
         
@@ -1472,25 +845,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.choiceHoldFieldSpecified = value;
-            }
-        }
-
-        public bool CloseImmediately {
-            get {
-                return this.closeImmediatelyField;
-            }
-            set {
-                this.closeImmediatelyField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CloseImmediatelySpecified {
-            get {
-                return this.closeImmediatelyFieldSpecified;
-            }
-            set {
-                this.closeImmediatelyFieldSpecified = value;
             }
         }
 
@@ -1563,54 +917,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Person Customer {
-            get {
-                return this.customerField;
-            }
-            set {
-                this.customerField = value;
-            }
-        }
-
-        public System.DateTime DeliveryTime {
-            get {
-                return this.deliveryTimeField;
-            }
-            set {
-                this.deliveryTimeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DeliveryTimeSpecified {
-            get {
-                return this.deliveryTimeFieldSpecified;
-            }
-            set {
-                this.deliveryTimeFieldSpecified = value;
-            }
-        }
-
-        public decimal DiscountFactor {
-            get {
-                return this.discountFactorField;
-            }
-            set {
-                this.discountFactorField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountFactorSpecified {
-            get {
-                return this.discountFactorFieldSpecified;
-            }
-            set {
-                this.discountFactorFieldSpecified = value;
-            }
-        }
-
         public decimal DiscountTotal {
             get {
                 return this.discountTotalField;
@@ -1679,25 +985,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
         }
 
-        public bool ManualHold {
-            get {
-                return this.manualHoldField;
-            }
-            set {
-                this.manualHoldField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ManualHoldSpecified {
-            get {
-                return this.manualHoldFieldSpecified;
-            }
-            set {
-                this.manualHoldFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -1705,25 +992,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-
-        public decimal OldSubtotal {
-            get {
-                return this.oldSubtotalField;
-            }
-            set {
-                this.oldSubtotalField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OldSubtotalSpecified {
-            get {
-                return this.oldSubtotalFieldSpecified;
-            }
-            set {
-                this.oldSubtotalFieldSpecified = value;
             }
         }
 
@@ -1765,104 +1033,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
         }
 
-        [System.Xml.Serialization.
-        XmlArrayItemAttribute(IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public wsPayment[] Payments {
-            get {
-                return this.paymentsField;
-            }
-            set {
-                this.paymentsField = value;
-            }
-        }
-
-        public decimal PreauthTotal {
-            get {
-                return this.preauthTotalField;
-            }
-            set {
-                this.preauthTotalField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthTotalSpecified {
-            get {
-                return this.preauthTotalFieldSpecified;
-            }
-            set {
-                this.preauthTotalFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime PromiseTime {
-            get {
-                return this.promiseTimeField;
-            }
-            set {
-                this.promiseTimeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PromiseTimeSpecified {
-            get {
-                return this.promiseTimeFieldSpecified;
-            }
-            set {
-                this.promiseTimeFieldSpecified = value;
-            }
-        }
-
-        public decimal RealSubtotal {
-            get {
-                return this.realSubtotalField;
-            }
-            set {
-                this.realSubtotalField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RealSubtotalSpecified {
-            get {
-                return this.realSubtotalFieldSpecified;
-            }
-            set {
-                this.realSubtotalFieldSpecified = value;
-            }
-        }
-
-        public decimal RealTaxTotal {
-            get {
-                return this.realTaxTotalField;
-            }
-            set {
-                this.realTaxTotalField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RealTaxTotalSpecified {
-            get {
-                return this.realTaxTotalFieldSpecified;
-            }
-            set {
-                this.realTaxTotalFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(DataType="duration")]
-        public string RemainingTime {
-            get {
-                return this.remainingTimeField;
-            }
-            set {
-                this.remainingTimeField = value;
-            }
-        }
-
         public int RevCenterId {
             get {
                 return this.revCenterIdField;
@@ -1879,55 +1049,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.revCenterIdFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public TableArea Section {
-            get {
-                return this.sectionField;
-            }
-            set {
-                this.sectionField = value;
-            }
-        }
-
-        public int SectionId {
-            get {
-                return this.sectionIdField;
-            }
-            set {
-                this.sectionIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SectionIdSpecified {
-            get {
-                return this.sectionIdFieldSpecified;
-            }
-            set {
-                this.sectionIdFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SequenceNum {
-            get {
-                return this.sequenceNumField;
-            }
-            set {
-                this.sequenceNumField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Status {
-            get {
-                return this.statusField;
-            }
-            set {
-                this.statusField = value;
             }
         }
 
@@ -1991,16 +1112,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Table TicketTable {
-            get {
-                return this.ticketTableField;
-            }
-            set {
-                this.ticketTableField = value;
-            }
-        }
-
         public decimal Total {
             get {
                 return this.totalField;
@@ -2017,35 +1128,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.totalFieldSpecified = value;
-            }
-        }
-
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserName {
-            get {
-                return this.userNameField;
-            }
-            set {
-                this.userNameField = value;
             }
         }
 
@@ -2151,27 +1233,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
     [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     [GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
     public partial class wsTicketItemVoid {
-        private decimal discountAmountField;
-        
-        private bool discountAmountFieldSpecified;
-        
-        private int employeeIdField;
-        
-        private bool employeeIdFieldSpecified;
-        
-        private decimal grossPriceField;
-        
-        private bool grossPriceFieldSpecified;
         
         private string itemNameField;
         
         private int menuItemIdField;
         
         private bool menuItemIdFieldSpecified;
-        
-        private decimal netPriceField;
-        
-        private bool netPriceFieldSpecified;
         
         private System.DateTime originalAddTimeField;
         
@@ -2185,10 +1252,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         private bool quantityFieldSpecified;
         
-        private decimal taxAmountField;
-        
-        private bool taxAmountFieldSpecified;
-        
         private int ticketIdField;
         
         private bool ticketIdFieldSpecified;
@@ -2200,69 +1263,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         private int voidReasonIdField;
         
         private bool voidReasonIdFieldSpecified;
-
-        /// <remarks/>
-        public decimal DiscountAmount {
-            get {
-                return this.discountAmountField;
-            }
-            set {
-                this.discountAmountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [XmlIgnoreAttribute()]
-        public bool DiscountAmountSpecified {
-            get {
-                return this.discountAmountFieldSpecified;
-            }
-            set {
-                this.discountAmountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int EmployeeId {
-            get {
-                return this.employeeIdField;
-            }
-            set {
-                this.employeeIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [XmlIgnoreAttribute()]
-        public bool EmployeeIdSpecified {
-            get {
-                return this.employeeIdFieldSpecified;
-            }
-            set {
-                this.employeeIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal GrossPrice {
-            get {
-                return this.grossPriceField;
-            }
-            set {
-                this.grossPriceField = value;
-            }
-        }
-
-        /// <remarks/>
-        [XmlIgnoreAttribute()]
-        public bool GrossPriceSpecified {
-            get {
-                return this.grossPriceFieldSpecified;
-            }
-            set {
-                this.grossPriceFieldSpecified = value;
-            }
-        }
 
         /// <remarks/>
         [XmlElementAttribute(IsNullable=true)]
@@ -2293,27 +1293,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.menuItemIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal NetPrice {
-            get {
-                return this.netPriceField;
-            }
-            set {
-                this.netPriceField = value;
-            }
-        }
-
-        /// <remarks/>
-        [XmlIgnoreAttribute()]
-        public bool NetPriceSpecified {
-            get {
-                return this.netPriceFieldSpecified;
-            }
-            set {
-                this.netPriceFieldSpecified = value;
             }
         }
 
@@ -2377,27 +1356,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.quantityFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal TaxAmount {
-            get {
-                return this.taxAmountField;
-            }
-            set {
-                this.taxAmountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [XmlIgnoreAttribute()]
-        public bool TaxAmountSpecified {
-            get {
-                return this.taxAmountFieldSpecified;
-            }
-            set {
-                this.taxAmountFieldSpecified = value;
             }
         }
 
@@ -2567,23 +1525,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
 
         private wsTrialChoice[] choicesField;
 
-        private int courseGroupIdField;
-
-        private bool courseGroupIdFieldSpecified;
-
-        private int courseIdField;
-
-        private bool courseIdFieldSpecified;
-
-        private int coverIndexField;
-
-        private bool coverIndexFieldSpecified;
-
         private int[] discountIdsField;
-
-        private bool heldManuallyField;
-
-        private bool heldManuallyFieldSpecified;
 
         private int itemIDField;
 
@@ -2618,69 +1560,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         }
 
         /// <remarks/>
-        public int CourseGroupId {
-            get {
-                return this.courseGroupIdField;
-            }
-            set {
-                this.courseGroupIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIdSpecified {
-            get {
-                return this.courseGroupIdFieldSpecified;
-            }
-            set {
-                this.courseGroupIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CourseId {
-            get {
-                return this.courseIdField;
-            }
-            set {
-                this.courseIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseIdSpecified {
-            get {
-                return this.courseIdFieldSpecified;
-            }
-            set {
-                this.courseIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CoverIndex {
-            get {
-                return this.coverIndexField;
-            }
-            set {
-                this.coverIndexField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CoverIndexSpecified {
-            get {
-                return this.coverIndexFieldSpecified;
-            }
-            set {
-                this.coverIndexFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
         public int[] DiscountIds {
@@ -2689,27 +1568,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             }
             set {
                 this.discountIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool HeldManually {
-            get {
-                return this.heldManuallyField;
-            }
-            set {
-                this.heldManuallyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HeldManuallySpecified {
-            get {
-                return this.heldManuallyFieldSpecified;
-            }
-            set {
-                this.heldManuallyFieldSpecified = value;
             }
         }
 

@@ -8,85 +8,58 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddAreaToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCardTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCategoryToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerAddressCompletedEventHandler(object sender, AddCustomerAddressCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountCompletedEventHandler(object sender, AddDiscountCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemToScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddPrinterCompletedEventHandler(object sender, AddPrinterCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AssociateCustomerTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -111,7 +84,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         Other,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ChangePinLengthCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks />
@@ -123,19 +95,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         MinMax
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CloseTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithNoTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks />
@@ -146,7 +113,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         All
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DOLOGetMenuCompletedEventHandler(object sender, DOLOGetMenuCompletedEventArgs e);
 
 [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
@@ -156,23 +122,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
 	[SerializableAttribute()]
 	public class DOLOGetMenuResult {
 		
-		private DOLOChoiceSet[] choiceSetsField;
-		
 		private DOLOChoice[] choicesField;
 		
 		private DOLOItem[] itemsField;
-		
-		private DOLOScreenCategory[] screenCategoriesField;
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		public DOLOChoiceSet[] ChoiceSets {
-			get {
-				return this.choiceSetsField;
-			}
-			set {
-				this.choiceSetsField = value;
-			}
-		}
 		
 		[XmlArrayAttribute(IsNullable=true)]
 		public DOLOChoice[] Choices {
@@ -191,16 +143,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
 			}
 			set {
 				this.itemsField = value;
-			}
-		}
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		public DOLOScreenCategory[] ScreenCategories {
-			get {
-				return this.screenCategoriesField;
-			}
-			set {
-				this.screenCategoriesField = value;
 			}
 		}
 	}
@@ -279,8 +221,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         private string arbitraryLabelField;
 
-        private string instanceGuidField;
-
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ArbitraryLabel {
@@ -291,37 +231,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
                 this.arbitraryLabelField = value;
             }
         }
-        
-        /// <remarks/>
-        public string InstanceGuid {
-            get {
-                return this.instanceGuidField;
-            }
-            set {
-                this.instanceGuidField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeactivateCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DisableServicebusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -332,55 +255,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DwProperty : DwPropertyBase {
         
-        private string changeConfirmationLabelField;
-        
-        private string changeConfirmationMessageField;
-        
-        private bool changeConfirmationRequiredField;
-        
-        private bool changeConfirmationRequiredFieldSpecified;
-        
-        private bool changeConfirmedField;
-        
-        private bool changeConfirmedFieldSpecified;
-        
-        private DwProperty[] childernField;
-        
         private DwPropertyConstraint[] constraintsField;
         
         private object dataField;
-        
-        private string dataTypeFullNameField;
-        
-        private DwPropertyEditorType editorTypeField;
-        
-        private bool editorTypeFieldSpecified;
-        
-        private bool enableField;
-        
-        private bool enableFieldSpecified;
-        
-        private string errorMessageField;
-        
-        private bool hasErrorsField;
-        
-        private bool hasErrorsFieldSpecified;
-        
-        private int nestingLevelField;
-        
-        private bool nestingLevelFieldSpecified;
-        
-        private bool noSaveField;
-        
-        private bool noSaveFieldSpecified;
-        
-        private DwProperty parentField;
-        
-        private string parentNameField;
-        
-        private object selectedDataField;
-        
-        private DwPropertySubcategory subcategoryField;
         
         private string[] tagsField;
         
@@ -391,81 +268,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationLabel {
-            get {
-                return this.changeConfirmationLabelField;
-            }
-            set {
-                this.changeConfirmationLabelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChangeConfirmationMessage {
-            get {
-                return this.changeConfirmationMessageField;
-            }
-            set {
-                this.changeConfirmationMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ChangeConfirmationRequired {
-            get {
-                return this.changeConfirmationRequiredField;
-            }
-            set {
-                this.changeConfirmationRequiredField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeConfirmationRequiredSpecified {
-            get {
-                return this.changeConfirmationRequiredFieldSpecified;
-            }
-            set {
-                this.changeConfirmationRequiredFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ChangeConfirmed {
-            get {
-                return this.changeConfirmedField;
-            }
-            set {
-                this.changeConfirmedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeConfirmedSpecified {
-            get {
-                return this.changeConfirmedFieldSpecified;
-            }
-            set {
-                this.changeConfirmedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public DwProperty[] Childern {
-            get {
-                return this.childernField;
-            }
-            set {
-                this.childernField = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
@@ -486,177 +288,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
             }
             set {
                 this.dataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DataTypeFullName {
-            get {
-                return this.dataTypeFullNameField;
-            }
-            set {
-                this.dataTypeFullNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DwPropertyEditorType EditorType {
-            get {
-                return this.editorTypeField;
-            }
-            set {
-                this.editorTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditorTypeSpecified {
-            get {
-                return this.editorTypeFieldSpecified;
-            }
-            set {
-                this.editorTypeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool Enable {
-            get {
-                return this.enableField;
-            }
-            set {
-                this.enableField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EnableSpecified {
-            get {
-                return this.enableFieldSpecified;
-            }
-            set {
-                this.enableFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ErrorMessage {
-            get {
-                return this.errorMessageField;
-            }
-            set {
-                this.errorMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool HasErrors {
-            get {
-                return this.hasErrorsField;
-            }
-            set {
-                this.hasErrorsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasErrorsSpecified {
-            get {
-                return this.hasErrorsFieldSpecified;
-            }
-            set {
-                this.hasErrorsFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int NestingLevel {
-            get {
-                return this.nestingLevelField;
-            }
-            set {
-                this.nestingLevelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NestingLevelSpecified {
-            get {
-                return this.nestingLevelFieldSpecified;
-            }
-            set {
-                this.nestingLevelFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool NoSave {
-            get {
-                return this.noSaveField;
-            }
-            set {
-                this.noSaveField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NoSaveSpecified {
-            get {
-                return this.noSaveFieldSpecified;
-            }
-            set {
-                this.noSaveFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DwProperty Parent {
-            get {
-                return this.parentField;
-            }
-            set {
-                this.parentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ParentName {
-            get {
-                return this.parentNameField;
-            }
-            set {
-                this.parentNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object SelectedData {
-            get {
-                return this.selectedDataField;
-            }
-            set {
-                this.selectedDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DwPropertySubcategory Subcategory {
-            get {
-                return this.subcategoryField;
-            }
-            set {
-                this.subcategoryField = value;
             }
         }
         
@@ -726,54 +357,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
     public partial class DwPropertyBase : DataObject
     {
 
-        private string helpTextField;
-
-        private int indexField;
-
-        private bool indexFieldSpecified;
-
-        private string labelField;
-
         private string nameField;
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-
-        [XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
-            }
-        }
 
         [XmlElementAttribute(IsNullable = true)]
         public string Name {
@@ -793,132 +377,48 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DwPropertyConstraint : DataObject {
-        
-        private ConstraintType constraintTypeField;
-        
-        private bool constraintTypeFieldSpecified;
-        
-        private string errorMessageField;
-        
-        private object value1Field;
-        
-        private object value2Field;
-        
-        /// <remarks/>
-        public ConstraintType ConstraintType {
-            get {
-                return this.constraintTypeField;
-            }
-            set {
-                this.constraintTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ConstraintTypeSpecified {
-            get {
-                return this.constraintTypeFieldSpecified;
-            }
-            set {
-                this.constraintTypeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ErrorMessage {
-            get {
-                return this.errorMessageField;
-            }
-            set {
-                this.errorMessageField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Value1 {
-            get {
-                return this.value1Field;
-            }
-            set {
-                this.value1Field = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public object Value2 {
-            get {
-                return this.value2Field;
-            }
-            set {
-                this.value2Field = value;
-            }
-        }
     }
 
 public partial class DwPropertyEditorType { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDWPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditItemGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTableAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EndOfDayCompletedEventHandler(object sender, EndOfDayCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EnrollMembershipCompletedEventHandler(object sender, EnrollMembershipCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EnsureUniqueOrdinalForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FinalizeTipCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     public partial class FinancialTenderType { }
@@ -930,8 +430,6 @@ public partial class DwPropertyEditorType { }
 	[SerializableAttribute()]
 	public class FullMenu {
 		
-		private SimpleChoiceSet[] choiceSetsField;
-		
 		private Choice[] choicesField;
 		
 		private Discount[] discountsField;
@@ -941,21 +439,6 @@ public partial class DwPropertyEditorType { }
 		private int schemaNumberField;
 		
 		private bool schemaNumberFieldSpecified;
-		
-		private SimpleScreenCategory[] screenCategoriesField;
-		
-		private SimpleScreenCategorySet[] screenCategorySetsField;
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		[XmlArrayItemAttribute(IsNullable=false)]
-		public SimpleChoiceSet[] ChoiceSets {
-			get {
-				return this.choiceSetsField;
-			}
-			set {
-				this.choiceSetsField = value;
-			}
-		}
 		
 		[XmlArrayAttribute(IsNullable=true)]
 		[XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
@@ -1008,196 +491,118 @@ public partial class DwPropertyEditorType { }
 				this.schemaNumberFieldSpecified = value;
 			}
 		}
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		[XmlArrayItemAttribute(IsNullable=false)]
-		public SimpleScreenCategory[] ScreenCategories {
-			get {
-				return this.screenCategoriesField;
-			}
-			set {
-				this.screenCategoriesField = value;
-			}
-		}
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		[XmlArrayItemAttribute(IsNullable=false)]
-		public SimpleScreenCategorySet[] ScreenCategorySets {
-			get {
-				return this.screenCategorySetsField;
-			}
-			set {
-				this.screenCategorySetsField = value;
-			}
-		}
 	}
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoiceCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoicesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveChoiceSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllAreaSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoiceSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoicesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCoursesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllItemGroupsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsInCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllLookUpCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMembershipProvidersCompletedEventHandler(object sender, GetAllMembershipProvidersCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuforScreenCateCompletedEventHandler(object sender, GetAllMenuforScreenCateCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrefsSubcategoryCompletedEventHandler(object sender, GetAllPrefsSubcategoryCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintJobsCompletedEventHandler(object sender, GetAllPrintJobsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReportsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueCentersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueClassesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTaxesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTenderTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAreaSetContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsforAllQueuesCompletedEventHandler(object sender, GetAvailableJobsforAllQueuesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsinQueueCompletedEventHandler(object sender, GetAvailableJobsinQueueCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCashReconciliationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCategoriesForCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForCatRSCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForPrinterCompletedEventHandler(object sender, GetChoicesForPrinterCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetClockedInUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCourseGroupsForCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCurrentCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerCompletedEventHandler(object sender, GetCustomerCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerMembershipsCompletedEventHandler(object sender, GetCustomerMembershipsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomersByEmailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDSForReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataProviderListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDatabaseConnectionInfoCompletedEventHandler(object sender, GetDatabaseConnectionInfoCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetEmployeesClockedInCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforAppCompletedEventHandler(object sender, GetExtendedDataforAppCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectCompletedEventHandler(object sender, GetExtendedDataforObjectCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, GetExtendedDataforObjectwithSubkeyCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialAutoGratuitiesCompletedEventHandler(object sender, GetFinancialAutoGratuitiesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialDiscountsCompletedEventHandler(object sender, GetFinancialDiscountsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialGrossSalesCompletedEventHandler(object sender, GetFinancialGrossSalesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialOverviewCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetFinancialTaxesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1214,106 +619,72 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTaxesCompletedEventHandler(object sender, GetFinancialTaxesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTenderTypeListCompletedEventHandler(object sender, GetFinancialTenderTypeListCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTransactionsCompletedEventHandler(object sender, GetFinancialTransactionsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetGuestCheckCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetHTMLFromFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForDiscountCompletedEventHandler(object sender, GetItemsForDiscountCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForPrinterCompletedEventHandler(object sender, GetItemsForPrinterCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForPrinterCompletedEventHandler(object sender, GetJobsForPrinterCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsInAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLoggableEventsByTypeSinceIdCompletedEventHandler(object sender, GetLoggableEventsByTypeSinceIdCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMembershipsForCanonicalIdCompletedEventHandler(object sender, GetMembershipsForCanonicalIdCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCompletedEventHandler(object sender, GetMenuCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemCompletedEventHandler(object sender, GetMenuItemCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemsForCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetNewCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPGForDiscountCompletedEventHandler(object sender, GetPGForDiscountCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPublicKeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReceiptsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentMenuItemsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentTicketsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantInfoCompletedEventHandler(object sender, GetRestaurantInfoCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetRestaurantNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1330,7 +701,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetRevCenterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1374,7 +744,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetSchemaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1382,18 +751,6 @@ public partial class DwPropertyEditorType { }
         internal GetSchemaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        public int GetSchemaResult {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        public bool GetSchemaResultSpecified {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
         }
     }
 
@@ -1447,7 +804,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetSingleReportCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1464,7 +820,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetTableAreasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1481,7 +836,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetTablesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1552,7 +906,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetTicketMenuItemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1582,31 +935,8 @@ public partial class DwPropertyEditorType { }
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <summary>
-        /// Unboxes a DateTime. A null or differently typed element at index 0 throws here instead
-        /// of returning a default.
-        /// </summary>
-        public System.DateTime GetTimeResult {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((System.DateTime)(this.results[0]));
-            }
-        }
-        
-        /// <summary>
-        /// When this is false, GetTimeResult holds the default DateTime rather than a time sent
-        /// back by the service.
-        /// </summary>
-        public bool GetTimeResultSpecified {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetTransactionReceiptCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1623,7 +953,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetUserJobNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1640,7 +969,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetUserNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1657,7 +985,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetUserTicketListForDayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1701,7 +1028,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1718,7 +1044,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetUsersDailyReportCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1761,7 +1086,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1778,7 +1102,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetVoidedTicketItemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1795,7 +1118,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetWorkShiftsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1820,44 +1142,9 @@ public partial class DwPropertyEditorType { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class ItemGroup : DataObject {
 
-        private int courseGroupIDField;
-
-        private bool courseGroupIDFieldSpecified;
-
         private string descriptionField;
 
-        private decimal dollarAmountField;
-
-        private bool dollarAmountFieldSpecified;
-
-        private string exportIDField;
-
         private string idField;
-
-        private int preferredCourseIDField;
-
-        private bool preferredCourseIDFieldSpecified;
-
-        /// <remarks/>
-        public int CourseGroupID {
-            get {
-                return this.courseGroupIDField;
-            }
-            set {
-                this.courseGroupIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIDSpecified {
-            get {
-                return this.courseGroupIDFieldSpecified;
-            }
-            set {
-                this.courseGroupIDFieldSpecified = value;
-            }
-        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -1871,38 +1158,6 @@ public partial class DwPropertyEditorType { }
         }
 
         /// <remarks/>
-        public decimal DollarAmount {
-            get {
-                return this.dollarAmountField;
-            }
-            set {
-                this.dollarAmountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DollarAmountSpecified {
-            get {
-                return this.dollarAmountFieldSpecified;
-            }
-            set {
-                this.dollarAmountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -1910,27 +1165,6 @@ public partial class DwPropertyEditorType { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int PreferredCourseID {
-            get {
-                return this.preferredCourseIDField;
-            }
-            set {
-                this.preferredCourseIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreferredCourseIDSpecified {
-            get {
-                return this.preferredCourseIDFieldSpecified;
-            }
-            set {
-                this.preferredCourseIDFieldSpecified = value;
             }
         }
     }
@@ -1952,33 +1186,9 @@ public partial class DwPropertyEditorType { }
 
         private string allTicketsModeField;
 
-        private bool allTicketsSectionRestrictField;
-
-        private bool allTicketsSectionRestrictFieldSpecified;
-
-        private bool allowDeliveryModeField;
-
-        private bool allowDeliveryModeFieldSpecified;
-
-        private bool allowDiscountedHoldField;
-
-        private bool allowDiscountedHoldFieldSpecified;
-
         private bool allowFastPayField;
 
         private bool allowFastPayFieldSpecified;
-
-        private bool allowHidePreauthsField;
-
-        private bool allowHidePreauthsFieldSpecified;
-
-        private bool allowHoldField;
-
-        private bool allowHoldFieldSpecified;
-
-        private bool autologoutOverrideField;
-
-        private bool autologoutOverrideFieldSpecified;
 
         private bool bartenderField;
 
@@ -1996,21 +1206,11 @@ public partial class DwPropertyEditorType { }
 
         private bool clockoutAllowedFieldSpecified;
 
-        private int defaultSectionIdField;
-
-        private bool defaultSectionIdFieldSpecified;
-
         private string descriptionField;
-
-        private int discountSetIDField;
-
-        private bool discountSetIDFieldSpecified;
 
         private string idField;
 
         private string jobNameField;
-
-        private string lastClosedModeField;
 
         private bool noTipsOnClockoutField;
 
@@ -2020,19 +1220,11 @@ public partial class DwPropertyEditorType { }
 
         private bool overtimePayRateFieldSpecified;
 
-        private int revenueCenterIDField;
-
-        private bool revenueCenterIDFieldSpecified;
-
         private string roleField;
 
         private int screenCatSetIDField;
 
         private bool screenCatSetIDFieldSpecified;
-
-        private int tableAreaSetIDField;
-
-        private bool tableAreaSetIDFieldSpecified;
 
         private bool transferOnBarcodeField;
 
@@ -2105,81 +1297,6 @@ public partial class DwPropertyEditorType { }
             }
         }
 
-        public bool AllTicketsSectionRestrict
-        {
-            get
-            {
-                return this.allTicketsSectionRestrictField;
-            }
-            set
-            {
-                this.allTicketsSectionRestrictField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllTicketsSectionRestrictSpecified
-        {
-            get
-            {
-                return this.allTicketsSectionRestrictFieldSpecified;
-            }
-            set
-            {
-                this.allTicketsSectionRestrictFieldSpecified = value;
-            }
-        }
-
-        public bool AllowDeliveryMode
-        {
-            get
-            {
-                return this.allowDeliveryModeField;
-            }
-            set
-            {
-                this.allowDeliveryModeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowDeliveryModeSpecified
-        {
-            get
-            {
-                return this.allowDeliveryModeFieldSpecified;
-            }
-            set
-            {
-                this.allowDeliveryModeFieldSpecified = value;
-            }
-        }
-
-        public bool AllowDiscountedHold
-        {
-            get
-            {
-                return this.allowDiscountedHoldField;
-            }
-            set
-            {
-                this.allowDiscountedHoldField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowDiscountedHoldSpecified
-        {
-            get
-            {
-                return this.allowDiscountedHoldFieldSpecified;
-            }
-            set
-            {
-                this.allowDiscountedHoldFieldSpecified = value;
-            }
-        }
-
         public bool AllowFastPay
         {
             get
@@ -2202,81 +1319,6 @@ public partial class DwPropertyEditorType { }
             set
             {
                 this.allowFastPayFieldSpecified = value;
-            }
-        }
-
-        public bool AllowHidePreauths
-        {
-            get
-            {
-                return this.allowHidePreauthsField;
-            }
-            set
-            {
-                this.allowHidePreauthsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowHidePreauthsSpecified
-        {
-            get
-            {
-                return this.allowHidePreauthsFieldSpecified;
-            }
-            set
-            {
-                this.allowHidePreauthsFieldSpecified = value;
-            }
-        }
-
-        public bool AllowHold
-        {
-            get
-            {
-                return this.allowHoldField;
-            }
-            set
-            {
-                this.allowHoldField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowHoldSpecified
-        {
-            get
-            {
-                return this.allowHoldFieldSpecified;
-            }
-            set
-            {
-                this.allowHoldFieldSpecified = value;
-            }
-        }
-
-        public bool AutologoutOverride
-        {
-            get
-            {
-                return this.autologoutOverrideField;
-            }
-            set
-            {
-                this.autologoutOverrideField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutologoutOverrideSpecified
-        {
-            get
-            {
-                return this.autologoutOverrideFieldSpecified;
-            }
-            set
-            {
-                this.autologoutOverrideFieldSpecified = value;
             }
         }
 
@@ -2380,31 +1422,6 @@ public partial class DwPropertyEditorType { }
             }
         }
 
-        public int DefaultSectionId
-        {
-            get
-            {
-                return this.defaultSectionIdField;
-            }
-            set
-            {
-                this.defaultSectionIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DefaultSectionIdSpecified
-        {
-            get
-            {
-                return this.defaultSectionIdFieldSpecified;
-            }
-            set
-            {
-                this.defaultSectionIdFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Description
         {
@@ -2415,31 +1432,6 @@ public partial class DwPropertyEditorType { }
             set
             {
                 this.descriptionField = value;
-            }
-        }
-
-        public int DiscountSetID
-        {
-            get
-            {
-                return this.discountSetIDField;
-            }
-            set
-            {
-                this.discountSetIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountSetIDSpecified
-        {
-            get
-            {
-                return this.discountSetIDFieldSpecified;
-            }
-            set
-            {
-                this.discountSetIDFieldSpecified = value;
             }
         }
 
@@ -2466,19 +1458,6 @@ public partial class DwPropertyEditorType { }
             set
             {
                 this.jobNameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string LastClosedMode
-        {
-            get
-            {
-                return this.lastClosedModeField;
-            }
-            set
-            {
-                this.lastClosedModeField = value;
             }
         }
 
@@ -2532,31 +1511,6 @@ public partial class DwPropertyEditorType { }
             }
         }
 
-        public int RevenueCenterID
-        {
-            get
-            {
-                return this.revenueCenterIDField;
-            }
-            set
-            {
-                this.revenueCenterIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified
-        {
-            get
-            {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set
-            {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Role
         {
@@ -2592,31 +1546,6 @@ public partial class DwPropertyEditorType { }
             set
             {
                 this.screenCatSetIDFieldSpecified = value;
-            }
-        }
-
-        public int TableAreaSetID
-        {
-            get
-            {
-                return this.tableAreaSetIDField;
-            }
-            set
-            {
-                this.tableAreaSetIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TableAreaSetIDSpecified
-        {
-            get
-            {
-                return this.tableAreaSetIDFieldSpecified;
-            }
-            set
-            {
-                this.tableAreaSetIDFieldSpecified = value;
             }
         }
 
@@ -2678,35 +1607,8 @@ public partial class DwPropertyEditorType { }
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class KeyPair : DataObject {
-        
-        private string theKeyField;
-        
-        private string theValueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string theKey {
-            get {
-                return this.theKeyField;
-            }
-            set {
-                this.theKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string theValue {
-            get {
-                return this.theValueField;
-            }
-            set {
-                this.theValueField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class LicenseHasFeatureCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -2730,107 +1632,10 @@ public partial class DwPropertyEditorType { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class LoggableEvent : DataObject {
-        private string eventWhatField;
-        
-        private System.DateTime eventWhenField;
-        
-        private bool eventWhenFieldSpecified;
-        
-        private Workstation eventWhereField;
-        
-        private int eventWhoField;
-        
-        private bool eventWhoFieldSpecified;
         
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private System.DateTime recordedWhenField;
-        
-        private bool recordedWhenFieldSpecified;
-        
-        private decimal relatedAmountField;
-        
-        private bool relatedAmountFieldSpecified;
-        
-        private string relatedGuidField;
-        
-        private int relatedIDField;
-        
-        private bool relatedIDFieldSpecified;
-        
-        private string relatedNotesField;
-        
-        private string relatedObjectXMLField;
-        
-        private string relatedParentGuidField;
-        
-        private string ticketGuidField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EventWhat {
-            get {
-                return this.eventWhatField;
-            }
-            set {
-                this.eventWhatField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime EventWhen {
-            get {
-                return this.eventWhenField;
-            }
-            set {
-                this.eventWhenField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EventWhenSpecified {
-            get {
-                return this.eventWhenFieldSpecified;
-            }
-            set {
-                this.eventWhenFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Workstation EventWhere {
-            get {
-                return this.eventWhereField;
-            }
-            set {
-                this.eventWhereField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int EventWho {
-            get {
-                return this.eventWhoField;
-            }
-            set {
-                this.eventWhoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EventWhoSpecified {
-            get {
-                return this.eventWhoFieldSpecified;
-            }
-            set {
-                this.eventWhoFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         public int ID {
@@ -2850,121 +1655,6 @@ public partial class DwPropertyEditorType { }
             }
             set {
                 this.idFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime RecordedWhen {
-            get {
-                return this.recordedWhenField;
-            }
-            set {
-                this.recordedWhenField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecordedWhenSpecified {
-            get {
-                return this.recordedWhenFieldSpecified;
-            }
-            set {
-                this.recordedWhenFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RelatedAmount {
-            get {
-                return this.relatedAmountField;
-            }
-            set {
-                this.relatedAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RelatedAmountSpecified {
-            get {
-                return this.relatedAmountFieldSpecified;
-            }
-            set {
-                this.relatedAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string RelatedGuid {
-            get {
-                return this.relatedGuidField;
-            }
-            set {
-                this.relatedGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int RelatedID {
-            get {
-                return this.relatedIDField;
-            }
-            set {
-                this.relatedIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RelatedIDSpecified {
-            get {
-                return this.relatedIDFieldSpecified;
-            }
-            set {
-                this.relatedIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RelatedNotes {
-            get {
-                return this.relatedNotesField;
-            }
-            set {
-                this.relatedNotesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RelatedObjectXML {
-            get {
-                return this.relatedObjectXMLField;
-            }
-            set {
-                this.relatedObjectXMLField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string RelatedParentGuid {
-            get {
-                return this.relatedParentGuidField;
-            }
-            set {
-                this.relatedParentGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string TicketGuid {
-            get {
-                return this.ticketGuidField;
-            }
-            set {
-                this.ticketGuidField = value;
             }
         }
     }
@@ -2977,43 +1667,9 @@ public partial class DwPropertyEditorType { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class LoggableEventDefinition : DataObject {
         
-        private string canonicalNameField;
-        
-        private string displayNameField;
-        
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private LoggableEventDefinitionLogMode logLevelField;
-        
-        private bool logLevelFieldSpecified;
-        
-        private decimal retentionTimeHoursField;
-        
-        private bool retentionTimeHoursFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CanonicalName {
-            get {
-                return this.canonicalNameField;
-            }
-            set {
-                this.canonicalNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
         
         /// <remarks/>
         public int ID {
@@ -3035,51 +1691,8 @@ public partial class DwPropertyEditorType { }
                 this.idFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        public LoggableEventDefinitionLogMode LogLevel {
-            get {
-                return this.logLevelField;
-            }
-            set {
-                this.logLevelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LogLevelSpecified {
-            get {
-                return this.logLevelFieldSpecified;
-            }
-            set {
-                this.logLevelFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RetentionTimeHours {
-            get {
-                return this.retentionTimeHoursField;
-            }
-            set {
-                this.retentionTimeHoursField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RetentionTimeHoursSpecified {
-            get {
-                return this.retentionTimeHoursFieldSpecified;
-            }
-            set {
-                this.retentionTimeHoursFieldSpecified = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class LoginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3096,7 +1709,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class LogoutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3113,7 +1725,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class MakeGuestCheckForPrinterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3136,7 +1747,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class MakePrintJobForSlipPrinterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3145,21 +1755,8 @@ public partial class DwPropertyEditorType { }
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        public bool MakePrintJobForSlipPrinterResult {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        public bool MakePrintJobForSlipPrinterResultSpecified {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class MakeTransactionReceiptForPrinterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3188,78 +1785,8 @@ public partial class DwPropertyEditorType { }
 
         private bool activeFieldSpecified;
 
-        private System.DateTime anniversaryField;
-
-        private bool anniversaryFieldSpecified;
-
-        private System.DateTime birthdayField;
-
-        private bool birthdayFieldSpecified;
-
-        private string callerIDField;
-
-        private int currentIdField;
-
-        private bool currentIdFieldSpecified;
-
-        private System.DateTime dateAddedField;
-
-        private bool dateAddedFieldSpecified;
-
-        private System.DateTime dateEditedField;
-
-        private bool dateEditedFieldSpecified;
-
-        private int editedByUserIdField;
-
-        private bool editedByUserIdFieldSpecified;
-
-        private string editedByUserNameField;
-
-        private string emailField;
-
-        private string email2Field;
-
-        private string fNameField;
-
         private string idField;
 
-        private bool isAnonymousField;
-
-        private bool isAnonymousFieldSpecified;
-
-        private bool isChangedField;
-
-        private bool isChangedFieldSpecified;
-
-        private bool isDeletedField;
-
-        private bool isDeletedFieldSpecified;
-
-        private bool isNewField;
-
-        private bool isNewFieldSpecified;
-
-        private string lNameField;
-
-        private string membershipCardInfoField;
-
-        private string membershipIDField;
-
-        private string notesField;
-
-        private int originalIdField;
-
-        private bool originalIdFieldSpecified;
-
-        private string phoneField;
-
-        private int supercededByIdField;
-
-        private bool supercededByIdFieldSpecified;
-
-        private Address[] theAddressesField;
-        
         /// <remarks/>
         public bool Active {
             get {
@@ -3282,187 +1809,6 @@ public partial class DwPropertyEditorType { }
         }
         
         /// <remarks/>
-        public System.DateTime Anniversary {
-            get {
-                return this.anniversaryField;
-            }
-            set {
-                this.anniversaryField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AnniversarySpecified {
-            get {
-                return this.anniversaryFieldSpecified;
-            }
-            set {
-                this.anniversaryFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime Birthday {
-            get {
-                return this.birthdayField;
-            }
-            set {
-                this.birthdayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BirthdaySpecified {
-            get {
-                return this.birthdayFieldSpecified;
-            }
-            set {
-                this.birthdayFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CallerID {
-            get {
-                return this.callerIDField;
-            }
-            set {
-                this.callerIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime DateAdded {
-            get {
-                return this.dateAddedField;
-            }
-            set {
-                this.dateAddedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateAddedSpecified {
-            get {
-                return this.dateAddedFieldSpecified;
-            }
-            set {
-                this.dateAddedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime DateEdited {
-            get {
-                return this.dateEditedField;
-            }
-            set {
-                this.dateEditedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateEditedSpecified {
-            get {
-                return this.dateEditedFieldSpecified;
-            }
-            set {
-                this.dateEditedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int EditedByUserId {
-            get {
-                return this.editedByUserIdField;
-            }
-            set {
-                this.editedByUserIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditedByUserIdSpecified {
-            get {
-                return this.editedByUserIdFieldSpecified;
-            }
-            set {
-                this.editedByUserIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EditedByUserName {
-            get {
-                return this.editedByUserNameField;
-            }
-            set {
-                this.editedByUserNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Email {
-            get {
-                return this.emailField;
-            }
-            set {
-                this.emailField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Email2 {
-            get {
-                return this.email2Field;
-            }
-            set {
-                this.email2Field = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string FName {
-            get {
-                return this.fNameField;
-            }
-            set {
-                this.fNameField = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -3470,198 +1816,6 @@ public partial class DwPropertyEditorType { }
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsAnonymous {
-            get {
-                return this.isAnonymousField;
-            }
-            set {
-                this.isAnonymousField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAnonymousSpecified {
-            get {
-                return this.isAnonymousFieldSpecified;
-            }
-            set {
-                this.isAnonymousFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LName {
-            get {
-                return this.lNameField;
-            }
-            set {
-                this.lNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MembershipCardInfo {
-            get {
-                return this.membershipCardInfoField;
-            }
-            set {
-                this.membershipCardInfoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MembershipID {
-            get {
-                return this.membershipIDField;
-            }
-            set {
-                this.membershipIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Notes {
-            get {
-                return this.notesField;
-            }
-            set {
-                this.notesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public Address[] theAddresses {
-            get {
-                return this.theAddressesField;
-            }
-            set {
-                this.theAddressesField = value;
             }
         }
     }
@@ -3698,7 +1852,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class ReleaseHeldItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3715,7 +1868,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class ReleaseHeldItemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3734,7 +1886,6 @@ public partial class DwPropertyEditorType { }
 
     public partial class RestaurantInfo { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class TrialCommitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3751,7 +1902,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class UpdateCustomerAddressCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3768,7 +1918,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class UpdateCustomerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3791,7 +1940,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class VoidTicketCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3814,7 +1962,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class addDiscountToItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3831,7 +1978,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class addDiscountToTicketCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3848,7 +1994,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class addItemToTicketCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3865,7 +2010,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class addMultipleToTicketCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3899,27 +2043,8 @@ public partial class DwPropertyEditorType { }
         {
             this.results = results;
         }
-
-        /// <remarks/>
-        public int addTableAreaResult {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool addTableAreaResultSpecified {
-            // When this is false, addTableAreaResult is the int default 0 and should not be used
-            // as a returned value.
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class addTransactionToTicketCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -3936,7 +2061,6 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void canReopenTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -3951,8 +2075,6 @@ public partial class DwPropertyEditorType { }
         
         private bool amountFieldSpecified;
         
-        private string daypartField;
-        
         private System.Nullable<System.DateTime> dt_finishField;
         
         private bool dt_finishFieldSpecified;
@@ -3960,18 +2082,6 @@ public partial class DwPropertyEditorType { }
         private System.Nullable<System.DateTime> dt_startField;
         
         private bool dt_startFieldSpecified;
-        
-        private string rev_class_nameField;
-        
-        private int revcent_idField;
-        
-        private bool revcent_idFieldSpecified;
-        
-        private string revcent_nameField;
-        
-        private int revcent_ordinalField;
-        
-        private bool revcent_ordinalFieldSpecified;
         
         private System.Nullable<int> std_day_part_ordinalField;
         
@@ -3995,17 +2105,6 @@ public partial class DwPropertyEditorType { }
             }
             set {
                 this.amountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string daypart {
-            get {
-                return this.daypartField;
-            }
-            set {
-                this.daypartField = value;
             }
         }
         
@@ -4055,70 +2154,6 @@ public partial class DwPropertyEditorType { }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string rev_class_name {
-            get {
-                return this.rev_class_nameField;
-            }
-            set {
-                this.rev_class_nameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int revcent_id {
-            get {
-                return this.revcent_idField;
-            }
-            set {
-                this.revcent_idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool revcent_idSpecified {
-            get {
-                return this.revcent_idFieldSpecified;
-            }
-            set {
-                this.revcent_idFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string revcent_name {
-            get {
-                return this.revcent_nameField;
-            }
-            set {
-                this.revcent_nameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int revcent_ordinal {
-            get {
-                return this.revcent_ordinalField;
-            }
-            set {
-                this.revcent_ordinalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool revcent_ordinalSpecified {
-            get {
-                return this.revcent_ordinalFieldSpecified;
-            }
-            set {
-                this.revcent_ordinalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<int> std_day_part_ordinal {
             get {
                 return this.std_day_part_ordinalField;
@@ -4140,145 +2175,98 @@ public partial class DwPropertyEditorType { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editLoggableEventDefinitionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getAllPrefsCollectionCompletedEventHandler(object sender, getAllPrefsCollectionCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjCollectionCompletedEventHandler(object sender, getCustomAttrOfDinerwareObjCollectionCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler(object sender, getCustomAttrOfDinerwareObjectCollectionCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjectCompletedEventHandler(object sender, getCustomAttrOfDinerwareObjectCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfPreferenceCollectionCompletedEventHandler(object sender, getCustomAttrOfPreferenceCollectionCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayAmountsCompletedEventHandler(object sender, getFastpayAmountsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayTemplatesCompletedEventHandler(object sender, getFastpayTemplatesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getJobsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventDefinitionsCompletedEventHandler(object sender, getLoggableEventDefinitionsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByDateCompletedEventHandler(object sender, getLoggableEventsByDateCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByIDCompletedEventHandler(object sender, getLoggableEventsByIDCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByRecordedDateCompletedEventHandler(object sender, getLoggableEventsByRecordedDateCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndDateCompletedEventHandler(object sender, getLoggableEventsByTypeAndDateCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndIDCompletedEventHandler(object sender, getLoggableEventsByTypeAndIDCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndRecordedDateCompletedEventHandler(object sender, getLoggableEventsByTypeAndRecordedDateCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeCompletedEventHandler(object sender, getLoggableEventsByTypeCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndDateCompletedEventHandler(object sender, getLoggableEventsByTypeIDAndDateCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler(object sender, getLoggableEventsByTypeIDAndRecordedDateCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsCompletedEventHandler(object sender, getLoggableEventsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getNoOfPagesForAreaSetCompletedEventHandler(object sender, getNoOfPagesForAreaSetCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByUserIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getScreenCatSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSecuritySettingsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSettingsFromAddInsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSubChoiceSetsForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableLocationXmlByCoordsCompletedEventHandler(object sender, getTableLocationXmlByCoordsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableNextLocationCompletedEventHandler(object sender, getTableNextLocationCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTablesByAreaCompletedEventHandler(object sender, getTablesByAreaCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketHeadersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceWithVoidedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTransForTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getwsPrefsCompletedEventHandler(object sender, getwsPrefsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void incrementLoggableEventSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void priGetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void removeDiscountFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void removeDiscountFromTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void setFreshItemQtyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void splitTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class wsChoiceCategoryRequirementLevel { }
@@ -4297,41 +2285,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
 	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
 	[SerializableAttribute()]
 	public class wsMenu {
-		
-		private wsCategory[] cATEGORIESField;
-		
-		private int sCHEMAField;
-		
-		private bool sCHEMAFieldSpecified;
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		public wsCategory[] CATEGORIES {
-			get {
-				return this.cATEGORIESField;
-			}
-			set {
-				this.cATEGORIESField = value;
-			}
-		}
-		
-		public int SCHEMA {
-			get {
-				return this.sCHEMAField;
-			}
-			set {
-				this.sCHEMAField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool SCHEMASpecified {
-			get {
-				return this.sCHEMAFieldSpecified;
-			}
-			set {
-				this.sCHEMAFieldSpecified = value;
-			}
-		}
 	}
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -4344,30 +2297,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
         private System.DateTime createTimeField;
         
         private bool createTimeFieldSpecified;
-        
-        private string jobContentsField;
-        
-        private int jobIDField;
-        
-        private bool jobIDFieldSpecified;
-        
-        private System.DateTime printAfterTimeField;
-        
-        private bool printAfterTimeFieldSpecified;
-        
-        private string queueNameField;
-        
-        private System.DateTime recentRequestTimeField;
-        
-        private bool recentRequestTimeFieldSpecified;
-        
-        private int requestCountField;
-        
-        private bool requestCountFieldSpecified;
-        
-        private int ticketIDField;
-        
-        private bool ticketIDFieldSpecified;
         
         public System.DateTime CreateTime {
             get {
@@ -4387,121 +2316,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
                 this.createTimeFieldSpecified = value;
             }
         }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string JobContents {
-            get {
-                return this.jobContentsField;
-            }
-            set {
-                this.jobContentsField = value;
-            }
-        }
-        
-        public int JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool JobIDSpecified {
-            get {
-                return this.jobIDFieldSpecified;
-            }
-            set {
-                this.jobIDFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime PrintAfterTime {
-            get {
-                return this.printAfterTimeField;
-            }
-            set {
-                this.printAfterTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintAfterTimeSpecified {
-            get {
-                return this.printAfterTimeFieldSpecified;
-            }
-            set {
-                this.printAfterTimeFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string QueueName {
-            get {
-                return this.queueNameField;
-            }
-            set {
-                this.queueNameField = value;
-            }
-        }
-        
-        public System.DateTime RecentRequestTime {
-            get {
-                return this.recentRequestTimeField;
-            }
-            set {
-                this.recentRequestTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecentRequestTimeSpecified {
-            get {
-                return this.recentRequestTimeFieldSpecified;
-            }
-            set {
-                this.recentRequestTimeFieldSpecified = value;
-            }
-        }
-        
-        public int RequestCount {
-            get {
-                return this.requestCountField;
-            }
-            set {
-                this.requestCountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RequestCountSpecified {
-            get {
-                return this.requestCountFieldSpecified;
-            }
-            set {
-                this.requestCountFieldSpecified = value;
-            }
-        }
-        
-        public int TicketID {
-            get {
-                return this.ticketIDField;
-            }
-            set {
-                this.ticketIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketIDSpecified {
-            get {
-                return this.ticketIDFieldSpecified;
-            }
-            set {
-                this.ticketIDFieldSpecified = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -4515,14 +2329,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
         private bool activeField;
         
         private bool activeFieldSpecified;
-        
-        private bool adminField;
-        
-        private bool adminFieldSpecified;
-        
-        private bool isClockedInField;
-        
-        private bool isClockedInFieldSpecified;
         
         /// <remarks/>
         public bool Active {
@@ -4542,48 +2348,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
             }
             set {
                 this.activeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool Admin {
-            get {
-                return this.adminField;
-            }
-            set {
-                this.adminField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AdminSpecified {
-            get {
-                return this.adminFieldSpecified;
-            }
-            set {
-                this.adminFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsClockedIn {
-            get {
-                return this.isClockedInField;
-            }
-            set {
-                this.isClockedInField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsClockedInSpecified {
-            get {
-                return this.isClockedInFieldSpecified;
-            }
-            set {
-                this.isClockedInFieldSpecified = value;
             }
         }
     }

@@ -8,7 +8,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class AddCustomerAddressCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -32,116 +31,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Address : DataObject {
 
-        private string address1Field;
-
-        private string address2Field;
-
-        private string addressTypeField;
-
-        private string cityField;
-
-        private int currentIdField;
-
-        private bool currentIdFieldSpecified;
-
         private string idField;
 
-        private bool isActiveField;
-
-        private bool isActiveFieldSpecified;
-
-        private bool isChangedField;
-
-        private bool isChangedFieldSpecified;
-
-        private bool isDeletedField;
-
-        private bool isDeletedFieldSpecified;
-
-        private bool isNewField;
-
-        private bool isNewFieldSpecified;
-
         private string nameField;
-
-        private string noteField;
-
-        private int originalIdField;
-
-        private bool originalIdFieldSpecified;
-
-        private int personIDField;
-
-        private bool personIDFieldSpecified;
-
-        private string phoneField;
-
-        private string postalCodeField;
-
-        private string stateField;
-
-        private int supercededByIdField;
-
-        private bool supercededByIdFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address1 {
-            get {
-                return this.address1Field;
-            }
-            set {
-                this.address1Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address2 {
-            get {
-                return this.address2Field;
-            }
-            set {
-                this.address2Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AddressType {
-            get {
-                return this.addressTypeField;
-            }
-            set {
-                this.addressTypeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string City {
-            get {
-                return this.cityField;
-            }
-            set {
-                this.cityField = value;
-            }
-        }
-
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
@@ -153,82 +45,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
             }
         }
 
-        public bool IsActive {
-            get {
-                return this.isActiveField;
-            }
-            set {
-                this.isActiveField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsActiveSpecified {
-            get {
-                return this.isActiveFieldSpecified;
-            }
-            set {
-                this.isActiveFieldSpecified = value;
-            }
-        }
-
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -236,103 +52,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Note {
-            get {
-                return this.noteField;
-            }
-            set {
-                this.noteField = value;
-            }
-        }
-
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-
-        public int PersonID {
-            get {
-                return this.personIDField;
-            }
-            set {
-                this.personIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIDSpecified {
-            get {
-                return this.personIDFieldSpecified;
-            }
-            set {
-                this.personIDFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PostalCode {
-            get {
-                return this.postalCodeField;
-            }
-            set {
-                this.postalCodeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string State {
-            get {
-                return this.stateField;
-            }
-            set {
-                this.stateField = value;
-            }
-        }
-
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
             }
         }
     }
@@ -384,25 +103,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
 
         private bool activeFieldSpecified;
 
-        private CategoryMap contentMapField;
-
-        private CategoryCategoryContent contentSourceField;
-
-        private bool contentSourceFieldSpecified;
-
         private string idField;
 
         private MenuItem[] itemsField;
 
         private string nameField;
-
-        private int ordinalField;
-
-        private bool ordinalFieldSpecified;
-
-        private bool viewAsListField;
-
-        private bool viewAsListFieldSpecified;
 
         /// <remarks/>
         public bool Active {
@@ -422,38 +127,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
             }
             set {
                 this.activeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CategoryMap ContentMap {
-            get {
-                return this.contentMapField;
-            }
-            set {
-                this.contentMapField = value;
-            }
-        }
-
-        /// <remarks/>
-        public CategoryCategoryContent ContentSource {
-            get {
-                return this.contentSourceField;
-            }
-            set {
-                this.contentSourceField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContentSourceSpecified {
-            get {
-                return this.contentSourceFieldSpecified;
-            }
-            set {
-                this.contentSourceFieldSpecified = value;
             }
         }
 
@@ -489,48 +162,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
                 this.nameField = value;
             }
         }
-
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool ViewAsList {
-            get {
-                return this.viewAsListField;
-            }
-            set {
-                this.viewAsListField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ViewAsListSpecified {
-            get {
-                return this.viewAsListFieldSpecified;
-            }
-            set {
-                this.viewAsListFieldSpecified = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -540,37 +171,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class CategoryMap : DataObject {
-
-        private int[] itemGroupIdsField;
-
-        private int[] revClassIdsField;
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("int", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public int[] ItemGroupIds {
-            get {
-                return this.itemGroupIdsField;
-            }
-            set {
-                this.itemGroupIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("int", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public int[] RevClassIds {
-            get {
-                return this.revClassIdsField;
-            }
-            set {
-                this.revClassIdsField = value;
-            }
-        }
     }
-
-public partial class ConstraintType { }
 
 public partial class Course { }
 
@@ -578,132 +179,6 @@ public partial class CourseGroup { }
 
     public partial class DOLOChoice { }
 
-[XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-	[DebuggerStepThrough()]
-	[DesignerCategoryAttribute("code")]
-	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-	[SerializableAttribute()]
-	public class DOLOChoiceSet {
-		
-		private int[] choiceIdsField;
-		
-		private int idField;
-		
-		private bool idFieldSpecified;
-		
-		private string nameField;
-		
-		private decimal priceField;
-		
-		private bool priceFieldSpecified;
-		
-		private wsChoiceCategoryRequirementLevel requirementField;
-		
-		private bool requirementFieldSpecified;
-		
-		private bool stateField;
-		
-		private bool stateFieldSpecified;
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		[XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
-		public int[] ChoiceIds {
-			get {
-				return this.choiceIdsField;
-			}
-			set {
-				this.choiceIdsField = value;
-			}
-		}
-		
-		public int Id {
-			get {
-				return this.idField;
-			}
-			set {
-				this.idField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool IdSpecified {
-			get {
-				return this.idFieldSpecified;
-			}
-			set {
-				this.idFieldSpecified = value;
-			}
-		}
-		
-		[XmlElementAttribute(IsNullable=true)]
-		public string Name {
-			get {
-				return this.nameField;
-			}
-			set {
-				this.nameField = value;
-			}
-		}
-		
-		public decimal Price {
-			get {
-				return this.priceField;
-			}
-			set {
-				this.priceField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool PriceSpecified {
-			get {
-				return this.priceFieldSpecified;
-			}
-			set {
-				this.priceFieldSpecified = value;
-			}
-		}
-		
-		public wsChoiceCategoryRequirementLevel Requirement {
-			get {
-				return this.requirementField;
-			}
-			set {
-				this.requirementField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool RequirementSpecified {
-			get {
-				return this.requirementFieldSpecified;
-			}
-			set {
-				this.requirementFieldSpecified = value;
-			}
-		}
-		
-		public bool State {
-			get {
-				return this.stateField;
-			}
-			set {
-				this.stateField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool StateSpecified {
-			get {
-				return this.stateFieldSpecified;
-			}
-			set {
-				this.stateFieldSpecified = value;
-			}
-		}
-	}
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DOLOGetMenuCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -722,8 +197,6 @@ public partial class CourseGroup { }
 
     public partial class DOLOItem { }
 
-    public partial class DOLOScreenCategory { }
-
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -731,45 +204,7 @@ public partial class CourseGroup { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DataProviderDescription : DataObject {
         
-        private string dataSetDescriptionField;
-        
-        private string dataSetIdentifierField;
-        
-        private object[] dataSetParametersField;
-        
         private string nameField;
-        
-        private string schemaDefinitionField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DataSetDescription {
-            get {
-                return this.dataSetDescriptionField;
-            }
-            set {
-                this.dataSetDescriptionField = value;
-            }
-        }
-        
-        public string DataSetIdentifier {
-            get {
-                return this.dataSetIdentifierField;
-            }
-            set {
-                this.dataSetIdentifierField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription")]
-        public object[] DataSetParameters {
-            get {
-                return this.dataSetParametersField;
-            }
-            set {
-                this.dataSetParametersField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
@@ -780,16 +215,6 @@ public partial class CourseGroup { }
                 this.nameField = value;
             }
         }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SchemaDefinition {
-            get {
-                return this.schemaDefinitionField;
-            }
-            set {
-                this.schemaDefinitionField = value;
-            }
-        }
     }
 
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
@@ -798,42 +223,6 @@ public partial class CourseGroup { }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DataRequest : DataObject {
-        
-        private string databaseNameField;
-        
-        private ParameterValue[] parameterValuesField;
-        
-        private DataProviderDescription providerField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DatabaseName {
-            get {
-                return this.databaseNameField;
-            }
-            set {
-                this.databaseNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public ParameterValue[] ParameterValues {
-            get {
-                return this.parameterValuesField;
-            }
-            set {
-                this.parameterValuesField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DataProviderDescription Provider {
-            get {
-                return this.providerField;
-            }
-            set {
-                this.providerField = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -842,112 +231,6 @@ public partial class CourseGroup { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DwPropertySetter : DataObject {
-
-        private bool originalEnableField;
-
-        private bool originalEnableFieldSpecified;
-
-        private object originalValueField;
-
-        private bool originalVisibleField;
-
-        private bool originalVisibleFieldSpecified;
-
-        private string propertyNameField;
-
-        private object propertyValueField;
-
-        private DwProperty targetPropertyField;
-
-        private string targetPropertyNameField;
-
-        public bool OriginalEnable {
-            get {
-                return this.originalEnableField;
-            }
-            set {
-                this.originalEnableField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalEnableSpecified {
-            get {
-                return this.originalEnableFieldSpecified;
-            }
-            set {
-                this.originalEnableFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public object OriginalValue {
-            get {
-                return this.originalValueField;
-            }
-            set {
-                this.originalValueField = value;
-            }
-        }
-
-        public bool OriginalVisible {
-            get {
-                return this.originalVisibleField;
-            }
-            set {
-                this.originalVisibleField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalVisibleSpecified {
-            get {
-                return this.originalVisibleFieldSpecified;
-            }
-            set {
-                this.originalVisibleFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string PropertyName {
-            get {
-                return this.propertyNameField;
-            }
-            set {
-                this.propertyNameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public object PropertyValue {
-            get {
-                return this.propertyValueField;
-            }
-            set {
-                this.propertyValueField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public DwProperty TargetProperty {
-            get {
-                return this.targetPropertyField;
-            }
-            set {
-                this.targetPropertyField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string TargetPropertyName {
-            get {
-                return this.targetPropertyNameField;
-            }
-            set {
-                this.targetPropertyNameField = value;
-            }
-        }
     }
 
     public partial class DwPropertySubcategory { }
@@ -964,16 +247,6 @@ public partial class CourseGroup { }
     public partial class DwPropertyValue : DataObject {
         private object dataField;
 
-        private string dataTypeFullNameField;
-
-        private string helpTextField;
-
-        private int indexField;
-
-        private bool indexFieldSpecified;
-
-        private string labelField;
-
         private string nameField;
 
         private bool visibleField;
@@ -987,55 +260,6 @@ public partial class CourseGroup { }
             }
             set {
                 this.dataField = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string DataTypeFullName {
-            get {
-                return this.dataTypeFullNameField;
-            }
-            set {
-                this.dataTypeFullNameField = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-
-        [XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-
-        [XmlElementAttribute(IsNullable = true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
             }
         }
 
@@ -1069,7 +293,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class EndOfDayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1092,7 +315,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class EnrollMembershipCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1109,7 +331,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetAllMembershipProvidersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1126,7 +347,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetAllMenuforScreenCateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1143,7 +363,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetCustomerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1160,7 +379,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetCustomerMembershipsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1177,7 +395,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetDatabaseConnectionInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1194,7 +411,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetFinancialGrossSalesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1211,7 +427,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetMembershipsForCanonicalIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1228,7 +443,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetMenuCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1245,7 +459,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetMenuItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1262,7 +475,6 @@ public partial class CourseGroup { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetRestaurantInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1287,69 +499,9 @@ public partial class CourseGroup { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Message : DataObject {
         
-        private int fromIDField;
-        
-        private bool fromIDFieldSpecified;
-        
-        private bool hasBeenReadField;
-        
-        private bool hasBeenReadFieldSpecified;
-        
         private string idField;
         
-        private int messageCoreIDField;
-        
-        private bool messageCoreIDFieldSpecified;
-        
         private string textField;
-        
-        private System.DateTime timeSentField;
-        
-        private bool timeSentFieldSpecified;
-        
-        private string toIDsField;
-        
-        /// <remarks/>
-        public int FromID {
-            get {
-                return this.fromIDField;
-            }
-            set {
-                this.fromIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FromIDSpecified {
-            get {
-                return this.fromIDFieldSpecified;
-            }
-            set {
-                this.fromIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool HasBeenRead {
-            get {
-                return this.hasBeenReadField;
-            }
-            set {
-                this.hasBeenReadField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasBeenReadSpecified {
-            get {
-                return this.hasBeenReadFieldSpecified;
-            }
-            set {
-                this.hasBeenReadFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -1363,27 +515,6 @@ public partial class CourseGroup { }
         }
         
         /// <remarks/>
-        public int MessageCoreID {
-            get {
-                return this.messageCoreIDField;
-            }
-            set {
-                this.messageCoreIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MessageCoreIDSpecified {
-            get {
-                return this.messageCoreIDFieldSpecified;
-            }
-            set {
-                this.messageCoreIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Text {
             get {
@@ -1391,38 +522,6 @@ public partial class CourseGroup { }
             }
             set {
                 this.textField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime TimeSent {
-            get {
-                return this.timeSentField;
-            }
-            set {
-                this.timeSentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TimeSentSpecified {
-            get {
-                return this.timeSentFieldSpecified;
-            }
-            set {
-                this.timeSentFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ToIDs {
-            get {
-                return this.toIDsField;
-            }
-            set {
-                this.toIDsField = value;
             }
         }
     }
@@ -1433,35 +532,6 @@ public partial class CourseGroup { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class ParameterDescription : DataObject {
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public ParameterMultiplicity Multiplicity {
-            get {
-                return this.multiplicityField;
-            }
-            set {
-                this.multiplicityField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MultiplicitySpecified {
-            get {
-                return this.multiplicityFieldSpecified;
-            }
-            set {
-                this.multiplicityFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
@@ -1482,12 +552,6 @@ public partial class CourseGroup { }
                 this.typeField = value;
             }
         }
-
-        private string helpTextField;
-
-        private ParameterMultiplicity multiplicityField;
-
-        private bool multiplicityFieldSpecified;
 
         private string nameField;
 
@@ -1537,10 +601,6 @@ public partial class CourseGroup { }
         
         private bool idFieldSpecified;
         
-        private SecurityTemplateInstance[] instancesField;
-        
-        private string userPinField;
-        
         /// <remarks/>
         public int ID {
             get {
@@ -1561,28 +621,6 @@ public partial class CourseGroup { }
                 this.idFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SecurityTemplateInstance[] Instances {
-            get {
-                return this.instancesField;
-            }
-            set {
-                this.instancesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserPin {
-            get {
-                return this.userPinField;
-            }
-            set {
-                this.userPinField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -1591,45 +629,6 @@ public partial class CourseGroup { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplate : DataObject {
-        private SecurityTemplateInstance[] instancesField;
-        private int templateIDField;
-        private bool templateIDFieldSpecified;
-        private string templateNameField;
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public SecurityTemplateInstance[] Instances {
-            get {
-                return this.instancesField;
-            }
-            set {
-                this.instancesField = value;
-            }
-        }
-        public int TemplateID {
-            get {
-                return this.templateIDField;
-            }
-            set {
-                this.templateIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateIDSpecified {
-            get {
-                return this.templateIDFieldSpecified;
-            }
-            set {
-                this.templateIDFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TemplateName {
-            get {
-                return this.templateNameField;
-            }
-            set {
-                this.templateNameField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -1638,33 +637,7 @@ public partial class CourseGroup { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplateInstance : DataObject {
-        private bool allowNoPINField;
-        private bool allowNoPINFieldSpecified;
         private string descriptionField;
-        private string displayNameField;
-        private bool isManagementField;
-        private bool isManagementFieldSpecified;
-        private int templateActionField;
-        private bool templateActionFieldSpecified;
-        private string unbrandedNameField;
-        private string xmlNameField;
-        public bool AllowNoPIN {
-            get {
-                return this.allowNoPINField;
-            }
-            set {
-                this.allowNoPINField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowNoPINSpecified {
-            get {
-                return this.allowNoPINFieldSpecified;
-            }
-            set {
-                this.allowNoPINFieldSpecified = value;
-            }
-        }
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -1672,67 +645,6 @@ public partial class CourseGroup { }
             }
             set {
                 this.descriptionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
-        public bool IsManagement {
-            get {
-                return this.isManagementField;
-            }
-            set {
-                this.isManagementField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsManagementSpecified {
-            get {
-                return this.isManagementFieldSpecified;
-            }
-            set {
-                this.isManagementFieldSpecified = value;
-            }
-        }
-        public int TemplateAction {
-            get {
-                return this.templateActionField;
-            }
-            set {
-                this.templateActionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateActionSpecified {
-            get {
-                return this.templateActionFieldSpecified;
-            }
-            set {
-                this.templateActionFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UnbrandedName {
-            get {
-                return this.unbrandedNameField;
-            }
-            set {
-                this.unbrandedNameField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string XmlName {
-            get {
-                return this.xmlNameField;
-            }
-            set {
-                this.xmlNameField = value;
             }
         }
     }
@@ -1744,126 +656,7 @@ public partial class CourseGroup { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Shift : DataObject
     {
-        private decimal cCTipsField;
-        private bool cCTipsFieldSpecified;
-        private decimal cashTipsField;
-        private bool cashTipsFieldSpecified;
-        private decimal cumulativeHoursField;
-        private bool cumulativeHoursFieldSpecified;
-        private System.DateTime endDateField;
-        private bool endDateFieldSpecified;
-        private decimal hoursField;
-        private bool hoursFieldSpecified;
         private string idField;
-        private string jobIDField;
-        private decimal oTHoursField;
-        private bool oTHoursFieldSpecified;
-        private decimal overtimeRateField;
-        private bool overtimeRateFieldSpecified;
-        private decimal payField;
-        private bool payFieldSpecified;
-        private decimal payRateField;
-        private bool payRateFieldSpecified;
-        private System.DateTime startDateField;
-        private bool startDateFieldSpecified;
-        private string userIDField;
-        private int editingUserIDField;
-        private bool editingUserIDFieldSpecified;
-
-        public decimal CCTips {
-            get {
-                return this.cCTipsField;
-            }
-            set {
-                this.cCTipsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CCTipsSpecified {
-            get {
-                return this.cCTipsFieldSpecified;
-            }
-            set {
-                this.cCTipsFieldSpecified = value;
-            }
-        }
-
-        public decimal CashTips {
-            get {
-                return this.cashTipsField;
-            }
-            set {
-                this.cashTipsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashTipsSpecified {
-            get {
-                return this.cashTipsFieldSpecified;
-            }
-            set {
-                this.cashTipsFieldSpecified = value;
-            }
-        }
-
-        public decimal CumulativeHours {
-            get {
-                return this.cumulativeHoursField;
-            }
-            set {
-                this.cumulativeHoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CumulativeHoursSpecified {
-            get {
-                return this.cumulativeHoursFieldSpecified;
-            }
-            set {
-                this.cumulativeHoursFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime EndDate {
-            get {
-                return this.endDateField;
-            }
-            set {
-                this.endDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified {
-            get {
-                return this.endDateFieldSpecified;
-            }
-            set {
-                this.endDateFieldSpecified = value;
-            }
-        }
-
-        public decimal Hours {
-            get {
-                return this.hoursField;
-            }
-            set {
-                this.hoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HoursSpecified {
-            get {
-                return this.hoursFieldSpecified;
-            }
-            set {
-                this.hoursFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ID {
@@ -1872,336 +665,6 @@ public partial class CourseGroup { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-
-        public decimal OTHours {
-            get {
-                return this.oTHoursField;
-            }
-            set {
-                this.oTHoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OTHoursSpecified {
-            get {
-                return this.oTHoursFieldSpecified;
-            }
-            set {
-                this.oTHoursFieldSpecified = value;
-            }
-        }
-
-        public decimal OvertimeRate {
-            get {
-                return this.overtimeRateField;
-            }
-            set {
-                this.overtimeRateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OvertimeRateSpecified {
-            get {
-                return this.overtimeRateFieldSpecified;
-            }
-            set {
-                this.overtimeRateFieldSpecified = value;
-            }
-        }
-
-        public decimal Pay {
-            get {
-                return this.payField;
-            }
-            set {
-                this.payField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaySpecified {
-            get {
-                return this.payFieldSpecified;
-            }
-            set {
-                this.payFieldSpecified = value;
-            }
-        }
-
-        public decimal PayRate {
-            get {
-                return this.payRateField;
-            }
-            set {
-                this.payRateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PayRateSpecified {
-            get {
-                return this.payRateFieldSpecified;
-            }
-            set {
-                this.payRateFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime StartDate {
-            get {
-                return this.startDateField;
-            }
-            set {
-                this.startDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified {
-            get {
-                return this.startDateFieldSpecified;
-            }
-            set {
-                this.startDateFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-
-        public int editingUserID {
-            get {
-                return this.editingUserIDField;
-            }
-            set {
-                this.editingUserIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool editingUserIDSpecified {
-            get {
-                return this.editingUserIDFieldSpecified;
-            }
-            set {
-                this.editingUserIDFieldSpecified = value;
-            }
-        }
-    }
-
-[XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-	[DebuggerStepThrough()]
-	[DesignerCategoryAttribute("code")]
-	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-	[SerializableAttribute()]
-	public class SimpleChoiceSet {
-		
-		private int choiceSetIDField;
-		
-		private bool choiceSetIDFieldSpecified;
-		
-		private SimpleChoiceSetMember[] choicesField;
-		
-		private string nameField;
-		
-		private int ordinalField;
-		
-		private bool ordinalFieldSpecified;
-		
-		public int ChoiceSetID {
-			get {
-				return this.choiceSetIDField;
-			}
-			set {
-				this.choiceSetIDField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool ChoiceSetIDSpecified {
-			get {
-				return this.choiceSetIDFieldSpecified;
-			}
-			set {
-				this.choiceSetIDFieldSpecified = value;
-			}
-		}
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		[XmlArrayItemAttribute(IsNullable=false)]
-		public SimpleChoiceSetMember[] Choices {
-			get {
-				return this.choicesField;
-			}
-			set {
-				this.choicesField = value;
-			}
-		}
-		
-		[XmlElementAttribute(IsNullable=true)]
-		public string Name {
-			get {
-				return this.nameField;
-			}
-			set {
-				this.nameField = value;
-			}
-		}
-		
-		public int Ordinal {
-			get {
-				return this.ordinalField;
-			}
-			set {
-				this.ordinalField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool OrdinalSpecified {
-			get {
-				return this.ordinalFieldSpecified;
-			}
-			set {
-				this.ordinalFieldSpecified = value;
-			}
-		}
-	}
-
-[XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-	[DebuggerStepThrough()]
-	[DesignerCategoryAttribute("code")]
-	[GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-	[SerializableAttribute()]
-	public class SimpleScreenCategory {
-		
-		private ScreenCategoryItem[] itemsField;
-		
-		private string nameField;
-		
-		private int screenCategoryIDField;
-		
-		private bool screenCategoryIDFieldSpecified;
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		[XmlArrayItemAttribute(IsNullable=false)]
-		public ScreenCategoryItem[] Items {
-			get {
-				return this.itemsField;
-			}
-			set {
-				this.itemsField = value;
-			}
-		}
-		
-		[XmlElementAttribute(IsNullable=true)]
-		public string Name {
-			get {
-				return this.nameField;
-			}
-			set {
-				this.nameField = value;
-			}
-		}
-		
-		public int ScreenCategoryID {
-			get {
-				return this.screenCategoryIDField;
-			}
-			set {
-				this.screenCategoryIDField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool ScreenCategoryIDSpecified {
-			get {
-				return this.screenCategoryIDFieldSpecified;
-			}
-			set {
-				this.screenCategoryIDFieldSpecified = value;
-			}
-		}
-	}
-
-/// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
-    public partial class SimpleScreenCategorySet {
-        
-        private SimpleScreenCategorySetMember[] membersField;
-        
-        private string nameField;
-        
-        private int screenCategorySetIDField;
-        
-        private bool screenCategorySetIDFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
-        public SimpleScreenCategorySetMember[] Members {
-            get {
-                return this.membersField;
-            }
-            set {
-                this.membersField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int ScreenCategorySetID {
-            get {
-                return this.screenCategorySetIDField;
-            }
-            set {
-                this.screenCategorySetIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCategorySetIDSpecified {
-            get {
-                return this.screenCategorySetIDFieldSpecified;
-            }
-            set {
-                this.screenCategorySetIDFieldSpecified = value;
             }
         }
     }
@@ -2218,75 +681,15 @@ public partial class CourseGroup { }
         
         private bool activeFieldSpecified;
         
-        private bool allowChangeField;
-        
-        private bool allowChangeFieldSpecified;
-        
-        private bool allowTipField;
-        
-        private bool allowTipFieldSpecified;
-        
-        private bool cancelOnNoAuthField;
-        
-        private bool cancelOnNoAuthFieldSpecified;
-        
-        private bool cashDrawerField;
-        
-        private bool cashDrawerFieldSpecified;
-        
-        private bool customerRequiredField;
-        
-        private bool customerRequiredFieldSpecified;
-        
         private string descriptionField;
         
-        private bool editableField;
-        
-        private bool editableFieldSpecified;
-        
-        private string exchangeAbbrevField;
-        
-        private string exchangeRateField;
-        
         private string idField;
-        
-        private bool isForeignField;
-        
-        private bool isForeignFieldSpecified;
-        
-        private string localNameField;
-        
-        private int lookupTypeIDField;
-        
-        private bool lookupTypeIDFieldSpecified;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private TenderTypeOverageBehavior overTenderDefaultField;
-        
-        private bool overTenderDefaultFieldSpecified;
-        
-        private string providerNameField;
-        
-        private TenderTypeReferenceMode refModeField;
-        
-        private bool refModeFieldSpecified;
-        
-        private string refPromptField;
-        
-        private bool showOnAllGuestChecksField;
-        
-        private bool showOnAllGuestChecksFieldSpecified;
         
         private string tenderTypeNameField;
         
         private bool visibleField;
         
         private bool visibleFieldSpecified;
-        
-        private string workstationAddInNameField;
         
         /// <remarks/>
         public bool Active {
@@ -2310,111 +713,6 @@ public partial class CourseGroup { }
         }
 
         /// <remarks/>
-        public bool AllowChange {
-            get {
-                return this.allowChangeField;
-            }
-            set {
-                this.allowChangeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowChangeSpecified {
-            get {
-                return this.allowChangeFieldSpecified;
-            }
-            set {
-                this.allowChangeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowTip {
-            get {
-                return this.allowTipField;
-            }
-            set {
-                this.allowTipField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowTipSpecified {
-            get {
-                return this.allowTipFieldSpecified;
-            }
-            set {
-                this.allowTipFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CancelOnNoAuth {
-            get {
-                return this.cancelOnNoAuthField;
-            }
-            set {
-                this.cancelOnNoAuthField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CancelOnNoAuthSpecified {
-            get {
-                return this.cancelOnNoAuthFieldSpecified;
-            }
-            set {
-                this.cancelOnNoAuthFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CashDrawer {
-            get {
-                return this.cashDrawerField;
-            }
-            set {
-                this.cashDrawerField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashDrawerSpecified {
-            get {
-                return this.cashDrawerFieldSpecified;
-            }
-            set {
-                this.cashDrawerFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool CustomerRequired {
-            get {
-                return this.customerRequiredField;
-            }
-            set {
-                this.customerRequiredField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerRequiredSpecified {
-            get {
-                return this.customerRequiredFieldSpecified;
-            }
-            set {
-                this.customerRequiredFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -2426,49 +724,6 @@ public partial class CourseGroup { }
         }
 
         /// <remarks/>
-        public bool Editable {
-            get {
-                return this.editableField;
-            }
-            set {
-                this.editableField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditableSpecified {
-            get {
-                return this.editableFieldSpecified;
-            }
-            set {
-                this.editableFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeAbbrev {
-            get {
-                return this.exchangeAbbrevField;
-            }
-            set {
-                this.exchangeAbbrevField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeRate {
-            get {
-                return this.exchangeRateField;
-            }
-            set {
-                this.exchangeRateField = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -2476,165 +731,6 @@ public partial class CourseGroup { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsForeign {
-            get {
-                return this.isForeignField;
-            }
-            set {
-                this.isForeignField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsForeignSpecified {
-            get {
-                return this.isForeignFieldSpecified;
-            }
-            set {
-                this.isForeignFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LocalName {
-            get {
-                return this.localNameField;
-            }
-            set {
-                this.localNameField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int LookupTypeID {
-            get {
-                return this.lookupTypeIDField;
-            }
-            set {
-                this.lookupTypeIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool LookupTypeIDSpecified {
-            get {
-                return this.lookupTypeIDFieldSpecified;
-            }
-            set {
-                this.lookupTypeIDFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public TenderTypeOverageBehavior OverTenderDefault {
-            get {
-                return this.overTenderDefaultField;
-            }
-            set {
-                this.overTenderDefaultField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OverTenderDefaultSpecified {
-            get {
-                return this.overTenderDefaultFieldSpecified;
-            }
-            set {
-                this.overTenderDefaultFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
-
-        /// <remarks/>
-        public TenderTypeReferenceMode RefMode {
-            get {
-                return this.refModeField;
-            }
-            set {
-                this.refModeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RefModeSpecified {
-            get {
-                return this.refModeFieldSpecified;
-            }
-            set {
-                this.refModeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RefPrompt {
-            get {
-                return this.refPromptField;
-            }
-            set {
-                this.refPromptField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool ShowOnAllGuestChecks {
-            get {
-                return this.showOnAllGuestChecksField;
-            }
-            set {
-                this.showOnAllGuestChecksField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowOnAllGuestChecksSpecified {
-            get {
-                return this.showOnAllGuestChecksFieldSpecified;
-            }
-            set {
-                this.showOnAllGuestChecksFieldSpecified = value;
             }
         }
 
@@ -2669,17 +765,6 @@ public partial class CourseGroup { }
                 this.visibleFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string WorkstationAddInName {
-            get {
-                return this.workstationAddInNameField;
-            }
-            set {
-                this.workstationAddInNameField = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -2688,28 +773,7 @@ public partial class CourseGroup { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class TicketList : DataObject {
-        private int jobIDField;
-        private bool jobIDFieldSpecified;
         private Ticket[] ticketsField;
-        private int userIDField;
-        private bool userIDFieldSpecified;
-        public int JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool JobIDSpecified {
-            get {
-                return this.jobIDFieldSpecified;
-            }
-            set {
-                this.jobIDFieldSpecified = value;
-            }
-        }
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public Ticket[] Tickets {
             get {
@@ -2717,23 +781,6 @@ public partial class CourseGroup { }
             }
             set {
                 this.ticketsField = value;
-            }
-        }
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
             }
         }
     }
@@ -2745,24 +792,9 @@ public partial class CourseGroup { }
 	[SerializableAttribute()]
 	public class TimeSlicedItemPrototypeList {
 		
-		private int[] choiceSetsField;
-		
 		private int itemIDField;
 		
 		private bool itemIDFieldSpecified;
-		
-		private TimeSliceItemPrototype[] prototypesField;
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		[XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
-		public int[] ChoiceSets {
-			get {
-				return this.choiceSetsField;
-			}
-			set {
-				this.choiceSetsField = value;
-			}
-		}
 		
 		public int ItemID {
 			get {
@@ -2782,17 +814,6 @@ public partial class CourseGroup { }
 				this.itemIDFieldSpecified = value;
 			}
 		}
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		[XmlArrayItemAttribute(IsNullable=false)]
-		public TimeSliceItemPrototype[] Prototypes {
-			get {
-				return this.prototypesField;
-			}
-			set {
-				this.prototypesField = value;
-			}
-		}
 	}
 
 /// <remarks/>
@@ -2802,45 +823,6 @@ public partial class CourseGroup { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class TrialResponse : eventResponse {
-        
-        private wsTrialTicket ticketField;
-        
-        private int trialIDField;
-        
-        private bool trialIDFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public wsTrialTicket ticket {
-            get {
-                return this.ticketField;
-            }
-            set {
-                this.ticketField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int trialID {
-            get {
-                return this.trialIDField;
-            }
-            set {
-                this.trialIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool trialIDSpecified {
-            get {
-                return this.trialIDFieldSpecified;
-            }
-            set {
-                this.trialIDFieldSpecified = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -2870,10 +852,6 @@ public partial class CourseGroup { }
         private string sSNField;
 
         private Security securityField;
-
-        private int securityTemplateIDField;
-
-        private bool securityTemplateIDFieldSpecified;
 
         private bool activeField;
 
@@ -3053,31 +1031,6 @@ public partial class CourseGroup { }
             set
             {
                 this.securityField = value;
-            }
-        }
-
-        public int SecurityTemplateID
-        {
-            get
-            {
-                return this.securityTemplateIDField;
-            }
-            set
-            {
-                this.securityTemplateIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SecurityTemplateIDSpecified
-        {
-            get
-            {
-                return this.securityTemplateIDFieldSpecified;
-            }
-            set
-            {
-                this.securityTemplateIDFieldSpecified = value;
             }
         }
 
@@ -3443,8 +1396,6 @@ public partial class CourseGroup { }
         
         private bool activeFieldSpecified;
         
-        private string exportIDField;
-        
         private string idField;
         
         private string nameField;
@@ -3469,17 +1420,6 @@ public partial class CourseGroup { }
             }
             set {
                 this.activeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
             }
         }
         
@@ -3524,41 +1464,9 @@ public partial class CourseGroup { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Workstation : DataObject {
         
-        private string configurationXMLStringField;
-        
-        private string iPAddressField;
-        
         private string idField;
         
-        private string locationField;
-        
         private string nameField;
-        
-        private int revenueCenterIDField;
-        
-        private bool revenueCenterIDFieldSpecified;
-        
-        private string serialNumberField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ConfigurationXMLString {
-            get {
-                return this.configurationXMLStringField;
-            }
-            set {
-                this.configurationXMLStringField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string IPAddress {
-            get {
-                return this.iPAddressField;
-            }
-            set {
-                this.iPAddressField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Id {
@@ -3571,16 +1479,6 @@ public partial class CourseGroup { }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Location {
-            get {
-                return this.locationField;
-            }
-            set {
-                this.locationField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
                 return this.nameField;
@@ -3589,38 +1487,8 @@ public partial class CourseGroup { }
                 this.nameField = value;
             }
         }
-        
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SerialNumber {
-            get {
-                return this.serialNumberField;
-            }
-            set {
-                this.serialNumberField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class getTablesByAreaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

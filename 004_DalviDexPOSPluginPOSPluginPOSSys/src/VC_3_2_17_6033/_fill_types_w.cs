@@ -523,17 +523,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsCardTransactionResult {
-        private decimal authAmountField;
-
-        private bool authAmountFieldSpecified;
-
-        private string authCodeField;
 
         private string responseWarningField;
-
-        private bool responseWarningPresentField;
-
-        private bool responseWarningPresentFieldSpecified;
 
         private bool successField;
 
@@ -543,35 +534,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
 
         private bool transactionIdFieldSpecified;
         
-        public decimal AuthAmount {
-            get {
-                return this.authAmountField;
-            }
-            set {
-                this.authAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AuthAmountSpecified {
-            get {
-                return this.authAmountFieldSpecified;
-            }
-            set {
-                this.authAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AuthCode {
-            get {
-                return this.authCodeField;
-            }
-            set {
-                this.authCodeField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ResponseWarning {
             get {
@@ -579,25 +541,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
             }
             set {
                 this.responseWarningField = value;
-            }
-        }
-        
-        public bool ResponseWarningPresent {
-            get {
-                return this.responseWarningPresentField;
-            }
-            set {
-                this.responseWarningPresentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResponseWarningPresentSpecified {
-            get {
-                return this.responseWarningPresentFieldSpecified;
-            }
-            set {
-                this.responseWarningPresentFieldSpecified = value;
             }
         }
         
@@ -712,27 +655,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
     [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     [GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
     public partial class wsTicketItemVoid {
-        private decimal discountAmountField;
-        
-        private bool discountAmountFieldSpecified;
-        
-        private int employeeIdField;
-        
-        private bool employeeIdFieldSpecified;
-        
-        private decimal grossPriceField;
-        
-        private bool grossPriceFieldSpecified;
         
         private string itemNameField;
         
         private int menuItemIdField;
         
         private bool menuItemIdFieldSpecified;
-        
-        private decimal netPriceField;
-        
-        private bool netPriceFieldSpecified;
         
         private System.DateTime originalAddTimeField;
         
@@ -746,10 +674,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         private bool quantityFieldSpecified;
         
-        private decimal taxAmountField;
-        
-        private bool taxAmountFieldSpecified;
-        
         private int ticketIdField;
         
         private bool ticketIdFieldSpecified;
@@ -761,69 +685,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         private int voidReasonIdField;
         
         private bool voidReasonIdFieldSpecified;
-
-        /// <remarks/>
-        public decimal DiscountAmount {
-            get {
-                return this.discountAmountField;
-            }
-            set {
-                this.discountAmountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [XmlIgnoreAttribute()]
-        public bool DiscountAmountSpecified {
-            get {
-                return this.discountAmountFieldSpecified;
-            }
-            set {
-                this.discountAmountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int EmployeeId {
-            get {
-                return this.employeeIdField;
-            }
-            set {
-                this.employeeIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [XmlIgnoreAttribute()]
-        public bool EmployeeIdSpecified {
-            get {
-                return this.employeeIdFieldSpecified;
-            }
-            set {
-                this.employeeIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal GrossPrice {
-            get {
-                return this.grossPriceField;
-            }
-            set {
-                this.grossPriceField = value;
-            }
-        }
-
-        /// <remarks/>
-        [XmlIgnoreAttribute()]
-        public bool GrossPriceSpecified {
-            get {
-                return this.grossPriceFieldSpecified;
-            }
-            set {
-                this.grossPriceFieldSpecified = value;
-            }
-        }
 
         /// <remarks/>
         [XmlElementAttribute(IsNullable=true)]
@@ -854,27 +715,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
             }
             set {
                 this.menuItemIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal NetPrice {
-            get {
-                return this.netPriceField;
-            }
-            set {
-                this.netPriceField = value;
-            }
-        }
-
-        /// <remarks/>
-        [XmlIgnoreAttribute()]
-        public bool NetPriceSpecified {
-            get {
-                return this.netPriceFieldSpecified;
-            }
-            set {
-                this.netPriceFieldSpecified = value;
             }
         }
 
@@ -938,27 +778,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
             }
             set {
                 this.quantityFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal TaxAmount {
-            get {
-                return this.taxAmountField;
-            }
-            set {
-                this.taxAmountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [XmlIgnoreAttribute()]
-        public bool TaxAmountSpecified {
-            get {
-                return this.taxAmountFieldSpecified;
-            }
-            set {
-                this.taxAmountFieldSpecified = value;
             }
         }
 
@@ -1128,23 +947,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
 
         private wsTrialChoice[] choicesField;
 
-        private int courseGroupIdField;
-
-        private bool courseGroupIdFieldSpecified;
-
-        private int courseIdField;
-
-        private bool courseIdFieldSpecified;
-
-        private int coverIndexField;
-
-        private bool coverIndexFieldSpecified;
-
         private int[] discountIdsField;
-
-        private bool heldManuallyField;
-
-        private bool heldManuallyFieldSpecified;
 
         private int itemIDField;
 
@@ -1179,69 +982,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         }
 
         /// <remarks/>
-        public int CourseGroupId {
-            get {
-                return this.courseGroupIdField;
-            }
-            set {
-                this.courseGroupIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIdSpecified {
-            get {
-                return this.courseGroupIdFieldSpecified;
-            }
-            set {
-                this.courseGroupIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CourseId {
-            get {
-                return this.courseIdField;
-            }
-            set {
-                this.courseIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseIdSpecified {
-            get {
-                return this.courseIdFieldSpecified;
-            }
-            set {
-                this.courseIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CoverIndex {
-            get {
-                return this.coverIndexField;
-            }
-            set {
-                this.coverIndexField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CoverIndexSpecified {
-            get {
-                return this.coverIndexFieldSpecified;
-            }
-            set {
-                this.coverIndexFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
         public int[] DiscountIds {
@@ -1250,27 +990,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
             }
             set {
                 this.discountIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool HeldManually {
-            get {
-                return this.heldManuallyField;
-            }
-            set {
-                this.heldManuallyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HeldManuallySpecified {
-            get {
-                return this.heldManuallyFieldSpecified;
-            }
-            set {
-                this.heldManuallyFieldSpecified = value;
             }
         }
 

@@ -8,91 +8,62 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddAreaToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCardTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCategoryToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCategoryCompletedEventHandler(object sender, AddChoiceCategoryCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCompletedEventHandler(object sender, AddChoiceCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseCompletedEventHandler(object sender, AddCourseCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseGroupCompletedEventHandler(object sender, AddCourseGroupCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemGroupCompletedEventHandler(object sender, AddItemGroupCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemToScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueCenterCompletedEventHandler(object sender, AddRevenueCenterCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueClassCompletedEventHandler(object sender, AddRevenueClassCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCategoryCompletedEventHandler(object sender, AddScreenCategoryCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTaxCompletedEventHandler(object sender, AddTaxCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddVoidReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -127,13 +98,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AssociateCustomerTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -170,25 +138,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
 
         private bool activeFieldSpecified;
 
-        private CategoryMap contentMapField;
-
-        private CategoryCategoryContent contentSourceField;
-
-        private bool contentSourceFieldSpecified;
-
         private string idField;
 
         private MenuItem[] itemsField;
 
         private string nameField;
-
-        private int ordinalField;
-
-        private bool ordinalFieldSpecified;
-
-        private bool viewAsListField;
-
-        private bool viewAsListFieldSpecified;
 
         /// <remarks/>
         public bool Active {
@@ -208,38 +162,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             }
             set {
                 this.activeFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CategoryMap ContentMap {
-            get {
-                return this.contentMapField;
-            }
-            set {
-                this.contentMapField = value;
-            }
-        }
-
-        /// <remarks/>
-        public CategoryCategoryContent ContentSource {
-            get {
-                return this.contentSourceField;
-            }
-            set {
-                this.contentSourceField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ContentSourceSpecified {
-            get {
-                return this.contentSourceFieldSpecified;
-            }
-            set {
-                this.contentSourceFieldSpecified = value;
             }
         }
 
@@ -275,51 +197,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
                 this.nameField = value;
             }
         }
-
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool ViewAsList {
-            get {
-                return this.viewAsListField;
-            }
-            set {
-                this.viewAsListField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ViewAsListSpecified {
-            get {
-                return this.viewAsListFieldSpecified;
-            }
-            set {
-                this.viewAsListFieldSpecified = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ChangePinLengthCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks />
@@ -331,25 +210,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         MinMax
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearFreshSheetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CloseTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithNoTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CompareTimeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class Course { }
@@ -366,7 +238,6 @@ public partial class CourseGroup { }
 
 public partial class DOLOChoice { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DOLOGetMenuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class DOLOItem { }
@@ -381,91 +252,62 @@ public partial class DOLOScreenCategory { }
     public partial class DataObject : wsDwPropertyBase {
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeactivateCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDWPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditItemGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTableAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditVoidReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EndOfDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EnsureUniqueOrdinalForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -477,460 +319,250 @@ public partial class DOLOScreenCategory { }
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwPropertyBase))]
     public partial class ExtendedData : wsDwPropertyBase {
-        
-        private byte[] bytesField;
-        
-        private System.DateTime dateTimeField;
-        
-        private int intField;
-        
-        private string stringField;
-        
-        private string subKeyField;
-        
-        private string typeKeyField;
-        
-        private ExtendedDataTypes valueTypeField;
-        
-        private string xmlField;
-        
-        public byte[] bytes {
-            get {
-                return this.bytesField;
-            }
-            set {
-                this.bytesField = value;
-            }
-        }
-        
-        public System.DateTime dateTime {
-            get {
-                return this.dateTimeField;
-            }
-            set {
-                this.dateTimeField = value;
-            }
-        }
-        
-        public int @int {
-            get {
-                return this.intField;
-            }
-            set {
-                this.intField = value;
-            }
-        }
-        
-        public string @string {
-            get {
-                return this.stringField;
-            }
-            set {
-                this.stringField = value;
-            }
-        }
-        
-        public string subKey {
-            get {
-                return this.subKeyField;
-            }
-            set {
-                this.subKeyField = value;
-            }
-        }
-        
-        public string typeKey {
-            get {
-                return this.typeKeyField;
-            }
-            set {
-                this.typeKeyField = value;
-            }
-        }
-        
-        public ExtendedDataTypes valueType {
-            get {
-                return this.valueTypeField;
-            }
-            set {
-                this.valueTypeField = value;
-            }
-        }
-        
-        public string xml {
-            get {
-                return this.xmlField;
-            }
-            set {
-                this.xmlField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FinalizeTipCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FindCustomersByAnyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoiceCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoicesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveCategoriesCompletedEventHandler(object sender, GetAllActiveCategoriesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveChoiceSetsCompletedEventHandler(object sender, GetAllActiveChoiceSetsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllAreaSetsCompletedEventHandler(object sender, GetAllAreaSetsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCategoriesCompletedEventHandler(object sender, GetAllCategoriesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoiceSetsCompletedEventHandler(object sender, GetAllChoiceSetsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoicesCompletedEventHandler(object sender, GetAllChoicesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCourseGroupsCompletedEventHandler(object sender, GetAllCourseGroupsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCoursesCompletedEventHandler(object sender, GetAllCoursesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllItemGroupsCompletedEventHandler(object sender, GetAllItemGroupsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsCompletedEventHandler(object sender, GetAllJobsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsInCatSetCompletedEventHandler(object sender, GetAllJobsInCatSetCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllLookUpCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMembershipProvidersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuItemsCompletedEventHandler(object sender, GetAllMenuItemsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuforScreenCateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrefsSubcategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintJobsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintersCompletedEventHandler(object sender, GetAllPrintersCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReasonsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReportsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueCentersCompletedEventHandler(object sender, GetAllRevenueCentersCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueClassesCompletedEventHandler(object sender, GetAllRevenueClassesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTaxesCompletedEventHandler(object sender, GetAllTaxesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTenderTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAreaSetContentsCompletedEventHandler(object sender, GetAreaSetContentsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsforAllQueuesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsinQueueCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCashReconciliationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCategoriesForCatSetCompletedEventHandler(object sender, GetCategoriesForCatSetCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForCatRSCompletedEventHandler(object sender, GetChoicesForCatRSCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetClockedInUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCourseGroupsForCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCoursesInCourseGroupCompletedEventHandler(object sender, GetCoursesInCourseGroupCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCurrentCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerFavoritesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerMembershipsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomersByEmailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDSForReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataProviderListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDatabaseConnectionInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountSetContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetEmployeesClockedInCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialAutoGratuitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialGrossSalesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialOverviewCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTaxesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTenderTypeListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTransactionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFreshSheetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetGuestCheckCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetHTMLFromFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseGroupCompletedEventHandler(object sender, GetItemGroupsForCourseGroupCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForCategoryCompletedEventHandler(object sender, GetItemsForCategoryCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForChoiceCategoryCompletedEventHandler(object sender, GetItemsForChoiceCategoryCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForTaxCompletedEventHandler(object sender, GetItemsForTaxCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobIDForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsInAreaSetCompletedEventHandler(object sender, GetJobsInAreaSetCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLoggableEventsByTypeSinceIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMembershipsForCanonicalIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemsForCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetNewCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPGForDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForChoiceCompletedEventHandler(object sender, GetPrintersForChoiceCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPublicKeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReceiptsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentMenuItemsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentTicketsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRevClassesForTaxCompletedEventHandler(object sender, GetRevClassesForTaxCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSecurityTemplateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSingleMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSingleReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTableAreasCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTablesCompletedEventHandler(object sender, GetTablesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTaxesForRevClassCompletedEventHandler(object sender, GetTaxesForRevClassCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTenderTypesCompletedEventHandler(object sender, GetTenderTypesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTicketMenuItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTimeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTransactionReceiptCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserJobNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserTicketListForDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersClockedInCompletedEventHandler(object sender, GetUsersClockedInCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersCompletedEventHandler(object sender, GetUsersCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersForJobCompletedEventHandler(object sender, GetUsersForJobCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetVersionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetWorkShiftsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -940,56 +572,6 @@ public partial class DOLOScreenCategory { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Gratuity : DataObject {
-        
-        private decimal amountField;
-        
-        private bool amountFieldSpecified;
-        
-        private decimal percentField;
-        
-        private bool percentFieldSpecified;
-        
-        /// <remarks/>
-        public decimal Amount {
-            get {
-                return this.amountField;
-            }
-            set {
-                this.amountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AmountSpecified {
-            get {
-                return this.amountFieldSpecified;
-            }
-            set {
-                this.amountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal Percent {
-            get {
-                return this.percentField;
-            }
-            set {
-                this.percentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PercentSpecified {
-            get {
-                return this.percentFieldSpecified;
-            }
-            set {
-                this.percentFieldSpecified = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -1010,33 +592,9 @@ public partial class DOLOScreenCategory { }
         
         private string allTicketsModeField;
         
-        private bool allTicketsSectionRestrictField;
-        
-        private bool allTicketsSectionRestrictFieldSpecified;
-        
-        private bool allowDeliveryModeField;
-        
-        private bool allowDeliveryModeFieldSpecified;
-        
-        private bool allowDiscountedHoldField;
-        
-        private bool allowDiscountedHoldFieldSpecified;
-        
         private bool allowFastPayField;
         
         private bool allowFastPayFieldSpecified;
-        
-        private bool allowHidePreauthsField;
-        
-        private bool allowHidePreauthsFieldSpecified;
-        
-        private bool allowHoldField;
-        
-        private bool allowHoldFieldSpecified;
-        
-        private bool autologoutOverrideField;
-        
-        private bool autologoutOverrideFieldSpecified;
         
         private bool bartenderField;
         
@@ -1054,21 +612,11 @@ public partial class DOLOScreenCategory { }
         
         private bool clockoutAllowedFieldSpecified;
         
-        private int defaultSectionIdField;
-        
-        private bool defaultSectionIdFieldSpecified;
-        
         private string descriptionField;
-        
-        private int discountSetIDField;
-        
-        private bool discountSetIDFieldSpecified;
         
         private string idField;
         
         private string jobNameField;
-        
-        private string lastClosedModeField;
         
         private bool noTipsOnClockoutField;
         
@@ -1078,19 +626,7 @@ public partial class DOLOScreenCategory { }
         
         private bool overtimePayRateFieldSpecified;
         
-        private int revenueCenterIDField;
-        
-        private bool revenueCenterIDFieldSpecified;
-        
         private string roleField;
-        
-        private int screenCatSetIDField;
-        
-        private bool screenCatSetIDFieldSpecified;
-        
-        private int tableAreaSetIDField;
-        
-        private bool tableAreaSetIDFieldSpecified;
         
         private bool transferOnBarcodeField;
         
@@ -1154,69 +690,6 @@ public partial class DOLOScreenCategory { }
         }
         
         /// <remarks/>
-        public bool AllTicketsSectionRestrict {
-            get {
-                return this.allTicketsSectionRestrictField;
-            }
-            set {
-                this.allTicketsSectionRestrictField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllTicketsSectionRestrictSpecified {
-            get {
-                return this.allTicketsSectionRestrictFieldSpecified;
-            }
-            set {
-                this.allTicketsSectionRestrictFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AllowDeliveryMode {
-            get {
-                return this.allowDeliveryModeField;
-            }
-            set {
-                this.allowDeliveryModeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowDeliveryModeSpecified {
-            get {
-                return this.allowDeliveryModeFieldSpecified;
-            }
-            set {
-                this.allowDeliveryModeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AllowDiscountedHold {
-            get {
-                return this.allowDiscountedHoldField;
-            }
-            set {
-                this.allowDiscountedHoldField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowDiscountedHoldSpecified {
-            get {
-                return this.allowDiscountedHoldFieldSpecified;
-            }
-            set {
-                this.allowDiscountedHoldFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         public bool AllowFastPay {
             get {
                 return this.allowFastPayField;
@@ -1234,69 +707,6 @@ public partial class DOLOScreenCategory { }
             }
             set {
                 this.allowFastPayFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AllowHidePreauths {
-            get {
-                return this.allowHidePreauthsField;
-            }
-            set {
-                this.allowHidePreauthsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowHidePreauthsSpecified {
-            get {
-                return this.allowHidePreauthsFieldSpecified;
-            }
-            set {
-                this.allowHidePreauthsFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AllowHold {
-            get {
-                return this.allowHoldField;
-            }
-            set {
-                this.allowHoldField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowHoldSpecified {
-            get {
-                return this.allowHoldFieldSpecified;
-            }
-            set {
-                this.allowHoldFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AutologoutOverride {
-            get {
-                return this.autologoutOverrideField;
-            }
-            set {
-                this.autologoutOverrideField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutologoutOverrideSpecified {
-            get {
-                return this.autologoutOverrideFieldSpecified;
-            }
-            set {
-                this.autologoutOverrideFieldSpecified = value;
             }
         }
         
@@ -1385,27 +795,6 @@ public partial class DOLOScreenCategory { }
         }
         
         /// <remarks/>
-        public int DefaultSectionId {
-            get {
-                return this.defaultSectionIdField;
-            }
-            set {
-                this.defaultSectionIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DefaultSectionIdSpecified {
-            get {
-                return this.defaultSectionIdFieldSpecified;
-            }
-            set {
-                this.defaultSectionIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -1413,27 +802,6 @@ public partial class DOLOScreenCategory { }
             }
             set {
                 this.descriptionField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int DiscountSetID {
-            get {
-                return this.discountSetIDField;
-            }
-            set {
-                this.discountSetIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountSetIDSpecified {
-            get {
-                return this.discountSetIDFieldSpecified;
-            }
-            set {
-                this.discountSetIDFieldSpecified = value;
             }
         }
         
@@ -1456,17 +824,6 @@ public partial class DOLOScreenCategory { }
             }
             set {
                 this.jobNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LastClosedMode {
-            get {
-                return this.lastClosedModeField;
-            }
-            set {
-                this.lastClosedModeField = value;
             }
         }
         
@@ -1513,27 +870,6 @@ public partial class DOLOScreenCategory { }
         }
         
         /// <remarks/>
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Role {
             get {
@@ -1541,48 +877,6 @@ public partial class DOLOScreenCategory { }
             }
             set {
                 this.roleField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int ScreenCatSetID {
-            get {
-                return this.screenCatSetIDField;
-            }
-            set {
-                this.screenCatSetIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCatSetIDSpecified {
-            get {
-                return this.screenCatSetIDFieldSpecified;
-            }
-            set {
-                this.screenCatSetIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int TableAreaSetID {
-            get {
-                return this.tableAreaSetIDField;
-            }
-            set {
-                this.tableAreaSetIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TableAreaSetIDSpecified {
-            get {
-                return this.tableAreaSetIDFieldSpecified;
-            }
-            set {
-                this.tableAreaSetIDFieldSpecified = value;
             }
         }
         
@@ -1629,76 +923,52 @@ public partial class DOLOScreenCategory { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LicenseHasFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceCategoryToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceSetToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkCourseToCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemGroupToCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemGroupToCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPriceGroupToDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPrinterToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPrinterToJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkScreenCatToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkSecSettingToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkSubChoiceCategoryToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTableAreaToRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTaxToMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTaxToRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -1710,10 +980,8 @@ public partial class DOLOScreenCategory { }
         Full,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LogoutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -1726,25 +994,18 @@ public partial class DOLOScreenCategory { }
         Discount,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakeGuestCheckForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakePrintJobForSlipPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakeTransactionReceiptForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageDeleteForAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageReadCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageUnreadForAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void NotifyPrintJobHandledCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -1759,77 +1020,7 @@ public partial class DOLOScreenCategory { }
         
         private bool activeFieldSpecified;
         
-        private System.DateTime anniversaryField;
-        
-        private bool anniversaryFieldSpecified;
-        
-        private System.DateTime birthdayField;
-        
-        private bool birthdayFieldSpecified;
-        
-        private string callerIDField;
-        
-        private int currentIdField;
-        
-        private bool currentIdFieldSpecified;
-        
-        private System.DateTime dateAddedField;
-        
-        private bool dateAddedFieldSpecified;
-        
-        private System.DateTime dateEditedField;
-        
-        private bool dateEditedFieldSpecified;
-        
-        private int editedByUserIdField;
-        
-        private bool editedByUserIdFieldSpecified;
-        
-        private string editedByUserNameField;
-        
-        private string emailField;
-        
-        private string email2Field;
-        
-        private string fNameField;
-        
         private string idField;
-        
-        private bool isAnonymousField;
-        
-        private bool isAnonymousFieldSpecified;
-        
-        private bool isChangedField;
-        
-        private bool isChangedFieldSpecified;
-        
-        private bool isDeletedField;
-        
-        private bool isDeletedFieldSpecified;
-        
-        private bool isNewField;
-        
-        private bool isNewFieldSpecified;
-        
-        private string lNameField;
-        
-        private string membershipCardInfoField;
-        
-        private string membershipIDField;
-        
-        private string notesField;
-        
-        private int originalIdField;
-        
-        private bool originalIdFieldSpecified;
-        
-        private string phoneField;
-        
-        private int supercededByIdField;
-        
-        private bool supercededByIdFieldSpecified;
-        
-        private Address[] theAddressesField;
         
         /// <remarks/>
         public bool Active {
@@ -1853,187 +1044,6 @@ public partial class DOLOScreenCategory { }
         }
         
         /// <remarks/>
-        public System.DateTime Anniversary {
-            get {
-                return this.anniversaryField;
-            }
-            set {
-                this.anniversaryField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AnniversarySpecified {
-            get {
-                return this.anniversaryFieldSpecified;
-            }
-            set {
-                this.anniversaryFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime Birthday {
-            get {
-                return this.birthdayField;
-            }
-            set {
-                this.birthdayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BirthdaySpecified {
-            get {
-                return this.birthdayFieldSpecified;
-            }
-            set {
-                this.birthdayFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CallerID {
-            get {
-                return this.callerIDField;
-            }
-            set {
-                this.callerIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime DateAdded {
-            get {
-                return this.dateAddedField;
-            }
-            set {
-                this.dateAddedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateAddedSpecified {
-            get {
-                return this.dateAddedFieldSpecified;
-            }
-            set {
-                this.dateAddedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime DateEdited {
-            get {
-                return this.dateEditedField;
-            }
-            set {
-                this.dateEditedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateEditedSpecified {
-            get {
-                return this.dateEditedFieldSpecified;
-            }
-            set {
-                this.dateEditedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int EditedByUserId {
-            get {
-                return this.editedByUserIdField;
-            }
-            set {
-                this.editedByUserIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditedByUserIdSpecified {
-            get {
-                return this.editedByUserIdFieldSpecified;
-            }
-            set {
-                this.editedByUserIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EditedByUserName {
-            get {
-                return this.editedByUserNameField;
-            }
-            set {
-                this.editedByUserNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Email {
-            get {
-                return this.emailField;
-            }
-            set {
-                this.emailField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Email2 {
-            get {
-                return this.email2Field;
-            }
-            set {
-                this.email2Field = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string FName {
-            get {
-                return this.fNameField;
-            }
-            set {
-                this.fNameField = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -2041,198 +1051,6 @@ public partial class DOLOScreenCategory { }
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsAnonymous {
-            get {
-                return this.isAnonymousField;
-            }
-            set {
-                this.isAnonymousField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAnonymousSpecified {
-            get {
-                return this.isAnonymousFieldSpecified;
-            }
-            set {
-                this.isAnonymousFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LName {
-            get {
-                return this.lNameField;
-            }
-            set {
-                this.lNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MembershipCardInfo {
-            get {
-                return this.membershipCardInfoField;
-            }
-            set {
-                this.membershipCardInfoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MembershipID {
-            get {
-                return this.membershipIDField;
-            }
-            set {
-                this.membershipIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Notes {
-            get {
-                return this.notesField;
-            }
-            set {
-                this.notesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public Address[] theAddresses {
-            get {
-                return this.theAddressesField;
-            }
-            set {
-                this.theAddressesField = value;
             }
         }
     }
@@ -2248,7 +1066,6 @@ public partial class DOLOScreenCategory { }
         GroupNameHeavyLine,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReadMsgAndKeepCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -2259,22 +1076,16 @@ public partial class DOLOScreenCategory { }
         Chronological,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReleaseHeldItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReleaseHeldItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RemoveAllScreenCatFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReopenClosedTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReorderJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RequestHandlePrintJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -2285,41 +1096,15 @@ public partial class DOLOScreenCategory { }
         
         private string descriptionField;
 
-        private string exportIDField;
-
-        private int favoritesCountField;
-
-        private bool favoritesCountFieldSpecified;
-
         private string idField;
-
-        private bool includeInGratuityCalculationsField;
-
-        private bool includeInGratuityCalculationsFieldSpecified;
 
         private bool isGiftCardField;
 
         private bool isGiftCardFieldSpecified;
 
-        private bool isIncludedInFavoritesField;
-
-        private bool isIncludedInFavoritesFieldSpecified;
-
         private bool isLiquorField;
 
         private bool isLiquorFieldSpecified;
-
-        private bool isNonSalesField;
-
-        private bool isNonSalesFieldSpecified;
-
-        private bool isTipOutField;
-
-        private bool isTipOutFieldSpecified;
-
-        private decimal tipOutPercentField;
-
-        private bool tipOutPercentFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2334,65 +1119,12 @@ public partial class DOLOScreenCategory { }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int FavoritesCount {
-            get {
-                return this.favoritesCountField;
-            }
-            set {
-                this.favoritesCountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FavoritesCountSpecified {
-            get {
-                return this.favoritesCountFieldSpecified;
-            }
-            set {
-                this.favoritesCountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IncludeInGratuityCalculations {
-            get {
-                return this.includeInGratuityCalculationsField;
-            }
-            set {
-                this.includeInGratuityCalculationsField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IncludeInGratuityCalculationsSpecified {
-            get {
-                return this.includeInGratuityCalculationsFieldSpecified;
-            }
-            set {
-                this.includeInGratuityCalculationsFieldSpecified = value;
             }
         }
 
@@ -2418,27 +1150,6 @@ public partial class DOLOScreenCategory { }
         }
 
         /// <remarks/>
-        public bool IsIncludedInFavorites {
-            get {
-                return this.isIncludedInFavoritesField;
-            }
-            set {
-                this.isIncludedInFavoritesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsIncludedInFavoritesSpecified {
-            get {
-                return this.isIncludedInFavoritesFieldSpecified;
-            }
-            set {
-                this.isIncludedInFavoritesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         public bool IsLiquor {
             get {
                 return this.isLiquorField;
@@ -2458,69 +1169,6 @@ public partial class DOLOScreenCategory { }
                 this.isLiquorFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public bool IsNonSales {
-            get {
-                return this.isNonSalesField;
-            }
-            set {
-                this.isNonSalesField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNonSalesSpecified {
-            get {
-                return this.isNonSalesFieldSpecified;
-            }
-            set {
-                this.isNonSalesFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IsTipOut {
-            get {
-                return this.isTipOutField;
-            }
-            set {
-                this.isTipOutField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsTipOutSpecified {
-            get {
-                return this.isTipOutFieldSpecified;
-            }
-            set {
-                this.isTipOutFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal TipOutPercent {
-            get {
-                return this.tipOutPercentField;
-            }
-            set {
-                this.tipOutPercentField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TipOutPercentSpecified {
-            get {
-                return this.tipOutPercentFieldSpecified;
-            }
-            set {
-                this.tipOutPercentFieldSpecified = value;
-            }
-        }
     }
 
 [System.Serializable()]
@@ -2529,33 +1177,7 @@ public partial class DOLOScreenCategory { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class SecurityTemplateInstance : DataObject {
-        private bool allowNoPINField;
-        private bool allowNoPINFieldSpecified;
         private string descriptionField;
-        private string displayNameField;
-        private bool isManagementField;
-        private bool isManagementFieldSpecified;
-        private int templateActionField;
-        private bool templateActionFieldSpecified;
-        private string unbrandedNameField;
-        private string xmlNameField;
-        public bool AllowNoPIN {
-            get {
-                return this.allowNoPINField;
-            }
-            set {
-                this.allowNoPINField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowNoPINSpecified {
-            get {
-                return this.allowNoPINFieldSpecified;
-            }
-            set {
-                this.allowNoPINFieldSpecified = value;
-            }
-        }
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -2565,85 +1187,18 @@ public partial class DOLOScreenCategory { }
                 this.descriptionField = value;
             }
         }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
-        public bool IsManagement {
-            get {
-                return this.isManagementField;
-            }
-            set {
-                this.isManagementField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsManagementSpecified {
-            get {
-                return this.isManagementFieldSpecified;
-            }
-            set {
-                this.isManagementFieldSpecified = value;
-            }
-        }
-        public int TemplateAction {
-            get {
-                return this.templateActionField;
-            }
-            set {
-                this.templateActionField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TemplateActionSpecified {
-            get {
-                return this.templateActionFieldSpecified;
-            }
-            set {
-                this.templateActionFieldSpecified = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UnbrandedName {
-            get {
-                return this.unbrandedNameField;
-            }
-            set {
-                this.unbrandedNameField = value;
-            }
-        }
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string XmlName {
-            get {
-                return this.xmlNameField;
-            }
-            set {
-                this.xmlNameField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void SendMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StartOfDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataBytesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataStringCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataXMLCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -2659,19 +1214,7 @@ public partial class DOLOScreenCategory { }
         
         private string idField;
         
-        private string layoutDataField;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private int seatsField;
-        
-        private bool seatsFieldSpecified;
-        
         private string tableNameField;
-        
-        private string areaIDField;
         
         public bool Active {
             get {
@@ -2703,70 +1246,12 @@ public partial class DOLOScreenCategory { }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LayoutData {
-            get {
-                return this.layoutDataField;
-            }
-            set {
-                this.layoutDataField = value;
-            }
-        }
-        
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        
-        public int Seats {
-            get {
-                return this.seatsField;
-            }
-            set {
-                this.seatsField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SeatsSpecified {
-            get {
-                return this.seatsFieldSpecified;
-            }
-            set {
-                this.seatsFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string TableName {
             get {
                 return this.tableNameField;
             }
             set {
                 this.tableNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string areaID {
-            get {
-                return this.areaIDField;
-            }
-            set {
-                this.areaIDField = value;
             }
         }
     }
@@ -2782,69 +1267,7 @@ public partial class DOLOScreenCategory { }
         
         private bool activeFieldSpecified;
         
-        private bool alwaysRenameOnCollisionField;
-        
-        private bool alwaysRenameOnCollisionFieldSpecified;
-        
-        private string areaNameField;
-        
-        private decimal autoGratuityRateField;
-        
-        private bool autoGratuityRateFieldSpecified;
-        
-        private SectionNameBehavior customerBehaviorField;
-        
-        private bool customerBehaviorFieldSpecified;
-        
-        private bool hasTablesField;
-        
-        private bool hasTablesFieldSpecified;
-        
         private string idField;
-        
-        private string layoutDataField;
-        
-        private SectionNameBehavior nameBehaviorField;
-        
-        private bool nameBehaviorFieldSpecified;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private bool printCCPreauthWithDeliveryField;
-        
-        private bool printCCPreauthWithDeliveryFieldSpecified;
-        
-        private bool printsInRedField;
-        
-        private bool printsInRedFieldSpecified;
-        
-        private int promiseTimeOffsetField;
-        
-        private bool promiseTimeOffsetFieldSpecified;
-        
-        private bool requireTicketHeadcountField;
-        
-        private bool requireTicketHeadcountFieldSpecified;
-        
-        private int revenueCenterIDField;
-        
-        private bool revenueCenterIDFieldSpecified;
-        
-        private bool snapToGridField;
-        
-        private bool snapToGridFieldSpecified;
-        
-        private Table[] tablesField;
-        
-        private bool updateExpectedTimeOnCommitField;
-        
-        private bool updateExpectedTimeOnCommitFieldSpecified;
-        
-        private bool usesPromiseTimeField;
-        
-        private bool usesPromiseTimeFieldSpecified;
         
         public bool Active {
             get {
@@ -2865,92 +1288,6 @@ public partial class DOLOScreenCategory { }
             }
         }
         
-        public bool AlwaysRenameOnCollision {
-            get {
-                return this.alwaysRenameOnCollisionField;
-            }
-            set {
-                this.alwaysRenameOnCollisionField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AlwaysRenameOnCollisionSpecified {
-            get {
-                return this.alwaysRenameOnCollisionFieldSpecified;
-            }
-            set {
-                this.alwaysRenameOnCollisionFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AreaName {
-            get {
-                return this.areaNameField;
-            }
-            set {
-                this.areaNameField = value;
-            }
-        }
-        
-        public decimal AutoGratuityRate {
-            get {
-                return this.autoGratuityRateField;
-            }
-            set {
-                this.autoGratuityRateField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AutoGratuityRateSpecified {
-            get {
-                return this.autoGratuityRateFieldSpecified;
-            }
-            set {
-                this.autoGratuityRateFieldSpecified = value;
-            }
-        }
-        
-        public SectionNameBehavior CustomerBehavior {
-            get {
-                return this.customerBehaviorField;
-            }
-            set {
-                this.customerBehaviorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerBehaviorSpecified {
-            get {
-                return this.customerBehaviorFieldSpecified;
-            }
-            set {
-                this.customerBehaviorFieldSpecified = value;
-            }
-        }
-        
-        public bool HasTables {
-            get {
-                return this.hasTablesField;
-            }
-            set {
-                this.hasTablesField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasTablesSpecified {
-            get {
-                return this.hasTablesFieldSpecified;
-            }
-            set {
-                this.hasTablesFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -2958,216 +1295,6 @@ public partial class DOLOScreenCategory { }
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LayoutData {
-            get {
-                return this.layoutDataField;
-            }
-            set {
-                this.layoutDataField = value;
-            }
-        }
-        
-        public SectionNameBehavior NameBehavior {
-            get {
-                return this.nameBehaviorField;
-            }
-            set {
-                this.nameBehaviorField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NameBehaviorSpecified {
-            get {
-                return this.nameBehaviorFieldSpecified;
-            }
-            set {
-                this.nameBehaviorFieldSpecified = value;
-            }
-        }
-        
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        
-        public bool PrintCCPreauthWithDelivery {
-            get {
-                return this.printCCPreauthWithDeliveryField;
-            }
-            set {
-                this.printCCPreauthWithDeliveryField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintCCPreauthWithDeliverySpecified {
-            get {
-                return this.printCCPreauthWithDeliveryFieldSpecified;
-            }
-            set {
-                this.printCCPreauthWithDeliveryFieldSpecified = value;
-            }
-        }
-        
-        public bool PrintsInRed {
-            get {
-                return this.printsInRedField;
-            }
-            set {
-                this.printsInRedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintsInRedSpecified {
-            get {
-                return this.printsInRedFieldSpecified;
-            }
-            set {
-                this.printsInRedFieldSpecified = value;
-            }
-        }
-        
-        public int PromiseTimeOffset {
-            get {
-                return this.promiseTimeOffsetField;
-            }
-            set {
-                this.promiseTimeOffsetField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PromiseTimeOffsetSpecified {
-            get {
-                return this.promiseTimeOffsetFieldSpecified;
-            }
-            set {
-                this.promiseTimeOffsetFieldSpecified = value;
-            }
-        }
-        
-        public bool RequireTicketHeadcount {
-            get {
-                return this.requireTicketHeadcountField;
-            }
-            set {
-                this.requireTicketHeadcountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RequireTicketHeadcountSpecified {
-            get {
-                return this.requireTicketHeadcountFieldSpecified;
-            }
-            set {
-                this.requireTicketHeadcountFieldSpecified = value;
-            }
-        }
-        
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-        
-        public bool SnapToGrid {
-            get {
-                return this.snapToGridField;
-            }
-            set {
-                this.snapToGridField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SnapToGridSpecified {
-            get {
-                return this.snapToGridFieldSpecified;
-            }
-            set {
-                this.snapToGridFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public Table[] Tables {
-            get {
-                return this.tablesField;
-            }
-            set {
-                this.tablesField = value;
-            }
-        }
-        
-        public bool UpdateExpectedTimeOnCommit {
-            get {
-                return this.updateExpectedTimeOnCommitField;
-            }
-            set {
-                this.updateExpectedTimeOnCommitField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UpdateExpectedTimeOnCommitSpecified {
-            get {
-                return this.updateExpectedTimeOnCommitFieldSpecified;
-            }
-            set {
-                this.updateExpectedTimeOnCommitFieldSpecified = value;
-            }
-        }
-        
-        public bool UsesPromiseTime {
-            get {
-                return this.usesPromiseTimeField;
-            }
-            set {
-                this.usesPromiseTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UsesPromiseTimeSpecified {
-            get {
-                return this.usesPromiseTimeFieldSpecified;
-            }
-            set {
-                this.usesPromiseTimeFieldSpecified = value;
             }
         }
     }
@@ -3201,106 +1328,72 @@ public partial class TableAreaList { }
         Net,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void TrialCommitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnMapJobsFromAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoicesFromCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoicesFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllJobsFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPriceGroupsFromDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPrintersFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPrintersFromJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllRevClassFromTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllTaxesFromRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkChoiceSetFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkCourseGroupFromCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkCoursesFromCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemGroupFromCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemGroupFromCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemsFromCatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkMenuItemsFromTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkPrintersFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkScreenCatFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkSecSettingFromUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkSectionsFromAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkTableAreaFromRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnmapJobsForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UpdateCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UpdateCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -3329,10 +1422,6 @@ public partial class TableAreaList { }
         private string SSNField;
         
         private Security SecurityField;
-        
-        private int SecurityTemplateIDField;
-        
-        private bool SecurityTemplateIDFieldSpecified;
         
         private bool activeField;
         
@@ -3482,25 +1571,6 @@ public partial class TableAreaList { }
             }
             set {
                 this.SecurityField = value;
-            }
-        }
-        
-        public int SecurityTemplateID {
-            get {
-                return this.SecurityTemplateIDField;
-            }
-            set {
-                this.SecurityTemplateIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SecurityTemplateIDSpecified {
-            get {
-                return this.SecurityTemplateIDFieldSpecified;
-            }
-            set {
-                this.SecurityTemplateIDFieldSpecified = value;
             }
         }
         
@@ -3780,59 +1850,8 @@ public partial class TableAreaList { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class VoidInstance : DataObject {
-        
-        private int reasonIDField;
-        
-        private bool reasonIDFieldSpecified;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
-        
-        /// <remarks/>
-        public int ReasonID {
-            get {
-                return this.reasonIDField;
-            }
-            set {
-                this.reasonIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ReasonIDSpecified {
-            get {
-                return this.reasonIDFieldSpecified;
-            }
-            set {
-                this.reasonIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void VoidTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.SerializableAttribute()]
@@ -3842,41 +1861,9 @@ public partial class TableAreaList { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Workstation : DataObject {
         
-        private string configurationXMLStringField;
-        
-        private string iPAddressField;
-        
         private string idField;
         
-        private string locationField;
-        
         private string nameField;
-        
-        private int revenueCenterIDField;
-        
-        private bool revenueCenterIDFieldSpecified;
-        
-        private string serialNumberField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ConfigurationXMLString {
-            get {
-                return this.configurationXMLStringField;
-            }
-            set {
-                this.configurationXMLStringField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string IPAddress {
-            get {
-                return this.iPAddressField;
-            }
-            set {
-                this.iPAddressField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Id {
@@ -3889,16 +1876,6 @@ public partial class TableAreaList { }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Location {
-            get {
-                return this.locationField;
-            }
-            set {
-                this.locationField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
                 return this.nameField;
@@ -3907,203 +1884,118 @@ public partial class TableAreaList { }
                 this.nameField = value;
             }
         }
-        
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SerialNumber {
-            get {
-                return this.serialNumberField;
-            }
-            set {
-                this.serialNumberField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addDiscountToDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addItemToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addMultipleToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTableAreaCompletedEventHandler(object sender, addTableAreaCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTransactionToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void canReopenTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void clearDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editLoggableEventDefinitionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getAllPrefsCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCategoriesForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForChoiceCompletedEventHandler(object sender, getChoiceSetsForChoiceCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfPreferenceCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayAmountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayTemplatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getGetDisplayNameOfSecurityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getHiddenTaxesForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getJobsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventDefinitionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getNoOfPagesForAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByUserIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPrintersForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getScreenCatSetsCompletedEventHandler(object sender, getScreenCatSetsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSecuritySettingsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSettingsFromAddInsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSubChoiceSetsForChoiceCompletedEventHandler(object sender, getSubChoiceSetsForChoiceCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableLocationXmlByCoordsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableNextLocationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTablesByAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketHeadersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceWithVoidedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTransForTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getwsPrefsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void incrementLoggableEventSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void priGetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void setFreshItemQtyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void splitTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class wsChoiceCategoryRequirementLevel { }
@@ -4116,52 +2008,7 @@ public partial class wsChoiceCategoryRequirementLevel { }
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExtendedData[]))]
     public partial class wsDwPropertyBase : wsDwObjectBase {
         
-        private int bitMaskField;
-        
-        private int diSrvField;
-        
-        private string objectDesignationField;
-        
-        private int propertyIdField;
-        
         private int valueField;
-        
-        public int bitMask {
-            get {
-                return this.bitMaskField;
-            }
-            set {
-                this.bitMaskField = value;
-            }
-        }
-        
-        public int diSrv {
-            get {
-                return this.diSrvField;
-            }
-            set {
-                this.diSrvField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public string objectDesignation {
-            get {
-                return this.objectDesignationField;
-            }
-            set {
-                this.objectDesignationField = value;
-            }
-        }
-        
-        public int propertyId {
-            get {
-                return this.propertyIdField;
-            }
-            set {
-                this.propertyIdField = value;
-            }
-        }
         
         public int value {
             get {
@@ -4180,41 +2027,5 @@ public partial class wsChoiceCategoryRequirementLevel { }
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DataObject))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExtendedData[]))]
     public partial class wsUser : wsDwObjectBase {
-        
-        private string nickNameField;
-        
-        private string passwordField;
-        
-        private int? securityIdField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public string nickName {
-            get {
-                return this.nickNameField;
-            }
-            set {
-                this.nickNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
-        public string password {
-            get {
-                return this.passwordField;
-            }
-            set {
-                this.passwordField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public int? securityId {
-            get {
-                return this.securityIdField;
-            }
-            set {
-                this.securityIdField = value;
-            }
-        }
     }
 }

@@ -563,18 +563,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Payment : DataObject {
 
-        private int actionField;
-
-        private bool actionFieldSpecified;
-
-        private string additionalDataField;
-
-        private string authNumField;
-
-        private decimal balanceField;
-
-        private bool balanceFieldSpecified;
-
         private string cardExpireField;
 
         private string cardNameField;
@@ -583,81 +571,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
 
         private string cardTypeField;
 
-        private decimal changeAmountField;
-
-        private bool changeAmountFieldSpecified;
-
-        private string exchangeAbbrevField;
-
         private double exchangeRateField;
 
         private bool exchangeRateFieldSpecified;
 
-        private bool failedField;
-
-        private bool failedFieldSpecified;
-
         private string idField;
-
-        private bool isCanceledField;
-
-        private bool isCanceledFieldSpecified;
 
         private bool isForeignField;
 
         private bool isForeignFieldSpecified;
 
-        private bool isSettledField;
-
-        private bool isSettledFieldSpecified;
-
         private decimal netAmountField;
 
         private bool netAmountFieldSpecified;
 
-        private string originalPreauthField;
-
-        private int pCChargeTransIDField;
-
-        private bool pCChargeTransIDFieldSpecified;
-
-        private int parentTransactionIdField;
-
-        private bool parentTransactionIdFieldSpecified;
-
-        private decimal preauthAmountField;
-
-        private bool preauthAmountFieldSpecified;
-
-        private int preauthIDField;
-
-        private bool preauthIDFieldSpecified;
-
-        private string refNumField;
-
         private string resultField;
-
-        private int revenueCenterIDField;
-
-        private bool revenueCenterIDFieldSpecified;
-
-        private decimal roundingAmountField;
-
-        private bool roundingAmountFieldSpecified;
 
         private decimal tenderedAmountField;
 
         private bool tenderedAmountFieldSpecified;
-
-        private string ticketIDField;
-
-        private int ticketOwnerIdField;
-
-        private bool ticketOwnerIdFieldSpecified;
-
-        private System.DateTime timeField;
-
-        private bool timeFieldSpecified;
 
         private decimal tipAmountField;
 
@@ -665,78 +597,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
 
         private string typeField;
 
-        private int userIDField;
-
-        private bool userIDFieldSpecified;
-
         private CardTransaction theCardTransactionField;
 
-        private TransactionResponse theTransactionResponseField;
-
-        /// <remarks/>
-        public int Action {
-            get {
-                return this.actionField;
-            }
-            set {
-                this.actionField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ActionSpecified {
-            get {
-                return this.actionFieldSpecified;
-            }
-            set {
-                this.actionFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AdditionalData {
-            get {
-                return this.additionalDataField;
-            }
-            set {
-                this.additionalDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AuthNum {
-            get {
-                return this.authNumField;
-            }
-            set {
-                this.authNumField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal Balance {
-            get {
-                return this.balanceField;
-            }
-            set {
-                this.balanceField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BalanceSpecified {
-            get {
-                return this.balanceFieldSpecified;
-            }
-            set {
-                this.balanceFieldSpecified = value;
-            }
-        }
-        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string CardExpire {
@@ -782,38 +644,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         }
         
         /// <remarks/>
-        public decimal ChangeAmount {
-            get {
-                return this.changeAmountField;
-            }
-            set {
-                this.changeAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeAmountSpecified {
-            get {
-                return this.changeAmountFieldSpecified;
-            }
-            set {
-                this.changeAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExchangeAbbrev {
-            get {
-                return this.exchangeAbbrevField;
-            }
-            set {
-                this.exchangeAbbrevField = value;
-            }
-        }
-        
-        /// <remarks/>
         public double ExchangeRate {
             get {
                 return this.exchangeRateField;
@@ -835,27 +665,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         }
         
         /// <remarks/>
-        public bool Failed {
-            get {
-                return this.failedField;
-            }
-            set {
-                this.failedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FailedSpecified {
-            get {
-                return this.failedFieldSpecified;
-            }
-            set {
-                this.failedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -863,27 +672,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsCanceled {
-            get {
-                return this.isCanceledField;
-            }
-            set {
-                this.isCanceledField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsCanceledSpecified {
-            get {
-                return this.isCanceledFieldSpecified;
-            }
-            set {
-                this.isCanceledFieldSpecified = value;
             }
         }
         
@@ -905,27 +693,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             }
             set {
                 this.isForeignFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsSettled {
-            get {
-                return this.isSettledField;
-            }
-            set {
-                this.isSettledField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsSettledSpecified {
-            get {
-                return this.isSettledFieldSpecified;
-            }
-            set {
-                this.isSettledFieldSpecified = value;
             }
         }
         
@@ -952,160 +719,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string OriginalPreauth {
-            get {
-                return this.originalPreauthField;
-            }
-            set {
-                this.originalPreauthField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int PCChargeTransID {
-            get {
-                return this.pCChargeTransIDField;
-            }
-            set {
-                this.pCChargeTransIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PCChargeTransIDSpecified {
-            get {
-                return this.pCChargeTransIDFieldSpecified;
-            }
-            set {
-                this.pCChargeTransIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int ParentTransactionId {
-            get {
-                return this.parentTransactionIdField;
-            }
-            set {
-                this.parentTransactionIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ParentTransactionIdSpecified {
-            get {
-                return this.parentTransactionIdFieldSpecified;
-            }
-            set {
-                this.parentTransactionIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal PreauthAmount {
-            get {
-                return this.preauthAmountField;
-            }
-            set {
-                this.preauthAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthAmountSpecified {
-            get {
-                return this.preauthAmountFieldSpecified;
-            }
-            set {
-                this.preauthAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int PreauthID {
-            get {
-                return this.preauthIDField;
-            }
-            set {
-                this.preauthIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthIDSpecified {
-            get {
-                return this.preauthIDFieldSpecified;
-            }
-            set {
-                this.preauthIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RefNum {
-            get {
-                return this.refNumField;
-            }
-            set {
-                this.refNumField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Result {
             get {
                 return this.resultField;
             }
             set {
                 this.resultField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RoundingAmount {
-            get {
-                return this.roundingAmountField;
-            }
-            set {
-                this.roundingAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RoundingAmountSpecified {
-            get {
-                return this.roundingAmountFieldSpecified;
-            }
-            set {
-                this.roundingAmountFieldSpecified = value;
             }
         }
         
@@ -1127,59 +746,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             }
             set {
                 this.tenderedAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TicketID {
-            get {
-                return this.ticketIDField;
-            }
-            set {
-                this.ticketIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int TicketOwnerId {
-            get {
-                return this.ticketOwnerIdField;
-            }
-            set {
-                this.ticketOwnerIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketOwnerIdSpecified {
-            get {
-                return this.ticketOwnerIdFieldSpecified;
-            }
-            set {
-                this.ticketOwnerIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime Time {
-            get {
-                return this.timeField;
-            }
-            set {
-                this.timeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TimeSpecified {
-            get {
-                return this.timeFieldSpecified;
-            }
-            set {
-                this.timeFieldSpecified = value;
             }
         }
         
@@ -1216,27 +782,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         }
         
         /// <remarks/>
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public CardTransaction theCardTransaction {
             get {
@@ -1244,17 +789,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             }
             set {
                 this.theCardTransactionField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public TransactionResponse theTransactionResponse {
-            get {
-                return this.theTransactionResponseField;
-            }
-            set {
-                this.theTransactionResponseField = value;
             }
         }
     }
@@ -1280,34 +814,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class TicketList : DataObject {
         
-        private int jobIDField;
-        
-        private bool jobIDFieldSpecified;
-        
         private Ticket[] ticketsField;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
-        
-        public int JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool JobIDSpecified {
-            get {
-                return this.jobIDFieldSpecified;
-            }
-            set {
-                this.jobIDFieldSpecified = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public Ticket[] Tickets {
@@ -1316,25 +823,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             }
             set {
                 this.ticketsField = value;
-            }
-        }
-        
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
             }
         }
     }
@@ -1359,10 +847,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         private decimal taxTotalField;
 
         private bool taxTotalFieldSpecified;
-
-        private decimal ticketTotalField;
-
-        private bool ticketTotalFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -1437,27 +921,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
                 this.taxTotalFieldSpecified = value;
             }
         }
-
-        /// <remarks/>
-        public decimal TicketTotal {
-            get {
-                return this.ticketTotalField;
-            }
-            set {
-                this.ticketTotalField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketTotalSpecified {
-            get {
-                return this.ticketTotalFieldSpecified;
-            }
-            set {
-                this.ticketTotalFieldSpecified = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -1483,17 +946,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsCardTransactionResult {
-        private decimal authAmountField;
-
-        private bool authAmountFieldSpecified;
-
-        private string authCodeField;
 
         private string responseWarningField;
-
-        private bool responseWarningPresentField;
-
-        private bool responseWarningPresentFieldSpecified;
 
         private bool successField;
 
@@ -1503,35 +957,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
 
         private bool transactionIdFieldSpecified;
         
-        public decimal AuthAmount {
-            get {
-                return this.authAmountField;
-            }
-            set {
-                this.authAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AuthAmountSpecified {
-            get {
-                return this.authAmountFieldSpecified;
-            }
-            set {
-                this.authAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AuthCode {
-            get {
-                return this.authCodeField;
-            }
-            set {
-                this.authCodeField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ResponseWarning {
             get {
@@ -1539,25 +964,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             }
             set {
                 this.responseWarningField = value;
-            }
-        }
-        
-        public bool ResponseWarningPresent {
-            get {
-                return this.responseWarningPresentField;
-            }
-            set {
-                this.responseWarningPresentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResponseWarningPresentSpecified {
-            get {
-                return this.responseWarningPresentFieldSpecified;
-            }
-            set {
-                this.responseWarningPresentFieldSpecified = value;
             }
         }
         
@@ -1772,23 +1178,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
 
         private wsTrialChoice[] choicesField;
 
-        private int courseGroupIdField;
-
-        private bool courseGroupIdFieldSpecified;
-
-        private int courseIdField;
-
-        private bool courseIdFieldSpecified;
-
-        private int coverIndexField;
-
-        private bool coverIndexFieldSpecified;
-
         private int[] discountIdsField;
-
-        private bool heldManuallyField;
-
-        private bool heldManuallyFieldSpecified;
 
         private int itemIDField;
 
@@ -1823,69 +1213,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         }
 
         /// <remarks/>
-        public int CourseGroupId {
-            get {
-                return this.courseGroupIdField;
-            }
-            set {
-                this.courseGroupIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIdSpecified {
-            get {
-                return this.courseGroupIdFieldSpecified;
-            }
-            set {
-                this.courseGroupIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CourseId {
-            get {
-                return this.courseIdField;
-            }
-            set {
-                this.courseIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseIdSpecified {
-            get {
-                return this.courseIdFieldSpecified;
-            }
-            set {
-                this.courseIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CoverIndex {
-            get {
-                return this.coverIndexField;
-            }
-            set {
-                this.coverIndexField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CoverIndexSpecified {
-            get {
-                return this.coverIndexFieldSpecified;
-            }
-            set {
-                this.coverIndexFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
         public int[] DiscountIds {
@@ -1894,27 +1221,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             }
             set {
                 this.discountIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool HeldManually {
-            get {
-                return this.heldManuallyField;
-            }
-            set {
-                this.heldManuallyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HeldManuallySpecified {
-            get {
-                return this.heldManuallyFieldSpecified;
-            }
-            set {
-                this.heldManuallyFieldSpecified = value;
             }
         }
 

@@ -544,17 +544,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsCardTransactionResult {
-        private decimal authAmountField;
-
-        private bool authAmountFieldSpecified;
-
-        private string authCodeField;
 
         private string responseWarningField;
-
-        private bool responseWarningPresentField;
-
-        private bool responseWarningPresentFieldSpecified;
 
         private bool successField;
 
@@ -564,35 +555,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
 
         private bool transactionIdFieldSpecified;
         
-        public decimal AuthAmount {
-            get {
-                return this.authAmountField;
-            }
-            set {
-                this.authAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AuthAmountSpecified {
-            get {
-                return this.authAmountFieldSpecified;
-            }
-            set {
-                this.authAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AuthCode {
-            get {
-                return this.authCodeField;
-            }
-            set {
-                this.authCodeField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ResponseWarning {
             get {
@@ -600,25 +562,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
             }
             set {
                 this.responseWarningField = value;
-            }
-        }
-        
-        public bool ResponseWarningPresent {
-            get {
-                return this.responseWarningPresentField;
-            }
-            set {
-                this.responseWarningPresentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResponseWarningPresentSpecified {
-            get {
-                return this.responseWarningPresentFieldSpecified;
-            }
-            set {
-                this.responseWarningPresentFieldSpecified = value;
             }
         }
         

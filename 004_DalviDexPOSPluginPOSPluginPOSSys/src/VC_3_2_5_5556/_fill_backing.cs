@@ -1,14 +1,5 @@
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
     public partial class VirtualClient {
-        private AddCourseCompletedEventHandler CourseCompletedEventHandler;
-        private AddCourseCompletedEventHandler CourseCompletedEventHandler2;
-        private AddCourseGroupCompletedEventHandler CourseGroupCompletedEventHandler;
-        private AddCourseGroupCompletedEventHandler CourseGroupCompletedEventHandler2;
-        private AddJobToCategorySetCompletedEventHandler JobToCategorySetCompletedEventHandler;
-        private AddJobToCategorySetCompletedEventHandler JobToCategorySetCompletedEventHandler2;
-        private AddCourseCompletedEventHandler addCourseCompletedEventHandler2;
-        private AddCourseGroupCompletedEventHandler addCourseGroupCompletedEventHandler2;
-        private AddJobToCategorySetCompletedEventHandler addJobToCategorySetCompletedEventHandler2;
         private addTableCompletedEventHandler current;
         private GetFinancialDiscountsCompletedEventHandler dyx;
         private GetFinancialAutoGratuitiesCompletedEventHandler dyy;
@@ -88,10 +79,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         private getLoggableEventsCompletedEventHandler ebu;
         private getLoggableEventsByTypeCompletedEventHandler ebv;
         private getSecuritySettingsForUserCompletedEventHandler ebw;
-        private EditCourseCompletedEventHandler editCourseCompletedEventHandler;
-        private EditCourseCompletedEventHandler editCourseCompletedEventHandler2;
-        private EditCourseGroupCompletedEventHandler editCourseGroupCompletedEventHandler;
-        private EditCourseGroupCompletedEventHandler editCourseGroupCompletedEventHandler2;
         private GetDSForReportCompletedEventHandler edy;
         private GetRevCenterCompletedEventHandler edz;
         private GetActiveUsersCompletedEventHandler eea;
@@ -225,50 +212,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         private GetMessagesCompletedEventHandler ela;
         private GetCustomersByEmailCompletedEventHandler elb;
         private GetNewCustomersCompletedEventHandler elc;
-        private EnsureUniqueOrdinalForCategorySetCompletedEventHandler ensureUniqueOrdinalForCategorySetCompletedEventHandler;
-        private EnsureUniqueOrdinalForCategorySetCompletedEventHandler ensureUniqueOrdinalForCategorySetCompletedEventHandler2;
-        private GetActiveUsersCompletedEventHandler getActiveUsersCompletedEventHandler;
-        private GetActiveUsersCompletedEventHandler getActiveUsersCompletedEventHandler2;
-        private GetAllCourseGroupsCompletedEventHandler getAllCourseGroupsCompletedEventHandler;
-        private GetAllCourseGroupsCompletedEventHandler getAllCourseGroupsCompletedEventHandler2;
-        private GetAllCoursesCompletedEventHandler getAllCoursesCompletedEventHandler;
-        private GetAllCoursesCompletedEventHandler getAllCoursesCompletedEventHandler2;
-        private GetAllUsersCompletedEventHandler getAllUsersCompletedEventHandler;
-        private GetAllUsersCompletedEventHandler getAllUsersCompletedEventHandler2;
-        private GetCourseGroupsForCourseCompletedEventHandler getCourseGroupsForCourseCompletedEventHandler;
-        private GetCourseGroupsForCourseCompletedEventHandler getCourseGroupsForCourseCompletedEventHandler2;
-        private GetCoursesInCourseGroupCompletedEventHandler getCoursesInCourseGroupCompletedEventHandler;
-        private GetCoursesInCourseGroupCompletedEventHandler getCoursesInCourseGroupCompletedEventHandler2;
-        private GetDSForReportCompletedEventHandler getDSForReportCompletedEventHandler;
-        private GetDSForReportCompletedEventHandler getDSForReportCompletedEventHandler2;
-        private GetDailyReportCompletedEventHandler getDailyReportCompletedEventHandler;
-        private GetDailyReportCompletedEventHandler getDailyReportCompletedEventHandler2;
-        private GetItemGroupsForCourseCompletedEventHandler getItemGroupsForCourseCompletedEventHandler;
-        private GetItemGroupsForCourseCompletedEventHandler getItemGroupsForCourseCompletedEventHandler2;
-        private GetItemGroupsForCourseGroupCompletedEventHandler getItemGroupsForCourseGroupCompletedEventHandler;
-        private GetItemGroupsForCourseGroupCompletedEventHandler getItemGroupsForCourseGroupCompletedEventHandler2;
         private getJobsForUserCompletedEventHandler getJobsForUserCompletedEventHandler;
-        private getJobsForUserCompletedEventHandler getJobsForUserCompletedEventHandler2;
-        private GetRevCenterCompletedEventHandler getRevCenterCompletedEventHandler;
-        private GetRevCenterCompletedEventHandler getRevCenterCompletedEventHandler2;
-        private GetSecurityTemplateCompletedEventHandler getSecurityTemplateCompletedEventHandler;
-        private GetSecurityTemplateCompletedEventHandler getSecurityTemplateCompletedEventHandler2;
-        private GetUsersDailyReportCompletedEventHandler getUsersDailyReportCompletedEventHandler;
-        private GetUsersDailyReportCompletedEventHandler getUsersDailyReportCompletedEventHandler2;
-        private LinkCourseToCourseGroupCompletedEventHandler linkCourseToCourseGroupCompletedEventHandler;
-        private LinkCourseToCourseGroupCompletedEventHandler linkCourseToCourseGroupCompletedEventHandler2;
-        private LinkItemGroupToCourseCompletedEventHandler linkItemGroupToCourseCompletedEventHandler;
-        private LinkItemGroupToCourseCompletedEventHandler linkItemGroupToCourseCompletedEventHandler2;
-        private LinkJobToUserCompletedEventHandler linkJobToUserCompletedEventHandler;
-        private LinkJobToUserCompletedEventHandler linkJobToUserCompletedEventHandler2;
-        private UnlinkCourseGroupFromCourseCompletedEventHandler unlinkCourseGroupFromCourseCompletedEventHandler;
-        private UnlinkCourseGroupFromCourseCompletedEventHandler unlinkCourseGroupFromCourseCompletedEventHandler2;
-        private UnlinkItemGroupFromCourseCompletedEventHandler unlinkItemGroupFromCourseCompletedEventHandler;
-        private UnlinkItemGroupFromCourseCompletedEventHandler unlinkItemGroupFromCourseCompletedEventHandler2;
-        private UnlinkJobsFromUserCompletedEventHandler unlinkJobsFromUserCompletedEventHandler;
-        private UnlinkJobsFromUserCompletedEventHandler unlinkJobsFromUserCompletedEventHandler2;
-        private UnmapJobsForCategorySetCompletedEventHandler unmapJobsForCategorySetCompletedEventHandler;
-        private UnmapJobsForCategorySetCompletedEventHandler unmapJobsForCategorySetCompletedEventHandler2;
-        private GetItemGroupsForCourseGroupCompletedEventHandler value2;
     }
 }

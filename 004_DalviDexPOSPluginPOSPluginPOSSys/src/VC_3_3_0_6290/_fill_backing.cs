@@ -1,6 +1,5 @@
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
     public partial class VirtualClient {
-        private UnlinkAllPrintersFromChoiceCompletedEventHandler e;
         private GetExtendedDataforAppCompletedEventHandler eyn;
         private GetExtendedDataforObjectCompletedEventHandler eyo;
         private GetExtendedDataforObjectwithSubkeyCompletedEventHandler eyp;
@@ -237,7 +236,5 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
         private DeactivateCustomerAddressCompletedEventHandler fmn;
         private GetActiveChoiceCategoriesCompletedEventHandler fmo;
         private getTicketsSinceCompletedEventHandler fmp;
-        private UnlinkAllPrintersFromChoiceCompletedEventHandler w;
-        private UnlinkAllPrintersFromChoiceCompletedEventHandler x;
     }
 }

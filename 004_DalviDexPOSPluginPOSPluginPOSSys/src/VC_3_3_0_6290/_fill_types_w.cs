@@ -498,10 +498,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
 
         private bool taxTotalFieldSpecified;
 
-        private decimal ticketTotalField;
-
-        private bool ticketTotalFieldSpecified;
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Message {
             get {
@@ -568,25 +564,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
                 this.taxTotalFieldSpecified = value;
             }
         }
-        
-        public decimal TicketTotal {
-            get {
-                return this.ticketTotalField;
-            }
-            set {
-                this.ticketTotalField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketTotalSpecified {
-            get {
-                return this.ticketTotalFieldSpecified;
-            }
-            set {
-                this.ticketTotalFieldSpecified = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -612,17 +589,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class wsCardTransactionResult {
-        private decimal authAmountField;
-
-        private bool authAmountFieldSpecified;
-
-        private string authCodeField;
 
         private string responseWarningField;
-
-        private bool responseWarningPresentField;
-
-        private bool responseWarningPresentFieldSpecified;
 
         private bool successField;
 
@@ -632,35 +600,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
 
         private bool transactionIdFieldSpecified;
         
-        public decimal AuthAmount {
-            get {
-                return this.authAmountField;
-            }
-            set {
-                this.authAmountField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AuthAmountSpecified {
-            get {
-                return this.authAmountFieldSpecified;
-            }
-            set {
-                this.authAmountFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AuthCode {
-            get {
-                return this.authCodeField;
-            }
-            set {
-                this.authCodeField = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ResponseWarning {
             get {
@@ -668,25 +607,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
             }
             set {
                 this.responseWarningField = value;
-            }
-        }
-        
-        public bool ResponseWarningPresent {
-            get {
-                return this.responseWarningPresentField;
-            }
-            set {
-                this.responseWarningPresentField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResponseWarningPresentSpecified {
-            get {
-                return this.responseWarningPresentFieldSpecified;
-            }
-            set {
-                this.responseWarningPresentFieldSpecified = value;
             }
         }
         
@@ -737,10 +657,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class wsDiscountAddResult {
         
-        private int instanceIDField;
-        
-        private bool instanceIDFieldSpecified;
-        
         private TicketChangeResult resultField;
         
         private bool resultFieldSpecified;
@@ -754,27 +670,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
         private decimal valueField;
         
         private bool valueFieldSpecified;
-        
-        /// <remarks/>
-        public int InstanceID {
-            get {
-                return this.instanceIDField;
-            }
-            set {
-                this.instanceIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool InstanceIDSpecified {
-            get {
-                return this.instanceIDFieldSpecified;
-            }
-            set {
-                this.instanceIDFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         public TicketChangeResult Result {
@@ -923,27 +818,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class wsTicketItemVoid {
         
-        private decimal discountAmountField;
-        
-        private bool discountAmountFieldSpecified;
-        
-        private int employeeIdField;
-        
-        private bool employeeIdFieldSpecified;
-        
-        private decimal grossPriceField;
-        
-        private bool grossPriceFieldSpecified;
-        
         private string itemNameField;
         
         private int menuItemIdField;
         
         private bool menuItemIdFieldSpecified;
-        
-        private decimal netPriceField;
-        
-        private bool netPriceFieldSpecified;
         
         private System.DateTime originalAddTimeField;
         
@@ -957,10 +836,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
         
         private bool quantityFieldSpecified;
         
-        private decimal taxAmountField;
-        
-        private bool taxAmountFieldSpecified;
-        
         private int ticketIdField;
         
         private bool ticketIdFieldSpecified;
@@ -972,69 +847,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
         private int voidReasonIdField;
         
         private bool voidReasonIdFieldSpecified;
-        
-        /// <remarks/>
-        public decimal DiscountAmount {
-            get {
-                return this.discountAmountField;
-            }
-            set {
-                this.discountAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountAmountSpecified {
-            get {
-                return this.discountAmountFieldSpecified;
-            }
-            set {
-                this.discountAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int EmployeeId {
-            get {
-                return this.employeeIdField;
-            }
-            set {
-                this.employeeIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EmployeeIdSpecified {
-            get {
-                return this.employeeIdFieldSpecified;
-            }
-            set {
-                this.employeeIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal GrossPrice {
-            get {
-                return this.grossPriceField;
-            }
-            set {
-                this.grossPriceField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool GrossPriceSpecified {
-            get {
-                return this.grossPriceFieldSpecified;
-            }
-            set {
-                this.grossPriceFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -1065,27 +877,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
             }
             set {
                 this.menuItemIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal NetPrice {
-            get {
-                return this.netPriceField;
-            }
-            set {
-                this.netPriceField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NetPriceSpecified {
-            get {
-                return this.netPriceFieldSpecified;
-            }
-            set {
-                this.netPriceFieldSpecified = value;
             }
         }
         
@@ -1149,27 +940,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
             }
             set {
                 this.quantityFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal TaxAmount {
-            get {
-                return this.taxAmountField;
-            }
-            set {
-                this.taxAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TaxAmountSpecified {
-            get {
-                return this.taxAmountFieldSpecified;
-            }
-            set {
-                this.taxAmountFieldSpecified = value;
             }
         }
         
@@ -1339,23 +1109,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
 
         private wsTrialChoice[] choicesField;
 
-        private int courseGroupIdField;
-
-        private bool courseGroupIdFieldSpecified;
-
-        private int courseIdField;
-
-        private bool courseIdFieldSpecified;
-
-        private int coverIndexField;
-
-        private bool coverIndexFieldSpecified;
-
         private int[] discountIdsField;
-
-        private bool heldManuallyField;
-
-        private bool heldManuallyFieldSpecified;
 
         private int itemIDField;
 
@@ -1390,69 +1144,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
         }
 
         /// <remarks/>
-        public int CourseGroupId {
-            get {
-                return this.courseGroupIdField;
-            }
-            set {
-                this.courseGroupIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIdSpecified {
-            get {
-                return this.courseGroupIdFieldSpecified;
-            }
-            set {
-                this.courseGroupIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CourseId {
-            get {
-                return this.courseIdField;
-            }
-            set {
-                this.courseIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseIdSpecified {
-            get {
-                return this.courseIdFieldSpecified;
-            }
-            set {
-                this.courseIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CoverIndex {
-            get {
-                return this.coverIndexField;
-            }
-            set {
-                this.coverIndexField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CoverIndexSpecified {
-            get {
-                return this.coverIndexFieldSpecified;
-            }
-            set {
-                this.coverIndexFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
         public int[] DiscountIds {
@@ -1461,27 +1152,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
             }
             set {
                 this.discountIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool HeldManually {
-            get {
-                return this.heldManuallyField;
-            }
-            set {
-                this.heldManuallyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HeldManuallySpecified {
-            get {
-                return this.heldManuallyFieldSpecified;
-            }
-            set {
-                this.heldManuallyFieldSpecified = value;
             }
         }
 

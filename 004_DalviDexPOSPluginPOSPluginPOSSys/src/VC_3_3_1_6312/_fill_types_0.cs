@@ -8,100 +8,68 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddAreaToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCardTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCategoryToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddGratuityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemToScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTaxToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTicketStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddVoidReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -111,116 +79,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Address : DataObject {
 
-        private string address1Field;
-
-        private string address2Field;
-
-        private string addressTypeField;
-
-        private string cityField;
-
-        private int currentIdField;
-
-        private bool currentIdFieldSpecified;
-
         private string idField;
 
-        private bool isActiveField;
-
-        private bool isActiveFieldSpecified;
-
-        private bool isChangedField;
-
-        private bool isChangedFieldSpecified;
-
-        private bool isDeletedField;
-
-        private bool isDeletedFieldSpecified;
-
-        private bool isNewField;
-
-        private bool isNewFieldSpecified;
-
         private string nameField;
-
-        private string noteField;
-
-        private int originalIdField;
-
-        private bool originalIdFieldSpecified;
-
-        private int personIDField;
-
-        private bool personIDFieldSpecified;
-
-        private string phoneField;
-
-        private string postalCodeField;
-
-        private string stateField;
-
-        private int supercededByIdField;
-
-        private bool supercededByIdFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address1 {
-            get {
-                return this.address1Field;
-            }
-            set {
-                this.address1Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Address2 {
-            get {
-                return this.address2Field;
-            }
-            set {
-                this.address2Field = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AddressType {
-            get {
-                return this.addressTypeField;
-            }
-            set {
-                this.addressTypeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string City {
-            get {
-                return this.cityField;
-            }
-            set {
-                this.cityField = value;
-            }
-        }
-
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
@@ -232,82 +93,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
             }
         }
 
-        public bool IsActive {
-            get {
-                return this.isActiveField;
-            }
-            set {
-                this.isActiveField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsActiveSpecified {
-            get {
-                return this.isActiveFieldSpecified;
-            }
-            set {
-                this.isActiveFieldSpecified = value;
-            }
-        }
-
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
@@ -315,103 +100,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
             }
             set {
                 this.nameField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Note {
-            get {
-                return this.noteField;
-            }
-            set {
-                this.noteField = value;
-            }
-        }
-
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-
-        public int PersonID {
-            get {
-                return this.personIDField;
-            }
-            set {
-                this.personIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PersonIDSpecified {
-            get {
-                return this.personIDFieldSpecified;
-            }
-            set {
-                this.personIDFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PostalCode {
-            get {
-                return this.postalCodeField;
-            }
-            set {
-                this.postalCodeField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string State {
-            get {
-                return this.stateField;
-            }
-            set {
-                this.stateField = value;
-            }
-        }
-
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
             }
         }
     }
@@ -451,15 +139,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AssociateCustomerTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class CalculatedTicketStatus { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -505,33 +190,6 @@ public partial class CalculatedTicketStatus { }
         private bool activeField;
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public CategoryMap ContentMap
-        {
-            get
-            {
-                return this.contentMapField;
-            }
-            set
-            {
-                this.contentMapField = value;
-            }
-        }
-        private CategoryMap contentMapField;
-
-        public CategoryCategoryContent ContentSource
-        {
-            get
-            {
-                return this.contentSourceField;
-            }
-            set
-            {
-                this.contentSourceField = value;
-            }
-        }
-        private CategoryCategoryContent contentSourceField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ID
         {
             get
@@ -544,20 +202,6 @@ public partial class CalculatedTicketStatus { }
             }
         }
         private string idField;
-
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable = true)]
-        public MenuItem[] Items
-        {
-            get
-            {
-                return this.itemsField;
-            }
-            set
-            {
-                this.itemsField = value;
-            }
-        }
-        private MenuItem[] itemsField;
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Name
@@ -572,46 +216,6 @@ public partial class CalculatedTicketStatus { }
             }
         }
         private string nameField;
-
-        public int Ordinal
-        {
-            get
-            {
-                return this.ordinalField;
-            }
-            set
-            {
-                this.ordinalField = value;
-            }
-        }
-        private int ordinalField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified
-        {
-            get
-            {
-                return this.ordinalFieldSpecified;
-            }
-            set
-            {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        private bool ordinalFieldSpecified;
-
-        public bool ViewAsList
-        {
-            get
-            {
-                return this.viewAsListField;
-            }
-            set
-            {
-                this.viewAsListField = value;
-            }
-        }
-        private bool viewAsListField;
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
@@ -621,35 +225,6 @@ public partial class CalculatedTicketStatus { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public class CategoryMap : DataObject
     {
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable = true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(Namespace = "http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable = false)]
-        public int[] ItemGroupIds
-        {
-            get
-            {
-                return this.itemGroupIdsField;
-            }
-            set
-            {
-                this.itemGroupIdsField = value;
-            }
-        }
-        private int[] itemGroupIdsField;
-
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable = true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(Namespace = "http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable = false)]
-        public int[] RevClassIds
-        {
-            get
-            {
-                return this.revClassIdsField;
-            }
-            set
-            {
-                this.revClassIdsField = value;
-            }
-        }
-        private int[] revClassIdsField;
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
@@ -688,7 +263,6 @@ public partial class CalculatedTicketStatus { }
         private string nameField;
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ChangePinLengthCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -701,37 +275,13 @@ public partial class CalculatedTicketStatus { }
         
         private bool activeField;
         
-        private decimal adjustedPriceField;
-        
-        private bool adjustedPriceFieldSpecified;
-        
-        private string choiceAlternateKprintNameField;
-        
         private ChoiceCategory[] choiceCategoriesField;
         
         private string choiceNameField;
         
         private decimal costField;
         
-        private int courseIDField;
-        
-        private bool courseIDFieldSpecified;
-        
-        private bool doNotShowOnTicketField;
-        
-        private bool doNotShowOnTicketFieldSpecified;
-        
         private string idField;
-        
-        private bool isNotRealField;
-        
-        private bool isNotRealFieldSpecified;
-        
-        private decimal originalQuantityField;
-        
-        private bool originalQuantityFieldSpecified;
-        
-        private bool overrideCategoryPriceField;
         
         private decimal priceField;
         
@@ -739,27 +289,11 @@ public partial class CalculatedTicketStatus { }
         
         private decimal priceModifierField;
         
-        private decimal priceModifierPctField;
-        
-        private decimal pricePerUnitField;
-        
-        private bool pricePerUnitFieldSpecified;
-        
-        private bool printRedField;
-        
         private decimal quantityField;
         
         private bool quantityFieldSpecified;
         
         private string sKUField;
-        
-        private string ticketChoiceIDField;
-        
-        private System.DateTime timeAddedField;
-        
-        private bool timeAddedFieldSpecified;
-        
-        private bool usesPercentField;
         
         /// <remarks/>
         public bool Active {
@@ -768,38 +302,6 @@ public partial class CalculatedTicketStatus { }
             }
             set {
                 this.activeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal AdjustedPrice {
-            get {
-                return this.adjustedPriceField;
-            }
-            set {
-                this.adjustedPriceField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AdjustedPriceSpecified {
-            get {
-                return this.adjustedPriceFieldSpecified;
-            }
-            set {
-                this.adjustedPriceFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ChoiceAlternateKprintName {
-            get {
-                return this.choiceAlternateKprintNameField;
-            }
-            set {
-                this.choiceAlternateKprintNameField = value;
             }
         }
         
@@ -836,48 +338,6 @@ public partial class CalculatedTicketStatus { }
         }
         
         /// <remarks/>
-        public int CourseID {
-            get {
-                return this.courseIDField;
-            }
-            set {
-                this.courseIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseIDSpecified {
-            get {
-                return this.courseIDFieldSpecified;
-            }
-            set {
-                this.courseIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool DoNotShowOnTicket {
-            get {
-                return this.doNotShowOnTicketField;
-            }
-            set {
-                this.doNotShowOnTicketField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DoNotShowOnTicketSpecified {
-            get {
-                return this.doNotShowOnTicketFieldSpecified;
-            }
-            set {
-                this.doNotShowOnTicketFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -885,58 +345,6 @@ public partial class CalculatedTicketStatus { }
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsNotReal {
-            get {
-                return this.isNotRealField;
-            }
-            set {
-                this.isNotRealField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNotRealSpecified {
-            get {
-                return this.isNotRealFieldSpecified;
-            }
-            set {
-                this.isNotRealFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal OriginalQuantity {
-            get {
-                return this.originalQuantityField;
-            }
-            set {
-                this.originalQuantityField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalQuantitySpecified {
-            get {
-                return this.originalQuantityFieldSpecified;
-            }
-            set {
-                this.originalQuantityFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool OverrideCategoryPrice {
-            get {
-                return this.overrideCategoryPriceField;
-            }
-            set {
-                this.overrideCategoryPriceField = value;
             }
         }
         
@@ -972,47 +380,6 @@ public partial class CalculatedTicketStatus { }
         }
         
         /// <remarks/>
-        public decimal PriceModifierPct {
-            get {
-                return this.priceModifierPctField;
-            }
-            set {
-                this.priceModifierPctField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal PricePerUnit {
-            get {
-                return this.pricePerUnitField;
-            }
-            set {
-                this.pricePerUnitField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PricePerUnitSpecified {
-            get {
-                return this.pricePerUnitFieldSpecified;
-            }
-            set {
-                this.pricePerUnitFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool PrintRed {
-            get {
-                return this.printRedField;
-            }
-            set {
-                this.printRedField = value;
-            }
-        }
-        
-        /// <remarks/>
         public decimal Quantity {
             get {
                 return this.quantityField;
@@ -1043,48 +410,6 @@ public partial class CalculatedTicketStatus { }
                 this.sKUField = value;
             }
         }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TicketChoiceID {
-            get {
-                return this.ticketChoiceIDField;
-            }
-            set {
-                this.ticketChoiceIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime TimeAdded {
-            get {
-                return this.timeAddedField;
-            }
-            set {
-                this.timeAddedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TimeAddedSpecified {
-            get {
-                return this.timeAddedFieldSpecified;
-            }
-            set {
-                this.timeAddedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool UsesPercent {
-            get {
-                return this.usesPercentField;
-            }
-            set {
-                this.usesPercentField = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -1097,57 +422,15 @@ public partial class CalculatedTicketStatus { }
         
         private bool activeField;
         
-        private string alternateKprintNameField;
-        
-        private bool bartenderExemptionField;
-        
-        private ChoiceCategoryQuantityBehavior catQuantityBehaviorField;
-        
         private string categoryNameField;
         
         private Choice[] choicesField;
-        
-        private string defaultChoiceIDField;
         
         private string idField;
         
         private bool inheritPricingField;
         
-        private string instanceIDField;
-        
-        private bool isNotRealField;
-        
-        private bool isNotRealFieldSpecified;
-        
-        private bool isOptionalField;
-        
-        private int maxChoiceQtyField;
-        
-        private int minChoiceQtyField;
-        
-        private bool multiSelectField;
-        
-        private int ordinalField;
-        
-        private bool ordinalFieldSpecified;
-        
-        private string parentChoiceInstanceIDField;
-        
-        private bool prependNameField;
-        
         private decimal priceModifierField;
-        
-        private decimal priceModifierPctField;
-        
-        private bool printRedField;
-        
-        private bool timidField;
-        
-        private bool useLargeUIField;
-        
-        private bool useLargeUIFieldSpecified;
-        
-        private bool usesPercentField;
         
         /// <remarks/>
         public bool Active {
@@ -1156,37 +439,6 @@ public partial class CalculatedTicketStatus { }
             }
             set {
                 this.activeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AlternateKprintName {
-            get {
-                return this.alternateKprintNameField;
-            }
-            set {
-                this.alternateKprintNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool BartenderExemption {
-            get {
-                return this.bartenderExemptionField;
-            }
-            set {
-                this.bartenderExemptionField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public ChoiceCategoryQuantityBehavior CatQuantityBehavior {
-            get {
-                return this.catQuantityBehaviorField;
-            }
-            set {
-                this.catQuantityBehaviorField = value;
             }
         }
         
@@ -1214,17 +466,6 @@ public partial class CalculatedTicketStatus { }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DefaultChoiceID {
-            get {
-                return this.defaultChoiceIDField;
-            }
-            set {
-                this.defaultChoiceIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
                 return this.idField;
@@ -1245,120 +486,6 @@ public partial class CalculatedTicketStatus { }
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string InstanceID {
-            get {
-                return this.instanceIDField;
-            }
-            set {
-                this.instanceIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsNotReal {
-            get {
-                return this.isNotRealField;
-            }
-            set {
-                this.isNotRealField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNotRealSpecified {
-            get {
-                return this.isNotRealFieldSpecified;
-            }
-            set {
-                this.isNotRealFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsOptional {
-            get {
-                return this.isOptionalField;
-            }
-            set {
-                this.isOptionalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int MaxChoiceQty {
-            get {
-                return this.maxChoiceQtyField;
-            }
-            set {
-                this.maxChoiceQtyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int MinChoiceQty {
-            get {
-                return this.minChoiceQtyField;
-            }
-            set {
-                this.minChoiceQtyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool MultiSelect {
-            get {
-                return this.multiSelectField;
-            }
-            set {
-                this.multiSelectField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int Ordinal {
-            get {
-                return this.ordinalField;
-            }
-            set {
-                this.ordinalField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified {
-            get {
-                return this.ordinalFieldSpecified;
-            }
-            set {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ParentChoiceInstanceID {
-            get {
-                return this.parentChoiceInstanceIDField;
-            }
-            set {
-                this.parentChoiceInstanceIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool PrependName {
-            get {
-                return this.prependNameField;
-            }
-            set {
-                this.prependNameField = value;
-            }
-        }
-        
-        /// <remarks/>
         public decimal PriceModifier {
             get {
                 return this.priceModifierField;
@@ -1367,104 +494,32 @@ public partial class CalculatedTicketStatus { }
                 this.priceModifierField = value;
             }
         }
-        
-        /// <remarks/>
-        public decimal PriceModifierPct {
-            get {
-                return this.priceModifierPctField;
-            }
-            set {
-                this.priceModifierPctField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool PrintRed {
-            get {
-                return this.printRedField;
-            }
-            set {
-                this.printRedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool Timid {
-            get {
-                return this.timidField;
-            }
-            set {
-                this.timidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool UseLargeUI {
-            get {
-                return this.useLargeUIField;
-            }
-            set {
-                this.useLargeUIField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UseLargeUISpecified {
-            get {
-                return this.useLargeUIFieldSpecified;
-            }
-            set {
-                this.useLargeUIFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool UsesPercent {
-            get {
-                return this.usesPercentField;
-            }
-            set {
-                this.usesPercentField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearFreshSheetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClockinCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClockoutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CloseTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithNoTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CompareTimeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class Course { }
 
 public partial class CourseGroup { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DOLOGetMenuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -1474,45 +529,7 @@ public partial class CourseGroup { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class DataProviderDescription : DataObject {
         
-        private string dataSetDescriptionField;
-        
-        private string dataSetIdentifierField;
-        
-        private object[] dataSetParametersField;
-        
         private string nameField;
-        
-        private string schemaDefinitionField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DataSetDescription {
-            get {
-                return this.dataSetDescriptionField;
-            }
-            set {
-                this.dataSetDescriptionField = value;
-            }
-        }
-        
-        public string DataSetIdentifier {
-            get {
-                return this.dataSetIdentifierField;
-            }
-            set {
-                this.dataSetIdentifierField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription")]
-        public object[] DataSetParameters {
-            get {
-                return this.dataSetParametersField;
-            }
-            set {
-                this.dataSetParametersField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
@@ -1523,16 +540,6 @@ public partial class CourseGroup { }
                 this.nameField = value;
             }
         }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SchemaDefinition {
-            get {
-                return this.schemaDefinitionField;
-            }
-            set {
-                this.schemaDefinitionField = value;
-            }
-        }
     }
 
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
@@ -1541,65 +548,22 @@ public partial class CourseGroup { }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DataRequest : DataObject {
-        
-        private string databaseNameField;
-        
-        private ParameterValue[] parameterValuesField;
-        
-        private DataProviderDescription providerField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DatabaseName {
-            get {
-                return this.databaseNameField;
-            }
-            set {
-                this.databaseNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public ParameterValue[] ParameterValues {
-            get {
-                return this.parameterValuesField;
-            }
-            set {
-                this.parameterValuesField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public DataProviderDescription Provider {
-            get {
-                return this.providerField;
-            }
-            set {
-                this.providerField = value;
-            }
-        }
     }
 
 public partial class DateRange { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeactivateCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DisableServicebusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -1612,87 +576,11 @@ public partial class DateRange { }
         
         private bool activeField;
         
-        private decimal amountDeltaField;
-        
-        private bool appliesOnFridayField;
-        
-        private bool appliesOnMondayField;
-        
-        private bool appliesOnSaturdayField;
-        
-        private bool appliesOnSundayField;
-        
-        private bool appliesOnThursdayField;
-        
-        private bool appliesOnTuesdayField;
-        
-        private bool appliesOnWednesdayField;
-        
-        private bool appliesToItemsField;
-        
-        private bool appliesToTicketsField;
-        
-        private bool autoApplyField;
-        
         private string descriptionField;
-        
-        private bool doNotRecalculateField;
-        
-        private bool doNotRecalculateFieldSpecified;
-        
-        private System.DateTime endDateField;
-        
-        private System.DateTime endTimeField;
-        
-        private string exportIDField;
-        
-        private decimal forceAmountField;
-        
-        private string instanceIDField;
-        
-        private bool isAmountDeltaField;
-        
-        private bool isForceAmountField;
-        
-        private bool isPercentField;
-        
-        private bool isProRatedInstanceField;
-        
-        private bool isProRatedInstanceFieldSpecified;
-        
-        private bool mustGiveReasonField;
         
         private string nameField;
         
-        private bool notOnPriceChangingChoicesField;
-        
-        private MemberOffer offerField;
-        
-        private int offerIdField;
-        
-        private bool offerIdFieldSpecified;
-        
-        private bool openDiscountField;
-        
-        private string parentInstanceIdField;
-        
-        private decimal percentField;
-        
-        private string reasonField;
-        
-        private bool reasonIsNumericField;
-        
-        private System.DateTime startDateField;
-        
-        private System.DateTime startTimeField;
-        
         private string typeIDField;
-        
-        private bool useItemFilterField;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
         
         private decimal valueField;
         
@@ -1709,116 +597,6 @@ public partial class DateRange { }
         }
         
         /// <remarks/>
-        public decimal AmountDelta {
-            get {
-                return this.amountDeltaField;
-            }
-            set {
-                this.amountDeltaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AppliesOnFriday {
-            get {
-                return this.appliesOnFridayField;
-            }
-            set {
-                this.appliesOnFridayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AppliesOnMonday {
-            get {
-                return this.appliesOnMondayField;
-            }
-            set {
-                this.appliesOnMondayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AppliesOnSaturday {
-            get {
-                return this.appliesOnSaturdayField;
-            }
-            set {
-                this.appliesOnSaturdayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AppliesOnSunday {
-            get {
-                return this.appliesOnSundayField;
-            }
-            set {
-                this.appliesOnSundayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AppliesOnThursday {
-            get {
-                return this.appliesOnThursdayField;
-            }
-            set {
-                this.appliesOnThursdayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AppliesOnTuesday {
-            get {
-                return this.appliesOnTuesdayField;
-            }
-            set {
-                this.appliesOnTuesdayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AppliesOnWednesday {
-            get {
-                return this.appliesOnWednesdayField;
-            }
-            set {
-                this.appliesOnWednesdayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AppliesToItems {
-            get {
-                return this.appliesToItemsField;
-            }
-            set {
-                this.appliesToItemsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AppliesToTickets {
-            get {
-                return this.appliesToTicketsField;
-            }
-            set {
-                this.appliesToTicketsField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool AutoApply {
-            get {
-                return this.autoApplyField;
-            }
-            set {
-                this.autoApplyField = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -1826,140 +604,6 @@ public partial class DateRange { }
             }
             set {
                 this.descriptionField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool DoNotRecalculate {
-            get {
-                return this.doNotRecalculateField;
-            }
-            set {
-                this.doNotRecalculateField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DoNotRecalculateSpecified {
-            get {
-                return this.doNotRecalculateFieldSpecified;
-            }
-            set {
-                this.doNotRecalculateFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime EndDate {
-            get {
-                return this.endDateField;
-            }
-            set {
-                this.endDateField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime EndTime {
-            get {
-                return this.endTimeField;
-            }
-            set {
-                this.endTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal ForceAmount {
-            get {
-                return this.forceAmountField;
-            }
-            set {
-                this.forceAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string InstanceID {
-            get {
-                return this.instanceIDField;
-            }
-            set {
-                this.instanceIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsAmountDelta {
-            get {
-                return this.isAmountDeltaField;
-            }
-            set {
-                this.isAmountDeltaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsForceAmount {
-            get {
-                return this.isForceAmountField;
-            }
-            set {
-                this.isForceAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsPercent {
-            get {
-                return this.isPercentField;
-            }
-            set {
-                this.isPercentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsProRatedInstance {
-            get {
-                return this.isProRatedInstanceField;
-            }
-            set {
-                this.isProRatedInstanceField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsProRatedInstanceSpecified {
-            get {
-                return this.isProRatedInstanceFieldSpecified;
-            }
-            set {
-                this.isProRatedInstanceFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool MustGiveReason {
-            get {
-                return this.mustGiveReasonField;
-            }
-            set {
-                this.mustGiveReasonField = value;
             }
         }
         
@@ -1975,120 +619,6 @@ public partial class DateRange { }
         }
         
         /// <remarks/>
-        public bool NotOnPriceChangingChoices {
-            get {
-                return this.notOnPriceChangingChoicesField;
-            }
-            set {
-                this.notOnPriceChangingChoicesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public MemberOffer Offer {
-            get {
-                return this.offerField;
-            }
-            set {
-                this.offerField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int OfferId {
-            get {
-                return this.offerIdField;
-            }
-            set {
-                this.offerIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OfferIdSpecified {
-            get {
-                return this.offerIdFieldSpecified;
-            }
-            set {
-                this.offerIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool OpenDiscount {
-            get {
-                return this.openDiscountField;
-            }
-            set {
-                this.openDiscountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ParentInstanceId {
-            get {
-                return this.parentInstanceIdField;
-            }
-            set {
-                this.parentInstanceIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal Percent {
-            get {
-                return this.percentField;
-            }
-            set {
-                this.percentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Reason {
-            get {
-                return this.reasonField;
-            }
-            set {
-                this.reasonField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ReasonIsNumeric {
-            get {
-                return this.reasonIsNumericField;
-            }
-            set {
-                this.reasonIsNumericField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime StartDate {
-            get {
-                return this.startDateField;
-            }
-            set {
-                this.startDateField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime StartTime {
-            get {
-                return this.startTimeField;
-            }
-            set {
-                this.startTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string TypeID {
             get {
@@ -2096,37 +626,6 @@ public partial class DateRange { }
             }
             set {
                 this.typeIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool UseItemFilter {
-            get {
-                return this.useItemFilterField;
-            }
-            set {
-                this.useItemFilterField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
             }
         }
         
@@ -2187,478 +686,320 @@ public partial class DateRange { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDWPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditItemGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTableAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTicketStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditVoidReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EndOfDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EnrollMembershipCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EnsureUniqueOrdinalForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FinalizeTipCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FindCustomersByAnyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoiceCategoriesCompletedEventHandler(object sender, GetActiveChoiceCategoriesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoicesCompletedEventHandler(object sender, GetActiveChoicesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveChoiceSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllAreaSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoiceSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoicesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCourseGroupsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCoursesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllItemGroupsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsInCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllLookUpCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMembershipProvidersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuforScreenCateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrefsSubcategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintJobsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReasonsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReportsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueCentersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueClassesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllScreenCatSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTaxesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTenderTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTicketStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAreaSetContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsforAllQueuesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsinQueueCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCashReconciliationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCategoriesForCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForCatRSCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCourseGroupsForCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCoursesInCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCurrentCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerFavoritesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerMembershipsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomersByEmailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDSForReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataProviderListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDatabaseConnectionInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountSetContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetEmployeesClockedInCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialAutoGratuitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialGrossSalesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialOverviewCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTaxesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTenderTypeListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTransactionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFreshSheetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetGuestCheckCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetHTMLFromFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobIDForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobedUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsInAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLoggableEventsByTypeSinceIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMembershipsForCanonicalIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemsForCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetNewCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPGForDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetProviderSettingsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPublicKeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReceiptsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentMenuItemsForCustomerCompletedEventHandler(object sender, GetRecentMenuItemsForCustomerCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentTicketsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReportCSVCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReportHtmlCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReportPDFCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReportRTFCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReportXlsxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRevClassesForTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSecurityTemplateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSingleMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSingleReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTableAreasCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTablesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTaxesForRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTenderTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTicketMenuItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTimeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTransactionReceiptCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserJobNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserTicketListForDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersForJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetVersionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetVoidedTicketItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetWorkShiftsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -2668,119 +1009,12 @@ public partial class DateRange { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class GiftCard : DataObject {
-        private string actionField;
-        
-        private decimal amountField;
-        
-        private bool amountFieldSpecified;
-        
-        private string authnumField;
-        
-        private string cVDField;
         
         private string cardExpireField;
-        
-        private string cardNumberField;
-        
-        private int dBTransIDField;
-        
-        private bool dBTransIDFieldSpecified;
-        
-        private string pCCTicketFieldField;
-        
-        private string pCChargeUserNameField;
-        
-        private decimal preauthAmountField;
-        
-        private bool preauthAmountFieldSpecified;
-        
-        private int preauthIDField;
-        
-        private bool preauthIDFieldSpecified;
-        
-        private string refnumField;
-        
-        private string ticketIDField;
-        
-        private int ticketOwnerIDField;
-        
-        private bool ticketOwnerIDFieldSpecified;
         
         private decimal tipAmountField;
         
         private bool tipAmountFieldSpecified;
-        
-        private decimal totalAmountField;
-        
-        private bool totalAmountFieldSpecified;
-        
-        private string trackDataField;
-        
-        private string transIDField;
-        
-        private System.DateTime transTimeField;
-        
-        private bool transTimeFieldSpecified;
-        
-        private string transTypeField;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Action {
-            get {
-                return this.actionField;
-            }
-            set {
-                this.actionField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal Amount {
-            get {
-                return this.amountField;
-            }
-            set {
-                this.amountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AmountSpecified {
-            get {
-                return this.amountFieldSpecified;
-            }
-            set {
-                this.amountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Authnum {
-            get {
-                return this.authnumField;
-            }
-            set {
-                this.authnumField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CVD {
-            get {
-                return this.cVDField;
-            }
-            set {
-                this.cVDField = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -2790,145 +1024,6 @@ public partial class DateRange { }
             }
             set {
                 this.cardExpireField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CardNumber {
-            get {
-                return this.cardNumberField;
-            }
-            set {
-                this.cardNumberField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int DBTransID {
-            get {
-                return this.dBTransIDField;
-            }
-            set {
-                this.dBTransIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DBTransIDSpecified {
-            get {
-                return this.dBTransIDFieldSpecified;
-            }
-            set {
-                this.dBTransIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PCCTicketField {
-            get {
-                return this.pCCTicketFieldField;
-            }
-            set {
-                this.pCCTicketFieldField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PCChargeUserName {
-            get {
-                return this.pCChargeUserNameField;
-            }
-            set {
-                this.pCChargeUserNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal PreauthAmount {
-            get {
-                return this.preauthAmountField;
-            }
-            set {
-                this.preauthAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthAmountSpecified {
-            get {
-                return this.preauthAmountFieldSpecified;
-            }
-            set {
-                this.preauthAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int PreauthID {
-            get {
-                return this.preauthIDField;
-            }
-            set {
-                this.preauthIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthIDSpecified {
-            get {
-                return this.preauthIDFieldSpecified;
-            }
-            set {
-                this.preauthIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Refnum {
-            get {
-                return this.refnumField;
-            }
-            set {
-                this.refnumField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TicketID {
-            get {
-                return this.ticketIDField;
-            }
-            set {
-                this.ticketIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int TicketOwnerID {
-            get {
-                return this.ticketOwnerIDField;
-            }
-            set {
-                this.ticketOwnerIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketOwnerIDSpecified {
-            get {
-                return this.ticketOwnerIDFieldSpecified;
-            }
-            set {
-                this.ticketOwnerIDFieldSpecified = value;
             }
         }
         
@@ -2952,102 +1047,6 @@ public partial class DateRange { }
                 this.tipAmountFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        public decimal TotalAmount {
-            get {
-                return this.totalAmountField;
-            }
-            set {
-                this.totalAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TotalAmountSpecified {
-            get {
-                return this.totalAmountFieldSpecified;
-            }
-            set {
-                this.totalAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TrackData {
-            get {
-                return this.trackDataField;
-            }
-            set {
-                this.trackDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TransID {
-            get {
-                return this.transIDField;
-            }
-            set {
-                this.transIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime TransTime {
-            get {
-                return this.transTimeField;
-            }
-            set {
-                this.transTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TransTimeSpecified {
-            get {
-                return this.transTimeFieldSpecified;
-            }
-            set {
-                this.transTimeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TransType {
-            get {
-                return this.transTypeField;
-            }
-            set {
-                this.transTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -3056,44 +1055,6 @@ public partial class DateRange { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class GiftCardFailure : DataObject {
-
-        public bool IsFixable {
-            get {
-                return this.isFixableField;
-            }
-            set {
-                this.isFixableField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsFixableSpecified {
-            get {
-                return this.isFixableFieldSpecified;
-            }
-            set {
-                this.isFixableFieldSpecified = value;
-            }
-        }
-
-        public bool IsNewCard {
-            get {
-                return this.isNewCardField;
-            }
-            set {
-                this.isNewCardField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewCardSpecified {
-            get {
-                return this.isNewCardFieldSpecified;
-            }
-            set {
-                this.isNewCardFieldSpecified = value;
-            }
-        }
 
         public int TicketItemId {
             get {
@@ -3114,14 +1075,6 @@ public partial class DateRange { }
             }
         }
 
-        private bool isFixableField;
-
-        private bool isFixableFieldSpecified;
-
-        private bool isNewCardField;
-
-        private bool isNewCardFieldSpecified;
-
         private int ticketItemIdField;
 
         private bool ticketItemIdFieldSpecified;
@@ -3134,56 +1087,6 @@ public partial class DateRange { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Gratuity : DataObject {
-        
-        private decimal amountField;
-        
-        private bool amountFieldSpecified;
-        
-        private decimal percentField;
-        
-        private bool percentFieldSpecified;
-        
-        /// <remarks/>
-        public decimal Amount {
-            get {
-                return this.amountField;
-            }
-            set {
-                this.amountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AmountSpecified {
-            get {
-                return this.amountFieldSpecified;
-            }
-            set {
-                this.amountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal Percent {
-            get {
-                return this.percentField;
-            }
-            set {
-                this.percentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PercentSpecified {
-            get {
-                return this.percentFieldSpecified;
-            }
-            set {
-                this.percentFieldSpecified = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -3194,44 +1097,9 @@ public partial class DateRange { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class ItemGroup : DataObject {
 
-        private int courseGroupIDField;
-
-        private bool courseGroupIDFieldSpecified;
-
         private string descriptionField;
 
-        private decimal dollarAmountField;
-
-        private bool dollarAmountFieldSpecified;
-
-        private string exportIDField;
-
         private string idField;
-
-        private int preferredCourseIDField;
-
-        private bool preferredCourseIDFieldSpecified;
-
-        /// <remarks/>
-        public int CourseGroupID {
-            get {
-                return this.courseGroupIDField;
-            }
-            set {
-                this.courseGroupIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIDSpecified {
-            get {
-                return this.courseGroupIDFieldSpecified;
-            }
-            set {
-                this.courseGroupIDFieldSpecified = value;
-            }
-        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3245,38 +1113,6 @@ public partial class DateRange { }
         }
 
         /// <remarks/>
-        public decimal DollarAmount {
-            get {
-                return this.dollarAmountField;
-            }
-            set {
-                this.dollarAmountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DollarAmountSpecified {
-            get {
-                return this.dollarAmountFieldSpecified;
-            }
-            set {
-                this.dollarAmountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -3284,27 +1120,6 @@ public partial class DateRange { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int PreferredCourseID {
-            get {
-                return this.preferredCourseIDField;
-            }
-            set {
-                this.preferredCourseIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreferredCourseIDSpecified {
-            get {
-                return this.preferredCourseIDFieldSpecified;
-            }
-            set {
-                this.preferredCourseIDFieldSpecified = value;
             }
         }
     }
@@ -3325,23 +1140,7 @@ public partial class DateRange { }
 
         private string allTicketsModeField;
 
-        private bool allTicketsSectionRestrictField;
-
-        private bool allTicketsSectionRestrictFieldSpecified;
-
-        private bool allowDeliveryModeField;
-
-        private bool allowDiscountedHoldField;
-
-        private bool allowDiscountedHoldFieldSpecified;
-
         private bool allowFastPayField;
-
-        private bool allowHidePreauthsField;
-
-        private bool allowHoldField;
-
-        private bool autologoutOverrideField;
 
         private bool bartenderField;
 
@@ -3353,53 +1152,21 @@ public partial class DateRange { }
 
         private bool clockoutAllowedFieldSpecified;
 
-        private int defaultSectionIdField;
-
         private string descriptionField;
-
-        private int discountSetIDField;
-
-        private bool discountSetIDFieldSpecified;
 
         private string idField;
 
         private string jobNameField;
 
-        private string lastClosedModeField;
-
         private bool noTipsOnClockoutField;
 
         private decimal overtimePayRateField;
 
-        private bool paidHourlyField;
-
-        private bool paidHourlyFieldSpecified;
-
-        private int revenueCenterIDField;
-
-        private bool revenueCenterIDFieldSpecified;
-
         private string roleField;
-
-        private int screenCatSetIDField;
-
-        private bool screenCatSetIDFieldSpecified;
-
-        private bool seesStatusField;
-
-        private bool seesStatusFieldSpecified;
-
-        private int tableAreaSetIDField;
-
-        private bool tableAreaSetIDFieldSpecified;
 
         private bool transferOnBarcodeField;
 
         private bool transferPrintsPacketField;
-
-        private bool useHostModeField;
-
-        private bool useHostModeFieldSpecified;
 
         public Job() {
         }
@@ -3447,94 +1214,12 @@ public partial class DateRange { }
         }
 
         /// <remarks/>
-        public bool AllTicketsSectionRestrict {
-            get {
-                return this.allTicketsSectionRestrictField;
-            }
-            set {
-                this.allTicketsSectionRestrictField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllTicketsSectionRestrictSpecified {
-            get {
-                return this.allTicketsSectionRestrictFieldSpecified;
-            }
-            set {
-                this.allTicketsSectionRestrictFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowDeliveryMode {
-            get {
-                return this.allowDeliveryModeField;
-            }
-            set {
-                this.allowDeliveryModeField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowDiscountedHold {
-            get {
-                return this.allowDiscountedHoldField;
-            }
-            set {
-                this.allowDiscountedHoldField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowDiscountedHoldSpecified {
-            get {
-                return this.allowDiscountedHoldFieldSpecified;
-            }
-            set {
-                this.allowDiscountedHoldFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         public bool AllowFastPay {
             get {
                 return this.allowFastPayField;
             }
             set {
                 this.allowFastPayField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowHidePreauths {
-            get {
-                return this.allowHidePreauthsField;
-            }
-            set {
-                this.allowHidePreauthsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowHold {
-            get {
-                return this.allowHoldField;
-            }
-            set {
-                this.allowHoldField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AutologoutOverride {
-            get {
-                return this.autologoutOverrideField;
-            }
-            set {
-                this.autologoutOverrideField = value;
             }
         }
 
@@ -3590,16 +1275,6 @@ public partial class DateRange { }
         }
 
         /// <remarks/>
-        public int DefaultSectionId {
-            get {
-                return this.defaultSectionIdField;
-            }
-            set {
-                this.defaultSectionIdField = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -3607,27 +1282,6 @@ public partial class DateRange { }
             }
             set {
                 this.descriptionField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int DiscountSetID {
-            get {
-                return this.discountSetIDField;
-            }
-            set {
-                this.discountSetIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountSetIDSpecified {
-            get {
-                return this.discountSetIDFieldSpecified;
-            }
-            set {
-                this.discountSetIDFieldSpecified = value;
             }
         }
 
@@ -3654,17 +1308,6 @@ public partial class DateRange { }
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LastClosedMode {
-            get {
-                return this.lastClosedModeField;
-            }
-            set {
-                this.lastClosedModeField = value;
-            }
-        }
-
-        /// <remarks/>
         public bool NoTipsOnClockout {
             get {
                 return this.noTipsOnClockoutField;
@@ -3685,48 +1328,6 @@ public partial class DateRange { }
         }
 
         /// <remarks/>
-        public bool PaidHourly {
-            get {
-                return this.paidHourlyField;
-            }
-            set {
-                this.paidHourlyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaidHourlySpecified {
-            get {
-                return this.paidHourlyFieldSpecified;
-            }
-            set {
-                this.paidHourlyFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Role {
             get {
@@ -3734,69 +1335,6 @@ public partial class DateRange { }
             }
             set {
                 this.roleField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int ScreenCatSetID {
-            get {
-                return this.screenCatSetIDField;
-            }
-            set {
-                this.screenCatSetIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCatSetIDSpecified {
-            get {
-                return this.screenCatSetIDFieldSpecified;
-            }
-            set {
-                this.screenCatSetIDFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool SeesStatus {
-            get {
-                return this.seesStatusField;
-            }
-            set {
-                this.seesStatusField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SeesStatusSpecified {
-            get {
-                return this.seesStatusFieldSpecified;
-            }
-            set {
-                this.seesStatusFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int TableAreaSetID {
-            get {
-                return this.tableAreaSetIDField;
-            }
-            set {
-                this.tableAreaSetIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TableAreaSetIDSpecified {
-            get {
-                return this.tableAreaSetIDFieldSpecified;
-            }
-            set {
-                this.tableAreaSetIDFieldSpecified = value;
             }
         }
 
@@ -3819,27 +1357,6 @@ public partial class DateRange { }
                 this.transferPrintsPacketField = value;
             }
         }
-
-        /// <remarks/>
-        public bool UseHostMode {
-            get {
-                return this.useHostModeField;
-            }
-            set {
-                this.useHostModeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UseHostModeSpecified {
-            get {
-                return this.useHostModeFieldSpecified;
-            }
-            set {
-                this.useHostModeFieldSpecified = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -3849,107 +1366,56 @@ public partial class DateRange { }
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class KeyPair : DataObject {
-        
-        private string theKeyField;
-        
-        private string theValueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string theKey {
-            get {
-                return this.theKeyField;
-            }
-            set {
-                this.theKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string theValue {
-            get {
-                return this.theValueField;
-            }
-            set {
-                this.theValueField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LicenseHasFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkCategoryToRCandItemGpCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceCategoryToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceSetToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkCourseToCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemGroupToCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemGroupToCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPriceGroupToDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPrinterToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPrinterToJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkScreenCatToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkSecSettingToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkSubChoiceCategoryToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTableAreaToRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTaxToMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTaxToRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -3959,107 +1425,10 @@ public partial class DateRange { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class LoggableEvent : DataObject {
-        private string eventWhatField;
-        
-        private System.DateTime eventWhenField;
-        
-        private bool eventWhenFieldSpecified;
-        
-        private Workstation eventWhereField;
-        
-        private int eventWhoField;
-        
-        private bool eventWhoFieldSpecified;
         
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private System.DateTime recordedWhenField;
-        
-        private bool recordedWhenFieldSpecified;
-        
-        private decimal relatedAmountField;
-        
-        private bool relatedAmountFieldSpecified;
-        
-        private string relatedGuidField;
-        
-        private int relatedIDField;
-        
-        private bool relatedIDFieldSpecified;
-        
-        private string relatedNotesField;
-        
-        private string relatedObjectXMLField;
-        
-        private string relatedParentGuidField;
-        
-        private string ticketGuidField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EventWhat {
-            get {
-                return this.eventWhatField;
-            }
-            set {
-                this.eventWhatField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime EventWhen {
-            get {
-                return this.eventWhenField;
-            }
-            set {
-                this.eventWhenField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EventWhenSpecified {
-            get {
-                return this.eventWhenFieldSpecified;
-            }
-            set {
-                this.eventWhenFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public Workstation EventWhere {
-            get {
-                return this.eventWhereField;
-            }
-            set {
-                this.eventWhereField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int EventWho {
-            get {
-                return this.eventWhoField;
-            }
-            set {
-                this.eventWhoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EventWhoSpecified {
-            get {
-                return this.eventWhoFieldSpecified;
-            }
-            set {
-                this.eventWhoFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         public int ID {
@@ -4081,121 +1450,6 @@ public partial class DateRange { }
                 this.idFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        public System.DateTime RecordedWhen {
-            get {
-                return this.recordedWhenField;
-            }
-            set {
-                this.recordedWhenField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RecordedWhenSpecified {
-            get {
-                return this.recordedWhenFieldSpecified;
-            }
-            set {
-                this.recordedWhenFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal RelatedAmount {
-            get {
-                return this.relatedAmountField;
-            }
-            set {
-                this.relatedAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RelatedAmountSpecified {
-            get {
-                return this.relatedAmountFieldSpecified;
-            }
-            set {
-                this.relatedAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string RelatedGuid {
-            get {
-                return this.relatedGuidField;
-            }
-            set {
-                this.relatedGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int RelatedID {
-            get {
-                return this.relatedIDField;
-            }
-            set {
-                this.relatedIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RelatedIDSpecified {
-            get {
-                return this.relatedIDFieldSpecified;
-            }
-            set {
-                this.relatedIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RelatedNotes {
-            get {
-                return this.relatedNotesField;
-            }
-            set {
-                this.relatedNotesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string RelatedObjectXML {
-            get {
-                return this.relatedObjectXMLField;
-            }
-            set {
-                this.relatedObjectXMLField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string RelatedParentGuid {
-            get {
-                return this.relatedParentGuidField;
-            }
-            set {
-                this.relatedParentGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string TicketGuid {
-            get {
-                return this.ticketGuidField;
-            }
-            set {
-                this.ticketGuidField = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -4207,10 +1461,8 @@ public partial class DateRange { }
         Full,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LogoutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -4223,13 +1475,10 @@ public partial class DateRange { }
         Discount,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakeGuestCheckForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakePrintJobForSlipPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakeTransactionReceiptForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -4240,81 +1489,7 @@ public partial class DateRange { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class MemberOffer : DataObject {
         
-        private bool acceptedField;
-        
-        private bool acceptedFieldSpecified;
-        
-        private int customerMembershipIdField;
-        
-        private bool customerMembershipIdFieldSpecified;
-        
         private Discount discountField;
-        
-        private int discountIDField;
-        
-        private bool discountIDFieldSpecified;
-        
-        private decimal forceDiscountAmountField;
-        
-        private bool forceDiscountAmountFieldSpecified;
-        
-        private int offerInstanceIdField;
-        
-        private bool offerInstanceIdFieldSpecified;
-        
-        private decimal pointCostField;
-        
-        private bool pointCostFieldSpecified;
-        
-        private string promotionNameField;
-        
-        private string providerGuidField;
-        
-        private string providerNameField;
-        
-        private string referenceIDField;
-        
-        /// <remarks/>
-        public bool Accepted {
-            get {
-                return this.acceptedField;
-            }
-            set {
-                this.acceptedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AcceptedSpecified {
-            get {
-                return this.acceptedFieldSpecified;
-            }
-            set {
-                this.acceptedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int CustomerMembershipId {
-            get {
-                return this.customerMembershipIdField;
-            }
-            set {
-                this.customerMembershipIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CustomerMembershipIdSpecified {
-            get {
-                return this.customerMembershipIdFieldSpecified;
-            }
-            set {
-                this.customerMembershipIdFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -4324,133 +1499,6 @@ public partial class DateRange { }
             }
             set {
                 this.discountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int DiscountID {
-            get {
-                return this.discountIDField;
-            }
-            set {
-                this.discountIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountIDSpecified {
-            get {
-                return this.discountIDFieldSpecified;
-            }
-            set {
-                this.discountIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal ForceDiscountAmount {
-            get {
-                return this.forceDiscountAmountField;
-            }
-            set {
-                this.forceDiscountAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ForceDiscountAmountSpecified {
-            get {
-                return this.forceDiscountAmountFieldSpecified;
-            }
-            set {
-                this.forceDiscountAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int OfferInstanceId {
-            get {
-                return this.offerInstanceIdField;
-            }
-            set {
-                this.offerInstanceIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OfferInstanceIdSpecified {
-            get {
-                return this.offerInstanceIdFieldSpecified;
-            }
-            set {
-                this.offerInstanceIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal PointCost {
-            get {
-                return this.pointCostField;
-            }
-            set {
-                this.pointCostField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PointCostSpecified {
-            get {
-                return this.pointCostFieldSpecified;
-            }
-            set {
-                this.pointCostFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PromotionName {
-            get {
-                return this.promotionNameField;
-            }
-            set {
-                this.promotionNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string ProviderGuid {
-            get {
-                return this.providerGuidField;
-            }
-            set {
-                this.providerGuidField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ReferenceID {
-            get {
-                return this.referenceIDField;
-            }
-            set {
-                this.referenceIDField = value;
             }
         }
     }
@@ -4463,69 +1511,9 @@ public partial class DateRange { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Message : DataObject {
         
-        private int fromIDField;
-        
-        private bool fromIDFieldSpecified;
-        
-        private bool hasBeenReadField;
-        
-        private bool hasBeenReadFieldSpecified;
-        
         private string idField;
         
-        private int messageCoreIDField;
-        
-        private bool messageCoreIDFieldSpecified;
-        
         private string textField;
-        
-        private System.DateTime timeSentField;
-        
-        private bool timeSentFieldSpecified;
-        
-        private string toIDsField;
-        
-        /// <remarks/>
-        public int FromID {
-            get {
-                return this.fromIDField;
-            }
-            set {
-                this.fromIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FromIDSpecified {
-            get {
-                return this.fromIDFieldSpecified;
-            }
-            set {
-                this.fromIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool HasBeenRead {
-            get {
-                return this.hasBeenReadField;
-            }
-            set {
-                this.hasBeenReadField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasBeenReadSpecified {
-            get {
-                return this.hasBeenReadFieldSpecified;
-            }
-            set {
-                this.hasBeenReadFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -4539,27 +1527,6 @@ public partial class DateRange { }
         }
         
         /// <remarks/>
-        public int MessageCoreID {
-            get {
-                return this.messageCoreIDField;
-            }
-            set {
-                this.messageCoreIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MessageCoreIDSpecified {
-            get {
-                return this.messageCoreIDFieldSpecified;
-            }
-            set {
-                this.messageCoreIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Text {
             get {
@@ -4569,53 +1536,16 @@ public partial class DateRange { }
                 this.textField = value;
             }
         }
-        
-        /// <remarks/>
-        public System.DateTime TimeSent {
-            get {
-                return this.timeSentField;
-            }
-            set {
-                this.timeSentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TimeSentSpecified {
-            get {
-                return this.timeSentFieldSpecified;
-            }
-            set {
-                this.timeSentFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ToIDs {
-            get {
-                return this.toIDsField;
-            }
-            set {
-                this.toIDsField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageDeleteForAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageReadCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageUnreadForAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MoveItemToCoverCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void NotifyPrintJobHandledCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -4624,35 +1554,6 @@ public partial class DateRange { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class ParameterDescription : DataObject {
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-
-        public ParameterMultiplicity Multiplicity {
-            get {
-                return this.multiplicityField;
-            }
-            set {
-                this.multiplicityField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MultiplicitySpecified {
-            get {
-                return this.multiplicityFieldSpecified;
-            }
-            set {
-                this.multiplicityFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
@@ -4673,12 +1574,6 @@ public partial class DateRange { }
                 this.typeField = value;
             }
         }
-
-        private string helpTextField;
-
-        private ParameterMultiplicity multiplicityField;
-
-        private bool multiplicityFieldSpecified;
 
         private string nameField;
 
@@ -4728,73 +1623,7 @@ public partial class DateRange { }
         
         private bool activeFieldSpecified;
         
-        private System.DateTime anniversaryField;
-        
-        private System.DateTime birthdayField;
-        
-        private string callerIDField;
-        
-        private int currentIdField;
-        
-        private bool currentIdFieldSpecified;
-        
-        private System.DateTime dateAddedField;
-        
-        private bool dateAddedFieldSpecified;
-        
-        private System.DateTime dateEditedField;
-        
-        private bool dateEditedFieldSpecified;
-        
-        private int editedByUserIdField;
-        
-        private bool editedByUserIdFieldSpecified;
-        
-        private string editedByUserNameField;
-        
-        private string emailField;
-        
-        private string email2Field;
-        
-        private string fNameField;
-        
         private string idField;
-        
-        private bool isAnonymousField;
-        
-        private bool isAnonymousFieldSpecified;
-        
-        private bool isChangedField;
-        
-        private bool isChangedFieldSpecified;
-        
-        private bool isDeletedField;
-        
-        private bool isDeletedFieldSpecified;
-        
-        private bool isNewField;
-        
-        private bool isNewFieldSpecified;
-        
-        private string lNameField;
-        
-        private string membershipCardInfoField;
-        
-        private string membershipIDField;
-        
-        private string notesField;
-        
-        private int originalIdField;
-        
-        private bool originalIdFieldSpecified;
-        
-        private string phoneField;
-        
-        private int supercededByIdField;
-        
-        private bool supercededByIdFieldSpecified;
-        
-        private Address[] theAddressesField;
         
         /// <remarks/>
         public bool Active {
@@ -4818,165 +1647,6 @@ public partial class DateRange { }
         }
         
         /// <remarks/>
-        public System.DateTime Anniversary {
-            get {
-                return this.anniversaryField;
-            }
-            set {
-                this.anniversaryField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime Birthday {
-            get {
-                return this.birthdayField;
-            }
-            set {
-                this.birthdayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CallerID {
-            get {
-                return this.callerIDField;
-            }
-            set {
-                this.callerIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime DateAdded {
-            get {
-                return this.dateAddedField;
-            }
-            set {
-                this.dateAddedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateAddedSpecified {
-            get {
-                return this.dateAddedFieldSpecified;
-            }
-            set {
-                this.dateAddedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime DateEdited {
-            get {
-                return this.dateEditedField;
-            }
-            set {
-                this.dateEditedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateEditedSpecified {
-            get {
-                return this.dateEditedFieldSpecified;
-            }
-            set {
-                this.dateEditedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int EditedByUserId {
-            get {
-                return this.editedByUserIdField;
-            }
-            set {
-                this.editedByUserIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditedByUserIdSpecified {
-            get {
-                return this.editedByUserIdFieldSpecified;
-            }
-            set {
-                this.editedByUserIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EditedByUserName {
-            get {
-                return this.editedByUserNameField;
-            }
-            set {
-                this.editedByUserNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Email {
-            get {
-                return this.emailField;
-            }
-            set {
-                this.emailField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Email2 {
-            get {
-                return this.email2Field;
-            }
-            set {
-                this.email2Field = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string FName {
-            get {
-                return this.fNameField;
-            }
-            set {
-                this.fNameField = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -4984,198 +1654,6 @@ public partial class DateRange { }
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsAnonymous {
-            get {
-                return this.isAnonymousField;
-            }
-            set {
-                this.isAnonymousField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAnonymousSpecified {
-            get {
-                return this.isAnonymousFieldSpecified;
-            }
-            set {
-                this.isAnonymousFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LName {
-            get {
-                return this.lNameField;
-            }
-            set {
-                this.lNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MembershipCardInfo {
-            get {
-                return this.membershipCardInfoField;
-            }
-            set {
-                this.membershipCardInfoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MembershipID {
-            get {
-                return this.membershipIDField;
-            }
-            set {
-                this.membershipIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Notes {
-            get {
-                return this.notesField;
-            }
-            set {
-                this.notesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public Address[] theAddresses {
-            get {
-                return this.theAddressesField;
-            }
-            set {
-                this.theAddressesField = value;
             }
         }
     }
@@ -5247,88 +1725,6 @@ public partial class DateRange { }
         private bool activeFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string AdoptionAddress
-        {
-            get
-            {
-                return this.adoptionAddressField;
-            }
-            set
-            {
-                this.adoptionAddressField = value;
-            }
-        }
-        private string adoptionAddressField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string AdoptionMachine
-        {
-            get
-            {
-                return this.adoptionMachineField;
-            }
-            set
-            {
-                this.adoptionMachineField = value;
-            }
-        }
-        private string adoptionMachineField;
-
-        public bool CutBetween
-        {
-            get
-            {
-                return this.cutBetweenField;
-            }
-            set
-            {
-                this.cutBetweenField = value;
-            }
-        }
-        private bool cutBetweenField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CutBetweenSpecified
-        {
-            get
-            {
-                return this.cutBetweenFieldSpecified;
-            }
-            set
-            {
-                this.cutBetweenFieldSpecified = value;
-            }
-        }
-        private bool cutBetweenFieldSpecified;
-
-        public int FailoverPrinterId
-        {
-            get
-            {
-                return this.failoverPrinterIdField;
-            }
-            set
-            {
-                this.failoverPrinterIdField = value;
-            }
-        }
-        private int failoverPrinterIdField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FailoverPrinterIdSpecified
-        {
-            get
-            {
-                return this.failoverPrinterIdFieldSpecified;
-            }
-            set
-            {
-                this.failoverPrinterIdFieldSpecified = value;
-            }
-        }
-        private bool failoverPrinterIdFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Id
         {
             get
@@ -5341,60 +1737,6 @@ public partial class DateRange { }
             }
         }
         private string idField;
-
-        public bool IndicateMultiPrint
-        {
-            get
-            {
-                return this.indicateMultiPrintField;
-            }
-            set
-            {
-                this.indicateMultiPrintField = value;
-            }
-        }
-        private bool indicateMultiPrintField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndicateMultiPrintSpecified
-        {
-            get
-            {
-                return this.indicateMultiPrintFieldSpecified;
-            }
-            set
-            {
-                this.indicateMultiPrintFieldSpecified = value;
-            }
-        }
-        private bool indicateMultiPrintFieldSpecified;
-
-        public bool IsAdopted
-        {
-            get
-            {
-                return this.isAdoptedField;
-            }
-            set
-            {
-                this.isAdoptedField = value;
-            }
-        }
-        private bool isAdoptedField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAdoptedSpecified
-        {
-            get
-            {
-                return this.isAdoptedFieldSpecified;
-            }
-            set
-            {
-                this.isAdoptedFieldSpecified = value;
-            }
-        }
-        private bool isAdoptedFieldSpecified;
 
         public bool IsLocked
         {
@@ -5423,33 +1765,6 @@ public partial class DateRange { }
         }
         private bool isLockedFieldSpecified;
 
-        public int ItemPaddingLength
-        {
-            get
-            {
-                return this.itemPaddingLengthField;
-            }
-            set
-            {
-                this.itemPaddingLengthField = value;
-            }
-        }
-        private int itemPaddingLengthField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ItemPaddingLengthSpecified
-        {
-            get
-            {
-                return this.itemPaddingLengthFieldSpecified;
-            }
-            set
-            {
-                this.itemPaddingLengthFieldSpecified = value;
-            }
-        }
-        private bool itemPaddingLengthFieldSpecified;
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Name
         {
@@ -5463,536 +1778,8 @@ public partial class DateRange { }
             }
         }
         private string nameField;
-
-        public bool PadItem
-        {
-            get
-            {
-                return this.padItemField;
-            }
-            set
-            {
-                this.padItemField = value;
-            }
-        }
-        private bool padItemField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PadItemSpecified
-        {
-            get
-            {
-                return this.padItemFieldSpecified;
-            }
-            set
-            {
-                this.padItemFieldSpecified = value;
-            }
-        }
-        private bool padItemFieldSpecified;
-
-        public bool PrintBarcode
-        {
-            get
-            {
-                return this.printBarcodeField;
-            }
-            set
-            {
-                this.printBarcodeField = value;
-            }
-        }
-        private bool printBarcodeField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintBarcodeSpecified
-        {
-            get
-            {
-                return this.printBarcodeFieldSpecified;
-            }
-            set
-            {
-                this.printBarcodeFieldSpecified = value;
-            }
-        }
-        private bool printBarcodeFieldSpecified;
-
-        public CustomerInfoLevel PrintCustomerInfoLevel
-        {
-            get
-            {
-                return this.printCustomerInfoLevelField;
-            }
-            set
-            {
-                this.printCustomerInfoLevelField = value;
-            }
-        }
-        private CustomerInfoLevel printCustomerInfoLevelField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintCustomerInfoLevelSpecified
-        {
-            get
-            {
-                return this.printCustomerInfoLevelFieldSpecified;
-            }
-            set
-            {
-                this.printCustomerInfoLevelFieldSpecified = value;
-            }
-        }
-        private bool printCustomerInfoLevelFieldSpecified;
-
-        public bool PrintFooters
-        {
-            get
-            {
-                return this.printFootersField;
-            }
-            set
-            {
-                this.printFootersField = value;
-            }
-        }
-        private bool printFootersField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintFootersSpecified
-        {
-            get
-            {
-                return this.printFootersFieldSpecified;
-            }
-            set
-            {
-                this.printFootersFieldSpecified = value;
-            }
-        }
-        private bool printFootersFieldSpecified;
-
-        public bool PrintGuestCount
-        {
-            get
-            {
-                return this.printGuestCountField;
-            }
-            set
-            {
-                this.printGuestCountField = value;
-            }
-        }
-        private bool printGuestCountField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintGuestCountSpecified
-        {
-            get
-            {
-                return this.printGuestCountFieldSpecified;
-            }
-            set
-            {
-                this.printGuestCountFieldSpecified = value;
-            }
-        }
-        private bool printGuestCountFieldSpecified;
-
-        public bool PrintHeaders
-        {
-            get
-            {
-                return this.printHeadersField;
-            }
-            set
-            {
-                this.printHeadersField = value;
-            }
-        }
-        private bool printHeadersField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintHeadersSpecified
-        {
-            get
-            {
-                return this.printHeadersFieldSpecified;
-            }
-            set
-            {
-                this.printHeadersFieldSpecified = value;
-            }
-        }
-        private bool printHeadersFieldSpecified;
-
-        public bool PrintIndividualSlipsPerLineItem
-        {
-            get
-            {
-                return this.printIndividualSlipsPerLineItemField;
-            }
-            set
-            {
-                this.printIndividualSlipsPerLineItemField = value;
-            }
-        }
-        private bool printIndividualSlipsPerLineItemField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintIndividualSlipsPerLineItemSpecified
-        {
-            get
-            {
-                return this.printIndividualSlipsPerLineItemFieldSpecified;
-            }
-            set
-            {
-                this.printIndividualSlipsPerLineItemFieldSpecified = value;
-            }
-        }
-        private bool printIndividualSlipsPerLineItemFieldSpecified;
-
-        public bool PrintNofN
-        {
-            get
-            {
-                return this.printNofNField;
-            }
-            set
-            {
-                this.printNofNField = value;
-            }
-        }
-        private bool printNofNField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintNofNSpecified
-        {
-            get
-            {
-                return this.printNofNFieldSpecified;
-            }
-            set
-            {
-                this.printNofNFieldSpecified = value;
-            }
-        }
-        private bool printNofNFieldSpecified;
-
-        public bool PrintSeatPosition
-        {
-            get
-            {
-                return this.printSeatPositionField;
-            }
-            set
-            {
-                this.printSeatPositionField = value;
-            }
-        }
-        private bool printSeatPositionField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintSeatPositionSpecified
-        {
-            get
-            {
-                return this.printSeatPositionFieldSpecified;
-            }
-            set
-            {
-                this.printSeatPositionFieldSpecified = value;
-            }
-        }
-        private bool printSeatPositionFieldSpecified;
-
-        public bool PrintVoids
-        {
-            get
-            {
-                return this.printVoidsField;
-            }
-            set
-            {
-                this.printVoidsField = value;
-            }
-        }
-        private bool printVoidsField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintVoidsSpecified
-        {
-            get
-            {
-                return this.printVoidsFieldSpecified;
-            }
-            set
-            {
-                this.printVoidsFieldSpecified = value;
-            }
-        }
-        private bool printVoidsFieldSpecified;
-
-        public bool PrintsToLocalReceiptPrinter
-        {
-            get
-            {
-                return this.printsToLocalReceiptPrinterField;
-            }
-            set
-            {
-                this.printsToLocalReceiptPrinterField = value;
-            }
-        }
-        private bool printsToLocalReceiptPrinterField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintsToLocalReceiptPrinterSpecified
-        {
-            get
-            {
-                return this.printsToLocalReceiptPrinterFieldSpecified;
-            }
-            set
-            {
-                this.printsToLocalReceiptPrinterFieldSpecified = value;
-            }
-        }
-        private bool printsToLocalReceiptPrinterFieldSpecified;
-
-        public bool RollupChoices
-        {
-            get
-            {
-                return this.rollupChoicesField;
-            }
-            set
-            {
-                this.rollupChoicesField = value;
-            }
-        }
-        private bool rollupChoicesField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RollupChoicesSpecified
-        {
-            get
-            {
-                return this.rollupChoicesFieldSpecified;
-            }
-            set
-            {
-                this.rollupChoicesFieldSpecified = value;
-            }
-        }
-        private bool rollupChoicesFieldSpecified;
-
-        public bool RollupQty
-        {
-            get
-            {
-                return this.rollupQtyField;
-            }
-            set
-            {
-                this.rollupQtyField = value;
-            }
-        }
-        private bool rollupQtyField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RollupQtySpecified
-        {
-            get
-            {
-                return this.rollupQtyFieldSpecified;
-            }
-            set
-            {
-                this.rollupQtyFieldSpecified = value;
-            }
-        }
-        private bool rollupQtyFieldSpecified;
-
-        public PrintQueueSectionSeparatorSettings SectionSeparator
-        {
-            get
-            {
-                return this.sectionSeparatorField;
-            }
-            set
-            {
-                this.sectionSeparatorField = value;
-            }
-        }
-        private PrintQueueSectionSeparatorSettings sectionSeparatorField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SectionSeparatorSpecified
-        {
-            get
-            {
-                return this.sectionSeparatorFieldSpecified;
-            }
-            set
-            {
-                this.sectionSeparatorFieldSpecified = value;
-            }
-        }
-        private bool sectionSeparatorFieldSpecified;
-
-        public bool SeparatorsInRed
-        {
-            get
-            {
-                return this.separatorsInRedField;
-            }
-            set
-            {
-                this.separatorsInRedField = value;
-            }
-        }
-        private bool separatorsInRedField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SeparatorsInRedSpecified
-        {
-            get
-            {
-                return this.separatorsInRedFieldSpecified;
-            }
-            set
-            {
-                this.separatorsInRedFieldSpecified = value;
-            }
-        }
-        private bool separatorsInRedFieldSpecified;
-
-        public bool ShowSectionName
-        {
-            get
-            {
-                return this.showSectionNameField;
-            }
-            set
-            {
-                this.showSectionNameField = value;
-            }
-        }
-        private bool showSectionNameField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowSectionNameSpecified
-        {
-            get
-            {
-                return this.showSectionNameFieldSpecified;
-            }
-            set
-            {
-                this.showSectionNameFieldSpecified = value;
-            }
-        }
-        private bool showSectionNameFieldSpecified;
-
-        public bool SmallFont
-        {
-            get
-            {
-                return this.smallFontField;
-            }
-            set
-            {
-                this.smallFontField = value;
-            }
-        }
-        private bool smallFontField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SmallFontSpecified
-        {
-            get
-            {
-                return this.smallFontFieldSpecified;
-            }
-            set
-            {
-                this.smallFontFieldSpecified = value;
-            }
-        }
-        private bool smallFontFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string Sort
-        {
-            get
-            {
-                return this.sortField;
-            }
-            set
-            {
-                this.sortField = value;
-            }
-        }
-        private string sortField;
-
-        public bool UseAlternateKPrint
-        {
-            get
-            {
-                return this.useAlternateKPrintField;
-            }
-            set
-            {
-                this.useAlternateKPrintField = value;
-            }
-        }
-        private bool useAlternateKPrintField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UseAlternateKPrintSpecified
-        {
-            get
-            {
-                return this.useAlternateKPrintFieldSpecified;
-            }
-            set
-            {
-                this.useAlternateKPrintFieldSpecified = value;
-            }
-        }
-        private bool useAlternateKPrintFieldSpecified;
-
-        public int Width
-        {
-            get
-            {
-                return this.widthField;
-            }
-            set
-            {
-                this.widthField = value;
-            }
-        }
-        private int widthField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool WidthSpecified
-        {
-            get
-            {
-                return this.widthFieldSpecified;
-            }
-            set
-            {
-                this.widthFieldSpecified = value;
-            }
-        }
-        private bool widthFieldSpecified;
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReadMsgAndKeepCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -6009,28 +1796,20 @@ public partial class RelationalSqlDataProvider { }
 
 public partial class RelativeDateRangeFactory { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReleaseHeldItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReleaseHeldItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RemoveAllScreenCatFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RemoveGratuityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RemoveTaxFromTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReopenClosedTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReorderJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RequestHandlePrintJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
     [System.SerializableAttribute()]
@@ -6054,33 +1833,6 @@ public partial class RelativeDateRangeFactory { }
         private string descriptionField;
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string ExportID
-        {
-            get
-            {
-                return this.exportIDField;
-            }
-            set
-            {
-                this.exportIDField = value;
-            }
-        }
-        private string exportIDField;
-
-        public int FavoritesCount
-        {
-            get
-            {
-                return this.favoritesCountField;
-            }
-            set
-            {
-                this.favoritesCountField = value;
-            }
-        }
-        private int favoritesCountField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ID
         {
             get
@@ -6093,19 +1845,6 @@ public partial class RelativeDateRangeFactory { }
             }
         }
         private string idField;
-
-        public bool IncludeInGratuityCalculations
-        {
-            get
-            {
-                return this.includeInGratuityCalculationsField;
-            }
-            set
-            {
-                this.includeInGratuityCalculationsField = value;
-            }
-        }
-        private bool includeInGratuityCalculationsField;
 
         public bool IsGiftCard
         {
@@ -6134,33 +1873,6 @@ public partial class RelativeDateRangeFactory { }
         }
         private bool isGiftCardFieldSpecified;
 
-        public bool IsIncludedInFavorites
-        {
-            get
-            {
-                return this.isIncludedInFavoritesField;
-            }
-            set
-            {
-                this.isIncludedInFavoritesField = value;
-            }
-        }
-        private bool isIncludedInFavoritesField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsIncludedInFavoritesSpecified
-        {
-            get
-            {
-                return this.isIncludedInFavoritesFieldSpecified;
-            }
-            set
-            {
-                this.isIncludedInFavoritesFieldSpecified = value;
-            }
-        }
-        private bool isIncludedInFavoritesFieldSpecified;
-
         public bool IsLiquor
         {
             get
@@ -6173,45 +1885,6 @@ public partial class RelativeDateRangeFactory { }
             }
         }
         private bool isLiquorField;
-
-        public bool IsNonSales
-        {
-            get
-            {
-                return this.isNonSalesField;
-            }
-            set
-            {
-                this.isNonSalesField = value;
-            }
-        }
-        private bool isNonSalesField;
-
-        public bool IsTipOut
-        {
-            get
-            {
-                return this.isTipOutField;
-            }
-            set
-            {
-                this.isTipOutField = value;
-            }
-        }
-        private bool isTipOutField;
-
-        public decimal TipOutPercent
-        {
-            get
-            {
-                return this.tipOutPercentField;
-            }
-            set
-            {
-                this.tipOutPercentField = value;
-            }
-        }
-        private decimal tipOutPercentField;
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -6236,8 +1909,6 @@ public partial class RelativeDateRangeFactory { }
         private bool idFieldSpecified;
         
         private SecurityTemplateInstance[] instancesField;
-        
-        private string userPinField;
         
         /// <remarks/>
         public int ID {
@@ -6270,20 +1941,8 @@ public partial class RelativeDateRangeFactory { }
                 this.instancesField = value;
             }
         }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string UserPin {
-            get {
-                return this.userPinField;
-            }
-            set {
-                this.userPinField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void SendMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -6293,126 +1952,7 @@ public partial class RelativeDateRangeFactory { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class Shift : DataObject
     {
-        private decimal cCTipsField;
-        private bool cCTipsFieldSpecified;
-        private decimal cashTipsField;
-        private bool cashTipsFieldSpecified;
-        private decimal cumulativeHoursField;
-        private bool cumulativeHoursFieldSpecified;
-        private System.DateTime endDateField;
-        private bool endDateFieldSpecified;
-        private decimal hoursField;
-        private bool hoursFieldSpecified;
         private string idField;
-        private string jobIDField;
-        private decimal oTHoursField;
-        private bool oTHoursFieldSpecified;
-        private decimal overtimeRateField;
-        private bool overtimeRateFieldSpecified;
-        private decimal payField;
-        private bool payFieldSpecified;
-        private decimal payRateField;
-        private bool payRateFieldSpecified;
-        private System.DateTime startDateField;
-        private bool startDateFieldSpecified;
-        private string userIDField;
-        private int editingUserIDField;
-        private bool editingUserIDFieldSpecified;
-
-        public decimal CCTips {
-            get {
-                return this.cCTipsField;
-            }
-            set {
-                this.cCTipsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CCTipsSpecified {
-            get {
-                return this.cCTipsFieldSpecified;
-            }
-            set {
-                this.cCTipsFieldSpecified = value;
-            }
-        }
-
-        public decimal CashTips {
-            get {
-                return this.cashTipsField;
-            }
-            set {
-                this.cashTipsField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CashTipsSpecified {
-            get {
-                return this.cashTipsFieldSpecified;
-            }
-            set {
-                this.cashTipsFieldSpecified = value;
-            }
-        }
-
-        public decimal CumulativeHours {
-            get {
-                return this.cumulativeHoursField;
-            }
-            set {
-                this.cumulativeHoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CumulativeHoursSpecified {
-            get {
-                return this.cumulativeHoursFieldSpecified;
-            }
-            set {
-                this.cumulativeHoursFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime EndDate {
-            get {
-                return this.endDateField;
-            }
-            set {
-                this.endDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EndDateSpecified {
-            get {
-                return this.endDateFieldSpecified;
-            }
-            set {
-                this.endDateFieldSpecified = value;
-            }
-        }
-
-        public decimal Hours {
-            get {
-                return this.hoursField;
-            }
-            set {
-                this.hoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HoursSpecified {
-            get {
-                return this.hoursFieldSpecified;
-            }
-            set {
-                this.hoursFieldSpecified = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ID {
@@ -6421,140 +1961,6 @@ public partial class RelativeDateRangeFactory { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string JobID {
-            get {
-                return this.jobIDField;
-            }
-            set {
-                this.jobIDField = value;
-            }
-        }
-
-        public decimal OTHours {
-            get {
-                return this.oTHoursField;
-            }
-            set {
-                this.oTHoursField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OTHoursSpecified {
-            get {
-                return this.oTHoursFieldSpecified;
-            }
-            set {
-                this.oTHoursFieldSpecified = value;
-            }
-        }
-
-        public decimal OvertimeRate {
-            get {
-                return this.overtimeRateField;
-            }
-            set {
-                this.overtimeRateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OvertimeRateSpecified {
-            get {
-                return this.overtimeRateFieldSpecified;
-            }
-            set {
-                this.overtimeRateFieldSpecified = value;
-            }
-        }
-
-        public decimal Pay {
-            get {
-                return this.payField;
-            }
-            set {
-                this.payField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaySpecified {
-            get {
-                return this.payFieldSpecified;
-            }
-            set {
-                this.payFieldSpecified = value;
-            }
-        }
-
-        public decimal PayRate {
-            get {
-                return this.payRateField;
-            }
-            set {
-                this.payRateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PayRateSpecified {
-            get {
-                return this.payRateFieldSpecified;
-            }
-            set {
-                this.payRateFieldSpecified = value;
-            }
-        }
-
-        public System.DateTime StartDate {
-            get {
-                return this.startDateField;
-            }
-            set {
-                this.startDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool StartDateSpecified {
-            get {
-                return this.startDateFieldSpecified;
-            }
-            set {
-                this.startDateFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-
-        public int editingUserID {
-            get {
-                return this.editingUserIDField;
-            }
-            set {
-                this.editingUserIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool editingUserIDSpecified {
-            get {
-                return this.editingUserIDFieldSpecified;
-            }
-            set {
-                this.editingUserIDFieldSpecified = value;
             }
         }
     }
@@ -6569,19 +1975,14 @@ public partial class SqlStatement { }
 
 public partial class SqlStatementParameter { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StartOfDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataBytesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataStringCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataXMLCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
@@ -6591,208 +1992,6 @@ public partial class SqlStatementParameter { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware")]
     public class TableLocation : DataObject
     {
-        public bool HasPixelLocation
-        {
-            get
-            {
-                return this.hasPixelLocationField;
-            }
-            set
-            {
-                this.hasPixelLocationField = value;
-            }
-        }
-        private bool hasPixelLocationField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HasPixelLocationSpecified
-        {
-            get
-            {
-                return this.hasPixelLocationFieldSpecified;
-            }
-            set
-            {
-                this.hasPixelLocationFieldSpecified = value;
-            }
-        }
-        private bool hasPixelLocationFieldSpecified;
-
-        public int Page
-        {
-            get
-            {
-                return this.pageField;
-            }
-            set
-            {
-                this.pageField = value;
-            }
-        }
-        private int pageField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PageSpecified
-        {
-            get
-            {
-                return this.pageFieldSpecified;
-            }
-            set
-            {
-                this.pageFieldSpecified = value;
-            }
-        }
-        private bool pageFieldSpecified;
-
-        public double PixelX
-        {
-            get
-            {
-                return this.pixelXField;
-            }
-            set
-            {
-                this.pixelXField = value;
-            }
-        }
-        private double pixelXField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PixelXSpecified
-        {
-            get
-            {
-                return this.pixelXFieldSpecified;
-            }
-            set
-            {
-                this.pixelXFieldSpecified = value;
-            }
-        }
-        private bool pixelXFieldSpecified;
-
-        public double PixelY
-        {
-            get
-            {
-                return this.pixelYField;
-            }
-            set
-            {
-                this.pixelYField = value;
-            }
-        }
-        private double pixelYField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PixelYSpecified
-        {
-            get
-            {
-                return this.pixelYFieldSpecified;
-            }
-            set
-            {
-                this.pixelYFieldSpecified = value;
-            }
-        }
-        private bool pixelYFieldSpecified;
-
-        public double TableScale
-        {
-            get
-            {
-                return this.tableScaleField;
-            }
-            set
-            {
-                this.tableScaleField = value;
-            }
-        }
-        private double tableScaleField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TableScaleSpecified
-        {
-            get
-            {
-                return this.tableScaleFieldSpecified;
-            }
-            set
-            {
-                this.tableScaleFieldSpecified = value;
-            }
-        }
-        private bool tableScaleFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string TableShape
-        {
-            get
-            {
-                return this.tableShapeField;
-            }
-            set
-            {
-                this.tableShapeField = value;
-            }
-        }
-        private string tableShapeField;
-
-        public int XCoOrd
-        {
-            get
-            {
-                return this.xCoOrdField;
-            }
-            set
-            {
-                this.xCoOrdField = value;
-            }
-        }
-        private int xCoOrdField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool XCoOrdSpecified
-        {
-            get
-            {
-                return this.xCoOrdFieldSpecified;
-            }
-            set
-            {
-                this.xCoOrdFieldSpecified = value;
-            }
-        }
-        private bool xCoOrdFieldSpecified;
-
-        public int YCoOrd
-        {
-            get
-            {
-                return this.yCoOrdField;
-            }
-            set
-            {
-                this.yCoOrdField = value;
-            }
-        }
-        private int yCoOrdField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool YCoOrdSpecified
-        {
-            get
-            {
-                return this.yCoOrdFieldSpecified;
-            }
-            set
-            {
-                this.yCoOrdFieldSpecified = value;
-            }
-        }
-        private bool yCoOrdFieldSpecified;
     }
 
 public partial class TaxTable { }
@@ -6819,71 +2018,6 @@ public partial class TaxTableEntry { }
         }
         private bool activeField;
 
-        public bool AllowChange
-        {
-            get
-            {
-                return this.allowChangeField;
-            }
-            set
-            {
-                this.allowChangeField = value;
-            }
-        }
-        private bool allowChangeField;
-
-        public bool AllowTip
-        {
-            get
-            {
-                return this.allowTipField;
-            }
-            set
-            {
-                this.allowTipField = value;
-            }
-        }
-        private bool allowTipField;
-
-        public bool CancelOnNoAuth
-        {
-            get
-            {
-                return this.cancelOnNoAuthField;
-            }
-            set
-            {
-                this.cancelOnNoAuthField = value;
-            }
-        }
-        private bool cancelOnNoAuthField;
-
-        public bool CashDrawer
-        {
-            get
-            {
-                return this.cashDrawerField;
-            }
-            set
-            {
-                this.cashDrawerField = value;
-            }
-        }
-        private bool cashDrawerField;
-
-        public bool CustomerRequired
-        {
-            get
-            {
-                return this.customerRequiredField;
-            }
-            set
-            {
-                this.customerRequiredField = value;
-            }
-        }
-        private bool customerRequiredField;
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Description
         {
@@ -6898,75 +2032,6 @@ public partial class TaxTableEntry { }
         }
         private string descriptionField;
 
-        public bool Editable
-        {
-            get
-            {
-                return this.editableField;
-            }
-            set
-            {
-                this.editableField = value;
-            }
-        }
-        private bool editableField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditableSpecified
-        {
-            get
-            {
-                return this.editableFieldSpecified;
-            }
-            set
-            {
-                this.editableFieldSpecified = value;
-            }
-        }
-        private bool editableFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string ExchangeAbbrev
-        {
-            get
-            {
-                return this.exchangeAbbrevField;
-            }
-            set
-            {
-                this.exchangeAbbrevField = value;
-            }
-        }
-        private string exchangeAbbrevField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string ExchangeRate
-        {
-            get
-            {
-                return this.exchangeRateField;
-            }
-            set
-            {
-                this.exchangeRateField = value;
-            }
-        }
-        private string exchangeRateField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string ExportID
-        {
-            get
-            {
-                return this.exportIDField;
-            }
-            set
-            {
-                this.exportIDField = value;
-            }
-        }
-        private string exportIDField;
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ID
         {
@@ -6980,140 +2045,6 @@ public partial class TaxTableEntry { }
             }
         }
         private string idField;
-
-        public bool IsForeign
-        {
-            get
-            {
-                return this.isForeignField;
-            }
-            set
-            {
-                this.isForeignField = value;
-            }
-        }
-        private bool isForeignField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string LocalName
-        {
-            get
-            {
-                return this.localNameField;
-            }
-            set
-            {
-                this.localNameField = value;
-            }
-        }
-        private string localNameField;
-
-        public int LookupTypeID
-        {
-            get
-            {
-                return this.lookupTypeIDField;
-            }
-            set
-            {
-                this.lookupTypeIDField = value;
-            }
-        }
-        private int lookupTypeIDField;
-
-        public int Ordinal
-        {
-            get
-            {
-                return this.ordinalField;
-            }
-            set
-            {
-                this.ordinalField = value;
-            }
-        }
-        private int ordinalField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified
-        {
-            get
-            {
-                return this.ordinalFieldSpecified;
-            }
-            set
-            {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        private bool ordinalFieldSpecified;
-
-        public TenderTypeOverageBehavior OverTenderDefault
-        {
-            get
-            {
-                return this.overTenderDefaultField;
-            }
-            set
-            {
-                this.overTenderDefaultField = value;
-            }
-        }
-        private TenderTypeOverageBehavior overTenderDefaultField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string ProviderName
-        {
-            get
-            {
-                return this.providerNameField;
-            }
-            set
-            {
-                this.providerNameField = value;
-            }
-        }
-        private string providerNameField;
-
-        public TenderTypeReferenceMode RefMode
-        {
-            get
-            {
-                return this.refModeField;
-            }
-            set
-            {
-                this.refModeField = value;
-            }
-        }
-        private TenderTypeReferenceMode refModeField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string RefPrompt
-        {
-            get
-            {
-                return this.refPromptField;
-            }
-            set
-            {
-                this.refPromptField = value;
-            }
-        }
-        private string refPromptField;
-
-        public bool ShowOnAllGuestChecks
-        {
-            get
-            {
-                return this.showOnAllGuestChecksField;
-            }
-            set
-            {
-                this.showOnAllGuestChecksField = value;
-            }
-        }
-        private bool showOnAllGuestChecksField;
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string TenderTypeName
@@ -7155,23 +2086,8 @@ public partial class TaxTableEntry { }
             }
         }
         private bool visibleFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string WorkstationAddInName
-        {
-            get
-            {
-                return this.workstationAddInNameField;
-            }
-            set
-            {
-                this.workstationAddInNameField = value;
-            }
-        }
-        private string workstationAddInNameField;
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void TestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -7205,41 +2121,12 @@ public partial class TicketStatus { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class TransactionResponse : DataObject {
-        private CardTransaction actualTransactionField;
-        
-        private string additionalDataField;
-        
-        private string authCodeField;
-        
-        private decimal balanceField;
-        
-        private bool balanceFieldSpecified;
-        
-        private decimal changeDueField;
-        
-        private bool changeDueFieldSpecified;
-        
-        private string displayCardNumberField;
-        
-        private TransactionFailureReason failureReasonField;
-        
-        private bool failureReasonFieldSpecified;
-        
-        private GiftCardFailure gcResultDetailField;
-        
-        private bool isBalancePresentField;
-        
-        private bool isBalancePresentFieldSpecified;
         
         private decimal paymentAmountField;
         
         private bool paymentAmountFieldSpecified;
         
         private string responseWarningField;
-        
-        private bool responseWarningPresentField;
-        
-        private bool responseWarningPresentFieldSpecified;
         
         private bool successField;
         
@@ -7248,151 +2135,6 @@ public partial class TicketStatus { }
         private decimal tipAmountField;
         
         private bool tipAmountFieldSpecified;
-        
-        private int transactionIDField;
-        
-        private bool transactionIDFieldSpecified;
-        
-        private string resultDescriptionField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public CardTransaction ActualTransaction {
-            get {
-                return this.actualTransactionField;
-            }
-            set {
-                this.actualTransactionField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AdditionalData {
-            get {
-                return this.additionalDataField;
-            }
-            set {
-                this.additionalDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string AuthCode {
-            get {
-                return this.authCodeField;
-            }
-            set {
-                this.authCodeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal Balance {
-            get {
-                return this.balanceField;
-            }
-            set {
-                this.balanceField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool BalanceSpecified {
-            get {
-                return this.balanceFieldSpecified;
-            }
-            set {
-                this.balanceFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal ChangeDue {
-            get {
-                return this.changeDueField;
-            }
-            set {
-                this.changeDueField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ChangeDueSpecified {
-            get {
-                return this.changeDueFieldSpecified;
-            }
-            set {
-                this.changeDueFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DisplayCardNumber {
-            get {
-                return this.displayCardNumberField;
-            }
-            set {
-                this.displayCardNumberField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public TransactionFailureReason FailureReason {
-            get {
-                return this.failureReasonField;
-            }
-            set {
-                this.failureReasonField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FailureReasonSpecified {
-            get {
-                return this.failureReasonFieldSpecified;
-            }
-            set {
-                this.failureReasonFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public GiftCardFailure GcResultDetail {
-            get {
-                return this.gcResultDetailField;
-            }
-            set {
-                this.gcResultDetailField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsBalancePresent {
-            get {
-                return this.isBalancePresentField;
-            }
-            set {
-                this.isBalancePresentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsBalancePresentSpecified {
-            get {
-                return this.isBalancePresentFieldSpecified;
-            }
-            set {
-                this.isBalancePresentFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         public decimal PaymentAmount {
@@ -7423,27 +2165,6 @@ public partial class TicketStatus { }
             }
             set {
                 this.responseWarningField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool ResponseWarningPresent {
-            get {
-                return this.responseWarningPresentField;
-            }
-            set {
-                this.responseWarningPresentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ResponseWarningPresentSpecified {
-            get {
-                return this.responseWarningPresentFieldSpecified;
-            }
-            set {
-                this.responseWarningPresentFieldSpecified = value;
             }
         }
         
@@ -7488,41 +2209,8 @@ public partial class TicketStatus { }
                 this.tipAmountFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        public int TransactionID {
-            get {
-                return this.transactionIDField;
-            }
-            set {
-                this.transactionIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TransactionIDSpecified {
-            get {
-                return this.transactionIDFieldSpecified;
-            }
-            set {
-                this.transactionIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string resultDescription {
-            get {
-                return this.resultDescriptionField;
-            }
-            set {
-                this.resultDescriptionField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void TrialCommitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -7542,103 +2230,70 @@ public partial class TicketStatus { }
         FreshSheetShortfall,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnMapJobsFromAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoicesFromCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoicesFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllJobsFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPriceGroupsFromDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPrintersFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPrintersFromJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllRevClassFromTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllTaxesFromRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkChoiceSetFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkCourseGroupFromCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkCoursesFromCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemGroupFromCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemGroupFromCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemsFromCatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkMenuItemsFromTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkPrintersFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkScreenCatFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkSecSettingFromUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkSectionsFromAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkTableAreaFromRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnmapJobsForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UpdateCustomerAddressCompletedEventHandler(object sender, UpdateCustomerAddressCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UpdateCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -7668,10 +2323,6 @@ public partial class TicketStatus { }
         private string sSNField;
 
         private Security securityField;
-
-        private int securityTemplateIDField;
-
-        private bool securityTemplateIDFieldSpecified;
 
         private bool activeField;
 
@@ -7851,31 +2502,6 @@ public partial class TicketStatus { }
             set
             {
                 this.securityField = value;
-            }
-        }
-
-        public int SecurityTemplateID
-        {
-            get
-            {
-                return this.securityTemplateIDField;
-            }
-            set
-            {
-                this.securityTemplateIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SecurityTemplateIDSpecified
-        {
-            get
-            {
-                return this.securityTemplateIDFieldSpecified;
-            }
-            set
-            {
-                this.securityTemplateIDFieldSpecified = value;
             }
         }
 
@@ -8249,8 +2875,6 @@ public partial class TicketStatus { }
         
         private bool activeFieldSpecified;
         
-        private string exportIDField;
-        
         private string idField;
         
         private string nameField;
@@ -8275,17 +2899,6 @@ public partial class TicketStatus { }
             }
             set {
                 this.activeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
             }
         }
         
@@ -8323,7 +2936,6 @@ public partial class TicketStatus { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void VoidTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.SerializableAttribute()]
@@ -8333,41 +2945,9 @@ public partial class TicketStatus { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Workstation : DataObject {
         
-        private string configurationXMLStringField;
-        
-        private string iPAddressField;
-        
         private string idField;
         
-        private string locationField;
-        
         private string nameField;
-        
-        private int revenueCenterIDField;
-        
-        private bool revenueCenterIDFieldSpecified;
-        
-        private string serialNumberField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ConfigurationXMLString {
-            get {
-                return this.configurationXMLStringField;
-            }
-            set {
-                this.configurationXMLStringField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string IPAddress {
-            get {
-                return this.iPAddressField;
-            }
-            set {
-                this.iPAddressField = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Id {
@@ -8380,16 +2960,6 @@ public partial class TicketStatus { }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Location {
-            get {
-                return this.locationField;
-            }
-            set {
-                this.locationField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Name {
             get {
                 return this.nameField;
@@ -8398,242 +2968,144 @@ public partial class TicketStatus { }
                 this.nameField = value;
             }
         }
-        
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string SerialNumber {
-            get {
-                return this.serialNumberField;
-            }
-            set {
-                this.serialNumberField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addDiscountToDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addDiscountToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addDiscountToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addFavoriteReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addItemToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addMultipleToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTableAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTransactionToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void canReopenTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void clearDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void deleteFavoriteReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editLoggableEventDefinitionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getAllPrefsCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCategoriesForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwarePreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfPreferenceCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getDrawersDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayAmountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayTemplatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getGetDisplayNameOfSecurityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getHiddenTaxesForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getJobsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventDefinitionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getNoOfPagesForAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByUserIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPrintersForItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getScreenCatSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSecuritySettingsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSettingsFromAddInsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSubChoiceSetsForChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableLocationXmlByCoordsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableNextLocationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTablesByAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketHeadersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceCompletedEventHandler(object sender, getTicketsSinceCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceWithVoidedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTransForTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getwsPrefsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void incrementLoggableEventSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void priGetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void removeDiscountFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void removeDiscountFromTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void reorderChoiceCatsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void reorderItemGroupsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void reorderScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void setFreshItemQtyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void splitTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class wsChoiceCategoryRequirementLevel { }
@@ -8644,302 +3116,7 @@ public partial class wsChoiceCategoryRequirementLevel { }
     [System.Diagnostics.DebuggerStepThrough]
     [System.Xml.Serialization.XmlType(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public class wsDiscount : wsItemTemplate {
-        private bool aCTIVEField;
-        private bool aCTIVEFieldSpecified;
-        private decimal aMOUNT_DELTAField;
-        private bool aMOUNT_DELTAFieldSpecified;
-        private bool aPPLIES_ON_FRIDAYField;
-        private bool aPPLIES_ON_FRIDAYFieldSpecified;
-        private bool aPPLIES_ON_MONDAYField;
-        private bool aPPLIES_ON_MONDAYFieldSpecified;
-        private bool aPPLIES_ON_SATURDAYField;
-        private bool aPPLIES_ON_SATURDAYFieldSpecified;
-        private bool aPPLIES_ON_SUNDAYField;
-        private bool aPPLIES_ON_SUNDAYFieldSpecified;
-        private bool aPPLIES_ON_THURSDAYField;
-        private bool aPPLIES_ON_THURSDAYFieldSpecified;
-        private bool aPPLIES_ON_TUESDAYField;
-        private bool aPPLIES_ON_TUESDAYFieldSpecified;
-        private bool aPPLIES_ON_WEDNESDAYField;
-        private bool aPPLIES_ON_WEDNESDAYFieldSpecified;
-        private bool aPPLIES_TO_ITEMSField;
-        private bool aPPLIES_TO_ITEMSFieldSpecified;
-        private bool aPPLIES_TO_TICKETSField;
-        private bool aPPLIES_TO_TICKETSFieldSpecified;
-        private bool aUTOAPPLYField;
-        private bool aUTOAPPLYFieldSpecified;
         private string dESCRIPTIONField;
-        private string dISCOUNT_TYPEField;
-        private string eND_DATEField;
-        private string eND_TIMEField;
-        private string exportIDField;
-        private decimal fORCE_AMOUNTField;
-        private bool fORCE_AMOUNTFieldSpecified;
-        private bool iS_FORCE_AMOUNTField;
-        private bool iS_FORCE_AMOUNTFieldSpecified;
-        private string lABELField;
-        private bool mUST_GIVE_REASONField;
-        private bool mUST_GIVE_REASONFieldSpecified;
-        private bool nOT_ON_PRICE_CHANGING_CHOICESField;
-        private bool nOT_ON_PRICE_CHANGING_CHOICESFieldSpecified;
-        private decimal pERCENTField;
-        private bool pERCENTFieldSpecified;
-        private string rEASONField;
-        private string sTART_DATEField;
-        private string sTART_TIMEField;
-        private decimal vALUEField;
-        private bool vALUEFieldSpecified;
-        /// <remarks/>
-        public bool ACTIVE {
-            get {
-                return this.aCTIVEField;
-            }
-            set {
-                this.aCTIVEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ACTIVESpecified {
-            get {
-                return this.aCTIVEFieldSpecified;
-            }
-            set {
-                this.aCTIVEFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal AMOUNT_DELTA {
-            get {
-                return this.aMOUNT_DELTAField;
-            }
-            set {
-                this.aMOUNT_DELTAField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AMOUNT_DELTASpecified {
-            get {
-                return this.aMOUNT_DELTAFieldSpecified;
-            }
-            set {
-                this.aMOUNT_DELTAFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_FRIDAY {
-            get {
-                return this.aPPLIES_ON_FRIDAYField;
-            }
-            set {
-                this.aPPLIES_ON_FRIDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_FRIDAYSpecified {
-            get {
-                return this.aPPLIES_ON_FRIDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_FRIDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_MONDAY {
-            get {
-                return this.aPPLIES_ON_MONDAYField;
-            }
-            set {
-                this.aPPLIES_ON_MONDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_MONDAYSpecified {
-            get {
-                return this.aPPLIES_ON_MONDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_MONDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_SATURDAY {
-            get {
-                return this.aPPLIES_ON_SATURDAYField;
-            }
-            set {
-                this.aPPLIES_ON_SATURDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_SATURDAYSpecified {
-            get {
-                return this.aPPLIES_ON_SATURDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_SATURDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_SUNDAY {
-            get {
-                return this.aPPLIES_ON_SUNDAYField;
-            }
-            set {
-                this.aPPLIES_ON_SUNDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_SUNDAYSpecified {
-            get {
-                return this.aPPLIES_ON_SUNDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_SUNDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_THURSDAY {
-            get {
-                return this.aPPLIES_ON_THURSDAYField;
-            }
-            set {
-                this.aPPLIES_ON_THURSDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_THURSDAYSpecified {
-            get {
-                return this.aPPLIES_ON_THURSDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_THURSDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_TUESDAY {
-            get {
-                return this.aPPLIES_ON_TUESDAYField;
-            }
-            set {
-                this.aPPLIES_ON_TUESDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_TUESDAYSpecified {
-            get {
-                return this.aPPLIES_ON_TUESDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_TUESDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_WEDNESDAY {
-            get {
-                return this.aPPLIES_ON_WEDNESDAYField;
-            }
-            set {
-                this.aPPLIES_ON_WEDNESDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_WEDNESDAYSpecified {
-            get {
-                return this.aPPLIES_ON_WEDNESDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_WEDNESDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_TO_ITEMS {
-            get {
-                return this.aPPLIES_TO_ITEMSField;
-            }
-            set {
-                this.aPPLIES_TO_ITEMSField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_TO_ITEMSSpecified {
-            get {
-                return this.aPPLIES_TO_ITEMSFieldSpecified;
-            }
-            set {
-                this.aPPLIES_TO_ITEMSFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_TO_TICKETS {
-            get {
-                return this.aPPLIES_TO_TICKETSField;
-            }
-            set {
-                this.aPPLIES_TO_TICKETSField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_TO_TICKETSSpecified {
-            get {
-                return this.aPPLIES_TO_TICKETSFieldSpecified;
-            }
-            set {
-                this.aPPLIES_TO_TICKETSFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AUTOAPPLY {
-            get {
-                return this.aUTOAPPLYField;
-            }
-            set {
-                this.aUTOAPPLYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AUTOAPPLYSpecified {
-            get {
-                return this.aUTOAPPLYFieldSpecified;
-            }
-            set {
-                this.aUTOAPPLYFieldSpecified = value;
-            }
-        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -8949,220 +3126,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
             }
             set {
                 this.dESCRIPTIONField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DISCOUNT_TYPE {
-            get {
-                return this.dISCOUNT_TYPEField;
-            }
-            set {
-                this.dISCOUNT_TYPEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string END_DATE {
-            get {
-                return this.eND_DATEField;
-            }
-            set {
-                this.eND_DATEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string END_TIME {
-            get {
-                return this.eND_TIMEField;
-            }
-            set {
-                this.eND_TIMEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal FORCE_AMOUNT {
-            get {
-                return this.fORCE_AMOUNTField;
-            }
-            set {
-                this.fORCE_AMOUNTField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FORCE_AMOUNTSpecified {
-            get {
-                return this.fORCE_AMOUNTFieldSpecified;
-            }
-            set {
-                this.fORCE_AMOUNTFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IS_FORCE_AMOUNT {
-            get {
-                return this.iS_FORCE_AMOUNTField;
-            }
-            set {
-                this.iS_FORCE_AMOUNTField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IS_FORCE_AMOUNTSpecified {
-            get {
-                return this.iS_FORCE_AMOUNTFieldSpecified;
-            }
-            set {
-                this.iS_FORCE_AMOUNTFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LABEL {
-            get {
-                return this.lABELField;
-            }
-            set {
-                this.lABELField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool MUST_GIVE_REASON {
-            get {
-                return this.mUST_GIVE_REASONField;
-            }
-            set {
-                this.mUST_GIVE_REASONField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MUST_GIVE_REASONSpecified {
-            get {
-                return this.mUST_GIVE_REASONFieldSpecified;
-            }
-            set {
-                this.mUST_GIVE_REASONFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool NOT_ON_PRICE_CHANGING_CHOICES {
-            get {
-                return this.nOT_ON_PRICE_CHANGING_CHOICESField;
-            }
-            set {
-                this.nOT_ON_PRICE_CHANGING_CHOICESField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NOT_ON_PRICE_CHANGING_CHOICESSpecified {
-            get {
-                return this.nOT_ON_PRICE_CHANGING_CHOICESFieldSpecified;
-            }
-            set {
-                this.nOT_ON_PRICE_CHANGING_CHOICESFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal PERCENT {
-            get {
-                return this.pERCENTField;
-            }
-            set {
-                this.pERCENTField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PERCENTSpecified {
-            get {
-                return this.pERCENTFieldSpecified;
-            }
-            set {
-                this.pERCENTFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string REASON {
-            get {
-                return this.rEASONField;
-            }
-            set {
-                this.rEASONField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string START_DATE {
-            get {
-                return this.sTART_DATEField;
-            }
-            set {
-                this.sTART_DATEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string START_TIME {
-            get {
-                return this.sTART_TIMEField;
-            }
-            set {
-                this.sTART_TIMEField = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal VALUE {
-            get {
-                return this.vALUEField;
-            }
-            set {
-                this.vALUEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool VALUESpecified {
-            get {
-                return this.vALUEFieldSpecified;
-            }
-            set {
-                this.vALUEFieldSpecified = value;
             }
         }
     }
@@ -9177,58 +3140,7 @@ public partial class wsChoiceCategoryRequirementLevel { }
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwProperty))]
     public partial class wsDwPropertyBase {
         
-        private string helpTextField;
-        
-        private int indexField;
-        
-        private bool indexFieldSpecified;
-        
-        private string labelField;
-        
         private string nameField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -9256,10 +3168,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private System.DateTime paymentTimeField;
-        
-        private bool paymentTimeFieldSpecified;
         
         private string tenderTypeField;
         
@@ -9302,25 +3210,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
             }
             set {
                 this.idFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime PaymentTime {
-            get {
-                return this.paymentTimeField;
-            }
-            set {
-                this.paymentTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaymentTimeSpecified {
-            get {
-                return this.paymentTimeFieldSpecified;
-            }
-            set {
-                this.paymentTimeFieldSpecified = value;
             }
         }
         

@@ -8,100 +8,68 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
     using System.CodeDom.Compiler;
     using System.Data;
     using System.Xml;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddAreaToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCardTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCategoryToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCategoryCompletedEventHandler(object sender, AddChoiceCategoryCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceCompletedEventHandler(object sender, AddChoiceCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddChoiceToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseCompletedEventHandler(object sender, AddCourseCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCourseGroupCompletedEventHandler(object sender, AddCourseGroupCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddGratuityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemGroupCompletedEventHandler(object sender, AddItemGroupCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddItemToScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddJobToCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueCenterCompletedEventHandler(object sender, AddRevenueCenterCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddScreenCategoryCompletedEventHandler(object sender, AddScreenCategoryCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTaxToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddTicketStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddVoidReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AddWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -139,15 +107,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void AssociateCustomerTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class CalculatedTicketStatus { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CancelTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
@@ -193,33 +158,6 @@ public partial class CalculatedTicketStatus { }
         private bool activeField;
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public CategoryMap ContentMap
-        {
-            get
-            {
-                return this.contentMapField;
-            }
-            set
-            {
-                this.contentMapField = value;
-            }
-        }
-        private CategoryMap contentMapField;
-
-        public CategoryCategoryContent ContentSource
-        {
-            get
-            {
-                return this.contentSourceField;
-            }
-            set
-            {
-                this.contentSourceField = value;
-            }
-        }
-        private CategoryCategoryContent contentSourceField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ID
         {
             get
@@ -260,49 +198,8 @@ public partial class CalculatedTicketStatus { }
             }
         }
         private string nameField;
-
-        public int Ordinal
-        {
-            get
-            {
-                return this.ordinalField;
-            }
-            set
-            {
-                this.ordinalField = value;
-            }
-        }
-        private int ordinalField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OrdinalSpecified
-        {
-            get
-            {
-                return this.ordinalFieldSpecified;
-            }
-            set
-            {
-                this.ordinalFieldSpecified = value;
-            }
-        }
-        private bool ordinalFieldSpecified;
-
-        public bool ViewAsList
-        {
-            get
-            {
-                return this.viewAsListField;
-            }
-            set
-            {
-                this.viewAsListField = value;
-            }
-        }
-        private bool viewAsListField;
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ChangePinLengthCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks />
@@ -314,41 +211,30 @@ public partial class CalculatedTicketStatus { }
         MinMax
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearFreshSheetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClearScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClockinCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ClockoutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CloseTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CommitPendingTicketWithNoTransactionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void CompareTimeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class Course { }
 
 public partial class CourseGroup { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DOLOGetMenuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -431,8 +317,6 @@ public partial class CourseGroup { }
         
         private string arbitraryLabelField;
         
-        private string instanceGuidField;
-        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ArbitraryLabel {
@@ -443,39 +327,22 @@ public partial class CourseGroup { }
                 this.arbitraryLabelField = value;
             }
         }
-        
-        /// <remarks/>
-        public string InstanceGuid {
-            get {
-                return this.instanceGuidField;
-            }
-            set {
-                this.instanceGuidField = value;
-            }
-        }
     }
 
 public partial class DateRange { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeactivateCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DeleteWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void DisableServicebusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -513,79 +380,54 @@ public partial class DateRange { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDWPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditItemGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditMenuItemCompletedEventHandler(object sender, EditMenuItemCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditRevenueClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditSectionSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTableAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditTicketStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditVoidReasonCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EditWorkShiftCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EndOfDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EnrollMembershipCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void EnsureUniqueOrdinalForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -595,506 +437,272 @@ public partial class DateRange { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class ExtendedData : DataObject {
-        
-        private string addinKeyField;
-        
-        private byte[] binaryDataField;
-        
-        private string objectKeyField;
-        
-        private string stringDataField;
-        
-        private string stringKeyField;
-        
-        private System.DateTime updatedField;
-
-        private bool updatedFieldSpecified;
-        
-        private System.Xml.XmlElement xmlDataField;
-        
-        /// <remarks/>
-        public string addinKey {
-            get {
-                return this.addinKeyField;
-            }
-            set {
-                this.addinKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)]
-        public byte[] binaryData {
-            get {
-                return this.binaryDataField;
-            }
-            set {
-                this.binaryDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string objectKey {
-            get {
-                return this.objectKeyField;
-            }
-            set {
-                this.objectKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string stringData {
-            get {
-                return this.stringDataField;
-            }
-            set {
-                this.stringDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string stringKey {
-            get {
-                return this.stringKeyField;
-            }
-            set {
-                this.stringKeyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime updated {
-            get {
-                return this.updatedField;
-            }
-            set {
-                this.updatedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool updatedSpecified {
-            get {
-                return this.updatedFieldSpecified;
-            }
-            set {
-                this.updatedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Xml.XmlElement xmlData {
-            get {
-                return this.xmlDataField;
-            }
-            set {
-                this.xmlDataField = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FinalizeTipCardCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void FindCustomersByAnyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoiceCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveChoicesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetActiveUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveCategoriesCompletedEventHandler(object sender, GetAllActiveCategoriesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllActiveChoiceSetsCompletedEventHandler(object sender, GetAllActiveChoiceSetsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllAreaSetsCompletedEventHandler(object sender, GetAllAreaSetsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCategoriesCompletedEventHandler(object sender, GetAllCategoriesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoiceSetsCompletedEventHandler(object sender, GetAllChoiceSetsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllChoicesCompletedEventHandler(object sender, GetAllChoicesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCourseGroupsCompletedEventHandler(object sender, GetAllCourseGroupsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCoursesCompletedEventHandler(object sender, GetAllCoursesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllDiscountSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllItemGroupsCompletedEventHandler(object sender, GetAllItemGroupsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsCompletedEventHandler(object sender, GetAllJobsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllJobsInCatSetCompletedEventHandler(object sender, GetAllJobsInCatSetCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllLookUpCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMembershipProvidersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuItemsCompletedEventHandler(object sender, GetAllMenuItemsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMenuforScreenCateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrefsSubcategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintJobsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllPrintersCompletedEventHandler(object sender, GetAllPrintersCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReasonsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllReportsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueCentersCompletedEventHandler(object sender, GetAllRevenueCentersCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllRevenueClassesCompletedEventHandler(object sender, GetAllRevenueClassesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllScreenCatSetsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTaxesCompletedEventHandler(object sender, GetAllTaxesCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTenderTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllTicketStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAllUsersCompletedEventHandler(object sender, GetAllUsersCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAreaSetContentsCompletedEventHandler(object sender, GetAreaSetContentsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsforAllQueuesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetAvailableJobsinQueueCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCashReconciliationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCategoriesForCatSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForCatRSCompletedEventHandler(object sender, GetChoicesForCatRSCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetChoicesForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCourseGroupsForCourseCompletedEventHandler(object sender, GetCourseGroupsForCourseCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCoursesInCourseGroupCompletedEventHandler(object sender, GetCoursesInCourseGroupCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCurrentCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerFavoritesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomerMembershipsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetCustomersByEmailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDSForReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDataProviderListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDatabaseConnectionInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountSetContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetEmployeesClockedInCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetExtendedDataforObjectwithSubkeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialAutoGratuitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialGrossSalesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialOverviewCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTaxesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTenderTypeListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFinancialTransactionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetFreshSheetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetGuestCheckCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetHTMLFromFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseCompletedEventHandler(object sender, GetItemGroupsForCourseCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemGroupsForCourseGroupCompletedEventHandler(object sender, GetItemGroupsForCourseGroupCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForCategoryCompletedEventHandler(object sender, GetItemsForCategoryCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForChoiceCategoryCompletedEventHandler(object sender, GetItemsForChoiceCategoryCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetItemsForTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobIDForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobedUsersCompletedEventHandler(object sender, GetJobedUsersCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForDiscountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsForTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetJobsInAreaSetCompletedEventHandler(object sender, GetJobsInAreaSetCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLicenseIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetLoggableEventsByTypeSinceIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMembershipsForCanonicalIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMenuItemsForCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetMessagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetNewCustomersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPGForDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPendingTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForChoiceCompletedEventHandler(object sender, GetPrintersForChoiceCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPrintersForJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetProviderSettingsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetPublicKeyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReceiptsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentMenuItemsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRecentTicketsForCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReportCSVCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReportHtmlCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReportPDFCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReportRTFCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetReportXlsxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRestaurantNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetRevClassesForTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSecurityTemplateCompletedEventHandler(object sender, GetSecurityTemplateCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSingleMenuItemCompletedEventHandler(object sender, GetSingleMenuItemCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetSingleReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTableAreasCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTablesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTaxesForRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTenderTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTicketMenuItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTimeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetTransactionReceiptCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserJobNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUserTicketListForDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetUsersForJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetVersionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetVoidedTicketItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void GetWorkShiftsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 /// <remarks/>
@@ -1104,119 +712,12 @@ public partial class DateRange { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class GiftCard : DataObject {
-        private string actionField;
-        
-        private decimal amountField;
-        
-        private bool amountFieldSpecified;
-        
-        private string authnumField;
-        
-        private string cVDField;
         
         private string cardExpireField;
-        
-        private string cardNumberField;
-        
-        private int dBTransIDField;
-        
-        private bool dBTransIDFieldSpecified;
-        
-        private string pCCTicketFieldField;
-        
-        private string pCChargeUserNameField;
-        
-        private decimal preauthAmountField;
-        
-        private bool preauthAmountFieldSpecified;
-        
-        private int preauthIDField;
-        
-        private bool preauthIDFieldSpecified;
-        
-        private string refnumField;
-        
-        private string ticketIDField;
-        
-        private int ticketOwnerIDField;
-        
-        private bool ticketOwnerIDFieldSpecified;
         
         private decimal tipAmountField;
         
         private bool tipAmountFieldSpecified;
-        
-        private decimal totalAmountField;
-        
-        private bool totalAmountFieldSpecified;
-        
-        private string trackDataField;
-        
-        private string transIDField;
-        
-        private System.DateTime transTimeField;
-        
-        private bool transTimeFieldSpecified;
-        
-        private string transTypeField;
-        
-        private int userIDField;
-        
-        private bool userIDFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Action {
-            get {
-                return this.actionField;
-            }
-            set {
-                this.actionField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal Amount {
-            get {
-                return this.amountField;
-            }
-            set {
-                this.amountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AmountSpecified {
-            get {
-                return this.amountFieldSpecified;
-            }
-            set {
-                this.amountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Authnum {
-            get {
-                return this.authnumField;
-            }
-            set {
-                this.authnumField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CVD {
-            get {
-                return this.cVDField;
-            }
-            set {
-                this.cVDField = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -1226,145 +727,6 @@ public partial class DateRange { }
             }
             set {
                 this.cardExpireField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CardNumber {
-            get {
-                return this.cardNumberField;
-            }
-            set {
-                this.cardNumberField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int DBTransID {
-            get {
-                return this.dBTransIDField;
-            }
-            set {
-                this.dBTransIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DBTransIDSpecified {
-            get {
-                return this.dBTransIDFieldSpecified;
-            }
-            set {
-                this.dBTransIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PCCTicketField {
-            get {
-                return this.pCCTicketFieldField;
-            }
-            set {
-                this.pCCTicketFieldField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string PCChargeUserName {
-            get {
-                return this.pCChargeUserNameField;
-            }
-            set {
-                this.pCChargeUserNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal PreauthAmount {
-            get {
-                return this.preauthAmountField;
-            }
-            set {
-                this.preauthAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthAmountSpecified {
-            get {
-                return this.preauthAmountFieldSpecified;
-            }
-            set {
-                this.preauthAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int PreauthID {
-            get {
-                return this.preauthIDField;
-            }
-            set {
-                this.preauthIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreauthIDSpecified {
-            get {
-                return this.preauthIDFieldSpecified;
-            }
-            set {
-                this.preauthIDFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Refnum {
-            get {
-                return this.refnumField;
-            }
-            set {
-                this.refnumField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TicketID {
-            get {
-                return this.ticketIDField;
-            }
-            set {
-                this.ticketIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int TicketOwnerID {
-            get {
-                return this.ticketOwnerIDField;
-            }
-            set {
-                this.ticketOwnerIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TicketOwnerIDSpecified {
-            get {
-                return this.ticketOwnerIDFieldSpecified;
-            }
-            set {
-                this.ticketOwnerIDFieldSpecified = value;
             }
         }
         
@@ -1388,102 +750,6 @@ public partial class DateRange { }
                 this.tipAmountFieldSpecified = value;
             }
         }
-        
-        /// <remarks/>
-        public decimal TotalAmount {
-            get {
-                return this.totalAmountField;
-            }
-            set {
-                this.totalAmountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TotalAmountSpecified {
-            get {
-                return this.totalAmountFieldSpecified;
-            }
-            set {
-                this.totalAmountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TrackData {
-            get {
-                return this.trackDataField;
-            }
-            set {
-                this.trackDataField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TransID {
-            get {
-                return this.transIDField;
-            }
-            set {
-                this.transIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime TransTime {
-            get {
-                return this.transTimeField;
-            }
-            set {
-                this.transTimeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TransTimeSpecified {
-            get {
-                return this.transTimeFieldSpecified;
-            }
-            set {
-                this.transTimeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string TransType {
-            get {
-                return this.transTypeField;
-            }
-            set {
-                this.transTypeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UserIDSpecified {
-            get {
-                return this.userIDFieldSpecified;
-            }
-            set {
-                this.userIDFieldSpecified = value;
-            }
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
@@ -1492,44 +758,6 @@ public partial class DateRange { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class GiftCardFailure : DataObject {
-
-        public bool IsFixable {
-            get {
-                return this.isFixableField;
-            }
-            set {
-                this.isFixableField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsFixableSpecified {
-            get {
-                return this.isFixableFieldSpecified;
-            }
-            set {
-                this.isFixableFieldSpecified = value;
-            }
-        }
-
-        public bool IsNewCard {
-            get {
-                return this.isNewCardField;
-            }
-            set {
-                this.isNewCardField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewCardSpecified {
-            get {
-                return this.isNewCardFieldSpecified;
-            }
-            set {
-                this.isNewCardFieldSpecified = value;
-            }
-        }
 
         public int TicketItemId {
             get {
@@ -1550,14 +778,6 @@ public partial class DateRange { }
             }
         }
 
-        private bool isFixableField;
-
-        private bool isFixableFieldSpecified;
-
-        private bool isNewCardField;
-
-        private bool isNewCardFieldSpecified;
-
         private int ticketItemIdField;
 
         private bool ticketItemIdFieldSpecified;
@@ -1570,56 +790,6 @@ public partial class DateRange { }
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public class Gratuity : DataObject {
-        
-        private decimal amountField;
-        
-        private bool amountFieldSpecified;
-        
-        private decimal percentField;
-        
-        private bool percentFieldSpecified;
-        
-        /// <remarks/>
-        public decimal Amount {
-            get {
-                return this.amountField;
-            }
-            set {
-                this.amountField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AmountSpecified {
-            get {
-                return this.amountFieldSpecified;
-            }
-            set {
-                this.amountFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public decimal Percent {
-            get {
-                return this.percentField;
-            }
-            set {
-                this.percentField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PercentSpecified {
-            get {
-                return this.percentFieldSpecified;
-            }
-            set {
-                this.percentFieldSpecified = value;
-            }
-        }
     }
 
 /// <remarks/>
@@ -1630,44 +800,9 @@ public partial class DateRange { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware")]
     public partial class ItemGroup : DataObject {
 
-        private int courseGroupIDField;
-
-        private bool courseGroupIDFieldSpecified;
-
         private string descriptionField;
 
-        private decimal dollarAmountField;
-
-        private bool dollarAmountFieldSpecified;
-
-        private string exportIDField;
-
         private string idField;
-
-        private int preferredCourseIDField;
-
-        private bool preferredCourseIDFieldSpecified;
-
-        /// <remarks/>
-        public int CourseGroupID {
-            get {
-                return this.courseGroupIDField;
-            }
-            set {
-                this.courseGroupIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIDSpecified {
-            get {
-                return this.courseGroupIDFieldSpecified;
-            }
-            set {
-                this.courseGroupIDFieldSpecified = value;
-            }
-        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -1681,38 +816,6 @@ public partial class DateRange { }
         }
 
         /// <remarks/>
-        public decimal DollarAmount {
-            get {
-                return this.dollarAmountField;
-            }
-            set {
-                this.dollarAmountField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DollarAmountSpecified {
-            get {
-                return this.dollarAmountFieldSpecified;
-            }
-            set {
-                this.dollarAmountFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -1720,27 +823,6 @@ public partial class DateRange { }
             }
             set {
                 this.idField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int PreferredCourseID {
-            get {
-                return this.preferredCourseIDField;
-            }
-            set {
-                this.preferredCourseIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PreferredCourseIDSpecified {
-            get {
-                return this.preferredCourseIDFieldSpecified;
-            }
-            set {
-                this.preferredCourseIDFieldSpecified = value;
             }
         }
     }
@@ -1761,23 +843,7 @@ public partial class DateRange { }
 
         private string allTicketsModeField;
 
-        private bool allTicketsSectionRestrictField;
-
-        private bool allTicketsSectionRestrictFieldSpecified;
-
-        private bool allowDeliveryModeField;
-
-        private bool allowDiscountedHoldField;
-
-        private bool allowDiscountedHoldFieldSpecified;
-
         private bool allowFastPayField;
-
-        private bool allowHidePreauthsField;
-
-        private bool allowHoldField;
-
-        private bool autologoutOverrideField;
 
         private bool bartenderField;
 
@@ -1789,53 +855,21 @@ public partial class DateRange { }
 
         private bool clockoutAllowedFieldSpecified;
 
-        private int defaultSectionIdField;
-
         private string descriptionField;
-
-        private int discountSetIDField;
-
-        private bool discountSetIDFieldSpecified;
 
         private string idField;
 
         private string jobNameField;
 
-        private string lastClosedModeField;
-
         private bool noTipsOnClockoutField;
 
         private decimal overtimePayRateField;
 
-        private bool paidHourlyField;
-
-        private bool paidHourlyFieldSpecified;
-
-        private int revenueCenterIDField;
-
-        private bool revenueCenterIDFieldSpecified;
-
         private string roleField;
-
-        private int screenCatSetIDField;
-
-        private bool screenCatSetIDFieldSpecified;
-
-        private bool seesStatusField;
-
-        private bool seesStatusFieldSpecified;
-
-        private int tableAreaSetIDField;
-
-        private bool tableAreaSetIDFieldSpecified;
 
         private bool transferOnBarcodeField;
 
         private bool transferPrintsPacketField;
-
-        private bool useHostModeField;
-
-        private bool useHostModeFieldSpecified;
 
         public Job() {
         }
@@ -1883,94 +917,12 @@ public partial class DateRange { }
         }
 
         /// <remarks/>
-        public bool AllTicketsSectionRestrict {
-            get {
-                return this.allTicketsSectionRestrictField;
-            }
-            set {
-                this.allTicketsSectionRestrictField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllTicketsSectionRestrictSpecified {
-            get {
-                return this.allTicketsSectionRestrictFieldSpecified;
-            }
-            set {
-                this.allTicketsSectionRestrictFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowDeliveryMode {
-            get {
-                return this.allowDeliveryModeField;
-            }
-            set {
-                this.allowDeliveryModeField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowDiscountedHold {
-            get {
-                return this.allowDiscountedHoldField;
-            }
-            set {
-                this.allowDiscountedHoldField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AllowDiscountedHoldSpecified {
-            get {
-                return this.allowDiscountedHoldFieldSpecified;
-            }
-            set {
-                this.allowDiscountedHoldFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         public bool AllowFastPay {
             get {
                 return this.allowFastPayField;
             }
             set {
                 this.allowFastPayField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowHidePreauths {
-            get {
-                return this.allowHidePreauthsField;
-            }
-            set {
-                this.allowHidePreauthsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AllowHold {
-            get {
-                return this.allowHoldField;
-            }
-            set {
-                this.allowHoldField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AutologoutOverride {
-            get {
-                return this.autologoutOverrideField;
-            }
-            set {
-                this.autologoutOverrideField = value;
             }
         }
 
@@ -2026,16 +978,6 @@ public partial class DateRange { }
         }
 
         /// <remarks/>
-        public int DefaultSectionId {
-            get {
-                return this.defaultSectionIdField;
-            }
-            set {
-                this.defaultSectionIdField = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Description {
             get {
@@ -2043,27 +985,6 @@ public partial class DateRange { }
             }
             set {
                 this.descriptionField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int DiscountSetID {
-            get {
-                return this.discountSetIDField;
-            }
-            set {
-                this.discountSetIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DiscountSetIDSpecified {
-            get {
-                return this.discountSetIDFieldSpecified;
-            }
-            set {
-                this.discountSetIDFieldSpecified = value;
             }
         }
 
@@ -2090,17 +1011,6 @@ public partial class DateRange { }
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LastClosedMode {
-            get {
-                return this.lastClosedModeField;
-            }
-            set {
-                this.lastClosedModeField = value;
-            }
-        }
-
-        /// <remarks/>
         public bool NoTipsOnClockout {
             get {
                 return this.noTipsOnClockoutField;
@@ -2121,48 +1031,6 @@ public partial class DateRange { }
         }
 
         /// <remarks/>
-        public bool PaidHourly {
-            get {
-                return this.paidHourlyField;
-            }
-            set {
-                this.paidHourlyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaidHourlySpecified {
-            get {
-                return this.paidHourlyFieldSpecified;
-            }
-            set {
-                this.paidHourlyFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int RevenueCenterID {
-            get {
-                return this.revenueCenterIDField;
-            }
-            set {
-                this.revenueCenterIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RevenueCenterIDSpecified {
-            get {
-                return this.revenueCenterIDFieldSpecified;
-            }
-            set {
-                this.revenueCenterIDFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Role {
             get {
@@ -2170,69 +1038,6 @@ public partial class DateRange { }
             }
             set {
                 this.roleField = value;
-            }
-        }
-
-        /// <remarks/>
-        public int ScreenCatSetID {
-            get {
-                return this.screenCatSetIDField;
-            }
-            set {
-                this.screenCatSetIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCatSetIDSpecified {
-            get {
-                return this.screenCatSetIDFieldSpecified;
-            }
-            set {
-                this.screenCatSetIDFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool SeesStatus {
-            get {
-                return this.seesStatusField;
-            }
-            set {
-                this.seesStatusField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SeesStatusSpecified {
-            get {
-                return this.seesStatusFieldSpecified;
-            }
-            set {
-                this.seesStatusFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int TableAreaSetID {
-            get {
-                return this.tableAreaSetIDField;
-            }
-            set {
-                this.tableAreaSetIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TableAreaSetIDSpecified {
-            get {
-                return this.tableAreaSetIDFieldSpecified;
-            }
-            set {
-                this.tableAreaSetIDFieldSpecified = value;
             }
         }
 
@@ -2255,102 +1060,56 @@ public partial class DateRange { }
                 this.transferPrintsPacketField = value;
             }
         }
-
-        /// <remarks/>
-        public bool UseHostMode {
-            get {
-                return this.useHostModeField;
-            }
-            set {
-                this.useHostModeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UseHostModeSpecified {
-            get {
-                return this.useHostModeFieldSpecified;
-            }
-            set {
-                this.useHostModeFieldSpecified = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LicenseHasFeatureCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkCategoryToRCandItemGpCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceCategoryToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceSetToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkChoiceToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkCourseToCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemGroupToCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemGroupToCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkItemToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkJobToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPriceGroupToDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPrinterToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkPrinterToJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkScreenCatToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkSecSettingToUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkSubChoiceCategoryToChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTableAreaToRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTaxToMenuItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LinkTaxToRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -2362,10 +1121,8 @@ public partial class DateRange { }
         Full,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void LogoutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -2378,28 +1135,20 @@ public partial class DateRange { }
         Discount,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakeGuestCheckForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakePrintJobForSlipPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MakeTransactionReceiptForPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageDeleteForAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageReadCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MessageUnreadForAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void MoveItemToCoverCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void NotifyPrintJobHandledCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.Serializable]
@@ -2413,73 +1162,7 @@ public partial class DateRange { }
         
         private bool activeFieldSpecified;
         
-        private System.DateTime anniversaryField;
-        
-        private System.DateTime birthdayField;
-        
-        private string callerIDField;
-        
-        private int currentIdField;
-        
-        private bool currentIdFieldSpecified;
-        
-        private System.DateTime dateAddedField;
-        
-        private bool dateAddedFieldSpecified;
-        
-        private System.DateTime dateEditedField;
-        
-        private bool dateEditedFieldSpecified;
-        
-        private int editedByUserIdField;
-        
-        private bool editedByUserIdFieldSpecified;
-        
-        private string editedByUserNameField;
-        
-        private string emailField;
-        
-        private string email2Field;
-        
-        private string fNameField;
-        
         private string idField;
-        
-        private bool isAnonymousField;
-        
-        private bool isAnonymousFieldSpecified;
-        
-        private bool isChangedField;
-        
-        private bool isChangedFieldSpecified;
-        
-        private bool isDeletedField;
-        
-        private bool isDeletedFieldSpecified;
-        
-        private bool isNewField;
-        
-        private bool isNewFieldSpecified;
-        
-        private string lNameField;
-        
-        private string membershipCardInfoField;
-        
-        private string membershipIDField;
-        
-        private string notesField;
-        
-        private int originalIdField;
-        
-        private bool originalIdFieldSpecified;
-        
-        private string phoneField;
-        
-        private int supercededByIdField;
-        
-        private bool supercededByIdFieldSpecified;
-        
-        private Address[] theAddressesField;
         
         /// <remarks/>
         public bool Active {
@@ -2503,165 +1186,6 @@ public partial class DateRange { }
         }
         
         /// <remarks/>
-        public System.DateTime Anniversary {
-            get {
-                return this.anniversaryField;
-            }
-            set {
-                this.anniversaryField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime Birthday {
-            get {
-                return this.birthdayField;
-            }
-            set {
-                this.birthdayField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string CallerID {
-            get {
-                return this.callerIDField;
-            }
-            set {
-                this.callerIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int CurrentId {
-            get {
-                return this.currentIdField;
-            }
-            set {
-                this.currentIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentIdSpecified {
-            get {
-                return this.currentIdFieldSpecified;
-            }
-            set {
-                this.currentIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime DateAdded {
-            get {
-                return this.dateAddedField;
-            }
-            set {
-                this.dateAddedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateAddedSpecified {
-            get {
-                return this.dateAddedFieldSpecified;
-            }
-            set {
-                this.dateAddedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public System.DateTime DateEdited {
-            get {
-                return this.dateEditedField;
-            }
-            set {
-                this.dateEditedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DateEditedSpecified {
-            get {
-                return this.dateEditedFieldSpecified;
-            }
-            set {
-                this.dateEditedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int EditedByUserId {
-            get {
-                return this.editedByUserIdField;
-            }
-            set {
-                this.editedByUserIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool EditedByUserIdSpecified {
-            get {
-                return this.editedByUserIdFieldSpecified;
-            }
-            set {
-                this.editedByUserIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string EditedByUserName {
-            get {
-                return this.editedByUserNameField;
-            }
-            set {
-                this.editedByUserNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Email {
-            get {
-                return this.emailField;
-            }
-            set {
-                this.emailField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Email2 {
-            get {
-                return this.email2Field;
-            }
-            set {
-                this.email2Field = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string FName {
-            get {
-                return this.fNameField;
-            }
-            set {
-                this.fNameField = value;
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string ID {
             get {
@@ -2669,198 +1193,6 @@ public partial class DateRange { }
             }
             set {
                 this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsAnonymous {
-            get {
-                return this.isAnonymousField;
-            }
-            set {
-                this.isAnonymousField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAnonymousSpecified {
-            get {
-                return this.isAnonymousFieldSpecified;
-            }
-            set {
-                this.isAnonymousFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsChanged {
-            get {
-                return this.isChangedField;
-            }
-            set {
-                this.isChangedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsChangedSpecified {
-            get {
-                return this.isChangedFieldSpecified;
-            }
-            set {
-                this.isChangedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsDeleted {
-            get {
-                return this.isDeletedField;
-            }
-            set {
-                this.isDeletedField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsDeletedSpecified {
-            get {
-                return this.isDeletedFieldSpecified;
-            }
-            set {
-                this.isDeletedFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public bool IsNew {
-            get {
-                return this.isNewField;
-            }
-            set {
-                this.isNewField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsNewSpecified {
-            get {
-                return this.isNewFieldSpecified;
-            }
-            set {
-                this.isNewFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LName {
-            get {
-                return this.lNameField;
-            }
-            set {
-                this.lNameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MembershipCardInfo {
-            get {
-                return this.membershipCardInfoField;
-            }
-            set {
-                this.membershipCardInfoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string MembershipID {
-            get {
-                return this.membershipIDField;
-            }
-            set {
-                this.membershipIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Notes {
-            get {
-                return this.notesField;
-            }
-            set {
-                this.notesField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int OriginalId {
-            get {
-                return this.originalIdField;
-            }
-            set {
-                this.originalIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool OriginalIdSpecified {
-            get {
-                return this.originalIdFieldSpecified;
-            }
-            set {
-                this.originalIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int SupercededById {
-            get {
-                return this.supercededByIdField;
-            }
-            set {
-                this.supercededByIdField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SupercededByIdSpecified {
-            get {
-                return this.supercededByIdFieldSpecified;
-            }
-            set {
-                this.supercededByIdFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public Address[] theAddresses {
-            get {
-                return this.theAddressesField;
-            }
-            set {
-                this.theAddressesField = value;
             }
         }
     }
@@ -2900,88 +1232,6 @@ public partial class DateRange { }
         private bool activeFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string AdoptionAddress
-        {
-            get
-            {
-                return this.adoptionAddressField;
-            }
-            set
-            {
-                this.adoptionAddressField = value;
-            }
-        }
-        private string adoptionAddressField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string AdoptionMachine
-        {
-            get
-            {
-                return this.adoptionMachineField;
-            }
-            set
-            {
-                this.adoptionMachineField = value;
-            }
-        }
-        private string adoptionMachineField;
-
-        public bool CutBetween
-        {
-            get
-            {
-                return this.cutBetweenField;
-            }
-            set
-            {
-                this.cutBetweenField = value;
-            }
-        }
-        private bool cutBetweenField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CutBetweenSpecified
-        {
-            get
-            {
-                return this.cutBetweenFieldSpecified;
-            }
-            set
-            {
-                this.cutBetweenFieldSpecified = value;
-            }
-        }
-        private bool cutBetweenFieldSpecified;
-
-        public int FailoverPrinterId
-        {
-            get
-            {
-                return this.failoverPrinterIdField;
-            }
-            set
-            {
-                this.failoverPrinterIdField = value;
-            }
-        }
-        private int failoverPrinterIdField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FailoverPrinterIdSpecified
-        {
-            get
-            {
-                return this.failoverPrinterIdFieldSpecified;
-            }
-            set
-            {
-                this.failoverPrinterIdFieldSpecified = value;
-            }
-        }
-        private bool failoverPrinterIdFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Id
         {
             get
@@ -2994,60 +1244,6 @@ public partial class DateRange { }
             }
         }
         private string idField;
-
-        public bool IndicateMultiPrint
-        {
-            get
-            {
-                return this.indicateMultiPrintField;
-            }
-            set
-            {
-                this.indicateMultiPrintField = value;
-            }
-        }
-        private bool indicateMultiPrintField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndicateMultiPrintSpecified
-        {
-            get
-            {
-                return this.indicateMultiPrintFieldSpecified;
-            }
-            set
-            {
-                this.indicateMultiPrintFieldSpecified = value;
-            }
-        }
-        private bool indicateMultiPrintFieldSpecified;
-
-        public bool IsAdopted
-        {
-            get
-            {
-                return this.isAdoptedField;
-            }
-            set
-            {
-                this.isAdoptedField = value;
-            }
-        }
-        private bool isAdoptedField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsAdoptedSpecified
-        {
-            get
-            {
-                return this.isAdoptedFieldSpecified;
-            }
-            set
-            {
-                this.isAdoptedFieldSpecified = value;
-            }
-        }
-        private bool isAdoptedFieldSpecified;
 
         public bool IsLocked
         {
@@ -3076,33 +1272,6 @@ public partial class DateRange { }
         }
         private bool isLockedFieldSpecified;
 
-        public int ItemPaddingLength
-        {
-            get
-            {
-                return this.itemPaddingLengthField;
-            }
-            set
-            {
-                this.itemPaddingLengthField = value;
-            }
-        }
-        private int itemPaddingLengthField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ItemPaddingLengthSpecified
-        {
-            get
-            {
-                return this.itemPaddingLengthFieldSpecified;
-            }
-            set
-            {
-                this.itemPaddingLengthFieldSpecified = value;
-            }
-        }
-        private bool itemPaddingLengthFieldSpecified;
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Name
         {
@@ -3116,536 +1285,8 @@ public partial class DateRange { }
             }
         }
         private string nameField;
-
-        public bool PadItem
-        {
-            get
-            {
-                return this.padItemField;
-            }
-            set
-            {
-                this.padItemField = value;
-            }
-        }
-        private bool padItemField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PadItemSpecified
-        {
-            get
-            {
-                return this.padItemFieldSpecified;
-            }
-            set
-            {
-                this.padItemFieldSpecified = value;
-            }
-        }
-        private bool padItemFieldSpecified;
-
-        public bool PrintBarcode
-        {
-            get
-            {
-                return this.printBarcodeField;
-            }
-            set
-            {
-                this.printBarcodeField = value;
-            }
-        }
-        private bool printBarcodeField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintBarcodeSpecified
-        {
-            get
-            {
-                return this.printBarcodeFieldSpecified;
-            }
-            set
-            {
-                this.printBarcodeFieldSpecified = value;
-            }
-        }
-        private bool printBarcodeFieldSpecified;
-
-        public CustomerInfoLevel PrintCustomerInfoLevel
-        {
-            get
-            {
-                return this.printCustomerInfoLevelField;
-            }
-            set
-            {
-                this.printCustomerInfoLevelField = value;
-            }
-        }
-        private CustomerInfoLevel printCustomerInfoLevelField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintCustomerInfoLevelSpecified
-        {
-            get
-            {
-                return this.printCustomerInfoLevelFieldSpecified;
-            }
-            set
-            {
-                this.printCustomerInfoLevelFieldSpecified = value;
-            }
-        }
-        private bool printCustomerInfoLevelFieldSpecified;
-
-        public bool PrintFooters
-        {
-            get
-            {
-                return this.printFootersField;
-            }
-            set
-            {
-                this.printFootersField = value;
-            }
-        }
-        private bool printFootersField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintFootersSpecified
-        {
-            get
-            {
-                return this.printFootersFieldSpecified;
-            }
-            set
-            {
-                this.printFootersFieldSpecified = value;
-            }
-        }
-        private bool printFootersFieldSpecified;
-
-        public bool PrintGuestCount
-        {
-            get
-            {
-                return this.printGuestCountField;
-            }
-            set
-            {
-                this.printGuestCountField = value;
-            }
-        }
-        private bool printGuestCountField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintGuestCountSpecified
-        {
-            get
-            {
-                return this.printGuestCountFieldSpecified;
-            }
-            set
-            {
-                this.printGuestCountFieldSpecified = value;
-            }
-        }
-        private bool printGuestCountFieldSpecified;
-
-        public bool PrintHeaders
-        {
-            get
-            {
-                return this.printHeadersField;
-            }
-            set
-            {
-                this.printHeadersField = value;
-            }
-        }
-        private bool printHeadersField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintHeadersSpecified
-        {
-            get
-            {
-                return this.printHeadersFieldSpecified;
-            }
-            set
-            {
-                this.printHeadersFieldSpecified = value;
-            }
-        }
-        private bool printHeadersFieldSpecified;
-
-        public bool PrintIndividualSlipsPerLineItem
-        {
-            get
-            {
-                return this.printIndividualSlipsPerLineItemField;
-            }
-            set
-            {
-                this.printIndividualSlipsPerLineItemField = value;
-            }
-        }
-        private bool printIndividualSlipsPerLineItemField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintIndividualSlipsPerLineItemSpecified
-        {
-            get
-            {
-                return this.printIndividualSlipsPerLineItemFieldSpecified;
-            }
-            set
-            {
-                this.printIndividualSlipsPerLineItemFieldSpecified = value;
-            }
-        }
-        private bool printIndividualSlipsPerLineItemFieldSpecified;
-
-        public bool PrintNofN
-        {
-            get
-            {
-                return this.printNofNField;
-            }
-            set
-            {
-                this.printNofNField = value;
-            }
-        }
-        private bool printNofNField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintNofNSpecified
-        {
-            get
-            {
-                return this.printNofNFieldSpecified;
-            }
-            set
-            {
-                this.printNofNFieldSpecified = value;
-            }
-        }
-        private bool printNofNFieldSpecified;
-
-        public bool PrintSeatPosition
-        {
-            get
-            {
-                return this.printSeatPositionField;
-            }
-            set
-            {
-                this.printSeatPositionField = value;
-            }
-        }
-        private bool printSeatPositionField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintSeatPositionSpecified
-        {
-            get
-            {
-                return this.printSeatPositionFieldSpecified;
-            }
-            set
-            {
-                this.printSeatPositionFieldSpecified = value;
-            }
-        }
-        private bool printSeatPositionFieldSpecified;
-
-        public bool PrintVoids
-        {
-            get
-            {
-                return this.printVoidsField;
-            }
-            set
-            {
-                this.printVoidsField = value;
-            }
-        }
-        private bool printVoidsField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintVoidsSpecified
-        {
-            get
-            {
-                return this.printVoidsFieldSpecified;
-            }
-            set
-            {
-                this.printVoidsFieldSpecified = value;
-            }
-        }
-        private bool printVoidsFieldSpecified;
-
-        public bool PrintsToLocalReceiptPrinter
-        {
-            get
-            {
-                return this.printsToLocalReceiptPrinterField;
-            }
-            set
-            {
-                this.printsToLocalReceiptPrinterField = value;
-            }
-        }
-        private bool printsToLocalReceiptPrinterField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PrintsToLocalReceiptPrinterSpecified
-        {
-            get
-            {
-                return this.printsToLocalReceiptPrinterFieldSpecified;
-            }
-            set
-            {
-                this.printsToLocalReceiptPrinterFieldSpecified = value;
-            }
-        }
-        private bool printsToLocalReceiptPrinterFieldSpecified;
-
-        public bool RollupChoices
-        {
-            get
-            {
-                return this.rollupChoicesField;
-            }
-            set
-            {
-                this.rollupChoicesField = value;
-            }
-        }
-        private bool rollupChoicesField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RollupChoicesSpecified
-        {
-            get
-            {
-                return this.rollupChoicesFieldSpecified;
-            }
-            set
-            {
-                this.rollupChoicesFieldSpecified = value;
-            }
-        }
-        private bool rollupChoicesFieldSpecified;
-
-        public bool RollupQty
-        {
-            get
-            {
-                return this.rollupQtyField;
-            }
-            set
-            {
-                this.rollupQtyField = value;
-            }
-        }
-        private bool rollupQtyField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool RollupQtySpecified
-        {
-            get
-            {
-                return this.rollupQtyFieldSpecified;
-            }
-            set
-            {
-                this.rollupQtyFieldSpecified = value;
-            }
-        }
-        private bool rollupQtyFieldSpecified;
-
-        public PrintQueueSectionSeparatorSettings SectionSeparator
-        {
-            get
-            {
-                return this.sectionSeparatorField;
-            }
-            set
-            {
-                this.sectionSeparatorField = value;
-            }
-        }
-        private PrintQueueSectionSeparatorSettings sectionSeparatorField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SectionSeparatorSpecified
-        {
-            get
-            {
-                return this.sectionSeparatorFieldSpecified;
-            }
-            set
-            {
-                this.sectionSeparatorFieldSpecified = value;
-            }
-        }
-        private bool sectionSeparatorFieldSpecified;
-
-        public bool SeparatorsInRed
-        {
-            get
-            {
-                return this.separatorsInRedField;
-            }
-            set
-            {
-                this.separatorsInRedField = value;
-            }
-        }
-        private bool separatorsInRedField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SeparatorsInRedSpecified
-        {
-            get
-            {
-                return this.separatorsInRedFieldSpecified;
-            }
-            set
-            {
-                this.separatorsInRedFieldSpecified = value;
-            }
-        }
-        private bool separatorsInRedFieldSpecified;
-
-        public bool ShowSectionName
-        {
-            get
-            {
-                return this.showSectionNameField;
-            }
-            set
-            {
-                this.showSectionNameField = value;
-            }
-        }
-        private bool showSectionNameField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ShowSectionNameSpecified
-        {
-            get
-            {
-                return this.showSectionNameFieldSpecified;
-            }
-            set
-            {
-                this.showSectionNameFieldSpecified = value;
-            }
-        }
-        private bool showSectionNameFieldSpecified;
-
-        public bool SmallFont
-        {
-            get
-            {
-                return this.smallFontField;
-            }
-            set
-            {
-                this.smallFontField = value;
-            }
-        }
-        private bool smallFontField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SmallFontSpecified
-        {
-            get
-            {
-                return this.smallFontFieldSpecified;
-            }
-            set
-            {
-                this.smallFontFieldSpecified = value;
-            }
-        }
-        private bool smallFontFieldSpecified;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string Sort
-        {
-            get
-            {
-                return this.sortField;
-            }
-            set
-            {
-                this.sortField = value;
-            }
-        }
-        private string sortField;
-
-        public bool UseAlternateKPrint
-        {
-            get
-            {
-                return this.useAlternateKPrintField;
-            }
-            set
-            {
-                this.useAlternateKPrintField = value;
-            }
-        }
-        private bool useAlternateKPrintField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool UseAlternateKPrintSpecified
-        {
-            get
-            {
-                return this.useAlternateKPrintFieldSpecified;
-            }
-            set
-            {
-                this.useAlternateKPrintFieldSpecified = value;
-            }
-        }
-        private bool useAlternateKPrintFieldSpecified;
-
-        public int Width
-        {
-            get
-            {
-                return this.widthField;
-            }
-            set
-            {
-                this.widthField = value;
-            }
-        }
-        private int widthField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool WidthSpecified
-        {
-            get
-            {
-                return this.widthFieldSpecified;
-            }
-            set
-            {
-                this.widthFieldSpecified = value;
-            }
-        }
-        private bool widthFieldSpecified;
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReadMsgAndKeepCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -3658,28 +1299,20 @@ public partial class DateRange { }
 
 public partial class RelativeDateRangeFactory { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReleaseHeldItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReleaseHeldItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RemoveAllScreenCatFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RemoveGratuityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RemoveTaxFromTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReopenClosedTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void ReorderJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void RequestHandlePrintJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
     [System.SerializableAttribute()]
@@ -3703,33 +1336,6 @@ public partial class RelativeDateRangeFactory { }
         private string descriptionField;
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string ExportID
-        {
-            get
-            {
-                return this.exportIDField;
-            }
-            set
-            {
-                this.exportIDField = value;
-            }
-        }
-        private string exportIDField;
-
-        public int FavoritesCount
-        {
-            get
-            {
-                return this.favoritesCountField;
-            }
-            set
-            {
-                this.favoritesCountField = value;
-            }
-        }
-        private int favoritesCountField;
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ID
         {
             get
@@ -3742,19 +1348,6 @@ public partial class RelativeDateRangeFactory { }
             }
         }
         private string idField;
-
-        public bool IncludeInGratuityCalculations
-        {
-            get
-            {
-                return this.includeInGratuityCalculationsField;
-            }
-            set
-            {
-                this.includeInGratuityCalculationsField = value;
-            }
-        }
-        private bool includeInGratuityCalculationsField;
 
         public bool IsGiftCard
         {
@@ -3783,33 +1376,6 @@ public partial class RelativeDateRangeFactory { }
         }
         private bool isGiftCardFieldSpecified;
 
-        public bool IsIncludedInFavorites
-        {
-            get
-            {
-                return this.isIncludedInFavoritesField;
-            }
-            set
-            {
-                this.isIncludedInFavoritesField = value;
-            }
-        }
-        private bool isIncludedInFavoritesField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IsIncludedInFavoritesSpecified
-        {
-            get
-            {
-                return this.isIncludedInFavoritesFieldSpecified;
-            }
-            set
-            {
-                this.isIncludedInFavoritesFieldSpecified = value;
-            }
-        }
-        private bool isIncludedInFavoritesFieldSpecified;
-
         public bool IsLiquor
         {
             get
@@ -3822,45 +1388,6 @@ public partial class RelativeDateRangeFactory { }
             }
         }
         private bool isLiquorField;
-
-        public bool IsNonSales
-        {
-            get
-            {
-                return this.isNonSalesField;
-            }
-            set
-            {
-                this.isNonSalesField = value;
-            }
-        }
-        private bool isNonSalesField;
-
-        public bool IsTipOut
-        {
-            get
-            {
-                return this.isTipOutField;
-            }
-            set
-            {
-                this.isTipOutField = value;
-            }
-        }
-        private bool isTipOutField;
-
-        public decimal TipOutPercent
-        {
-            get
-            {
-                return this.tipOutPercentField;
-            }
-            set
-            {
-                this.tipOutPercentField = value;
-            }
-        }
-        private decimal tipOutPercentField;
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -3872,7 +1399,6 @@ public partial class RelativeDateRangeFactory { }
         Force,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void SendMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
@@ -3885,10 +1411,6 @@ public partial class RelativeDateRangeFactory { }
 		private ScreenCategoryItem[] itemsField;
 		
 		private string nameField;
-		
-		private int screenCategoryIDField;
-		
-		private bool screenCategoryIDFieldSpecified;
 		
 		[XmlArrayAttribute(IsNullable=true)]
 		[XmlArrayItemAttribute(IsNullable=false)]
@@ -3910,25 +1432,6 @@ public partial class RelativeDateRangeFactory { }
 				this.nameField = value;
 			}
 		}
-		
-		public int ScreenCategoryID {
-			get {
-				return this.screenCategoryIDField;
-			}
-			set {
-				this.screenCategoryIDField = value;
-			}
-		}
-		
-		[XmlIgnoreAttribute()]
-		public bool ScreenCategoryIDSpecified {
-			get {
-				return this.screenCategoryIDFieldSpecified;
-			}
-			set {
-				this.screenCategoryIDFieldSpecified = value;
-			}
-		}
 	}
 
 /// <remarks/>
@@ -3939,25 +1442,7 @@ public partial class RelativeDateRangeFactory { }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public partial class SimpleScreenCategorySet {
         
-        private SimpleScreenCategorySetMember[] membersField;
-        
         private string nameField;
-        
-        private int screenCategorySetIDField;
-        
-        private bool screenCategorySetIDFieldSpecified;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
-        public SimpleScreenCategorySetMember[] Members {
-            get {
-                return this.membersField;
-            }
-            set {
-                this.membersField = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -3969,47 +1454,20 @@ public partial class RelativeDateRangeFactory { }
                 this.nameField = value;
             }
         }
-        
-        /// <remarks/>
-        public int ScreenCategorySetID {
-            get {
-                return this.screenCategorySetIDField;
-            }
-            set {
-                this.screenCategorySetIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ScreenCategorySetIDSpecified {
-            get {
-                return this.screenCategorySetIDFieldSpecified;
-            }
-            set {
-                this.screenCategorySetIDFieldSpecified = value;
-            }
-        }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StartOfDayCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataBytesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataStringCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void StoreExtendedDataXMLCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     public partial class TableAreaList { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void TestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -4047,8 +1505,6 @@ public partial class RelativeDateRangeFactory { }
 		
 		private bool itemIDFieldSpecified;
 		
-		private TimeSliceItemPrototype[] prototypesField;
-		
 		[XmlArrayAttribute(IsNullable=true)]
 		[XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
 		public int[] ChoiceSets {
@@ -4078,22 +1534,10 @@ public partial class RelativeDateRangeFactory { }
 				this.itemIDFieldSpecified = value;
 			}
 		}
-		
-		[XmlArrayAttribute(IsNullable=true)]
-		[XmlArrayItemAttribute(IsNullable=false)]
-		public TimeSliceItemPrototype[] Prototypes {
-			get {
-				return this.prototypesField;
-			}
-			set {
-				this.prototypesField = value;
-			}
-		}
 	}
 
 public partial class TransactionFailureReason { }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void TrialCommitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -4113,103 +1557,70 @@ public partial class TransactionFailureReason { }
         FreshSheetShortfall,
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnMapJobsFromAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoicesFromCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllChoicesFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromChoiceCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllItemsFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllJobsFromPrinterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPriceGroupsFromDiscountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPrintersFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllPrintersFromJobCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllRevClassFromTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkAllTaxesFromRevClassCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkChoiceSetFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkCourseGroupFromCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkCoursesFromCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemGroupFromCourseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemGroupFromCourseGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkItemsFromCatCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromTenderTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkJobsFromUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkMenuItemsFromTaxCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkPrintersFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkScreenCatFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkSecSettingFromUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkSectionsFromAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnlinkTableAreaFromRevCenterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UnmapJobsForCategorySetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UpdateCustomerAddressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void UpdateCustomerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
@@ -4239,10 +1650,6 @@ public partial class TransactionFailureReason { }
         private string sSNField;
 
         private Security securityField;
-
-        private int securityTemplateIDField;
-
-        private bool securityTemplateIDFieldSpecified;
 
         private bool activeField;
 
@@ -4422,31 +1829,6 @@ public partial class TransactionFailureReason { }
             set
             {
                 this.securityField = value;
-            }
-        }
-
-        public int SecurityTemplateID
-        {
-            get
-            {
-                return this.securityTemplateIDField;
-            }
-            set
-            {
-                this.securityTemplateIDField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SecurityTemplateIDSpecified
-        {
-            get
-            {
-                return this.securityTemplateIDFieldSpecified;
-            }
-            set
-            {
-                this.securityTemplateIDFieldSpecified = value;
             }
         }
 
@@ -4820,8 +2202,6 @@ public partial class TransactionFailureReason { }
         
         private bool activeFieldSpecified;
         
-        private string exportIDField;
-        
         private string idField;
         
         private string nameField;
@@ -4846,17 +2226,6 @@ public partial class TransactionFailureReason { }
             }
             set {
                 this.activeFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
             }
         }
         
@@ -4894,214 +2263,144 @@ public partial class TransactionFailureReason { }
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void VoidTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addDiscountToDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addDiscountToItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addDiscountToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addFavoriteReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addItemToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addMultipleToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTableAreaCompletedEventHandler(object sender, addTableAreaCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void addTransactionToTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void canReopenTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void clearDiscountSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void deleteFavoriteReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editLoggableEventDefinitionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void editTableCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getAllPrefsCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCategoriesForItemCompletedEventHandler(object sender, getCategoriesForItemCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForChoiceCompletedEventHandler(object sender, getChoiceSetsForChoiceCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getChoiceSetsForItemCompletedEventHandler(object sender, getChoiceSetsForItemCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwareObjectCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfDinerwarePreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getCustomAttrOfPreferenceCollectionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getDrawersDailyReportCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayAmountsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getFastpayTemplatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getGetDisplayNameOfSecurityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getHiddenTaxesForItemCompletedEventHandler(object sender, getHiddenTaxesForItemCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getJobsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventDefinitionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeAndRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getLoggableEventsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getNoOfPagesForAreaSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsByUserIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getOpenTicketsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPreferenceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getPrintersForItemCompletedEventHandler(object sender, getPrintersForItemCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getScreenCatSetsCompletedEventHandler(object sender, getScreenCatSetsCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSecuritySettingsForUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSettingsFromAddInsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getSubChoiceSetsForChoiceCompletedEventHandler(object sender, getSubChoiceSetsForChoiceCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableLocationXmlByCoordsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTableNextLocationCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTablesByAreaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketHeadersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTicketsSinceWithVoidedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getTransForTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void getwsPrefsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void incrementLoggableEventSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void priGetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void removeDiscountFromItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void removeDiscountFromTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void reorderChoiceCatsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void reorderItemGroupsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void reorderScreenCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void setFreshItemQtyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl-pattern", "1.0")]
     public delegate void splitTicketCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
 public partial class wsChoiceCategoryRequirementLevel { }
@@ -5112,302 +2411,7 @@ public partial class wsChoiceCategoryRequirementLevel { }
     [System.Diagnostics.DebuggerStepThrough]
     [System.Xml.Serialization.XmlType(Namespace = "http://schemas.datacontract.org/2004/07/Dinerware.API.v01")]
     public class wsDiscount : wsItemTemplate {
-        private bool aCTIVEField;
-        private bool aCTIVEFieldSpecified;
-        private decimal aMOUNT_DELTAField;
-        private bool aMOUNT_DELTAFieldSpecified;
-        private bool aPPLIES_ON_FRIDAYField;
-        private bool aPPLIES_ON_FRIDAYFieldSpecified;
-        private bool aPPLIES_ON_MONDAYField;
-        private bool aPPLIES_ON_MONDAYFieldSpecified;
-        private bool aPPLIES_ON_SATURDAYField;
-        private bool aPPLIES_ON_SATURDAYFieldSpecified;
-        private bool aPPLIES_ON_SUNDAYField;
-        private bool aPPLIES_ON_SUNDAYFieldSpecified;
-        private bool aPPLIES_ON_THURSDAYField;
-        private bool aPPLIES_ON_THURSDAYFieldSpecified;
-        private bool aPPLIES_ON_TUESDAYField;
-        private bool aPPLIES_ON_TUESDAYFieldSpecified;
-        private bool aPPLIES_ON_WEDNESDAYField;
-        private bool aPPLIES_ON_WEDNESDAYFieldSpecified;
-        private bool aPPLIES_TO_ITEMSField;
-        private bool aPPLIES_TO_ITEMSFieldSpecified;
-        private bool aPPLIES_TO_TICKETSField;
-        private bool aPPLIES_TO_TICKETSFieldSpecified;
-        private bool aUTOAPPLYField;
-        private bool aUTOAPPLYFieldSpecified;
         private string dESCRIPTIONField;
-        private string dISCOUNT_TYPEField;
-        private string eND_DATEField;
-        private string eND_TIMEField;
-        private string exportIDField;
-        private decimal fORCE_AMOUNTField;
-        private bool fORCE_AMOUNTFieldSpecified;
-        private bool iS_FORCE_AMOUNTField;
-        private bool iS_FORCE_AMOUNTFieldSpecified;
-        private string lABELField;
-        private bool mUST_GIVE_REASONField;
-        private bool mUST_GIVE_REASONFieldSpecified;
-        private bool nOT_ON_PRICE_CHANGING_CHOICESField;
-        private bool nOT_ON_PRICE_CHANGING_CHOICESFieldSpecified;
-        private decimal pERCENTField;
-        private bool pERCENTFieldSpecified;
-        private string rEASONField;
-        private string sTART_DATEField;
-        private string sTART_TIMEField;
-        private decimal vALUEField;
-        private bool vALUEFieldSpecified;
-        /// <remarks/>
-        public bool ACTIVE {
-            get {
-                return this.aCTIVEField;
-            }
-            set {
-                this.aCTIVEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ACTIVESpecified {
-            get {
-                return this.aCTIVEFieldSpecified;
-            }
-            set {
-                this.aCTIVEFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal AMOUNT_DELTA {
-            get {
-                return this.aMOUNT_DELTAField;
-            }
-            set {
-                this.aMOUNT_DELTAField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AMOUNT_DELTASpecified {
-            get {
-                return this.aMOUNT_DELTAFieldSpecified;
-            }
-            set {
-                this.aMOUNT_DELTAFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_FRIDAY {
-            get {
-                return this.aPPLIES_ON_FRIDAYField;
-            }
-            set {
-                this.aPPLIES_ON_FRIDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_FRIDAYSpecified {
-            get {
-                return this.aPPLIES_ON_FRIDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_FRIDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_MONDAY {
-            get {
-                return this.aPPLIES_ON_MONDAYField;
-            }
-            set {
-                this.aPPLIES_ON_MONDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_MONDAYSpecified {
-            get {
-                return this.aPPLIES_ON_MONDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_MONDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_SATURDAY {
-            get {
-                return this.aPPLIES_ON_SATURDAYField;
-            }
-            set {
-                this.aPPLIES_ON_SATURDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_SATURDAYSpecified {
-            get {
-                return this.aPPLIES_ON_SATURDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_SATURDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_SUNDAY {
-            get {
-                return this.aPPLIES_ON_SUNDAYField;
-            }
-            set {
-                this.aPPLIES_ON_SUNDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_SUNDAYSpecified {
-            get {
-                return this.aPPLIES_ON_SUNDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_SUNDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_THURSDAY {
-            get {
-                return this.aPPLIES_ON_THURSDAYField;
-            }
-            set {
-                this.aPPLIES_ON_THURSDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_THURSDAYSpecified {
-            get {
-                return this.aPPLIES_ON_THURSDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_THURSDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_TUESDAY {
-            get {
-                return this.aPPLIES_ON_TUESDAYField;
-            }
-            set {
-                this.aPPLIES_ON_TUESDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_TUESDAYSpecified {
-            get {
-                return this.aPPLIES_ON_TUESDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_TUESDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_ON_WEDNESDAY {
-            get {
-                return this.aPPLIES_ON_WEDNESDAYField;
-            }
-            set {
-                this.aPPLIES_ON_WEDNESDAYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_ON_WEDNESDAYSpecified {
-            get {
-                return this.aPPLIES_ON_WEDNESDAYFieldSpecified;
-            }
-            set {
-                this.aPPLIES_ON_WEDNESDAYFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_TO_ITEMS {
-            get {
-                return this.aPPLIES_TO_ITEMSField;
-            }
-            set {
-                this.aPPLIES_TO_ITEMSField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_TO_ITEMSSpecified {
-            get {
-                return this.aPPLIES_TO_ITEMSFieldSpecified;
-            }
-            set {
-                this.aPPLIES_TO_ITEMSFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool APPLIES_TO_TICKETS {
-            get {
-                return this.aPPLIES_TO_TICKETSField;
-            }
-            set {
-                this.aPPLIES_TO_TICKETSField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool APPLIES_TO_TICKETSSpecified {
-            get {
-                return this.aPPLIES_TO_TICKETSFieldSpecified;
-            }
-            set {
-                this.aPPLIES_TO_TICKETSFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool AUTOAPPLY {
-            get {
-                return this.aUTOAPPLYField;
-            }
-            set {
-                this.aUTOAPPLYField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool AUTOAPPLYSpecified {
-            get {
-                return this.aUTOAPPLYFieldSpecified;
-            }
-            set {
-                this.aUTOAPPLYFieldSpecified = value;
-            }
-        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -5417,220 +2421,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
             }
             set {
                 this.dESCRIPTIONField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string DISCOUNT_TYPE {
-            get {
-                return this.dISCOUNT_TYPEField;
-            }
-            set {
-                this.dISCOUNT_TYPEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string END_DATE {
-            get {
-                return this.eND_DATEField;
-            }
-            set {
-                this.eND_DATEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string END_TIME {
-            get {
-                return this.eND_TIMEField;
-            }
-            set {
-                this.eND_TIMEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string ExportID {
-            get {
-                return this.exportIDField;
-            }
-            set {
-                this.exportIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal FORCE_AMOUNT {
-            get {
-                return this.fORCE_AMOUNTField;
-            }
-            set {
-                this.fORCE_AMOUNTField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool FORCE_AMOUNTSpecified {
-            get {
-                return this.fORCE_AMOUNTFieldSpecified;
-            }
-            set {
-                this.fORCE_AMOUNTFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool IS_FORCE_AMOUNT {
-            get {
-                return this.iS_FORCE_AMOUNTField;
-            }
-            set {
-                this.iS_FORCE_AMOUNTField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IS_FORCE_AMOUNTSpecified {
-            get {
-                return this.iS_FORCE_AMOUNTFieldSpecified;
-            }
-            set {
-                this.iS_FORCE_AMOUNTFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string LABEL {
-            get {
-                return this.lABELField;
-            }
-            set {
-                this.lABELField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool MUST_GIVE_REASON {
-            get {
-                return this.mUST_GIVE_REASONField;
-            }
-            set {
-                this.mUST_GIVE_REASONField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool MUST_GIVE_REASONSpecified {
-            get {
-                return this.mUST_GIVE_REASONFieldSpecified;
-            }
-            set {
-                this.mUST_GIVE_REASONFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool NOT_ON_PRICE_CHANGING_CHOICES {
-            get {
-                return this.nOT_ON_PRICE_CHANGING_CHOICESField;
-            }
-            set {
-                this.nOT_ON_PRICE_CHANGING_CHOICESField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool NOT_ON_PRICE_CHANGING_CHOICESSpecified {
-            get {
-                return this.nOT_ON_PRICE_CHANGING_CHOICESFieldSpecified;
-            }
-            set {
-                this.nOT_ON_PRICE_CHANGING_CHOICESFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal PERCENT {
-            get {
-                return this.pERCENTField;
-            }
-            set {
-                this.pERCENTField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PERCENTSpecified {
-            get {
-                return this.pERCENTFieldSpecified;
-            }
-            set {
-                this.pERCENTFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string REASON {
-            get {
-                return this.rEASONField;
-            }
-            set {
-                this.rEASONField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string START_DATE {
-            get {
-                return this.sTART_DATEField;
-            }
-            set {
-                this.sTART_DATEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string START_TIME {
-            get {
-                return this.sTART_TIMEField;
-            }
-            set {
-                this.sTART_TIMEField = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal VALUE {
-            get {
-                return this.vALUEField;
-            }
-            set {
-                this.vALUEField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool VALUESpecified {
-            get {
-                return this.vALUEFieldSpecified;
-            }
-            set {
-                this.vALUEFieldSpecified = value;
             }
         }
     }
@@ -5645,58 +2435,7 @@ public partial class wsChoiceCategoryRequirementLevel { }
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsDwProperty))]
     public partial class wsDwPropertyBase {
         
-        private string helpTextField;
-        
-        private int indexField;
-        
-        private bool indexFieldSpecified;
-        
-        private string labelField;
-        
         private string nameField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string HelpText {
-            get {
-                return this.helpTextField;
-            }
-            set {
-                this.helpTextField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public int Index {
-            get {
-                return this.indexField;
-            }
-            set {
-                this.indexField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndexSpecified {
-            get {
-                return this.indexFieldSpecified;
-            }
-            set {
-                this.indexFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Label {
-            get {
-                return this.labelField;
-            }
-            set {
-                this.labelField = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -5724,10 +2463,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
         private int idField;
         
         private bool idFieldSpecified;
-        
-        private System.DateTime paymentTimeField;
-        
-        private bool paymentTimeFieldSpecified;
         
         private string tenderTypeField;
         
@@ -5770,25 +2505,6 @@ public partial class wsChoiceCategoryRequirementLevel { }
             }
             set {
                 this.idFieldSpecified = value;
-            }
-        }
-        
-        public System.DateTime PaymentTime {
-            get {
-                return this.paymentTimeField;
-            }
-            set {
-                this.paymentTimeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PaymentTimeSpecified {
-            get {
-                return this.paymentTimeFieldSpecified;
-            }
-            set {
-                this.paymentTimeFieldSpecified = value;
             }
         }
         

@@ -485,10 +485,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
 
         private bool taxTotalFieldSpecified;
 
-        private decimal ticketTotalField;
-
-        private bool ticketTotalFieldSpecified;
-
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string Message
         {
@@ -576,31 +572,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
                 this.taxTotalFieldSpecified = value;
             }
         }
-
-        public decimal TicketTotal
-        {
-            get
-            {
-                return this.ticketTotalField;
-            }
-            set
-            {
-                this.ticketTotalField = value;
-            }
-        }
-
-        [XmlIgnore()]
-        public bool TicketTotalSpecified
-        {
-            get
-            {
-                return this.ticketTotalFieldSpecified;
-            }
-            set
-            {
-                this.ticketTotalFieldSpecified = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18034")]
@@ -628,17 +599,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
     public partial class wsCardTransactionResult
     {
 
-        private decimal authAmountField;
-
-        private bool authAmountFieldSpecified;
-
-        private string authCodeField;
-
         private string responseWarningField;
-
-        private bool responseWarningPresentField;
-
-        private bool responseWarningPresentFieldSpecified;
 
         private bool successField;
 
@@ -647,44 +608,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         private int transactionIdField;
 
         private bool transactionIdFieldSpecified;
-
-        public decimal AuthAmount
-        {
-            get
-            {
-                return this.authAmountField;
-            }
-            set
-            {
-                this.authAmountField = value;
-            }
-        }
-
-        [XmlIgnore()]
-        public bool AuthAmountSpecified
-        {
-            get
-            {
-                return this.authAmountFieldSpecified;
-            }
-            set
-            {
-                this.authAmountFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
-        public string AuthCode
-        {
-            get
-            {
-                return this.authCodeField;
-            }
-            set
-            {
-                this.authCodeField = value;
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public string ResponseWarning
@@ -696,31 +619,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             set
             {
                 this.responseWarningField = value;
-            }
-        }
-
-        public bool ResponseWarningPresent
-        {
-            get
-            {
-                return this.responseWarningPresentField;
-            }
-            set
-            {
-                this.responseWarningPresentField = value;
-            }
-        }
-
-        [XmlIgnore()]
-        public bool ResponseWarningPresentSpecified
-        {
-            get
-            {
-                return this.responseWarningPresentFieldSpecified;
-            }
-            set
-            {
-                this.responseWarningPresentFieldSpecified = value;
             }
         }
 
@@ -877,23 +775,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
 
         private wsTrialChoice[] choicesField;
 
-        private int courseGroupIdField;
-
-        private bool courseGroupIdFieldSpecified;
-
-        private int courseIdField;
-
-        private bool courseIdFieldSpecified;
-
-        private int coverIndexField;
-
-        private bool coverIndexFieldSpecified;
-
         private int[] discountIdsField;
-
-        private bool heldManuallyField;
-
-        private bool heldManuallyFieldSpecified;
 
         private int itemIDField;
 
@@ -928,69 +810,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         }
 
         /// <remarks/>
-        public int CourseGroupId {
-            get {
-                return this.courseGroupIdField;
-            }
-            set {
-                this.courseGroupIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseGroupIdSpecified {
-            get {
-                return this.courseGroupIdFieldSpecified;
-            }
-            set {
-                this.courseGroupIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CourseId {
-            get {
-                return this.courseIdField;
-            }
-            set {
-                this.courseIdField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CourseIdSpecified {
-            get {
-                return this.courseIdFieldSpecified;
-            }
-            set {
-                this.courseIdFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        public int CoverIndex {
-            get {
-                return this.coverIndexField;
-            }
-            set {
-                this.coverIndexField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CoverIndexSpecified {
-            get {
-                return this.coverIndexFieldSpecified;
-            }
-            set {
-                this.coverIndexFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)]
         public int[] DiscountIds {
@@ -999,27 +818,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             }
             set {
                 this.discountIdsField = value;
-            }
-        }
-
-        /// <remarks/>
-        public bool HeldManually {
-            get {
-                return this.heldManuallyField;
-            }
-            set {
-                this.heldManuallyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool HeldManuallySpecified {
-            get {
-                return this.heldManuallyFieldSpecified;
-            }
-            set {
-                this.heldManuallyFieldSpecified = value;
             }
         }
 
