@@ -14,15 +14,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VCVersion {
     [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVirtualClient", Namespace="http://tempuri.org/")]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetVersionOperationCompleted;
-        
         /// <remarks/>
         public VirtualClient() {
             this.Url = global::DalviDex.POSPlugin.POSPlugin.Properties.Settings.Default.Dinerware_VCVersion_VirtualClient;
         }
-        
-        /// <remarks/>
-        public event GetVersionCompletedEventHandler GetVersionCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IVirtualClient/GetVersion", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -30,31 +25,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VCVersion {
         public string GetVersion() {
             object[] results = this.Invoke("GetVersion", new object[0]);
             return ((string)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void GetVersionAsync() {
-            this.GetVersionAsync(null);
-        }
-        
-        /// <remarks/>
-        public void GetVersionAsync(object userState) {
-            if ((this.GetVersionOperationCompleted == null)) {
-                this.GetVersionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetVersionOperationCompleted);
-            }
-            this.InvokeAsync("GetVersion", new object[0], this.GetVersionOperationCompleted, userState);
-        }
-        
-        private void OnGetVersionOperationCompleted(object arg) {
-            if ((this.GetVersionCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVersionCompleted(this, new GetVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        public new void CancelAsync(object userState) {
-            base.CancelAsync(userState);
         }
     }
     

@@ -20,7 +20,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             } while (System.Threading.Interlocked.CompareExchange(ref handlerField, combined, current) != current);
         }
         
-        
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
             add { CombineHandler(ref LinkPriceGroupToDiscountCompletedEvent, value); }
             remove { RemoveHandler(ref LinkPriceGroupToDiscountCompletedEvent, value); }

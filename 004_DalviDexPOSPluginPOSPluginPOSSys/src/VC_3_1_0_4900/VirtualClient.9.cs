@@ -7,31 +7,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
     
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
         /// <summary>
         /// The *Specified flags are XmlIgnore, so they are never sent themselves. When a flag is
         /// false, XmlSerializer leaves the matching userID, startDate or endDate element out of the

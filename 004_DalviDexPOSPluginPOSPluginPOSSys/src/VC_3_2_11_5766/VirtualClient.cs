@@ -689,84 +689,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766
 
         private bool useDefaultCredentialsSetExplicitly;
 
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-        
-        
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
         /// <remarks/>
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted;
 
@@ -848,60 +770,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766
         /// <remarks/>
         public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted;
 
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
         /// <remarks/>
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted;
 
@@ -979,57 +847,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766
 
         /// <remarks/>
         public event EditCourseCompletedEventHandler EditCourseCompleted;
-
-
-
-
-
-
-
-        
-        
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 
         /// <remarks/>
         public event GetCustomerCompletedEventHandler GetCustomerCompleted;
@@ -1112,62 +929,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766
         /// <remarks/>
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted;
         
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-        
-        
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-        
-
-
-
-
-
-
         /// <remarks/>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted;
 

@@ -2104,33 +2104,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
         
         public event AddPrinterCompletedEventHandler AddPrinterCompleted;
         
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
         public event LinkSecSettingToUserCompletedEventHandler LinkSecSettingToUserCompleted;
         
         public event UnlinkSecSettingFromUserCompletedEventHandler UnlinkSecSettingFromUserCompleted;
@@ -2237,33 +2210,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
         
         public event GetDSForReportCompletedEventHandler GetDSForReportCompleted;
         
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted;
         
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted;
@@ -2313,31 +2259,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted;
         
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted;
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
         
         public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted;
         
@@ -2500,34 +2421,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
         public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted;
         
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted;
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
         
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted;
         

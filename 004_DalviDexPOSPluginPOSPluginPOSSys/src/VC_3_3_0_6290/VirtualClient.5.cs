@@ -31,7 +31,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
             } while (current != previous);
         }
         
-        
         /// <remarks/>
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
             // Each event is backed by its own delegate field. Pairing an add with a different

@@ -7,7 +7,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
     
     public partial class VirtualClient {
         
-        
         /// <summary>
         /// Mirror of CombineHandler for removal, with the same retry rule against concurrent
         /// changes.

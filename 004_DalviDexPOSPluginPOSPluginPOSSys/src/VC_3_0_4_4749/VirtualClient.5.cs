@@ -1,8 +1,0 @@
-#pragma warning disable 1591
-
-namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
-    public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
-    }
-}
-
-#pragma warning restore 1591
