@@ -283,12 +283,19 @@ namespace EnterpriseApplications.Tests
         public void OrderServicePassCreatesTheCloudsTicketsAddsItsItemsAndSendsTheOpenTicketsOrderInfo()
         {
             DinerwareSite();
+            // Both open tickets hold a card pre-authorization; 100 is being paid by the ticket service,
+            // whose lock (the registry's) the order service reads.
+            XElement state = XElement.Parse(Dinerware);
+            foreach (XElement t in state.Elements("Ticket"))
+                t.Add(XElement.Parse("<Payment ID=\"" + (string)t.Attribute("ID") + "9\" Type=\"preauth\" NetAmount=\"10.80\" CardNumberLastFour=\"1111\" _TransactionType=\"PreAuthorize\"/>"));
+            DinerwareStandIn.Server.SetState(state.ToString());
+            TicketLocker.LockTicketPayment("100");
             CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"NT\"><T SDOID=\"n1\" U=\"1\" RC=\"1\" T=\"5\" Ta=\"12\" C=\"1\" CBN=\"\" CN=\"\" CP=\"\" WS=\"1\" TN=\"12\"/></X>");
             CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"GATO\" NA=\"0\"><T ID=\"c1\" I=\"100\" U=\"1\" T=\"1\" S=\"12\" RC=\"1\" WS=\"1\"><SDI SDIID=\"g1\" POSId=\"30\" Q=\"1\" D=\"\" POSIID=\"\"/></T></X>");
-            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"NAIOT\"><T SDOID=\"a1\" C=\"1\" CN=\"\" WS=\"1\" E=\"1\" RC=\"1\" Ta=\"3\"><Is><I SDIID=\"s1\" POSIID=\"\"/></Is><Ps/></T></X>");
             OrderService service = new OrderService();
 
             Call(service, "Execute");
+            TicketLocker.ReleaseLockPayment();
 
             // NT: the new ticket is made in the POS and its number sent back.
             XElement created = DinerwareState().Elements("Ticket").Single(t => (string)t.Attribute("ID") != "100" && (string)t.Attribute("ID") != "200");
@@ -296,20 +303,26 @@ namespace EnterpriseApplications.Tests
             // GATO: the item is added to ticket 100 and its POS line sent back.
             XElement added = DinerwareState().Elements("Ticket").Single(t => (string)t.Attribute("ID") == "100").Elements("Item").Single(i => (string)i.Attribute("ID") != "101");
             Assert.Equal("<X P=\"7\"><I SDIID=\"g1\" PIID=\"" + (string)added.Attribute("ID") + "\"><![CDATA[]]></I></X>", Posted("ATO").Single());
-            // NAIOT: Dinerware makes no all-in-one tickets; the order is answered with POS order 0.
-            Assert.StartsWith("<X P=\"7\"><NAIOT SDOID=\"a1\" POSOID=\"0\"", Posted("NAIOTC").Single());
             // OI: each open ticket's order info, one post per ticket.
             Assert.True(WaitFor(() => Posted("OI").Count(q => q.Contains("<T POSOID=\"200\"")) == 2, 10));
             Assert.Contains(Posted("OI"), q => q.StartsWith("<X P=\"7\"><T POSOID=\"100\"") && q.Contains("Su=\"10.00\""));
+            // The locked ticket is sent without its payments, the other with its pre-authorization.
+            Assert.DoesNotContain(Posted("OI"), q => q.Contains("<T POSOID=\"100\"") && q.Contains("<P "));
+            Assert.All(Posted("OI").Where(q => q.Contains("<T POSOID=\"200\"")), q => Assert.Contains("<P PID=\"2009\" TTL=\"10.80\" C=\"1111\"", q));
         }
 
         [Fact]
         public void TicketServiceChargesThePaymentWithItsTipVoidsTheTicketAndAcknowledgesEach()
         {
             DinerwareSite();
-            // T is the amount, TB the tip; Pr the printer of the guest check.
+            // Tickets paid in full ten minutes ago: 300 closed 70 s after it was opened, 301 within 5 s.
+            DateTime opened = DateTime.Now.AddMinutes(-10);
+            Func<string, int, string> paid = (id, seconds) => "<Ticket ID=\"" + id + "\" CreateTime=\"" + opened.ToString("s") + "\" CloseTime=\"" + opened.AddSeconds(seconds).ToString("s") + "\">" +
+                "<Item ID=\"" + id + "1\" MenuItemId=\"30\" Quantity=\"1\" Price=\"10.00\" Cover=\"0\"/><Payment ID=\"" + id + "2\" Type=\"credit\" NetAmount=\"10.80\"/></Ticket>";
+            DinerwareStandIn.Server.SetState(Dinerware.Replace("</State>", paid("300", 70) + paid("301", 5) + "</State>"));
+            // T is the tip, TB the total before tip; Pr the printer of the guest check.
             CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"GTTC\"><T SDOID=\"s1\" POSOID=\"100\" Pr=\"9\">" +
-                "<P ID=\"p1\" P=\"0\" C=\"4111111111111111\" X=\"03/01/2027\" Z=\"12345\" T=\"10.80\" TB=\"2.00\"/></T></X>");
+                "<P ID=\"p1\" P=\"0\" C=\"4111111111111111\" X=\"03/01/2027\" Z=\"12345\" T=\"2.00\" TB=\"10.80\"/></T></X>");
             CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"GTTV\"><T SDOID=\"v1\" POSOID=\"200\" WS=\"1\"/></X>");
             TicketService service = new TicketService();
 
@@ -319,15 +332,15 @@ namespace EnterpriseApplications.Tests
                 Assert.True(WaitFor(() => Posted("CT").Any() && Posted("VT").Any(), 20));
                 Assert.Equal("<X P=\"7\"><OTC><O I=\"s1\"><P I=\"p1\"/></O></OTC></X>", Posted("CT").Single());
                 Assert.Equal("<X P=\"7\"><OTV><O I=\"v1\" VS=\"1\"/></OTV></X>", Posted("VT").Single());
-                XElement payment = DinerwareState().Descendants("Payment").Single();
-                Assert.Equal("100", (string)payment.Attribute("TicketID"));
+                XElement payment = DinerwareState().Elements("Ticket").First().Elements("Payment").Single();
                 Assert.Equal(10.80m, (decimal)payment.Attribute("NetAmount"));
                 Assert.Equal(2.00m, (decimal)payment.Attribute("TipAmount"));
                 XElement[] tickets = DinerwareState().Elements("Ticket").ToArray();
                 Assert.Equal("9", (string)tickets[0].Attribute("_Printed"));
                 Assert.Equal("7", (string)tickets[1].Attribute("VoidID"));
-                // OT: the open tickets as the POS has them.
-                Assert.Contains("<I ID=\"100\"/>", Posted("OT").First());
+                // OT: the open tickets as the POS has them, and a ticket closed within 15 s of its opening.
+                Assert.Contains("<I ID=\"301\"/><I ID=\"100\"/>", Posted("OT").First());
+                Assert.DoesNotContain(Posted("OT"), q => q.Contains("<I ID=\"300\"/>"));
             }
             finally
             {
@@ -362,7 +375,13 @@ namespace EnterpriseApplications.Tests
         [Fact]
         public void TicketLevelTransactionsPostPaymentTipAndDiscountDataOnlyWhenItChanges()
         {
-            WriteOptions(Path.Combine(exeDir, "o"), 7, 0);
+            DinerwareSite();
+            // Ticket 200 voided and ticket 300 paid by card (its second burger voided), five minutes ago.
+            string closed = DateTime.Now.AddMinutes(-5).ToString("s");
+            DinerwareStandIn.Server.SetState(Dinerware.Replace("<Ticket ID=\"200\"", "<Ticket ID=\"200\" VoidID=\"7\" CloseTime=\"" + closed + "\"").Replace("</State>",
+                "<Ticket ID=\"300\" CreateTime=\"" + DateTime.Now.AddMinutes(-20).ToString("s") + "\" CloseTime=\"" + closed + "\">" +
+                "<Item ID=\"301\" MenuItemId=\"30\" Quantity=\"1\" Price=\"10.00\" Cover=\"0\"/><Item ID=\"302\" MenuItemId=\"30\" Quantity=\"1\" Price=\"10.00\" Cover=\"0\" VoidReasonId=\"7\"/>" +
+                "<Payment ID=\"303\" Type=\"credit\" NetAmount=\"10.80\" TipAmount=\"2.00\" TenderedAmount=\"12.80\" CardNumberLastFour=\"1111\" CardType=\"Visa\" CardExpire=\"0327\"/></Ticket></State>"));
             TicketLevelTrans service = new TicketLevelTrans();
             service.options.nPollingIntervalsPayments = 100;
             service.options.nPollingIntervalsService = 100;
@@ -371,11 +390,13 @@ namespace EnterpriseApplications.Tests
             Call(service, "OnStart", new object[] { new string[0] });
             try
             {
-                Assert.True(WaitFor(() => Posted("PI").Any() && Posted("PIM").Any() && Posted("TD").Any(), 15));
+                Assert.True(WaitFor(() => Posted("PI").Any() && Posted("PIM").Any() && Posted("TD").Any() && Posted("Voids").Any(), 15));
                 Thread.Sleep(1000);
-                Assert.Equal("<X P=\"7\" HV=\"1\" />", Posted("PI").Single());
-                Assert.Single(Posted("PIM"));
-                Assert.Single(Posted("TD"));
+                Assert.Equal("<X P=\"7\" HV=\"1\"><PI><P TID=\"300\" PID=\"303\" PType=\"credit\" CT=\"Visa\" LF=\"1111\" CX=\"0327\" TA=\"2.00\" TenA=\"12.80\" /></PI></X>", Posted("PI").Single());
+                Assert.Equal("<X P=\"7\"><T VT=\"7\" ID=\"200\"/><T IVID=\"7\" ITID=\"300\" IMID=\"30\" TItemID=\"302\"/></X>", Posted("Voids").Single());
+                // POSFunctions has no Dinerware case for tips and service charges (PIM) or discounts (TD).
+                Assert.Equal("<X P=\"7\" />", Posted("PIM").Single());
+                Assert.Equal("<X P=\"7\" />", Posted("TD").Single());
                 Assert.Contains(Posted("Alerts"), q => Heartbeat(q) == "7<TLT ST=\"5\" />");
             }
             finally

@@ -1451,9 +1451,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         DateTime dtCreate = wt.CreateTime;
                         DateTime dtClose = wt.CloseTime;
                         TimeSpan ts = dtClose.Subtract(dtCreate);
-                        // TimeSpan.Seconds is only the seconds part (0–59), not the total length
-                        // of the span.
-                        int nSecs = ts.Seconds;
+                        // The whole span from creation to close, in seconds.
+                        int nSecs = (int)ts.TotalSeconds;
 
                         // if the time is less then 15 seconds then its not being closed secondary similtanously to an update as the order info doesnt exist
                         if (nSecs < 15)

@@ -1073,12 +1073,11 @@ namespace DalviDex.POSPlugin.POSPlugin
                     case 1:
                         POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                         // A payment with EP set is reported to the POS through NotifyPayment
-                        // instead of being charged through MakePayment. Both take the tip before
-                        // the total.
+                        // instead of being charged through MakePayment.
                         if (loopPayments.Attributes["EP"] != null)
-                            bPaymentSuccess = Dinerware.NotifyPayment(int.Parse(strPOSOID), iIsMicrosEMSPayment, decTipAmount, decTotal, bCreditCardTip, ref bCloseTicket);
+                            bPaymentSuccess = Dinerware.NotifyPayment(int.Parse(strPOSOID), iIsMicrosEMSPayment, decTotal, decTipAmount, bCreditCardTip, ref bCloseTicket);
                         else
-                            bPaymentSuccess = Dinerware.MakePayment(int.Parse(strPOSOID), n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTipAmount, decTotal, bCreditCardTip, ref bCloseTicket);
+                            bPaymentSuccess = Dinerware.MakePayment(int.Parse(strPOSOID), n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, ref bCloseTicket);
                         break;
                     case 2:
                         POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
@@ -1977,8 +1976,8 @@ namespace DalviDex.POSPlugin.POSPlugin
             {
                 case 12:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
-                    // Both node and nLastOrderID are replaced through out arguments, and only for
-                    // type 12.
+                    // Only type 12 fills node (a Ts child) and raises nLastOrderID to the highest order
+                    // ID read; both are passed by ref.
                     InfoGenesisOnSite.GetClosedTickets(dtLastCheckClosedTabs, ref node, ref nLastOrderID);
                     break;
             }
@@ -1986,8 +1985,8 @@ namespace DalviDex.POSPlugin.POSPlugin
 
         internal void GetOrderInformation(ref XmlNode nodeT, string strPOSOrderID)
         {
-            // Nothing is fetched unless the node has POSOID. When it does, the node is replaced
-            // through out, so the caller gets a new node.
+            // Nothing is fetched unless the node has POSOID. When it does, the adapter fills the
+            // caller's node in place (passed by ref) with the order's attributes and items.
             if (nodeT.Attributes["POSOID"] != null)
             {
                 switch (nPOSTypeID)
