@@ -24,17 +24,23 @@ namespace EnterpriseApplications.Tests
         public ConfigurationAppTests()
         {
             Directory.CreateDirectory(run);
+            CopyApp(run);
+            optionsFile = Path.Combine(run, "o");
+            CloudStandIn.Server.Start(18765, Path.Combine(run, "cloud"));
+        }
+
+        /// <summary>The app as built, in a folder of the run, with a .config pointing at the stand-in.</summary>
+        internal static void CopyApp(string dir)
+        {
             string exe = new Uri(typeof(AppProgram).Assembly.GetName().CodeBase).LocalPath;
-            File.Copy(exe, Path.Combine(run, "POSPluginApp_4.0.exe"));
-            File.WriteAllText(Path.Combine(run, "POSPluginApp_4.0.exe.config"),
+            File.Copy(exe, Path.Combine(dir, "POSPluginApp_4.0.exe"));
+            File.WriteAllText(Path.Combine(dir, "POSPluginApp_4.0.exe.config"),
                 "<configuration><appSettings>" +
                 "<add key=\"URLBase\" value=\"http://127.0.0.1:18765/V1/\"/>" +
                 "<add key=\"URLOI\" value=\"http://127.0.0.1:18765/V1/OI\"/>" +
                 "<add key=\"URLOIQA\" value=\"http://127.0.0.1:18765/QA/V1/OI\"/>" +
                 "<add key=\"URLError\" value=\"http://127.0.0.1:18765/QA/V1/LE\"/>" +
                 "</appSettings><system.net><connectionManagement><add address=\"*\" maxconnection=\"20\"/></connectionManagement></system.net></configuration>");
-            optionsFile = Path.Combine(run, "o");
-            CloudStandIn.Server.Start(18765, Path.Combine(run, "cloud"));
         }
 
         public void Dispose()
@@ -77,6 +83,11 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("4321", written.SelectSingleNode("/Options/POSID").InnerText);
             Assert.Equal("9", written.SelectSingleNode("/Options/POSTypeID").InnerText);
             Assert.Equal("/srv/aloha", written.SelectSingleNode("/Options/NetworkDrive").InnerText);
+
+            // Digital Dining (1011): 004's Options finds the XML folder in the "o" the app wrote.
+            CloudStandIn.Server.Admin("Options", "<POS POSID=\"4322\" POSTypeID=\"1011\"><NetworkDrive>/srv/dd/XML</NetworkDrive></POS>");
+            Assert.Equal(0, StartApp("4322"));
+            Assert.Equal("/srv/dd/XML", POSPluginTests.ReadOptions(optionsFile).strDDXmlDirectory);
         }
 
         [Fact]

@@ -1,17 +1,18 @@
+extern alias ConfigApp;
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
+using System.Runtime.InteropServices;
+using System.Xml;
 using Xunit;
+using AppCrypto = ConfigApp::DalviDex.POSPlugin.POSPlugin.Crypto;
 
 namespace EnterpriseApplications.Tests
 {
     /// <summary>
     /// 003, the POS plugin's installer class (jobs I1-I3), run as its installer host runs it: loaded from
-    /// the target folder of the run, with POSInstaller.dll.config beside it pointing at the cloud
-    /// stand-in, and the context parameter DP_TargetDir.
+    /// the target folder of the run ("POSPlugin", with capitals, as on Windows), with POSInstaller.dll.config
+    /// beside it pointing at the cloud stand-in, and the context parameter DP_TargetDir.
     /// </summary>
     public class POSInstallerTests : IDisposable
     {
@@ -20,10 +21,14 @@ namespace EnterpriseApplications.Tests
             "URLError", "http://127.0.0.1:18765/V1/LE",
             "URLSoftwareInstall", "http://127.0.0.1:18765/V1/SWI",
             "URLPOSV", "http://127.0.0.1:18765/V1/POSV");
+        readonly string dir;
 
         public POSInstallerTests()
         {
             TestRegistry.EnsureSoftwareKey();
+            dir = Directory.CreateDirectory(Path.Combine(target.Dir, "POSPlugin")).FullName;
+            File.Move(Path.Combine(target.Dir, "POSInstaller.dll"), In("POSInstaller.dll"));
+            File.Move(Path.Combine(target.Dir, "POSInstaller.dll.config"), In("POSInstaller.dll.config"));
         }
 
         public void Dispose()
@@ -33,23 +38,32 @@ namespace EnterpriseApplications.Tests
 
         string In(string file)
         {
-            return Path.Combine(target.Dir, file);
+            return Path.Combine(dir, file);
         }
 
         static readonly string[] Plugin = { "OS", "TS", "OOSS", "TLT", "LS", "PS", "AGS" };
         static readonly string[] StopServices = Plugin.Select(s => "net stop POSPlugin " + s).Concat(new[] { "net stop RNMonitor", "net stop MelbeTor" }).ToArray();
         static readonly string[] UninstallServices = { "installutil.exe -u POSPlugin_4.0.exe", "installutil.exe -u RightNowMonitor.exe", "installutil.exe -u MelbeTor.exe" };
 
+        [DllImport("libc")] static extern int dup(int fd);
+        [DllImport("libc")] static extern int dup2(int fd, int fd2);
+
         [Fact]
         public void InstallRegistersAndStartsTheConfigurationAppOrReinstallsTheServices()
         {
-            // The configuration app (005) stands here as a script that records its start.
-            File.WriteAllText(In("POSPluginApp_4.0.exe"), "#!/bin/sh\necho started > \"$(dirname \"$0\")/app-started\"\n");
-            Process.Start("chmod", "+x " + In("POSPluginApp_4.0.exe")).WaitForExit();
+            // The configuration app (005) as built; the POSID is typed into its console (the process's stdin,
+            // which the app started by the installer inherits).
+            ConfigurationAppTests.CopyApp(dir);
+            CloudStandIn.Server.Admin("Options", "<POS POSID=\"3101\" POSTypeID=\"1\"><IPAddress>10.1.2.3</IPAddress></POS>");
+            File.WriteAllText(In("console"), "3101\n");
             File.WriteAllText(In("banner.jpg"), "");
-            using (ProgramDomain host = new ProgramDomain(target.Dir, "POSInstaller.dll", Installer))
+            using (FileStream console = File.OpenRead(In("console")))
+            using (ProgramDomain host = new ProgramDomain(dir, "POSInstaller.dll", Installer))
             {
-                host.Program.Install(false, "DP_TargetDir=" + target.Dir);
+                int stdin = dup(0);
+                dup2((int)console.SafeFileHandle.DangerousGetHandle(), 0);
+                host.Program.Install(false, "DP_TargetDir=" + dir);
+                dup2(stdin, 0);
                 string lck = (string)host.Program.RegistryValue(@"SOFTWARE\POSPlugin", "LCK");
                 Assert.Equal(0, lck.Length % 172);
                 Assert.True(lck.Length > 0);
@@ -57,22 +71,22 @@ namespace EnterpriseApplications.Tests
             string swi = target.Posts("SWI").Single();
             Assert.Contains("\t-\tSoftwareID=2&MachineName=" + Environment.MachineName + "&", swi);
             Assert.EndsWith("&Install=true", swi);
-            Stopwatch sw = Stopwatch.StartNew();
-            while (!File.Exists(In("app-started")) && sw.ElapsedMilliseconds < 10000) Thread.Sleep(50);
-            Assert.True(File.Exists(In("app-started")));
+            target.WaitForPost("LE", "Saved+updated+options+file");
+            XmlDocument o = new XmlDocument();
+            o.LoadXml(new AppCrypto().Decrypt(File.ReadAllText(In("o"))));
+            Assert.Equal("3101", o.SelectSingleNode("/Options/POSID").InnerText);
+            Assert.Equal("10.1.2.3", o.SelectSingleNode("/Options/IPAddress").InnerText);
             Assert.Empty(target.StubCommands());
             Assert.False(File.Exists(In("p")));
             Assert.False(File.Exists(In("banner.jpg")));
 
             // With the options file there, "p" is made and the services are reinstalled instead.
-            File.Delete(In("app-started"));
-            target.WriteOptions(3101, 1);
-            using (ProgramDomain host = new ProgramDomain(target.Dir, "POSInstaller.dll", Installer))
+            using (ProgramDomain host = new ProgramDomain(dir, "POSInstaller.dll", Installer))
             {
-                host.Program.Install(false, "DP_TargetDir=" + target.Dir);
+                host.Program.Install(false, "DP_TargetDir=" + dir);
             }
             Assert.True(File.Exists(In("p")));
-            Assert.False(File.Exists(In("app-started")));
+            Assert.Single(target.Posts("POSR"));
             Assert.Equal(StopServices.Concat(UninstallServices)
                 .Concat(new[] { "installutil.exe POSPlugin_4.0.exe" })
                 .Concat(Plugin.Select(s => "net start POSPlugin " + s))
@@ -90,7 +104,7 @@ namespace EnterpriseApplications.Tests
             foreach (string f in files) File.WriteAllText(In(f), "x");
             Directory.CreateDirectory(In("OldVersion"));
             File.WriteAllText(In(Path.Combine("OldVersion", "POSPlugin_4.0.exe")), "x");
-            using (ProgramDomain host = new ProgramDomain(target.Dir, "POSInstaller.dll", Installer))
+            using (ProgramDomain host = new ProgramDomain(dir, "POSInstaller.dll", Installer))
             {
                 host.Program.Install(true);
             }
@@ -111,9 +125,9 @@ namespace EnterpriseApplications.Tests
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", In("registry"));
             try
             {
-                using (ProgramDomain host = new ProgramDomain(target.Dir, "POSInstaller.dll", Installer))
+                using (ProgramDomain host = new ProgramDomain(dir, "POSInstaller.dll", Installer))
                 {
-                    host.Program.Install(false, "DP_TargetDir=" + target.Dir);
+                    host.Program.Install(false, "DP_TargetDir=" + dir);
                 }
             }
             finally
@@ -130,7 +144,8 @@ namespace EnterpriseApplications.Tests
         public void WithoutTheTargetParameterTheInstallersOwnFolderIsTheTarget()
         {
             target.WriteOptions(3102, 1);
-            using (ProgramDomain host = new ProgramDomain(target.Dir, "POSInstaller.dll", Installer))
+            File.Move(Path.Combine(target.Dir, "o"), In("o"));
+            using (ProgramDomain host = new ProgramDomain(dir, "POSInstaller.dll", Installer))
             {
                 host.Program.Install(false);
             }

@@ -80,7 +80,7 @@ namespace EnterpriseApplications.Tests
             o.SaveOptionFile();
         }
 
-        static Options ReadOptions(string path)
+        internal static Options ReadOptions(string path)
         {
             Options o = new Options("POSPluginTests", new Logging(), false);
             o.OptionsFilePath = path;

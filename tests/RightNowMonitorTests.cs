@@ -271,11 +271,15 @@ namespace EnterpriseApplications.Tests
                 return k == null ? null : k.GetValue(name);
             }
 
-            /// <summary>The installer host's part: an installer run with the given context parameters ("KEY=value").</summary>
+            /// <summary>
+            /// The installer host's part: an installer run with the given context parameters ("KEY=value"), set
+            /// one by one (Mono's InstallContext lowercases those given in its string array).
+            /// </summary>
             public void Install(bool uninstall, params string[] parameters)
             {
                 Installer installer = (Installer)target;
-                installer.Context = new InstallContext(null, parameters);
+                installer.Context = new InstallContext();
+                foreach (string p in parameters) installer.Context.Parameters[p.Remove(p.IndexOf('='))] = p.Substring(p.IndexOf('=') + 1);
                 if (uninstall) installer.Uninstall(null); else installer.Install(new Hashtable());
             }
         }

@@ -17,7 +17,7 @@ using System.Threading;
 namespace DalviDex.POSPlugin.POSPlugin
 {
     /// <summary>
-    /// Sends error entries to the remote endpoint on background threads, each distinct message at
+    /// Sends error entries to the remote endpoint on threads of their own, each distinct message at
     /// most once per hourly window.
     /// </summary>
     public class Logging
@@ -78,7 +78,8 @@ namespace DalviDex.POSPlugin.POSPlugin
                         {
                             Thread td = new Thread(new ParameterizedThreadStart(ThreadSendError));
                             td.SetApartmentState(ApartmentState.MTA);
-                            td.IsBackground = true;
+                            // A foreground thread: Mono hangs at exit on a background post still in flight.
+                            td.IsBackground = false;
                             // A vertical tab separates the five fields. ThreadSendError splits on
                             // it, so a vertical tab inside a value shifts the fields after it.
                             td.Start(strServiceName + "\u000B" + strMessage + "\u000B" + ClassName + "\u000B" + MethodName + "\u000B" + Details);

@@ -229,7 +229,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     xForWrite.Append("<POSAppFolder><![CDATA[" + strPOSAppFolder + "]]></POSAppFolder>");
                     // Vendor-specific elements are written only for the current POSTypeID. They
                     // must match the cases in ReadValues, or a value saved under one type will not
-                    // be read back. Types 3, 9 and 1034 all use the element name NetworkDrive, but
+                    // be read back. Types 3, 9, 1011 and 1034 all use the element name NetworkDrive, but
                     // each maps it to a different field.
                     switch (nPOSTypeID)
                     {
@@ -259,7 +259,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             }
                         case 1011:
                             {
-                                xForWrite.Append("<XMLDirectory><![CDATA[" + strDDXmlDirectory + "]]></XMLDirectory>");
+                                xForWrite.Append("<NetworkDrive><![CDATA[" + strDDXmlDirectory + "]]></NetworkDrive>");
                                 break;
                             }
                         case 1034:
@@ -435,6 +435,10 @@ namespace DalviDex.POSPlugin.POSPlugin
             CheckAndSetValue<string>(ref this.strAPI_UserName, aNode, "APIU", bInitialLoad);
             CheckAndSetValue<string>(ref this.strAPI_Password, aNode, "APIP", bInitialLoad);
             CheckAndSetValue<string>(ref this.strDB_IPAddress, aNode, "DBIP", bInitialLoad);
+            CheckAndSetValue<string>(ref this.strIPAddress, aNode, "IPAddress", bInitialLoad);
+            CheckAndSetValue<string>(ref this.strConnectionString, aNode, "ConnectionString", bInitialLoad);
+            CheckAndSetValue<string>(ref this.strPOSUserIDOrName, aNode, "POSUserIDOrName", bInitialLoad);
+            CheckAndSetValue<string>(ref this.strPOSAppFolder, aNode, "POSAppFolder", bInitialLoad);
             CheckAndSetValue<string>(ref this.strDB_Name, aNode, "DBN", bInitialLoad);
             CheckAndSetValue<string>(ref this.strDB_UserName, aNode, "DBU", bInitialLoad);
             CheckAndSetValue<string>(ref this.strDB_Password, aNode, "DBP", bInitialLoad);
@@ -506,7 +510,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     }
                 case 1011:
                     {
-                        CheckAndSetValue<string>(ref this.strDDXmlDirectory, aNode, "XMLDirectory", bInitialLoad);
+                        CheckAndSetValue<string>(ref this.strDDXmlDirectory, aNode, "NetworkDrive", bInitialLoad);
                         break;
                     }
                 case 1034:
