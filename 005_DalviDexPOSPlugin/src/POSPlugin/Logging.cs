@@ -122,6 +122,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     streamWriter.Write(strFields);
                 }//using
                 HttpWebResponse httpResponse = (HttpWebResponse)webRequest.GetResponse();
+                httpResponse.Close();
             } //try
             catch (System.Net.WebException)   //do not keep trying to send errors 
             {
