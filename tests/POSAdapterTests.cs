@@ -4,17 +4,24 @@ using System.Linq;
 using System.Xml;
 using DalviDex.POSPlugin.POSPlugin;
 using Xunit;
+using static EnterpriseApplications.Tests.POSPluginTests;
 
 namespace EnterpriseApplications.Tests
 {
     // The POS adapters of 004 against the POS stand-ins of stubs/POSStandIns (started in-process; the
-    // adapters' fixed ports 7008 and 8080 are bound on 127.0.0.1).
+    // adapters' fixed ports 7008 and 8080 are bound on 127.0.0.1), directly or through the services' own
+    // pass with the options file "o" beside POSPlugin_4.0.exe and the cloud stand-in (POSPluginTests' helpers).
     public class POSAdapterTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "posadapters-" + Guid.NewGuid().ToString("N").Substring(0, 8));
         const string Url = "http://127.0.0.1:18765/V1/";
 
-        public POSAdapterTests() { Directory.CreateDirectory(dir); }
+        public POSAdapterTests()
+        {
+            TestRegistry.EnsureSoftwareKey();
+            Directory.CreateDirectory(dir);
+            CloudStandIn.Server.Start(18765, Path.Combine(dir, "cloud"));
+        }
 
         public void Dispose()
         {
@@ -139,17 +146,31 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void POSItouch_CardPayment_IsApprovedByTheHostAndPostedToTheCheck()
+        public void POSItouch_TicketServiceChargesTheCloudsCardPaymentOnTheOpenCheckAndAcknowledgesIt()
         {
-            var pos = POSItouchTerminal("5003");
-            bool closed = false;
-            string msg = "";
-            Assert.Equal(1, pos.MakePayment("1001", 0, "Jane Doe", "4111111111111111", "", "", new DateTime(2030, 12, 1), "", 3.00m, 20.52m, "12", "1", "5", false, ref closed, ref msg));
-            Assert.Equal("A00001", msg);
-            string state = POSStandIns.Server.GetState();
-            Assert.Contains("Amount=\"20.52\" Tip=\"3.00\" Last4=\"1111\"", state);
-            Assert.Contains("Name=\"CREDIT\" Amount=\"20.52\" Tip=\"3.00\"", state);
-            Assert.True(File.Exists(dir + "/XML/D1001.xml"));
+            POSItouchTerminal("5003");
+            // The payments are fetched once the open-ticket loop has read an open check: a one-second polling interval.
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 3, o => { o.strNetworkDrive = dir + "/XML"; o.nPollingIntervalTicketService = 1000; });
+            // T is the tip, TB the total before tip.
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"GTTC\"><T SDOID=\"s1\" POSOID=\"1001\" Pr=\"\" TN=\"12\" RC=\"1\" EM=\"5\">" +
+                "<P ID=\"p1\" P=\"0\" CH=\"Jane Doe\" C=\"4111111111111111\" X=\"12/01/2030\" T=\"3.00\" TB=\"20.52\"/></T></X>");
+            TicketService service = new TicketService();
+
+            Call(service, "OnStart", new object[] { new string[0] });
+            try
+            {
+                Assert.True(WaitFor(() => Posted("CT").Any(), 30));
+                string state = POSStandIns.Server.GetState();
+                Assert.Contains("Name=\"CREDIT\" Amount=\"20.52\" Tip=\"3.00\"", state);
+                Assert.True(File.Exists(dir + "/XML/D1001.xml"));
+                // The card sale's approval code comes back as the payment's receipt number.
+                Assert.Contains("Amount=\"20.52\" Tip=\"3.00\" Last4=\"1111\" Approval=\"A00001\"", state);
+                Assert.Equal("<X P=\"7\"><OTC><O I=\"s1\"><P I=\"p1\" S=\"A00001\"/></O></OTC></X>", Posted("CT").Single());
+            }
+            finally
+            {
+                Call(service, "OnStop");
+            }
         }
 
         [Fact]
@@ -302,12 +323,26 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void InfoGenesisASP_MenuItems_AreExported()
+        public void InfoGenesisASP_ProvisioningPassPostsTheGatewaysMenuItems()
         {
-            var pos = Asp();
-            XmlNode node = Node();
-            pos.GetMenuItems(ref node);
-            Assert.Contains("HK=\"100\"", node.OuterXml);
+            POSStandIns.Server.Start(InfoGenesisState, "http://127.0.0.1:7008/");
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 17, o => { o.strAPI_UserName = "plugin"; o.strAPI_Password = "secret"; });
+            // The pass posts nothing from 19:00 to 21:59 local time: it runs here at noon local time.
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            int hours = 12 - DateTime.UtcNow.Hour;
+            Environment.SetEnvironmentVariable("TZ", "Etc/GMT" + (hours >= 0 ? "-" : "+") + Math.Abs(hours));
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                Call(new ProvisioningService(), "Execute");
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
+            }
+
+            Assert.Contains("<X P=\"7\"><MIs><MI HK=\"100\" Na=\"Burger\" P=\"9.50\" A=\"1\" /></MIs></X>", Posted("RMI"));
         }
 
         const string Micros9700State = "<State><Micros9700 Version='6.0.1' TaxRate='0.08' DeclinedCards='4000000000000002'>" +
@@ -320,17 +355,20 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void Micros9700_AllInOneCheck_IsPostedWithTotalsAndCardAuth()
+        public void Micros9700_OrderServicePostsTheCloudsAllInOneCheckAndSendsItsNumberAndTotals()
         {
-            var pos = Micros9700();
-            string id = "", auth = "", sub = "", tax = "", grat = "", err = "";
-            XmlNodeList items = Node("<O><I ID='1001' Q='2' Pr='19.00'/></O>").ChildNodes;
-            Assert.True(pos.CreateAllInOneCheck(ref id, ref auth, ref sub, ref tax, ref grat, "SD7", 2, "Ann", "ws1", ref items,
-                Node("<O><P CCF='1' PAN='4111111111111111' Ex='1230' To='20.52' Ti='3.00' TT='1'/></O>").ChildNodes, ref err), err);
-            Assert.Equal("1", id);
-            Assert.Equal("19.00", sub);
-            Assert.Equal("1.52", tax);
-            Assert.False(string.IsNullOrEmpty(auth));
+            POSStandIns.Server.Start(Micros9700State, "http://127.0.0.1:8080/");
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 8, o => o.strIPAddress = "127.0.0.1");
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"NAIOT\"><T SDOID=\"a1\" C=\"2\" CN=\"Ann Lee\" WS=\"ws1\">" +
+                "<Is><I SDIID=\"s1\" POSIID=\"\" ID=\"1001\" Q=\"2\" Pr=\"19.00\"/></Is><Ps><P CCF=\"1\" PAN=\"4111111111111111\" Ex=\"1230\" To=\"20.52\" Ti=\"3.00\" TT=\"1\"/></Ps></T></X>");
+
+            Call(new OrderService(), "Execute");
+
+            System.Xml.Linq.XElement check = System.Xml.Linq.XElement.Parse(POSStandIns.Server.GetState()).Descendants("Check").Single();
+            Assert.Equal("a1 2 19.00 1.52 closed", string.Join(" ", new[] { "CheckId", "Guests", "Subtotal", "Tax", "Status" }.Select(a => (string)check.Attribute(a))));
+            // POSIID stays as sent: the adapter reads the check's item ids from SQL Server.
+            Assert.Equal("<X P=\"7\"><NAIOT SDOID=\"a1\" POSOID=\"" + (string)check.Attribute("Number") + "\" CCAC=\"" + (string)check.Elements("Entry").Last().Attribute("Auth") +
+                "\" Ta=\"1.52\" Gr=\"0.00\" Su=\"19.00\"><ER><![CDATA[]]></ER><Is><I SDIID=\"s1\" POSIID=\"\"/></Is></NAIOT></X>", Posted("NAIOTC").Single());
         }
 
         [Fact]

@@ -27,7 +27,7 @@ namespace EnterpriseApplications.Tests
         const int Port = 18765;
         const string Cloud = "http://127.0.0.1:18765/V1/";
         readonly string dir = Path.Combine(Path.GetTempPath(), "posplugin-" + Guid.NewGuid().ToString("N"));
-        static readonly string exeDir = Path.GetDirectoryName(new Uri(typeof(Options).Assembly.CodeBase).LocalPath);
+        internal static readonly string exeDir = Path.GetDirectoryName(new Uri(typeof(Options).Assembly.CodeBase).LocalPath);
 
         public POSPluginTests()
         {
@@ -42,7 +42,7 @@ namespace EnterpriseApplications.Tests
         }
 
         // The Q xml (or the form, for LE) of every post the stand-in got at ENDPOINT.
-        static List<string> Posted(string endpoint)
+        internal static List<string> Posted(string endpoint)
         {
             for (int i = 0; ; i++)
             {
@@ -57,7 +57,7 @@ namespace EnterpriseApplications.Tests
             }
         }
 
-        static bool WaitFor(Func<bool> condition, int seconds)
+        internal static bool WaitFor(Func<bool> condition, int seconds)
         {
             DateTime until = DateTime.Now.AddSeconds(seconds);
             while (!condition())
@@ -70,7 +70,7 @@ namespace EnterpriseApplications.Tests
         }
 
         // Writes the options file "o" through Options.SaveOptionFile, as the provisioning service does.
-        static void WriteOptions(string path, int posID, int posType, Action<Options> set = null)
+        internal static void WriteOptions(string path, int posID, int posType, Action<Options> set = null)
         {
             Options o = new Options("POSPluginTests", new Logging(), false);
             o.OptionsFilePath = path;
@@ -90,7 +90,7 @@ namespace EnterpriseApplications.Tests
             return o;
         }
 
-        static void Call(ServiceBase service, string method, params object[] args)
+        internal static void Call(ServiceBase service, string method, params object[] args)
         {
             MethodInfo m = service.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
             m.Invoke(service, args);

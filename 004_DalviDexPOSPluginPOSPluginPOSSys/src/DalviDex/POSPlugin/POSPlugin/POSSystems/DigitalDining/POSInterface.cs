@@ -2541,7 +2541,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.DigitalDining
                 using (StreamWriter swRequestWriter = new StreamWriter(wrGetURL.GetRequestStream()))
                 { swRequestWriter.Write(requestParameter); };
 
-                HttpWebResponse response = (HttpWebResponse)wrGetURL.GetResponse();
+                wrGetURL.GetResponse().Close();
             }
             catch
             {

@@ -230,8 +230,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.FuturePOS
                 {
                     requestWriter.Write(postDataString);
                 }
-                // The response is never read or disposed; only whether the call throws matters.
-                HttpWebResponse httpWebRespons5 = (HttpWebResponse)httpWebRequest5.GetResponse();
+                // The response is closed unread; only whether the call throws matters.
+                httpWebRequest5.GetResponse().Close();
             }
             catch (Exception e)
             {

@@ -595,13 +595,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisASP {
 
                     SDItemsChild.AppendChild(node);
                 }
-
+                return true;
             } catch (System.Net.WebException Exc) {
                 this.WriteEntry("GetMenuItems", "Cannot locate the menu items in InfoGenesis: " + Exc.ToString(), EventLogEntryType.Error);
             }
 
-            // Returns false in every case. The items are delivered only through the MIs node added
-            // to nodeOrder.
             return false;
         }
 
@@ -776,7 +774,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisASP {
                 StreamWriter oSW = new StreamWriter(oRequest.GetRequestStream());
                 oSW.Write(strParams);
                 oSW.Close();
-                HttpWebResponse oResponse = (HttpWebResponse) oRequest.GetResponse();
+                oRequest.GetResponse().Close();
 
             } catch (System.Exception e) {
                 // A failure to report is only written to the event log, never sent again, so that

@@ -1956,7 +1956,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisOnSite
                 sw.Write(strRequestParameters);
                 sw.Close();
 
-                System.Net.HttpWebResponse resp = (System.Net.HttpWebResponse)req.GetResponse();
+                req.GetResponse().Close();
             }
             catch (Exception ex)
             {

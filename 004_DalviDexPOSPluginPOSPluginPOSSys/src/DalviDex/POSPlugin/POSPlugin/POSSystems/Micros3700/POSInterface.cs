@@ -3463,7 +3463,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros3700
 					sw.Write(csParams);
 				}
 
-				System.Net.HttpWebResponse myResponse = (System.Net.HttpWebResponse)myWebRequest.GetResponse();
+				myWebRequest.GetResponse().Close();
 			}
 			catch { }
 		}

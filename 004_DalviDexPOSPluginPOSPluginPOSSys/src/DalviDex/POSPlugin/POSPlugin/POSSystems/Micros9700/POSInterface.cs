@@ -2571,7 +2571,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros9700
 				{
 					sw.Write(writeStuff);
 				}
-				HttpWebResponse wb = (HttpWebResponse)wr.GetResponse();
+				wr.GetResponse().Close();
 			}
 			catch (Exception exo)
 			{

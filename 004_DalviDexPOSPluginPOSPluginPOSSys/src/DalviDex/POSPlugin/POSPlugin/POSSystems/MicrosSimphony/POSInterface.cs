@@ -2347,7 +2347,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.MicrosSimphony
 				{
 					sw.Write(writeStuff);
 				}
-				HttpWebResponse wb = (HttpWebResponse)wr.GetResponse();
+				wr.GetResponse().Close();
 			}
 			catch (Exception exo)
 			{

@@ -3651,11 +3651,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 		}
 
 		/// <summary>
-		/// Returns the cached flag only. Nothing shown here ever sets it to true.
+		/// Whether the exports last read for the open tickets (GetOpenTickets) hold an open check.
 		/// </summary>
 		internal bool HasOpenTickets(long nPOSID)
 		{
-			return this.bHasOpenTickets;
+			return this.AllChecks.Exists(c => c.OpenChecks == 1);
 		}
 
 		internal void GetOutOfStockInfo(ref XmlNode nodeOrder)
@@ -5084,7 +5084,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
                 using (StreamWriter sw = new StreamWriter(webrequest.GetRequestStream()))
                     sw.Write(postData);
 
-                HttpWebResponse httpwebresponse = (HttpWebResponse)webrequest.GetResponse();
+                webrequest.GetResponse().Close();
             }
             catch 
             { 

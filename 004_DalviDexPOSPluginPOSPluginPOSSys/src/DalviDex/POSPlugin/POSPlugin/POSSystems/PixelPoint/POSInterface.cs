@@ -2771,7 +2771,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.PixelPoint
                 }
                 // The response is fetched so that the request actually completes. Its content is
                 // not read.
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                request.GetResponse().Close();
             }
             catch
             {

@@ -1100,9 +1100,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_5 {
 				StreamWriter writer = new StreamWriter( request.GetRequestStream( ) );
 				writer.Write( postData );
 				writer.Close( );
-				// The response is never closed, which can tie up the connection pool's limited
-				// connections to the endpoint.
-				HttpWebResponse response = (HttpWebResponse)request.GetResponse( );
+				request.GetResponse( ).Close( );
 			} catch( Exception ex ) {
 				try {
 					EventLog.WriteEntry( "POSPlugin.Quest.POSInterface.ThreadSendError", "Error sending: " + strServiceMessage.ToString( ) + Environment.NewLine + Environment.NewLine + ex.ToString( ), EventLogEntryType.Error );

@@ -1232,7 +1232,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_9
                 sw.Write(strSend);
                 sw.Close();
 
-                HttpWebResponse res = (HttpWebResponse)req.GetResponse();
+                req.GetResponse().Close();
             }
             catch (Exception ex)
             {

@@ -2665,7 +2665,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.RestaurantManager
                 }
 
                 // no response data is needed; the info is only posted to be logged
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                request.GetResponse().Close();
             }
             catch
             {
