@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Configuration;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Web;
@@ -79,7 +78,12 @@ namespace EnterpriseApplications.Tests
         {
             Assert.True(new BriviVel.Installer("B2ONE").InstallBriviVel());
             Assert.True(new BriviVel.Installer("B2TWO").InstallBriviVel());
-            File.WriteAllText(BriviVelRun.InstallRoot + "SWU/B2ONE", "x");
+            // The updater's pass writes the product's line into SWU, named as the registry gives the key.
+            Assert.True(new BriviVel.Updater().SetAppPath("B2ONE", run.Dir + "/"));
+            File.WriteAllText(run.Dir + "/app.exe", "");
+            CloudStandIn.Server.Admin("Update", "<Update Identifier='b2one' Info='b2one|B2 product|app.exe|0|1'/>");
+            BriviVelUpdaterTests.Execute(new BriviVel.Desktop.Updater_3.UpdaterService());
+            Assert.Single(Directory.GetFiles(BriviVelRun.InstallRoot + "SWU"));
             File.WriteAllText(BriviVelRun.InstallRoot + "SWM/B2ONE", "x");
             string identifier = BriviVelRun.Field(run.Posts("RSI").First(), "Identifier");
             run.ClearWindowsPrograms();
@@ -90,7 +94,7 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("B2ONE", BriviVelRun.Field(usi, "SoftwareGUID"));
             Assert.Equal(identifier, BriviVelRun.Field(usi, "Identifier"));
             Assert.Null(Registry.LocalMachine.OpenSubKey(@"SOFTWARE\BriviVel\B2ONE"));
-            Assert.False(File.Exists(BriviVelRun.InstallRoot + "SWU/B2ONE"));
+            Assert.Empty(Directory.GetFiles(BriviVelRun.InstallRoot + "SWU"));
             Assert.False(File.Exists(BriviVelRun.InstallRoot + "SWM/B2ONE"));
             // B2TWO still uses the services and the folder.
             Assert.Empty(run.WindowsPrograms());
@@ -156,9 +160,6 @@ namespace EnterpriseApplications.Tests
             Directory.CreateDirectory(Dir);
             Environment.SetEnvironmentVariable("STUB_LOG", Path.Combine(Dir, "windows-programs.log"));
             CloudStandIn.Server.Start(18765, Path.Combine(Dir, "cloud"));
-            // The parts never close their responses; Mono keeps each such connection busy, and 20 of them
-            // (maxconnection) stop every later post of the process: drop those of the tests before.
-            ServicePointManager.FindServicePoint(new Uri("http://127.0.0.1:18765/")).CloseConnectionGroup(string.Empty);
             cryptoHolder = new BriviVel.Desktop.Updater_3.UpdaterService();
         }
 

@@ -75,6 +75,7 @@ namespace EnterpriseApplications.Tests
             Assert.False(File.Exists(product + "preprocessor.exe"));
             Assert.False(File.Exists(product + "postprocessor.exe"));
             Assert.False(Directory.Exists(product + "Updater"));
+            Assert.False(File.Exists(product + "update.zip"));
             // The replaced files are kept in a backup zip.
             using (ZipArchive backup = ZipFile.OpenRead(Directory.GetFiles(product + "OldVersion").Single()))
             {
@@ -124,8 +125,8 @@ namespace EnterpriseApplications.Tests
         {
             foreach (string service in new[] { "BriviVelUpdater_3.0.exe|BriviVel US", "BriviVelMonitor_3.0.exe|BriviVel MS" })
             {
-                // What installutil does (Mono's AssemblyInstaller loads nothing): the RunInstaller classes of
-                // the file, in a TransactedInstaller with the context parameters.
+                // The RunInstaller classes of the file in a TransactedInstaller with the context parameters (Mono's
+                // installutil calls only the class's own Install and Commit, none of its child installers).
                 string exe = Bundled(service.Split('|')[0]);
                 TransactedInstaller host = new TransactedInstaller();
                 foreach (Type type in Assembly.LoadFrom(exe).GetTypes().Where(t => t.GetCustomAttributes(typeof(RunInstallerAttribute), false)
@@ -228,7 +229,7 @@ namespace EnterpriseApplications.Tests
             return run.Posts("LE").Where(p => BriviVelRun.Field(p, "SoftwareGUID") == "r3product").Select(p => BriviVelRun.Field(p, "ErrorMessage")).ToArray();
         }
 
-        static void Execute(UpdaterService service)
+        internal static void Execute(UpdaterService service)
         {
             Call(service, "Execute");
         }

@@ -349,11 +349,11 @@ namespace BriviVel
                     {
                     }
                 }
-                if (File.Exists(FixSlash(dirInfo.Root.FullName) + "Program Files\\BriviVel\\SWU\\" + strDWKey))
+                if (File.Exists(FixSlash(dirInfo.Root.FullName) + "Program Files\\BriviVel\\SWU\\" + strDWKey.ToLower()))
                 {
                     try
                     {
-                        File.Delete(FixSlash(dirInfo.Root.FullName) + "Program Files\\BriviVel\\SWU\\" + strDWKey);
+                        File.Delete(FixSlash(dirInfo.Root.FullName) + "Program Files\\BriviVel\\SWU\\" + strDWKey.ToLower());
                     }
                     catch
                     {
@@ -687,6 +687,7 @@ namespace BriviVel
                     StreamReader srdResponseData = new StreamReader(hwrResponse.GetResponseStream());
                   
                     string strResponse = srdResponseData.ReadToEnd();
+                    srdResponseData.Close();
                     if (strResponse == "!")
                     {
                         return true;
@@ -737,6 +738,7 @@ namespace BriviVel
                     StreamReader srdResponseData = new StreamReader(hwrResponse.GetResponseStream());
                   
                     string strResponse = srdResponseData.ReadToEnd();
+                    srdResponseData.Close();
                     if (strResponse == "!")
                     {
                         return true;

@@ -132,6 +132,7 @@ namespace BriviVel.Desktop.Updater_3
 							HttpWebResponse response = ((HttpWebResponse)req.GetResponse());
 							StreamReader sr = new StreamReader(response.GetResponseStream());
 							string strSoftwarePath = sr.ReadToEnd();
+							sr.Close();
 							if(strSoftwarePath == "DELETE")
 							{
 								try
@@ -262,6 +263,7 @@ namespace BriviVel.Desktop.Updater_3
 							HttpWebResponse response = ((HttpWebResponse)req.GetResponse());
 							StreamReader sr = new StreamReader(response.GetResponseStream());
 							string strSoftware = sr.ReadToEnd();
+							sr.Close();
 							if(strSoftware != string.Empty && strSoftware != "0")
 							{
 								return int.Parse(strSoftware);
@@ -495,6 +497,7 @@ namespace BriviVel.Desktop.Updater_3
 				HttpWebResponse response = ((HttpWebResponse)req.GetResponse());
 				StreamReader sr = new StreamReader(response.GetResponseStream());
 				string strXML = sr.ReadToEnd();
+				sr.Close();
 				XmlDocument xmlDocument = new XmlDocument();
 				xmlDocument.XmlResolver = null;
 				xmlDocument.LoadXml(strXML);
@@ -637,7 +640,7 @@ namespace BriviVel.Desktop.Updater_3
 						}
                         if (!strFilePath.ToUpper().Contains("PREPROCESSOR")
 							&& !strFilePath.ToUpper().Contains("POSTPROCESSOR")
-							&& !strFilePath.ToUpper().Contains(strDownloadFile.ToUpper())
+							&& !fi.Name.ToUpper().Contains(strFileName.ToUpper())
                             && !strFilePath.ToUpper().Contains(".PDB"))
 						{
 							File.Copy(strFilePath, strFilePath.Replace("Updater\\", ""),true);
@@ -732,6 +735,7 @@ namespace BriviVel.Desktop.Updater_3
 							HttpWebResponse response = ((HttpWebResponse)req.GetResponse());
 							StreamReader sr = new StreamReader(response.GetResponseStream());
 							string strUpgradeResult = sr.ReadToEnd();
+							sr.Close();
 							if(strUpgradeResult == "!")
 							{
 								GetMainRegistryKey(sw.SoftwareGUID).SetValue("Updated", System.DateTime.Now.ToString());
