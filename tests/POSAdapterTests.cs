@@ -28,6 +28,7 @@ namespace EnterpriseApplications.Tests
             POSStandIns.Server.Stop();
             POSStandIns.Server.SetState("<State/>");
             try { Directory.Delete(dir, true); } catch { }
+            File.Delete(Path.Combine(exeDir, "o"));
             foreach (string f in madeRootFolders) try { Directory.Delete(f, true); } catch { }
         }
 

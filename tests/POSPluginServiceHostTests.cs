@@ -33,6 +33,7 @@ namespace EnterpriseApplications.Tests
         public void Dispose()
         {
             run.Dispose();
+            File.Delete(Path.Combine(exeDir, "o"));
         }
 
         // The options file "o" of an Aloha site (POS type 9) whose grind tool is "grind.exe" (the stand-in

@@ -39,6 +39,7 @@ namespace EnterpriseApplications.Tests
         public void Dispose()
         {
             try { Directory.Delete(dir, true); } catch { }
+            File.Delete(Path.Combine(exeDir, "o"));
         }
 
         // The Q xml (or the form, for LE) of every post the stand-in got at ENDPOINT.
