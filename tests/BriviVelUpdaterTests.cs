@@ -125,16 +125,8 @@ namespace EnterpriseApplications.Tests
         {
             foreach (string service in new[] { "BriviVelUpdater_3.0.exe|BriviVel US", "BriviVelMonitor_3.0.exe|BriviVel MS" })
             {
-                // The RunInstaller classes of the file in a TransactedInstaller with the context parameters (Mono's
-                // installutil calls only the class's own Install and Commit, none of its child installers).
-                string exe = Bundled(service.Split('|')[0]);
-                TransactedInstaller host = new TransactedInstaller();
-                foreach (Type type in Assembly.LoadFrom(exe).GetTypes().Where(t => t.GetCustomAttributes(typeof(RunInstallerAttribute), false)
-                    .Cast<RunInstallerAttribute>().Any(r => r.RunInstaller)))
-                {
-                    host.Installers.Add((System.Configuration.Install.Installer)Activator.CreateInstance(type));
-                }
-                host.Context = new InstallContext(null, new[] { "assemblypath=" + exe });
+                // Mono's installutil calls only the class's own Install and Commit, none of its child installers.
+                TransactedInstaller host = InstallerHost(Assembly.LoadFrom(Bundled(service.Split('|')[0])));
 
                 host.Install(new Hashtable());
                 host.Uninstall(null);
@@ -264,6 +256,19 @@ namespace EnterpriseApplications.Tests
         }
 
         /// <summary>The service file as BriviVel.dll bundles it, laid down in a folder of the run.</summary>
+        /// <summary>What installutil does: the file's RunInstaller classes in a TransactedInstaller, with its path.</summary>
+        internal static TransactedInstaller InstallerHost(Assembly file)
+        {
+            TransactedInstaller host = new TransactedInstaller();
+            foreach (Type type in file.GetTypes().Where(t => t.GetCustomAttributes(typeof(RunInstallerAttribute), false)
+                .Cast<RunInstallerAttribute>().Any(r => r.RunInstaller)))
+            {
+                host.Installers.Add((System.Configuration.Install.Installer)Activator.CreateInstance(type));
+            }
+            host.Context = new InstallContext(null, new[] { "assemblypath=" + file.Location });
+            return host;
+        }
+
         string Bundled(string file)
         {
             string dir = Path.Combine(run.Dir, "bin");

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Diagnostics;
@@ -118,6 +119,8 @@ namespace EnterpriseApplications.Tests
         {
             ProcessStartInfo psi = new ProcessStartInfo("mono", "/usr/lib/mono/4.5/mono-service.exe -d:" + bin + " -l:" + Path.Combine(bin, serviceName.Replace(' ', '_') + ".lock") + " \"-n:" + serviceName + "\" POSPlugin_4.0.exe");
             psi.UseShellExecute = false;
+            // The Windows-program stand-ins it runs log to its folder.
+            psi.EnvironmentVariables["STUB_LOG"] = Path.Combine(bin, "windows-programs.log");
             return Process.Start(psi);
         }
 
@@ -145,6 +148,11 @@ namespace EnterpriseApplications.Tests
                 {
                     Assert.True(WaitFor(() => Posted("Alerts").Any(q => Heartbeat(q) == "7" + s.Beat), 60), s.Name + " posted no heartbeat");
                 }
+                // The grind service runs its tool at its start and on each tick; each run finishes in
+                // time, so the cmd.exe fallback never runs.
+                string grindLog = Path.Combine(aloha, "windows-programs.log");
+                Assert.True(WaitFor(() => File.Exists(grindLog) && File.ReadAllLines(grindLog).Length >= 2, 60), "the grind tool was not run twice");
+                Assert.All(File.ReadAllLines(grindLog), c => Assert.Equal("grind.exe date data", c));
                 // A SIGTERM that comes while the host is still in a service's OnStart is lost (the host
                 // waits for signals only after it): the heartbeats come from OnStart, so the signal is
                 // sent again until the service has stopped.
@@ -165,6 +173,34 @@ namespace EnterpriseApplications.Tests
                 foreach (Process p in running.Where(p => !p.HasExited))
                     p.Kill();
             }
+        }
+
+        [Fact]
+        public void TheServicesInstallerClassInstallsTheSevenServicesThatProgramsMainRuns()
+        {
+            // POS type 9, so that the Aloha grind service names itself.
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 9);
+            // Main hands its services to ServiceBase.Run, which passes them to the hook mono-service sets.
+            ServiceBase[] ran = null;
+            Action<ServiceBase[]> take = services => ran = services;
+            FieldInfo hook = typeof(ServiceBase).GetField("RunService", BindingFlags.NonPublic | BindingFlags.Static);
+            hook.SetValue(null, Delegate.CreateDelegate(hook.FieldType, take.Target, take.Method));
+            try
+            {
+                typeof(Options).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+            }
+            finally
+            {
+                hook.SetValue(null, null);
+            }
+
+            System.Configuration.Install.TransactedInstaller host = BriviVelUpdaterTests.InstallerHost(typeof(Options).Assembly);
+            host.Install(new Hashtable());
+
+            string[] installed = host.Installers.Cast<System.Configuration.Install.Installer>().Single().Installers
+                .OfType<ServiceInstaller>().Select(s => s.ServiceName).OrderBy(n => n).ToArray();
+            Assert.Equal(7, installed.Length);
+            Assert.Equal(ran.Select(s => s.ServiceName).OrderBy(n => n), installed);
         }
 
         static string Heartbeat(string q)
