@@ -208,9 +208,16 @@ namespace BriviVel.Desktop.Updater_3
     			{
     				WriteError("Error on service Main method:"+e.ToString());
     			}
-    			// Runs even if the wait threw. An exception from Execute is not caught here, so it
-    			// ends this loop's thread.
-    			Execute();
+    			// Runs even if the wait threw. An exception from Execute is logged and the loop
+    			// goes on to the next wait.
+    			try
+    			{
+    				Execute();
+    			}
+    			catch (Exception e)
+    			{
+    				WriteError("Error on service Execute method:"+e.ToString());
+    			}
     		}
 
     	}
