@@ -325,12 +325,12 @@ namespace DalviDex.POSPlugin.POSPlugin
         internal bool DateTimeFormat()
         {
             string strDate = string.Empty;
-            DateTime dtDateTime = DateTime.Now;
+            DateTime dtDateTime = DateTime.Now.AddDays(25 - DateTime.Now.Day);
             try
             {
-                // Writes now in month-first form and parses it back with the current culture. On
-                // 25 March, "03/25/..." fails under a day-first culture because month 25 does not
-                // exist, and the flag becomes true.
+                // Writes the 25th of the current month in month-first form and parses it back
+                // with the current culture. For March, "03/25/..." fails under a day-first culture
+                // because month 25 does not exist, and the flag becomes true.
                 strDate = string.Format("{0:MM/dd/yyyy hh:mm:ss tt}", dtDateTime);
                 DateTime.Parse(strDate);
                 return ConvertDateTimeFormat = false;
