@@ -419,8 +419,9 @@ namespace DalviDex.POSPlugin.POSPlugin
                                 // ********************************
                                 XmlNode ticketToProcess = ticket;
                                 // strCheckId is passed by ref and may change, for example when a
-                                // new check is created. The removal below uses the returned id, so
-                                // the original id can stay in slTabsWorked.
+                                // new check is created. The removal below uses the id that was
+                                // added to slTabsWorked.
+                                string strWorkedCheckId = strCheckId;
                                 functions.AddToOrder(ref ticketToProcess, strNewAmount, strTerminalNumber, ref strCheckId, strEmployeeNumber, strTableNumber, ReplaceCheckID, WalkIn, ref strError);
                                 // ********************************
 
@@ -450,11 +451,11 @@ namespace DalviDex.POSPlugin.POSPlugin
                                     }
                                 }
 
-                                if (ContainsKey(slTabsWorked, strCheckId) == true)
+                                if (ContainsKey(slTabsWorked, strWorkedCheckId) == true)
                                 {
                                     try
                                     {
-                                        slTabsWorked.Remove(strCheckId);
+                                        slTabsWorked.Remove(strWorkedCheckId);
                                     }
                                     catch
                                     {
@@ -957,8 +958,7 @@ namespace DalviDex.POSPlugin.POSPlugin
 
                         if (strXML != string.Empty)
                         {
-                            // MICROS3700 skips the send thread, but the tab below is still removed
-                            // from slTabsClosed.
+                            // MICROS3700 sends on this thread instead of a send thread.
                             if (options.nPOSTypeID != (int)POS.POSSSTypeEnum.MICROS3700) // can't do thread in a for loop
                             {
                                 Thread thrThread = new Thread(new ParameterizedThreadStart(ThreadOI));
@@ -967,6 +967,10 @@ namespace DalviDex.POSPlugin.POSPlugin
                                 //********************************
                                 thrThread.Start(strOrderID + "\x000B" + strXML);
                                 //********************************
+                            }
+                            else
+                            {
+                                ThreadOI(strOrderID + "\x000B" + strXML);
                             }
 
                             // Every tab handled here is removed from slTabsClosed afterwards, so
