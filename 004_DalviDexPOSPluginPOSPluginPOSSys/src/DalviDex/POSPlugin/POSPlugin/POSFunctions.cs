@@ -622,9 +622,9 @@ namespace DalviDex.POSPlugin.POSPlugin
                         {
                             bDiscountProp = Helpers.SafeBool(loopItem.Attributes["D"].Value.Trim());
                         }
-                        // While a drink order block is being added, every item is marked to skip,
-                        // and an item flagged D is skipped either way. Only the rest are counted.
-                        if (bAddingNoAlcoholItem || bDiscountProp)
+                        // While a drink order block is being added, items flagged D are marked to
+                        // skip. Only the rest are counted.
+                        if (bAddingNoAlcoholItem && bDiscountProp)
                         {
                             // An item with no SDIID attribute throws; the per-item catch logs it
                             // and records the message in strError, and the loop goes on.
@@ -864,13 +864,14 @@ namespace DalviDex.POSPlugin.POSPlugin
             // Ensure that 2 preauths are never happening at the same time as this causes race conditions
             // Put a lock around the preauth to ensure that the pre auths happen data
             TicketLocker.LockTicketPreauth(strPOSOrderID);
+            try
+            {
 
             switch (nPOSTypeID)
             {
                 case 1:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
-                    // Type 1 needs a numeric order ID. This is the one path where int.Parse can
-                    // throw before the lock is released.
+                    // Type 1 needs a numeric order ID; int.Parse throws on any other.
                     blnPreauth = Dinerware.PreAuthCard(int.Parse(strPOSOrderID), strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, ref nTransactionID);
                     break;
                 case 2:
@@ -988,7 +989,11 @@ namespace DalviDex.POSPlugin.POSPlugin
 
             // The release call takes no ticket ID, so locking depends on TicketLocker keeping
             // track of the current holder.
+            }
+            finally
+            {
             TicketLocker.ReleaseLockPreauth();
+            }
 
         }
 
@@ -1002,6 +1007,8 @@ namespace DalviDex.POSPlugin.POSPlugin
 
             // ensure that 2 payments cannot be taking place on the same ticket at the same time
             TicketLocker.LockTicketPayment(strPOSOID);
+            try
+            {
 
             string strDefaultTenderName = node.Attributes["Pr"].Value;
             bool bCloseTicket = false;
@@ -1304,7 +1311,11 @@ namespace DalviDex.POSPlugin.POSPlugin
                         break;
                 }
             }
+            }
+            finally
+            {
             TicketLocker.ReleaseLockPayment();
+            }
 
         }
 
