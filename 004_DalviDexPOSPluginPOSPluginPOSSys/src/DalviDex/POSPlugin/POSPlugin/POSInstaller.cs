@@ -100,6 +100,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     "MissingParamter",
                     "MissingParamter",
                     "MissingParamter");
+                throw;
             }
         }
     }
