@@ -312,20 +312,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Aloha
                         {
                             FileInfo info = new FileInfo(strTempName);
 
-                            if (DateTime.Now.AddMinutes(-3) > info.LastWriteTime)
+                            if (DateTime.Now.AddMinutes(-3) > info.LastWriteTime || new FileInfo(filePath).LastWriteTime > info.LastWriteTime)
                             {
                                 try
                                 {
                                     FileInfo tempInfo = new FileInfo(filePath);
-                                    // This waits until the source file is no longer locked before
-                                    // copying. The loop has no limit, so a file that stays locked
-                                    // holds this call here.
-                                    while (Helpers.IsFileLocked(tempInfo))
+                                    // This waits up to 30 seconds for the source file to be
+                                    // unlocked before copying. A file that stays locked fails the
+                                    // copy, and the older copy is queried.
+                                    int nWaits = 0;
+                                    while (Helpers.IsFileLocked(tempInfo) && nWaits++ < 10)
                                     {
-                                        if (bTurnLoggingOn)
-                                        {
-                                            Thread.Sleep(3000);
-                                        }
+                                        Thread.Sleep(3000);
                                     } 
 
                                     File.Copy(filePath, strTempName, true);
@@ -343,12 +341,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Aloha
                             try
                             {
                                 FileInfo tempInfo = new FileInfo(filePath);
-                                while (Helpers.IsFileLocked(tempInfo))
+                                int nWaits = 0;
+                                while (Helpers.IsFileLocked(tempInfo) && nWaits++ < 10)
                                 {
-                                    if (bTurnLoggingOn)
-                                    {
-                                        Thread.Sleep(3000);
-                                    }
+                                    Thread.Sleep(3000);
                                 } 
 
                                 File.Copy(filePath, strTempName, true);
@@ -781,7 +777,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Aloha
                 // Both halves of this union must list the same columns in the same order. The void
                 // half sets quantity to 1 and takes the category from any matching item row on the
                 // same check.
-                string strGetOrderItems = "SELECT Cstr(gitm.DOB) + ' ' + iif(gitm.HOUR IS NULL, '', Cstr(iif(gitm.HOUR >12, gitm.HOUR-12, gitm.HOUR))) + ':' + iif (gitm.MINUTE IS NULL, '', Cstr(gitm.MINUTE)) + ':00 ' + iif(gitm.HOUR>=12, 'PM', 'AM') as Transtime, \r\n" +
+                string strGetOrderItems = "SELECT DISTINCT Cstr(gitm.DOB) + ' ' + iif(gitm.HOUR IS NULL, '', Cstr(iif(gitm.HOUR >12, gitm.HOUR-12, gitm.HOUR))) + ':' + iif (gitm.MINUTE IS NULL, '', Cstr(gitm.MINUTE)) + ':00 ' + iif(gitm.HOUR>=12, 'PM', 'AM') as Transtime, \r\n" +
                     "NULL as SpecialInstructions, gitm.ITEM AS MINUM , gitm.PRICE  - gitm.INCLTAX AS Chk_TTL,\r\n" +
                     " gitm.PRICE  - gitm.INCLTAX AS Rpt_TTL, 0 AS isCondiment, gitm.QUANTITY AS Chk_Cnt, IIF(item.LONGNAME IS NULL, 'Unknown', item.LONGNAME) AS ITEMDESC, gitm.CATEGORY AS CATID, CAT.NAME AS CATNAME, gitm.ENTRYID AS DTL_ID, gitm.ENTRYID AS DTL_SEQ,\r\n" +
                     "0 AS Inclusive_Tax_TTL, 0 AS Rpt_Inclusive_Tax_TTL, NULL AS  TicketTransfer\r\n" +
@@ -2448,7 +2444,7 @@ where sale.CLOSEHOUR = {0} AND sale.CLOSEMIN = {1} AND sale.TYPE IN  (10,64) AND
             //{Vs. 1.0.35 fixed TYPEID in case that payment transaction number is set}
             string selectString = @"SELECT TOP 30 GNDTNDR.CHECK AS CHECKNUM,iif(GNDTNDR.ID = 0, GNDTNDR.CHECK + GNDTNDR.AMOUNT, GNDTNDR.ID) AS TRANSID, IIF(sale.TYPE = 26, 100*sale.TYPE, GNDTNDR.TYPEID) AS PAYID, GNDTNDR.NAME AS CUSTNAME, NULL AS EXPDATE,
     IIF(sale.TYPE = 26, GNDTNDR.NR, GNDTNDR.AMOUNT+GNDTNDR.TIP) AS PAYAMT, GNDTNDR.TIP AS TIPS, GNDTNDR.AUTOGRAT AS SERVCHG FROM ((GNDTNDR LEFT JOIN GNDSALE sale ON GNDTNDR.CHECK = sale.CHECK) 
-    LEFT JOIN TDR ON GNDTNDR.TYPEID = TDR.ID) WHERE GNDTNDR.TYPE=1 AND sale.TYPE IN (11,64) AND sale.CLOSEHOUR * 60 + sale.CLOSEMIN >= {0}
+    LEFT JOIN TDR ON GNDTNDR.TYPEID = TDR.ID) WHERE GNDTNDR.TYPE=1 AND sale.TYPE IN (11,64) AND iif(sale.CLOSEHOUR <4 , 1440 + sale.CLOSEHOUR * 60 + sale.CLOSEMIN,sale.CLOSEHOUR * 60 + sale.CLOSEMIN) >= {0}
     AND (sale.CLOSEHOUR <> {1} OR  sale.CLOSEMIN <> {2}) AND sale.DOB = cDate('{3}')
     ORDER BY iif(sale.CLOSEHOUR <4 , 1440 + sale.CLOSEHOUR * 60 + sale.CLOSEMIN,sale.CLOSEHOUR * 60 + sale.CLOSEMIN) DESC";
 
@@ -2603,7 +2599,7 @@ where sale.CLOSEHOUR = {0} AND sale.CLOSEMIN = {1} AND sale.TYPE IN  (10,64) AND
 
             string selectString = @"Select TOP 20 GNDTNDR.CHECK AS CHKNUM, GNDTNDR.TIP AS TIPAMT, GNDTNDR.ID AS DTLID, GNDTNDR.AUTOGRAT AS SVCAMT, iif(GNDTNDR.AUTOGRAT <>0, 
     'AUTO GRATUITY', NULL) AS SVCNAME From (GNDTNDR  LEFT JOIN GNDSALE sale ON GNDTNDR.CHECK = sale.CHECK) WHERE GNDTNDR.TYPE = 1 AND (GNDTNDR.TIP <> 0 OR GNDTNDR.AUTOGRAT <>0) 
-    AND sale.TYPE IN (11,64) AND sale.CLOSEHOUR * 60 + sale.CLOSEMIN >= {0} AND sale.DOB = cDate('{1}')
+    AND sale.TYPE IN (11,64) AND iif(sale.CLOSEHOUR <4 , 1440 + sale.CLOSEHOUR * 60 + sale.CLOSEMIN,sale.CLOSEHOUR * 60 + sale.CLOSEMIN) >= {0} AND sale.DOB = cDate('{1}')
     ORDER BY iif(sale.CLOSEHOUR <4 , 1440 + sale.CLOSEHOUR * 60 + sale.CLOSEMIN,sale.CLOSEHOUR * 60 + sale.CLOSEMIN) DESC";
 
             selectString = string.Format(selectString, minuteCheck, strDOB);
