@@ -118,7 +118,7 @@ ORDER BY iif(sale.CLOSEHOUR<4 , 1440 + sale.CLOSEHOUR * 60 + sale.CLOSEMIN, sale
 FROM GNDSALE sale WHERE sale.TYPE IN (10,64) AND sale.DOB = cDATE('{1}') AND  sale.CHECK = {0}";
 
         //GNDITEM
-        internal const string GetOrderInfoRemaining = @"SELECT Cstr(gitm.DOB) + ' ' + iif(gitm.HOUR IS NULL, '', Cstr(iif(gitm.HOUR >12, gitm.HOUR-12, gitm.HOUR))) + ':' + iif (gitm.MINUTE IS NULL, '', Cstr(gitm.MINUTE)) + ':00 ' + iif(gitm.HOUR>=12, 'PM', 'AM') as Transtime, 
+        internal const string GetOrderInfoRemaining = @"SELECT DISTINCT Cstr(gitm.DOB) + ' ' + iif(gitm.HOUR IS NULL, '', Cstr(iif(gitm.HOUR >12, gitm.HOUR-12, gitm.HOUR))) + ':' + iif (gitm.MINUTE IS NULL, '', Cstr(gitm.MINUTE)) + ':00 ' + iif(gitm.HOUR>=12, 'PM', 'AM') as Transtime, 
 NULL as SpecialInstructions, gitm.ITEM AS MINUM , gitm.PRICE  - gitm.INCLTAX AS Chk_TTL,
  gitm.PRICE  - gitm.INCLTAX AS Rpt_TTL, 0 AS isCondiment, gitm.QUANTITY AS Chk_Cnt, IIF(item.LONGNAME IS NULL, 'Unknown', item.LONGNAME) AS ITEMDESC, gitm.CATEGORY AS CATID, CAT.NAME AS CATNAME, gitm.ENTRYID AS DTL_ID, gitm.ENTRYID AS DTL_SEQ,
 0 AS Inclusive_Tax_TTL, 0 AS Rpt_Inclusive_Tax_TTL, NULL AS  TicketTransfer
@@ -149,14 +149,14 @@ AND sale.TYPE IN  (10,64)";
         //GNDTNDR
         internal const string GetPaymentInfo = @"SELECT TOP 30 GNDTNDR.CHECK AS CHECKNUM,iif(GNDTNDR.ID = 0, GNDTNDR.CHECK + GNDTNDR.AMOUNT, GNDTNDR.ID) AS TRANSID, IIF(sale.TYPE = 26, 100*sale.TYPE, GNDTNDR.TYPEID) AS PAYID, GNDTNDR.NAME AS CUSTNAME, NULL AS EXPDATE,
     IIF(sale.TYPE = 26, GNDTNDR.NR, GNDTNDR.AMOUNT+GNDTNDR.TIP) AS PAYAMT, GNDTNDR.TIP AS TIPS, GNDTNDR.AUTOGRAT AS SERVCHG FROM ((GNDTNDR LEFT JOIN GNDSALE sale ON GNDTNDR.CHECK = sale.CHECK) 
-    LEFT JOIN TDR ON GNDTNDR.TYPEID = TDR.ID) WHERE GNDTNDR.TYPE=1 AND sale.TYPE IN (11,64) AND sale.CLOSEHOUR * 60 + sale.CLOSEMIN >= {0}
+    LEFT JOIN TDR ON GNDTNDR.TYPEID = TDR.ID) WHERE GNDTNDR.TYPE=1 AND sale.TYPE IN (11,64) AND iif(sale.CLOSEHOUR <4 , 1440 + sale.CLOSEHOUR * 60 + sale.CLOSEMIN,sale.CLOSEHOUR * 60 + sale.CLOSEMIN) >= {0}
     AND (sale.CLOSEHOUR <> {1} OR  sale.CLOSEMIN <> {2}) AND sale.DOB = cDate('{3}')
     ORDER BY iif(sale.CLOSEHOUR <4 , 1440 + sale.CLOSEHOUR * 60 + sale.CLOSEMIN,sale.CLOSEHOUR * 60 + sale.CLOSEMIN) DESC";
 
         //GNDTNDR
         internal const string GetTips = @"Select TOP 20 GNDTNDR.CHECK AS CHKNUM, GNDTNDR.TIP AS TIPAMT, GNDTNDR.ID AS DTLID, GNDTNDR.AUTOGRAT AS SVCAMT, iif(GNDTNDR.AUTOGRAT <>0, 
     'AUTO GRATUITY', NULL) AS SVCNAME From (GNDTNDR  LEFT JOIN GNDSALE sale ON GNDTNDR.CHECK = sale.CHECK) WHERE GNDTNDR.TYPE = 1 AND (GNDTNDR.TIP <> 0 OR GNDTNDR.AUTOGRAT <>0) 
-    AND sale.TYPE IN (11,64) AND sale.CLOSEHOUR * 60 + sale.CLOSEMIN >= {0} AND sale.DOB = cDate('{1}')
+    AND sale.TYPE IN (11,64) AND iif(sale.CLOSEHOUR <4 , 1440 + sale.CLOSEHOUR * 60 + sale.CLOSEMIN,sale.CLOSEHOUR * 60 + sale.CLOSEMIN) >= {0} AND sale.DOB = cDate('{1}')
     ORDER BY iif(sale.CLOSEHOUR <4 , 1440 + sale.CLOSEHOUR * 60 + sale.CLOSEMIN,sale.CLOSEHOUR * 60 + sale.CLOSEMIN) DESC";
 
         //GNDSALE
