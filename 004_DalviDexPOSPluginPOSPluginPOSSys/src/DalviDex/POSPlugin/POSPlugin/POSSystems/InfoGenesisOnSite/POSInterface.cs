@@ -784,11 +784,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisOnSite
                     // modifier sequence is what lets the loop below group rows. A new check_no
                     // starts a T, a new check_seq starts a POSI, and anything else is another
                     // modifier of the current item.
-                    sql = @"SELECT isnull(h.tran_data_tag_text, '') as tran_data_tag_text, h.order_hdr_id, h.open_dttime, h.close_dttime, h.table_no, h.check_no, h.num_covers, h.sales_amt_gross, h.tax_amt, h.service_charge_amt, h.server_emp_id, h.profit_center_id, i.check_seq, i.item_qty, i.menu_item_id, i.sales_amt_gross, i.tax_amt_incl_sales, m.modifier_id, m.modifier_qty, m.check_seq as ModCheckSequence, m.menu_item_check_seq, m.sales_amt_gross as ModifierPrice FROM IT_TRN.dbo.Order_Header h WITH (NOLOCK) LEFT JOIN IT_TRN.dbo.Order_Item i WITH (NOLOCK) on h.order_hdr_id = i.order_hdr_id LEFT JOIN IT_TRN.dbo.Order_Item_Mod m WITH (NOLOCK) on h.order_hdr_id = m.order_hdr_id and i.check_seq = m.menu_item_check_seq WHERE h.order_hdr_id > @LastOrderID ORDER BY h.check_no, i.check_seq, m.check_seq";
+                    sql = @"SELECT isnull(h.tran_data_tag_text, '') as tran_data_tag_text, h.order_hdr_id, h.open_dttime, h.close_dttime, h.table_no, h.check_no, h.num_covers, h.sales_amt_gross, h.tax_amt, h.service_charge_amt, h.server_emp_id, h.profit_center_id, i.check_seq, i.item_qty, i.menu_item_id, i.sales_amt_gross as ItemPrice, i.tax_amt_incl_sales, m.modifier_id, m.modifier_qty, m.check_seq as ModCheckSequence, m.menu_item_check_seq, m.sales_amt_gross as ModifierPrice FROM IT_TRN.dbo.Order_Header h WITH (NOLOCK) LEFT JOIN IT_TRN.dbo.Order_Item i WITH (NOLOCK) on h.order_hdr_id = i.order_hdr_id LEFT JOIN IT_TRN.dbo.Order_Item_Mod m WITH (NOLOCK) on h.order_hdr_id = m.order_hdr_id and i.check_seq = m.menu_item_check_seq WHERE h.order_hdr_id > @LastOrderID ORDER BY h.check_no, i.check_seq, m.check_seq";
                 }
                 else
                 {
-                    sql = @"SELECT isnull(h.tran_data_tag_text, '') as tran_data_tag_text, h.order_hdr_id, h.open_dttime, h.close_dttime, h.table_no, h.check_no, h.num_covers, h.sales_amt_gross, h.tax_amt, h.service_charge_amt, h.server_emp_id, h.profit_center_id, i.check_seq, i.item_qty, i.menu_item_id, i.sales_amt_gross, i.tax_amt_incl_sales, m.modifier_id, m.modifier_qty, m.check_seq as ModCheckSequence, m.menu_item_check_seq, m.sales_amt_gross as ModifierPrice FROM IT_TRN.dbo.Order_Header h WITH (NOLOCK) LEFT JOIN IT_TRN.dbo.Order_Item i WITH (NOLOCK) on h.order_hdr_id = i.order_hdr_id LEFT JOIN IT_TRN.dbo.Order_Item_Mod m WITH (NOLOCK) on h.order_hdr_id = m.order_hdr_id and i.check_seq = m.menu_item_check_seq WHERE h.close_dttime >= @CloseTime ORDER BY h.check_no, i.check_seq, m.check_seq";
+                    sql = @"SELECT isnull(h.tran_data_tag_text, '') as tran_data_tag_text, h.order_hdr_id, h.open_dttime, h.close_dttime, h.table_no, h.check_no, h.num_covers, h.sales_amt_gross, h.tax_amt, h.service_charge_amt, h.server_emp_id, h.profit_center_id, i.check_seq, i.item_qty, i.menu_item_id, i.sales_amt_gross as ItemPrice, i.tax_amt_incl_sales, m.modifier_id, m.modifier_qty, m.check_seq as ModCheckSequence, m.menu_item_check_seq, m.sales_amt_gross as ModifierPrice FROM IT_TRN.dbo.Order_Header h WITH (NOLOCK) LEFT JOIN IT_TRN.dbo.Order_Item i WITH (NOLOCK) on h.order_hdr_id = i.order_hdr_id LEFT JOIN IT_TRN.dbo.Order_Item_Mod m WITH (NOLOCK) on h.order_hdr_id = m.order_hdr_id and i.check_seq = m.menu_item_check_seq WHERE h.close_dttime >= @CloseTime ORDER BY h.check_no, i.check_seq, m.check_seq";
                 }
 
                 string strCheckNumber = string.Empty;
@@ -946,15 +946,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisOnSite
                                 }
 
                                 // price
-                                if (dr["sales_amt_gross"] != null && decimal.Parse(dr["sales_amt_gross"].ToString()) != new decimal(0))
+                                if (dr["ItemPrice"] != DBNull.Value && decimal.Parse(dr["ItemPrice"].ToString()) != new decimal(0))
                                 {
                                     attr = node.OwnerDocument.CreateAttribute("Pr");
-                                    attr.Value = dr["sales_amt_gross"].ToString();
+                                    attr.Value = dr["ItemPrice"].ToString();
                                     nodePOSI.Attributes.Append(attr);
                                 }
 
                                 // tax
-                                if (dr["tax_amt_incl_sales"] != null && decimal.Parse(dr["tax_amt_incl_sales"].ToString()) != new decimal(0))
+                                if (dr["tax_amt_incl_sales"] != DBNull.Value && decimal.Parse(dr["tax_amt_incl_sales"].ToString()) != new decimal(0))
                                 {
                                     attr = node.OwnerDocument.CreateAttribute("Ta");
                                     attr.Value = dr["tax_amt_incl_sales"].ToString();
@@ -1023,10 +1023,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisOnSite
                                 }
 
                                 // price
-                                if (dr["sales_amt_gross"] != null && decimal.Parse(dr["sales_amt_gross"].ToString()) != new decimal(0))
+                                if (dr["ItemPrice"] != null && decimal.Parse(dr["ItemPrice"].ToString()) != new decimal(0))
                                 {
                                     attr = node.OwnerDocument.CreateAttribute("Pr");
-                                    attr.Value = dr["sales_amt_gross"].ToString();
+                                    attr.Value = dr["ItemPrice"].ToString();
                                     nodePOSI.Attributes.Append(attr);
                                 }
 
@@ -1139,6 +1139,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisOnSite
                             }
                         }
                         dr.Close();
+                        bHasOpenTickets = false;
                     }
                 }
             }
@@ -1150,7 +1151,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisOnSite
             }
             #endregion
 
-            // if we get here, return what we had at the start
+            // if the query failed, return what we had at the start
             return bHasOpenTickets;
         }
 
@@ -1981,7 +1982,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisOnSite
         /// <summary>
         /// Converts a whole-cents string from the gateway into a decimal string by putting a point
         /// before the last two digits, e.g. "1234" gives "12.34" and "45" gives ".45". A single
-        /// digit gets a "0" appended, so "5" gives ".50". An empty string reaches Substring with a
+        /// digit gets a leading "0", so "5" gives ".05". An empty string reaches Substring with a
         /// negative start and throws ArgumentOutOfRangeException. Callers pass the result to
         /// decimal.Parse, which accepts the leading point.
         /// </summary>
@@ -1992,7 +1993,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisOnSite
             if (strCents.Length > 2)
                 return (strCents.Substring(0, strCents.Length - 2) + "." + strCents.Substring(strCents.Length - 2, 2));
             else if (strCents.Length == 1)
-                return ("." + strCents + "0");
+                return (".0" + strCents);
             else
                 return ("." + strCents.Substring(strCents.Length - 2, 2));
         }
