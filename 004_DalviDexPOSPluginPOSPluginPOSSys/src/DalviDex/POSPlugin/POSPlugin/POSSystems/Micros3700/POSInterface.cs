@@ -86,6 +86,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros3700
 		{
 			// The loop makes two attempts, with nRetry at 1 and then 2. If both fail, conn holds
 			// an unopened connection and callers fail on their next query.
+			if (conn != null) { CloseDatabase("OpenDatabase"); }
 			for (int nRetry = 1; nRetry < 3; nRetry++)
 			{
 				try
@@ -458,7 +459,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros3700
 				// If nothing matches, no void is attempted and false is returned.
 				OdbcCommand myCommand = new OdbcCommand("SELECT Chk_Seq, Employee_Number, RVC_Number, Cov_Cnt, Order_Type, Table_Number FROM MICROS.chk_dtl dtl INNER JOIN MICROS.v_R_guest_checks gc on dtl.Chk_Num = gc.Check_Number WHERE gc.Check_number=? and dtl.Chk_Open_Date_Time > getdate()-2", conn);
 				myCommand.Parameters.AddWithValue("@CheckNumber", strPOSOrderID ?? string.Empty);
-				myDataReader = myCommand.ExecuteReader();
+				using (myDataReader = myCommand.ExecuteReader())
 				while (myDataReader.Read())
 				{
 					ResPosApiWebService apiClient = new ResPosApiWebService(strIPAddress);
@@ -508,6 +509,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros3700
 					// Only the first matching row is voided.
 					break;
 				}
+				myCommand.Dispose();
 			}
 			catch (OdbcException exSQL)
 			{
@@ -896,8 +898,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros3700
 				}
 
 				// From here on strPOSOrderID holds the check sequence, not the check number. Every
-				// query below binds it against Chk_Seq. The fallback query after it is the
-				// exception, because it binds it against Check_Number.
+				// query below binds it against Chk_Seq. The fallback order query is the exception,
+				// because it binds the saved check number against Check_Number.
+				string strCheckNumber = strPOSOrderID;
 				strPOSOrderID = strCheckSeq;
 
 				decimal sDi = new decimal();//discount total
@@ -992,9 +995,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros3700
 				OdbcDataReader myOrderReader = myOrderCommand.ExecuteReader();
 
 				// If no check with this sequence was opened in the last day, the query is retried
-				// without the time limit and keeps the newest match. That query binds the value as
-				// Check_Number, and its columns lack ReOpenCheck, TransferCheck and
-				// TransferToChkNum.
+				// without the time limit and keeps the newest match. That query binds the saved
+				// check number as Check_Number.
 				if (!myOrderReader.HasRows)
 				{
 					myOrderReader.Close();
@@ -1002,10 +1004,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros3700
 					myOrderCommand.Dispose();
 					//if the system can't find a generic ticket in the past 1 day - the user may have hit the send order button after ticket close - the ticket will be open - but
 					//not to the old ticket above.  Accept older ticket info.
-					strSQL = "SELECT top 1 Cover_Count, business_date, Check_Open_Date_Time, Sub_TTL, Tax_TTL, Auto_SVC_TTL, Other_SVC_TTL, Amount_Due_TTL, Employee_Number, rc.Obj_Num As RevenueCenterID FROM MICROS.v_R_guest_checks gc Left Join MICROS.rvc_def rc On gc.rvc_number = rc.Obj_Num WHERE Check_Number=? order by Check_Open_Date_Time desc";
+					strSQL = "SELECT top 1 Cover_Count, business_date, Check_Open_Date_Time, Sub_TTL, Tax_TTL, Auto_SVC_TTL, Other_SVC_TTL, Amount_Due_TTL, Employee_Number, rc.Obj_Num As RevenueCenterID, gc.flg_check_reopened as ReOpenCheck, gc.flg_transferred as TransferCheck, isnull(gc.xfer_to_check, 0) as TransferToChkNum FROM MICROS.v_R_guest_checks gc Left Join MICROS.rvc_def rc On gc.rvc_number = rc.Obj_Num WHERE Check_Number=? order by Check_Open_Date_Time desc";
 
 					myOrderCommand = new OdbcCommand(strSQL, conn);
-					myOrderCommand.Parameters.AddWithValue("@CheckNumber", strPOSOrderID);
+					myOrderCommand.Parameters.AddWithValue("@CheckNumber", strCheckNumber);
 					myOrderReader = myOrderCommand.ExecuteReader();
 				}
 
@@ -3334,9 +3336,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros3700
 		/// </summary>
 		internal void PrintCheck(string strPOSOrderID)
 		{
-			// nPrintID is filled only by GetPrintID, which this method calls after this check.
-			// Printing therefore happens only once an ID has been cached by an earlier call.
-			if (nPrintID == 0) { return; }
+			// GetPrintID looks up and caches the print tender. Without one, nothing is printed.
+			if (GetPrintID() == 0) { return; }
 			CheckDB();
 			try
 			{
