@@ -77,6 +77,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros9700
 			try
 			{
 				//New connection object	
+				conn?.Dispose();
 				conn = new SqlConnection();
 
 				// MultipleActiveResultSets lets a second command run while a reader is open on
@@ -499,6 +500,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros9700
 															att.Value = strValue;
 															node.Attributes.Append(att);
 															sl.Add(strValue, strValue);
+															break;
 														}
 													}
 												}
@@ -603,7 +605,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros9700
 			try
 			{
 				str =
-				@"SELECT e.EmployeeID FROM microsdb.Employee e (nolock) INNER JOIN microsdb.String_Numbers fnsn (nolock) on e.FirstNameID = fnsn.StringNumberID INNER JOIN microsdb.String_Table fnst (nolock) on fnsn.StringNumberID = fnst.StringNumberID INNER JOIN microsdb.String_Numbers lnsn (nolock) on e.LastNameID = lnsn.StringNumberID INNER JOIN microsdb.String_Table lnst (nolock) on lnsn.StringNumberID = lnst.StringNumberID where e.IsDeleted = 0 and e.IsVisible = 1 and fnst.Stringtext like 'Subtle%Data' or (fnst.StringText like 'Data' and lnst.StringText like 'Subtle')"
+				@"SELECT e.EmployeeID FROM microsdb.Employee e (nolock) INNER JOIN microsdb.String_Numbers fnsn (nolock) on e.FirstNameID = fnsn.StringNumberID INNER JOIN microsdb.String_Table fnst (nolock) on fnsn.StringNumberID = fnst.StringNumberID INNER JOIN microsdb.String_Numbers lnsn (nolock) on e.LastNameID = lnsn.StringNumberID INNER JOIN microsdb.String_Table lnst (nolock) on lnsn.StringNumberID = lnst.StringNumberID where e.IsDeleted = 0 and e.IsVisible = 1 and (fnst.Stringtext like 'Subtle%Data' or (fnst.StringText like 'Data' and lnst.StringText like 'Subtle'))"
 								.ToString();
 
 				using (SqlCommand cmd = new SqlCommand(str, conn))
@@ -944,10 +946,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Micros9700
 								// That relies on MultipleActiveResultSets in the connection
 								// string.
 								using (SqlCommand cmd2 = new SqlCommand(
-									@"select top 1 mec.empclassid As MEmpClassID, mst.stringtext As MEmpClassName from microsdb.checks mc with (nolock) join microsdb.employee me with (nolock) on mc.employeeid = me.employeeid join microsdb.employee_class mec with (nolock) on me.empclassid = mec.empclassid join microsdb.string_table mst with (nolock) on mec.nameid = mst.stringnumberid where mc.checknumber = @CheckNumber order by mc.checkopen desc",
+									@"select top 1 mec.empclassid As MEmpClassID, mst.stringtext As MEmpClassName from microsdb.checks mc with (nolock) join microsdb.employee me with (nolock) on mc.employeeid = me.employeeid join microsdb.employee_class mec with (nolock) on me.empclassid = mec.empclassid join microsdb.string_table mst with (nolock) on mec.nameid = mst.stringnumberid where mc.checkid = @CheckID order by mc.checkopen desc",
 									conn))
 								{
-									cmd2.Parameters.AddWithValue("@CheckNumber", strPOSOrderID ?? string.Empty);
+									cmd2.Parameters.AddWithValue("@CheckID", strPOSOrderID ?? string.Empty);
 									using (SqlDataReader reader2 = cmd2.ExecuteReader())
 									{
 										while (reader2.Read())
