@@ -31,8 +31,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.MicrosSimphony
             "INNER JOIN microsdb.String_Table fnst (nolock) on fnsn.StringNumberID = fnst.StringNumberID " +
             "INNER JOIN microsdb.String_Numbers lnsn (nolock) on e.LastNameID = lnsn.StringNumberID " +
             "INNER JOIN microsdb.String_Table lnst (nolock) on lnsn.StringNumberID = lnst.StringNumberID " +
-            "where e.IsDeleted = 0 and e.IsVisible = 1 and fnst.Stringtext like 'Subtle%Data' or " +
-            "(fnst.StringText like 'Data' and lnst.StringText like 'Subtle')";
+            "where e.IsDeleted = 0 and e.IsVisible = 1 and (fnst.Stringtext like 'Subtle%Data' or " +
+            "(fnst.StringText like 'Data' and lnst.StringText like 'Subtle'))";
 
         //Grab the checknumber from the last4 field of a ticket
         internal const string FindTicketByLast4 =
@@ -127,7 +127,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.MicrosSimphony
         //Grab the new check order type
         internal const string GetNewCheckOrderType =
             @"SELECT OrdTypeID From [microsdb].[ORDER_TYPE] ot with (nolock)
-            Join microsdb.STRING_TABLE st with (nolock) On ot.NameID = st.StringID
+            Join microsdb.STRING_TABLE st with (nolock) On ot.NameID = st.StringNumberID
             Where StringText like '%Din%'";
 
         //Grab the new check user
