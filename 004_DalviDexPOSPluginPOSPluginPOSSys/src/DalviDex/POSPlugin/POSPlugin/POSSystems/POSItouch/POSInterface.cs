@@ -1202,7 +1202,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 								}
 								try
 								{
-									int RemoveCheckIndex = 0;
+									int RemoveCheckIndex = -1;
 									foreach (Check c in this.AllChecks)
 									{
 										if (c.CheckNumber == strCheckNum)
@@ -1218,7 +1218,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 									}
 									try
 									{
-										if (RemoveCheckIndex > 0 && CloseCheck == 1)
+										if (RemoveCheckIndex >= 0 && CloseCheck == 1)
 										{
 											this.AllChecks.RemoveAt(RemoveCheckIndex);
 											Thread.Sleep(100);
@@ -1231,8 +1231,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 									
 									// Finalized checks are always added after removing any earlier
 									// entry. Open checks are added only when no earlier entry was
-									// found at an index above 0.
-									if (CloseCheck == 1 || RemoveCheckIndex == 0)
+									// found.
+									if (CloseCheck == 1 || RemoveCheckIndex == -1)
 									{
 										Check currentCheck = new Check
 										{
@@ -1523,9 +1523,16 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 				{
 					XmlDocument xDoc = new XmlDocument();
 					// Export files carry no XML declaration, so the header is prepended before
-					// parsing. A file that fails to parse throws out of this method, and no later
-					// file is read on that call.
-					xDoc.LoadXml(this.strXMLHeader + File.ReadAllText(file));
+					// parsing. A file that fails to parse is logged and skipped on that call.
+					try
+					{
+						xDoc.LoadXml(this.strXMLHeader + File.ReadAllText(file));
+					}
+					catch (Exception ex)
+					{
+						this.WriteEntry("ReadXmlLaborData", "Could not load labor file " + file + ": " + ex.ToString(), EventLogEntryType.Error, "ReadLaborXml", "LoadXml", "MissingParameter");
+						continue;
+					}
 
 					XmlNode node = null;
 					if (xDoc.SelectSingleNode("TimeClockTransaction") != null)
@@ -2379,13 +2386,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 				string OldDir = System.IO.Directory.GetCurrentDirectory();
 
 				// The query names the copy without a folder, so the working directory has to be
-				// the application path that holds Temp.
-				System.IO.Directory.SetCurrentDirectory(this.strAppPath);
+				// the Temp folder that holds the copy.
+				System.IO.Directory.SetCurrentDirectory(this.strAppPath + @"Temp\");
 
 				int i = 0;
 				while (i < 2)
 				{
-					this.CheckDB(strAppPath);
+					this.CheckDB(this.strAppPath + @"Temp\");
 
 					try
 					{
@@ -2585,9 +2592,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 
 						try
 						{
-							// The same XmlDocument is reused for every file. After a timeout it
-							// holds the last file read, or nothing, and the code below reads
-							// CheckNumber and Error from whatever it holds.
+							// The same XmlDocument is reused for every file. After a timeout the
+							// result is false, so CheckNumber and Error are read only from this
+							// order's reply.
 							xDoc.LoadXml(this.strXMLHeader + File.ReadAllText(strOrderResponse));
 							XmlNode nodeTag = xDoc.SelectSingleNode("OrderConfirmation").SelectSingleNode("Transaction").SelectSingleNode("ReferenceNumber");
 							if (nodeTag != null && nodeTag.InnerText == strReferenceNumber)
@@ -2614,8 +2621,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 					Thread.Sleep(500);
 				}
 
-				// If no file was ever loaded, SelectSingleNode returns null here. The resulting
-				// exception is caught, logged, and reported as false.
+				// Without this order's confirmation the result is false.
+				if (bFound == false)
+				{
+					return bOrderCreated;
+				}
+
 				XmlNode nodePOSOrderID = xDoc.SelectSingleNode("OrderConfirmation").SelectSingleNode("Transaction").SelectSingleNode("CheckNumber");
 				if (nodePOSOrderID != null)
 				{
@@ -2641,7 +2652,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 		}
 
 		/// <summary>
-		/// Identical to CreateNewCheck except in how the file name is built.
+		/// Identical to CreateNewCheck.
 		/// </summary>
 		internal bool CreateNewToGoCheck(ref string strPOSOrderID, int nServerNumber, string strTableNumber, string strCostCenter, int nCoverCount, ref string strError)
 		{
@@ -2669,10 +2680,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 				strbOrder.AppendLine("\t</NewOrder>");
 				strbOrder.AppendLine("</Orders>");
 
-				// Uses the first 5 digits of the tick count. For example, ticks "638..." give a
-				// name like "ORDER63812". These leading digits change only after a very long time,
-				// so calls close together reuse the same name.
-				string strSequence = "ORDER" + DateTime.Now.Ticks.ToString().PadRight(5, '0').Substring(0, 5);
+				// Uses the last 5 digits of the tick count, which differ between calls made close
+				// together.
+				string strSequence = DateTime.Now.Ticks.ToString().PadLeft(5, '0');
+				strSequence = "ORDER" + strSequence.Substring(strSequence.Length - 5, 5);
 				if (BuildFile(this.strItemRequestFolder, strSequence + ".xml", strbOrder.ToString()) == false)
 				{
 					return bOrderCreated;
@@ -2724,6 +2735,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 						break;
 					}
 					Thread.Sleep(500);
+				}
+
+				if (bFound == false)
+				{
+					return bOrderCreated;
 				}
 
 				XmlNode nodePOSOrderID = xDoc.SelectSingleNode("OrderConfirmation").SelectSingleNode("Transaction").SelectSingleNode("CheckNumber");
@@ -2841,7 +2857,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 				strbOrder.AppendLine("\t</UpdateOrder>");
 				strbOrder.AppendLine("</Orders>");
 
-				string strSequence = "ORDER" + DateTime.Now.Ticks.ToString().PadRight(5, '0').Substring(0, 5);
+				string strSequence = DateTime.Now.Ticks.ToString().PadLeft(5, '0');
+				strSequence = "ORDER" + strSequence.Substring(strSequence.Length - 5, 5);
 				if (BuildFile(this.strItemRequestFolder, strSequence + ".xml", strbOrder.ToString()) == false)
 				{
 					return orderAdded;
@@ -2893,6 +2910,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 						break;
 					}
 					Thread.Sleep(500);
+				}
+
+				if (bFound == false)
+				{
+					return orderAdded;
 				}
 
 				XmlNode nodeError = xDoc.SelectSingleNode("OrderConfirmation").SelectSingleNode("Transaction").SelectSingleNode("Error");
@@ -4805,9 +4827,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
                                 strbOrder.AppendLine("\t\t\t\t<CardPayment>");
                                 // Masks the card as first six digits, stars, then last four. For
                                 // example, a 16-digit number keeps 6 digits, masks 6 with stars,
-                                // and keeps 4. This requires at least 10 digits.
-                                string AccountFistSix = strCardNumber.Substring(0, 6);
-                                string AccountLastFour = strCardNumber.Substring(strCardNumber.Length - 4, 4);
+                                // and keeps 4. A number shorter than 10 digits is masked entirely.
+                                string AccountFistSix = strCardNumber.Length >= 10 ? strCardNumber.Substring(0, 6) : string.Empty;
+                                string AccountLastFour = strCardNumber.Length >= 10 ? strCardNumber.Substring(strCardNumber.Length - 4, 4) : string.Empty;
                                 string AsterikDiff = string.Empty.PadLeft(strCardNumber.Length - AccountFistSix.Length - AccountLastFour.Length, '*');
                                 strbOrder.AppendLine("\t\t\t\t\t<CardNumber>" + EscapeXmlText(AccountFistSix + AsterikDiff + AccountLastFour) + "</CardNumber>");
                                 strbOrder.AppendLine("\t\t\t\t\t<ExpirationDate>" + dtExpiration.Month.ToString().PadLeft(2, '0') + dtExpiration.Year.ToString().Substring(2, 2) + "</ExpirationDate>");
@@ -4825,7 +4847,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
                                 strbOrder.AppendLine("\t</UpdateOrder>");
                                 strbOrder.AppendLine("</Orders>");
 
-                                string strSequence = "ORDER" + DateTime.Now.Ticks.ToString().PadRight(5, '0').Substring(0, 5);
+                                string strSequence = DateTime.Now.Ticks.ToString().PadLeft(5, '0');
+                                strSequence = "ORDER" + strSequence.Substring(strSequence.Length - 5, 5);
                                 if (BuildFile(this.strItemRequestFolder, strSequence + ".xml", strbOrder.ToString()) == false)
                                 {
                                     nResponseCode = -1;
@@ -4878,6 +4901,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
                                         break;
                                     }
                                     Thread.Sleep(500);
+                                }
+
+                                if (bFound == false)
+                                {
+                                    return nResponseCode;
                                 }
 
                                 XmlNode nodeError = xDoc.SelectSingleNode("OrderConfirmation").SelectSingleNode("Transaction").SelectSingleNode("Error");
@@ -4947,7 +4975,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 				strbOrder.AppendLine("\t\t</Payment>");
 				strbOrder.AppendLine("\t</UpdateOrder>");
 				strbOrder.AppendLine("</Orders>");
-				string strSequence = "ORDER" + DateTime.Now.Ticks.ToString().PadRight(5, '0').Substring(0, 5);
+				string strSequence = DateTime.Now.Ticks.ToString().PadLeft(5, '0');
+				strSequence = "ORDER" + strSequence.Substring(strSequence.Length - 5, 5);
 				if (BuildFile(this.strItemRequestFolder, strSequence + ".xml", strbOrder.ToString()) == false)
 				{
 					nResponseCode = -1;
@@ -5002,6 +5031,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 						break;
 					}
 					Thread.Sleep(500);
+				}
+
+				if (bFound == false)
+				{
+					return nResponseCode;
 				}
 
 				XmlNode nodeError = xDoc.SelectSingleNode("OrderConfirmation").SelectSingleNode("Transaction").SelectSingleNode("Error");
