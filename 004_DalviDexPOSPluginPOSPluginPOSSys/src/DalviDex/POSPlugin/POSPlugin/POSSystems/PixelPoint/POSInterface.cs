@@ -67,6 +67,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.PixelPoint
             bVerbose = Verbose;
             nPOSID = POSID;
             strIPAddress = IPAddress;
+            strURLError = URLError;
             // Trim() is called before the comparison, so a null DBUserName throws here and the
             // object is never built.
             if (DBUserName.Trim() != string.Empty)
@@ -1413,7 +1414,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.PixelPoint
                 // The receiving side reads tables from under the Ts element.
                 XmlNode TableParent = nodeOrder.OwnerDocument.CreateNode(XmlNodeType.Element, "Ts", "");  // table within. Changing this name could cause issue.
                 XmlNode TableElement = nodeOrder.AppendChild(TableParent);
-                string strSQL = "select  tablenum as table_num, tablenum as table_name from dba.tablesetup with (nolock)";
+                string strSQL = "select  tablenum as TableID, tablenum as TableName, '' as RevenueCenterID from dba.tablesetup with (nolock)";
 
                 OdbcCommand oCommand = new OdbcCommand(strSQL, conn);
                 using (OdbcDataReader oReader = oCommand.ExecuteReader())
@@ -2120,8 +2121,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.PixelPoint
                                 if (itemsReader["ItemName"].ToString() != null)
                                 {
                                     attOrderNodeItemsIAdd = node.OwnerDocument.CreateAttribute("Na");
-                                    attOrderNodeItemsIAdd.Value = Helpers.EncodeXML(itemsReader["ItemName"].ToString());
                                     attOrderNodeItemsIAdd.Value = string.Empty;
+                                    attOrderNodeItemsIAdd.Value = Helpers.EncodeXML(itemsReader["ItemName"].ToString());
                                     nodeISingle.Attributes.Append(attOrderNodeItemsIAdd);
                                 }
                                 if (itemsReader["HandKeyed"].ToString() != null)
