@@ -294,6 +294,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_9
 
                             foreach (string str in res.SaleReceipt.Split("\n".ToCharArray()))
                             {
+                                if (str.IndexOf("$") < 0)
+                                    continue;
                                 if (str.Trim().ToLower().StartsWith("sub-total"))
                                     strSubTotal = str.Substring(str.IndexOf("$")).Replace("$", string.Empty);
                                 else if (str.Trim().ToLower().StartsWith("total"))
@@ -379,7 +381,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_9
 			{
                 ClearXMLStringBuilder();
 
-                string strSQL = "SELECT ID, SaleNumber, TransactionCount, isnull(TableNumber, 0) as TableNumber, SaleDate FROM tblSale with (nolock) WHERE SaleDate between GETDATE()-1 and GETDATE()-1.1 AND ID > @LastOrderID AND IsRefund='N'".ToString();
+                string strSQL = "SELECT ID, SaleNumber, TransactionCount, isnull(TableNumber, 0) as TableNumber, SaleDate FROM tblSale with (nolock) WHERE SaleDate between GETDATE()-1.1 and GETDATE() AND ID > @LastOrderID AND IsRefund='N'".ToString();
                 using (SqlCommand cmd = new SqlCommand(strSQL, conn))
 				{
                     cmd.Parameters.AddWithValue("@LastOrderID", nLastOrderSent.ToString());
@@ -460,7 +462,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_9
 
                 try
                 {
-                    string strSQL = "SELECT top 1 ID FROM tblSale with (nolock) WHERE SaleDate between GETDATE()-1 and GETDATE()-1.1 AND IsRefund = 'N' AND ID > @LastOrderID".ToString();
+                    string strSQL = "SELECT top 1 ID FROM tblSale with (nolock) WHERE SaleDate between GETDATE()-1.1 and GETDATE() AND IsRefund = 'N' AND ID > @LastOrderID".ToString();
                     using (SqlCommand cmd = new SqlCommand(strSQL, conn)) 
                     {
                         cmd.Parameters.AddWithValue("@LastOrderID", nLastOrderSent.ToString());
