@@ -18,7 +18,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                 Registry.SetValue(RegistryKey, "LockTicketPayment", TicketID.Trim());                
             }
             catch 
-            { }
+            { throw; }
         }
 
         internal static void ReleaseLockPayment()
@@ -39,7 +39,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                 Registry.SetValue(RegistryKey, "LockTicketPreauth", TicketID.Trim());
             }
             catch
-            { }
+            { throw; }
         }
 
         internal static void ReleaseLockPreauth()
