@@ -24,12 +24,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
         internal static string DecodeXML(string json)
         {
-            return System.Security.SecurityElement.Escape(json).ToString();
+            return json.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'").Replace("&amp;", "&");
         }
 
         internal static string FormatDecimal(decimal monies)
         {
-            string[] split = monies.ToString().Split('.');
+            string[] split = monies.ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
             string prefix = split[0] == string.Empty ? "0" : split[0];
             string suffix = split.Length > 1 ? split[1].PadRight(2, '0').Substring(0, 2) : "00";
             return prefix + "." + suffix;
