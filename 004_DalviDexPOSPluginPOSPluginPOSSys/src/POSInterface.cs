@@ -630,6 +630,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 // GetResponse throws WebException for a non-success status, which lands in the
                 // catch below.
                 var httpWebResponse = (HttpWebResponse)theRequest.GetResponse();
+                httpWebResponse.Close();
 
             }
             catch (Exception exc)
