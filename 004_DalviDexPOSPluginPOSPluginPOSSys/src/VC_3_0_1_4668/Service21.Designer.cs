@@ -101,7 +101,7 @@ public class DataProviderDescription : DataObject {
         }
     }
     [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-    [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription")]
+    [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription", typeof(ParameterDescription))]
     public object[] DataSetParameters {
         get {
             return this.dataSetParametersField;
