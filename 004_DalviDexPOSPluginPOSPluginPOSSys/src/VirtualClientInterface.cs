@@ -146,7 +146,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 {
                     swRequestWriter.Write(strParameters);
                 }
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                request.GetResponse().Close();
             }
             catch (Exception e)
             {
