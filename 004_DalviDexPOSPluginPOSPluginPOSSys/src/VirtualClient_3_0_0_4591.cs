@@ -284,12 +284,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 foreach (XmlNode node in itemNodes)
                 {
                     // Matches each response item to its request item by position in the last
-                    // cover, so the n-th entry of itemNodes must line up with the n-th item the
-                    // POS returns there. The counter also moves past nodes whose POSId is -1, even
-                    // though those were never sent.
-                    VC_3_0_0_4591.wsMenuItem item = response.Ticket.Covers[response.Ticket.Covers.Length - 1].TicketItems[i++];       //Assume getting the last cover
+                    // cover, so the n-th sent entry of itemNodes must line up with the n-th item
+                    // the POS returns there. Nodes whose POSId is -1 were never sent and do not
+                    // move the counter.
                     if (node.Attributes["POSId"].Value != "-1")
                     {
+                        VC_3_0_0_4591.wsMenuItem item = response.Ticket.Covers[response.Ticket.Covers.Length - 1].TicketItems[i++];       //Assume getting the last cover
                         if (item.ID == node.Attributes["POSId"].Value)
                         {
                             //POSIID is the Dinerware identifier for POSI
@@ -346,7 +346,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
             }
 
             // int.Parse throws on a non-numeric default. The caller catches it and leaves that
-            // category slot null.
+            // category out.
             return int.Parse(DefaultCategoryID);
         }
 
@@ -422,6 +422,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     }
 
                 }
+
+                Array.Resize(ref retnode, i);
             }
             return retnode;
         }
@@ -870,6 +872,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + exp.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 if (!bDalviDexJobFound)
                 {
                     try
@@ -1009,7 +1012,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
             return nDalviDexUserID;
         }
 
@@ -1026,10 +1028,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tickets = client.getOpenTickets();
                 foreach (wsTicket ticket in tickets)
                 {
-                    Payment[] payments = client.getTransForTicket(int.Parse(ticket.ID), false, false, false);
+                    Payment[] payments = client.getTransForTicket(int.Parse(ticket.ID), true, false, false);
                     foreach (Payment pay in payments)
                     {
-                        if (pay.CardNumberLastFour.StartsWith(strLast4) && (ticket.TableName.Trim().ToLower() == roomNumber.Trim().ToLower()))
+                        if (pay.CardNumberLastFour != null && pay.CardNumberLastFour.StartsWith(strLast4) && (ticket.TableName.Trim().ToLower() == roomNumber.Trim().ToLower()))
                         {
                             return ticket.ID;
                         }
@@ -1045,8 +1047,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
         }
 
         /// <summary>
-        /// Matches when the open ticket's id ends with strPOSOrderID, case-insensitively; the first
-        /// such ticket is returned. Example: searching "12" matches ticket "112" if it comes first.
+        /// Returns the open ticket whose id equals strPOSOrderID, leading zeros aside, or an empty
+        /// string.
         /// </summary>
         internal override string FindTicketByOrderID(string strTableID, string strPOSOrderID)
         {
@@ -1058,7 +1060,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tickets = client.getOpenTickets();
                 foreach (wsTicket ticket in tickets)
                 {
-                    if (ticket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (ticket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return ticket.ID;
                     }
@@ -2557,7 +2559,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
             }
         }
         /// <summary>
-        /// A null name, phone, email or birthday on any user throws and ends the export.
+        /// A null user name, first or last name or birthday on any user throws and ends the export.
         /// </summary>
         internal override bool GetUsers(ref XmlNode nodeOrder)
         {
@@ -2589,7 +2591,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         UserNode.Attributes.Append(attribUserNode);
                     }
 
-                    if (ui.middle_name.Trim().Length > 0)
+                    if (ui.middle_name != null && ui.middle_name.Trim().Length > 0)
                     {
                         attribUserNode = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attribUserNode.Value = Helpers.EncodeXML(ui.middle_name);
@@ -2603,14 +2605,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         UserNode.Attributes.Append(attribUserNode);
                     }
 
-                    if (ui.phone1.Trim().Length > 0)
+                    if (ui.phone1 != null && ui.phone1.Trim().Length > 0)
                     {
                         attribUserNode = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attribUserNode.Value = ui.phone1.Trim();
                         UserNode.Attributes.Append(attribUserNode);
                     }
 
-                    if (ui.email.Trim().Length > 0)
+                    if (ui.email != null && ui.email.Trim().Length > 0)
                     {
                         attribUserNode = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attribUserNode.Value = ui.email.Trim();
