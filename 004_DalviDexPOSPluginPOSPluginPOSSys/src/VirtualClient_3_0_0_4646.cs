@@ -182,12 +182,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     {
                         if (bCloseTicketFlag == true)
                         {
-                            VC_3_0_0_4646.wsTicket ticket = client.getTicket(nTicketID, true);
-                            if (ticket.Total - ticket.PaymentTotal <= 0)
+                            try
                             {
-                                WriteEntry("MakePayment", "Closing the ticket " + nTicketID, EventLogEntryType.Information);
-                                client.CloseTicket(ticket.OwnerID, true, nTicketID, true);
-                                bClosedTicket = true;
+                                VC_3_0_0_4646.wsTicket ticket = client.getTicket(nTicketID, true);
+                                if (ticket.Total - ticket.PaymentTotal <= 0)
+                                {
+                                    WriteEntry("MakePayment", "Closing the ticket " + nTicketID, EventLogEntryType.Information);
+                                    client.CloseTicket(ticket.OwnerID, true, nTicketID, true);
+                                    bClosedTicket = true;
+                                }
+                            }
+                            catch (Exception Error)
+                            {
+                                WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + Error.ToString(), EventLogEntryType.Error);
                             }
                         }
                         return true;
@@ -314,9 +321,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsMenuItem item;
                 foreach (System.Xml.XmlNode node in itemNodes)
                 {
-                    item = ticketResult.Ticket.Covers[ticketResult.Ticket.Covers.Length - 1].TicketItems[iterator++];
                     if (node.Attributes["POSId"].Value != "-1")
                     {
+                        item = ticketResult.Ticket.Covers[ticketResult.Ticket.Covers.Length - 1].TicketItems[iterator++];
                         if (item.ID == node.Attributes["POSId"].Value)
                         {
                             if (node.Attributes["POSIID"] == null)
@@ -420,6 +427,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", Error.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref categories, i);
             }
             return categories;
         }
@@ -820,6 +829,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + Error.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 if (this.bDalviDexJobFound == false)
                 {
                     try
@@ -949,7 +959,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
             return this.nDalviDexUserID;
         }
 
@@ -964,10 +973,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 VC_3_0_0_4646.wsTicket[] tickets = client.getOpenTickets();
                 foreach (VC_3_0_0_4646.wsTicket ticket in tickets)
                 {
-                    Payment[] payments = client.getTransForTicket(Int32.Parse(ticket.ID), false, false, false);
+                    Payment[] payments = client.getTransForTicket(Int32.Parse(ticket.ID), true, false, false);
                     foreach (Payment pmt in payments)
                     {
-                        if ((pmt.CardNumberLastFour.StartsWith(strLast4)) && (ticket.TableName.Trim().ToLower() == strTableName.Trim().ToLower()))
+                        if ((pmt.CardNumberLastFour != null && pmt.CardNumberLastFour.StartsWith(strLast4)) && (ticket.TableName.Trim().ToLower() == strTableName.Trim().ToLower()))
                         {
                             return ticket.ID;
                         }
@@ -993,7 +1002,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 VC_3_0_0_4646.wsTicket[] tickets = client.getOpenTickets();
                 foreach (VC_3_0_0_4646.wsTicket ticket in tickets)
                 {
-                    if (ticket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (ticket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return ticket.ID;
                     }
@@ -2355,7 +2364,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         attr.Value = Helpers.EncodeXML(u.first_name);
                         User.Attributes.Append(attr);
                     }
-                    if (u.middle_name.Trim().Length > 0)
+                    if (u.middle_name != null && u.middle_name.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attr.Value = Helpers.EncodeXML(u.middle_name);
@@ -2367,13 +2376,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         attr.Value = Helpers.EncodeXML(u.last_name);
                         User.Attributes.Append(attr);
                     }
-                    if (u.phone1.Trim().Length > 0)
+                    if (u.phone1 != null && u.phone1.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attr.Value = u.phone1.Trim();
                         User.Attributes.Append(attr);
                     }
-                    if (u.email.Trim().Length > 0)
+                    if (u.email != null && u.email.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attr.Value = u.email.Trim();
