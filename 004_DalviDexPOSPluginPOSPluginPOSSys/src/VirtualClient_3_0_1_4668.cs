@@ -184,7 +184,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception ex)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID.ToString() + ": " + ex.ToString(), EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
                             return true;
@@ -402,6 +402,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref oChoiceCategories, nChoiceCategory);
             }
 
             return oChoiceCategories;
@@ -783,6 +785,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
                 }
 
+            }
                 if (!bDalviDexJobFound)
                 {
                     try
@@ -905,7 +908,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
             return nDalviDexUserID;
         }
 
@@ -918,10 +920,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] oTickets = client.getOpenTickets();
                 foreach (wsTicket oTicket in oTickets)
                 {
-                    Payment[] oPayments = client.getTransForTicket(int.Parse(oTicket.ID), false, false, false);
+                    Payment[] oPayments = client.getTransForTicket(int.Parse(oTicket.ID), true, false, false);
                     foreach (Payment oPayment in oPayments)
                     {
-                        if (oPayment.CardNumberLastFour.StartsWith(strLast4) && oTicket.TableName.Trim().ToLower() == strTable.Trim().ToLower())
+                        if (oPayment.CardNumberLastFour != null && oPayment.CardNumberLastFour.StartsWith(strLast4) && oTicket.TableName.Trim().ToLower() == strTable.Trim().ToLower())
                         {
                             return oTicket.ID;
                         }
@@ -945,7 +947,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] oTickets = client.getOpenTickets();
                 foreach (wsTicket oTicket in oTickets)
                 {
-                    if (oTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (oTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return oTicket.ID;
                     }
@@ -2278,7 +2280,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         oEmployeeAttribute.Value = Helpers.EncodeXML(oBrainUser.first_name);
                         oEmployeeNode.Attributes.Append(oEmployeeAttribute);
                     }
-                    if (oBrainUser.middle_name.Trim().Length > 0)
+                    if (oBrainUser.middle_name != null && oBrainUser.middle_name.Trim().Length > 0)
                     {
                         oEmployeeAttribute = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         oEmployeeAttribute.Value = Helpers.EncodeXML(oBrainUser.middle_name);
@@ -2290,13 +2292,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         oEmployeeAttribute.Value = Helpers.EncodeXML(oBrainUser.last_name);
                         oEmployeeNode.Attributes.Append(oEmployeeAttribute);
                     }
-                    if (oBrainUser.phone1.Trim().Length > 0)
+                    if (oBrainUser.phone1 != null && oBrainUser.phone1.Trim().Length > 0)
                     {
                         oEmployeeAttribute = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         oEmployeeAttribute.Value = oBrainUser.phone1.Trim();
                         oEmployeeNode.Attributes.Append(oEmployeeAttribute);
                     }
-                    if (oBrainUser.email.Trim().Length > 0)
+                    if (oBrainUser.email != null && oBrainUser.email.Trim().Length > 0)
                     {
                         oEmployeeAttribute = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         oEmployeeAttribute.Value = oBrainUser.email.Trim();
