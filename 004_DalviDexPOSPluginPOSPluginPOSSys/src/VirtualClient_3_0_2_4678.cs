@@ -233,7 +233,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + e.ToString(),
                                         EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
 
@@ -437,9 +437,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int nCounter = 0;
                 foreach (XmlNode node in itemNodes)
                 {
-                    VC_3_0_2_4678.wsMenuItem wsMenuItem = wsTicket.Ticket.Covers[(wsTicket.Ticket.Covers.Length - 1)].TicketItems[nCounter++];
                     if (node.Attributes["POSId"].Value != "-1")
                     {
+                        VC_3_0_2_4678.wsMenuItem wsMenuItem = wsTicket.Ticket.Covers[(wsTicket.Ticket.Covers.Length - 1)].TicketItems[nCounter++];
                         if (wsMenuItem.ID == node.Attributes["POSId"].Value)
                         {
                             if (node.Attributes["POSIID"] == null)
@@ -532,6 +532,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", e.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref wsCategory, ndx);
             }
 
             return wsCategory;
@@ -944,6 +946,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         EventLogEntryType.Error);
                 }
 
+            }
                 if (bDalviDexJobFound == false)
                 {
                     try
@@ -1088,7 +1091,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return nDalviDexUserID;
         }
@@ -1103,10 +1105,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                 foreach (VC_3_0_2_4678.wsTicket ticket in wsTickets)
                 {
-                    VC_3_0_2_4678.Payment[] payments = client.getTransForTicket(int.Parse(ticket.ID), false, false, false);
+                    VC_3_0_2_4678.Payment[] payments = client.getTransForTicket(int.Parse(ticket.ID), true, false, false);
                     foreach (VC_3_0_2_4678.Payment wsPayment in payments)
                     {
-                        if (wsPayment.CardNumberLastFour.StartsWith(strLast4) && ticket.TableName.Trim().ToLower() == strFindTable.Trim().ToLower())
+                        if (wsPayment.CardNumberLastFour != null && wsPayment.CardNumberLastFour.StartsWith(strLast4) && ticket.TableName.Trim().ToLower() == strFindTable.Trim().ToLower())
                             // We found the ticket we were looking for
                             return ticket.ID;
                     }
@@ -1128,7 +1130,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 VC_3_0_2_4678.wsTicket[] wsTickets = client.getOpenTickets();
                 foreach (VC_3_0_2_4678.wsTicket ticket in wsTickets)
                 {
-                    if (ticket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (ticket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                         // We found the ticket we were looking for
                         return ticket.ID;
                 }
@@ -2558,7 +2560,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         sU.Attributes.Append(att);
                     }
 
-                    if (user.middle_name.Trim().Length > 0)
+                    if (user.middle_name != null && user.middle_name.Trim().Length > 0)
                     {
                         att = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         att.Value = Helpers.EncodeXML(user.middle_name);
@@ -2572,14 +2574,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         sU.Attributes.Append(att);
                     }
 
-                    if (user.phone1.Trim().Length > 0)
+                    if (user.phone1 != null && user.phone1.Trim().Length > 0)
                     {
                         att = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         att.Value = user.phone1.Trim();
                         sU.Attributes.Append(att);
                     }
 
-                    if (user.email.Trim().Length > 0)
+                    if (user.email != null && user.email.Trim().Length > 0)
                     {
                         att = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         att.Value = user.email.Trim();
