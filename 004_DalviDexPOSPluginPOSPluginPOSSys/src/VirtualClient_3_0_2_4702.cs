@@ -225,7 +225,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception ex)
                                 {
                                     WriteEntry(nameof (MakePayment), "Error closing the ticket " + (object)nTicketID + ": " + ex.ToString(), EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
                             return true;
@@ -475,6 +475,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry(nameof (GetChoiceCategories), ex.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref choiceCategories, index1);
             }
             return choiceCategories;
         }
@@ -845,6 +847,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 {
                     WriteEntry(nameof (FindDalviDexUser), "Error creating SDUser: " + ex.ToString(), EventLogEntryType.Error);
                 }
+            }
                 if (!this.bDalviDexJobFound)
                 {
                     try
@@ -964,7 +967,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
             return this.nDalviDexUserID;
         }
 
@@ -976,10 +978,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] openTickets = this.client.getOpenTickets();
                 foreach (wsTicket wsTicket in openTickets)
                 {
-                    Payment[] transForTicket = this.client.getTransForTicket(int.Parse(wsTicket.ID), false, false, false);
+                    Payment[] transForTicket = this.client.getTransForTicket(int.Parse(wsTicket.ID), true, false, false);
                     foreach (Payment payment in transForTicket)
                     {
-                        if (payment.CardNumberLastFour.StartsWith(strLast4) && wsTicket.TableName.Trim().ToLower() == tableById.Trim().ToLower())
+                        if (payment.CardNumberLastFour != null && payment.CardNumberLastFour.StartsWith(strLast4) && wsTicket.TableName.Trim().ToLower() == tableById.Trim().ToLower())
                             return wsTicket.ID;
                     }
                 }
@@ -999,7 +1001,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] openTickets = this.client.getOpenTickets();
                 foreach (wsTicket wsTicket in openTickets)
                 {
-                    if (wsTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (wsTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                         return wsTicket.ID;
                 }
             }
@@ -2146,43 +2148,43 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     XmlAttribute attribute = nodeOrder.OwnerDocument.CreateAttribute("ID");
                     attribute.Value = user.ID.Trim();
                     node2.Attributes.Append(attribute);
-                    if (user.username.Trim().Length > 0)
+                    if (user.username != null && user.username.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("UN");
                         attribute.Value = user.username.Trim();
                         node2.Attributes.Append(attribute);
                     }
-                    if (user.first_name.Trim().Length > 0)
+                    if (user.first_name != null && user.first_name.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("FN");
                         attribute.Value = Helpers.EncodeXML(user.first_name);
                         node2.Attributes.Append(attribute);
                     }
-                    if (user.middle_name.Trim().Length > 0)
+                    if (user.middle_name != null && user.middle_name.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attribute.Value = Helpers.EncodeXML(user.middle_name);
                         node2.Attributes.Append(attribute);
                     }
-                    if (user.last_name.Trim().Length > 0)
+                    if (user.last_name != null && user.last_name.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("LN");
                         attribute.Value = Helpers.EncodeXML(user.last_name);
                         node2.Attributes.Append(attribute);
                     }
-                    if (user.phone1.Trim().Length > 0)
+                    if (user.phone1 != null && user.phone1.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attribute.Value = user.phone1.Trim();
                         node2.Attributes.Append(attribute);
                     }
-                    if (user.email.Trim().Length > 0)
+                    if (user.email != null && user.email.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attribute.Value = user.email.Trim();
                         node2.Attributes.Append(attribute);
                     }
-                    if (user.birthday.Trim().Length > 0)
+                    if (user.birthday != null && user.birthday.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("DB");
                         attribute.Value = user.birthday.Trim();
