@@ -278,7 +278,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception e)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + e.ToString(), EventLogEntryType.Error);
-                                    return false;
+                                    return true;
 
                                 }
 
@@ -522,13 +522,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 foreach (System.Xml.XmlNode itemNode in itemNodes)
                 {
 
-                    wsMenuItem = ticketChangeResult.Ticket.Covers[
-                        ticketChangeResult.Ticket.Covers.Length - 1].TicketItems[nItemCount++];
-
                     //try to set the id of the menu item in the list--but check to see 
                     //if it's a random OI first
                     if (itemNode.Attributes["POSId"].Value != "-1")
                     {
+                        wsMenuItem = ticketChangeResult.Ticket.Covers[
+                            ticketChangeResult.Ticket.Covers.Length - 1].TicketItems[nItemCount++];
+
                         if (wsMenuItem.ID == itemNode.Attributes["POSId"].Value)
                         {
                             if (itemNode.Attributes["POSIID"] == null)
@@ -657,6 +657,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("GetChoiceCategories", e.ToString(), EventLogEntryType.Error);
                 }
                 }
+
+            Array.Resize(ref ourCategories, nCategoryCount);
 
             
             }
@@ -1130,6 +1132,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + ex.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 if (!bDalviDexJobFound)
                 {
 
@@ -1274,7 +1277,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                 }
 
-            }
 
             return nDalviDexUserID;
 
@@ -1294,12 +1296,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 foreach (DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713.wsTicket t in ts)
                 {
                     DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713.Payment[] ps = 
-                        client.getTransForTicket(int.Parse(t.ID), false, false, false);
+                        client.getTransForTicket(int.Parse(t.ID), true, false, false);
 
                     foreach (DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713.Payment p in ps)
                     {
 
-                        if (p.CardNumberLastFour.StartsWith(strLast4) && t.TableName.Trim().ToLower() == strTable.Trim().ToLower())
+                        if (p.CardNumberLastFour != null && p.CardNumberLastFour.StartsWith(strLast4) && t.TableName.Trim().ToLower() == strTable.Trim().ToLower())
                         {
                             strTicketID = t.ID;
                             return strTicketID;
@@ -1328,7 +1330,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 {
                     //***Dinerware pre-pends t.ID with a zero. This is to generate ID's that would be unique across older tickets 
 
-                    if (t.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (t.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         strTableNo = t.ID;
                         return strTableNo;
@@ -2933,7 +2935,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         nodeMI.Attributes.Append(nodeMIATTR);
                     }
 
-                    if (wsUser.middle_name.Trim().Length > 0)
+                    if (wsUser.middle_name != null && wsUser.middle_name.Trim().Length > 0)
                     {
                         nodeMIATTR = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         nodeMIATTR.Value = Helpers.EncodeXML(wsUser.middle_name);
@@ -2947,14 +2949,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         nodeMI.Attributes.Append(nodeMIATTR);
                     }
 
-                    if (wsUser.phone1.Trim().Length > 0)
+                    if (wsUser.phone1 != null && wsUser.phone1.Trim().Length > 0)
                     {
                         nodeMIATTR = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         nodeMIATTR.Value = wsUser.phone1.Trim();
                         nodeMI.Attributes.Append(nodeMIATTR);
                     }
 
-                    if (wsUser.email.Trim().Length > 0)
+                    if (wsUser.email != null && wsUser.email.Trim().Length > 0)
                     {
                         nodeMIATTR = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         nodeMIATTR.Value = wsUser.email.Trim();
