@@ -231,7 +231,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception Ex)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + Ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
                             return true;
@@ -436,9 +436,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int count = 0;
                 foreach (System.Xml.XmlNode node in itemNodes)
                 {
-                    wsMenuItem wsItem = changeResult.Ticket.Covers[changeResult.Ticket.Covers.Length - 1].TicketItems[count++];
                     if (node.Attributes["POSId"].Value != "-1")
                     {
+                        wsMenuItem wsItem = changeResult.Ticket.Covers[changeResult.Ticket.Covers.Length - 1].TicketItems[count++];
                         // Double check matching
                         if (wsItem.ID == node.Attributes["POSId"].Value)
                         {
@@ -545,6 +545,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("GetChoiceCategories", Ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
                 }
             }
+
+            Array.Resize(ref categories, count);
             return (categories);
         }
 
@@ -955,6 +957,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + Ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
                 }
 
+            }
                 if (bDalviDexJobFound == false)
                 {
                     try
@@ -1093,7 +1096,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("FindDalviDexUser", "Error linking job to printer: " + Ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
                     }
                 }
-            }
 
             return (nDalviDexUserID);
         }
@@ -1106,10 +1108,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] wst = client.getOpenTickets();
                 foreach (wsTicket wsTick in wst)
                 {
-                    Payment[] wsPays = client.getTransForTicket(int.Parse(wsTick.ID), false, false, false);
+                    Payment[] wsPays = client.getTransForTicket(int.Parse(wsTick.ID), true, false, false);
                     foreach (Payment wsPay in wsPays)
                     {
-                        if (wsPay.CardNumberLastFour.StartsWith(strLast4) && wsTick.TableName.Trim().ToLower() == strTable.Trim().ToLower())
+                        if (wsPay.CardNumberLastFour != null && wsPay.CardNumberLastFour.StartsWith(strLast4) && wsTick.TableName.Trim().ToLower() == strTable.Trim().ToLower())
                         {
                             return (wsTick.ID);
                         }
@@ -1131,7 +1133,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] wst = client.getOpenTickets();
                 foreach (wsTicket wsTick in wst)
                 {
-                    if (wsTick.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (wsTick.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return (wsTick.ID);
                     }
@@ -2473,43 +2475,43 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     System.Xml.XmlAttribute attr = nodeOrder.OwnerDocument.CreateAttribute("ID");
                     attr.Value = user.ID.Trim();
                     nodeU2.Attributes.Append(attr);
-                    if (user.username.Trim().Length > 0)
+                    if (user.username != null && user.username.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("UN");
                         attr.Value = (user.username.Trim());
                         nodeU2.Attributes.Append(attr);
                     }
-                    if (user.first_name.Trim().Length > 0)
+                    if (user.first_name != null && user.first_name.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("FN");
                         attr.Value = Helpers.EncodeXML(user.first_name);
                         nodeU2.Attributes.Append(attr);
                     }
-                    if (user.middle_name.Trim().Length > 0)
+                    if (user.middle_name != null && user.middle_name.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attr.Value = Helpers.EncodeXML(user.middle_name);
                         nodeU2.Attributes.Append(attr);
                     }
-                    if (user.last_name.Trim().Length > 0)
+                    if (user.last_name != null && user.last_name.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("LN");
                         attr.Value = Helpers.EncodeXML(user.last_name);
                         nodeU2.Attributes.Append(attr);
                     }
-                    if (user.phone1.Trim().Length > 0)
+                    if (user.phone1 != null && user.phone1.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attr.Value = (user.phone1.Trim());
                         nodeU2.Attributes.Append(attr);
                     }
-                    if (user.email.Trim().Length > 0)
+                    if (user.email != null && user.email.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attr.Value = (user.email.Trim());
                         nodeU2.Attributes.Append(attr);
                     }
-                    if (user.birthday.Trim().Length > 0)
+                    if (user.birthday != null && user.birthday.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("DB");
                         attr.Value = (user.birthday.Trim());
