@@ -56,7 +56,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
             {
                 foreach (Table table in client.GetTables(true, false))
                 {
-                    sltables.Add(table.ID, table.TableName.Trim());
+                    sltables[table.ID] = table.TableName.Trim();
                 }
 
                 dtTablesLastRefreshed = DateTime.Now;
@@ -261,7 +261,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             catch (Exception ex)
                             {
                                 WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + ex.ToString(), EventLogEntryType.Error);
-                                return false;
+                                return true;
                             }
                         }
 
@@ -595,6 +595,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", ex.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref choiceCategories, cnt);
             }
 
             return choiceCategories;
@@ -1043,6 +1045,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + ex.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 // If there are no jobs with the associated jobname
                 if (!bDalviDexJobFound)
                 {
@@ -1185,7 +1188,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return nDalviDexUserID;
         }
@@ -1203,10 +1205,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] oWsTickets = client.getOpenTickets();
                 foreach (wsTicket oWsTicket in oWsTickets)
                 {
-                    Payment[] oPayments = client.getTransForTicket(int.Parse(oWsTicket.ID), false, false, false);
+                    Payment[] oPayments = client.getTransForTicket(int.Parse(oWsTicket.ID), true, false, false);
                     foreach (Payment thePayment in oPayments)
                     {
-                        if (thePayment.CardNumberLastFour.StartsWith(strLast4))
+                        if (thePayment.CardNumberLastFour != null && thePayment.CardNumberLastFour.StartsWith(strLast4))
                         {
                             if (oWsTicket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
                             {
@@ -1233,7 +1235,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] oWsTickets = client.getOpenTickets();
                 foreach (wsTicket oWsTicket in oWsTickets)
                 {
-                    if (oWsTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (oWsTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return oWsTicket.ID;
                     }
@@ -2760,7 +2762,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         oXA.Value = Helpers.EncodeXML(oUser.first_name);
                         nodeU.Attributes.Append(oXA);
                     }
-                    if (oUser.middle_name.Trim().Length > 0)
+                    if (oUser.middle_name != null && oUser.middle_name.Trim().Length > 0)
                     {
                         oXA = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         oXA.Value = Helpers.EncodeXML(oUser.middle_name);
@@ -2772,13 +2774,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         oXA.Value = Helpers.EncodeXML(oUser.last_name);
                         nodeU.Attributes.Append(oXA);
                     }
-                    if (oUser.phone1.Trim().Length > 0)
+                    if (oUser.phone1 != null && oUser.phone1.Trim().Length > 0)
                     {
                         oXA = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         oXA.Value = oUser.phone1.Trim();
                         nodeU.Attributes.Append(oXA);
                     }
-                    if (oUser.email.Trim().Length > 0)
+                    if (oUser.email != null && oUser.email.Trim().Length > 0)
                     {
                         oXA = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         oXA.Value = oUser.email.Trim();
