@@ -243,7 +243,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception exp)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + exp.ToString(), EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
 
                             }
@@ -438,9 +438,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int nIndex = 0;
                 foreach (XmlNode iNode in itemNodes)
                 {
-                    mix = out1.Ticket.Covers[out1.Ticket.Covers.Length - 1].TicketItems[nIndex++];
                     if (iNode.Attributes["POSId"].Value != "-1")
                     {
+                        mix = out1.Ticket.Covers[out1.Ticket.Covers.Length - 1].TicketItems[nIndex++];
                         if (mix.ID == iNode.Attributes["POSId"].Value)
                         {
                             if (iNode.Attributes["POSIID"] == null)
@@ -536,6 +536,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", exp.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref oCatsOut, nCatCounter);
             }
 
             return oCatsOut;
@@ -968,6 +970,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + exp.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 // If the job has not been created
                 if (this.bDalviDexJobFound == false)
                 {
@@ -1097,7 +1100,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return this.nDalviDexUserID;
         }
@@ -1110,10 +1112,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] oOpenTickets = client.getOpenTickets();
                 foreach (wsTicket ticket in oOpenTickets)
                 {
-                    Payment[] oPayments = client.getTransForTicket(Int32.Parse(ticket.ID), false, false, false);
+                    Payment[] oPayments = client.getTransForTicket(Int32.Parse(ticket.ID), true, false, false);
                     foreach (Payment oPayment in oPayments)
                     {
-                        if (oPayment.CardNumberLastFour.StartsWith(strLast4) && ticket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
+                        if (oPayment.CardNumberLastFour != null && oPayment.CardNumberLastFour.StartsWith(strLast4) && ticket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
                         {
                             return ticket.ID;
                         }
@@ -1137,7 +1139,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] oOpenTickets = client.getOpenTickets();
                 foreach (wsTicket ticket in oOpenTickets)
                 {
-                    if (ticket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (ticket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return ticket.ID;
                     }
@@ -2364,7 +2366,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     }
 
                     // Data - not required
-                    if (User.middle_name.Trim().Length > 0)
+                    if (User.middle_name != null && User.middle_name.Trim().Length > 0)
                     {
                         oAttr = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         oAttr.Value = Helpers.EncodeXML(User.middle_name);
@@ -2380,7 +2382,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     }
 
                     // Data - not required
-                    if (User.phone1.Trim().Length > 0)
+                    if (User.phone1 != null && User.phone1.Trim().Length > 0)
                     {
                         oAttr = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         oAttr.Value = User.phone1.Trim();
@@ -2388,7 +2390,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     }
 
                     // Data - not required
-                    if (User.email.Trim().Length > 0)
+                    if (User.email != null && User.email.Trim().Length > 0)
                     {
                         oAttr = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         oAttr.Value = User.email.Trim();
