@@ -169,6 +169,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + ex2.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 // now that we have a valid user, find and add the DalviDex Job to this user
                 if (bDalviDexJobFound == false)
                 {
@@ -312,7 +313,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     }
 
                 }
-            }
 
             return nDalviDexUserID;
 
@@ -554,7 +554,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception exPmts)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + exPmts.ToString(), EventLogEntryType.Error);
-                                    return (false);
+                                    return (true);
                                 }
                             }
                             return (true);
@@ -891,6 +891,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         base.WriteEntry("GetChoiceCategories", ex.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref arrChoiceCategories, nCategoryIndex);
             }
             return arrChoiceCategories;
         }
@@ -1271,10 +1273,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] Tickets = client.getOpenTickets();
                 foreach (wsTicket t in Tickets)
                 {
-                    Payment[] cmd = client.getTransForTicket(Int32.Parse(t.ID), false, false, false);
+                    Payment[] cmd = client.getTransForTicket(Int32.Parse(t.ID), true, false, false);
                     foreach (Payment p in cmd)
                     {
-                        if (p.CardNumberLastFour.StartsWith(strLast4) && t.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
+                        if (p.CardNumberLastFour != null && p.CardNumberLastFour.StartsWith(strLast4) && t.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
                         {
                             return (t.ID);
                         }
@@ -1308,7 +1310,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] Tickets = client.getOpenTickets();
                 foreach (wsTicket t in Tickets)
                 {
-                    if (t.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (t.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return (t.ID);
                     }
@@ -2802,7 +2804,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         user.Attributes.Append(attr);
                     }
 
-                    if (u.middle_name.Trim().Length > 0)
+                    if (u.middle_name != null && u.middle_name.Trim().Length > 0)
                     {
                         attr = (XmlAttribute)nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attr.Value = Helpers.EncodeXML(u.middle_name);
@@ -2816,14 +2818,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         user.Attributes.Append(attr);
                     }
 
-                    if (u.phone1.Trim().Length > 0)
+                    if (u.phone1 != null && u.phone1.Trim().Length > 0)
                     {
                         attr = (XmlAttribute)nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attr.Value = u.phone1.Trim();
                         user.Attributes.Append(attr);
                     }
 
-                    if (u.email.Trim().Length > 0)
+                    if (u.email != null && u.email.Trim().Length > 0)
                     {
                         attr = (XmlAttribute)nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attr.Value = u.email.Trim();
