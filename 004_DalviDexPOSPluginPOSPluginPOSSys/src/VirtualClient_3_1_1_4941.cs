@@ -220,7 +220,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception ex)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + ex.ToString(), EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
                             return true;
@@ -414,10 +414,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsMenuItem miItem;
                 foreach (XmlNode itemNode in itemNodes)
                 {
-                    miItem = wsResult.Ticket.Covers[wsResult.Ticket.Covers.Length - 1].TicketItems[i++];
-
                     if (itemNode.Attributes["POSId"].Value != "-1")
                     {
+                        miItem = wsResult.Ticket.Covers[wsResult.Ticket.Covers.Length - 1].TicketItems[i++];
+
                         if (miItem.ID == itemNode.Attributes["POSId"].Value)
                         {
                             if (itemNode.Attributes["POSIID"] == null) itemNode.Attributes.Append(itemNode.OwnerDocument.CreateAttribute("POSIID"));
@@ -521,6 +521,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", ex.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref trialCategories, nTrialCategories);
             }
             return trialCategories;
         }
@@ -909,6 +911,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + ex.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 if (!bDalviDexJobFound)
                 {
                     try
@@ -1032,7 +1035,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return nDalviDexUserID;
         }
@@ -1046,10 +1048,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 VC_3_1_1_4941.wsTicket[] tTickets = client.getOpenTickets();
                 foreach (VC_3_1_1_4941.wsTicket tTicket in tTickets)
                 {
-                    VC_3_1_1_4941.Payment[] pPayments = client.getTransForTicket(int.Parse(tTicket.ID), false, false, false);
+                    VC_3_1_1_4941.Payment[] pPayments = client.getTransForTicket(int.Parse(tTicket.ID), true, false, false);
                     foreach (VC_3_1_1_4941.Payment pPayment in pPayments)
                     {
-                        if ((pPayment.CardNumberLastFour.StartsWith(strLast4)) && (tTicket.TableName.Trim().ToLower() == strTableName.Trim().ToLower()))
+                        if ((pPayment.CardNumberLastFour != null) && (pPayment.CardNumberLastFour.StartsWith(strLast4)) && (tTicket.TableName.Trim().ToLower() == strTableName.Trim().ToLower()))
                         {
                             return tTicket.ID;
                         }
@@ -1073,7 +1075,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 VC_3_1_1_4941.wsTicket[] tTickets = client.getOpenTickets();
                 foreach (VC_3_1_1_4941.wsTicket tTicket in tTickets)
                 {
-                    if (tTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (tTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return tTicket.ID;
                     }
@@ -2391,7 +2393,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         attribute.Value = Helpers.EncodeXML(u.first_name);
                         nodeUser.Attributes.Append(attribute);
                     }
-                    if (u.middle_name.Trim().Length > 0)
+                    if (u.middle_name != null && u.middle_name.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attribute.Value = Helpers.EncodeXML(u.middle_name);
@@ -2403,13 +2405,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         attribute.Value = Helpers.EncodeXML(u.last_name);
                         nodeUser.Attributes.Append(attribute);
                     }
-                    if (u.phone1.Trim().Length > 0)
+                    if (u.phone1 != null && u.phone1.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attribute.Value = u.phone1.Trim();
                         nodeUser.Attributes.Append(attribute);
                     }
-                    if (u.email.Trim().Length > 0)
+                    if (u.email != null && u.email.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attribute.Value = u.email.Trim();
