@@ -217,7 +217,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 								catch (Exception ex)
 								{
 									WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
-									return false;
 								}
 							}
 							return true;
@@ -518,6 +517,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 						WriteEntry("GetChoiceCategories", ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
 					}
 				}
+
+				Array.Resize(ref ret, ndxCat);
 			}
 			return ret;
 		}
@@ -924,6 +925,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 					WriteEntry("FindDalviDexUser", "Error creating SDUser: " + ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
 				}
 
+			}
 				if (bDalviDexJobFound == false)
 				{
 					try
@@ -1051,7 +1053,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 						}
 					}
 				}
-			}
 			return nDalviDexUserID;
 		}
 		#endregion
@@ -1066,10 +1067,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 				foreach (wsTicket t in tickets)
 				{
 					Payment[] pay;
-					pay = client.getTransForTicket(int.Parse(t.ID), false, false, false);
+					pay = client.getTransForTicket(int.Parse(t.ID), true, false, false);
 					foreach (Payment p in pay)
 					{
-						if (p.CardNumberLastFour.StartsWith(strLast4) && t.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
+						if (p.CardNumberLastFour != null && p.CardNumberLastFour.StartsWith(strLast4) && t.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
 						{
 							return t.ID;
 						}
@@ -1093,7 +1094,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 				tickets = client.getOpenTickets();
 				foreach (wsTicket t in tickets)
 				{
-					if (t.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+					if (t.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
 					{
 						ret = t.ID;
 						break;
@@ -2509,7 +2510,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 						nodeU.Attributes.Append(nodeUID);
 					}
 
-					if (u.middle_name.Trim().Length > 0)
+					if (u.middle_name != null && u.middle_name.Trim().Length > 0)
 					{
 						nodeUID = nodeOrder.OwnerDocument.CreateAttribute("MN");
 						nodeUID.Value = Helpers.EncodeXML(u.middle_name);
@@ -2523,14 +2524,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 						nodeU.Attributes.Append(nodeUID);
 					}
 
-					if (u.phone1.Trim().Length > 0)
+					if (u.phone1 != null && u.phone1.Trim().Length > 0)
 					{
 						nodeUID = nodeOrder.OwnerDocument.CreateAttribute("Ph");
 						nodeUID.Value = u.phone1.Trim();
 						nodeU.Attributes.Append(nodeUID);
 					}
 
-					if (u.email.Trim().Length > 0)
+					if (u.email != null && u.email.Trim().Length > 0)
 					{
 						nodeUID = nodeOrder.OwnerDocument.CreateAttribute("Em");
 						nodeUID.Value = u.email.Trim();
