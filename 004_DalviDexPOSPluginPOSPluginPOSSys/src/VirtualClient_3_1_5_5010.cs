@@ -223,7 +223,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception e)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + e.ToString(), EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
                             return true;
@@ -428,9 +428,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int i = 0;
                 foreach (XmlNode itemNode in itemNodes)
                 {
-                    wsMenuItem oItem = result.Ticket.Covers[result.Ticket.Covers.Length - 1].TicketItems[i++];
                     if (itemNode.Attributes["POSId"].Value != "-1")
                     {
+                        wsMenuItem oItem = result.Ticket.Covers[result.Ticket.Covers.Length - 1].TicketItems[i++];
                         // Make sure the returned item is the same as the one we asked for
                         if (oItem.ID == itemNode.Attributes["POSId"].Value)
                         {
@@ -533,6 +533,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", e.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref oChoiceCategories, i);
             }
 
             return oChoiceCategories;
@@ -945,6 +947,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + e.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 if (!this.bDalviDexJobFound)
                 {
                     try
@@ -1073,7 +1076,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
             return this.nDalviDexUserID;
         }
 
@@ -1085,10 +1087,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] aoTickets = this.client.getOpenTickets();
                 foreach (wsTicket oTicket in aoTickets)
                 {
-                    Payment[] aoPayments = this.client.getTransForTicket(int.Parse(oTicket.ID), false, false, false);
+                    Payment[] aoPayments = this.client.getTransForTicket(int.Parse(oTicket.ID), true, false, false);
                     foreach (Payment oPayment in aoPayments)
                     {
-                        if (oPayment.CardNumberLastFour.StartsWith(strLast4) && oTicket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
+                        if (oPayment.CardNumberLastFour != null && oPayment.CardNumberLastFour.StartsWith(strLast4) && oTicket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
                         {
                             return oTicket.ID;
                         }
@@ -1110,7 +1112,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] aoTickets = this.client.getOpenTickets();
                 foreach (wsTicket oTicket in aoTickets)
                 {
-                    if (oTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (oTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return oTicket.ID;
                     }
@@ -2479,7 +2481,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         userNode.Attributes.Append(oAttrib);
                     }
 
-                    if (oU.middle_name.Trim().Length > 0)
+                    if (oU.middle_name != null && oU.middle_name.Trim().Length > 0)
                     {
                         oAttrib = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         oAttrib.Value = Helpers.EncodeXML(oU.middle_name);
@@ -2493,14 +2495,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         userNode.Attributes.Append(oAttrib);
                     }
 
-                    if (oU.phone1.Trim().Length > 0)
+                    if (oU.phone1 != null && oU.phone1.Trim().Length > 0)
                     {
                         oAttrib = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         oAttrib.Value = oU.phone1.Trim();
                         userNode.Attributes.Append(oAttrib);
                     }
 
-                    if (oU.email.Trim().Length > 0)
+                    if (oU.email != null && oU.email.Trim().Length > 0)
                     {
                         oAttrib = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         oAttrib.Value = oU.email.Trim();
