@@ -254,7 +254,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception e)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + e.ToString(), System.Diagnostics.EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
                             return true;
@@ -451,10 +451,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int i = 0;
                 foreach (XmlNode item in itemNodes)
                 {
-                    wsMenuItem wsItemFromDinerware = wsAddResult.Ticket.Covers[wsAddResult.Ticket.Covers.Length - 1].TicketItems[i++];
-
                     if (item.Attributes["POSId"].Value != "-1")
                     {
+                        wsMenuItem wsItemFromDinerware = wsAddResult.Ticket.Covers[wsAddResult.Ticket.Covers.Length - 1].TicketItems[i++];
+
                         if (wsItemFromDinerware.ID == item.Attributes["POSId"].Value)
                         {
                             if (item.Attributes["POSIID"] == null)
@@ -553,6 +553,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", e.ToString(), System.Diagnostics.EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref wsChoiceCategories, iWSCounter);
             }
 
             return wsChoiceCategories;
@@ -728,6 +730,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
             catch (Exception e)
             {
                 WriteEntry("FindNoAlcoholItem", e.ToString(), System.Diagnostics.EventLogEntryType.Error);
+                return string.Empty;
             }
             try
             {
@@ -959,6 +962,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + e.ToString(), System.Diagnostics.EventLogEntryType.Error);
                 }
 
+            }
                 if (!bDalviDexJobFound)
                 {
                     try
@@ -1084,7 +1088,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return nDalviDexUserID;
         }
@@ -1097,10 +1100,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] oTickets = client.getOpenTickets();
                 foreach (wsTicket oTicket in oTickets)
                 {
-                    Payment[] payments = client.getTransForTicket(int.Parse(oTicket.ID), false, false, false);
+                    Payment[] payments = client.getTransForTicket(int.Parse(oTicket.ID), true, false, false);
                     foreach (Payment payment in payments)
                     {
-                        if (payment.CardNumberLastFour.StartsWith(strLast4) && oTicket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
+                        if (payment.CardNumberLastFour != null && payment.CardNumberLastFour.StartsWith(strLast4) && oTicket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
                         {
                             return oTicket.ID;
                         }
@@ -1122,7 +1125,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] oTickets = client.getOpenTickets();
                 foreach (wsTicket oTicket in oTickets)
                 {
-                    if (oTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (oTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return oTicket.ID;
                     }              
@@ -2504,7 +2507,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         attrib.Value = Helpers.EncodeXML(user.first_name);
                         nodeUNode.Attributes.Append(attrib);
                     }
-                    if (user.middle_name.Trim().Length > 0)
+                    if (user.middle_name != null && user.middle_name.Trim().Length > 0)
                     {
                         attrib = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attrib.Value = Helpers.EncodeXML(user.middle_name);
@@ -2516,13 +2519,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         attrib.Value = Helpers.EncodeXML(user.last_name);
                         nodeUNode.Attributes.Append(attrib);
                     }
-                    if (user.phone1.Trim().Length > 0)
+                    if (user.phone1 != null && user.phone1.Trim().Length > 0)
                     {
                         attrib = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attrib.Value = user.phone1.Trim();
                         nodeUNode.Attributes.Append(attrib);
                     }
-                    if (user.email.Trim().Length > 0)
+                    if (user.email != null && user.email.Trim().Length > 0)
                     {
                         attrib = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attrib.Value = user.email.Trim();
