@@ -235,7 +235,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                     catch (Exception ex)
                                     {
                                         WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + ex.ToString(), EventLogEntryType.Error);
-                                        return false;
+                                        return true;
                                     }
                                 }
                                 return true;
@@ -414,9 +414,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int nIndex = 0;
                 foreach(XmlNode xnCheckItem in itemNodes)
                 {
-                    wsMenuItem returnedMenuItem = tcr.Ticket.Covers[tcr.Ticket.Covers.Length-1].TicketItems[nIndex++];
                     if(xnCheckItem.Attributes["POSId"].Value!="-1")
                     {
+                        wsMenuItem returnedMenuItem = tcr.Ticket.Covers[tcr.Ticket.Covers.Length-1].TicketItems[nIndex++];
                         if(returnedMenuItem.ID==xnCheckItem.Attributes["POSId"].Value)
                         {
                             
@@ -522,6 +522,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("GetChoiceCategories", e.ToString(), EventLogEntryType.Error);
                 }
             }
+
+            Array.Resize(ref cat, nCat);
 
             return cat;
         }
@@ -904,6 +906,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 {
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + e.ToString(), EventLogEntryType.Error);
                 }
+            }
                 // Also, create a job if one wasn't found...
                 if (!bDalviDexJobFound)
                 {
@@ -1032,7 +1035,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
             return nDalviDexUserID;
         }
         internal override string FindTicketByLast4(string strTableID, string strLast4)
@@ -1047,10 +1049,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 // Loop through each ticket...
                 foreach (wsTicket ticket in tickets)
                 {
-                    Payment[] payments = client.getTransForTicket(int.Parse(ticket.ID), false, false,false);
+                    Payment[] payments = client.getTransForTicket(int.Parse(ticket.ID), true, false,false);
                     foreach (Payment payment in payments)
                     {
-                        if (payment.CardNumberLastFour.StartsWith(strLast4) && ticket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
+                        if (payment.CardNumberLastFour != null && payment.CardNumberLastFour.StartsWith(strLast4) && ticket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
                         {
                             return ticket.ID;
                         }
@@ -1073,7 +1075,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tickets = client.getOpenTickets();
                 foreach (wsTicket ticket in tickets)
                 {
-                    if (ticket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (ticket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return ticket.ID;
                     }
@@ -2365,7 +2367,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         attribute.Value = Helpers.EncodeXML(theUser.first_name);
                         orderitem.Attributes.Append(attribute);
                     }
-                    if (theUser.middle_name.Trim().Length > 0)
+                    if (theUser.middle_name != null && theUser.middle_name.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attribute.Value = Helpers.EncodeXML(theUser.middle_name);
@@ -2377,13 +2379,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         attribute.Value = Helpers.EncodeXML(theUser.last_name);
                         orderitem.Attributes.Append(attribute);
                     }
-                    if (theUser.phone1.Trim().Length > 0)
+                    if (theUser.phone1 != null && theUser.phone1.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attribute.Value = theUser.phone1.Trim();
                         orderitem.Attributes.Append(attribute);
                     }
-                    if (theUser.email.Trim().Length > 0)
+                    if (theUser.email != null && theUser.email.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attribute.Value = theUser.email.Trim();
