@@ -63,7 +63,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 				tbls = client.GetTables(true, false);
 				foreach (Table tbl in tbls)
 				{
-					sltables.Add(tbl.ID, tbl.TableName.Trim());
+					sltables[tbl.ID] = tbl.TableName.Trim();
 				}
 				dtTablesLastRefreshed = DateTime.Now;
 			}
@@ -234,7 +234,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 							{
                                 string strError = "Error closing the ticket " + nTicketID + ": " + ex.ToString();
                                 WriteEntry("MakePayment", strError, EventLogEntryType.Error);
-								return false;
+								return true;
 							}
 						}
 
@@ -546,6 +546,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
 					}
 				}
+
+				Array.Resize(ref returnVal, i);
 			}
 			return returnVal;
 		}
@@ -941,6 +943,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + ex.ToString(), EventLogEntryType.Error);
 				}
 
+			}
 				if (!bDalviDexJobFound)
 				{
 					try
@@ -1076,7 +1079,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 						}
 					}
 				}
-			}
 			return nDalviDexUserID;
 		}
 
@@ -1090,12 +1092,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 				foreach (wsTicket t in tickets)
 				{
 					// Get payments
-					Payment[] pmts = client.getTransForTicket(int.Parse(t.ID), false, false, false);
+					Payment[] pmts = client.getTransForTicket(int.Parse(t.ID), true, false, false);
 
 					// Look for CreditCards
 					foreach (Payment p in pmts)
 					{
-						if (p.CardNumberLastFour.StartsWith(strLast4) && t.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
+						if (p.CardNumberLastFour != null && p.CardNumberLastFour.StartsWith(strLast4) && t.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
 						{
 							return t.ID;
 						}
@@ -1118,7 +1120,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 				wsTicket[] tickets = client.getOpenTickets();
 				foreach (wsTicket t in tickets)
 				{
-					if (t.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+					if (t.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
 					{
 						return t.ID;
 					}
@@ -2477,7 +2479,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 						xmlUserID.Value = Helpers.EncodeXML(u.first_name);
 						xmlUser.Attributes.Append(xmlUserID);
 					}
-					if (u.middle_name.Trim().Length > 0)
+					if (u.middle_name != null && u.middle_name.Trim().Length > 0)
 					{
 						xmlUserID = nodeOrder.OwnerDocument.CreateAttribute("MN");
 						xmlUserID.Value = Helpers.EncodeXML(u.middle_name);
@@ -2489,13 +2491,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 						xmlUserID.Value = Helpers.EncodeXML(u.last_name);
 						xmlUser.Attributes.Append(xmlUserID);
 					}
-					if (u.phone1.Trim().Length > 0)
+					if (u.phone1 != null && u.phone1.Trim().Length > 0)
 					{
 						xmlUserID = nodeOrder.OwnerDocument.CreateAttribute("Ph");
 						xmlUserID.Value = u.phone1.Trim();
 						xmlUser.Attributes.Append(xmlUserID);
 					}
-					if (u.email.Trim().Length > 0)
+					if (u.email != null && u.email.Trim().Length > 0)
 					{
 						xmlUserID = nodeOrder.OwnerDocument.CreateAttribute("Em");
 						xmlUserID.Value = u.email.Trim();
