@@ -56,7 +56,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
             {
                 foreach (VC_3_2_13_5891.Table theTable in client.GetTables(true, false))
                 {
-                    this.sltables.Add(theTable.ID, theTable.TableName.Trim());
+                    this.sltables[theTable.ID] = theTable.TableName.Trim();
                 }
 
                 this.dtTablesLastRefreshed = DateTime.Now;
@@ -228,9 +228,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 }
                                 catch (Exception ex)
                                 {
-                                    //Cannot continue
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + ex.ToString(), EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
 
@@ -534,6 +533,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("GetChoiceCategories", ex.ToString(), EventLogEntryType.Error);
                 }
             }
+
+            Array.Resize(ref Categories, c);
 
             return Categories;
         }
@@ -921,6 +922,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 }
                 catch (Exception ex) { WriteEntry("FindDalviDexUser", "Error creating SDUser: " + ex.ToString(), EventLogEntryType.Error); }
 
+            }
                 //Find a Job to use
                 if (bDalviDexJobFound == false)
                 {
@@ -1041,7 +1043,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         catch (Exception ex) { WriteEntry("FindDalviDexUser", "Error linking job to printer: " + ex.ToString(), EventLogEntryType.Error); }
                     }
                 }
-            }
 
             return nDalviDexUserID;
         }
@@ -1055,11 +1056,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 VC_3_2_13_5891.wsTicket[] wsts = client.getOpenTickets();
                 foreach (VC_3_2_13_5891.wsTicket wst in wsts)
                 {
-                    VC_3_2_13_5891.Payment[] wsps = client.getTransForTicket(int.Parse(wst.ID), false, false, false);
+                    VC_3_2_13_5891.Payment[] wsps = client.getTransForTicket(int.Parse(wst.ID), true, false, false);
 
                     foreach (VC_3_2_13_5891.Payment wsp in wsps)
                     {
-                        if (wsp.CardNumberLastFour.StartsWith(strLast4) && wst.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
+                        if (wsp.CardNumberLastFour != null && wsp.CardNumberLastFour.StartsWith(strLast4) && wst.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
                         {
                             return wst.ID;
                         }
@@ -1080,7 +1081,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                 foreach (VC_3_2_13_5891.wsTicket wst in wsts)
                 {
-                    if (wst.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (wst.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return wst.ID;
                     }
@@ -2328,7 +2329,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         xmlAtt.Value = Helpers.EncodeXML(wsUser.first_name);
                         nodeUser.Attributes.Append(xmlAtt);
                     }
-                    if (wsUser.middle_name.Trim().Length > 0)
+                    if (wsUser.middle_name != null && wsUser.middle_name.Trim().Length > 0)
                     {
                         xmlAtt = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         xmlAtt.Value = Helpers.EncodeXML(wsUser.middle_name);
@@ -2340,13 +2341,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         xmlAtt.Value = Helpers.EncodeXML(wsUser.last_name);
                         nodeUser.Attributes.Append(xmlAtt);
                     }
-                    if (wsUser.phone1.Trim().Length > 0)
+                    if (wsUser.phone1 != null && wsUser.phone1.Trim().Length > 0)
                     {
                         xmlAtt = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         xmlAtt.Value = wsUser.phone1.Trim();
                         nodeUser.Attributes.Append(xmlAtt);
                     }
-                    if (wsUser.email.Trim().Length > 0)
+                    if (wsUser.email != null && wsUser.email.Trim().Length > 0)
                     {
                         xmlAtt = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         xmlAtt.Value = wsUser.email.Trim();
