@@ -226,7 +226,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             catch (Exception ec)
                             {
                                 WriteEntry("MakePayment", "Error closing the ticket " + nTicketID.ToString() + ": " + ec.ToString(), EventLogEntryType.Error);
-                                return false;
+                                return true;
                             }
                         }
                         return true;
@@ -530,6 +530,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", e.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref result, i);
             }
 
             return result;
@@ -934,6 +936,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + e.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 if (this.bDalviDexJobFound == false)
                 {
                     try
@@ -1059,7 +1062,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return this.nDalviDexUserID;
         }
@@ -1073,11 +1075,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                 foreach (POSSystems.Dinerware.VC_3_2_15_5993.wsTicket tkt in tickets)
                 {
-                    POSSystems.Dinerware.VC_3_2_15_5993.Payment[] pays = this.client.getTransForTicket(Int32.Parse(tkt.ID), false, false, false);
+                    POSSystems.Dinerware.VC_3_2_15_5993.Payment[] pays = this.client.getTransForTicket(Int32.Parse(tkt.ID), true, false, false);
 
                     foreach (POSSystems.Dinerware.VC_3_2_15_5993.Payment pay in pays)
                     {
-                        if (pay.CardNumberLastFour.StartsWith(strLast4) && tkt.TableName.Trim().ToLower() == strTable.Trim().ToLower())
+                        if (pay.CardNumberLastFour != null && pay.CardNumberLastFour.StartsWith(strLast4) && tkt.TableName.Trim().ToLower() == strTable.Trim().ToLower())
                         {
                             return tkt.ID;
                         }
@@ -1099,7 +1101,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                 foreach (POSSystems.Dinerware.VC_3_2_15_5993.wsTicket tkt in tickets)
                 {
-                    if (tkt.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (tkt.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return tkt.ID;
                     }
@@ -2529,7 +2531,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             patt.Value = Helpers.EncodeXML(item.first_name);
                             itemNode.Attributes.Append(patt);
                         }
-                        if (item.middle_name.Trim().Length > 0)
+                        if (!string.IsNullOrWhiteSpace(item.middle_name))
                         {
                             XmlAttribute patt = nodeOrder.OwnerDocument.CreateAttribute("MN");
                             patt.Value = Helpers.EncodeXML(item.middle_name);
@@ -2541,19 +2543,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             patt.Value = Helpers.EncodeXML(item.last_name);
                             itemNode.Attributes.Append(patt);
                         }
-                        if (item.phone1.Trim().Length > 0)
+                        if (!string.IsNullOrWhiteSpace(item.phone1))
                         {
                             XmlAttribute patt = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                             patt.Value = item.phone1.Trim();
                             itemNode.Attributes.Append(patt);
                         }
-                        if (item.email.Trim().Length > 0)
+                        if (!string.IsNullOrWhiteSpace(item.email))
                         {
                             XmlAttribute patt = nodeOrder.OwnerDocument.CreateAttribute("Em");
                             patt.Value = item.email.Trim();
                             itemNode.Attributes.Append(patt);
                         }
-                        if (item.birthday.Trim().Length > 0)
+                        if (!string.IsNullOrWhiteSpace(item.birthday))
                         {
                             XmlAttribute patt = nodeOrder.OwnerDocument.CreateAttribute("DB");
                             patt.Value = item.birthday.Trim();
