@@ -215,7 +215,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception ex)
                                 {
                                     this.WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
                             return true;
@@ -419,9 +419,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int itemNumber = 0;
                 foreach (XmlNode itemNode in itemNodes)
                 {
-                    wsMenuItem menuItem = ticketChangeResult.Ticket.Covers[ticketChangeResult.Ticket.Covers.Length - 1].TicketItems[itemNumber++];
                     if (itemNode.Attributes["POSId"].Value != "-1")
                     {
+                        wsMenuItem menuItem = ticketChangeResult.Ticket.Covers[ticketChangeResult.Ticket.Covers.Length - 1].TicketItems[itemNumber++];
                         if (menuItem.ID == itemNode.Attributes["POSId"].Value)
                         {
                             if (itemNode.Attributes["POSIID"] == null)
@@ -529,6 +529,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         this.WriteEntry("GetChoiceCategories", ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref choiceCategories, i);
                 return choiceCategories;
             }
         }
@@ -950,6 +952,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 }
 
 
+            }
                 if (!bDalviDexJobFound)
                 {
                     //look for the job first
@@ -1094,7 +1097,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                 }
 
-            }
 
             return this.nDalviDexUserID;
         }
@@ -1107,10 +1109,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tickets = this.client.getOpenTickets();
                 foreach (wsTicket ticket in tickets)
                 {
-                    Payment[] pmnt = client.getTransForTicket(int.Parse(ticket.ID), false, false, false);
+                    Payment[] pmnt = client.getTransForTicket(int.Parse(ticket.ID), true, false, false);
                     foreach (Payment py in pmnt)
                     {
-                        if (py.CardNumberLastFour.StartsWith(strLast4) && ticket.TableName.Trim().ToLower() == tableName.Trim().ToLower())
+                        if (py.CardNumberLastFour != null && py.CardNumberLastFour.StartsWith(strLast4) && ticket.TableName.Trim().ToLower() == tableName.Trim().ToLower())
                         {
                             return ticket.ID;
                         }
@@ -1133,7 +1135,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tickets = this.client.getOpenTickets();
                 foreach (wsTicket ticket in tickets)
                 {
-                    if (ticket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (ticket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return ticket.ID;
                     }
@@ -2596,7 +2598,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         oMINode.Attributes.Append(Attrib);
                     }
 
-                    if (user.middle_name.Trim().Length > 0)
+                    if (user.middle_name != null && user.middle_name.Trim().Length > 0)
                     {
                         Attrib = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         Attrib.Value = Helpers.EncodeXML(user.middle_name);
@@ -2610,14 +2612,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         oMINode.Attributes.Append(Attrib);
                     }
 
-                    if (user.phone1.Trim().Length > 0)
+                    if (user.phone1 != null && user.phone1.Trim().Length > 0)
                     {
                         Attrib = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         Attrib.Value = user.phone1.Trim();
                         oMINode.Attributes.Append(Attrib);
                     }
 
-                    if (user.email.Trim().Length > 0)
+                    if (user.email != null && user.email.Trim().Length > 0)
                     {
                         Attrib = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         Attrib.Value = user.email.Trim();
