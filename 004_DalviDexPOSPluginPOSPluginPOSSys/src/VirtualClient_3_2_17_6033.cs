@@ -220,7 +220,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception exp)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID.ToString() + ": " + exp.ToString(), EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
 
@@ -412,9 +412,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int nIndex = 0;
                 foreach (XmlNode itemNode in itemNodes)
                 {
-                    wsMenuItem sItem = tResult.Ticket.Covers[tResult.Ticket.Covers.Length - 1].TicketItems[nIndex++];
                     if (itemNode.Attributes["POSId"].Value != "-1")
                     {
+                        wsMenuItem sItem = tResult.Ticket.Covers[tResult.Ticket.Covers.Length - 1].TicketItems[nIndex++];
                         if (sItem.ID == itemNode.Attributes["POSId"].Value)
                         {
                             if (itemNode.Attributes["POSIID"] == null)
@@ -508,6 +508,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                     }
                 }
+
+                Array.Resize(ref wTrChoiceCat, ctr);
             }
 
             return wTrChoiceCat;
@@ -847,6 +849,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + exp.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 if (!bDalviDexJobFound)
                 {
                     // Check if we already have a job...
@@ -953,7 +956,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
             return nDalviDexUserID;
         }
 
@@ -965,10 +967,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tkList = client.getOpenTickets();
                 foreach (wsTicket tkTicket in tkList)
                 {
-                    Payment[] tkPayments = client.getTransForTicket(int.Parse(tkTicket.ID), false, false, false);
+                    Payment[] tkPayments = client.getTransForTicket(int.Parse(tkTicket.ID), true, false, false);
                     foreach (Payment tkInfo in tkPayments)
                     {
-                        if (tkInfo.CardNumberLastFour.StartsWith(strLast4) && tkTicket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
+                        if (tkInfo.CardNumberLastFour != null && tkInfo.CardNumberLastFour.StartsWith(strLast4) && tkTicket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
                         {
                             return tkTicket.ID;
                         }
@@ -991,7 +993,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tkList = client.getOpenTickets();
                 foreach (wsTicket tkTicket in tkList)
                 {
-                    if (tkTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (tkTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return tkTicket.ID;
                     }
@@ -2270,7 +2272,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         pNode.Attributes.Append(attrib);
                     }
 
-                    if (user.middle_name.Trim().Length > 0)
+                    if (user.middle_name != null && user.middle_name.Trim().Length > 0)
                     {
                         attrib = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attrib.Value = Helpers.EncodeXML(user.middle_name);
@@ -2284,14 +2286,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         pNode.Attributes.Append(attrib);
                     }
 
-                    if (user.phone1.Trim().Length > 0)
+                    if (user.phone1 != null && user.phone1.Trim().Length > 0)
                     {
                         attrib = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attrib.Value = user.phone1.Trim();
                         pNode.Attributes.Append(attrib);
                     }
 
-                    if (user.email.Trim().Length > 0)
+                    if (user.email != null && user.email.Trim().Length > 0)
                     {
                         attrib = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attrib.Value = user.email.Trim();
