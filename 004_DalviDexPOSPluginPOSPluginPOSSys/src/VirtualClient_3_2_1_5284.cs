@@ -230,7 +230,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             catch(Exception errCloseTicket)
                             {
                                 WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + errCloseTicket.ToString(), EventLogEntryType.Error);
-                                return false;
+                                return true;
                             }
                         }
                         return true;
@@ -409,9 +409,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int i = 0;
                 foreach (XmlNode nItem in itemNodes)
                 {
-                    wsMi = wstc.Ticket.Covers[wstc.Ticket.Covers.Length - 1].TicketItems[i++];
                     if (nItem.Attributes["POSId"].Value != "-1")
                     {
+                        wsMi = wstc.Ticket.Covers[wstc.Ticket.Covers.Length - 1].TicketItems[i++];
                         if (wsMi.ID == nItem.Attributes["POSId"].Value)
                         {
                             if ((nItem.Attributes["POSIID"]) == null)
@@ -502,6 +502,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", errCC.ToString(), System.Diagnostics.EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref ctChoices, i);
             }
             return ctChoices;
         }
@@ -875,6 +877,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 {
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + err.ToString(), System.Diagnostics.EventLogEntryType.Error);
                 }
+            }
                 if (!bDalviDexJobFound)
                 {
                     try
@@ -998,7 +1001,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
             return nDalviDexUserID;
         }
 
@@ -1014,10 +1016,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tickets = client.getOpenTickets();
                 foreach (wsTicket w in tickets)
                 {
-                    Payment[] ps = client.getTransForTicket(Int32.Parse(w.ID), false, false, false);
+                    Payment[] ps = client.getTransForTicket(Int32.Parse(w.ID), true, false, false);
                     foreach (Payment p in ps)
                     {
-                        if (p.CardNumberLastFour.StartsWith(strLast4) && (w.TableName.Trim().ToLower() == strTableName.Trim().ToLower()))
+                        if (p.CardNumberLastFour != null && p.CardNumberLastFour.StartsWith(strLast4) && (w.TableName.Trim().ToLower() == strTableName.Trim().ToLower()))
                         {
                             return w.ID;
                         }
@@ -1039,7 +1041,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tickets = client.getOpenTickets();
                 foreach (wsTicket w in tickets)
                 {
-                    if (w.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (w.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return w.ID;
                     }
@@ -2320,7 +2322,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         nUser.Attributes.Append(aAttribute);
                     }
 
-                    if (u.middle_name.Trim().Length > 0)
+                    if (u.middle_name != null && u.middle_name.Trim().Length > 0)
                     {
                         aAttribute = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         aAttribute.Value = Helpers.EncodeXML(u.middle_name);
@@ -2334,14 +2336,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         nUser.Attributes.Append(aAttribute);
                     }
 
-                    if (u.phone1.Trim().Length > 0)
+                    if (u.phone1 != null && u.phone1.Trim().Length > 0)
                     {
                         aAttribute = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         aAttribute.Value = u.phone1.Trim();
                         nUser.Attributes.Append(aAttribute);
                     }
 
-                    if (u.email.Trim().Length > 0)
+                    if (u.email != null && u.email.Trim().Length > 0)
                     {
                         aAttribute = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         aAttribute.Value = u.email.Trim();
