@@ -252,7 +252,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             catch (Exception exClose)
                             {
                                 WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + exClose.ToString(), EventLogEntryType.Error);
-                                return false;
+                                return true;
                             }
                         }
                         return true;
@@ -478,9 +478,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int i = 0;
                 foreach (XmlNode iNode in itemNodes)
                 {
-                    addedItem = changeResult.Ticket.Covers[changeResult.Ticket.Covers.Length - 1].TicketItems[i++];
                     if (iNode.Attributes["POSId"].Value != "-1")
                     {
+                        addedItem = changeResult.Ticket.Covers[changeResult.Ticket.Covers.Length - 1].TicketItems[i++];
                         if (addedItem.ID == iNode.Attributes["POSId"].Value)
                         {
                             if (iNode.Attributes["POSIID"] == null)
@@ -588,6 +588,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", ex.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref trialCategories, nCatIndex);
             }
             return trialCategories;
         }
@@ -1048,6 +1050,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + ex.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 if (!bDalviDexJobFound)
                 {
                     try
@@ -1179,7 +1182,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return nDalviDexUserID;
         }
@@ -1197,10 +1199,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 // get their payments
                 foreach (wsTicket thisTicket in openTickets)
                 {
-                    Payment[] Payments = client.getTransForTicket(Int32.Parse(thisTicket.ID), false, false, false);
+                    Payment[] Payments = client.getTransForTicket(Int32.Parse(thisTicket.ID), true, false, false);
                     foreach (Payment thisPayment in Payments)
                     {
-                        if (thisPayment.CardNumberLastFour.StartsWith(strLast4) && thisTicket.TableName.Trim().ToLower() == strWantedTable.Trim().ToLower())
+                        if (thisPayment.CardNumberLastFour != null && thisPayment.CardNumberLastFour.StartsWith(strLast4) && thisTicket.TableName.Trim().ToLower() == strWantedTable.Trim().ToLower())
                         {
                             return thisTicket.ID;
                         }
@@ -1216,7 +1218,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
         }
 
         /// <summary>
-        /// The function retrieves the open ticket whose id ends with the provided order id and returns the ticket id.
+        /// The function retrieves the open ticket whose id is the provided order id and returns the ticket id.
         /// </summary>
         internal override string FindTicketByOrderID(string strTableID, string strPOSOrderID)
         {
@@ -1229,7 +1231,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                 foreach (wsTicket thisTicket in openTickets)
                 {
-                    if (thisTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (thisTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return thisTicket.ID;
                     }
@@ -1315,9 +1317,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         catch { }
                         try { if (thisTicket.DiscountTotal > 0) { strDiscount = Helpers.FormatDecimal(thisTicket.DiscountTotal); } }
                         catch { }
-                        try { if (thisTicket.Total > 0) { strRemainder = Helpers.FormatDecimal(thisTicket.Total); } }
+                        try { if (thisTicket.Total > 0) { strGratuity = Helpers.FormatDecimal(thisTicket.Total); } }
                         catch { }
-                        try { if (thisTicket.AmountDue > 0) { strGratuity = Helpers.FormatDecimal(thisTicket.AmountDue); } }
+                        try { if (thisTicket.AmountDue > 0) { strRemainder = Helpers.FormatDecimal(thisTicket.AmountDue); } }
                         catch { }
                     }
 
@@ -2654,7 +2656,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         p.Attributes.Append(att);
                     }
 
-                    if (thisUser.middle_name.Trim().Length > 0)
+                    if (thisUser.middle_name != null && thisUser.middle_name.Trim().Length > 0)
                     {
                         att = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         att.Value = Helpers.EncodeXML(thisUser.middle_name);
@@ -2668,14 +2670,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         p.Attributes.Append(att);
                     }
 
-                    if (thisUser.phone1.Trim().Length > 0)
+                    if (thisUser.phone1 != null && thisUser.phone1.Trim().Length > 0)
                     {
                         att = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         att.Value = thisUser.phone1.Trim();
                         p.Attributes.Append(att);
                     }
 
-                    if (thisUser.email.Trim().Length > 0)
+                    if (thisUser.email != null && thisUser.email.Trim().Length > 0)
                     {
                         att = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         att.Value = thisUser.email.Trim();
