@@ -270,7 +270,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception e)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID.ToString() + ": " + e.ToString(), EventLogEntryType.Error);
-                                    return false;// make sure that if we loop through here the caller will not stall
+                                    return true;// make sure that if we loop through here the caller will not stall
                                 }
                             }
 
@@ -603,6 +603,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", e.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref cats, i);
             }
 
             return cats;
@@ -1059,6 +1061,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + e.ToString(), EventLogEntryType.Error);
                 }
 
+            }
                 // Locate the job
                 if (!bDalviDexJobFound)
                 {
@@ -1198,7 +1201,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return nDalviDexUserID;
         }
@@ -1214,11 +1216,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                 foreach (wsTicket t in tickets)
                 {
-                    Payment[] pay = client.getTransForTicket(int.Parse(t.ID), false, false, false);
+                    Payment[] pay = client.getTransForTicket(int.Parse(t.ID), true, false, false);
                     foreach (Payment p in pay)
                     {
                         // Find the ticket with the same last 4 specified
-                        if ((p.CardNumberLastFour.StartsWith(strLast4)) && (t.TableName.Trim().ToLower() == strTableName.Trim().ToLower()))
+                        if ((p.CardNumberLastFour != null && p.CardNumberLastFour.StartsWith(strLast4)) && (t.TableName.Trim().ToLower() == strTableName.Trim().ToLower()))
                         {
                             return t.ID;
                         }
@@ -1245,7 +1247,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 foreach (wsTicket t in tickets)
                 {
                     
-                    if (t.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (t.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return t.ID;
                     }
@@ -2703,7 +2705,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         nodeDetail.Attributes.Append(attr);
                     }
 
-                    if (u.middle_name.Trim().Length > 0)
+                    if (u.middle_name != null && u.middle_name.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attr.Value = Helpers.EncodeXML(u.middle_name);
@@ -2717,14 +2719,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         nodeDetail.Attributes.Append(attr);
                     }
 
-                    if (u.phone1.Trim().Length > 0)
+                    if (u.phone1 != null && u.phone1.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attr.Value = u.phone1.Trim();
                         nodeDetail.Attributes.Append(attr);
                     }
 
-                    if (u.email.Trim().Length > 0)
+                    if (u.email != null && u.email.Trim().Length > 0)
                     {
                         attr = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attr.Value = u.email.Trim();
