@@ -50,7 +50,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
             {
                 foreach (Table t in client.GetTables(true, false))
                 {
-                    sltables.Add(t.ID, t.TableName.Trim());
+                    sltables[t.ID] = t.TableName.Trim();
                 }
                 dtTablesLastRefreshed = DateTime.Now;
             }
@@ -192,7 +192,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                         bClosedTicket = true;
                                     }
                                 }
-                                catch (Exception ex) { WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + ex.ToString(), EventLogEntryType.Error); return false; }
+                                catch (Exception ex) { WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + ex.ToString(), EventLogEntryType.Error); }
                             }
                             return true;
                         }
@@ -450,6 +450,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         WriteEntry("GetChoiceCategories", ex.ToString(), EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref choiceCategories, i);
             }
 
             return choiceCategories;
@@ -870,6 +872,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
 
 
+            }
                 // see if we need to create a SSPrintJob
                 if (!bDalviDexJobFound)
                 {
@@ -983,7 +986,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         catch (Exception ex) { WriteEntry("FindDalviDexUser", "Error linking job to printer: " + ex.ToString(), EventLogEntryType.Error); }
                     }
                 }
-            }
             return nDalviDexUserID;
         }
         internal override string FindTicketByLast4(string strTableID, string strLast4)
@@ -998,11 +1000,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tkts = client.getOpenTickets();
                 foreach (wsTicket t in tkts)
                 {
-                    Payment[] trans = client.getTransForTicket(int.Parse(t.ID), false, false, false);
+                    Payment[] trans = client.getTransForTicket(int.Parse(t.ID), true, false, false);
                     foreach (Payment tran in trans)
                     {
                         // if we found the correct ticket, return its ID
-                        if (tran.CardNumberLastFour.StartsWith(strLast4) && t.TableName.Trim().ToLower() == strSearchTable.Trim().ToLower())
+                        if (tran.CardNumberLastFour != null && tran.CardNumberLastFour.StartsWith(strLast4) && t.TableName.Trim().ToLower() == strSearchTable.Trim().ToLower())
                             return t.ID;
                     }
                 }
@@ -1024,7 +1026,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 foreach (wsTicket t in tkts)
                 {
                     // look for the right OrderID 
-                    if (t.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (t.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                         return t.ID;
                 }
             }
@@ -2026,10 +2028,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     XmlAttribute nodeID = nodeOrder.OwnerDocument.CreateAttribute("ID"); nodeID.Value = u.ID.Trim(); nodeUser.Attributes.Append(nodeID);
                     if (u.username.Trim().Length > 0) { XmlAttribute nodeUsername = nodeOrder.OwnerDocument.CreateAttribute("UN"); nodeUsername.Value = u.username.Trim(); nodeUser.Attributes.Append(nodeUsername); }
                     if (u.first_name.Trim().Length > 0) { XmlAttribute nodeFirstName = nodeOrder.OwnerDocument.CreateAttribute("FN"); nodeFirstName.Value = Helpers.EncodeXML(u.first_name); nodeUser.Attributes.Append(nodeFirstName); }
-                    if (u.middle_name.Trim().Length > 0) { XmlAttribute nodeMiddleName = nodeOrder.OwnerDocument.CreateAttribute("MN"); nodeMiddleName.Value = Helpers.EncodeXML(u.middle_name); nodeUser.Attributes.Append(nodeMiddleName); }
+                    if (u.middle_name != null && u.middle_name.Trim().Length > 0) { XmlAttribute nodeMiddleName = nodeOrder.OwnerDocument.CreateAttribute("MN"); nodeMiddleName.Value = Helpers.EncodeXML(u.middle_name); nodeUser.Attributes.Append(nodeMiddleName); }
                     if (u.last_name.Trim().Length > 0) { XmlAttribute nodeLastName = nodeOrder.OwnerDocument.CreateAttribute("LN"); nodeLastName.Value = Helpers.EncodeXML(u.last_name); nodeUser.Attributes.Append(nodeLastName); }
-                    if (u.phone1.Trim().Length > 0) { XmlAttribute nodePhone1 = nodeOrder.OwnerDocument.CreateAttribute("Ph"); nodePhone1.Value = u.phone1.Trim(); nodeUser.Attributes.Append(nodePhone1); }
-                    if (u.email.Trim().Length > 0) { XmlAttribute nodeEmail = nodeOrder.OwnerDocument.CreateAttribute("Em"); nodeEmail.Value = u.email.Trim(); nodeUser.Attributes.Append(nodeEmail); }
+                    if (u.phone1 != null && u.phone1.Trim().Length > 0) { XmlAttribute nodePhone1 = nodeOrder.OwnerDocument.CreateAttribute("Ph"); nodePhone1.Value = u.phone1.Trim(); nodeUser.Attributes.Append(nodePhone1); }
+                    if (u.email != null && u.email.Trim().Length > 0) { XmlAttribute nodeEmail = nodeOrder.OwnerDocument.CreateAttribute("Em"); nodeEmail.Value = u.email.Trim(); nodeUser.Attributes.Append(nodeEmail); }
                     if (u.birthday.Trim().Length > 0) { XmlAttribute nodeBirthday = nodeOrder.OwnerDocument.CreateAttribute("DB"); nodeBirthday.Value = u.birthday.Trim(); nodeUser.Attributes.Append(nodeBirthday); }
 
                     nodeUsers.AppendChild(nodeUser);
