@@ -51,7 +51,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
             {
                 foreach (VC_3_2_5_5556.Table t in client.GetTables(true, false))
                 {
-                    sltables.Add(t.ID, t.TableName.Trim());
+                    sltables[t.ID] = t.TableName.Trim();
                 }
                 dtTablesLastRefreshed = DateTime.Now;
             }
@@ -243,7 +243,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             {
                                 WriteEntry("MakePayment", "Error closing the ticket " + nTicketID+": " + ex.ToString(),
                                         System.Diagnostics.EventLogEntryType.Error);
-                                return false;
+                                return true;
                             }
                         }
 
@@ -603,6 +603,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             System.Diagnostics.EventLogEntryType.Error);
                     }
                 }
+
+                Array.Resize(ref ccs, x);
             }
 
             return ccs;
@@ -1114,6 +1116,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 }
 
 
+            }
                 //Create job
                 if (!bDalviDexJobFound)
                 {
@@ -1262,7 +1265,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return nDalviDexUserID;
         }
@@ -1274,10 +1276,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 VC_3_2_5_5556.wsTicket[] tickets = client.getOpenTickets();
                 foreach (VC_3_2_5_5556.wsTicket t in tickets)
                 {
-                    VC_3_2_5_5556.Payment[] ps = client.getTransForTicket(int.Parse(t.ID), false, false, false);
+                    VC_3_2_5_5556.Payment[] ps = client.getTransForTicket(int.Parse(t.ID), true, false, false);
                     foreach (VC_3_2_5_5556.Payment p in ps)
                     {
-                        if (p.CardNumberLastFour.StartsWith(strLast4))
+                        if (p.CardNumberLastFour != null && p.CardNumberLastFour.StartsWith(strLast4))
                         {
 
 
@@ -1308,7 +1310,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                 foreach (VC_3_2_5_5556.wsTicket t in tickets)
                 {
-                    if (t.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (t.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                             return t.ID;
                     }
@@ -2867,7 +2869,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         childNode2.Attributes.Append(aNode);
                     }
 
-                    if (ur.middle_name.Trim().Length > 0)
+                    if (ur.middle_name != null && ur.middle_name.Trim().Length > 0)
                     {
                         aNode = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         aNode.Value = Dinerware.Helpers.EncodeXML(ur.middle_name);
@@ -2881,14 +2883,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         childNode2.Attributes.Append(aNode);
                     }
 
-                    if (ur.phone1.Trim().Length > 0)
+                    if (ur.phone1 != null && ur.phone1.Trim().Length > 0)
                     {
                         aNode = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         aNode.Value = ur.phone1.Trim();
                         childNode2.Attributes.Append(aNode);
                     }
 
-                    if (ur.email.Trim().Length > 0)
+                    if (ur.email != null && ur.email.Trim().Length > 0)
                     {
                         aNode = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         aNode.Value = ur.email.Trim();
