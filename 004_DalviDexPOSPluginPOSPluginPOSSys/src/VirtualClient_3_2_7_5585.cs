@@ -231,7 +231,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             catch (Exception e)
                             {
                                 WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + e.ToString(), EventLogEntryType.Error);
-                                return false;
+                                return true;
                             }
                         }
                         return true;
@@ -445,9 +445,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     int nTempIndex = 0;
                     foreach (XmlNode xmlTempItem in itemNodes)
                     {
-                        wsMenuItem wsMI = theResult.Ticket.Covers[theResult.Ticket.Covers.Length - 1].TicketItems[nTempIndex++];
                         if (xmlTempItem.Attributes["POSId"].Value != "-1")
                         {
+                            wsMenuItem wsMI = theResult.Ticket.Covers[theResult.Ticket.Covers.Length - 1].TicketItems[nTempIndex++];
                             if (wsMI.ID == xmlTempItem.Attributes["POSId"].Value)
                             {
                                 if (xmlTempItem.Attributes["POSIID"] == null)
@@ -996,6 +996,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + e.ToString(), EventLogEntryType.Error);
                 }
 #endif
+            }
                 if (!bDalviDexJobFound)
                 {
 #if CATCH
@@ -1138,7 +1139,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 #endif
                     }
                 }
-            }
             #endregion
 
             return nDalviDexUserID;
@@ -1154,11 +1154,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] aTickets = client.getOpenTickets();
                 foreach (wsTicket theTicket in aTickets)
                 {
-                    Payment[] pay = client.getTransForTicket(int.Parse(theTicket.ID), false, false, false);
+                    Payment[] pay = client.getTransForTicket(int.Parse(theTicket.ID), true, false, false);
 
                     foreach (Payment thepay in pay)
                     {
-                        if (thepay.CardNumberLastFour.StartsWith(strLast4))
+                        if (thepay.CardNumberLastFour != null && thepay.CardNumberLastFour.StartsWith(strLast4))
                         {
                             if (theTicket.TableName.Trim().ToLower() == strTable.Trim().ToLower())
                                 return theTicket.ID;
@@ -1185,7 +1185,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] aTickets = client.getOpenTickets();
                 foreach (wsTicket theTicket in aTickets)
                 {
-                    if (theTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (theTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                         return theTicket.ID;
                 }
             }
@@ -2603,44 +2603,44 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     Attrib.Value = thisUser.ID.Trim();
                     ndeUser.Attributes.Append(Attrib);
 
-                    if (thisUser.username.Trim().Length > 0)
+                    if (thisUser.username != null && thisUser.username.Trim().Length > 0)
                     {
                         Attrib = nodeOrder.OwnerDocument.CreateAttribute("UN");
                         Attrib.Value = thisUser.username.Trim();
                         ndeUser.Attributes.Append(Attrib);
                     }
-                    if (thisUser.first_name.Trim().Length > 0)
+                    if (thisUser.first_name != null && thisUser.first_name.Trim().Length > 0)
                     {
                         Attrib = nodeOrder.OwnerDocument.CreateAttribute("FN");
                         Attrib.Value = Helpers.EncodeXML(thisUser.first_name);
                         ndeUser.Attributes.Append(Attrib);
                     }
 
-                    if (thisUser.middle_name.Trim().Length > 0)
+                    if (thisUser.middle_name != null && thisUser.middle_name.Trim().Length > 0)
                     {
                         Attrib = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         Attrib.Value = Helpers.EncodeXML(thisUser.middle_name);
                         ndeUser.Attributes.Append(Attrib);
                     }
-                    if (thisUser.last_name.Trim().Length > 0)
+                    if (thisUser.last_name != null && thisUser.last_name.Trim().Length > 0)
                     {
                         Attrib = nodeOrder.OwnerDocument.CreateAttribute("LN");
                         Attrib.Value = Helpers.EncodeXML(thisUser.last_name);
                         ndeUser.Attributes.Append(Attrib);
                     }
-                    if (thisUser.phone1.Trim().Length > 0)
+                    if (thisUser.phone1 != null && thisUser.phone1.Trim().Length > 0)
                     {
                         Attrib = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         Attrib.Value = thisUser.phone1.Trim();
                         ndeUser.Attributes.Append(Attrib);
                     }
-                    if (thisUser.email.Trim().Length > 0)
+                    if (thisUser.email != null && thisUser.email.Trim().Length > 0)
                     {
                         Attrib = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         Attrib.Value = thisUser.email.Trim();
                         ndeUser.Attributes.Append(Attrib);
                     }
-                    if (thisUser.birthday.Trim().Length > 0)
+                    if (thisUser.birthday != null && thisUser.birthday.Trim().Length > 0)
                     {
                         Attrib = nodeOrder.OwnerDocument.CreateAttribute("DB");
                         Attrib.Value = thisUser.birthday.Trim();
