@@ -61,7 +61,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 // Get All The tables And Add Them To Our List..
                 foreach (DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323.Table aTable in client.GetTables(true, false))
                 {
-                    sltables.Add(aTable.ID, aTable.TableName.Trim());
+                    sltables[aTable.ID] = aTable.TableName.Trim();
                 }
                 dtTablesLastRefreshed = DateTime.Now;
             }
@@ -245,7 +245,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                             catch (Exception e)
                             {
                                 WriteEntry("MakePayment", "Error closing the ticket " + nTicketID.ToString() + ": " + e.ToString(), System.Diagnostics.EventLogEntryType.Error);
-                                return false;
+                                return true;
                             }
                         }
                         return true;
@@ -590,6 +590,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("GetChoiceCategories", e.ToString(), System.Diagnostics.EventLogEntryType.Error);
                 }
             }
+
+            Array.Resize(ref aChoiceCategories, nCategoryIndex);
 
             return aChoiceCategories;
         }
@@ -989,6 +991,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 }
 
 
+            }
                 // if the job does not exist, create it
                 if (!bDalviDexJobFound)
                 {
@@ -1110,7 +1113,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
             return nDalviDexUserID;
         }
 
@@ -1125,10 +1127,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323.wsTicket[] aTickets = client.getOpenTickets();
                 foreach (DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323.wsTicket theTicket in aTickets)
                 {
-                    DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323.Payment[] ticketPayments = client.getTransForTicket(int.Parse(theTicket.ID), false, false, false);
+                    DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323.Payment[] ticketPayments = client.getTransForTicket(int.Parse(theTicket.ID), true, false, false);
                     foreach (DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323.Payment aPayment in ticketPayments)
                     {
-                        if (aPayment.CardNumberLastFour.StartsWith(strLast4) &&
+                        if (aPayment.CardNumberLastFour != null && aPayment.CardNumberLastFour.StartsWith(strLast4) &&
                             theTicket.TableName.Trim().ToLower() == sTable.Trim().ToLower())
                         {
                             return theTicket.ID;
@@ -1154,7 +1156,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323.wsTicket[] aTickets = client.getOpenTickets();
                 foreach (DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323.wsTicket theTicket in aTickets)
                 {
-                    if (theTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (theTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return theTicket.ID;
                     }
@@ -2698,7 +2700,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         nodeMI.Attributes.Append(attribute);
                     }
 
-                    if (aUser.middle_name.Trim().Length > 0)
+                    if (aUser.middle_name != null && aUser.middle_name.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attribute.Value = Helpers.EncodeXML(aUser.middle_name);
@@ -2712,14 +2714,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         nodeMI.Attributes.Append(attribute);
                     }
 
-                    if (aUser.phone1.Trim().Length > 0)
+                    if (aUser.phone1 != null && aUser.phone1.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attribute.Value = aUser.phone1.Trim();
                         nodeMI.Attributes.Append(attribute);
                     }
 
-                    if (aUser.email.Trim().Length > 0)
+                    if (aUser.email != null && aUser.email.Trim().Length > 0)
                     {
                         attribute = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attribute.Value = aUser.email.Trim();
