@@ -69,9 +69,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware {
                     var strXML = sr.ReadToEnd();
                     sr.Close();
                     sr.Dispose();
-                    // ASCII encoding turns every non-ASCII character into '?', so the replacement
-                    // stream holds only 7-bit bytes.
-                    var xmlBytes = Encoding.ASCII.GetBytes(SanitizeXml(strXML));
+                    // UTF-8 encoding keeps every character, including non-ASCII ones, in the
+                    // replacement stream.
+                    var xmlBytes = Encoding.UTF8.GetBytes(SanitizeXml(strXML));
                     var newStream = new MemoryStream(xmlBytes);
                     return (newStream);
                 }
