@@ -317,7 +317,9 @@ namespace RightNowMonitor
                     writer.Write(postData);
                 }
 
-                HttpWebResponse resp = (HttpWebResponse)request.GetResponse();
+                using (HttpWebResponse resp = (HttpWebResponse)request.GetResponse())
+                {
+                }
             }
             catch (WebException)
             {
