@@ -299,7 +299,12 @@ namespace MelbeTor
                             }
                         }
                         else
+                        {
+                            if (!File.Exists(POSPluginExePath) && File.Exists(AppPath + @"\POSPlugin_4.0.exe.BackUpFile"))
+                                File.Move(AppPath + @"\POSPlugin_4.0.exe.BackUpFile", POSPluginExePath);
+                            UpdatePOSPlugin();
                             return;
+                        }
                     }
                     else
                         return;
@@ -349,7 +354,7 @@ namespace MelbeTor
                     return POSID;
             }
 
-            return 4;
+            return POSID;
         }
 
         #region POSTRequest
