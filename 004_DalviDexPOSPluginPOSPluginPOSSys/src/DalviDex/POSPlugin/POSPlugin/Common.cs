@@ -76,7 +76,7 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             try
             {
-                return String.Format("{0:#.00}", nAmount);
+                return String.Format(CultureInfo.InvariantCulture, "{0:#.00}", nAmount);
             }
             catch
             {
