@@ -64,6 +64,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.MicrosSimphony
 			try
 			{
 				//New connection object	
+				conn?.Dispose();
 				conn = new SqlConnection();
 
 				// MultipleActiveResultSets lets a second command run while a reader is open on
