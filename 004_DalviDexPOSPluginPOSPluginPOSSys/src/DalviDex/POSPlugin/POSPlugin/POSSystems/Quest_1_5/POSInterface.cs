@@ -287,10 +287,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_5 {
 							// Totals are scraped from the receipt text. On the first line that
 							// starts with sub-total or tax (case-insensitive), everything from the
 							// "$" on is kept with the "$" removed. For example, "Sub-Total
-							// $12.50" gives "12.50". A matching line that has no "$" throws, and
-							// the outer catch then reports failure even though the sale was
-							// submitted.
+							// $12.50" gives "12.50". A line that has no "$" is skipped.
 							foreach (string strSaleReceiptLine in oSaleResult.SaleReceipt.Split(char.Parse("\n"))) {
+								if (strSaleReceiptLine.IndexOf("$") < 0)
+									continue;
 								if (strSaleReceiptLine.Trim().ToLower().StartsWith("sub-total"))
 									strCheckSubTotal = strSaleReceiptLine.Substring(strSaleReceiptLine.IndexOf("$")).Replace("$", string.Empty);
 								else if (strSaleReceiptLine.Trim().ToLower().StartsWith("total")) {
@@ -373,10 +373,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_5 {
 			CheckDB();
 			try {
 				this.ClearXMLStringBuilder();
-				// GETDATE()-1 and GETDATE()-1.1 are days ago. The BETWEEN bounds run from the
-				// later time to the earlier one, so the range is empty on SQL Server unless the
-				// bounds are swapped.
-				using (SqlCommand cmdinstall = new SqlCommand("SELECT ID, SaleNumber, TransactionCount, isnull(TableNumber, 0) as TableNumber, SaleDate FROM tblSale with (nolock) WHERE SaleDate between GETDATE()-1 and GETDATE()-1.1 AND ID > @LastOrderSent AND IsRefund='N'", conn)) {
+				// GETDATE()-1.1 is 26.4 hours ago, so the range holds the sales of about the last
+				// day.
+				using (SqlCommand cmdinstall = new SqlCommand("SELECT ID, SaleNumber, TransactionCount, isnull(TableNumber, 0) as TableNumber, SaleDate FROM tblSale with (nolock) WHERE SaleDate between GETDATE()-1.1 and GETDATE() AND ID > @LastOrderSent AND IsRefund='N'", conn)) {
 					cmdinstall.Parameters.AddWithValue("@LastOrderSent", nLastOrderSent.ToString());
 					using (SqlDataReader drinstall = cmdinstall.ExecuteReader()) {
 						while (drinstall != null && !drinstall.IsClosed && drinstall.Read()) {
@@ -430,7 +429,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_5 {
 			}
 			CheckDB();
 			try {
-				using (SqlCommand cmdinstall = new SqlCommand("SELECT top 1 ID FROM tblSale with (nolock) WHERE SaleDate between GETDATE()-1 and GETDATE()-1.1 AND IsRefund = 'N' AND ID > @LastOrderSent", conn)) {
+				using (SqlCommand cmdinstall = new SqlCommand("SELECT top 1 ID FROM tblSale with (nolock) WHERE SaleDate between GETDATE()-1.1 and GETDATE() AND IsRefund = 'N' AND ID > @LastOrderSent", conn)) {
 					cmdinstall.Parameters.AddWithValue("@LastOrderSent", nLastOrderSent.ToString());
 					using (SqlDataReader drinstall = cmdinstall.ExecuteReader()) {
 						if (drinstall != null && !drinstall.IsClosed && drinstall.Read()) {
