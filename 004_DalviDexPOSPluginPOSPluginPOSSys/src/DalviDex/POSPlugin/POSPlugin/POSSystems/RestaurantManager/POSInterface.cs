@@ -1851,7 +1851,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.RestaurantManager
                                                               -  (iif(LOGIN.OT_HOURS is null, 0,LOGIN.OT_HOURS) * 60))) / 60) * 100))/100, NULL) as REGHRS,iif(LOGIN.OT_HOURS is null, 0,LOGIN.OT_HOURS) as OTHRS, LOGIN.HRLY_RATE as REGRATE, LOGIN.OT_RATE as OTRATE, 
                                                             LOGIN.REAL_TIPS - LOGIN.CASH_TIPS - LOGIN.CC_FEES as TIPS 
                                                             FROM ({1} LOGIN LEFT JOIN EMPLOYEE ON LOGIN.EMP_NO = EMPLOYEE.EMP_NO) LEFT JOIN JOBCLASS ON LOGIN.JCLASS = JOBCLASS.JOB_NO
-                                                            WHERE( (LOGIN.OUT_TIME IS NULL AND LOGIN.IN_DATE IS NOT NULL AND LOGIN.IN_TIME IS NOT NULL  ) AND (LOGIN.OUT_DATE =  CDATE( '{2}') AND  LOGIN.OUT_TIME> '{3}' ))";
+                                                            WHERE( (LOGIN.OUT_TIME IS NULL AND LOGIN.IN_DATE IS NOT NULL AND LOGIN.IN_TIME IS NOT NULL  ) OR (LOGIN.OUT_DATE =  CDATE( '{2}') AND  LOGIN.OUT_TIME> '{3}' ))";
             srcFileClose = string.Format(srcFileClose, strSaleFile, laborFile, businessDate, qTime);
 
             List<string> dataFiles = new List<string>() { "EMPLOYEE.DBF", "EMPLOYEE.DBT", "JOBCLASS.DBF", laborFile, strSaleFile };
