@@ -2119,7 +2119,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.DigitalDining
                                     {
                                         xAttribute = node.OwnerDocument.CreateAttribute("Na");
                                         xAttribute.Value = Helpers.EncodeXML(objItems.MenuItemName);
-                                        xAttribute.Value = string.Empty;
                                         nodePOSITem.Attributes.Append(xAttribute);
                                     }
                                     
