@@ -238,7 +238,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 			                catch (Exception ex)
 			                {
 			                    WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + ex.ToString(), EventLogEntryType.Error);
-			                    return false;
+			                    return true;
 			                }
 			            }
 				            return true;
@@ -483,10 +483,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 int nItemIndex = 0;
                 foreach (XmlNode itemNode in itemNodes)
                 {
-                    dwmi = oResult.Ticket.Covers [oResult.Ticket.Covers.Length - 1].TicketItems [nItemIndex++];
                     // skip if there's no POSId (I.E. this is a custom item or not a menu item)
                     if (itemNode.Attributes["POSId"].Value != "-1")
                     {
+                        dwmi = oResult.Ticket.Covers [oResult.Ticket.Covers.Length - 1].TicketItems [nItemIndex++];
                         if (dwmi.ID == itemNode.Attributes["POSId"].Value)
                         {
                             if (itemNode.Attributes["POSIID"] == null)
@@ -604,6 +604,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     catch (Exception ex)
                     { WriteEntry("GetChoiceCategories", ex.ToString(), EventLogEntryType.Error); }
                 }
+
+                Array.Resize(ref choices, i);
             }
 
             return choices;
@@ -1004,6 +1006,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 }
                 // ------------ EditUser END ----------
 
+            }
                 if (!bDalviDexJobFound)
                 {
                     // we need to check to see if a DalviDex job exists if no DalviDexUser was found
@@ -1117,7 +1120,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
             return nDalviDexUserID;
         }
 
@@ -1129,10 +1131,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tickets = client.getOpenTickets();
                 foreach (wsTicket ticket in tickets)
                 {
-                    Payment[] payments = client.getTransForTicket(int.Parse(ticket.ID), false, false, false);
+                    Payment[] payments = client.getTransForTicket(int.Parse(ticket.ID), true, false, false);
                     foreach (Payment payment in payments)
                     {
-                        if (payment.CardNumberLastFour.StartsWith(strLast4))
+                        if (payment.CardNumberLastFour != null && payment.CardNumberLastFour.StartsWith(strLast4))
                         {
                             if (ticket.TableName.Trim().ToLower() == strTable.Trim().ToLower())
                             {
@@ -1158,7 +1160,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 wsTicket[] tickets = client.getOpenTickets();
                 foreach (wsTicket ticket in tickets)
                 {
-                    if (ticket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (ticket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                         return ticket.ID;
                 }
             }
@@ -2496,7 +2498,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         I_node_attribute.Value = Helpers.EncodeXML(user.first_name);
                         I_node.Attributes.Append(I_node_attribute);
                     }
-                    if (user.middle_name.Trim().Length > 0)
+                    if (user.middle_name != null && user.middle_name.Trim().Length > 0)
                     {
                         I_node_attribute = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         I_node_attribute.Value = Helpers.EncodeXML(user.middle_name);
@@ -2508,13 +2510,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         I_node_attribute.Value = Helpers.EncodeXML(user.last_name);
                         I_node.Attributes.Append(I_node_attribute);
                     }
-                    if (user.phone1.Trim().Length > 0)
+                    if (user.phone1 != null && user.phone1.Trim().Length > 0)
                     {
                         I_node_attribute = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         I_node_attribute.Value = user.phone1.Trim();
                         I_node.Attributes.Append(I_node_attribute);
                     }
-                    if (user.email.Trim().Length > 0)
+                    if (user.email != null && user.email.Trim().Length > 0)
                     {
                         I_node_attribute = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         I_node_attribute.Value = user.email.Trim();
