@@ -241,7 +241,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 {
                                     WriteEntry(@"MakePayment", "Error closing the ticket " + nTicketID.ToString() + ": " + z.ToString(),
                                         System.Diagnostics.EventLogEntryType.Error);
-                                    return false;
+                                    return true;
                                 }
                             }
 
@@ -489,11 +489,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 j = 0;
                 foreach (XmlNode node in itemNodes)
                 {
-                    tmpResultingItem = result.Ticket.Covers[result.Ticket.Covers.Length - 1].TicketItems[j];
-                    j++;
-
                     if (node.Attributes["POSId"].Value != "-1")
                     {
+                        tmpResultingItem = result.Ticket.Covers[result.Ticket.Covers.Length - 1].TicketItems[j];
+                        j++;
+
                         // Dinerware should return the same number of menu items in the 
                         // same order that we provided.
                         if (tmpResultingItem.ID == node.Attributes["POSId"].Value)
@@ -602,6 +602,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry(@"GetChoiceCategories", w.ToString(), EventLogEntryType.Error);
                 }
             }
+
+            Array.Resize(ref orderChoiceCats, i);
 
             return orderChoiceCats;
         }
@@ -1007,6 +1009,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry(@"FindDalviDexUser", "Error creating SDUser: " + x.ToString(), System.Diagnostics.EventLogEntryType.Error);
                 }
 
+            }
                 // If we don't already have a "Mobile User" Job, create one
                 if (!bDalviDexJobFound)
                 {
@@ -1130,7 +1133,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return nDalviDexUserID;
         }
@@ -1145,11 +1147,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 // Find the ticket that matches the closest table number and the last 4 indicated and the last 4 of a payment
                 foreach (wsTicket theTicket in wsOpenTickets)
                 {
-                    DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312.Payment[] thePayments = client.getTransForTicket(int.Parse(theTicket.ID), false, false, false);
+                    DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312.Payment[] thePayments = client.getTransForTicket(int.Parse(theTicket.ID), true, false, false);
 
                     foreach (DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312.Payment thePayment in thePayments)
                     {
-                        if (thePayment.CardNumberLastFour.StartsWith(strLast4) && (theTicket.TableName.Trim().ToLower() == strTable.Trim().ToLower()))
+                        if (thePayment.CardNumberLastFour != null && thePayment.CardNumberLastFour.StartsWith(strLast4) && (theTicket.TableName.Trim().ToLower() == strTable.Trim().ToLower()))
                         {
                             return theTicket.ID;
                         }
@@ -1171,10 +1173,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 string strTable = GetTableByID(strTableID);
                 wsTicket[] wsOpenTickets = client.getOpenTickets();
 
-                // Find the open ticket whose ID ends with the given order ID
+                // Find the open ticket whose ID is the given order ID
                 foreach (wsTicket theTicket in wsOpenTickets)
                 {
-                    if (theTicket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (theTicket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return theTicket.ID;
                     }
@@ -2784,7 +2786,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         nodeUsers.Attributes.Append(attributeP);
                     }
 
-                    if (objUser.middle_name.Trim().Length > 0)
+                    if (objUser.middle_name != null && objUser.middle_name.Trim().Length > 0)
                     {
                         attributeP = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attributeP.Value = Helpers.EncodeXML(objUser.middle_name);
@@ -2798,14 +2800,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         nodeUsers.Attributes.Append(attributeP);
                     }
 
-                    if (objUser.phone1.Trim().Length > 0)
+                    if (objUser.phone1 != null && objUser.phone1.Trim().Length > 0)
                     {
                         attributeP = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attributeP.Value = objUser.phone1.Trim();
                         nodeUsers.Attributes.Append(attributeP);
                     }
 
-                    if (objUser.email.Trim().Length > 0)
+                    if (objUser.email != null && objUser.email.Trim().Length > 0)
                     {
                         attributeP = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attributeP.Value = objUser.email.Trim();
