@@ -289,8 +289,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
         /// <summary>
         /// Takes a card payment in one of two ways. With a pre-auth ID above 0 it finalizes that
         /// hold with the final amount and tip. Otherwise it places a new hold and finalizes it at
-        /// once. Returns false on any failure, including a failure to close the ticket after
-        /// finalizing a pre-auth. bClosedTicket is only ever set to true.
+        /// once. Returns false when the charge fails; a failure to close the ticket after a
+        /// charge is only logged. bClosedTicket is only ever set to true.
         /// </summary>
         internal override bool MakePayment(int nTicketID, int nPreAuthTransactionID, string strCardNumber, string strTrack1, string strTrack2,
             DateTime dtExpiration, string strPostalCode, decimal nTipAmount, decimal nTotalBeforeTip, bool bCloseTicketFlag, ref bool bClosedTicket)
@@ -325,10 +325,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                                 catch (Exception ex)
                                 {
                                     WriteEntry("MakePayment", "Error closing the ticket " + nTicketID + ": " + ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
-                                    // In the pre-auth path a close failure returns false even
-                                    // though the charge has gone through. The caller must not
-                                    // treat false here as "no charge made".
-                                    return false;
+                                    // The charge has gone through, so a close failure still
+                                    // counts as a payment made.
+                                    return true;
                                 }
                             }
                             return true;
@@ -613,11 +612,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 foreach (XmlNode node in itemNodes)
                 {
                     // Only the last cover is read, on the assumption that the new items were
-                    // appended there, in order, starting at index 0. The index advances for every
-                    // node, including -1 nodes.
-                    wsMenuItem m = tcr.Ticket.Covers[tcr.Ticket.Covers.Length - 1].TicketItems[i++];
+                    // appended there, in order, starting at index 0. The index advances only for
+                    // sent nodes, not for -1 nodes.
                     if (node.Attributes["POSId"].Value != "-1")
                     {
+                        wsMenuItem m = tcr.Ticket.Covers[tcr.Ticket.Covers.Length - 1].TicketItems[i++];
                         // Response items are matched to input nodes by position, and the menu item
                         // ID confirms each match. A mismatch throws so that no node gets the wrong
                         // POSIID.
@@ -683,8 +682,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 return new wsTrialChoiceCategory[0];
             }
 
-            // The array is sized to the node count. A node that throws is logged and its slot
-            // stays null, so the array can hold nulls.
+            // The array is sized to the node count. A node that throws is logged and skipped, and
+            // the array is cut to the categories built.
             wsTrialChoiceCategory[] choiceCategories = new wsTrialChoiceCategory[choiceNodes.Count];
             int i = 0;
             foreach (XmlNode cn in choiceNodes)
@@ -739,7 +738,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
 
                     choiceCategories.SetValue(co, i);
                     // i advances only on success, so after a failure later categories move up one
-                    // slot and the null slots gather at the end.
+                    // slot.
                     i++;
                 }
                 catch (Exception ex)
@@ -747,6 +746,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("GetChoiceCategories", ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
                 }
             }
+
+            Array.Resize(ref choiceCategories, i);
 
             return choiceCategories;
         }
@@ -1092,8 +1093,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
         /// <summary>
         /// Finds the active user whose username is MOBILEDEVICE, or whose first and last names are
         /// MOBILE and DEVICE (case-insensitive), and the first job linked to that user. If no such
-        /// user exists, it creates the user, finds or creates a job, links them and, when bGetFull
-        /// is set, links the job to every printer. Returns the user ID, or 0 if everything fails.
+        /// user exists, it creates the user. Without a linked job it finds or creates one, links
+        /// them and, when bGetFull is set, links the job to every printer. Returns the user ID, or
+        /// 0 if everything fails.
         /// </summary>
         internal override int FindDalviDexUser(bool bGetFull)
         {
@@ -1208,6 +1210,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                     WriteEntry("FindDalviDexUser", "Error creating SDUser: " + ex.ToString(), System.Diagnostics.EventLogEntryType.Error);
                 }
 
+            }
                 // need to also create associated job type. But first, we need to see if one already exists
                 if (!bDalviDexJobFound)
                 {
@@ -1332,7 +1335,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         }
                     }
                 }
-            }
 
             return nDalviDexUserID;
         }
@@ -1353,12 +1355,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 {
                     // One server call per open ticket, so the cost grows with the number of open
                     // tickets.
-                    VC_3_3_3_6399.Payment[] payments = client.getTransForTicket(int.Parse(ticket.ID), false, false, false);
+                    VC_3_3_3_6399.Payment[] payments = client.getTransForTicket(int.Parse(ticket.ID), true, false, false);
                     foreach (VC_3_3_3_6399.Payment payment in payments)
                     {
-                        // A payment with a null last-four field throws, and the search ends with
-                        // the empty result.
-                        if (payment.CardNumberLastFour.StartsWith(strLast4) && ticket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
+                        // A payment without card digits, such as cash, has no last-four field.
+                        if (payment.CardNumberLastFour != null && payment.CardNumberLastFour.StartsWith(strLast4) && ticket.TableName.Trim().ToLower() == strTableName.Trim().ToLower())
                         {
                             return ticket.ID;
                         }
@@ -1374,9 +1375,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
         }
 
         /// <summary>
-        /// Returns the first open ticket whose ID ends with strPOSOrderID, ignoring case. For
-        /// example "42" matches ticket "142". The table is looked up but not used in the match,
-        /// though an unknown table still causes the empty result.
+        /// Returns the open ticket whose ID equals strPOSOrderID, leading zeros aside. The table is
+        /// looked up but not used in the match, though an unknown table still causes the empty
+        /// result.
         /// </summary>
         internal override string FindTicketByOrderID(string strTableID, string strPOSOrderID)
         {
@@ -1387,7 +1388,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                 VC_3_3_3_6399.wsTicket[] tickets = client.getOpenTickets();
                 foreach (VC_3_3_3_6399.wsTicket ticket in tickets)
                 {
-                    if (ticket.ID.ToUpper().EndsWith(strPOSOrderID.ToUpper()))
+                    if (ticket.ID.Trim().TrimStart('0').ToUpper() == strPOSOrderID.Trim().TrimStart('0').ToUpper())
                     {
                         return ticket.ID;
                     }
@@ -3036,7 +3037,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
             }
         }
         /// <summary>
-        /// Exports every user. Any null name, phone, email or birthday field throws, and the whole
+        /// Exports every user. Any null user name, first or last name or birthday field throws, and the whole
         /// export returns false.
         /// </summary>
         internal override bool GetUsers(ref XmlNode nodeOrder)
@@ -3068,7 +3069,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         attrib.Value = Helpers.EncodeXML(u.first_name);
                         uNode.Attributes.Append(attrib);
                     }
-                    if (u.middle_name.Trim().Length > 0)
+                    if (u.middle_name != null && u.middle_name.Trim().Length > 0)
                     {
                         attrib = nodeOrder.OwnerDocument.CreateAttribute("MN");
                         attrib.Value = Helpers.EncodeXML(u.middle_name);
@@ -3080,13 +3081,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware
                         attrib.Value = Helpers.EncodeXML(u.last_name);
                         uNode.Attributes.Append(attrib);
                     }
-                    if (u.phone1.Trim().Length > 0)
+                    if (u.phone1 != null && u.phone1.Trim().Length > 0)
                     {
                         attrib = nodeOrder.OwnerDocument.CreateAttribute("Ph");
                         attrib.Value = u.phone1.Trim();
                         uNode.Attributes.Append(attrib);
                     }
-                    if (u.email.Trim().Length > 0)
+                    if (u.email != null && u.email.Trim().Length > 0)
                     {
                         attrib = nodeOrder.OwnerDocument.CreateAttribute("Em");
                         attrib.Value = u.email.Trim();
