@@ -127,7 +127,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription", IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription", typeof(ParameterDescription), IsNullable=false)]
         public object[] DataSetParameters {
             get {
                 return this.dataSetParametersField;
