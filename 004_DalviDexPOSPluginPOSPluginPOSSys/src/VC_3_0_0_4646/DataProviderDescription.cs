@@ -35,7 +35,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ParameterDescription", typeof(ParameterDescription))]
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public object[] DataSetParameters {
             get {
