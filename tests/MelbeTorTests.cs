@@ -149,6 +149,17 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void WithoutAnOptionsFileNothingIsReported()
+        {
+            using (ProgramDomain service = new ProgramDomain(run.Dir, "MelbeTor.exe", "MelbeTor.MelbeTor"))
+            {
+                service.Program.Call("Process");
+                Assert.Empty(run.Posts("AutoUpdate"));
+                run.WaitForPost("LE", "No+POSID%3a+99999");
+            }
+        }
+
+        [Fact]
         public void OptionsOnceCaughtUpAreKeptForADay()
         {
             using (ProgramDomain service = new ProgramDomain(run.Dir, "MelbeTor.exe", "MelbeTor.MelbeTor"))
