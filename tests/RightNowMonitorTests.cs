@@ -65,6 +65,24 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void ErrorReportsGoOnPastTheConnectionLimit()
+        {
+            using (ProgramDomain service = new ProgramDomain(run.Dir, "RightNowMonitor.exe", "RightNowMonitor.RNMonitor"))
+            {
+                // As many reports as the 20 connections the .config allows to a host, then one more.
+                for (int i = 0; i < 20; i++) service.Program.Call("ReStartServices");
+                Stopwatch sw = Stopwatch.StartNew();
+                while (run.Posts("LE").Length < 20 && sw.ElapsedMilliseconds < 10000) Thread.Sleep(50);
+                // The senders read their answers by then; a released connection carries the 21st at once,
+                // where one that waits in Mono's request queue can stall.
+                Thread.Sleep(1000);
+                service.Program.Call("ReStartServices");
+                while (run.Posts("LE").Length < 21 && sw.ElapsedMilliseconds < 20000) Thread.Sleep(50);
+                Assert.Equal(21, run.Posts("LE").Length);
+            }
+        }
+
+        [Fact]
         public void HighCpuUsageIsReported()
         {
             run.WriteOptions(6103, 1);
