@@ -349,6 +349,26 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void OrderInfoAmountsKeepTheirDecimalPointOnACommaCulture()
+        {
+            DinerwareSite();
+            OrderService service = new OrderService();
+            System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Call(service, "Execute");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            Assert.True(WaitFor(() => Posted("OI").Count(q => q.Contains("<T POSOID=\"100\"")) == 2, 10));
+            Assert.All(Posted("OI"), q => Assert.Contains("Su=\"10.00\"", q));
+        }
+
+        [Fact]
         public void TicketServiceChargesThePaymentWithItsTipVoidsTheTicketAndAcknowledgesEach()
         {
             DinerwareSite();
