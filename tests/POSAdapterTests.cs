@@ -267,6 +267,16 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void InfoGenesisOnSite_OrderInfo_GivesAModifierOfFiveCentsAsFiveCents()
+        {
+            POSStandIns.Server.Start(InfoGenesisState.Replace("Quantity='1' Price='0.75'", "Quantity='1' Price='0.05'"), "http://127.0.0.1:7008/");
+            var pos = new DalviDex.POSPlugin.POSPlugin.POSSystems.InfoGenesisOnSite.POSInterface("127.0.0.1", "plugin", "secret", "127.0.0.1", "", "", 1, Url, false);
+            XmlNode node = Node();
+            pos.GetOrderInfo("1", "5", "1", ref node);
+            Assert.Equal(0.05m, decimal.Parse(node.SelectSingleNode("POSIs/POSI/Cs/C").Attributes["Pr"].Value, System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
         public void InfoGenesisOnSite_AllInOneCheck_IsPostedClosed()
         {
             var pos = OnSite();
