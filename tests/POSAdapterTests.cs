@@ -70,6 +70,22 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void POSItouch_CheckWithOpenAndFinalizedExports_IsListedOnce()
+        {
+            string now = DateTime.Now.ToString("s");
+            string check = "<Check Number='1000' Table='3' CostCenter='1' Server='5' Party='1' Open='" + now + "'{0}><ItemDetail Number='101' Quantity='1' Serial='1'/>{1}</Check>";
+            POSStandIns.Server.Start(POSItouchState(string.Format(check, "", "")));
+            string sent = File.ReadAllText(dir + "/XML/S1000.xml");
+            // The check is finalized while its earlier S export is still in the folder.
+            POSStandIns.Server.Start(POSItouchState(string.Format(check, " Closed='" + now + "'", "<Payment Type='4' Name='VISA' Amount='10.26' Tip='0.00'/>")));
+            File.WriteAllText(dir + "/XML/S1000.xml", sent);
+            var pos = new DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch.POSInterface(POSItouchOptions(dir + "/XML"), Url);
+            int n = 0;
+            new POSFunctions(1, pos, 3, false).GetOpenTickets(ref n, true);
+            Assert.Equal(1, n);
+        }
+
+        [Fact]
         public void POSItouch_OrderInfo_GivesTotalsAndItemsOfTheOpenCheck()
         {
             POSStandIns.Server.Start(POSItouchState(OpenCheck));
@@ -115,6 +131,20 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("1003", id);
             Assert.Contains("Number=\"1002\" Table=\"14\" CostCenter=\"1\" Server=\"5\" Party=\"3\"", POSStandIns.Server.GetState());
             Assert.True(File.Exists(dir + "/XML/S1003.xml"));
+        }
+
+        [Fact]
+        public void POSItouch_NewCheck_FailsWhenTheTerminalDoesNotConfirmIt()
+        {
+            var pos = POSItouchTerminal();
+            POSStandIns.Server.Stop();
+            // Another order's confirmation is still in the folder.
+            File.WriteAllText("/SC/XML/CONFIRM/CF0001.xml", "<OrderConfirmation><Transaction><ReferenceNumber>other</ReferenceNumber><CheckNumber>1001</CheckNumber></Transaction></OrderConfirmation>");
+            string id = "", err = "";
+            bool created = pos.CreateNewCheck(ref id, 5, "14", "1", 3, ref err);
+            foreach (string f in Directory.GetFiles("/SC/XML/INORDER").Concat(Directory.GetFiles("/SC/XML/CONFIRM"))) File.Delete(f);
+            Assert.False(created);
+            Assert.Equal("", id);
         }
 
         [Fact]
@@ -433,6 +463,21 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("1", id);
             Assert.Equal("19.00", sub);
             Assert.Equal("1.90", tax);
+        }
+
+        [Fact]
+        public void Quest_ReceiptLineWithoutAmount_DoesNotFailTheSale()
+        {
+            // The receipt's first line is the terminal's description.
+            POSStandIns.Server.Start(QuestState.Replace("Bar 1", "Tax Invoice"), "http://127.0.0.1:80/");
+            var pos19 = new DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_9.POSInterface("/QuestWebService/Services/QuestMenu.asmx", "127.0.0.1", "", "127.0.0.1", "", "", 1, Url, false, false);
+            var pos15 = new DalviDex.POSPlugin.POSPlugin.POSSystems.Quest_1_5.POSInterface("/QuestWebService/Services/QuestMenu.asmx", "127.0.0.1", "", "127.0.0.1", "", "", 1, Url, false, false);
+            string id = "", auth = "", sub = "", tax = "", grat = "", err = "";
+            XmlNodeList items = Node("<O><I ID='55' Q='1' Pr='9.50'/></O>").ChildNodes;
+            Assert.True(pos19.CreateAllInOneCheck(ref id, ref auth, ref sub, ref tax, ref grat, "10", 1, "Ann", "3", ref items, Node("<O><P To='10.45'/></O>").ChildNodes, ref err), err);
+            Assert.Equal("0.95", tax);
+            Assert.True(pos15.CreateAllInOneCheck(ref id, ref auth, ref sub, ref tax, ref grat, "11", 1, "Ann", "3", ref items, Node("<O><P To='10.45'/></O>").ChildNodes, ref err), err);
+            Assert.Equal("2", id);
         }
 
         [Fact]
