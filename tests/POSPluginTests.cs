@@ -369,6 +369,20 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void OrderServiceAddsTheItemsThatFollowOneNotSentToThePOS()
+        {
+            DinerwareSite();
+            // The first line (POSId -1) is not sent to the POS; the one after it is.
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"GATO\" NA=\"0\"><T ID=\"c1\" I=\"100\" U=\"1\" T=\"1\" S=\"12\" RC=\"1\" WS=\"1\">" +
+                "<SDI SDIID=\"g0\" POSId=\"-1\" Q=\"1\" D=\"\" POSIID=\"\"/><SDI SDIID=\"g1\" POSId=\"30\" Q=\"1\" D=\"\" POSIID=\"\"/></T></X>");
+
+            Call(new OrderService(), "Execute");
+
+            XElement added = DinerwareState().Elements("Ticket").Single(t => (string)t.Attribute("ID") == "100").Elements("Item").Single(i => (string)i.Attribute("ID") != "101");
+            Assert.Contains("<I SDIID=\"g1\" PIID=\"" + (string)added.Attribute("ID") + "\">", Posted("ATO").Single());
+        }
+
+        [Fact]
         public void TicketServiceChargesThePaymentWithItsTipVoidsTheTicketAndAcknowledgesEach()
         {
             DinerwareSite();
