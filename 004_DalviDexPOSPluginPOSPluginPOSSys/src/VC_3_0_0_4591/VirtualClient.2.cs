@@ -57,138 +57,138 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// copy.
         /// </summary>
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { SubscribeCompletedHandler(ref hhs, value); }
-            remove { UnsubscribeCompletedHandler(ref hhs, value); }
+            add { SubscribeCompletedHandler(ref getNoOfPagesForAreaSetCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref getNoOfPagesForAreaSetCompletedField, value); }
         }
         
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { SubscribeCompletedHandler(ref hht, value); }
-            remove { UnsubscribeCompletedHandler(ref hht, value); }
+            add { SubscribeCompletedHandler(ref getTableNextLocationCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref getTableNextLocationCompletedField, value); }
         }
         
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { SubscribeCompletedHandler(ref hhu, value); }
-            remove { UnsubscribeCompletedHandler(ref hhu, value); }
+            add { SubscribeCompletedHandler(ref getTableLocationXmlByCoordsCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref getTableLocationXmlByCoordsCompletedField, value); }
         }
         
         public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted {
-            add { SubscribeCompletedHandler(ref hhv, value); }
-            remove { UnsubscribeCompletedHandler(ref hhv, value); }
+            add { SubscribeCompletedHandler(ref LinkPrinterToJobCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref LinkPrinterToJobCompletedField, value); }
         }
         
         public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted {
-            add { SubscribeCompletedHandler(ref hhw, value); }
-            remove { UnsubscribeCompletedHandler(ref hhw, value); }
+            add { SubscribeCompletedHandler(ref GetPrintersForJobCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref GetPrintersForJobCompletedField, value); }
         }
         
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted {
-            add { SubscribeCompletedHandler(ref hhx, value); }
-            remove { UnsubscribeCompletedHandler(ref hhx, value); }
+            add { SubscribeCompletedHandler(ref GetAllReasonsCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref GetAllReasonsCompletedField, value); }
         }
         
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted {
-            add { SubscribeCompletedHandler(ref hhy, value); }
-            remove { UnsubscribeCompletedHandler(ref hhy, value); }
+            add { SubscribeCompletedHandler(ref AddVoidReasonCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref AddVoidReasonCompletedField, value); }
         }
         
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted {
-            add { SubscribeCompletedHandler(ref hhz, value); }
-            remove { UnsubscribeCompletedHandler(ref hhz, value); }
+            add { SubscribeCompletedHandler(ref EditVoidReasonCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref EditVoidReasonCompletedField, value); }
         }
         
         public event AddJobCompletedEventHandler AddJobCompleted {
-            add { SubscribeCompletedHandler(ref hia, value); }
-            remove { UnsubscribeCompletedHandler(ref hia, value); }
+            add { SubscribeCompletedHandler(ref AddJobCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref AddJobCompletedField, value); }
         }
         
         public event EditJobCompletedEventHandler EditJobCompleted {
-            add { SubscribeCompletedHandler(ref hib, value); }
-            remove { UnsubscribeCompletedHandler(ref hib, value); }
+            add { SubscribeCompletedHandler(ref EditJobCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref EditJobCompletedField, value); }
         }
         
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted {
-            add { SubscribeCompletedHandler(ref hic, value); }
-            remove { UnsubscribeCompletedHandler(ref hic, value); }
+            add { SubscribeCompletedHandler(ref GetFreshSheetCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref GetFreshSheetCompletedField, value); }
         }
         
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
-            add { SubscribeCompletedHandler(ref hid, value); }
-            remove { UnsubscribeCompletedHandler(ref hid, value); }
+            add { SubscribeCompletedHandler(ref ClearFreshSheetCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref ClearFreshSheetCompletedField, value); }
         }
         
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
-            add { SubscribeCompletedHandler(ref hie, value); }
-            remove { UnsubscribeCompletedHandler(ref hie, value); }
+            add { SubscribeCompletedHandler(ref setFreshItemQtyCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref setFreshItemQtyCompletedField, value); }
         }
         
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
-            add { SubscribeCompletedHandler(ref hif, value); }
-            remove { UnsubscribeCompletedHandler(ref hif, value); }
+            add { SubscribeCompletedHandler(ref AddDiscountCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref AddDiscountCompletedField, value); }
         }
         
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
-            add { SubscribeCompletedHandler(ref hig, value); }
-            remove { UnsubscribeCompletedHandler(ref hig, value); }
+            add { SubscribeCompletedHandler(ref EditDiscountCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref EditDiscountCompletedField, value); }
         }
         
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted {
-            add { SubscribeCompletedHandler(ref hih, value); }
-            remove { UnsubscribeCompletedHandler(ref hih, value); }
+            add { SubscribeCompletedHandler(ref UnlinkAllItemsFromDiscountCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref UnlinkAllItemsFromDiscountCompletedField, value); }
         }
         
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
-            add { SubscribeCompletedHandler(ref hii, value); }
-            remove { UnsubscribeCompletedHandler(ref hii, value); }
+            add { SubscribeCompletedHandler(ref UnlinkAllPriceGroupsFromDiscountCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref UnlinkAllPriceGroupsFromDiscountCompletedField, value); }
         }
         
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
-            add { SubscribeCompletedHandler(ref hij, value); }
-            remove { UnsubscribeCompletedHandler(ref hij, value); }
+            add { SubscribeCompletedHandler(ref LinkItemToDiscountCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref LinkItemToDiscountCompletedField, value); }
         }
         
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
-            add { SubscribeCompletedHandler(ref hik, value); }
-            remove { UnsubscribeCompletedHandler(ref hik, value); }
+            add { SubscribeCompletedHandler(ref LinkPriceGroupToDiscountCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref LinkPriceGroupToDiscountCompletedField, value); }
         }
         
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
-            add { SubscribeCompletedHandler(ref hil, value); }
-            remove { UnsubscribeCompletedHandler(ref hil, value); }
+            add { SubscribeCompletedHandler(ref GetItemsForDiscountCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref GetItemsForDiscountCompletedField, value); }
         }
         
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
-            add { SubscribeCompletedHandler(ref him, value); }
-            remove { UnsubscribeCompletedHandler(ref him, value); }
+            add { SubscribeCompletedHandler(ref GetPGForDiscountCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref GetPGForDiscountCompletedField, value); }
         }
         
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
-            add { SubscribeCompletedHandler(ref hin, value); }
-            remove { UnsubscribeCompletedHandler(ref hin, value); }
+            add { SubscribeCompletedHandler(ref UnlinkAllChoicesFromPrinterCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref UnlinkAllChoicesFromPrinterCompletedField, value); }
         }
         
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
-            add { SubscribeCompletedHandler(ref hio, value); }
-            remove { UnsubscribeCompletedHandler(ref hio, value); }
+            add { SubscribeCompletedHandler(ref UnlinkAllItemsFromPrinterCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref UnlinkAllItemsFromPrinterCompletedField, value); }
         }
         
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
-            add { SubscribeCompletedHandler(ref hip, value); }
-            remove { UnsubscribeCompletedHandler(ref hip, value); }
+            add { SubscribeCompletedHandler(ref UnlinkAllJobsFromPrinterCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref UnlinkAllJobsFromPrinterCompletedField, value); }
         }
         
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
-            add { SubscribeCompletedHandler(ref hiq, value); }
-            remove { UnsubscribeCompletedHandler(ref hiq, value); }
+            add { SubscribeCompletedHandler(ref LinkChoiceToPrinterCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref LinkChoiceToPrinterCompletedField, value); }
         }
         
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
-            add { SubscribeCompletedHandler(ref hir, value); }
-            remove { UnsubscribeCompletedHandler(ref hir, value); }
+            add { SubscribeCompletedHandler(ref LinkJobToPrinterCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref LinkJobToPrinterCompletedField, value); }
         }
         
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
-            add { SubscribeCompletedHandler(ref his, value); }
-            remove { UnsubscribeCompletedHandler(ref his, value); }
+            add { SubscribeCompletedHandler(ref GetChoicesForPrinterCompletedField, value); }
+            remove { UnsubscribeCompletedHandler(ref GetChoicesForPrinterCompletedField, value); }
         }
     }
 }

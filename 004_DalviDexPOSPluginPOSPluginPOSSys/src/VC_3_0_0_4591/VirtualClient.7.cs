@@ -4,21 +4,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         
         /// <remarks/>
         public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted {
-            // This event keeps its handler list in the field hov instead of a compiler-generated
-            // field, so any code that raises GetAllRevenueClassesCompleted must read hov directly.
+            // This event keeps its handler list in the field GetAllRevenueClassesCompletedField instead of a compiler-generated
+            // field, so any code that raises GetAllRevenueClassesCompleted must read GetAllRevenueClassesCompletedField directly.
             add {
                 // Combine builds a new invocation list and leaves the old one as it was, so the
                 // result is written back to the field. The cast is needed because Combine returns
                 // Delegate. Adding null leaves the list unchanged. Adding the same handler twice
                 // makes it run twice for each completion.
-                this.hov = ((GetAllRevenueClassesCompletedEventHandler)(System.Delegate.Combine(this.hov, value)));
+                this.GetAllRevenueClassesCompletedField = ((GetAllRevenueClassesCompletedEventHandler)(System.Delegate.Combine(this.GetAllRevenueClassesCompletedField, value)));
             }
             remove {
                 // Remove takes out only the last occurrence of the handler, so a handler that was
                 // added twice must be removed twice. Removing a handler that was never added
                 // leaves the field unchanged. Removing the last handler sets the field back to
                 // null, so code that raises the event has to check for null first.
-                this.hov = ((GetAllRevenueClassesCompletedEventHandler)(System.Delegate.Remove(this.hov, value)));
+                this.GetAllRevenueClassesCompletedField = ((GetAllRevenueClassesCompletedEventHandler)(System.Delegate.Remove(this.GetAllRevenueClassesCompletedField, value)));
             }
         }
         
@@ -30,93 +30,93 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             // over from the copied block would mix two events' handlers.
             add {
                 // This uses the same Combine rule as the revenue class event, and the handlers are
-                // kept in how.
-                this.how = ((GetAllCategoriesCompletedEventHandler)(System.Delegate.Combine(this.how, value)));
+                // kept in GetAllCategoriesCompletedField.
+                this.GetAllCategoriesCompletedField = ((GetAllCategoriesCompletedEventHandler)(System.Delegate.Combine(this.GetAllCategoriesCompletedField, value)));
             }
             remove {
                 // The same rule applies: each remove drops one occurrence, and the field goes back
                 // to null when it is empty.
-                this.how = ((GetAllCategoriesCompletedEventHandler)(System.Delegate.Remove(this.how, value)));
+                this.GetAllCategoriesCompletedField = ((GetAllCategoriesCompletedEventHandler)(System.Delegate.Remove(this.GetAllCategoriesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted {
             add {
-                this.hox = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Combine(this.hox, value)));
+                this.GetAllTaxesCompletedField = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Combine(this.GetAllTaxesCompletedField, value)));
             }
             remove {
-                this.hox = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Remove(this.hox, value)));
+                this.GetAllTaxesCompletedField = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Remove(this.GetAllTaxesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted {
             add {
-                this.hoy = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.hoy, value)));
+                this.GetAllActiveChoiceSetsCompletedField = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllActiveChoiceSetsCompletedField, value)));
             }
             remove {
-                this.hoy = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.hoy, value)));
+                this.GetAllActiveChoiceSetsCompletedField = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllActiveChoiceSetsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
             add {
-                this.hoz = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.hoz, value)));
+                this.GetAllChoiceSetsCompletedField = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllChoiceSetsCompletedField, value)));
             }
             remove {
-                this.hoz = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.hoz, value)));
+                this.GetAllChoiceSetsCompletedField = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllChoiceSetsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
             add {
-                this.hpa = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Combine(this.hpa, value)));
+                this.GetAllPrintersCompletedField = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Combine(this.GetAllPrintersCompletedField, value)));
             }
             remove {
-                this.hpa = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Remove(this.hpa, value)));
+                this.GetAllPrintersCompletedField = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Remove(this.GetAllPrintersCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
             add {
-                this.hpb = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Combine(this.hpb, value)));
+                this.GetAllChoicesCompletedField = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Combine(this.GetAllChoicesCompletedField, value)));
             }
             remove {
-                this.hpb = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Remove(this.hpb, value)));
+                this.GetAllChoicesCompletedField = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Remove(this.GetAllChoicesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
             add {
-                this.hpc = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.hpc, value)));
+                this.GetItemsForCategoryCompletedField = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForCategoryCompletedField, value)));
             }
             remove {
-                this.hpc = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.hpc, value)));
+                this.GetItemsForCategoryCompletedField = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
             add {
-                this.hpd = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.hpd, value)));
+                this.AddScreenCategoryCompletedField = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.AddScreenCategoryCompletedField, value)));
             }
             remove {
-                this.hpd = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.hpd, value)));
+                this.AddScreenCategoryCompletedField = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.AddScreenCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
             add {
-                this.hpe = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Combine(this.hpe, value)));
+                this.GetChoicesForCatRSCompletedField = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Combine(this.GetChoicesForCatRSCompletedField, value)));
             }
             remove {
-                this.hpe = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Remove(this.hpe, value)));
+                this.GetChoicesForCatRSCompletedField = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Remove(this.GetChoicesForCatRSCompletedField, value)));
             }
         }
         
@@ -126,80 +126,80 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
                 // CloseTicket, VoidTicket and the other ticket events each have separate handler
                 // lists. A handler that should react to every ticket change must subscribe to each
                 // of these events.
-                this.hpf = ((CloseTicketCompletedEventHandler)(System.Delegate.Combine(this.hpf, value)));
+                this.CloseTicketCompletedField = ((CloseTicketCompletedEventHandler)(System.Delegate.Combine(this.CloseTicketCompletedField, value)));
             }
             remove {
-                this.hpf = ((CloseTicketCompletedEventHandler)(System.Delegate.Remove(this.hpf, value)));
+                this.CloseTicketCompletedField = ((CloseTicketCompletedEventHandler)(System.Delegate.Remove(this.CloseTicketCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted {
             add {
-                this.hpg = ((GetPendingTicketCompletedEventHandler)(System.Delegate.Combine(this.hpg, value)));
+                this.GetPendingTicketCompletedField = ((GetPendingTicketCompletedEventHandler)(System.Delegate.Combine(this.GetPendingTicketCompletedField, value)));
             }
             remove {
-                this.hpg = ((GetPendingTicketCompletedEventHandler)(System.Delegate.Remove(this.hpg, value)));
+                this.GetPendingTicketCompletedField = ((GetPendingTicketCompletedEventHandler)(System.Delegate.Remove(this.GetPendingTicketCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted {
             add {
-                this.hph = ((CommitPendingTicketWithNoTransactionCompletedEventHandler)(System.Delegate.Combine(this.hph, value)));
+                this.CommitPendingTicketWithNoTransactionCompletedField = ((CommitPendingTicketWithNoTransactionCompletedEventHandler)(System.Delegate.Combine(this.CommitPendingTicketWithNoTransactionCompletedField, value)));
             }
             remove {
-                this.hph = ((CommitPendingTicketWithNoTransactionCompletedEventHandler)(System.Delegate.Remove(this.hph, value)));
+                this.CommitPendingTicketWithNoTransactionCompletedField = ((CommitPendingTicketWithNoTransactionCompletedEventHandler)(System.Delegate.Remove(this.CommitPendingTicketWithNoTransactionCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event TrialCommitCompletedEventHandler TrialCommitCompleted {
             add {
-                this.hpi = ((TrialCommitCompletedEventHandler)(System.Delegate.Combine(this.hpi, value)));
+                this.TrialCommitCompletedField = ((TrialCommitCompletedEventHandler)(System.Delegate.Combine(this.TrialCommitCompletedField, value)));
             }
             remove {
-                this.hpi = ((TrialCommitCompletedEventHandler)(System.Delegate.Remove(this.hpi, value)));
+                this.TrialCommitCompletedField = ((TrialCommitCompletedEventHandler)(System.Delegate.Remove(this.TrialCommitCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
             add {
-                this.hpj = ((AssociateCustomerTicketsCompletedEventHandler)(System.Delegate.Combine(this.hpj, value)));
+                this.AssociateCustomerTicketsCompletedField = ((AssociateCustomerTicketsCompletedEventHandler)(System.Delegate.Combine(this.AssociateCustomerTicketsCompletedField, value)));
             }
             remove {
-                this.hpj = ((AssociateCustomerTicketsCompletedEventHandler)(System.Delegate.Remove(this.hpj, value)));
+                this.AssociateCustomerTicketsCompletedField = ((AssociateCustomerTicketsCompletedEventHandler)(System.Delegate.Remove(this.AssociateCustomerTicketsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
             add {
-                this.hpk = ((VoidTicketCompletedEventHandler)(System.Delegate.Combine(this.hpk, value)));
+                this.VoidTicketCompletedField = ((VoidTicketCompletedEventHandler)(System.Delegate.Combine(this.VoidTicketCompletedField, value)));
             }
             remove {
-                this.hpk = ((VoidTicketCompletedEventHandler)(System.Delegate.Remove(this.hpk, value)));
+                this.VoidTicketCompletedField = ((VoidTicketCompletedEventHandler)(System.Delegate.Remove(this.VoidTicketCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
             add {
-                this.hpl = ((GetRecentTicketsForCustomerCompletedEventHandler)(System.Delegate.Combine(this.hpl, value)));
+                this.GetRecentTicketsForCustomerCompletedField = ((GetRecentTicketsForCustomerCompletedEventHandler)(System.Delegate.Combine(this.GetRecentTicketsForCustomerCompletedField, value)));
             }
             remove {
-                this.hpl = ((GetRecentTicketsForCustomerCompletedEventHandler)(System.Delegate.Remove(this.hpl, value)));
+                this.GetRecentTicketsForCustomerCompletedField = ((GetRecentTicketsForCustomerCompletedEventHandler)(System.Delegate.Remove(this.GetRecentTicketsForCustomerCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
             add {
-                this.hpm = ((GetTicketMenuItemsCompletedEventHandler)(System.Delegate.Combine(this.hpm, value)));
+                this.GetTicketMenuItemsCompletedField = ((GetTicketMenuItemsCompletedEventHandler)(System.Delegate.Combine(this.GetTicketMenuItemsCompletedField, value)));
             }
             remove {
-                this.hpm = ((GetTicketMenuItemsCompletedEventHandler)(System.Delegate.Remove(this.hpm, value)));
+                this.GetTicketMenuItemsCompletedField = ((GetTicketMenuItemsCompletedEventHandler)(System.Delegate.Remove(this.GetTicketMenuItemsCompletedField, value)));
             }
         }
         
@@ -209,50 +209,50 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
             // getTicketHeadersCompletedEventHandler. Renaming one without the other breaks the
             // cast in both accessors.
             add {
-                this.hpn = ((getTicketHeadersCompletedEventHandler)(System.Delegate.Combine(this.hpn, value)));
+                this.getTicketHeadersCompletedField = ((getTicketHeadersCompletedEventHandler)(System.Delegate.Combine(this.getTicketHeadersCompletedField, value)));
             }
             remove {
-                this.hpn = ((getTicketHeadersCompletedEventHandler)(System.Delegate.Remove(this.hpn, value)));
+                this.getTicketHeadersCompletedField = ((getTicketHeadersCompletedEventHandler)(System.Delegate.Remove(this.getTicketHeadersCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
             add {
-                this.hpo = ((getTicketContentsCompletedEventHandler)(System.Delegate.Combine(this.hpo, value)));
+                this.getTicketContentsCompletedField = ((getTicketContentsCompletedEventHandler)(System.Delegate.Combine(this.getTicketContentsCompletedField, value)));
             }
             remove {
-                this.hpo = ((getTicketContentsCompletedEventHandler)(System.Delegate.Remove(this.hpo, value)));
+                this.getTicketContentsCompletedField = ((getTicketContentsCompletedEventHandler)(System.Delegate.Remove(this.getTicketContentsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
             add {
-                this.hpp = ((getTransForTicketCompletedEventHandler)(System.Delegate.Combine(this.hpp, value)));
+                this.getTransForTicketCompletedField = ((getTransForTicketCompletedEventHandler)(System.Delegate.Combine(this.getTransForTicketCompletedField, value)));
             }
             remove {
-                this.hpp = ((getTransForTicketCompletedEventHandler)(System.Delegate.Remove(this.hpp, value)));
+                this.getTransForTicketCompletedField = ((getTransForTicketCompletedEventHandler)(System.Delegate.Remove(this.getTransForTicketCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
             add {
-                this.hpq = ((canReopenTicketCompletedEventHandler)(System.Delegate.Combine(this.hpq, value)));
+                this.canReopenTicketCompletedField = ((canReopenTicketCompletedEventHandler)(System.Delegate.Combine(this.canReopenTicketCompletedField, value)));
             }
             remove {
-                this.hpq = ((canReopenTicketCompletedEventHandler)(System.Delegate.Remove(this.hpq, value)));
+                this.canReopenTicketCompletedField = ((canReopenTicketCompletedEventHandler)(System.Delegate.Remove(this.canReopenTicketCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
             add {
-                this.hpr = ((ReopenClosedTicketCompletedEventHandler)(System.Delegate.Combine(this.hpr, value)));
+                this.ReopenClosedTicketCompletedField = ((ReopenClosedTicketCompletedEventHandler)(System.Delegate.Combine(this.ReopenClosedTicketCompletedField, value)));
             }
             remove {
-                this.hpr = ((ReopenClosedTicketCompletedEventHandler)(System.Delegate.Remove(this.hpr, value)));
+                this.ReopenClosedTicketCompletedField = ((ReopenClosedTicketCompletedEventHandler)(System.Delegate.Remove(this.ReopenClosedTicketCompletedField, value)));
             }
         }
         
@@ -260,44 +260,44 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
             add {
                 // Guest check and transaction receipt completions are raised through separate
-                // fields, hps and hpt. A handler attached to one of these events is not called
+                // fields, MakeGuestCheckForPrinterCompletedField and MakeTransactionReceiptForPrinterCompletedField. A handler attached to one of these events is not called
                 // when the other completes.
-                this.hps = ((MakeGuestCheckForPrinterCompletedEventHandler)(System.Delegate.Combine(this.hps, value)));
+                this.MakeGuestCheckForPrinterCompletedField = ((MakeGuestCheckForPrinterCompletedEventHandler)(System.Delegate.Combine(this.MakeGuestCheckForPrinterCompletedField, value)));
             }
             remove {
-                this.hps = ((MakeGuestCheckForPrinterCompletedEventHandler)(System.Delegate.Remove(this.hps, value)));
+                this.MakeGuestCheckForPrinterCompletedField = ((MakeGuestCheckForPrinterCompletedEventHandler)(System.Delegate.Remove(this.MakeGuestCheckForPrinterCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
             add {
-                this.hpt = ((MakeTransactionReceiptForPrinterCompletedEventHandler)(System.Delegate.Combine(this.hpt, value)));
+                this.MakeTransactionReceiptForPrinterCompletedField = ((MakeTransactionReceiptForPrinterCompletedEventHandler)(System.Delegate.Combine(this.MakeTransactionReceiptForPrinterCompletedField, value)));
             }
             remove {
-                this.hpt = ((MakeTransactionReceiptForPrinterCompletedEventHandler)(System.Delegate.Remove(this.hpt, value)));
+                this.MakeTransactionReceiptForPrinterCompletedField = ((MakeTransactionReceiptForPrinterCompletedEventHandler)(System.Delegate.Remove(this.MakeTransactionReceiptForPrinterCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
             add {
-                this.hpu = ((CancelTransactionCompletedEventHandler)(System.Delegate.Combine(this.hpu, value)));
+                this.CancelTransactionCompletedField = ((CancelTransactionCompletedEventHandler)(System.Delegate.Combine(this.CancelTransactionCompletedField, value)));
             }
             remove {
-                this.hpu = ((CancelTransactionCompletedEventHandler)(System.Delegate.Remove(this.hpu, value)));
+                this.CancelTransactionCompletedField = ((CancelTransactionCompletedEventHandler)(System.Delegate.Remove(this.CancelTransactionCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
             add {
-                // This is the last event in the pattern. Like every field here, hpv stays null
+                // This is the last event in the pattern. Like every field here, ReleaseHeldItemsCompletedField stays null
                 // until the first handler is added.
-                this.hpv = ((ReleaseHeldItemsCompletedEventHandler)(System.Delegate.Combine(this.hpv, value)));
+                this.ReleaseHeldItemsCompletedField = ((ReleaseHeldItemsCompletedEventHandler)(System.Delegate.Combine(this.ReleaseHeldItemsCompletedField, value)));
             }
             remove {
-                this.hpv = ((ReleaseHeldItemsCompletedEventHandler)(System.Delegate.Remove(this.hpv, value)));
+                this.ReleaseHeldItemsCompletedField = ((ReleaseHeldItemsCompletedEventHandler)(System.Delegate.Remove(this.ReleaseHeldItemsCompletedField, value)));
             }
         }
     }

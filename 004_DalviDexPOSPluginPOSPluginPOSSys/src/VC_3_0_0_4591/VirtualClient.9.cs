@@ -12,7 +12,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
             add {
-                GetCurrentCustomersCompletedEventHandler e = this.hqy;
+                GetCurrentCustomersCompletedEventHandler e = this.GetCurrentCustomersCompletedField;
                 GetCurrentCustomersCompletedEventHandler w;
                 // The exit test compares references because CompareExchange does. Delegate ==
                 // compares invocation lists by content. A list with the same content but a
@@ -28,14 +28,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
                     // after w was read, the returned value differs from w. x is then dropped and
                     // the loop retries from the newer list, so a concurrent change is never
                     // overwritten.
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hqy, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             // Mirrors add, with Remove in place of Combine. The retry loop is needed for the same
             // reason.
             remove {
-                GetCurrentCustomersCompletedEventHandler e = this.hqy;
+                GetCurrentCustomersCompletedEventHandler e = this.GetCurrentCustomersCompletedField;
                 GetCurrentCustomersCompletedEventHandler w;
                 do {
                     w = e;
@@ -43,7 +43,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
                     // runs twice and must be removed twice. Removing a handler never added leaves
                     // the list as it was, and removing the only one leaves null.
                     GetCurrentCustomersCompletedEventHandler x = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hqy, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -54,22 +54,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
             add {
-                GetVersionCompletedEventHandler e = this.hqz;
+                GetVersionCompletedEventHandler e = this.GetVersionCompletedField;
                 GetVersionCompletedEventHandler w;
                 do {
                     w = e;
                     GetVersionCompletedEventHandler x = ((GetVersionCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hqz, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                GetVersionCompletedEventHandler e = this.hqz;
+                GetVersionCompletedEventHandler e = this.GetVersionCompletedField;
                 GetVersionCompletedEventHandler w;
                 do {
                     w = e;
                     GetVersionCompletedEventHandler x = ((GetVersionCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hqz, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -80,22 +80,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
             add {
-                GetSchemaCompletedEventHandler e = this.hra;
+                GetSchemaCompletedEventHandler e = this.GetSchemaCompletedField;
                 GetSchemaCompletedEventHandler w;
                 do {
                     w = e;
                     GetSchemaCompletedEventHandler x = ((GetSchemaCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hra, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                GetSchemaCompletedEventHandler e = this.hra;
+                GetSchemaCompletedEventHandler e = this.GetSchemaCompletedField;
                 GetSchemaCompletedEventHandler w;
                 do {
                     w = e;
                     GetSchemaCompletedEventHandler x = ((GetSchemaCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hra, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -106,22 +106,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
             add {
-                GetFinancialOverviewCompletedEventHandler e = this.hrb;
+                GetFinancialOverviewCompletedEventHandler e = this.GetFinancialOverviewCompletedField;
                 GetFinancialOverviewCompletedEventHandler w;
                 do {
                     w = e;
                     GetFinancialOverviewCompletedEventHandler x = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrb, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                GetFinancialOverviewCompletedEventHandler e = this.hrb;
+                GetFinancialOverviewCompletedEventHandler e = this.GetFinancialOverviewCompletedField;
                 GetFinancialOverviewCompletedEventHandler w;
                 do {
                     w = e;
                     GetFinancialOverviewCompletedEventHandler x = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrb, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -132,22 +132,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
             add {
-                GetCashReconciliationCompletedEventHandler e = this.hrc;
+                GetCashReconciliationCompletedEventHandler e = this.GetCashReconciliationCompletedField;
                 GetCashReconciliationCompletedEventHandler w;
                 do {
                     w = e;
                     GetCashReconciliationCompletedEventHandler x = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrc, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                GetCashReconciliationCompletedEventHandler e = this.hrc;
+                GetCashReconciliationCompletedEventHandler e = this.GetCashReconciliationCompletedField;
                 GetCashReconciliationCompletedEventHandler w;
                 do {
                     w = e;
                     GetCashReconciliationCompletedEventHandler x = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrc, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -158,22 +158,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
             add {
-                GetReceiptsCompletedEventHandler e = this.hrd;
+                GetReceiptsCompletedEventHandler e = this.GetReceiptsCompletedField;
                 GetReceiptsCompletedEventHandler w;
                 do {
                     w = e;
                     GetReceiptsCompletedEventHandler x = ((GetReceiptsCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrd, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                GetReceiptsCompletedEventHandler e = this.hrd;
+                GetReceiptsCompletedEventHandler e = this.GetReceiptsCompletedField;
                 GetReceiptsCompletedEventHandler w;
                 do {
                     w = e;
                     GetReceiptsCompletedEventHandler x = ((GetReceiptsCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrd, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -184,22 +184,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
             add {
-                GetActiveChoicesCompletedEventHandler e = this.hre;
+                GetActiveChoicesCompletedEventHandler e = this.GetActiveChoicesCompletedField;
                 GetActiveChoicesCompletedEventHandler w;
                 do {
                     w = e;
                     GetActiveChoicesCompletedEventHandler x = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hre, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                GetActiveChoicesCompletedEventHandler e = this.hre;
+                GetActiveChoicesCompletedEventHandler e = this.GetActiveChoicesCompletedField;
                 GetActiveChoicesCompletedEventHandler w;
                 do {
                     w = e;
                     GetActiveChoicesCompletedEventHandler x = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hre, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -210,22 +210,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
             add {
-                GetRecentMenuItemsForCustomerCompletedEventHandler e = this.hrf;
+                GetRecentMenuItemsForCustomerCompletedEventHandler e = this.GetRecentMenuItemsForCustomerCompletedField;
                 GetRecentMenuItemsForCustomerCompletedEventHandler w;
                 do {
                     w = e;
                     GetRecentMenuItemsForCustomerCompletedEventHandler x = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrf, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                GetRecentMenuItemsForCustomerCompletedEventHandler e = this.hrf;
+                GetRecentMenuItemsForCustomerCompletedEventHandler e = this.GetRecentMenuItemsForCustomerCompletedField;
                 GetRecentMenuItemsForCustomerCompletedEventHandler w;
                 do {
                     w = e;
                     GetRecentMenuItemsForCustomerCompletedEventHandler x = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrf, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -236,22 +236,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
             add {
-                UpdateCustomerAddressCompletedEventHandler e = this.hrg;
+                UpdateCustomerAddressCompletedEventHandler e = this.UpdateCustomerAddressCompletedField;
                 UpdateCustomerAddressCompletedEventHandler w;
                 do {
                     w = e;
                     UpdateCustomerAddressCompletedEventHandler x = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrg, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                UpdateCustomerAddressCompletedEventHandler e = this.hrg;
+                UpdateCustomerAddressCompletedEventHandler e = this.UpdateCustomerAddressCompletedField;
                 UpdateCustomerAddressCompletedEventHandler w;
                 do {
                     w = e;
                     UpdateCustomerAddressCompletedEventHandler x = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrg, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -262,22 +262,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
             add {
-                DeactivateCustomerAddressCompletedEventHandler e = this.hrh;
+                DeactivateCustomerAddressCompletedEventHandler e = this.DeactivateCustomerAddressCompletedField;
                 DeactivateCustomerAddressCompletedEventHandler w;
                 do {
                     w = e;
                     DeactivateCustomerAddressCompletedEventHandler x = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrh, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                DeactivateCustomerAddressCompletedEventHandler e = this.hrh;
+                DeactivateCustomerAddressCompletedEventHandler e = this.DeactivateCustomerAddressCompletedField;
                 DeactivateCustomerAddressCompletedEventHandler w;
                 do {
                     w = e;
                     DeactivateCustomerAddressCompletedEventHandler x = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrh, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -288,22 +288,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
             add {
-                GetActiveChoiceCategoriesCompletedEventHandler e = this.hri;
+                GetActiveChoiceCategoriesCompletedEventHandler e = this.GetActiveChoiceCategoriesCompletedField;
                 GetActiveChoiceCategoriesCompletedEventHandler w;
                 do {
                     w = e;
                     GetActiveChoiceCategoriesCompletedEventHandler x = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hri, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                GetActiveChoiceCategoriesCompletedEventHandler e = this.hri;
+                GetActiveChoiceCategoriesCompletedEventHandler e = this.GetActiveChoiceCategoriesCompletedField;
                 GetActiveChoiceCategoriesCompletedEventHandler w;
                 do {
                     w = e;
                     GetActiveChoiceCategoriesCompletedEventHandler x = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hri, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -314,22 +314,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
             add {
-                getTicketsSinceCompletedEventHandler e = this.hrj;
+                getTicketsSinceCompletedEventHandler e = this.getTicketsSinceCompletedField;
                 getTicketsSinceCompletedEventHandler w;
                 do {
                     w = e;
                     getTicketsSinceCompletedEventHandler x = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrj, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                getTicketsSinceCompletedEventHandler e = this.hrj;
+                getTicketsSinceCompletedEventHandler e = this.getTicketsSinceCompletedField;
                 getTicketsSinceCompletedEventHandler w;
                 do {
                     w = e;
                     getTicketsSinceCompletedEventHandler x = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrj, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -340,22 +340,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
             add {
-                getTicketsSinceWithVoidedCompletedEventHandler e = this.hrk;
+                getTicketsSinceWithVoidedCompletedEventHandler e = this.getTicketsSinceWithVoidedCompletedField;
                 getTicketsSinceWithVoidedCompletedEventHandler w;
                 do {
                     w = e;
                     getTicketsSinceWithVoidedCompletedEventHandler x = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrk, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                getTicketsSinceWithVoidedCompletedEventHandler e = this.hrk;
+                getTicketsSinceWithVoidedCompletedEventHandler e = this.getTicketsSinceWithVoidedCompletedField;
                 getTicketsSinceWithVoidedCompletedEventHandler w;
                 do {
                     w = e;
                     getTicketsSinceWithVoidedCompletedEventHandler x = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrk, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -366,22 +366,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
             add {
-                getOpenTicketsCompletedEventHandler e = this.hrl;
+                getOpenTicketsCompletedEventHandler e = this.getOpenTicketsCompletedField;
                 getOpenTicketsCompletedEventHandler w;
                 do {
                     w = e;
                     getOpenTicketsCompletedEventHandler x = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrl, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                getOpenTicketsCompletedEventHandler e = this.hrl;
+                getOpenTicketsCompletedEventHandler e = this.getOpenTicketsCompletedField;
                 getOpenTicketsCompletedEventHandler w;
                 do {
                     w = e;
                     getOpenTicketsCompletedEventHandler x = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrl, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -392,22 +392,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
             add {
-                getOpenTicketsByUserIdCompletedEventHandler e = this.hrm;
+                getOpenTicketsByUserIdCompletedEventHandler e = this.getOpenTicketsByUserIdCompletedField;
                 getOpenTicketsByUserIdCompletedEventHandler w;
                 do {
                     w = e;
                     getOpenTicketsByUserIdCompletedEventHandler x = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrm, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                getOpenTicketsByUserIdCompletedEventHandler e = this.hrm;
+                getOpenTicketsByUserIdCompletedEventHandler e = this.getOpenTicketsByUserIdCompletedField;
                 getOpenTicketsByUserIdCompletedEventHandler w;
                 do {
                     w = e;
                     getOpenTicketsByUserIdCompletedEventHandler x = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrm, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -418,22 +418,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
             add {
-                getOpenTicketsByNameCompletedEventHandler e = this.hrn;
+                getOpenTicketsByNameCompletedEventHandler e = this.getOpenTicketsByNameCompletedField;
                 getOpenTicketsByNameCompletedEventHandler w;
                 do {
                     w = e;
                     getOpenTicketsByNameCompletedEventHandler x = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrn, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                getOpenTicketsByNameCompletedEventHandler e = this.hrn;
+                getOpenTicketsByNameCompletedEventHandler e = this.getOpenTicketsByNameCompletedField;
                 getOpenTicketsByNameCompletedEventHandler w;
                 do {
                     w = e;
                     getOpenTicketsByNameCompletedEventHandler x = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrn, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -444,22 +444,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event splitTicketCompletedEventHandler splitTicketCompleted {
             add {
-                splitTicketCompletedEventHandler e = this.hro;
+                splitTicketCompletedEventHandler e = this.splitTicketCompletedField;
                 splitTicketCompletedEventHandler w;
                 do {
                     w = e;
                     splitTicketCompletedEventHandler x = ((splitTicketCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hro, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.splitTicketCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                splitTicketCompletedEventHandler e = this.hro;
+                splitTicketCompletedEventHandler e = this.splitTicketCompletedField;
                 splitTicketCompletedEventHandler w;
                 do {
                     w = e;
                     splitTicketCompletedEventHandler x = ((splitTicketCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hro, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.splitTicketCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -470,22 +470,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted {
             add {
-                CancelPendingTicketCompletedEventHandler e = this.hrp;
+                CancelPendingTicketCompletedEventHandler e = this.CancelPendingTicketCompletedField;
                 CancelPendingTicketCompletedEventHandler w;
                 do {
                     w = e;
                     CancelPendingTicketCompletedEventHandler x = ((CancelPendingTicketCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrp, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.CancelPendingTicketCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                CancelPendingTicketCompletedEventHandler e = this.hrp;
+                CancelPendingTicketCompletedEventHandler e = this.CancelPendingTicketCompletedField;
                 CancelPendingTicketCompletedEventHandler w;
                 do {
                     w = e;
                     CancelPendingTicketCompletedEventHandler x = ((CancelPendingTicketCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrp, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.CancelPendingTicketCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
@@ -496,22 +496,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4591 {
         /// </summary>
         public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted {
             add {
-                CommitPendingTicketCompletedEventHandler e = this.hrq;
+                CommitPendingTicketCompletedEventHandler e = this.CommitPendingTicketCompletedField;
                 CommitPendingTicketCompletedEventHandler w;
                 do {
                     w = e;
                     CommitPendingTicketCompletedEventHandler x = ((CommitPendingTicketCompletedEventHandler)(System.Delegate.Combine(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrq, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.CommitPendingTicketCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }
             remove {
-                CommitPendingTicketCompletedEventHandler e = this.hrq;
+                CommitPendingTicketCompletedEventHandler e = this.CommitPendingTicketCompletedField;
                 CommitPendingTicketCompletedEventHandler w;
                 do {
                     w = e;
                     CommitPendingTicketCompletedEventHandler x = ((CommitPendingTicketCompletedEventHandler)(System.Delegate.Remove(((System.Delegate)(w)), ((System.Delegate)(value)))));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.hrq, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.CommitPendingTicketCompletedField, x, w);
                 } 
                 while ((object)e != (object)w);
             }

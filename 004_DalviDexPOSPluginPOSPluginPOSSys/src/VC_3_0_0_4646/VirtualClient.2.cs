@@ -58,128 +58,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         /// handler that was never added leaves the field unchanged.
         /// </summary>
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { this.hrr += value; }
-            remove { this.hrr -= value; }
+            add { this.getNoOfPagesForAreaSetCompletedField += value; }
+            remove { this.getNoOfPagesForAreaSetCompletedField -= value; }
         }
 
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { this.hrs += value; }
-            remove { this.hrs -= value; }
+            add { this.getTableNextLocationCompletedField += value; }
+            remove { this.getTableNextLocationCompletedField -= value; }
         }
 
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { this.hrt += value; }
-            remove { this.hrt -= value; }
+            add { this.getTableLocationXmlByCoordsCompletedField += value; }
+            remove { this.getTableLocationXmlByCoordsCompletedField -= value; }
         }
 
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            add { this.hru += value; }
-            remove { this.hru -= value; }
+            add { this.GetAllPrintJobsCompletedField += value; }
+            remove { this.GetAllPrintJobsCompletedField -= value; }
         }
 
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            add { this.hrv += value; }
-            remove { this.hrv -= value; }
+            add { this.GetAvailableJobsforAllQueuesCompletedField += value; }
+            remove { this.GetAvailableJobsforAllQueuesCompletedField -= value; }
         }
 
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            add { this.hrw += value; }
-            remove { this.hrw -= value; }
+            add { this.GetAvailableJobsinQueueCompletedField += value; }
+            remove { this.GetAvailableJobsinQueueCompletedField -= value; }
         }
 
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            add { this.hrx += value; }
-            remove { this.hrx -= value; }
+            add { this.RequestHandlePrintJobCompletedField += value; }
+            remove { this.RequestHandlePrintJobCompletedField -= value; }
         }
 
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            add { this.hry += value; }
-            remove { this.hry -= value; }
+            add { this.NotifyPrintJobHandledCompletedField += value; }
+            remove { this.NotifyPrintJobHandledCompletedField -= value; }
         }
 
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            add { this.hrz += value; }
-            remove { this.hrz -= value; }
+            add { this.GetFinancialTenderTypeListCompletedField += value; }
+            remove { this.GetFinancialTenderTypeListCompletedField -= value; }
         }
 
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            add { this.hsa += value; }
-            remove { this.hsa -= value; }
+            add { this.StartOfDayCompletedField += value; }
+            remove { this.StartOfDayCompletedField -= value; }
         }
 
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { this.hsb += value; }
-            remove { this.hsb -= value; }
+            add { this.EndOfDayCompletedField += value; }
+            remove { this.EndOfDayCompletedField -= value; }
         }
 
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            add { this.hsc += value; }
-            remove { this.hsc -= value; }
+            add { this.GetFinancialGrossSalesCompletedField += value; }
+            remove { this.GetFinancialGrossSalesCompletedField -= value; }
         }
 
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { this.hsd += value; }
-            remove { this.hsd -= value; }
+            add { this.GetFinancialTaxesCompletedField += value; }
+            remove { this.GetFinancialTaxesCompletedField -= value; }
         }
 
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { this.hse += value; }
-            remove { this.hse -= value; }
+            add { this.GetFinancialDiscountsCompletedField += value; }
+            remove { this.GetFinancialDiscountsCompletedField -= value; }
         }
 
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { this.hsf += value; }
-            remove { this.hsf -= value; }
+            add { this.GetFinancialAutoGratuitiesCompletedField += value; }
+            remove { this.GetFinancialAutoGratuitiesCompletedField -= value; }
         }
 
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { this.hsg += value; }
-            remove { this.hsg -= value; }
+            add { this.GetFinancialTransactionsCompletedField += value; }
+            remove { this.GetFinancialTransactionsCompletedField -= value; }
         }
 
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { this.hsh += value; }
-            remove { this.hsh -= value; }
+            add { this.DeleteExtendedDataforObjectCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectCompletedField -= value; }
         }
 
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { this.hsi += value; }
-            remove { this.hsi -= value; }
+            add { this.DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
 
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { this.hsj += value; }
-            remove { this.hsj -= value; }
+            add { this.DeleteExtendedDataforAppCompletedField += value; }
+            remove { this.DeleteExtendedDataforAppCompletedField -= value; }
         }
 
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { this.hsk += value; }
-            remove { this.hsk -= value; }
+            add { this.GetExtendedDataforAppCompletedField += value; }
+            remove { this.GetExtendedDataforAppCompletedField -= value; }
         }
 
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { this.hsl += value; }
-            remove { this.hsl -= value; }
+            add { this.GetExtendedDataforObjectCompletedField += value; }
+            remove { this.GetExtendedDataforObjectCompletedField -= value; }
         }
 
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { this.hsm += value; }
-            remove { this.hsm -= value; }
+            add { this.GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
 
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { this.hsn += value; }
-            remove { this.hsn -= value; }
+            add { this.StoreExtendedDataCompletedField += value; }
+            remove { this.StoreExtendedDataCompletedField -= value; }
         }
 
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { this.hso += value; }
-            remove { this.hso -= value; }
+            add { this.StoreExtendedDataBytesCompletedField += value; }
+            remove { this.StoreExtendedDataBytesCompletedField -= value; }
         }
 
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { this.hsp += value; }
-            remove { this.hsp -= value; }
+            add { this.StoreExtendedDataStringCompletedField += value; }
+            remove { this.StoreExtendedDataStringCompletedField -= value; }
         }
     }
 }

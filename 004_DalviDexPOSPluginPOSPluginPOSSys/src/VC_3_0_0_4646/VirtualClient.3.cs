@@ -9,7 +9,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 // Delegate.Combine builds a new invocation list and leaves the old one untouched,
                 // so the result has to be stored back. With no earlier subscribers it returns
                 // value itself, and a null value leaves the stored delegate as it was.
-                this.hsq = ((StoreExtendedDataXMLCompletedEventHandler)(System.Delegate.Combine(this.hsq, value)));
+                this.StoreExtendedDataXMLCompletedField = ((StoreExtendedDataXMLCompletedEventHandler)(System.Delegate.Combine(this.StoreExtendedDataXMLCompletedField, value)));
             }
             // When the last handler is removed the stored delegate becomes null again, so invoking
             // it without a null check would throw a NullReferenceException.
@@ -17,7 +17,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 // Delegate.Remove takes out only the last occurrence of value. A handler added
                 // twice therefore stays subscribed once after one removal. Removing a handler that
                 // was never added, or null, leaves the stored delegate unchanged.
-                this.hsq = ((StoreExtendedDataXMLCompletedEventHandler)(System.Delegate.Remove(this.hsq, value)));
+                this.StoreExtendedDataXMLCompletedField = ((StoreExtendedDataXMLCompletedEventHandler)(System.Delegate.Remove(this.StoreExtendedDataXMLCompletedField, value)));
             }
         }
         
@@ -26,22 +26,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             add {
                 // The cast is needed because Combine and Remove return the base Delegate type.
                 // Both operands share this handler type, so the cast always succeeds.
-                this.hsr = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Combine(this.hsr, value)));
+                this.GetClockedInUsersCompletedField = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Combine(this.GetClockedInUsersCompletedField, value)));
             }
             remove {
                 // Each event keeps its own stored delegate, so unsubscribing here has no effect on
                 // the handlers of any other completion event.
-                this.hsr = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Remove(this.hsr, value)));
+                this.GetClockedInUsersCompletedField = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Remove(this.GetClockedInUsersCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
             add {
-                this.hss = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.hss, value)));
+                this.DeleteWorkShiftCompletedField = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.DeleteWorkShiftCompletedField, value)));
             }
             remove {
-                this.hss = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.hss, value)));
+                this.DeleteWorkShiftCompletedField = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.DeleteWorkShiftCompletedField, value)));
             }
         }
         
@@ -50,32 +50,32 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             add {
                 // Handlers run in the order they were subscribed, each one starting after the
                 // previous one returns.
-                this.hst = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.hst, value)));
+                this.EditWorkShiftCompletedField = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.EditWorkShiftCompletedField, value)));
             }
             remove {
                 // Remove compares delegates by target object and method. Unsubscribing needs a
                 // delegate for the same method on the same instance as the one that was added.
-                this.hst = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.hst, value)));
+                this.EditWorkShiftCompletedField = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.EditWorkShiftCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
             add {
-                this.hsu = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.hsu, value)));
+                this.AddWorkShiftCompletedField = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.AddWorkShiftCompletedField, value)));
             }
             remove {
-                this.hsu = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.hsu, value)));
+                this.AddWorkShiftCompletedField = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.AddWorkShiftCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
             add {
-                this.hsv = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Combine(this.hsv, value)));
+                this.GetAllMessagesCompletedField = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Combine(this.GetAllMessagesCompletedField, value)));
             }
             remove {
-                this.hsv = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Remove(this.hsv, value)));
+                this.GetAllMessagesCompletedField = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Remove(this.GetAllMessagesCompletedField, value)));
             }
         }
         
@@ -84,50 +84,50 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             add {
                 // If one handler throws while the event is raised, the handlers after it in the
                 // list are not called.
-                this.hsw = ((MessageReadCompletedEventHandler)(System.Delegate.Combine(this.hsw, value)));
+                this.MessageReadCompletedField = ((MessageReadCompletedEventHandler)(System.Delegate.Combine(this.MessageReadCompletedField, value)));
             }
             remove {
-                this.hsw = ((MessageReadCompletedEventHandler)(System.Delegate.Remove(this.hsw, value)));
+                this.MessageReadCompletedField = ((MessageReadCompletedEventHandler)(System.Delegate.Remove(this.MessageReadCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
             add {
-                this.hsx = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Combine(this.hsx, value)));
+                this.MessageUnreadForAllCompletedField = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Combine(this.MessageUnreadForAllCompletedField, value)));
             }
             remove {
-                this.hsx = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Remove(this.hsx, value)));
+                this.MessageUnreadForAllCompletedField = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Remove(this.MessageUnreadForAllCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
             add {
-                this.hsy = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Combine(this.hsy, value)));
+                this.MessageDeleteForAllCompletedField = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Combine(this.MessageDeleteForAllCompletedField, value)));
             }
             remove {
-                this.hsy = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Remove(this.hsy, value)));
+                this.MessageDeleteForAllCompletedField = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Remove(this.MessageDeleteForAllCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
             add {
-                this.hsz = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Combine(this.hsz, value)));
+                this.ReadMsgAndKeepCompletedField = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Combine(this.ReadMsgAndKeepCompletedField, value)));
             }
             remove {
-                this.hsz = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Remove(this.hsz, value)));
+                this.ReadMsgAndKeepCompletedField = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Remove(this.ReadMsgAndKeepCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
             add {
-                this.hta = ((DeleteMessageCompletedEventHandler)(System.Delegate.Combine(this.hta, value)));
+                this.DeleteMessageCompletedField = ((DeleteMessageCompletedEventHandler)(System.Delegate.Combine(this.DeleteMessageCompletedField, value)));
             }
             remove {
-                this.hta = ((DeleteMessageCompletedEventHandler)(System.Delegate.Remove(this.hta, value)));
+                this.DeleteMessageCompletedField = ((DeleteMessageCompletedEventHandler)(System.Delegate.Remove(this.DeleteMessageCompletedField, value)));
             }
         }
         
@@ -136,40 +136,40 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             add {
                 // Subscribing with null is accepted and changes nothing, because Combine ignores a
                 // null operand.
-                this.htb = ((getPreferenceCompletedEventHandler)(System.Delegate.Combine(this.htb, value)));
+                this.getPreferenceCompletedField = ((getPreferenceCompletedEventHandler)(System.Delegate.Combine(this.getPreferenceCompletedField, value)));
             }
             remove {
-                this.htb = ((getPreferenceCompletedEventHandler)(System.Delegate.Remove(this.htb, value)));
+                this.getPreferenceCompletedField = ((getPreferenceCompletedEventHandler)(System.Delegate.Remove(this.getPreferenceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                this.htc = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(this.htc, value)));
+                this.SendMessageCompletedField = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(this.SendMessageCompletedField, value)));
             }
             remove {
-                this.htc = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(this.htc, value)));
+                this.SendMessageCompletedField = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(this.SendMessageCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
             add {
-                this.htd = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Combine(this.htd, value)));
+                this.EditDWPreferenceCompletedField = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Combine(this.EditDWPreferenceCompletedField, value)));
             }
             remove {
-                this.htd = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Remove(this.htd, value)));
+                this.EditDWPreferenceCompletedField = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Remove(this.EditDWPreferenceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
             add {
-                this.hte = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Combine(this.hte, value)));
+                this.ChangePinLengthCompletedField = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Combine(this.ChangePinLengthCompletedField, value)));
             }
             remove {
-                this.hte = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Remove(this.hte, value)));
+                this.ChangePinLengthCompletedField = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Remove(this.ChangePinLengthCompletedField, value)));
             }
         }
 
@@ -178,40 +178,40 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             // These accessors only maintain the subscriber list. They start no call and raise
             // nothing themselves.
             add {
-                this.htf = ((priGetCompletedEventHandler)(System.Delegate.Combine(this.htf, value)));
+                this.priGetCompletedField = ((priGetCompletedEventHandler)(System.Delegate.Combine(this.priGetCompletedField, value)));
             }
             remove {
-                this.htf = ((priGetCompletedEventHandler)(System.Delegate.Remove(this.htf, value)));
+                this.priGetCompletedField = ((priGetCompletedEventHandler)(System.Delegate.Remove(this.priGetCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
             add {
-                this.htg = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Combine(this.htg, value)));
+                this.getSettingsFromAddInsCompletedField = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Combine(this.getSettingsFromAddInsCompletedField, value)));
             }
             remove {
-                this.htg = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Remove(this.htg, value)));
+                this.getSettingsFromAddInsCompletedField = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Remove(this.getSettingsFromAddInsCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
             add {
-                this.hth = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Combine(this.hth, value)));
+                this.getFastpayAmountsCompletedField = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Combine(this.getFastpayAmountsCompletedField, value)));
             }
             remove {
-                this.hth = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Remove(this.hth, value)));
+                this.getFastpayAmountsCompletedField = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Remove(this.getFastpayAmountsCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
             add {
-                this.hti = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Combine(this.hti, value)));
+                this.getFastpayTemplatesCompletedField = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Combine(this.getFastpayTemplatesCompletedField, value)));
             }
             remove {
-                this.hti = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Remove(this.hti, value)));
+                this.getFastpayTemplatesCompletedField = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Remove(this.getFastpayTemplatesCompletedField, value)));
             }
         }
 
@@ -220,82 +220,82 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             add {
                 // A handler added while the event is being raised is not called for that raise,
                 // because invocation uses the list captured before the change.
-                this.htj = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Combine(this.htj, value)));
+                this.getLoggableEventDefinitionsCompletedField = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventDefinitionsCompletedField, value)));
             }
             remove {
-                this.htj = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Remove(this.htj, value)));
+                this.getLoggableEventDefinitionsCompletedField = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventDefinitionsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
             add {
-                this.htk = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Combine(this.htk, value)));
+                this.editLoggableEventDefinitionCompletedField = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Combine(this.editLoggableEventDefinitionCompletedField, value)));
             }
             remove {
-                this.htk = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Remove(this.htk, value)));
+                this.editLoggableEventDefinitionCompletedField = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Remove(this.editLoggableEventDefinitionCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
             add {
-                this.htl = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Combine(this.htl, value)));
+                this.getLoggableEventsCompletedField = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsCompletedField, value)));
             }
             remove {
-                this.htl = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Remove(this.htl, value)));
+                this.getLoggableEventsCompletedField = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
             add {
-                this.htm = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Combine(this.htm, value)));
+                this.getLoggableEventsByTypeCompletedField = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeCompletedField, value)));
             }
             remove {
-                this.htm = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Remove(this.htm, value)));
+                this.getLoggableEventsByTypeCompletedField = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
             add {
-                this.htn = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Combine(this.htn, value)));
+                this.getLoggableEventsByIDCompletedField = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByIDCompletedField, value)));
             }
             remove {
-                this.htn = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Remove(this.htn, value)));
+                this.getLoggableEventsByIDCompletedField = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByIDCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
             add {
-                this.hto = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Combine(this.hto, value)));
+                this.getLoggableEventsByTypeAndIDCompletedField = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndIDCompletedField, value)));
             }
             remove {
-                this.hto = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Remove(this.hto, value)));
+                this.getLoggableEventsByTypeAndIDCompletedField = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndIDCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
             add {
-                this.htp = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Combine(this.htp, value)));
+                this.getLoggableEventsByDateCompletedField = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByDateCompletedField, value)));
             }
             remove {
                 // Removing a handler while the event is being raised does not stop it from being
                 // called for that raise, because the list already being invoked is left intact.
-                this.htp = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Remove(this.htp, value)));
+                this.getLoggableEventsByDateCompletedField = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByDateCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
             add {
-                this.htq = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Combine(this.htq, value)));
+                this.getLoggableEventsByTypeAndDateCompletedField = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndDateCompletedField, value)));
             }
             remove {
-                this.htq = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Remove(this.htq, value)));
+                this.getLoggableEventsByTypeAndDateCompletedField = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndDateCompletedField, value)));
             }
         }
     }

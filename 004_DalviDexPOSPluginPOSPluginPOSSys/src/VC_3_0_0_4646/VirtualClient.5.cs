@@ -13,21 +13,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
             add {
-                var current = this.hus;
+                var current = this.UnlinkAllChoicesFromPrinterCompletedField;
                 UnlinkAllChoicesFromPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hus, ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllChoicesFromPrinterCompletedField, ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hus;
+                var current = this.UnlinkAllChoicesFromPrinterCompletedField;
                 UnlinkAllChoicesFromPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hus, ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllChoicesFromPrinterCompletedField, ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -35,21 +35,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
             add {
-                var current = this.hut;
+                var current = this.UnlinkAllItemsFromPrinterCompletedField;
                 UnlinkAllItemsFromPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hut, ((UnlinkAllItemsFromPrinterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromPrinterCompletedField, ((UnlinkAllItemsFromPrinterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hut;
+                var current = this.UnlinkAllItemsFromPrinterCompletedField;
                 UnlinkAllItemsFromPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hut, ((UnlinkAllItemsFromPrinterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromPrinterCompletedField, ((UnlinkAllItemsFromPrinterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -57,21 +57,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
             add {
-                var current = this.huu;
+                var current = this.UnlinkAllJobsFromPrinterCompletedField;
                 UnlinkAllJobsFromPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.huu, ((UnlinkAllJobsFromPrinterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllJobsFromPrinterCompletedField, ((UnlinkAllJobsFromPrinterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.huu;
+                var current = this.UnlinkAllJobsFromPrinterCompletedField;
                 UnlinkAllJobsFromPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.huu, ((UnlinkAllJobsFromPrinterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllJobsFromPrinterCompletedField, ((UnlinkAllJobsFromPrinterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -79,21 +79,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
             add {
-                var current = this.huv;
+                var current = this.LinkChoiceToPrinterCompletedField;
                 LinkChoiceToPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.huv, ((LinkChoiceToPrinterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceToPrinterCompletedField, ((LinkChoiceToPrinterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.huv;
+                var current = this.LinkChoiceToPrinterCompletedField;
                 LinkChoiceToPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.huv, ((LinkChoiceToPrinterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceToPrinterCompletedField, ((LinkChoiceToPrinterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -101,21 +101,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
             add {
-                var current = this.huw;
+                var current = this.LinkJobToPrinterCompletedField;
                 LinkJobToPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.huw, ((LinkJobToPrinterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToPrinterCompletedField, ((LinkJobToPrinterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.huw;
+                var current = this.LinkJobToPrinterCompletedField;
                 LinkJobToPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.huw, ((LinkJobToPrinterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToPrinterCompletedField, ((LinkJobToPrinterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -123,21 +123,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
             add {
-                var current = this.hux;
+                var current = this.GetChoicesForPrinterCompletedField;
                 GetChoicesForPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hux, ((GetChoicesForPrinterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForPrinterCompletedField, ((GetChoicesForPrinterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hux;
+                var current = this.GetChoicesForPrinterCompletedField;
                 GetChoicesForPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hux, ((GetChoicesForPrinterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForPrinterCompletedField, ((GetChoicesForPrinterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -145,21 +145,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
             add {
-                var current = this.huy;
+                var current = this.GetItemsForPrinterCompletedField;
                 GetItemsForPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.huy, ((GetItemsForPrinterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForPrinterCompletedField, ((GetItemsForPrinterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.huy;
+                var current = this.GetItemsForPrinterCompletedField;
                 GetItemsForPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.huy, ((GetItemsForPrinterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForPrinterCompletedField, ((GetItemsForPrinterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -167,21 +167,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
             add {
-                var current = this.huz;
+                var current = this.GetJobsForPrinterCompletedField;
                 GetJobsForPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.huz, ((GetJobsForPrinterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForPrinterCompletedField, ((GetJobsForPrinterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.huz;
+                var current = this.GetJobsForPrinterCompletedField;
                 GetJobsForPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.huz, ((GetJobsForPrinterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForPrinterCompletedField, ((GetJobsForPrinterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -189,21 +189,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
             add {
-                var current = this.hva;
+                var current = this.AddPrinterCompletedField;
                 AddPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hva, ((AddPrinterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddPrinterCompletedField, ((AddPrinterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hva;
+                var current = this.AddPrinterCompletedField;
                 AddPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hva, ((AddPrinterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddPrinterCompletedField, ((AddPrinterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -211,21 +211,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
             add {
-                var current = this.hvb;
+                var current = this.EditPrinterCompletedField;
                 EditPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvb, ((EditPrinterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EditPrinterCompletedField, ((EditPrinterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvb;
+                var current = this.EditPrinterCompletedField;
                 EditPrinterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvb, ((EditPrinterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EditPrinterCompletedField, ((EditPrinterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -233,21 +233,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
             add {
-                var current = this.hvc;
+                var current = this.GetWorkShiftsCompletedField;
                 GetWorkShiftsCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvc, ((GetWorkShiftsCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetWorkShiftsCompletedField, ((GetWorkShiftsCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvc;
+                var current = this.GetWorkShiftsCompletedField;
                 GetWorkShiftsCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvc, ((GetWorkShiftsCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetWorkShiftsCompletedField, ((GetWorkShiftsCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -255,21 +255,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
             add {
-                var current = this.hvd;
+                var current = this.UnlinkJobsFromTenderTypeCompletedField;
                 UnlinkJobsFromTenderTypeCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvd, ((UnlinkJobsFromTenderTypeCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromTenderTypeCompletedField, ((UnlinkJobsFromTenderTypeCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvd;
+                var current = this.UnlinkJobsFromTenderTypeCompletedField;
                 UnlinkJobsFromTenderTypeCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvd, ((UnlinkJobsFromTenderTypeCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromTenderTypeCompletedField, ((UnlinkJobsFromTenderTypeCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -277,21 +277,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
             add {
-                var current = this.hve;
+                var current = this.LinkJobToTenderTypeCompletedField;
                 LinkJobToTenderTypeCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hve, ((LinkJobToTenderTypeCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToTenderTypeCompletedField, ((LinkJobToTenderTypeCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hve;
+                var current = this.LinkJobToTenderTypeCompletedField;
                 LinkJobToTenderTypeCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hve, ((LinkJobToTenderTypeCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToTenderTypeCompletedField, ((LinkJobToTenderTypeCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -299,21 +299,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
             add {
-                var current = this.hvf;
+                var current = this.GetJobsForDiscountsCompletedField;
                 GetJobsForDiscountsCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvf, ((GetJobsForDiscountsCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForDiscountsCompletedField, ((GetJobsForDiscountsCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvf;
+                var current = this.GetJobsForDiscountsCompletedField;
                 GetJobsForDiscountsCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvf, ((GetJobsForDiscountsCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForDiscountsCompletedField, ((GetJobsForDiscountsCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -321,21 +321,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
             add {
-                var current = this.hvg;
+                var current = this.UnlinkJobsFromDiscountSetCompletedField;
                 UnlinkJobsFromDiscountSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvg, ((UnlinkJobsFromDiscountSetCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromDiscountSetCompletedField, ((UnlinkJobsFromDiscountSetCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvg;
+                var current = this.UnlinkJobsFromDiscountSetCompletedField;
                 UnlinkJobsFromDiscountSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvg, ((UnlinkJobsFromDiscountSetCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromDiscountSetCompletedField, ((UnlinkJobsFromDiscountSetCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -343,21 +343,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
             add {
-                var current = this.hvh;
+                var current = this.LinkJobToDiscountSetCompletedField;
                 LinkJobToDiscountSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvh, ((LinkJobToDiscountSetCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToDiscountSetCompletedField, ((LinkJobToDiscountSetCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvh;
+                var current = this.LinkJobToDiscountSetCompletedField;
                 LinkJobToDiscountSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvh, ((LinkJobToDiscountSetCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToDiscountSetCompletedField, ((LinkJobToDiscountSetCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -365,21 +365,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetAllReportsCompletedEventHandler GetAllReportsCompleted {
             add {
-                var current = this.hvi;
+                var current = this.GetAllReportsCompletedField;
                 GetAllReportsCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvi, ((GetAllReportsCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAllReportsCompletedField, ((GetAllReportsCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvi;
+                var current = this.GetAllReportsCompletedField;
                 GetAllReportsCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvi, ((GetAllReportsCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAllReportsCompletedField, ((GetAllReportsCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -387,21 +387,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetSingleReportCompletedEventHandler GetSingleReportCompleted {
             add {
-                var current = this.hvj;
+                var current = this.GetSingleReportCompletedField;
                 GetSingleReportCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvj, ((GetSingleReportCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetSingleReportCompletedField, ((GetSingleReportCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvj;
+                var current = this.GetSingleReportCompletedField;
                 GetSingleReportCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvj, ((GetSingleReportCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetSingleReportCompletedField, ((GetSingleReportCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -409,21 +409,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted {
             add {
-                var current = this.hvk;
+                var current = this.GetHTMLFromFileCompletedField;
                 GetHTMLFromFileCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvk, ((GetHTMLFromFileCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetHTMLFromFileCompletedField, ((GetHTMLFromFileCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvk;
+                var current = this.GetHTMLFromFileCompletedField;
                 GetHTMLFromFileCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvk, ((GetHTMLFromFileCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetHTMLFromFileCompletedField, ((GetHTMLFromFileCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -431,21 +431,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted {
             add {
-                var current = this.hvl;
+                var current = this.AddDiscountSetCompletedField;
                 AddDiscountSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvl, ((AddDiscountSetCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddDiscountSetCompletedField, ((AddDiscountSetCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvl;
+                var current = this.AddDiscountSetCompletedField;
                 AddDiscountSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvl, ((AddDiscountSetCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddDiscountSetCompletedField, ((AddDiscountSetCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -453,21 +453,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted {
             add {
-                var current = this.hvm;
+                var current = this.EditDiscountSetCompletedField;
                 EditDiscountSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvm, ((EditDiscountSetCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EditDiscountSetCompletedField, ((EditDiscountSetCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvm;
+                var current = this.EditDiscountSetCompletedField;
                 EditDiscountSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvm, ((EditDiscountSetCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EditDiscountSetCompletedField, ((EditDiscountSetCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -475,21 +475,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted {
             add {
-                var current = this.hvn;
+                var current = this.GetAllLookUpCompletedField;
                 GetAllLookUpCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvn, ((GetAllLookUpCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAllLookUpCompletedField, ((GetAllLookUpCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvn;
+                var current = this.GetAllLookUpCompletedField;
                 GetAllLookUpCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvn, ((GetAllLookUpCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAllLookUpCompletedField, ((GetAllLookUpCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -497,21 +497,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted {
             add {
-                var current = this.hvo;
+                var current = this.AddTenderTypeCompletedField;
                 AddTenderTypeCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvo, ((AddTenderTypeCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddTenderTypeCompletedField, ((AddTenderTypeCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvo;
+                var current = this.AddTenderTypeCompletedField;
                 AddTenderTypeCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvo, ((AddTenderTypeCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddTenderTypeCompletedField, ((AddTenderTypeCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -519,21 +519,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted {
             add {
-                var current = this.hvp;
+                var current = this.GetRestaurantNameCompletedField;
                 GetRestaurantNameCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvp, ((GetRestaurantNameCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetRestaurantNameCompletedField, ((GetRestaurantNameCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvp;
+                var current = this.GetRestaurantNameCompletedField;
                 GetRestaurantNameCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvp, ((GetRestaurantNameCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetRestaurantNameCompletedField, ((GetRestaurantNameCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -541,21 +541,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetDSForReportCompletedEventHandler GetDSForReportCompleted {
             add {
-                var current = this.hvq;
+                var current = this.GetDSForReportCompletedField;
                 GetDSForReportCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvq, ((GetDSForReportCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDSForReportCompletedField, ((GetDSForReportCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvq;
+                var current = this.GetDSForReportCompletedField;
                 GetDSForReportCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvq, ((GetDSForReportCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDSForReportCompletedField, ((GetDSForReportCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -563,21 +563,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetRevCenterCompletedEventHandler GetRevCenterCompleted {
             add {
-                var current = this.hvr;
+                var current = this.GetRevCenterCompletedField;
                 GetRevCenterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvr, ((GetRevCenterCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetRevCenterCompletedField, ((GetRevCenterCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvr;
+                var current = this.GetRevCenterCompletedField;
                 GetRevCenterCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvr, ((GetRevCenterCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetRevCenterCompletedField, ((GetRevCenterCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -585,21 +585,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646
         /// <remarks/>
         public event GetActiveUsersCompletedEventHandler GetActiveUsersCompleted {
             add {
-                var current = this.hvs;
+                var current = this.GetActiveUsersCompletedField;
                 GetActiveUsersCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate combined = System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvs, ((GetActiveUsersCompletedEventHandler)(combined)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetActiveUsersCompletedField, ((GetActiveUsersCompletedEventHandler)(combined)), previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                var current = this.hvs;
+                var current = this.GetActiveUsersCompletedField;
                 GetActiveUsersCompletedEventHandler previous;
                 do {
                     previous = current;
                     System.Delegate removed = System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.hvs, ((GetActiveUsersCompletedEventHandler)(removed)), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetActiveUsersCompletedField, ((GetActiveUsersCompletedEventHandler)(removed)), previous);
                 } while ((object)current != (object)previous);
             }
         }

@@ -13,14 +13,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         /// <remarks/>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
             // Subscribing is lock-free. The loop retries until the handler list it combined into
-            // is still the one stored in hwu at the moment of the swap. A plain read-modify-write
+            // is still the one stored in GetAllRevenueCentersCompletedField at the moment of the swap. A plain read-modify-write
             // would let two threads subscribing at once overwrite each other, and one handler
             // would be silently lost.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
                 // This is a single snapshot of the field. Every later pass reuses the value
                 // CompareExchange returned, so the field is read directly only once.
-                GetAllRevenueCentersCompletedEventHandler iterativeEvent = this.hwu;
+                GetAllRevenueCentersCompletedEventHandler iterativeEvent = this.GetAllRevenueCentersCompletedField;
                 GetAllRevenueCentersCompletedEventHandler priorEvent;
                 do {
                     // The snapshot this pass builds on. The swap below only succeeds if the field
@@ -32,11 +32,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                     // the result is priorEvent itself, so the swap succeeds without changing
                     // anything.
                     GetAllRevenueCentersCompletedEventHandler newEvent = ((GetAllRevenueCentersCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    // CompareExchange writes newEvent only if hwu still references priorEvent. It
+                    // CompareExchange writes newEvent only if GetAllRevenueCentersCompletedField still references priorEvent. It
                     // always returns what the field held just before the call. If that differs
                     // from priorEvent, another thread got there first, and the next pass rebuilds
                     // from that newer list.
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hwu, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllRevenueCentersCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             // With this attribute the debugger steps over the accessor, so stepping through a
@@ -46,7 +46,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 // Unsubscribing follows the same retry pattern as subscribing. A concurrent add or
                 // remove on this event can never undo this removal, and this removal can never
                 // undo theirs.
-                GetAllRevenueCentersCompletedEventHandler iterativeEvent = this.hwu;
+                GetAllRevenueCentersCompletedEventHandler iterativeEvent = this.GetAllRevenueCentersCompletedField;
                 GetAllRevenueCentersCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
@@ -55,7 +55,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                     // swap is a no-op. Removing the only handler yields null, which leaves the
                     // event with no subscribers.
                     GetAllRevenueCentersCompletedEventHandler newEvent = ((GetAllRevenueCentersCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hwu, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllRevenueCentersCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -66,9 +66,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             // of the accessor body.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // Each completion event keeps its own backing field, here hwv. A handler added to
+                // Each completion event keeps its own backing field, here GetAllAreaSetsCompletedField. A handler added to
                 // one event never fires for another, even when both relate to area sets.
-                GetAllAreaSetsCompletedEventHandler iterativeEvent = this.hwv;
+                GetAllAreaSetsCompletedEventHandler iterativeEvent = this.GetAllAreaSetsCompletedField;
                 GetAllAreaSetsCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
@@ -78,21 +78,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                     // If two threads subscribe at once, one swap fails. That thread's loop then
                     // combines onto the other thread's result, so both handlers end up in the
                     // list.
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hwv, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllAreaSetsCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
                 // Removal reads the current list first. It does not assume the caller's handler is
                 // in it, because a missing handler makes Remove a harmless no-op.
-                GetAllAreaSetsCompletedEventHandler iterativeEvent = this.hwv;
+                GetAllAreaSetsCompletedEventHandler iterativeEvent = this.GetAllAreaSetsCompletedField;
                 GetAllAreaSetsCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     // Continuing the earlier example, removing A from [A, A] leaves [A]. Each
                     // unsubscribe undoes exactly one subscribe.
                     GetAllAreaSetsCompletedEventHandler newEvent = ((GetAllAreaSetsCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hwv, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllAreaSetsCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -101,10 +101,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // The snapshot of hww is used only as the CompareExchange comparand. Code that
+                // The snapshot of GetAreaSetContentsCompletedField is used only as the CompareExchange comparand. Code that
                 // raises the event should also read the field once into a local, so this swap
                 // cannot change the list while it is being invoked.
-                GetAreaSetContentsCompletedEventHandler iterativeEvent = this.hww;
+                GetAreaSetContentsCompletedEventHandler iterativeEvent = this.GetAreaSetContentsCompletedField;
                 GetAreaSetContentsCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
@@ -112,7 +112,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                     // On a failed swap, the value returned here becomes the next priorEvent
                     // without another field read. This keeps the retry pass short under
                     // contention.
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hww, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAreaSetContentsCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -120,12 +120,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 // The same lock-free removal applies to GetAreaSetContentsCompleted. Removing a
                 // handler while the event is being raised does not affect the snapshot the raiser
                 // already holds.
-                GetAreaSetContentsCompletedEventHandler iterativeEvent = this.hww;
+                GetAreaSetContentsCompletedEventHandler iterativeEvent = this.GetAreaSetContentsCompletedField;
                 GetAreaSetContentsCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     GetAreaSetContentsCompletedEventHandler newEvent = ((GetAreaSetContentsCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hww, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAreaSetContentsCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -137,14 +137,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 // As with the other events, adding a handler from any thread is safe. No lock is
                 // taken on the client instance, so a subscriber can never deadlock against a
                 // thread that is completing a call.
-                AddRevenueCenterCompletedEventHandler iterativeEvent = this.hwx;
+                AddRevenueCenterCompletedEventHandler iterativeEvent = this.AddRevenueCenterCompletedField;
                 AddRevenueCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     AddRevenueCenterCompletedEventHandler newEvent = ((AddRevenueCenterCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
                     // The loop ends as soon as the value returned by this swap is the same object
-                    // it compared against, which means newEvent is now stored in hwx.
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hwx, newEvent, priorEvent);
+                    // it compared against, which means newEvent is now stored in AddRevenueCenterCompletedField.
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.AddRevenueCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -152,12 +152,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 // A handler that is removed here can still run once if a completion has already
                 // taken a snapshot of the old list. Handlers must tolerate one late call after
                 // unsubscribing.
-                AddRevenueCenterCompletedEventHandler iterativeEvent = this.hwx;
+                AddRevenueCenterCompletedEventHandler iterativeEvent = this.AddRevenueCenterCompletedField;
                 AddRevenueCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     AddRevenueCenterCompletedEventHandler newEvent = ((AddRevenueCenterCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hwx, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.AddRevenueCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -169,24 +169,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 // The retry pattern is repeated for every event. If one accessor is changed to a
                 // plain field assignment, that event alone becomes open to lost subscriptions
                 // under concurrency.
-                EditRevenueCenterCompletedEventHandler iterativeEvent = this.hwy;
+                EditRevenueCenterCompletedEventHandler iterativeEvent = this.EditRevenueCenterCompletedField;
                 EditRevenueCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     EditRevenueCenterCompletedEventHandler newEvent = ((EditRevenueCenterCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hwy, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.EditRevenueCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                // The remove accessor mirrors the add accessor on hwy. Keep the two symmetric so
+                // The remove accessor mirrors the add accessor on EditRevenueCenterCompletedField. Keep the two symmetric so
                 // that an add and a remove racing each other both take effect.
-                EditRevenueCenterCompletedEventHandler iterativeEvent = this.hwy;
+                EditRevenueCenterCompletedEventHandler iterativeEvent = this.EditRevenueCenterCompletedField;
                 EditRevenueCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     EditRevenueCenterCompletedEventHandler newEvent = ((EditRevenueCenterCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hwy, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.EditRevenueCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -197,24 +197,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             add {
                 // This read needs no volatile or lock. If it sees a stale list, CompareExchange
                 // fails and hands back the current one, and the next pass corrects it.
-                EditTableAreaCompletedEventHandler iterativeEvent = this.hwz;
+                EditTableAreaCompletedEventHandler iterativeEvent = this.EditTableAreaCompletedField;
                 EditTableAreaCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     EditTableAreaCompletedEventHandler newEvent = ((EditTableAreaCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hwz, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.EditTableAreaCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                EditTableAreaCompletedEventHandler iterativeEvent = this.hwz;
+                EditTableAreaCompletedEventHandler iterativeEvent = this.EditTableAreaCompletedField;
                 EditTableAreaCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     EditTableAreaCompletedEventHandler newEvent = ((EditTableAreaCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    // After this swap succeeds, hwz never references the removed handler again.
+                    // After this swap succeeds, EditTableAreaCompletedField never references the removed handler again.
                     // Raisers that read the field later will not call it.
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hwz, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.EditTableAreaCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -225,24 +225,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             add {
                 // The event name starts lowercase, unlike the others. Callers must subscribe to
                 // addTableAreaCompleted under exactly this name, or it will not match.
-                addTableAreaCompletedEventHandler iterativeEvent = this.hxa;
+                addTableAreaCompletedEventHandler iterativeEvent = this.addTableAreaCompletedField;
                 addTableAreaCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     addTableAreaCompletedEventHandler newEvent = ((addTableAreaCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
                     // No limit is placed on the number of subscribers. Every successful swap here
                     // grows the invocation list by the size of value's list.
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxa, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.addTableAreaCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                addTableAreaCompletedEventHandler iterativeEvent = this.hxa;
+                addTableAreaCompletedEventHandler iterativeEvent = this.addTableAreaCompletedField;
                 addTableAreaCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     addTableAreaCompletedEventHandler newEvent = ((addTableAreaCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxa, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.addTableAreaCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -254,7 +254,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 // The accessor for UnlinkTableAreaFromRevCenterCompleted uses the same retry
                 // pattern, so linking and unlinking handlers can be subscribed from separate
                 // threads.
-                UnlinkTableAreaFromRevCenterCompletedEventHandler iterativeEvent = this.hxb;
+                UnlinkTableAreaFromRevCenterCompletedEventHandler iterativeEvent = this.UnlinkTableAreaFromRevCenterCompletedField;
                 UnlinkTableAreaFromRevCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
@@ -262,17 +262,17 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                     // The comparison in the loop condition is deliberately done on object
                     // references. The overloaded delegate == compares invocation lists by value,
                     // and could report a match when the swap actually failed.
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxb, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkTableAreaFromRevCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                UnlinkTableAreaFromRevCenterCompletedEventHandler iterativeEvent = this.hxb;
+                UnlinkTableAreaFromRevCenterCompletedEventHandler iterativeEvent = this.UnlinkTableAreaFromRevCenterCompletedField;
                 UnlinkTableAreaFromRevCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     UnlinkTableAreaFromRevCenterCompletedEventHandler newEvent = ((UnlinkTableAreaFromRevCenterCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxb, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkTableAreaFromRevCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -282,23 +282,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
                 // The accessor for LinkTableAreaToRevCenterCompleted works exactly like the unlink
-                // one, with its own field hxc.
-                LinkTableAreaToRevCenterCompletedEventHandler iterativeEvent = this.hxc;
+                // one, with its own field LinkTableAreaToRevCenterCompletedField.
+                LinkTableAreaToRevCenterCompletedEventHandler iterativeEvent = this.LinkTableAreaToRevCenterCompletedField;
                 LinkTableAreaToRevCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     LinkTableAreaToRevCenterCompletedEventHandler newEvent = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxc, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.LinkTableAreaToRevCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                LinkTableAreaToRevCenterCompletedEventHandler iterativeEvent = this.hxc;
+                LinkTableAreaToRevCenterCompletedEventHandler iterativeEvent = this.LinkTableAreaToRevCenterCompletedField;
                 LinkTableAreaToRevCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     LinkTableAreaToRevCenterCompletedEventHandler newEvent = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxc, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.LinkTableAreaToRevCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -307,14 +307,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // The snapshot of hxd is taken before the loop, so the loop body always starts
+                // The snapshot of UnlinkJobsFromRevCenterCompletedField is taken before the loop, so the loop body always starts
                 // from a concrete prior list, which may be null.
-                UnlinkJobsFromRevCenterCompletedEventHandler iterativeEvent = this.hxd;
+                UnlinkJobsFromRevCenterCompletedEventHandler iterativeEvent = this.UnlinkJobsFromRevCenterCompletedField;
                 UnlinkJobsFromRevCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     UnlinkJobsFromRevCenterCompletedEventHandler newEvent = ((UnlinkJobsFromRevCenterCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxd, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromRevCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -322,12 +322,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                 // Unsubscribing a handler that is equal by target and method but is a different
                 // delegate instance still removes it, because Remove matches by equality, not by
                 // instance.
-                UnlinkJobsFromRevCenterCompletedEventHandler iterativeEvent = this.hxd;
+                UnlinkJobsFromRevCenterCompletedEventHandler iterativeEvent = this.UnlinkJobsFromRevCenterCompletedField;
                 UnlinkJobsFromRevCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     UnlinkJobsFromRevCenterCompletedEventHandler newEvent = ((UnlinkJobsFromRevCenterCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxd, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromRevCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -336,22 +336,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                LinkJobToRevCenterCompletedEventHandler iterativeEvent = this.hxe;
+                LinkJobToRevCenterCompletedEventHandler iterativeEvent = this.LinkJobToRevCenterCompletedField;
                 LinkJobToRevCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     LinkJobToRevCenterCompletedEventHandler newEvent = ((LinkJobToRevCenterCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxe, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToRevCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                LinkJobToRevCenterCompletedEventHandler iterativeEvent = this.hxe;
+                LinkJobToRevCenterCompletedEventHandler iterativeEvent = this.LinkJobToRevCenterCompletedField;
                 LinkJobToRevCenterCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     LinkJobToRevCenterCompletedEventHandler newEvent = ((LinkJobToRevCenterCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxe, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToRevCenterCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -360,24 +360,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // The jobs-in-area-set completion has its own field, hxf, independent of the other
+                // The jobs-in-area-set completion has its own field, GetJobsInAreaSetCompletedField, independent of the other
                 // jobs events.
-                GetJobsInAreaSetCompletedEventHandler iterativeEvent = this.hxf;
+                GetJobsInAreaSetCompletedEventHandler iterativeEvent = this.GetJobsInAreaSetCompletedField;
                 GetJobsInAreaSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     GetJobsInAreaSetCompletedEventHandler newEvent = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxf, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetJobsInAreaSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                GetJobsInAreaSetCompletedEventHandler iterativeEvent = this.hxf;
+                GetJobsInAreaSetCompletedEventHandler iterativeEvent = this.GetJobsInAreaSetCompletedField;
                 GetJobsInAreaSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     GetJobsInAreaSetCompletedEventHandler newEvent = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxf, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetJobsInAreaSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -386,23 +386,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // Section and area-set unlink completions are tracked in hxg.
-                UnlinkSectionsFromAreaSetCompletedEventHandler iterativeEvent = this.hxg;
+                // Section and area-set unlink completions are tracked in UnlinkSectionsFromAreaSetCompletedField.
+                UnlinkSectionsFromAreaSetCompletedEventHandler iterativeEvent = this.UnlinkSectionsFromAreaSetCompletedField;
                 UnlinkSectionsFromAreaSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     UnlinkSectionsFromAreaSetCompletedEventHandler newEvent = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxg, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkSectionsFromAreaSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                UnlinkSectionsFromAreaSetCompletedEventHandler iterativeEvent = this.hxg;
+                UnlinkSectionsFromAreaSetCompletedEventHandler iterativeEvent = this.UnlinkSectionsFromAreaSetCompletedField;
                 UnlinkSectionsFromAreaSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     UnlinkSectionsFromAreaSetCompletedEventHandler newEvent = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxg, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkSectionsFromAreaSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -411,24 +411,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // Jobs and area-set unmapping is stored in hxh. Its name differs from the Unlink
+                // Jobs and area-set unmapping is stored in UnMapJobsFromAreaSetCompletedField. Its name differs from the Unlink
                 // events, so subscribers must use UnMapJobsFromAreaSetCompleted exactly.
-                UnMapJobsFromAreaSetCompletedEventHandler iterativeEvent = this.hxh;
+                UnMapJobsFromAreaSetCompletedEventHandler iterativeEvent = this.UnMapJobsFromAreaSetCompletedField;
                 UnMapJobsFromAreaSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     UnMapJobsFromAreaSetCompletedEventHandler newEvent = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxh, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnMapJobsFromAreaSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                UnMapJobsFromAreaSetCompletedEventHandler iterativeEvent = this.hxh;
+                UnMapJobsFromAreaSetCompletedEventHandler iterativeEvent = this.UnMapJobsFromAreaSetCompletedField;
                 UnMapJobsFromAreaSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     UnMapJobsFromAreaSetCompletedEventHandler newEvent = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxh, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnMapJobsFromAreaSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -437,23 +437,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // Adding an area to an area set notifies through hxi.
-                AddAreaToAreaSetCompletedEventHandler iterativeEvent = this.hxi;
+                // Adding an area to an area set notifies through AddAreaToAreaSetCompletedField.
+                AddAreaToAreaSetCompletedEventHandler iterativeEvent = this.AddAreaToAreaSetCompletedField;
                 AddAreaToAreaSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     AddAreaToAreaSetCompletedEventHandler newEvent = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxi, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.AddAreaToAreaSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                AddAreaToAreaSetCompletedEventHandler iterativeEvent = this.hxi;
+                AddAreaToAreaSetCompletedEventHandler iterativeEvent = this.AddAreaToAreaSetCompletedField;
                 AddAreaToAreaSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     AddAreaToAreaSetCompletedEventHandler newEvent = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxi, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.AddAreaToAreaSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -462,23 +462,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // Adding a job to an area set uses its own list in hxj.
-                AddJobToAreaSetCompletedEventHandler iterativeEvent = this.hxj;
+                // Adding a job to an area set uses its own list in AddJobToAreaSetCompletedField.
+                AddJobToAreaSetCompletedEventHandler iterativeEvent = this.AddJobToAreaSetCompletedField;
                 AddJobToAreaSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     AddJobToAreaSetCompletedEventHandler newEvent = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxj, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.AddJobToAreaSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                AddJobToAreaSetCompletedEventHandler iterativeEvent = this.hxj;
+                AddJobToAreaSetCompletedEventHandler iterativeEvent = this.AddJobToAreaSetCompletedField;
                 AddJobToAreaSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     AddJobToAreaSetCompletedEventHandler newEvent = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxj, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.AddJobToAreaSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -487,24 +487,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // Section-set creation handlers are kept in hxk, separate from the edit handlers
-                // in hxl.
-                AddSectionSetCompletedEventHandler iterativeEvent = this.hxk;
+                // Section-set creation handlers are kept in AddSectionSetCompletedField, separate from the edit handlers
+                // in EditSectionSetCompletedField.
+                AddSectionSetCompletedEventHandler iterativeEvent = this.AddSectionSetCompletedField;
                 AddSectionSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     AddSectionSetCompletedEventHandler newEvent = ((AddSectionSetCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxk, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.AddSectionSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                AddSectionSetCompletedEventHandler iterativeEvent = this.hxk;
+                AddSectionSetCompletedEventHandler iterativeEvent = this.AddSectionSetCompletedField;
                 AddSectionSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     AddSectionSetCompletedEventHandler newEvent = ((AddSectionSetCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxk, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.AddSectionSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -513,22 +513,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                EditSectionSetCompletedEventHandler iterativeEvent = this.hxl;
+                EditSectionSetCompletedEventHandler iterativeEvent = this.EditSectionSetCompletedField;
                 EditSectionSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     EditSectionSetCompletedEventHandler newEvent = ((EditSectionSetCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxl, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.EditSectionSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                EditSectionSetCompletedEventHandler iterativeEvent = this.hxl;
+                EditSectionSetCompletedEventHandler iterativeEvent = this.EditSectionSetCompletedField;
                 EditSectionSetCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     EditSectionSetCompletedEventHandler newEvent = ((EditSectionSetCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxl, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.EditSectionSetCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -537,23 +537,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // Tender-type retrieval completions accumulate in hxm.
-                GetAllTenderTypesCompletedEventHandler iterativeEvent = this.hxm;
+                // Tender-type retrieval completions accumulate in GetAllTenderTypesCompletedField.
+                GetAllTenderTypesCompletedEventHandler iterativeEvent = this.GetAllTenderTypesCompletedField;
                 GetAllTenderTypesCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     GetAllTenderTypesCompletedEventHandler newEvent = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxm, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllTenderTypesCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                GetAllTenderTypesCompletedEventHandler iterativeEvent = this.hxm;
+                GetAllTenderTypesCompletedEventHandler iterativeEvent = this.GetAllTenderTypesCompletedField;
                 GetAllTenderTypesCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     GetAllTenderTypesCompletedEventHandler newEvent = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxm, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllTenderTypesCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -562,23 +562,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // Discount-set retrieval uses hxn.
-                GetAllDiscountSetsCompletedEventHandler iterativeEvent = this.hxn;
+                // Discount-set retrieval uses GetAllDiscountSetsCompletedField.
+                GetAllDiscountSetsCompletedEventHandler iterativeEvent = this.GetAllDiscountSetsCompletedField;
                 GetAllDiscountSetsCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     GetAllDiscountSetsCompletedEventHandler newEvent = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxn, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllDiscountSetsCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                GetAllDiscountSetsCompletedEventHandler iterativeEvent = this.hxn;
+                GetAllDiscountSetsCompletedEventHandler iterativeEvent = this.GetAllDiscountSetsCompletedField;
                 GetAllDiscountSetsCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     GetAllDiscountSetsCompletedEventHandler newEvent = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxn, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllDiscountSetsCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -587,23 +587,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // Jobs-for-tender-type completions use hxo.
-                GetJobsForTenderTypeCompletedEventHandler iterativeEvent = this.hxo;
+                // Jobs-for-tender-type completions use GetJobsForTenderTypeCompletedField.
+                GetJobsForTenderTypeCompletedEventHandler iterativeEvent = this.GetJobsForTenderTypeCompletedField;
                 GetJobsForTenderTypeCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     GetJobsForTenderTypeCompletedEventHandler newEvent = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxo, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForTenderTypeCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                GetJobsForTenderTypeCompletedEventHandler iterativeEvent = this.hxo;
+                GetJobsForTenderTypeCompletedEventHandler iterativeEvent = this.GetJobsForTenderTypeCompletedField;
                 GetJobsForTenderTypeCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     GetJobsForTenderTypeCompletedEventHandler newEvent = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxo, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForTenderTypeCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -612,24 +612,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // The printer-unlink handlers in hxp are independent of the link handlers in hxq.
+                // The printer-unlink handlers in UnlinkAllPrintersFromChoiceCompletedField are independent of the link handlers in LinkPrinterToChoiceCompletedField.
                 // Subscribing to one does not cover the other.
-                UnlinkAllPrintersFromChoiceCompletedEventHandler iterativeEvent = this.hxp;
+                UnlinkAllPrintersFromChoiceCompletedEventHandler iterativeEvent = this.UnlinkAllPrintersFromChoiceCompletedField;
                 UnlinkAllPrintersFromChoiceCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     UnlinkAllPrintersFromChoiceCompletedEventHandler newEvent = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxp, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllPrintersFromChoiceCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                UnlinkAllPrintersFromChoiceCompletedEventHandler iterativeEvent = this.hxp;
+                UnlinkAllPrintersFromChoiceCompletedEventHandler iterativeEvent = this.UnlinkAllPrintersFromChoiceCompletedField;
                 UnlinkAllPrintersFromChoiceCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     UnlinkAllPrintersFromChoiceCompletedEventHandler newEvent = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxp, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllPrintersFromChoiceCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -638,22 +638,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                LinkPrinterToChoiceCompletedEventHandler iterativeEvent = this.hxq;
+                LinkPrinterToChoiceCompletedEventHandler iterativeEvent = this.LinkPrinterToChoiceCompletedField;
                 LinkPrinterToChoiceCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     LinkPrinterToChoiceCompletedEventHandler newEvent = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxq, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.LinkPrinterToChoiceCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                LinkPrinterToChoiceCompletedEventHandler iterativeEvent = this.hxq;
+                LinkPrinterToChoiceCompletedEventHandler iterativeEvent = this.LinkPrinterToChoiceCompletedField;
                 LinkPrinterToChoiceCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     LinkPrinterToChoiceCompletedEventHandler newEvent = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxq, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.LinkPrinterToChoiceCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -662,24 +662,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                // Sub-choice category links are tracked in hxr. The corresponding unlink-all
-                // handlers live in hxs.
-                LinkSubChoiceCategoryToChoiceCompletedEventHandler iterativeEvent = this.hxr;
+                // Sub-choice category links are tracked in LinkSubChoiceCategoryToChoiceCompletedField. The corresponding unlink-all
+                // handlers live in UnlinkAllSubChoiceCategoryFromChoiceCompletedField.
+                LinkSubChoiceCategoryToChoiceCompletedEventHandler iterativeEvent = this.LinkSubChoiceCategoryToChoiceCompletedField;
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     LinkSubChoiceCategoryToChoiceCompletedEventHandler newEvent = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxr, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.LinkSubChoiceCategoryToChoiceCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                LinkSubChoiceCategoryToChoiceCompletedEventHandler iterativeEvent = this.hxr;
+                LinkSubChoiceCategoryToChoiceCompletedEventHandler iterativeEvent = this.LinkSubChoiceCategoryToChoiceCompletedField;
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     LinkSubChoiceCategoryToChoiceCompletedEventHandler newEvent = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxr, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.LinkSubChoiceCategoryToChoiceCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }
@@ -688,7 +688,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler iterativeEvent = this.hxs;
+                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler iterativeEvent = this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
@@ -696,17 +696,17 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
                     // This is the last event in this part of the class. Any new event added here
                     // should copy this add/remove pair with its own dedicated field, never reusing
                     // an existing one.
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxs, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
-                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler iterativeEvent = this.hxs;
+                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler iterativeEvent = this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler priorEvent;
                 do {
                     priorEvent = iterativeEvent;
                     UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler newEvent = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(priorEvent, value)));
-                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.hxs, newEvent, priorEvent);
+                    iterativeEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, newEvent, priorEvent);
                 } while ((object)iterativeEvent != (object)priorEvent);
             }
         }

@@ -5,175 +5,175 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted {
             // Each accessor combines the handler into its own backing delegate, so subscribers to
             // one completion event never receive another's notice.
-            add { hyt += value; }
+            add { LinkCourseToCourseGroupCompletedField += value; }
             // Removing a handler that was never added leaves the delegate unchanged and throws
             // nothing. Removing the last handler sets the field back to null.
-            remove { hyt -= value; }
+            remove { LinkCourseToCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted {
             // Adding the same handler twice makes it run twice per completion. Each remove then
             // takes off only the most recently added copy.
-            add { hyu += value; }
-            remove { hyu -= value; }
+            add { UnlinkItemGroupFromCourseCompletedField += value; }
+            remove { UnlinkItemGroupFromCourseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
             // The handler list is a multicast delegate. Handlers run in the order they were added
             // when the field is invoked.
-            add { hyv += value; }
-            remove { hyv -= value; }
+            add { GetItemsForCategoryCompletedField += value; }
+            remove { GetItemsForCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
             // A null value passed to add or remove leaves the delegate as it was.
-            add { hyw += value; }
-            remove { hyw -= value; }
+            add { AddScreenCategoryCompletedField += value; }
+            remove { AddScreenCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
-            add { hyx += value; }
-            remove { hyx -= value; }
+            add { GetChoicesForCatRSCompletedField += value; }
+            remove { GetChoicesForCatRSCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
-            add { hyy += value; }
-            remove { hyy -= value; }
+            add { GetItemsForChoiceCategoryCompletedField += value; }
+            remove { GetItemsForChoiceCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
             // Delegate combination builds a new delegate instead of changing the old one. A copy
             // of the field read before this add keeps its earlier handler list.
-            add { hyz += value; }
-            remove { hyz -= value; }
+            add { AddChoiceCategoryCompletedField += value; }
+            remove { AddChoiceCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
             // The event and delegate type names keep the lower-case first letter of the service
             // operation. Renaming them would break callers that subscribe by these names.
-            add { hza += value; }
-            remove { hza -= value; }
+            add { getSubChoiceSetsForChoiceCompletedField += value; }
+            remove { getSubChoiceSetsForChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
-            add { hzb += value; }
-            remove { hzb -= value; }
+            add { getChoiceSetsForChoiceCompletedField += value; }
+            remove { getChoiceSetsForChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
-            add { hzc += value; }
-            remove { hzc -= value; }
+            add { GetPrintersForChoiceCompletedField += value; }
+            remove { GetPrintersForChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
-            add { hzd += value; }
-            remove { hzd -= value; }
+            add { AddItemGroupCompletedField += value; }
+            remove { AddItemGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
             // Handlers stay attached to this client instance until they are removed. Every later
             // completion of the same operation reaches them again.
-            add { hze += value; }
-            remove { hze -= value; }
+            add { GetAllMenuItemsCompletedField += value; }
+            remove { GetAllMenuItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
-            add { hzf += value; }
-            remove { hzf -= value; }
+            add { GetAllActiveCategoriesCompletedField += value; }
+            remove { GetAllActiveCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
-            add { hzg += value; }
-            remove { hzg -= value; }
+            add { AddChoiceCompletedField += value; }
+            remove { AddChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
-            add { hzh += value; }
-            remove { hzh -= value; }
+            add { GetTaxesForRevClassCompletedField += value; }
+            remove { GetTaxesForRevClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
-            add { hzi += value; }
-            remove { hzi -= value; }
+            add { GetItemsForTaxCompletedField += value; }
+            remove { GetItemsForTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
-            add { hzj += value; }
-            remove { hzj -= value; }
+            add { GetRevClassesForTaxCompletedField += value; }
+            remove { GetRevClassesForTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
-            add { hzk += value; }
-            remove { hzk -= value; }
+            add { AddRevenueClassCompletedField += value; }
+            remove { AddRevenueClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddTaxCompletedEventHandler AddTaxCompleted {
             // The delegate type fixes the handler signature and the event-args type for that
             // operation.
-            add { hzl += value; }
-            remove { hzl -= value; }
+            add { AddTaxCompletedField += value; }
+            remove { AddTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted {
-            add { hzm += value; }
-            remove { hzm -= value; }
+            add { GetCategoriesForCatSetCompletedField += value; }
+            remove { GetCategoriesForCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
-            add { hzn += value; }
-            remove { hzn -= value; }
+            add { UnlinkScreenCatFromItemCompletedField += value; }
+            remove { UnlinkScreenCatFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
-            add { hzo += value; }
-            remove { hzo -= value; }
+            add { RemoveAllScreenCatFromItemCompletedField += value; }
+            remove { RemoveAllScreenCatFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted {
-            add { hzp += value; }
-            remove { hzp -= value; }
+            add { LinkScreenCatToItemCompletedField += value; }
+            remove { LinkScreenCatToItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
-            add { hzq += value; }
-            remove { hzq -= value; }
+            add { UnlinkChoiceSetFromItemCompletedField += value; }
+            remove { UnlinkChoiceSetFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
-            add { hzr += value; }
-            remove { hzr -= value; }
+            add { LinkChoiceSetToItemCompletedField += value; }
+            remove { LinkChoiceSetToItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
             // This pairing between event and backing field must stay one to one. Sharing a field
             // would send one operation's completion to another operation's subscribers.
-            add { hzs += value; }
-            remove { hzs -= value; }
+            add { LinkItemToPrinterCompletedField += value; }
+            remove { LinkItemToPrinterCompletedField -= value; }
         }
     }
 }

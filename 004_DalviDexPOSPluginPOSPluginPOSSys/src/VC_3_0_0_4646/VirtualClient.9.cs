@@ -9,70 +9,70 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted {
             // Delegate += on a field is not atomic, so adding and removing handlers from several
             // threads at once can lose a subscription.
-            add { iau += value; }
+            add { getCategoriesForItemCompletedField += value; }
             // Removing a handler that was never added leaves the field unchanged and does not
             // throw.
-            remove { iau -= value; }
+            remove { getCategoriesForItemCompletedField -= value; }
         }
         
         public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted {
-            add { iav += value; }
-            remove { iav -= value; }
+            add { getChoiceSetsForItemCompletedField += value; }
+            remove { getChoiceSetsForItemCompletedField -= value; }
         }
         
         public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted {
-            add { iaw += value; }
-            remove { iaw -= value; }
+            add { getPrintersForItemCompletedField += value; }
+            remove { getPrintersForItemCompletedField -= value; }
         }
         
         public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted {
-            add { iax += value; }
-            remove { iax -= value; }
+            add { getHiddenTaxesForItemCompletedField += value; }
+            remove { getHiddenTaxesForItemCompletedField -= value; }
         }
         
         public event GetSingleMenuItemCompletedEventHandler GetSingleMenuItemCompleted {
-            add { iay += value; }
-            remove { iay -= value; }
+            add { GetSingleMenuItemCompletedField += value; }
+            remove { GetSingleMenuItemCompletedField -= value; }
         }
         
         public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted {
-            add { iaz += value; }
-            remove { iaz -= value; }
+            add { GetAllItemGroupsCompletedField += value; }
+            remove { GetAllItemGroupsCompletedField -= value; }
         }
         
         public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted {
-            add { iba += value; }
-            remove { iba -= value; }
+            add { GetAllRevenueClassesCompletedField += value; }
+            remove { GetAllRevenueClassesCompletedField -= value; }
         }
         
         public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted {
-            add { ibb += value; }
-            remove { ibb -= value; }
+            add { GetAllCategoriesCompletedField += value; }
+            remove { GetAllCategoriesCompletedField -= value; }
         }
         
         public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted {
-            add { ibc += value; }
-            remove { ibc -= value; }
+            add { GetAllTaxesCompletedField += value; }
+            remove { GetAllTaxesCompletedField -= value; }
         }
         
         public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted {
-            add { ibd += value; }
-            remove { ibd -= value; }
+            add { GetAllActiveChoiceSetsCompletedField += value; }
+            remove { GetAllActiveChoiceSetsCompletedField -= value; }
         }
         
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
-            add { ibe += value; }
-            remove { ibe -= value; }
+            add { GetAllChoiceSetsCompletedField += value; }
+            remove { GetAllChoiceSetsCompletedField -= value; }
         }
         
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
-            add { ibf += value; }
-            remove { ibf -= value; }
+            add { GetAllPrintersCompletedField += value; }
+            remove { GetAllPrintersCompletedField -= value; }
         }
         
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
-            add { ibg += value; }
-            remove { ibg -= value; }
+            add { GetAllChoicesCompletedField += value; }
+            remove { GetAllChoicesCompletedField -= value; }
         }
         
         /// <summary>
@@ -80,13 +80,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         /// state must subscribe to each of the ones it starts.
         /// </summary>
         public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted {
-            add { ibh += value; }
-            remove { ibh -= value; }
+            add { CancelPendingTicketCompletedField += value; }
+            remove { CancelPendingTicketCompletedField -= value; }
         }
         
         public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted {
-            add { ibi += value; }
-            remove { ibi -= value; }
+            add { CommitPendingTicketCompletedField += value; }
+            remove { CommitPendingTicketCompletedField -= value; }
         }
         
         /// <summary>
@@ -94,18 +94,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         /// CommitPendingTicketCompleted does not see card commits.
         /// </summary>
         public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted {
-            add { ibj += value; }
-            remove { ibj -= value; }
+            add { CommitPendingTicketWithCardCompletedField += value; }
+            remove { CommitPendingTicketWithCardCompletedField -= value; }
         }
         
         public event CloseTicketCompletedEventHandler CloseTicketCompleted {
-            add { ibk += value; }
-            remove { ibk -= value; }
+            add { CloseTicketCompletedField += value; }
+            remove { CloseTicketCompletedField -= value; }
         }
         
         public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted {
-            add { ibl += value; }
-            remove { ibl -= value; }
+            add { GetPendingTicketCompletedField += value; }
+            remove { GetPendingTicketCompletedField -= value; }
         }
         
         /// <summary>
@@ -113,8 +113,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         /// events.
         /// </summary>
         public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted {
-            add { ibm += value; }
-            remove { ibm -= value; }
+            add { CommitPendingTicketWithNoTransactionCompletedField += value; }
+            remove { CommitPendingTicketWithNoTransactionCompletedField -= value; }
         }
         
         /// <summary>
@@ -122,28 +122,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         /// called for it.
         /// </summary>
         public event TrialCommitCompletedEventHandler TrialCommitCompleted {
-            add { ibn += value; }
-            remove { ibn -= value; }
+            add { TrialCommitCompletedField += value; }
+            remove { TrialCommitCompletedField -= value; }
         }
         
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
-            add { ibo += value; }
-            remove { ibo -= value; }
+            add { AssociateCustomerTicketsCompletedField += value; }
+            remove { AssociateCustomerTicketsCompletedField -= value; }
         }
         
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
-            add { ibp += value; }
-            remove { ibp -= value; }
+            add { VoidTicketCompletedField += value; }
+            remove { VoidTicketCompletedField -= value; }
         }
         
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
-            add { ibq += value; }
-            remove { ibq -= value; }
+            add { GetRecentTicketsForCustomerCompletedField += value; }
+            remove { GetRecentTicketsForCustomerCompletedField -= value; }
         }
         
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
-            add { ibr += value; }
-            remove { ibr -= value; }
+            add { GetTicketMenuItemsCompletedField += value; }
+            remove { GetTicketMenuItemsCompletedField -= value; }
         }
         
         /// <summary>
@@ -151,18 +151,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_0_4646 {
         /// GetTicketMenuItemsCompleted does not cover getTicketContentsCompleted.
         /// </summary>
         public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
-            add { ibs += value; }
-            remove { ibs -= value; }
+            add { getTicketHeadersCompletedField += value; }
+            remove { getTicketHeadersCompletedField -= value; }
         }
         
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
-            add { ibt += value; }
-            remove { ibt -= value; }
+            add { getTicketContentsCompletedField += value; }
+            remove { getTicketContentsCompletedField -= value; }
         }
         
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
-            add { ibu += value; }
-            remove { ibu -= value; }
+            add { getTransForTicketCompletedField += value; }
+            remove { getTransForTicketCompletedField -= value; }
         }
     }
 }

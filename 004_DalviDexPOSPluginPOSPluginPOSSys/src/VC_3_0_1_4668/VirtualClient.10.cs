@@ -8,113 +8,113 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
         /// a handler that was never added leaves the chain unchanged.
         /// </summary>
         public event GetDataCompletedEventHandler GetDataCompleted {
-            add { this.ipa += value; }
-            remove { this.ipa -= value; }
+            add { this.GetDataCompletedField += value; }
+            remove { this.GetDataCompletedField -= value; }
         }
 
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
-            add { this.ipb += value; }
-            remove { this.ipb -= value; }
+            add { this.GetEmployeesClockedInCompletedField += value; }
+            remove { this.GetEmployeesClockedInCompletedField -= value; }
         }
 
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
-            add { this.ipc += value; }
-            remove { this.ipc -= value; }
+            add { this.GetMessagesCompletedField += value; }
+            remove { this.GetMessagesCompletedField -= value; }
         }
 
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
-            add { this.ipd += value; }
-            remove { this.ipd -= value; }
+            add { this.GetCustomersByEmailCompletedField += value; }
+            remove { this.GetCustomersByEmailCompletedField -= value; }
         }
 
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
-            add { this.ipe += value; }
-            remove { this.ipe -= value; }
+            add { this.GetNewCustomersCompletedField += value; }
+            remove { this.GetNewCustomersCompletedField -= value; }
         }
 
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
-            add { this.ipf += value; }
-            remove { this.ipf -= value; }
+            add { this.GetCurrentCustomersCompletedField += value; }
+            remove { this.GetCurrentCustomersCompletedField -= value; }
         }
 
         public event GetVersionCompletedEventHandler GetVersionCompleted {
-            add { this.ipg += value; }
-            remove { this.ipg -= value; }
+            add { this.GetVersionCompletedField += value; }
+            remove { this.GetVersionCompletedField -= value; }
         }
 
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
-            add { this.iph += value; }
-            remove { this.iph -= value; }
+            add { this.GetSchemaCompletedField += value; }
+            remove { this.GetSchemaCompletedField -= value; }
         }
 
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
-            add { this.ipi += value; }
-            remove { this.ipi -= value; }
+            add { this.GetFinancialOverviewCompletedField += value; }
+            remove { this.GetFinancialOverviewCompletedField -= value; }
         }
 
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
-            add { this.ipj += value; }
-            remove { this.ipj -= value; }
+            add { this.GetCashReconciliationCompletedField += value; }
+            remove { this.GetCashReconciliationCompletedField -= value; }
         }
 
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
-            add { this.ipk += value; }
-            remove { this.ipk -= value; }
+            add { this.GetReceiptsCompletedField += value; }
+            remove { this.GetReceiptsCompletedField -= value; }
         }
 
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
-            add { this.ipl += value; }
-            remove { this.ipl -= value; }
+            add { this.GetActiveChoicesCompletedField += value; }
+            remove { this.GetActiveChoicesCompletedField -= value; }
         }
 
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
-            add { this.ipm += value; }
-            remove { this.ipm -= value; }
+            add { this.GetRecentMenuItemsForCustomerCompletedField += value; }
+            remove { this.GetRecentMenuItemsForCustomerCompletedField -= value; }
         }
         
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
-            add { this.ipn += value; }
-            remove { this.ipn -= value; }
+            add { this.UpdateCustomerAddressCompletedField += value; }
+            remove { this.UpdateCustomerAddressCompletedField -= value; }
         }
         
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
-            add { this.ipo += value; }
-            remove { this.ipo -= value; }
+            add { this.DeactivateCustomerAddressCompletedField += value; }
+            remove { this.DeactivateCustomerAddressCompletedField -= value; }
         }
         
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
-            add { this.ipp += value; }
-            remove { this.ipp -= value; }
+            add { this.GetActiveChoiceCategoriesCompletedField += value; }
+            remove { this.GetActiveChoiceCategoriesCompletedField -= value; }
         }
         
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
-            add { this.ipq += value; }
-            remove { this.ipq -= value; }
+            add { this.getTicketsSinceCompletedField += value; }
+            remove { this.getTicketsSinceCompletedField -= value; }
         }
         
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
-            add { this.ipr += value; }
-            remove { this.ipr -= value; }
+            add { this.getTicketsSinceWithVoidedCompletedField += value; }
+            remove { this.getTicketsSinceWithVoidedCompletedField -= value; }
         }
         
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
-            add { this.ips += value; }
-            remove { this.ips -= value; }
+            add { this.getOpenTicketsCompletedField += value; }
+            remove { this.getOpenTicketsCompletedField -= value; }
         }
         
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
-            add { this.ipt += value; }
-            remove { this.ipt -= value; }
+            add { this.getOpenTicketsByUserIdCompletedField += value; }
+            remove { this.getOpenTicketsByUserIdCompletedField -= value; }
         }
         
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
-            add { this.ipu += value; }
-            remove { this.ipu -= value; }
+            add { this.getOpenTicketsByNameCompletedField += value; }
+            remove { this.getOpenTicketsByNameCompletedField -= value; }
         }
         
         public event splitTicketCompletedEventHandler splitTicketCompleted {
-            add { this.ipv += value; }
-            remove { this.ipv -= value; }
+            add { this.splitTicketCompletedField += value; }
+            remove { this.splitTicketCompletedField -= value; }
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IVirtualClient/getNoOfPagesForAreaSet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -156,11 +156,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
         private void OngetNoOfPagesForAreaSetOperationCompleted(object arg) {
             // With no subscriber the result is dropped, including any Error. Nothing is thrown in
             // that case.
-            if ((this.idt != null)) {
+            if ((this.getNoOfPagesForAreaSetCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors and cancellation travel inside the event args rather than as exceptions.
                 // Handlers should check Error and Cancelled before reading Results.
-                this.idt(this, new getNoOfPagesForAreaSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNoOfPagesForAreaSetCompletedField(this, new getNoOfPagesForAreaSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
         private void OngetTableNextLocationOperationCompleted(object arg) {
             // Only subscribers in this field receive the next-location result. A null check keeps
             // an empty chain from being called.
-            if ((this.idu != null)) {
+            if ((this.getTableNextLocationCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.idu(this, new getTableNextLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTableNextLocationCompletedField(this, new getTableNextLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -18,12 +18,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
                 // Delegate.Combine builds a new delegate and leaves the old one untouched. The
                 // cast is required because Combine returns the base Delegate type. Adding A then B
                 // gives the list [A, B], and they run in that order.
-                this.ies = ((StoreExtendedDataXMLCompletedEventHandler)(System.Delegate.Combine(this.ies, value)));
+                this.StoreExtendedDataXMLCompletedField = ((StoreExtendedDataXMLCompletedEventHandler)(System.Delegate.Combine(this.StoreExtendedDataXMLCompletedField, value)));
             }
             remove {
                 // Delegate.Remove also builds a new delegate. Removing the only handler sets the
                 // field back to null, so a null field means no subscribers.
-                this.ies = ((StoreExtendedDataXMLCompletedEventHandler)(System.Delegate.Remove(this.ies, value)));
+                this.StoreExtendedDataXMLCompletedField = ((StoreExtendedDataXMLCompletedEventHandler)(System.Delegate.Remove(this.StoreExtendedDataXMLCompletedField, value)));
             }
         }
 
@@ -31,12 +31,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
             add {
                 // Adding null leaves the field as it was, because Combine ignores a null argument.
-                this.iet = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Combine(this.iet, value)));
+                this.GetClockedInUsersCompletedField = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Combine(this.GetClockedInUsersCompletedField, value)));
             }
             remove {
                 // Removing a handler that was never added, or removing null, leaves the field
                 // unchanged and throws nothing.
-                this.iet = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Remove(this.iet, value)));
+                this.GetClockedInUsersCompletedField = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Remove(this.GetClockedInUsersCompletedField, value)));
             }
         }
 
@@ -45,12 +45,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
             add {
                 // The same handler may be added more than once, and it then runs once per
                 // addition. Adding H twice gives [H, H].
-                this.ieu = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.ieu, value)));
+                this.DeleteWorkShiftCompletedField = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.DeleteWorkShiftCompletedField, value)));
             }
             remove {
                 // Remove takes off only the last matching occurrence. After adding H twice and
                 // removing it once, H still runs once.
-                this.ieu = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.ieu, value)));
+                this.DeleteWorkShiftCompletedField = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.DeleteWorkShiftCompletedField, value)));
             }
         }
 
@@ -59,13 +59,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
             add {
                 // Combining a multicast delegate appends its whole list. Adding [B, C] to [A]
                 // gives [A, B, C].
-                this.iev = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.iev, value)));
+                this.EditWorkShiftCompletedField = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.EditWorkShiftCompletedField, value)));
             }
             remove {
                 // A multicast delegate is removed only when its whole list appears as one unbroken
                 // run. Removing [A, C] from [A, B, C] changes nothing, while removing [B, C]
                 // leaves [A].
-                this.iev = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.iev, value)));
+                this.EditWorkShiftCompletedField = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.EditWorkShiftCompletedField, value)));
             }
         }
 
@@ -75,10 +75,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
                 // A handler matches on removal only if it has the same target object and the same
                 // method as the one that was added. A delegate for the same method on another
                 // instance is not removed.
-                this.iew = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.iew, value)));
+                this.AddWorkShiftCompletedField = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.AddWorkShiftCompletedField, value)));
             }
             remove {
-                this.iew = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.iew, value)));
+                this.AddWorkShiftCompletedField = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.AddWorkShiftCompletedField, value)));
             }
         }
 
@@ -88,220 +88,220 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
                 // Because the field is replaced rather than changed in place, a copy read before
                 // an add or remove keeps its old list, and invoking that copy runs the old
                 // handlers.
-                this.iex = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Combine(this.iex, value)));
+                this.GetAllMessagesCompletedField = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Combine(this.GetAllMessagesCompletedField, value)));
             }
             remove {
-                this.iex = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Remove(this.iex, value)));
+                this.GetAllMessagesCompletedField = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Remove(this.GetAllMessagesCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
             add {
-                this.iey = ((MessageReadCompletedEventHandler)(System.Delegate.Combine(this.iey, value)));
+                this.MessageReadCompletedField = ((MessageReadCompletedEventHandler)(System.Delegate.Combine(this.MessageReadCompletedField, value)));
             }
             remove {
-                this.iey = ((MessageReadCompletedEventHandler)(System.Delegate.Remove(this.iey, value)));
+                this.MessageReadCompletedField = ((MessageReadCompletedEventHandler)(System.Delegate.Remove(this.MessageReadCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
             add {
-                this.iez = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Combine(this.iez, value)));
+                this.MessageUnreadForAllCompletedField = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Combine(this.MessageUnreadForAllCompletedField, value)));
             }
             remove {
-                this.iez = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Remove(this.iez, value)));
+                this.MessageUnreadForAllCompletedField = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Remove(this.MessageUnreadForAllCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
             add {
-                this.ifa = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Combine(this.ifa, value)));
+                this.MessageDeleteForAllCompletedField = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Combine(this.MessageDeleteForAllCompletedField, value)));
             }
             remove {
-                this.ifa = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Remove(this.ifa, value)));
+                this.MessageDeleteForAllCompletedField = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Remove(this.MessageDeleteForAllCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
             add {
-                this.ifb = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Combine(this.ifb, value)));
+                this.ReadMsgAndKeepCompletedField = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Combine(this.ReadMsgAndKeepCompletedField, value)));
             }
             remove {
-                this.ifb = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Remove(this.ifb, value)));
+                this.ReadMsgAndKeepCompletedField = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Remove(this.ReadMsgAndKeepCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
             add {
-                this.ifc = ((DeleteMessageCompletedEventHandler)(System.Delegate.Combine(this.ifc, value)));
+                this.DeleteMessageCompletedField = ((DeleteMessageCompletedEventHandler)(System.Delegate.Combine(this.DeleteMessageCompletedField, value)));
             }
             remove {
-                this.ifc = ((DeleteMessageCompletedEventHandler)(System.Delegate.Remove(this.ifc, value)));
+                this.DeleteMessageCompletedField = ((DeleteMessageCompletedEventHandler)(System.Delegate.Remove(this.DeleteMessageCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
             add {
-                this.ifd = ((getPreferenceCompletedEventHandler)(System.Delegate.Combine(this.ifd, value)));
+                this.getPreferenceCompletedField = ((getPreferenceCompletedEventHandler)(System.Delegate.Combine(this.getPreferenceCompletedField, value)));
             }
             remove {
-                this.ifd = ((getPreferenceCompletedEventHandler)(System.Delegate.Remove(this.ifd, value)));
+                this.getPreferenceCompletedField = ((getPreferenceCompletedEventHandler)(System.Delegate.Remove(this.getPreferenceCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                this.ife = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(this.ife, value)));
+                this.SendMessageCompletedField = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(this.SendMessageCompletedField, value)));
             }
             remove {
-                this.ife = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(this.ife, value)));
+                this.SendMessageCompletedField = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(this.SendMessageCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
             add {
-                this.iff = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Combine(this.iff, value)));
+                this.EditDWPreferenceCompletedField = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Combine(this.EditDWPreferenceCompletedField, value)));
             }
             remove {
-                this.iff = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Remove(this.iff, value)));
+                this.EditDWPreferenceCompletedField = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Remove(this.EditDWPreferenceCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
             add {
-                this.ifg = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Combine(this.ifg, value)));
+                this.ChangePinLengthCompletedField = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Combine(this.ChangePinLengthCompletedField, value)));
             }
             remove {
-                this.ifg = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Remove(this.ifg, value)));
+                this.ChangePinLengthCompletedField = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Remove(this.ChangePinLengthCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event priGetCompletedEventHandler priGetCompleted {
             add {
-                this.ifh = ((priGetCompletedEventHandler)(System.Delegate.Combine(this.ifh, value)));
+                this.priGetCompletedField = ((priGetCompletedEventHandler)(System.Delegate.Combine(this.priGetCompletedField, value)));
             }
             remove {
-                this.ifh = ((priGetCompletedEventHandler)(System.Delegate.Remove(this.ifh, value)));
+                this.priGetCompletedField = ((priGetCompletedEventHandler)(System.Delegate.Remove(this.priGetCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
             add {
-                this.ifi = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Combine(this.ifi, value)));
+                this.getSettingsFromAddInsCompletedField = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Combine(this.getSettingsFromAddInsCompletedField, value)));
             }
             remove {
-                this.ifi = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Remove(this.ifi, value)));
+                this.getSettingsFromAddInsCompletedField = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Remove(this.getSettingsFromAddInsCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
             add {
-                this.ifj = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Combine(this.ifj, value)));
+                this.getFastpayAmountsCompletedField = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Combine(this.getFastpayAmountsCompletedField, value)));
             }
             remove {
-                this.ifj = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Remove(this.ifj, value)));
+                this.getFastpayAmountsCompletedField = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Remove(this.getFastpayAmountsCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
             add {
-                this.ifk = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Combine(this.ifk, value)));
+                this.getFastpayTemplatesCompletedField = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Combine(this.getFastpayTemplatesCompletedField, value)));
             }
             remove {
-                this.ifk = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Remove(this.ifk, value)));
+                this.getFastpayTemplatesCompletedField = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Remove(this.getFastpayTemplatesCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
             add {
-                this.ifl = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Combine(this.ifl, value)));
+                this.getLoggableEventDefinitionsCompletedField = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventDefinitionsCompletedField, value)));
             }
             remove {
-                this.ifl = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Remove(this.ifl, value)));
+                this.getLoggableEventDefinitionsCompletedField = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventDefinitionsCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
             add {
-                this.ifm = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Combine(this.ifm, value)));
+                this.editLoggableEventDefinitionCompletedField = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Combine(this.editLoggableEventDefinitionCompletedField, value)));
             }
             remove {
-                this.ifm = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Remove(this.ifm, value)));
+                this.editLoggableEventDefinitionCompletedField = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Remove(this.editLoggableEventDefinitionCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
             add {
-                this.ifn = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Combine(this.ifn, value)));
+                this.getLoggableEventsCompletedField = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsCompletedField, value)));
             }
             remove {
-                this.ifn = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Remove(this.ifn, value)));
+                this.getLoggableEventsCompletedField = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
             add {
-                this.ifo = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Combine(this.ifo, value)));
+                this.getLoggableEventsByTypeCompletedField = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeCompletedField, value)));
             }
             remove {
-                this.ifo = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Remove(this.ifo, value)));
+                this.getLoggableEventsByTypeCompletedField = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
             add {
-                this.ifp = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Combine(this.ifp, value)));
+                this.getLoggableEventsByIDCompletedField = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByIDCompletedField, value)));
             }
             remove {
-                this.ifp = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Remove(this.ifp, value)));
+                this.getLoggableEventsByIDCompletedField = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByIDCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
             add {
-                this.ifq = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Combine(this.ifq, value)));
+                this.getLoggableEventsByTypeAndIDCompletedField = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndIDCompletedField, value)));
             }
             remove {
-                this.ifq = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Remove(this.ifq, value)));
+                this.getLoggableEventsByTypeAndIDCompletedField = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndIDCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
             add {
-                this.ifr = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Combine(this.ifr, value)));
+                this.getLoggableEventsByDateCompletedField = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByDateCompletedField, value)));
             }
             remove {
-                this.ifr = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Remove(this.ifr, value)));
+                this.getLoggableEventsByDateCompletedField = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByDateCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
             add {
-                this.ifs = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Combine(this.ifs, value)));
+                this.getLoggableEventsByTypeAndDateCompletedField = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndDateCompletedField, value)));
             }
             remove {
-                this.ifs = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Remove(this.ifs, value)));
+                this.getLoggableEventsByTypeAndDateCompletedField = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndDateCompletedField, value)));
             }
         }
     }

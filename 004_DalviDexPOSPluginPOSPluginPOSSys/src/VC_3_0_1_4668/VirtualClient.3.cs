@@ -13,24 +13,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
         /// </summary>
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
             // Adding null leaves the subscriber list unchanged.
-            add { this.ift += value; }
+            add { this.getLoggableEventsByTypeIDAndDateCompletedField += value; }
             // Removing a handler that was never added, or null, leaves the list as it is.
-            remove { this.ift -= value; }
+            remove { this.getLoggableEventsByTypeIDAndDateCompletedField -= value; }
         }
         
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { this.ifu += value; }
-            remove { this.ifu -= value; }
+            add { this.getLoggableEventsByRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByRecordedDateCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
-            add { this.ifv += value; }
-            remove { this.ifv -= value; }
+            add { this.getLoggableEventsByTypeAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndRecordedDateCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { this.ifw += value; }
-            remove { this.ifw -= value; }
+            add { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
         
         /// <summary>
@@ -39,18 +39,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
         /// same field, or a removed handler would go on being called.
         /// </summary>
         public event editTableCompletedEventHandler editTableCompleted {
-            add { this.ifx += value; }
-            remove { this.ifx -= value; }
+            add { this.editTableCompletedField += value; }
+            remove { this.editTableCompletedField -= value; }
         }
         
         public event addTableCompletedEventHandler addTableCompleted {
-            add { this.ify += value; }
-            remove { this.ify -= value; }
+            add { this.addTableCompletedField += value; }
+            remove { this.addTableCompletedField -= value; }
         }
         
         public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted {
-            add { this.ifz += value; }
-            remove { this.ifz -= value; }
+            add { this.addDiscountToDiscountSetCompletedField += value; }
+            remove { this.addDiscountToDiscountSetCompletedField -= value; }
         }
 
         /// <summary>
@@ -58,103 +58,103 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
         /// merge the subscribers of both events.
         /// </summary>
         public event ReorderJobCompletedEventHandler ReorderJobCompleted {
-            add { this.iga += value; }
-            remove { this.iga -= value; }
+            add { this.ReorderJobCompletedField += value; }
+            remove { this.ReorderJobCompletedField -= value; }
         }
         
         public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted {
-            add { this.igb += value; }
-            remove { this.igb -= value; }
+            add { this.UnlinkAllPrintersFromJobCompletedField += value; }
+            remove { this.UnlinkAllPrintersFromJobCompletedField -= value; }
         }
         
         public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted {
-            add { this.igc += value; }
-            remove { this.igc -= value; }
+            add { this.LinkPrinterToJobCompletedField += value; }
+            remove { this.LinkPrinterToJobCompletedField -= value; }
         }
         
         public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted {
-            add { this.igd += value; }
-            remove { this.igd -= value; }
+            add { this.GetPrintersForJobCompletedField += value; }
+            remove { this.GetPrintersForJobCompletedField -= value; }
         }
         
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted {
-            add { this.ige += value; }
-            remove { this.ige -= value; }
+            add { this.GetAllReasonsCompletedField += value; }
+            remove { this.GetAllReasonsCompletedField -= value; }
         }
         
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted {
-            add { this.igf += value; }
-            remove { this.igf -= value; }
+            add { this.AddVoidReasonCompletedField += value; }
+            remove { this.AddVoidReasonCompletedField -= value; }
         }
         
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted {
-            add { this.igg += value; }
-            remove { this.igg -= value; }
+            add { this.EditVoidReasonCompletedField += value; }
+            remove { this.EditVoidReasonCompletedField -= value; }
         }
         
         public event AddJobCompletedEventHandler AddJobCompleted {
-            add { this.igh += value; }
-            remove { this.igh -= value; }
+            add { this.AddJobCompletedField += value; }
+            remove { this.AddJobCompletedField -= value; }
         }
         
         public event EditJobCompletedEventHandler EditJobCompleted {
-            add { this.igi += value; }
-            remove { this.igi -= value; }
+            add { this.EditJobCompletedField += value; }
+            remove { this.EditJobCompletedField -= value; }
         }
         
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted {
-            add { this.igj += value; }
-            remove { this.igj -= value; }
+            add { this.GetFreshSheetCompletedField += value; }
+            remove { this.GetFreshSheetCompletedField -= value; }
         }
         
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
-            add { this.igk += value; }
-            remove { this.igk -= value; }
+            add { this.ClearFreshSheetCompletedField += value; }
+            remove { this.ClearFreshSheetCompletedField -= value; }
         }
         
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
-            add { this.igl += value; }
-            remove { this.igl -= value; }
+            add { this.setFreshItemQtyCompletedField += value; }
+            remove { this.setFreshItemQtyCompletedField -= value; }
         }
         
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
-            add { this.igm += value; }
-            remove { this.igm -= value; }
+            add { this.AddDiscountCompletedField += value; }
+            remove { this.AddDiscountCompletedField -= value; }
         }
         
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
-            add { this.ign += value; }
-            remove { this.ign -= value; }
+            add { this.EditDiscountCompletedField += value; }
+            remove { this.EditDiscountCompletedField -= value; }
         }
         
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted {
-            add { this.igo += value; }
-            remove { this.igo -= value; }
+            add { this.UnlinkAllItemsFromDiscountCompletedField += value; }
+            remove { this.UnlinkAllItemsFromDiscountCompletedField -= value; }
         }
         
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
-            add { this.igp += value; }
-            remove { this.igp -= value; }
+            add { this.UnlinkAllPriceGroupsFromDiscountCompletedField += value; }
+            remove { this.UnlinkAllPriceGroupsFromDiscountCompletedField -= value; }
         }
         
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
-            add { this.igq += value; }
-            remove { this.igq -= value; }
+            add { this.LinkItemToDiscountCompletedField += value; }
+            remove { this.LinkItemToDiscountCompletedField -= value; }
         }
         
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
-            add { this.igr += value; }
-            remove { this.igr -= value; }
+            add { this.LinkPriceGroupToDiscountCompletedField += value; }
+            remove { this.LinkPriceGroupToDiscountCompletedField -= value; }
         }
         
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
-            add { this.igs += value; }
-            remove { this.igs -= value; }
+            add { this.GetItemsForDiscountCompletedField += value; }
+            remove { this.GetItemsForDiscountCompletedField -= value; }
         }
         
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
-            add { this.igt += value; }
-            remove { this.igt -= value; }
+            add { this.GetPGForDiscountCompletedField += value; }
+            remove { this.GetPGForDiscountCompletedField -= value; }
         }
 	}
 }

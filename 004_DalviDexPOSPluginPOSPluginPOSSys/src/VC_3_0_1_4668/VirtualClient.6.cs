@@ -14,158 +14,158 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
         
         /// <remarks/>
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
-            add { ijv += value; }
-            remove { ijv -= value; }
+            add { UnlinkAllChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllChoiceCategoryFromChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
-            add { ijw += value; }
-            remove { ijw -= value; }
+            add { LinkChoiceCategoryToChoiceCompletedField += value; }
+            remove { LinkChoiceCategoryToChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
-            add { ijx += value; }
-            remove { ijx -= value; }
+            add { EditItemGroupCompletedField += value; }
+            remove { EditItemGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
-            add { ijy += value; }
-            remove { ijy -= value; }
+            add { EditChoiceCompletedField += value; }
+            remove { EditChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
-            add { ijz += value; }
-            remove { ijz -= value; }
+            add { UnlinkAllTaxesFromRevClassCompletedField += value; }
+            remove { UnlinkAllTaxesFromRevClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
-            add { ika += value; }
-            remove { ika -= value; }
+            add { LinkTaxToRevClassCompletedField += value; }
+            remove { LinkTaxToRevClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
-            add { ikb += value; }
-            remove { ikb -= value; }
+            add { UnlinkMenuItemsFromTaxCompletedField += value; }
+            remove { UnlinkMenuItemsFromTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
-            add { ikc += value; }
-            remove { ikc -= value; }
+            add { UnlinkAllRevClassFromTaxCompletedField += value; }
+            remove { UnlinkAllRevClassFromTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
-            add { ikd += value; }
-            remove { ikd -= value; }
+            add { LinkTaxToMenuItemCompletedField += value; }
+            remove { LinkTaxToMenuItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
-            add { ike += value; }
-            remove { ike -= value; }
+            add { EditRevenueClassCompletedField += value; }
+            remove { EditRevenueClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditTaxCompletedEventHandler EditTaxCompleted {
-            add { ikf += value; }
-            remove { ikf -= value; }
+            add { EditTaxCompletedField += value; }
+            remove { EditTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
-            add { ikg += value; }
-            remove { ikg -= value; }
+            add { UnlinkPrintersFromItemCompletedField += value; }
+            remove { UnlinkPrintersFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
-            add { ikh += value; }
-            remove { ikh -= value; }
+            add { getScreenCatSetsCompletedField += value; }
+            remove { getScreenCatSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
-            add { iki += value; }
-            remove { iki -= value; }
+            add { GetAllJobsCompletedField += value; }
+            remove { GetAllJobsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
-            add { ikj += value; }
-            remove { ikj -= value; }
+            add { GetAllJobsInCatSetCompletedField += value; }
+            remove { GetAllJobsInCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
-            add { ikk += value; }
-            remove { ikk -= value; }
+            add { AddScreenCatSetCompletedField += value; }
+            remove { AddScreenCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
-            add { ikl += value; }
-            remove { ikl -= value; }
+            add { EditScreenCatSetCompletedField += value; }
+            remove { EditScreenCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
-            add { ikm += value; }
-            remove { ikm -= value; }
+            add { ClearScreenCatSetCompletedField += value; }
+            remove { ClearScreenCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
-            add { ikn += value; }
-            remove { ikn -= value; }
+            add { AddCategoryToCategorySetCompletedField += value; }
+            remove { AddCategoryToCategorySetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted {
-            add { iko += value; }
-            remove { iko -= value; }
+            add { EnsureUniqueOrdinalForCategorySetCompletedField += value; }
+            remove { EnsureUniqueOrdinalForCategorySetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
-            add { ikp += value; }
-            remove { ikp -= value; }
+            add { UnmapJobsForCategorySetCompletedField += value; }
+            remove { UnmapJobsForCategorySetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
-            add { ikq += value; }
-            remove { ikq -= value; }
+            add { AddJobToCategorySetCompletedField += value; }
+            remove { AddJobToCategorySetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted {
-            add { ikr += value; }
-            remove { ikr -= value; }
+            add { GetCourseGroupsForCourseCompletedField += value; }
+            remove { GetCourseGroupsForCourseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted {
-            add { iks += value; }
-            remove { iks -= value; }
+            add { GetItemGroupsForCourseCompletedField += value; }
+            remove { GetItemGroupsForCourseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted {
-            add { ikt += value; }
-            remove { ikt -= value; }
+            add { GetAllCoursesCompletedField += value; }
+            remove { GetAllCoursesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted {
-            add { iku += value; }
-            remove { iku -= value; }
+            add { UnlinkCourseGroupFromCourseCompletedField += value; }
+            remove { UnlinkCourseGroupFromCourseCompletedField -= value; }
         }
     }
 }

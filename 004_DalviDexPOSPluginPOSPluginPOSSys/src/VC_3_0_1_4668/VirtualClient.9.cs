@@ -12,143 +12,143 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
-            add { this.iny += value; }
-            remove { this.iny -= value; }
+            add { this.canReopenTicketCompletedField += value; }
+            remove { this.canReopenTicketCompletedField -= value; }
         }
         
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-            add { this.inz += value; }
-            remove { this.inz -= value; }
+            add { this.ReopenClosedTicketCompletedField += value; }
+            remove { this.ReopenClosedTicketCompletedField -= value; }
         }
         
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-            add { this.ioa += value; }
-            remove { this.ioa -= value; }
+            add { this.MakeGuestCheckForPrinterCompletedField += value; }
+            remove { this.MakeGuestCheckForPrinterCompletedField -= value; }
         }
         
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
-            add { this.iob += value; }
-            remove { this.iob -= value; }
+            add { this.MakeTransactionReceiptForPrinterCompletedField += value; }
+            remove { this.MakeTransactionReceiptForPrinterCompletedField -= value; }
         }
         
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
-            add { this.ioc += value; }
-            remove { this.ioc -= value; }
+            add { this.CancelTransactionCompletedField += value; }
+            remove { this.CancelTransactionCompletedField -= value; }
         }
         
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
-            add { this.iod += value; }
-            remove { this.iod -= value; }
+            add { this.ReleaseHeldItemsCompletedField += value; }
+            remove { this.ReleaseHeldItemsCompletedField -= value; }
         }
         
         public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
-            add { this.ioe += value; }
-            remove { this.ioe -= value; }
+            add { this.ReleaseHeldItemCompletedField += value; }
+            remove { this.ReleaseHeldItemCompletedField -= value; }
         }
         
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
-            add { this.iof += value; }
-            remove { this.iof -= value; }
+            add { this.addTransactionToTicketCompletedField += value; }
+            remove { this.addTransactionToTicketCompletedField -= value; }
         }
         
         public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
-            add { this.iog += value; }
-            remove { this.iog -= value; }
+            add { this.addItemToTicketCompletedField += value; }
+            remove { this.addItemToTicketCompletedField -= value; }
         }
         
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
-            add { this.ioh += value; }
-            remove { this.ioh -= value; }
+            add { this.addMultipleToTicketCompletedField += value; }
+            remove { this.addMultipleToTicketCompletedField -= value; }
         }
         
         public event getTicketCompletedEventHandler getTicketCompleted {
-            add { this.ioi += value; }
-            remove { this.ioi -= value; }
+            add { this.getTicketCompletedField += value; }
+            remove { this.getTicketCompletedField -= value; }
         }
         
         public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
-            add { this.ioj += value; }
-            remove { this.ioj -= value; }
+            add { this.GetUserTicketListForDayCompletedField += value; }
+            remove { this.GetUserTicketListForDayCompletedField -= value; }
         }
         
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
-            add { this.iok += value; }
-            remove { this.iok -= value; }
+            add { this.GetUserJobNameCompletedField += value; }
+            remove { this.GetUserJobNameCompletedField -= value; }
         }
         
         public event GetUserNameCompletedEventHandler GetUserNameCompleted {
-            add { this.iol += value; }
-            remove { this.iol -= value; }
+            add { this.GetUserNameCompletedField += value; }
+            remove { this.GetUserNameCompletedField -= value; }
         }
         
         public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted {
-            add { this.iom += value; }
-            remove { this.iom -= value; }
+            add { this.GetUsersClockedInCompletedField += value; }
+            remove { this.GetUsersClockedInCompletedField -= value; }
         }
         
         public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted {
-            add { this.ion += value; }
-            remove { this.ion -= value; }
+            add { this.GetUsersForJobCompletedField += value; }
+            remove { this.GetUsersForJobCompletedField -= value; }
         }
         
         public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted {
-            add { this.ioo += value; }
-            remove { this.ioo -= value; }
+            add { this.GetTenderTypesCompletedField += value; }
+            remove { this.GetTenderTypesCompletedField -= value; }
         }
         
         public event GetUsersCompletedEventHandler GetUsersCompleted {
-            add { this.iop += value; }
-            remove { this.iop -= value; }
+            add { this.GetUsersCompletedField += value; }
+            remove { this.GetUsersCompletedField -= value; }
         }
         
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-            add { this.ioq += value; }
-            remove { this.ioq -= value; }
+            add { this.GetPublicKeyCompletedField += value; }
+            remove { this.GetPublicKeyCompletedField -= value; }
         }
         
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-            add { this.ior += value; }
-            remove { this.ior -= value; }
+            add { this.FinalizeTipCardCompletedField += value; }
+            remove { this.FinalizeTipCardCompletedField -= value; }
         }
         
         public event LoginCompletedEventHandler LoginCompleted {
-            add { this.ios += value; }
-            remove { this.ios -= value; }
+            add { this.LoginCompletedField += value; }
+            remove { this.LoginCompletedField -= value; }
         }
         
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { this.iot += value; }
-            remove { this.iot -= value; }
+            add { this.LogoutCompletedField += value; }
+            remove { this.LogoutCompletedField -= value; }
         }
         
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-            add { this.iou += value; }
-            remove { this.iou -= value; }
+            add { this.LicenseHasFeatureCompletedField += value; }
+            remove { this.LicenseHasFeatureCompletedField -= value; }
         }
         
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
-            add { this.iov += value; }
-            remove { this.iov -= value; }
+            add { this.GetLicenseFeatureCompletedField += value; }
+            remove { this.GetLicenseFeatureCompletedField -= value; }
         }
         
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
-            add { this.iow += value; }
-            remove { this.iow -= value; }
+            add { this.GetMenuCategoriesCompletedField += value; }
+            remove { this.GetMenuCategoriesCompletedField -= value; }
         }
         
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
-            add { this.iox += value; }
-            remove { this.iox -= value; }
+            add { this.GetDiscountsCompletedField += value; }
+            remove { this.GetDiscountsCompletedField -= value; }
         }
         
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
-            add { this.ioy += value; }
-            remove { this.ioy -= value; }
+            add { this.GetMenuItemsForCategoryCompletedField += value; }
+            remove { this.GetMenuItemsForCategoryCompletedField -= value; }
         }
         
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
-            add { this.ioz += value; }
-            remove { this.ioz -= value; }
+            add { this.GetDataProviderListCompletedField += value; }
+            remove { this.GetDataProviderListCompletedField -= value; }
         }
     }
 }

@@ -65,250 +65,250 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_1_4668 {
             // Each completion event stores its handlers in its own delegate field. Adding or
             // removing a handler here affects only that one operation's notices.
             add {
-                this.idt += value;
+                this.getNoOfPagesForAreaSetCompletedField += value;
             }
             remove {
-                this.idt -= value;
+                this.getNoOfPagesForAreaSetCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
             add {
-                this.idu += value;
+                this.getTableNextLocationCompletedField += value;
             }
             remove {
-                this.idu -= value;
+                this.getTableNextLocationCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
             add {
-                this.idv += value;
+                this.getTableLocationXmlByCoordsCompletedField += value;
             }
             remove {
-                this.idv -= value;
+                this.getTableLocationXmlByCoordsCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
             add {
-                this.idw += value;
+                this.GetAllPrintJobsCompletedField += value;
             }
             remove {
-                this.idw -= value;
+                this.GetAllPrintJobsCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
             add {
-                this.idx += value;
+                this.GetAvailableJobsforAllQueuesCompletedField += value;
             }
             remove {
-                this.idx -= value;
+                this.GetAvailableJobsforAllQueuesCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
             add {
-                this.idy += value;
+                this.GetAvailableJobsinQueueCompletedField += value;
             }
             remove {
-                this.idy -= value;
+                this.GetAvailableJobsinQueueCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
             add {
-                this.idz += value;
+                this.RequestHandlePrintJobCompletedField += value;
             }
             remove {
-                this.idz -= value;
+                this.RequestHandlePrintJobCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
             add {
-                this.iea += value;
+                this.NotifyPrintJobHandledCompletedField += value;
             }
             remove {
-                this.iea -= value;
+                this.NotifyPrintJobHandledCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
             add {
-                this.ieb += value;
+                this.GetFinancialTenderTypeListCompletedField += value;
             }
             remove {
-                this.ieb -= value;
+                this.GetFinancialTenderTypeListCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
             add {
-                this.iec += value;
+                this.StartOfDayCompletedField += value;
             }
             remove {
-                this.iec -= value;
+                this.StartOfDayCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
             add {
-                this.ied += value;
+                this.EndOfDayCompletedField += value;
             }
             remove {
-                this.ied -= value;
+                this.EndOfDayCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
             add {
-                this.iee += value;
+                this.GetFinancialGrossSalesCompletedField += value;
             }
             remove {
-                this.iee -= value;
+                this.GetFinancialGrossSalesCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
             add {
-                this.ief += value;
+                this.GetFinancialTaxesCompletedField += value;
             }
             remove {
-                this.ief -= value;
+                this.GetFinancialTaxesCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
             add {
-                this.ieg += value;
+                this.GetFinancialDiscountsCompletedField += value;
             }
             remove {
-                this.ieg -= value;
+                this.GetFinancialDiscountsCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
             add {
-                this.ieh += value;
+                this.GetFinancialAutoGratuitiesCompletedField += value;
             }
             remove {
-                this.ieh -= value;
+                this.GetFinancialAutoGratuitiesCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
             add {
-                this.iei += value;
+                this.GetFinancialTransactionsCompletedField += value;
             }
             remove {
-                this.iei -= value;
+                this.GetFinancialTransactionsCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
             add {
-                this.iej += value;
+                this.DeleteExtendedDataforObjectCompletedField += value;
             }
             remove {
-                this.iej -= value;
+                this.DeleteExtendedDataforObjectCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
             add {
-                this.iek += value;
+                this.DeleteExtendedDataforObjectwithSubkeyCompletedField += value;
             }
             remove {
-                this.iek -= value;
+                this.DeleteExtendedDataforObjectwithSubkeyCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
             add {
-                this.iel += value;
+                this.DeleteExtendedDataforAppCompletedField += value;
             }
             remove {
-                this.iel -= value;
+                this.DeleteExtendedDataforAppCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
             add {
-                this.iem += value;
+                this.GetExtendedDataforAppCompletedField += value;
             }
             remove {
-                this.iem -= value;
+                this.GetExtendedDataforAppCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
             add {
-                this.ien += value;
+                this.GetExtendedDataforObjectCompletedField += value;
             }
             remove {
-                this.ien -= value;
+                this.GetExtendedDataforObjectCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
             add {
-                this.ieo += value;
+                this.GetExtendedDataforObjectwithSubkeyCompletedField += value;
             }
             remove {
-                this.ieo -= value;
+                this.GetExtendedDataforObjectwithSubkeyCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
             add {
-                this.iep += value;
+                this.StoreExtendedDataCompletedField += value;
             }
             remove {
-                this.iep -= value;
+                this.StoreExtendedDataCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
             add {
-                this.ieq += value;
+                this.StoreExtendedDataBytesCompletedField += value;
             }
             remove {
-                this.ieq -= value;
+                this.StoreExtendedDataBytesCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
             add {
-                this.ier += value;
+                this.StoreExtendedDataStringCompletedField += value;
             }
             remove {
-                this.ier -= value;
+                this.StoreExtendedDataStringCompletedField -= value;
             }
         }
     }

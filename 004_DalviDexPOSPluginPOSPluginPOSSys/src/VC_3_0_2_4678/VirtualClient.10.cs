@@ -13,150 +13,150 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
             // Combining appends the handler, so subscribing the same handler twice makes it run
             // twice per completion. Adding null leaves the list unchanged.
-            add { jac += value; }
+            add { canReopenTicketCompletedField += value; }
             // Removal drops only the last matching occurrence. Removing a handler that was never
             // added, or null, leaves the list unchanged, and removing the last handler sets the
             // field to null.
-            remove { jac -= value; }
+            remove { canReopenTicketCompletedField -= value; }
         }
         
         /// <summary>
-        /// Every accessor pair follows this pattern. The fields run from jac to jbd, one per event
+        /// Every accessor pair follows this pattern. The fields run from canReopenTicketCompletedField to GetDataProviderListCompletedField, one per event
         /// in declaration order, so a new event needs a field that no other event uses.
         /// </summary>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-            add { jad += value; }
-            remove { jad -= value; }
+            add { ReopenClosedTicketCompletedField += value; }
+            remove { ReopenClosedTicketCompletedField -= value; }
         }
         
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-            add { jae += value; }
-            remove { jae -= value; }
+            add { MakeGuestCheckForPrinterCompletedField += value; }
+            remove { MakeGuestCheckForPrinterCompletedField -= value; }
         }
         
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
-            add { jaf += value; }
-            remove { jaf -= value; }
+            add { MakeTransactionReceiptForPrinterCompletedField += value; }
+            remove { MakeTransactionReceiptForPrinterCompletedField -= value; }
         }
         
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
-            add { jag += value; }
-            remove { jag -= value; }
+            add { CancelTransactionCompletedField += value; }
+            remove { CancelTransactionCompletedField -= value; }
         }
         
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
-            add { jah += value; }
-            remove { jah -= value; }
+            add { ReleaseHeldItemsCompletedField += value; }
+            remove { ReleaseHeldItemsCompletedField -= value; }
         }
         
         public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
-            add { jai += value; }
-            remove { jai -= value; }
+            add { ReleaseHeldItemCompletedField += value; }
+            remove { ReleaseHeldItemCompletedField -= value; }
         }
         
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
-            add { jaj += value; }
-            remove { jaj -= value; }
+            add { addTransactionToTicketCompletedField += value; }
+            remove { addTransactionToTicketCompletedField -= value; }
         }
         
         public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
-            add { jak += value; }
-            remove { jak -= value; }
+            add { addItemToTicketCompletedField += value; }
+            remove { addItemToTicketCompletedField -= value; }
         }
         
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
-            add { jal += value; }
-            remove { jal -= value; }
+            add { addMultipleToTicketCompletedField += value; }
+            remove { addMultipleToTicketCompletedField -= value; }
         }
         
         public event getTicketCompletedEventHandler getTicketCompleted {
-            add { jam += value; }
-            remove { jam -= value; }
+            add { getTicketCompletedField += value; }
+            remove { getTicketCompletedField -= value; }
         }
         
         public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
-            add { jan += value; }
-            remove { jan -= value; }
+            add { GetUserTicketListForDayCompletedField += value; }
+            remove { GetUserTicketListForDayCompletedField -= value; }
         }
         
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
-            add { jao += value; }
-            remove { jao -= value; }
+            add { GetUserJobNameCompletedField += value; }
+            remove { GetUserJobNameCompletedField -= value; }
         }
         
         public event GetUserNameCompletedEventHandler GetUserNameCompleted {
-            add { jap += value; }
-            remove { jap -= value; }
+            add { GetUserNameCompletedField += value; }
+            remove { GetUserNameCompletedField -= value; }
         }
         
         public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted {
-            add { jaq += value; }
-            remove { jaq -= value; }
+            add { GetUsersClockedInCompletedField += value; }
+            remove { GetUsersClockedInCompletedField -= value; }
         }
         
         public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted {
-            add { jar += value; }
-            remove { jar -= value; }
+            add { GetUsersForJobCompletedField += value; }
+            remove { GetUsersForJobCompletedField -= value; }
         }
         
         public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted {
-            add { jas += value; }
-            remove { jas -= value; }
+            add { GetTenderTypesCompletedField += value; }
+            remove { GetTenderTypesCompletedField -= value; }
         }
         
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-            add { jat += value; }
-            remove { jat -= value; }
+            add { GetPublicKeyCompletedField += value; }
+            remove { GetPublicKeyCompletedField -= value; }
         }
         
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-            add { jau += value; }
-            remove { jau -= value; }
+            add { FinalizeTipCardCompletedField += value; }
+            remove { FinalizeTipCardCompletedField -= value; }
         }
         
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
-            add { jav += value; }
-            remove { jav -= value; }
+            add { AddCardTransactionCompletedField += value; }
+            remove { AddCardTransactionCompletedField -= value; }
         }
         
         public event LoginCompletedEventHandler LoginCompleted {
-            add { jaw += value; }
-            remove { jaw -= value; }
+            add { LoginCompletedField += value; }
+            remove { LoginCompletedField -= value; }
         }
         
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { jax += value; }
-            remove { jax -= value; }
+            add { LogoutCompletedField += value; }
+            remove { LogoutCompletedField -= value; }
         }
         
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-            add { jay += value; }
-            remove { jay -= value; }
+            add { LicenseHasFeatureCompletedField += value; }
+            remove { LicenseHasFeatureCompletedField -= value; }
         }
         
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
-            add { jaz += value; }
-            remove { jaz -= value; }
+            add { GetLicenseFeatureCompletedField += value; }
+            remove { GetLicenseFeatureCompletedField -= value; }
         }
         
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
-            add { jba += value; }
-            remove { jba -= value; }
+            add { GetMenuCategoriesCompletedField += value; }
+            remove { GetMenuCategoriesCompletedField -= value; }
         }
         
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
-            add { jbb += value; }
-            remove { jbb -= value; }
+            add { GetDiscountsCompletedField += value; }
+            remove { GetDiscountsCompletedField -= value; }
         }
         
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
-            add { jbc += value; }
-            remove { jbc -= value; }
+            add { GetMenuItemsForCategoryCompletedField += value; }
+            remove { GetMenuItemsForCategoryCompletedField -= value; }
         }
         
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
-            add { jbd += value; }
-            remove { jbd -= value; }
+            add { GetDataProviderListCompletedField += value; }
+            remove { GetDataProviderListCompletedField -= value; }
         }
     }
 }

@@ -8,7 +8,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Handlers live in this.jbe. Every event in this class follows the same pattern: one
+        /// Handlers live in this.GetDataCompletedField. Every event in this class follows the same pattern: one
         /// private field per event, changed only through a compare-and-swap loop.
         /// </summary>
         public event GetDataCompletedEventHandler GetDataCompleted {
@@ -19,19 +19,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                     // The snapshot is re-read on every pass. If it were read once outside the
                     // loop, a failed exchange would keep comparing against a stale value, and the
                     // loop would never end.
-                    handler = this.jbe;
+                    handler = this.GetDataCompletedField;
                     // Delegates are immutable, so Combine builds a new invocation list and leaves
                     // the published one untouched for any thread reading it. Combining with a null
                     // value returns handler itself, so the exchange changes nothing but still
                     // succeeds. Subscribing the same handler twice adds it twice, and it then runs
                     // twice.
                     GetDataCompletedEventHandler newHandler = ((GetDataCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    // CompareExchange writes newHandler only if this.jbe still holds the snapshot
+                    // CompareExchange writes newHandler only if this.GetDataCompletedField still holds the snapshot
                     // read above, and it returns whatever the field held. If another thread
                     // subscribed or unsubscribed in between, the returned value differs from
                     // handler and the loop retries with a fresh snapshot. This way concurrent add
                     // and remove calls never overwrite each other, and no lock is taken.
-                    currentHandler = ((GetDataCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbe, newHandler, handler)));
+                    currentHandler = ((GetDataCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -39,30 +39,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetDataCompletedEventHandler handler;
                 GetDataCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbe;
+                    handler = this.GetDataCompletedField;
                     // Remove drops the last occurrence of value's invocation list. If value was
                     // never subscribed, handler comes back unchanged. Removing the only handler
                     // yields null, which is how "no subscribers" is represented.
                     GetDataCompletedEventHandler newHandler = ((GetDataCompletedEventHandler)(System.Delegate.Remove(handler, value)));
                     // This uses the same retry rule as add: a failed exchange means the field
                     // moved, so the removal is recomputed against the new list.
-                    currentHandler = ((GetDataCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbe, newHandler, handler)));
+                    currentHandler = ((GetDataCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbf; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetEmployeesClockedInCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
             add {
                 GetEmployeesClockedInCompletedEventHandler handler;
                 GetEmployeesClockedInCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbf;
+                    handler = this.GetEmployeesClockedInCompletedField;
                     GetEmployeesClockedInCompletedEventHandler newHandler = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetEmployeesClockedInCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbf, newHandler, handler)));
+                    currentHandler = ((GetEmployeesClockedInCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -70,25 +70,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetEmployeesClockedInCompletedEventHandler handler;
                 GetEmployeesClockedInCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbf;
+                    handler = this.GetEmployeesClockedInCompletedField;
                     GetEmployeesClockedInCompletedEventHandler newHandler = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetEmployeesClockedInCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbf, newHandler, handler)));
+                    currentHandler = ((GetEmployeesClockedInCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbg; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetMessagesCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
             add {
                 GetMessagesCompletedEventHandler handler;
                 GetMessagesCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbg;
+                    handler = this.GetMessagesCompletedField;
                     GetMessagesCompletedEventHandler newHandler = ((GetMessagesCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetMessagesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbg, newHandler, handler)));
+                    currentHandler = ((GetMessagesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -96,25 +96,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetMessagesCompletedEventHandler handler;
                 GetMessagesCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbg;
+                    handler = this.GetMessagesCompletedField;
                     GetMessagesCompletedEventHandler newHandler = ((GetMessagesCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetMessagesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbg, newHandler, handler)));
+                    currentHandler = ((GetMessagesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbh; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetCustomersByEmailCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
             add {
                 GetCustomersByEmailCompletedEventHandler handler;
                 GetCustomersByEmailCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbh;
+                    handler = this.GetCustomersByEmailCompletedField;
                     GetCustomersByEmailCompletedEventHandler newHandler = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetCustomersByEmailCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbh, newHandler, handler)));
+                    currentHandler = ((GetCustomersByEmailCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -122,25 +122,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetCustomersByEmailCompletedEventHandler handler;
                 GetCustomersByEmailCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbh;
+                    handler = this.GetCustomersByEmailCompletedField;
                     GetCustomersByEmailCompletedEventHandler newHandler = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetCustomersByEmailCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbh, newHandler, handler)));
+                    currentHandler = ((GetCustomersByEmailCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbi; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetNewCustomersCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
             add {
                 GetNewCustomersCompletedEventHandler handler;
                 GetNewCustomersCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbi;
+                    handler = this.GetNewCustomersCompletedField;
                     GetNewCustomersCompletedEventHandler newHandler = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetNewCustomersCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbi, newHandler, handler)));
+                    currentHandler = ((GetNewCustomersCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -148,25 +148,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetNewCustomersCompletedEventHandler handler;
                 GetNewCustomersCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbi;
+                    handler = this.GetNewCustomersCompletedField;
                     GetNewCustomersCompletedEventHandler newHandler = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetNewCustomersCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbi, newHandler, handler)));
+                    currentHandler = ((GetNewCustomersCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbj; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetCurrentCustomersCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
             add {
                 GetCurrentCustomersCompletedEventHandler handler;
                 GetCurrentCustomersCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbj;
+                    handler = this.GetCurrentCustomersCompletedField;
                     GetCurrentCustomersCompletedEventHandler newHandler = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetCurrentCustomersCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbj, newHandler, handler)));
+                    currentHandler = ((GetCurrentCustomersCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -174,25 +174,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetCurrentCustomersCompletedEventHandler handler;
                 GetCurrentCustomersCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbj;
+                    handler = this.GetCurrentCustomersCompletedField;
                     GetCurrentCustomersCompletedEventHandler newHandler = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetCurrentCustomersCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbj, newHandler, handler)));
+                    currentHandler = ((GetCurrentCustomersCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbk; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetVersionCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
             add {
                 GetVersionCompletedEventHandler handler;
                 GetVersionCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbk;
+                    handler = this.GetVersionCompletedField;
                     GetVersionCompletedEventHandler newHandler = ((GetVersionCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetVersionCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbk, newHandler, handler)));
+                    currentHandler = ((GetVersionCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -200,25 +200,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetVersionCompletedEventHandler handler;
                 GetVersionCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbk;
+                    handler = this.GetVersionCompletedField;
                     GetVersionCompletedEventHandler newHandler = ((GetVersionCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetVersionCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbk, newHandler, handler)));
+                    currentHandler = ((GetVersionCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbl; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetSchemaCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
             add {
                 GetSchemaCompletedEventHandler handler;
                 GetSchemaCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbl;
+                    handler = this.GetSchemaCompletedField;
                     GetSchemaCompletedEventHandler newHandler = ((GetSchemaCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetSchemaCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbl, newHandler, handler)));
+                    currentHandler = ((GetSchemaCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -226,25 +226,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetSchemaCompletedEventHandler handler;
                 GetSchemaCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbl;
+                    handler = this.GetSchemaCompletedField;
                     GetSchemaCompletedEventHandler newHandler = ((GetSchemaCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetSchemaCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbl, newHandler, handler)));
+                    currentHandler = ((GetSchemaCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbm; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetFinancialOverviewCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
             add {
                 GetFinancialOverviewCompletedEventHandler handler;
                 GetFinancialOverviewCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbm;
+                    handler = this.GetFinancialOverviewCompletedField;
                     GetFinancialOverviewCompletedEventHandler newHandler = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetFinancialOverviewCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbm, newHandler, handler)));
+                    currentHandler = ((GetFinancialOverviewCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -252,25 +252,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetFinancialOverviewCompletedEventHandler handler;
                 GetFinancialOverviewCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbm;
+                    handler = this.GetFinancialOverviewCompletedField;
                     GetFinancialOverviewCompletedEventHandler newHandler = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetFinancialOverviewCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbm, newHandler, handler)));
+                    currentHandler = ((GetFinancialOverviewCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbn; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetCashReconciliationCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
             add {
                 GetCashReconciliationCompletedEventHandler handler;
                 GetCashReconciliationCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbn;
+                    handler = this.GetCashReconciliationCompletedField;
                     GetCashReconciliationCompletedEventHandler newHandler = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetCashReconciliationCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbn, newHandler, handler)));
+                    currentHandler = ((GetCashReconciliationCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -278,25 +278,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetCashReconciliationCompletedEventHandler handler;
                 GetCashReconciliationCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbn;
+                    handler = this.GetCashReconciliationCompletedField;
                     GetCashReconciliationCompletedEventHandler newHandler = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetCashReconciliationCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbn, newHandler, handler)));
+                    currentHandler = ((GetCashReconciliationCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbo; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetReceiptsCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
             add {
                 GetReceiptsCompletedEventHandler handler;
                 GetReceiptsCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbo;
+                    handler = this.GetReceiptsCompletedField;
                     GetReceiptsCompletedEventHandler newHandler = ((GetReceiptsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetReceiptsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbo, newHandler, handler)));
+                    currentHandler = ((GetReceiptsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -304,25 +304,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetReceiptsCompletedEventHandler handler;
                 GetReceiptsCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbo;
+                    handler = this.GetReceiptsCompletedField;
                     GetReceiptsCompletedEventHandler newHandler = ((GetReceiptsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetReceiptsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbo, newHandler, handler)));
+                    currentHandler = ((GetReceiptsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbp; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetActiveChoicesCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
             add {
                 GetActiveChoicesCompletedEventHandler handler;
                 GetActiveChoicesCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbp;
+                    handler = this.GetActiveChoicesCompletedField;
                     GetActiveChoicesCompletedEventHandler newHandler = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetActiveChoicesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbp, newHandler, handler)));
+                    currentHandler = ((GetActiveChoicesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -330,25 +330,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetActiveChoicesCompletedEventHandler handler;
                 GetActiveChoicesCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbp;
+                    handler = this.GetActiveChoicesCompletedField;
                     GetActiveChoicesCompletedEventHandler newHandler = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetActiveChoicesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbp, newHandler, handler)));
+                    currentHandler = ((GetActiveChoicesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbq; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetRecentMenuItemsForCustomerCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
             add {
                 GetRecentMenuItemsForCustomerCompletedEventHandler handler;
                 GetRecentMenuItemsForCustomerCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbq;
+                    handler = this.GetRecentMenuItemsForCustomerCompletedField;
                     GetRecentMenuItemsForCustomerCompletedEventHandler newHandler = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbq, newHandler, handler)));
+                    currentHandler = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -356,25 +356,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetRecentMenuItemsForCustomerCompletedEventHandler handler;
                 GetRecentMenuItemsForCustomerCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbq;
+                    handler = this.GetRecentMenuItemsForCustomerCompletedField;
                     GetRecentMenuItemsForCustomerCompletedEventHandler newHandler = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbq, newHandler, handler)));
+                    currentHandler = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbr; same pattern as GetDataCompleted.
+        /// Handlers live in this.UpdateCustomerAddressCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
             add {
                 UpdateCustomerAddressCompletedEventHandler handler;
                 UpdateCustomerAddressCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbr;
+                    handler = this.UpdateCustomerAddressCompletedField;
                     UpdateCustomerAddressCompletedEventHandler newHandler = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((UpdateCustomerAddressCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbr, newHandler, handler)));
+                    currentHandler = ((UpdateCustomerAddressCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -382,25 +382,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 UpdateCustomerAddressCompletedEventHandler handler;
                 UpdateCustomerAddressCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbr;
+                    handler = this.UpdateCustomerAddressCompletedField;
                     UpdateCustomerAddressCompletedEventHandler newHandler = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((UpdateCustomerAddressCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbr, newHandler, handler)));
+                    currentHandler = ((UpdateCustomerAddressCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbs; same pattern as GetDataCompleted.
+        /// Handlers live in this.DeactivateCustomerAddressCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
             add {
                 DeactivateCustomerAddressCompletedEventHandler handler;
                 DeactivateCustomerAddressCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbs;
+                    handler = this.DeactivateCustomerAddressCompletedField;
                     DeactivateCustomerAddressCompletedEventHandler newHandler = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((DeactivateCustomerAddressCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbs, newHandler, handler)));
+                    currentHandler = ((DeactivateCustomerAddressCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -408,25 +408,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 DeactivateCustomerAddressCompletedEventHandler handler;
                 DeactivateCustomerAddressCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbs;
+                    handler = this.DeactivateCustomerAddressCompletedField;
                     DeactivateCustomerAddressCompletedEventHandler newHandler = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((DeactivateCustomerAddressCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbs, newHandler, handler)));
+                    currentHandler = ((DeactivateCustomerAddressCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbt; same pattern as GetDataCompleted.
+        /// Handlers live in this.GetActiveChoiceCategoriesCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
             add {
                 GetActiveChoiceCategoriesCompletedEventHandler handler;
                 GetActiveChoiceCategoriesCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbt;
+                    handler = this.GetActiveChoiceCategoriesCompletedField;
                     GetActiveChoiceCategoriesCompletedEventHandler newHandler = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbt, newHandler, handler)));
+                    currentHandler = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -434,16 +434,16 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 GetActiveChoiceCategoriesCompletedEventHandler handler;
                 GetActiveChoiceCategoriesCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbt;
+                    handler = this.GetActiveChoiceCategoriesCompletedField;
                     GetActiveChoiceCategoriesCompletedEventHandler newHandler = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbt, newHandler, handler)));
+                    currentHandler = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbu; same pattern as GetDataCompleted. The lower-case name is the
+        /// Handlers live in this.getTicketsSinceCompletedField; same pattern as GetDataCompleted. The lower-case name is the
         /// event's public name, and subscribers bind to it as written.
         /// </summary>
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
@@ -451,9 +451,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 getTicketsSinceCompletedEventHandler handler;
                 getTicketsSinceCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbu;
+                    handler = this.getTicketsSinceCompletedField;
                     getTicketsSinceCompletedEventHandler newHandler = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((getTicketsSinceCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbu, newHandler, handler)));
+                    currentHandler = ((getTicketsSinceCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -461,25 +461,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 getTicketsSinceCompletedEventHandler handler;
                 getTicketsSinceCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbu;
+                    handler = this.getTicketsSinceCompletedField;
                     getTicketsSinceCompletedEventHandler newHandler = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((getTicketsSinceCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbu, newHandler, handler)));
+                    currentHandler = ((getTicketsSinceCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbv; same pattern as GetDataCompleted.
+        /// Handlers live in this.getTicketsSinceWithVoidedCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
             add {
                 getTicketsSinceWithVoidedCompletedEventHandler handler;
                 getTicketsSinceWithVoidedCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbv;
+                    handler = this.getTicketsSinceWithVoidedCompletedField;
                     getTicketsSinceWithVoidedCompletedEventHandler newHandler = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbv, newHandler, handler)));
+                    currentHandler = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -487,25 +487,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 getTicketsSinceWithVoidedCompletedEventHandler handler;
                 getTicketsSinceWithVoidedCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbv;
+                    handler = this.getTicketsSinceWithVoidedCompletedField;
                     getTicketsSinceWithVoidedCompletedEventHandler newHandler = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbv, newHandler, handler)));
+                    currentHandler = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbw; same pattern as GetDataCompleted.
+        /// Handlers live in this.getOpenTicketsCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
             add {
                 getOpenTicketsCompletedEventHandler handler;
                 getOpenTicketsCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbw;
+                    handler = this.getOpenTicketsCompletedField;
                     getOpenTicketsCompletedEventHandler newHandler = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((getOpenTicketsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbw, newHandler, handler)));
+                    currentHandler = ((getOpenTicketsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -513,25 +513,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 getOpenTicketsCompletedEventHandler handler;
                 getOpenTicketsCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbw;
+                    handler = this.getOpenTicketsCompletedField;
                     getOpenTicketsCompletedEventHandler newHandler = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((getOpenTicketsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbw, newHandler, handler)));
+                    currentHandler = ((getOpenTicketsCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jbx; same pattern as GetDataCompleted.
+        /// Handlers live in this.getOpenTicketsByUserIdCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
             add {
                 getOpenTicketsByUserIdCompletedEventHandler handler;
                 getOpenTicketsByUserIdCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbx;
+                    handler = this.getOpenTicketsByUserIdCompletedField;
                     getOpenTicketsByUserIdCompletedEventHandler newHandler = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbx, newHandler, handler)));
+                    currentHandler = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -539,25 +539,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 getOpenTicketsByUserIdCompletedEventHandler handler;
                 getOpenTicketsByUserIdCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jbx;
+                    handler = this.getOpenTicketsByUserIdCompletedField;
                     getOpenTicketsByUserIdCompletedEventHandler newHandler = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jbx, newHandler, handler)));
+                    currentHandler = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
         }
         
         /// <summary>
-        /// Handlers live in this.jby; same pattern as GetDataCompleted.
+        /// Handlers live in this.getOpenTicketsByNameCompletedField; same pattern as GetDataCompleted.
         /// </summary>
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
             add {
                 getOpenTicketsByNameCompletedEventHandler handler;
                 getOpenTicketsByNameCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jby;
+                    handler = this.getOpenTicketsByNameCompletedField;
                     getOpenTicketsByNameCompletedEventHandler newHandler = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Combine(handler, value)));
-                    currentHandler = ((getOpenTicketsByNameCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jby, newHandler, handler)));
+                    currentHandler = ((getOpenTicketsByNameCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -565,9 +565,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
                 getOpenTicketsByNameCompletedEventHandler handler;
                 getOpenTicketsByNameCompletedEventHandler currentHandler;
                 do {
-                    handler = this.jby;
+                    handler = this.getOpenTicketsByNameCompletedField;
                     getOpenTicketsByNameCompletedEventHandler newHandler = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Remove(handler, value)));
-                    currentHandler = ((getOpenTicketsByNameCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.jby, newHandler, handler)));
+                    currentHandler = ((getOpenTicketsByNameCompletedEventHandler)(System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, newHandler, handler)));
                 }
                 while ((currentHandler != handler));
             }
@@ -617,12 +617,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         }
         
         private void OnaddTableOperationCompleted(object arg) {
-            // With this.ipw null, the completion is dropped, including any error it carries.
-            if ((this.ipw != null)) {
+            // With this.addTableCompletedField null, the completion is dropped, including any error it carries.
+            if ((this.addTableCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged. When Error is
                 // set or the call was cancelled, Results holds no usable values.
-                this.ipw(this, new addTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTableCompletedField(this, new addTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -669,12 +669,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         }
         
         /// <summary>
-        /// Nothing is raised while this.ipx is null, so the result is lost.
+        /// Nothing is raised while this.getNoOfPagesForAreaSetCompletedField is null, so the result is lost.
         /// </summary>
         private void OngetNoOfPagesForAreaSetOperationCompleted(object arg) {
-            if ((this.ipx != null)) {
+            if ((this.getNoOfPagesForAreaSetCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ipx(this, new getNoOfPagesForAreaSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNoOfPagesForAreaSetCompletedField(this, new getNoOfPagesForAreaSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -720,12 +720,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         }
         
         /// <summary>
-        /// With this.ipy null, the completion and any error in it are dropped.
+        /// With this.getTableNextLocationCompletedField null, the completion and any error in it are dropped.
         /// </summary>
         private void OngetTableNextLocationOperationCompleted(object arg) {
-            if ((this.ipy != null)) {
+            if ((this.getTableNextLocationCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ipy(this, new getTableNextLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTableNextLocationCompletedField(this, new getTableNextLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

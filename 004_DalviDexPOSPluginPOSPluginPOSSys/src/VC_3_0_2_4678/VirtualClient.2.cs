@@ -62,152 +62,152 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         public event addTableCompletedEventHandler addTableCompleted {
             // Each completion event keeps its handlers in its own delegate field. Removing a
             // handler that was never added leaves that field unchanged.
-            add { ipw += value; }
-            remove { ipw -= value; }
+            add { addTableCompletedField += value; }
+            remove { addTableCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { ipx += value; }
-            remove { ipx -= value; }
+            add { getNoOfPagesForAreaSetCompletedField += value; }
+            remove { getNoOfPagesForAreaSetCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { ipy += value; }
-            remove { ipy -= value; }
+            add { getTableNextLocationCompletedField += value; }
+            remove { getTableNextLocationCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { ipz += value; }
-            remove { ipz -= value; }
+            add { getTableLocationXmlByCoordsCompletedField += value; }
+            remove { getTableLocationXmlByCoordsCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            add { iqa += value; }
-            remove { iqa -= value; }
+            add { GetAllPrintJobsCompletedField += value; }
+            remove { GetAllPrintJobsCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            add { iqb += value; }
-            remove { iqb -= value; }
+            add { GetAvailableJobsforAllQueuesCompletedField += value; }
+            remove { GetAvailableJobsforAllQueuesCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            add { iqc += value; }
-            remove { iqc -= value; }
+            add { GetAvailableJobsinQueueCompletedField += value; }
+            remove { GetAvailableJobsinQueueCompletedField -= value; }
         }
 
         /// <remarks/>
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            add { iqd += value; }
-            remove { iqd -= value; }
+            add { RequestHandlePrintJobCompletedField += value; }
+            remove { RequestHandlePrintJobCompletedField -= value; }
         }
 
         /// <remarks/>
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            add { iqe += value; }
-            remove { iqe -= value; }
+            add { NotifyPrintJobHandledCompletedField += value; }
+            remove { NotifyPrintJobHandledCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            add { iqf += value; }
-            remove { iqf -= value; }
+            add { GetFinancialTenderTypeListCompletedField += value; }
+            remove { GetFinancialTenderTypeListCompletedField -= value; }
         }
 
         /// <remarks/>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            add { iqg += value; }
-            remove { iqg -= value; }
+            add { StartOfDayCompletedField += value; }
+            remove { StartOfDayCompletedField -= value; }
         }
 
         /// <remarks/>
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { iqh += value; }
-            remove { iqh -= value; }
+            add { EndOfDayCompletedField += value; }
+            remove { EndOfDayCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            add { iqi += value; }
-            remove { iqi -= value; }
+            add { GetFinancialGrossSalesCompletedField += value; }
+            remove { GetFinancialGrossSalesCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { iqj += value; }
-            remove { iqj -= value; }
+            add { GetFinancialTaxesCompletedField += value; }
+            remove { GetFinancialTaxesCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { iqk += value; }
-            remove { iqk -= value; }
+            add { GetFinancialDiscountsCompletedField += value; }
+            remove { GetFinancialDiscountsCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { iql += value; }
-            remove { iql -= value; }
+            add { GetFinancialAutoGratuitiesCompletedField += value; }
+            remove { GetFinancialAutoGratuitiesCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { iqm += value; }
-            remove { iqm -= value; }
+            add { GetFinancialTransactionsCompletedField += value; }
+            remove { GetFinancialTransactionsCompletedField -= value; }
         }
 
         /// <remarks/>
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { iqn += value; }
-            remove { iqn -= value; }
+            add { DeleteExtendedDataforObjectCompletedField += value; }
+            remove { DeleteExtendedDataforObjectCompletedField -= value; }
         }
 
         /// <remarks/>
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { iqo += value; }
-            remove { iqo -= value; }
+            add { DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
 
         /// <remarks/>
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { iqp += value; }
-            remove { iqp -= value; }
+            add { DeleteExtendedDataforAppCompletedField += value; }
+            remove { DeleteExtendedDataforAppCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { iqq += value; }
-            remove { iqq -= value; }
+            add { GetExtendedDataforAppCompletedField += value; }
+            remove { GetExtendedDataforAppCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { iqr += value; }
-            remove { iqr -= value; }
+            add { GetExtendedDataforObjectCompletedField += value; }
+            remove { GetExtendedDataforObjectCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { iqs += value; }
-            remove { iqs -= value; }
+            add { GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
 
         /// <remarks/>
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { iqt += value; }
-            remove { iqt -= value; }
+            add { StoreExtendedDataCompletedField += value; }
+            remove { StoreExtendedDataCompletedField -= value; }
         }
 
         /// <remarks/>
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { iqu += value; }
-            remove { iqu -= value; }
+            add { StoreExtendedDataBytesCompletedField += value; }
+            remove { StoreExtendedDataBytesCompletedField -= value; }
         }
     }
 }

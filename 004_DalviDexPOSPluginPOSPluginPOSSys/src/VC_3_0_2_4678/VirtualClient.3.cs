@@ -16,22 +16,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
             // the field. Adding null leaves the list unchanged. Adding the same handler twice
             // makes it run twice, in the order it was added.
             add {
-                this.iqv += value;
+                this.StoreExtendedDataStringCompletedField += value;
             }
             // -= drops only the last matching occurrence, so a handler added twice needs two
             // removals. Removing a handler that was never added leaves the list as it was, and
             // removing the only remaining handler sets the field to null.
             remove {
-                this.iqv -= value;
+                this.StoreExtendedDataStringCompletedField -= value;
             }
         }
 
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
             add {
-                this.iqw += value;
+                this.StoreExtendedDataXMLCompletedField += value;
             }
             remove {
-                this.iqw -= value;
+                this.StoreExtendedDataXMLCompletedField -= value;
             }
         }
 
@@ -41,226 +41,226 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         /// </summary>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
             add {
-                this.iqx += value;
+                this.GetWorkShiftsCompletedField += value;
             }
             remove {
-                this.iqx -= value;
+                this.GetWorkShiftsCompletedField -= value;
             }
         }
 
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
             add {
-                this.iqy += value;
+                this.GetClockedInUsersCompletedField += value;
             }
             remove {
-                this.iqy -= value;
+                this.GetClockedInUsersCompletedField -= value;
             }
         }
 
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
             add {
-                this.iqz += value;
+                this.DeleteWorkShiftCompletedField += value;
             }
             remove {
-                this.iqz -= value;
+                this.DeleteWorkShiftCompletedField -= value;
             }
         }
 
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
             add {
-                this.ira += value;
+                this.EditWorkShiftCompletedField += value;
             }
             remove {
-                this.ira -= value;
+                this.EditWorkShiftCompletedField -= value;
             }
         }
 
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
             add {
-                this.irb += value;
+                this.AddWorkShiftCompletedField += value;
             }
             remove {
-                this.irb -= value;
+                this.AddWorkShiftCompletedField -= value;
             }
         }
 
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
             add {
-                this.irc += value;
+                this.GetAllMessagesCompletedField += value;
             }
             remove {
-                this.irc -= value;
+                this.GetAllMessagesCompletedField -= value;
             }
         }
 
         public event MessageReadCompletedEventHandler MessageReadCompleted {
             add {
-                this.ird += value;
+                this.MessageReadCompletedField += value;
             }
             remove {
-                this.ird -= value;
+                this.MessageReadCompletedField -= value;
             }
         }
 
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
             add {
-                this.ire += value;
+                this.MessageUnreadForAllCompletedField += value;
             }
             remove {
-                this.ire -= value;
+                this.MessageUnreadForAllCompletedField -= value;
             }
         }
 
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
             add {
-                this.irf += value;
+                this.MessageDeleteForAllCompletedField += value;
             }
             remove {
-                this.irf -= value;
+                this.MessageDeleteForAllCompletedField -= value;
             }
         }
 
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
             add {
-                this.irg += value;
+                this.ReadMsgAndKeepCompletedField += value;
             }
             remove {
-                this.irg -= value;
+                this.ReadMsgAndKeepCompletedField -= value;
             }
         }
 
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
             add {
-                this.irh += value;
+                this.DeleteMessageCompletedField += value;
             }
             remove {
-                this.irh -= value;
+                this.DeleteMessageCompletedField -= value;
             }
         }
 
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
             add {
-                this.iri += value;
+                this.getPreferenceCompletedField += value;
             }
             remove {
-                this.iri -= value;
+                this.getPreferenceCompletedField -= value;
             }
         }
 
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                this.irj += value;
+                this.SendMessageCompletedField += value;
             }
             remove {
-                this.irj -= value;
+                this.SendMessageCompletedField -= value;
             }
         }
 
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
             add {
-                this.irk += value;
+                this.EditDWPreferenceCompletedField += value;
             }
             remove {
-                this.irk -= value;
+                this.EditDWPreferenceCompletedField -= value;
             }
         }
 
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
             add {
-                this.irl += value;
+                this.ChangePinLengthCompletedField += value;
             }
             remove {
-                this.irl -= value;
+                this.ChangePinLengthCompletedField -= value;
             }
         }
 
         public event priGetCompletedEventHandler priGetCompleted {
             add {
-                this.irm += value;
+                this.priGetCompletedField += value;
             }
             remove {
-                this.irm -= value;
+                this.priGetCompletedField -= value;
             }
         }
 
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
             add {
-                this.irn += value;
+                this.getSettingsFromAddInsCompletedField += value;
             }
             remove {
-                this.irn -= value;
+                this.getSettingsFromAddInsCompletedField -= value;
             }
         }
 
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
             add {
-                this.iro += value;
+                this.getFastpayAmountsCompletedField += value;
             }
             remove {
-                this.iro -= value;
+                this.getFastpayAmountsCompletedField -= value;
             }
         }
 
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
             add {
-                this.irp += value;
+                this.getFastpayTemplatesCompletedField += value;
             }
             remove {
-                this.irp -= value;
+                this.getFastpayTemplatesCompletedField -= value;
             }
         }
 
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
             add {
-                this.irq += value;
+                this.getLoggableEventDefinitionsCompletedField += value;
             }
             remove {
-                this.irq -= value;
+                this.getLoggableEventDefinitionsCompletedField -= value;
             }
         }
 
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
             add {
-                this.irr += value;
+                this.editLoggableEventDefinitionCompletedField += value;
             }
             remove {
-                this.irr -= value;
+                this.editLoggableEventDefinitionCompletedField -= value;
             }
         }
 
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
             add {
-                this.irs += value;
+                this.getLoggableEventsCompletedField += value;
             }
             remove {
-                this.irs -= value;
+                this.getLoggableEventsCompletedField -= value;
             }
         }
 
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
             add {
-                this.irt += value;
+                this.getLoggableEventsByTypeCompletedField += value;
             }
             remove {
-                this.irt -= value;
+                this.getLoggableEventsByTypeCompletedField -= value;
             }
         }
 
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
             add {
-                this.iru += value;
+                this.getLoggableEventsByIDCompletedField += value;
             }
             remove {
-                this.iru -= value;
+                this.getLoggableEventsByIDCompletedField -= value;
             }
         }
 
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
             add {
-                this.irv += value;
+                this.getLoggableEventsByTypeAndIDCompletedField += value;
             }
             remove {
-                this.irv -= value;
+                this.getLoggableEventsByTypeAndIDCompletedField -= value;
             }
         }
 
@@ -270,10 +270,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         /// </summary>
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
             add {
-                this.irw += value;
+                this.getLoggableEventsByDateCompletedField += value;
             }
             remove {
-                this.irw -= value;
+                this.getLoggableEventsByDateCompletedField -= value;
             }
         }
     }

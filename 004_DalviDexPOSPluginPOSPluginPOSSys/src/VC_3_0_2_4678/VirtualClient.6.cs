@@ -16,10 +16,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
             // Adding the same handler twice makes it run twice per completion, because
             // Delegate.Combine keeps duplicates. Adding null leaves the list as it was.
-            add { iva += value; }
+            add { LinkItemGroupToCourseGroupCompletedField += value; }
             // This removes only the last matching occurrence of the handler. Removing a handler
             // that was never added, or null, does nothing and throws nothing.
-            remove { iva -= value; }
+            remove { LinkItemGroupToCourseGroupCompletedField -= value; }
         }
         
         /// <summary>
@@ -27,33 +27,33 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         /// in the list do not run for that completion.
         /// </summary>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
-            add { ivb += value; }
-            remove { ivb -= value; }
+            add { GetAllRevenueCentersCompletedField += value; }
+            remove { GetAllRevenueCentersCompletedField -= value; }
         }
         
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            add { ivc += value; }
-            remove { ivc -= value; }
+            add { GetAllAreaSetsCompletedField += value; }
+            remove { GetAllAreaSetsCompletedField -= value; }
         }
         
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            add { ivd += value; }
-            remove { ivd -= value; }
+            add { GetAreaSetContentsCompletedField += value; }
+            remove { GetAreaSetContentsCompletedField -= value; }
         }
         
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            add { ive += value; }
-            remove { ive -= value; }
+            add { AddRevenueCenterCompletedField += value; }
+            remove { AddRevenueCenterCompletedField -= value; }
         }
         
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { ivf += value; }
-            remove { ivf -= value; }
+            add { EditRevenueCenterCompletedField += value; }
+            remove { EditRevenueCenterCompletedField -= value; }
         }
         
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            add { ivg += value; }
-            remove { ivg -= value; }
+            add { EditTableAreaCompletedField += value; }
+            remove { EditTableAreaCompletedField -= value; }
         }
         
         /// <summary>
@@ -61,38 +61,38 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         /// that subscribe by this exact identifier.
         /// </summary>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
-            add { ivh += value; }
-            remove { ivh -= value; }
+            add { addTableAreaCompletedField += value; }
+            remove { addTableAreaCompletedField -= value; }
         }
         
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
-            add { ivi += value; }
-            remove { ivi -= value; }
+            add { UnlinkTableAreaFromRevCenterCompletedField += value; }
+            remove { UnlinkTableAreaFromRevCenterCompletedField -= value; }
         }
         
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
-            add { ivj += value; }
-            remove { ivj -= value; }
+            add { LinkTableAreaToRevCenterCompletedField += value; }
+            remove { LinkTableAreaToRevCenterCompletedField -= value; }
         }
         
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
-            add { ivk += value; }
-            remove { ivk -= value; }
+            add { UnlinkJobsFromRevCenterCompletedField += value; }
+            remove { UnlinkJobsFromRevCenterCompletedField -= value; }
         }
         
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
-            add { ivl += value; }
-            remove { ivl -= value; }
+            add { LinkJobToRevCenterCompletedField += value; }
+            remove { LinkJobToRevCenterCompletedField -= value; }
         }
         
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
-            add { ivm += value; }
-            remove { ivm -= value; }
+            add { GetJobsInAreaSetCompletedField += value; }
+            remove { GetJobsInAreaSetCompletedField -= value; }
         }
         
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
-            add { ivn += value; }
-            remove { ivn -= value; }
+            add { UnlinkSectionsFromAreaSetCompletedField += value; }
+            remove { UnlinkSectionsFromAreaSetCompletedField -= value; }
         }
         
         /// <summary>
@@ -100,58 +100,58 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         /// and threading rules above apply to every event in this class.
         /// </summary>
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
-            add { ivo += value; }
-            remove { ivo -= value; }
+            add { UnMapJobsFromAreaSetCompletedField += value; }
+            remove { UnMapJobsFromAreaSetCompletedField -= value; }
         }
         
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
-            add { ivp += value; }
-            remove { ivp -= value; }
+            add { AddAreaToAreaSetCompletedField += value; }
+            remove { AddAreaToAreaSetCompletedField -= value; }
         }
         
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
-            add { ivq += value; }
-            remove { ivq -= value; }
+            add { AddJobToAreaSetCompletedField += value; }
+            remove { AddJobToAreaSetCompletedField -= value; }
         }
         
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
-            add { ivr += value; }
-            remove { ivr -= value; }
+            add { AddSectionSetCompletedField += value; }
+            remove { AddSectionSetCompletedField -= value; }
         }
         
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
-            add { ivs += value; }
-            remove { ivs -= value; }
+            add { EditSectionSetCompletedField += value; }
+            remove { EditSectionSetCompletedField -= value; }
         }
         
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
-            add { ivt += value; }
-            remove { ivt -= value; }
+            add { GetAllTenderTypesCompletedField += value; }
+            remove { GetAllTenderTypesCompletedField -= value; }
         }
         
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
-            add { ivu += value; }
-            remove { ivu -= value; }
+            add { GetAllDiscountSetsCompletedField += value; }
+            remove { GetAllDiscountSetsCompletedField -= value; }
         }
 
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
-            add { ivv += value; }
-            remove { ivv -= value; }
+            add { EditChoiceCategoryCompletedField += value; }
+            remove { EditChoiceCategoryCompletedField -= value; }
         }
 
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
-            add { ivw += value; }
-            remove { ivw -= value; }
+            add { UnlinkAllPrintersFromChoiceCompletedField += value; }
+            remove { UnlinkAllPrintersFromChoiceCompletedField -= value; }
         }
 
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
-            add { ivx += value; }
-            remove { ivx -= value; }
+            add { LinkPrinterToChoiceCompletedField += value; }
+            remove { LinkPrinterToChoiceCompletedField -= value; }
         }
 
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
-            add { ivy += value; }
-            remove { ivy -= value; }
+            add { LinkSubChoiceCategoryToChoiceCompletedField += value; }
+            remove { LinkSubChoiceCategoryToChoiceCompletedField -= value; }
         }
 
         /// <summary>
@@ -159,8 +159,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         /// LinkSubChoiceCategoryToChoiceCompleted, even though the two operations work as a pair.
         /// </summary>
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
-            add { ivz += value; }
-            remove { ivz -= value; }
+            add { UnlinkAllSubChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllSubChoiceCategoryFromChoiceCompletedField -= value; }
         }
     }
 }

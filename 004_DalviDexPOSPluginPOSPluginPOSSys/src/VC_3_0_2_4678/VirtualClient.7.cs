@@ -19,7 +19,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
                 // Take one snapshot of the field. Every later step works from this copy, never
                 // from a fresh read, so the compare below can tell whether another thread changed
                 // the field in the meantime.
-                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler compareExchange = this.iwa;
+                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler compareExchange = this.UnlinkAllChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler comparand;
                 do
                 {
@@ -38,7 +38,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
                     // list [h1], thread B then writes [h1, h2], and A tries to write [h1, h3], A's
                     // swap fails and returns [h1, h2]. A then retries and writes [h1, h2, h3], so
                     // B's handler is not lost.
-                    compareExchange = Interlocked.CompareExchange<UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler>(ref this.iwa, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler>(ref this.UnlinkAllChoiceCategoryFromChoiceCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -46,7 +46,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
             {
                 // Removal reads the field once, like the add accessor, so the compare-and-swap can
                 // detect any change made by another thread.
-                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler compareExchange = this.iwa;
+                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler compareExchange = this.UnlinkAllChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler comparand;
                 do
                 {
@@ -60,7 +60,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
                     // A failed swap means another subscription or removal happened after the
                     // snapshot. Writing anyway would undo that change, so the value returned here
                     // seeds the next attempt.
-                    compareExchange = Interlocked.CompareExchange<UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler>(ref this.iwa, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler>(ref this.UnlinkAllChoiceCategoryFromChoiceCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -74,7 +74,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                LinkChoiceCategoryToChoiceCompletedEventHandler compareExchange = this.iwb;
+                LinkChoiceCategoryToChoiceCompletedEventHandler compareExchange = this.LinkChoiceCategoryToChoiceCompletedField;
                 LinkChoiceCategoryToChoiceCompletedEventHandler comparand;
                 do
                 {
@@ -82,13 +82,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
                     // The same combine rule applies here: a null snapshot yields the new handler
                     // alone, and duplicates are kept.
                     LinkChoiceCategoryToChoiceCompletedEventHandler value2 = (LinkChoiceCategoryToChoiceCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<LinkChoiceCategoryToChoiceCompletedEventHandler>(ref this.iwb, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<LinkChoiceCategoryToChoiceCompletedEventHandler>(ref this.LinkChoiceCategoryToChoiceCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                LinkChoiceCategoryToChoiceCompletedEventHandler compareExchange = this.iwb;
+                LinkChoiceCategoryToChoiceCompletedEventHandler compareExchange = this.LinkChoiceCategoryToChoiceCompletedField;
                 LinkChoiceCategoryToChoiceCompletedEventHandler comparand;
                 do
                 {
@@ -96,7 +96,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
                     // The same removal rule applies here: only the last matching entry is removed,
                     // and an absent handler leaves the list as it was.
                     LinkChoiceCategoryToChoiceCompletedEventHandler value2 = (LinkChoiceCategoryToChoiceCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<LinkChoiceCategoryToChoiceCompletedEventHandler>(ref this.iwb, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<LinkChoiceCategoryToChoiceCompletedEventHandler>(ref this.LinkChoiceCategoryToChoiceCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -109,25 +109,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                EditItemGroupCompletedEventHandler compareExchange = this.iwc;
+                EditItemGroupCompletedEventHandler compareExchange = this.EditItemGroupCompletedField;
                 EditItemGroupCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EditItemGroupCompletedEventHandler value2 = (EditItemGroupCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EditItemGroupCompletedEventHandler>(ref this.iwc, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EditItemGroupCompletedEventHandler>(ref this.EditItemGroupCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                EditItemGroupCompletedEventHandler compareExchange = this.iwc;
+                EditItemGroupCompletedEventHandler compareExchange = this.EditItemGroupCompletedField;
                 EditItemGroupCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EditItemGroupCompletedEventHandler value2 = (EditItemGroupCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EditItemGroupCompletedEventHandler>(ref this.iwc, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EditItemGroupCompletedEventHandler>(ref this.EditItemGroupCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -140,25 +140,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                EditChoiceCompletedEventHandler compareExchange = this.iwd;
+                EditChoiceCompletedEventHandler compareExchange = this.EditChoiceCompletedField;
                 EditChoiceCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EditChoiceCompletedEventHandler value2 = (EditChoiceCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EditChoiceCompletedEventHandler>(ref this.iwd, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EditChoiceCompletedEventHandler>(ref this.EditChoiceCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                EditChoiceCompletedEventHandler compareExchange = this.iwd;
+                EditChoiceCompletedEventHandler compareExchange = this.EditChoiceCompletedField;
                 EditChoiceCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EditChoiceCompletedEventHandler value2 = (EditChoiceCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EditChoiceCompletedEventHandler>(ref this.iwd, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EditChoiceCompletedEventHandler>(ref this.EditChoiceCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -172,25 +172,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                UnlinkAllTaxesFromRevClassCompletedEventHandler compareExchange = this.iwe;
+                UnlinkAllTaxesFromRevClassCompletedEventHandler compareExchange = this.UnlinkAllTaxesFromRevClassCompletedField;
                 UnlinkAllTaxesFromRevClassCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnlinkAllTaxesFromRevClassCompletedEventHandler value2 = (UnlinkAllTaxesFromRevClassCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnlinkAllTaxesFromRevClassCompletedEventHandler>(ref this.iwe, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkAllTaxesFromRevClassCompletedEventHandler>(ref this.UnlinkAllTaxesFromRevClassCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                UnlinkAllTaxesFromRevClassCompletedEventHandler compareExchange = this.iwe;
+                UnlinkAllTaxesFromRevClassCompletedEventHandler compareExchange = this.UnlinkAllTaxesFromRevClassCompletedField;
                 UnlinkAllTaxesFromRevClassCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnlinkAllTaxesFromRevClassCompletedEventHandler value2 = (UnlinkAllTaxesFromRevClassCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnlinkAllTaxesFromRevClassCompletedEventHandler>(ref this.iwe, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkAllTaxesFromRevClassCompletedEventHandler>(ref this.UnlinkAllTaxesFromRevClassCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -203,25 +203,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                LinkTaxToRevClassCompletedEventHandler compareExchange = this.iwf;
+                LinkTaxToRevClassCompletedEventHandler compareExchange = this.LinkTaxToRevClassCompletedField;
                 LinkTaxToRevClassCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     LinkTaxToRevClassCompletedEventHandler value2 = (LinkTaxToRevClassCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<LinkTaxToRevClassCompletedEventHandler>(ref this.iwf, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<LinkTaxToRevClassCompletedEventHandler>(ref this.LinkTaxToRevClassCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                LinkTaxToRevClassCompletedEventHandler compareExchange = this.iwf;
+                LinkTaxToRevClassCompletedEventHandler compareExchange = this.LinkTaxToRevClassCompletedField;
                 LinkTaxToRevClassCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     LinkTaxToRevClassCompletedEventHandler value2 = (LinkTaxToRevClassCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<LinkTaxToRevClassCompletedEventHandler>(ref this.iwf, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<LinkTaxToRevClassCompletedEventHandler>(ref this.LinkTaxToRevClassCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -235,25 +235,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                UnlinkMenuItemsFromTaxCompletedEventHandler compareExchange = this.iwg;
+                UnlinkMenuItemsFromTaxCompletedEventHandler compareExchange = this.UnlinkMenuItemsFromTaxCompletedField;
                 UnlinkMenuItemsFromTaxCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnlinkMenuItemsFromTaxCompletedEventHandler value2 = (UnlinkMenuItemsFromTaxCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnlinkMenuItemsFromTaxCompletedEventHandler>(ref this.iwg, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkMenuItemsFromTaxCompletedEventHandler>(ref this.UnlinkMenuItemsFromTaxCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                UnlinkMenuItemsFromTaxCompletedEventHandler compareExchange = this.iwg;
+                UnlinkMenuItemsFromTaxCompletedEventHandler compareExchange = this.UnlinkMenuItemsFromTaxCompletedField;
                 UnlinkMenuItemsFromTaxCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnlinkMenuItemsFromTaxCompletedEventHandler value2 = (UnlinkMenuItemsFromTaxCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnlinkMenuItemsFromTaxCompletedEventHandler>(ref this.iwg, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkMenuItemsFromTaxCompletedEventHandler>(ref this.UnlinkMenuItemsFromTaxCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -267,25 +267,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                UnlinkAllRevClassFromTaxCompletedEventHandler compareExchange = this.iwh;
+                UnlinkAllRevClassFromTaxCompletedEventHandler compareExchange = this.UnlinkAllRevClassFromTaxCompletedField;
                 UnlinkAllRevClassFromTaxCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnlinkAllRevClassFromTaxCompletedEventHandler value2 = (UnlinkAllRevClassFromTaxCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnlinkAllRevClassFromTaxCompletedEventHandler>(ref this.iwh, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkAllRevClassFromTaxCompletedEventHandler>(ref this.UnlinkAllRevClassFromTaxCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                UnlinkAllRevClassFromTaxCompletedEventHandler compareExchange = this.iwh;
+                UnlinkAllRevClassFromTaxCompletedEventHandler compareExchange = this.UnlinkAllRevClassFromTaxCompletedField;
                 UnlinkAllRevClassFromTaxCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnlinkAllRevClassFromTaxCompletedEventHandler value2 = (UnlinkAllRevClassFromTaxCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnlinkAllRevClassFromTaxCompletedEventHandler>(ref this.iwh, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkAllRevClassFromTaxCompletedEventHandler>(ref this.UnlinkAllRevClassFromTaxCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -298,25 +298,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                LinkTaxToMenuItemCompletedEventHandler compareExchange = this.iwi;
+                LinkTaxToMenuItemCompletedEventHandler compareExchange = this.LinkTaxToMenuItemCompletedField;
                 LinkTaxToMenuItemCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     LinkTaxToMenuItemCompletedEventHandler value2 = (LinkTaxToMenuItemCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<LinkTaxToMenuItemCompletedEventHandler>(ref this.iwi, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<LinkTaxToMenuItemCompletedEventHandler>(ref this.LinkTaxToMenuItemCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                LinkTaxToMenuItemCompletedEventHandler compareExchange = this.iwi;
+                LinkTaxToMenuItemCompletedEventHandler compareExchange = this.LinkTaxToMenuItemCompletedField;
                 LinkTaxToMenuItemCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     LinkTaxToMenuItemCompletedEventHandler value2 = (LinkTaxToMenuItemCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<LinkTaxToMenuItemCompletedEventHandler>(ref this.iwi, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<LinkTaxToMenuItemCompletedEventHandler>(ref this.LinkTaxToMenuItemCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -329,25 +329,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                EditRevenueClassCompletedEventHandler compareExchange = this.iwj;
+                EditRevenueClassCompletedEventHandler compareExchange = this.EditRevenueClassCompletedField;
                 EditRevenueClassCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EditRevenueClassCompletedEventHandler value2 = (EditRevenueClassCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EditRevenueClassCompletedEventHandler>(ref this.iwj, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EditRevenueClassCompletedEventHandler>(ref this.EditRevenueClassCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                EditRevenueClassCompletedEventHandler compareExchange = this.iwj;
+                EditRevenueClassCompletedEventHandler compareExchange = this.EditRevenueClassCompletedField;
                 EditRevenueClassCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EditRevenueClassCompletedEventHandler value2 = (EditRevenueClassCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EditRevenueClassCompletedEventHandler>(ref this.iwj, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EditRevenueClassCompletedEventHandler>(ref this.EditRevenueClassCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -360,25 +360,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                EditTaxCompletedEventHandler compareExchange = this.iwk;
+                EditTaxCompletedEventHandler compareExchange = this.EditTaxCompletedField;
                 EditTaxCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EditTaxCompletedEventHandler value2 = (EditTaxCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EditTaxCompletedEventHandler>(ref this.iwk, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EditTaxCompletedEventHandler>(ref this.EditTaxCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                EditTaxCompletedEventHandler compareExchange = this.iwk;
+                EditTaxCompletedEventHandler compareExchange = this.EditTaxCompletedField;
                 EditTaxCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EditTaxCompletedEventHandler value2 = (EditTaxCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EditTaxCompletedEventHandler>(ref this.iwk, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EditTaxCompletedEventHandler>(ref this.EditTaxCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -392,25 +392,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                UnlinkPrintersFromItemCompletedEventHandler compareExchange = this.iwl;
+                UnlinkPrintersFromItemCompletedEventHandler compareExchange = this.UnlinkPrintersFromItemCompletedField;
                 UnlinkPrintersFromItemCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnlinkPrintersFromItemCompletedEventHandler value2 = (UnlinkPrintersFromItemCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnlinkPrintersFromItemCompletedEventHandler>(ref this.iwl, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkPrintersFromItemCompletedEventHandler>(ref this.UnlinkPrintersFromItemCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                UnlinkPrintersFromItemCompletedEventHandler compareExchange = this.iwl;
+                UnlinkPrintersFromItemCompletedEventHandler compareExchange = this.UnlinkPrintersFromItemCompletedField;
                 UnlinkPrintersFromItemCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnlinkPrintersFromItemCompletedEventHandler value2 = (UnlinkPrintersFromItemCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnlinkPrintersFromItemCompletedEventHandler>(ref this.iwl, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkPrintersFromItemCompletedEventHandler>(ref this.UnlinkPrintersFromItemCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -424,25 +424,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                getScreenCatSetsCompletedEventHandler compareExchange = this.iwm;
+                getScreenCatSetsCompletedEventHandler compareExchange = this.getScreenCatSetsCompletedField;
                 getScreenCatSetsCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     getScreenCatSetsCompletedEventHandler value2 = (getScreenCatSetsCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<getScreenCatSetsCompletedEventHandler>(ref this.iwm, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<getScreenCatSetsCompletedEventHandler>(ref this.getScreenCatSetsCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                getScreenCatSetsCompletedEventHandler compareExchange = this.iwm;
+                getScreenCatSetsCompletedEventHandler compareExchange = this.getScreenCatSetsCompletedField;
                 getScreenCatSetsCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     getScreenCatSetsCompletedEventHandler value2 = (getScreenCatSetsCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<getScreenCatSetsCompletedEventHandler>(ref this.iwm, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<getScreenCatSetsCompletedEventHandler>(ref this.getScreenCatSetsCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -455,25 +455,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                GetAllJobsCompletedEventHandler compareExchange = this.iwn;
+                GetAllJobsCompletedEventHandler compareExchange = this.GetAllJobsCompletedField;
                 GetAllJobsCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     GetAllJobsCompletedEventHandler value2 = (GetAllJobsCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<GetAllJobsCompletedEventHandler>(ref this.iwn, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<GetAllJobsCompletedEventHandler>(ref this.GetAllJobsCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                GetAllJobsCompletedEventHandler compareExchange = this.iwn;
+                GetAllJobsCompletedEventHandler compareExchange = this.GetAllJobsCompletedField;
                 GetAllJobsCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     GetAllJobsCompletedEventHandler value2 = (GetAllJobsCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<GetAllJobsCompletedEventHandler>(ref this.iwn, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<GetAllJobsCompletedEventHandler>(ref this.GetAllJobsCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -487,25 +487,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                GetAllJobsInCatSetCompletedEventHandler compareExchange = this.iwo;
+                GetAllJobsInCatSetCompletedEventHandler compareExchange = this.GetAllJobsInCatSetCompletedField;
                 GetAllJobsInCatSetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     GetAllJobsInCatSetCompletedEventHandler value2 = (GetAllJobsInCatSetCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<GetAllJobsInCatSetCompletedEventHandler>(ref this.iwo, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<GetAllJobsInCatSetCompletedEventHandler>(ref this.GetAllJobsInCatSetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                GetAllJobsInCatSetCompletedEventHandler compareExchange = this.iwo;
+                GetAllJobsInCatSetCompletedEventHandler compareExchange = this.GetAllJobsInCatSetCompletedField;
                 GetAllJobsInCatSetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     GetAllJobsInCatSetCompletedEventHandler value2 = (GetAllJobsInCatSetCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<GetAllJobsInCatSetCompletedEventHandler>(ref this.iwo, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<GetAllJobsInCatSetCompletedEventHandler>(ref this.GetAllJobsInCatSetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -518,25 +518,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                AddScreenCatSetCompletedEventHandler compareExchange = this.iwp;
+                AddScreenCatSetCompletedEventHandler compareExchange = this.AddScreenCatSetCompletedField;
                 AddScreenCatSetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     AddScreenCatSetCompletedEventHandler value2 = (AddScreenCatSetCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<AddScreenCatSetCompletedEventHandler>(ref this.iwp, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<AddScreenCatSetCompletedEventHandler>(ref this.AddScreenCatSetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                AddScreenCatSetCompletedEventHandler compareExchange = this.iwp;
+                AddScreenCatSetCompletedEventHandler compareExchange = this.AddScreenCatSetCompletedField;
                 AddScreenCatSetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     AddScreenCatSetCompletedEventHandler value2 = (AddScreenCatSetCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<AddScreenCatSetCompletedEventHandler>(ref this.iwp, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<AddScreenCatSetCompletedEventHandler>(ref this.AddScreenCatSetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -549,25 +549,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                EditScreenCatSetCompletedEventHandler compareExchange = this.iwq;
+                EditScreenCatSetCompletedEventHandler compareExchange = this.EditScreenCatSetCompletedField;
                 EditScreenCatSetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EditScreenCatSetCompletedEventHandler value2 = (EditScreenCatSetCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EditScreenCatSetCompletedEventHandler>(ref this.iwq, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EditScreenCatSetCompletedEventHandler>(ref this.EditScreenCatSetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                EditScreenCatSetCompletedEventHandler compareExchange = this.iwq;
+                EditScreenCatSetCompletedEventHandler compareExchange = this.EditScreenCatSetCompletedField;
                 EditScreenCatSetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EditScreenCatSetCompletedEventHandler value2 = (EditScreenCatSetCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EditScreenCatSetCompletedEventHandler>(ref this.iwq, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EditScreenCatSetCompletedEventHandler>(ref this.EditScreenCatSetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -580,25 +580,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                ClearScreenCatSetCompletedEventHandler compareExchange = this.iwr;
+                ClearScreenCatSetCompletedEventHandler compareExchange = this.ClearScreenCatSetCompletedField;
                 ClearScreenCatSetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     ClearScreenCatSetCompletedEventHandler value2 = (ClearScreenCatSetCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<ClearScreenCatSetCompletedEventHandler>(ref this.iwr, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<ClearScreenCatSetCompletedEventHandler>(ref this.ClearScreenCatSetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                ClearScreenCatSetCompletedEventHandler compareExchange = this.iwr;
+                ClearScreenCatSetCompletedEventHandler compareExchange = this.ClearScreenCatSetCompletedField;
                 ClearScreenCatSetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     ClearScreenCatSetCompletedEventHandler value2 = (ClearScreenCatSetCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<ClearScreenCatSetCompletedEventHandler>(ref this.iwr, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<ClearScreenCatSetCompletedEventHandler>(ref this.ClearScreenCatSetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -612,25 +612,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                AddCategoryToCategorySetCompletedEventHandler compareExchange = this.iws;
+                AddCategoryToCategorySetCompletedEventHandler compareExchange = this.AddCategoryToCategorySetCompletedField;
                 AddCategoryToCategorySetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     AddCategoryToCategorySetCompletedEventHandler value2 = (AddCategoryToCategorySetCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<AddCategoryToCategorySetCompletedEventHandler>(ref this.iws, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<AddCategoryToCategorySetCompletedEventHandler>(ref this.AddCategoryToCategorySetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                AddCategoryToCategorySetCompletedEventHandler compareExchange = this.iws;
+                AddCategoryToCategorySetCompletedEventHandler compareExchange = this.AddCategoryToCategorySetCompletedField;
                 AddCategoryToCategorySetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     AddCategoryToCategorySetCompletedEventHandler value2 = (AddCategoryToCategorySetCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<AddCategoryToCategorySetCompletedEventHandler>(ref this.iws, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<AddCategoryToCategorySetCompletedEventHandler>(ref this.AddCategoryToCategorySetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -644,25 +644,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                EnsureUniqueOrdinalForCategorySetCompletedEventHandler compareExchange = this.iwt;
+                EnsureUniqueOrdinalForCategorySetCompletedEventHandler compareExchange = this.EnsureUniqueOrdinalForCategorySetCompletedField;
                 EnsureUniqueOrdinalForCategorySetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EnsureUniqueOrdinalForCategorySetCompletedEventHandler value2 = (EnsureUniqueOrdinalForCategorySetCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EnsureUniqueOrdinalForCategorySetCompletedEventHandler>(ref this.iwt, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EnsureUniqueOrdinalForCategorySetCompletedEventHandler>(ref this.EnsureUniqueOrdinalForCategorySetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                EnsureUniqueOrdinalForCategorySetCompletedEventHandler compareExchange = this.iwt;
+                EnsureUniqueOrdinalForCategorySetCompletedEventHandler compareExchange = this.EnsureUniqueOrdinalForCategorySetCompletedField;
                 EnsureUniqueOrdinalForCategorySetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     EnsureUniqueOrdinalForCategorySetCompletedEventHandler value2 = (EnsureUniqueOrdinalForCategorySetCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<EnsureUniqueOrdinalForCategorySetCompletedEventHandler>(ref this.iwt, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<EnsureUniqueOrdinalForCategorySetCompletedEventHandler>(ref this.EnsureUniqueOrdinalForCategorySetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -676,25 +676,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                UnmapJobsForCategorySetCompletedEventHandler compareExchange = this.iwu;
+                UnmapJobsForCategorySetCompletedEventHandler compareExchange = this.UnmapJobsForCategorySetCompletedField;
                 UnmapJobsForCategorySetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnmapJobsForCategorySetCompletedEventHandler value2 = (UnmapJobsForCategorySetCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnmapJobsForCategorySetCompletedEventHandler>(ref this.iwu, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnmapJobsForCategorySetCompletedEventHandler>(ref this.UnmapJobsForCategorySetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                UnmapJobsForCategorySetCompletedEventHandler compareExchange = this.iwu;
+                UnmapJobsForCategorySetCompletedEventHandler compareExchange = this.UnmapJobsForCategorySetCompletedField;
                 UnmapJobsForCategorySetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnmapJobsForCategorySetCompletedEventHandler value2 = (UnmapJobsForCategorySetCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnmapJobsForCategorySetCompletedEventHandler>(ref this.iwu, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnmapJobsForCategorySetCompletedEventHandler>(ref this.UnmapJobsForCategorySetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -707,25 +707,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                AddJobToCategorySetCompletedEventHandler compareExchange = this.iwv;
+                AddJobToCategorySetCompletedEventHandler compareExchange = this.AddJobToCategorySetCompletedField;
                 AddJobToCategorySetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     AddJobToCategorySetCompletedEventHandler value2 = (AddJobToCategorySetCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<AddJobToCategorySetCompletedEventHandler>(ref this.iwv, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<AddJobToCategorySetCompletedEventHandler>(ref this.AddJobToCategorySetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                AddJobToCategorySetCompletedEventHandler compareExchange = this.iwv;
+                AddJobToCategorySetCompletedEventHandler compareExchange = this.AddJobToCategorySetCompletedField;
                 AddJobToCategorySetCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     AddJobToCategorySetCompletedEventHandler value2 = (AddJobToCategorySetCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<AddJobToCategorySetCompletedEventHandler>(ref this.iwv, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<AddJobToCategorySetCompletedEventHandler>(ref this.AddJobToCategorySetCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -739,25 +739,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                GetCourseGroupsForCourseCompletedEventHandler compareExchange = this.iww;
+                GetCourseGroupsForCourseCompletedEventHandler compareExchange = this.GetCourseGroupsForCourseCompletedField;
                 GetCourseGroupsForCourseCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     GetCourseGroupsForCourseCompletedEventHandler value2 = (GetCourseGroupsForCourseCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<GetCourseGroupsForCourseCompletedEventHandler>(ref this.iww, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<GetCourseGroupsForCourseCompletedEventHandler>(ref this.GetCourseGroupsForCourseCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                GetCourseGroupsForCourseCompletedEventHandler compareExchange = this.iww;
+                GetCourseGroupsForCourseCompletedEventHandler compareExchange = this.GetCourseGroupsForCourseCompletedField;
                 GetCourseGroupsForCourseCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     GetCourseGroupsForCourseCompletedEventHandler value2 = (GetCourseGroupsForCourseCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<GetCourseGroupsForCourseCompletedEventHandler>(ref this.iww, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<GetCourseGroupsForCourseCompletedEventHandler>(ref this.GetCourseGroupsForCourseCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -771,25 +771,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                GetItemGroupsForCourseCompletedEventHandler compareExchange = this.iwx;
+                GetItemGroupsForCourseCompletedEventHandler compareExchange = this.GetItemGroupsForCourseCompletedField;
                 GetItemGroupsForCourseCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     GetItemGroupsForCourseCompletedEventHandler value2 = (GetItemGroupsForCourseCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<GetItemGroupsForCourseCompletedEventHandler>(ref this.iwx, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<GetItemGroupsForCourseCompletedEventHandler>(ref this.GetItemGroupsForCourseCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                GetItemGroupsForCourseCompletedEventHandler compareExchange = this.iwx;
+                GetItemGroupsForCourseCompletedEventHandler compareExchange = this.GetItemGroupsForCourseCompletedField;
                 GetItemGroupsForCourseCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     GetItemGroupsForCourseCompletedEventHandler value2 = (GetItemGroupsForCourseCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<GetItemGroupsForCourseCompletedEventHandler>(ref this.iwx, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<GetItemGroupsForCourseCompletedEventHandler>(ref this.GetItemGroupsForCourseCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -802,25 +802,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                GetAllCoursesCompletedEventHandler compareExchange = this.iwy;
+                GetAllCoursesCompletedEventHandler compareExchange = this.GetAllCoursesCompletedField;
                 GetAllCoursesCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     GetAllCoursesCompletedEventHandler value2 = (GetAllCoursesCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<GetAllCoursesCompletedEventHandler>(ref this.iwy, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<GetAllCoursesCompletedEventHandler>(ref this.GetAllCoursesCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                GetAllCoursesCompletedEventHandler compareExchange = this.iwy;
+                GetAllCoursesCompletedEventHandler compareExchange = this.GetAllCoursesCompletedField;
                 GetAllCoursesCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     GetAllCoursesCompletedEventHandler value2 = (GetAllCoursesCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<GetAllCoursesCompletedEventHandler>(ref this.iwy, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<GetAllCoursesCompletedEventHandler>(ref this.GetAllCoursesCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
@@ -834,25 +834,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678
         {
             add
             {
-                UnlinkCourseGroupFromCourseCompletedEventHandler compareExchange = this.iwz;
+                UnlinkCourseGroupFromCourseCompletedEventHandler compareExchange = this.UnlinkCourseGroupFromCourseCompletedField;
                 UnlinkCourseGroupFromCourseCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnlinkCourseGroupFromCourseCompletedEventHandler value2 = (UnlinkCourseGroupFromCourseCompletedEventHandler) Delegate.Combine(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnlinkCourseGroupFromCourseCompletedEventHandler>(ref this.iwz, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkCourseGroupFromCourseCompletedEventHandler>(ref this.UnlinkCourseGroupFromCourseCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }
             remove
             {
-                UnlinkCourseGroupFromCourseCompletedEventHandler compareExchange = this.iwz;
+                UnlinkCourseGroupFromCourseCompletedEventHandler compareExchange = this.UnlinkCourseGroupFromCourseCompletedField;
                 UnlinkCourseGroupFromCourseCompletedEventHandler comparand;
                 do
                 {
                     comparand = compareExchange;
                     UnlinkCourseGroupFromCourseCompletedEventHandler value2 = (UnlinkCourseGroupFromCourseCompletedEventHandler) Delegate.Remove(comparand, value);
-                    compareExchange = Interlocked.CompareExchange<UnlinkCourseGroupFromCourseCompletedEventHandler>(ref this.iwz, value2, comparand);
+                    compareExchange = Interlocked.CompareExchange<UnlinkCourseGroupFromCourseCompletedEventHandler>(ref this.UnlinkCourseGroupFromCourseCompletedField, value2, comparand);
                 }
                 while (compareExchange != comparand);
             }

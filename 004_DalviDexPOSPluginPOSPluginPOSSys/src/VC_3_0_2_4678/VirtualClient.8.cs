@@ -5,651 +5,651 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DataObject))]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompletedEvent;
+        private LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompletedField;
         
-        private GetAllChoicesCompletedEventHandler GetAllChoicesCompletedEvent;
+        private GetAllChoicesCompletedEventHandler GetAllChoicesCompletedField;
         
-        private GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompletedEvent;
+        private GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompletedField;
         
-        private AddScreenCategoryCompletedEventHandler AddScreenCategoryCompletedEvent;
+        private AddScreenCategoryCompletedEventHandler AddScreenCategoryCompletedField;
         
-        private GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompletedEvent;
+        private GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompletedField;
         
-        private GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompletedEvent;
+        private GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompletedField;
         
-        private AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompletedEvent;
+        private AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompletedField;
         
-        private getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompletedEvent;
+        private getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompletedField;
         
-        private getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompletedEvent;
+        private getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompletedField;
         
-        private GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompletedEvent;
+        private GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompletedField;
         
-        private AddItemGroupCompletedEventHandler AddItemGroupCompletedEvent;
+        private AddItemGroupCompletedEventHandler AddItemGroupCompletedField;
         
-        private GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompletedEvent;
+        private GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompletedField;
         
-        private GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompletedEvent;
+        private GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompletedField;
         
-        private AddChoiceCompletedEventHandler AddChoiceCompletedEvent;
+        private AddChoiceCompletedEventHandler AddChoiceCompletedField;
         
-        private GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompletedEvent;
+        private GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompletedField;
         
-        private GetItemsForTaxCompletedEventHandler GetItemsForTaxCompletedEvent;
+        private GetItemsForTaxCompletedEventHandler GetItemsForTaxCompletedField;
         
-        private GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompletedEvent;
+        private GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompletedField;
         
-        private AddRevenueClassCompletedEventHandler AddRevenueClassCompletedEvent;
+        private AddRevenueClassCompletedEventHandler AddRevenueClassCompletedField;
         
-        private AddTaxCompletedEventHandler AddTaxCompletedEvent;
+        private AddTaxCompletedEventHandler AddTaxCompletedField;
         
-        private GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompletedEvent;
+        private GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompletedField;
         
-        private UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompletedEvent;
+        private UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompletedField;
         
-        private RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompletedEvent;
+        private RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompletedField;
         
-        private LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompletedEvent;
+        private LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompletedField;
         
-        private UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompletedEvent;
+        private UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompletedField;
         
-        private LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompletedEvent;
+        private LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompletedField;
         
-        private LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompletedEvent;
+        private LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompletedField;
         public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted {
             add {
-                LinkCourseToCourseGroupCompletedEventHandler e = this.LinkCourseToCourseGroupCompletedEvent;
+                LinkCourseToCourseGroupCompletedEventHandler e = this.LinkCourseToCourseGroupCompletedField;
                 LinkCourseToCourseGroupCompletedEventHandler w;
                 do {
                     w = e;
                     LinkCourseToCourseGroupCompletedEventHandler x = 
                         ((LinkCourseToCourseGroupCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkCourseToCourseGroupCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkCourseToCourseGroupCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                LinkCourseToCourseGroupCompletedEventHandler e = this.LinkCourseToCourseGroupCompletedEvent;
+                LinkCourseToCourseGroupCompletedEventHandler e = this.LinkCourseToCourseGroupCompletedField;
                 LinkCourseToCourseGroupCompletedEventHandler w;
                 do {
                     w = e;
                     LinkCourseToCourseGroupCompletedEventHandler x = 
                         ((LinkCourseToCourseGroupCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkCourseToCourseGroupCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkCourseToCourseGroupCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
             add {
-                GetAllChoicesCompletedEventHandler e = this.GetAllChoicesCompletedEvent;
+                GetAllChoicesCompletedEventHandler e = this.GetAllChoicesCompletedField;
                 GetAllChoicesCompletedEventHandler w;
                 do {
                     w = e;
                     GetAllChoicesCompletedEventHandler x = 
                         ((GetAllChoicesCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllChoicesCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllChoicesCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetAllChoicesCompletedEventHandler e = this.GetAllChoicesCompletedEvent;
+                GetAllChoicesCompletedEventHandler e = this.GetAllChoicesCompletedField;
                 GetAllChoicesCompletedEventHandler w;
                 do {
                     w = e;
                     GetAllChoicesCompletedEventHandler x = 
                         ((GetAllChoicesCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllChoicesCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllChoicesCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
             add {
-                GetItemsForCategoryCompletedEventHandler e = this.GetItemsForCategoryCompletedEvent;
+                GetItemsForCategoryCompletedEventHandler e = this.GetItemsForCategoryCompletedField;
                 GetItemsForCategoryCompletedEventHandler w;
                 do {
                     w = e;
                     GetItemsForCategoryCompletedEventHandler x = 
                         ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForCategoryCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForCategoryCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetItemsForCategoryCompletedEventHandler e = this.GetItemsForCategoryCompletedEvent;
+                GetItemsForCategoryCompletedEventHandler e = this.GetItemsForCategoryCompletedField;
                 GetItemsForCategoryCompletedEventHandler w;
                 do {
                     w = e;
                     GetItemsForCategoryCompletedEventHandler x = 
                         ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForCategoryCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForCategoryCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
             add {
-                AddScreenCategoryCompletedEventHandler e = this.AddScreenCategoryCompletedEvent;
+                AddScreenCategoryCompletedEventHandler e = this.AddScreenCategoryCompletedField;
                 AddScreenCategoryCompletedEventHandler w;
                 do {
                     w = e;
                     AddScreenCategoryCompletedEventHandler x = 
                         ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddScreenCategoryCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddScreenCategoryCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                AddScreenCategoryCompletedEventHandler e = this.AddScreenCategoryCompletedEvent;
+                AddScreenCategoryCompletedEventHandler e = this.AddScreenCategoryCompletedField;
                 AddScreenCategoryCompletedEventHandler w;
                 do {
                     w = e;
                     AddScreenCategoryCompletedEventHandler x = 
                         ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddScreenCategoryCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddScreenCategoryCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
             add {
-                GetChoicesForCatRSCompletedEventHandler e = this.GetChoicesForCatRSCompletedEvent;
+                GetChoicesForCatRSCompletedEventHandler e = this.GetChoicesForCatRSCompletedField;
                 GetChoicesForCatRSCompletedEventHandler w;
                 do {
                     w = e;
                     GetChoicesForCatRSCompletedEventHandler x = 
                         ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForCatRSCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForCatRSCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetChoicesForCatRSCompletedEventHandler e = this.GetChoicesForCatRSCompletedEvent;
+                GetChoicesForCatRSCompletedEventHandler e = this.GetChoicesForCatRSCompletedField;
                 GetChoicesForCatRSCompletedEventHandler w;
                 do {
                     w = e;
                     GetChoicesForCatRSCompletedEventHandler x = 
                         ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForCatRSCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForCatRSCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
             add {
-                GetItemsForChoiceCategoryCompletedEventHandler e = this.GetItemsForChoiceCategoryCompletedEvent;
+                GetItemsForChoiceCategoryCompletedEventHandler e = this.GetItemsForChoiceCategoryCompletedField;
                 GetItemsForChoiceCategoryCompletedEventHandler w;
                 do {
                     w = e;
                     GetItemsForChoiceCategoryCompletedEventHandler x = 
                         ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForChoiceCategoryCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForChoiceCategoryCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetItemsForChoiceCategoryCompletedEventHandler e = this.GetItemsForChoiceCategoryCompletedEvent;
+                GetItemsForChoiceCategoryCompletedEventHandler e = this.GetItemsForChoiceCategoryCompletedField;
                 GetItemsForChoiceCategoryCompletedEventHandler w;
                 do {
                     w = e;
                     GetItemsForChoiceCategoryCompletedEventHandler x = 
                         ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForChoiceCategoryCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForChoiceCategoryCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
             add {
-                AddChoiceCategoryCompletedEventHandler e = this.AddChoiceCategoryCompletedEvent;
+                AddChoiceCategoryCompletedEventHandler e = this.AddChoiceCategoryCompletedField;
                 AddChoiceCategoryCompletedEventHandler w;
                 do {
                     w = e;
                     AddChoiceCategoryCompletedEventHandler x = 
                         ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCategoryCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCategoryCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                AddChoiceCategoryCompletedEventHandler e = this.AddChoiceCategoryCompletedEvent;
+                AddChoiceCategoryCompletedEventHandler e = this.AddChoiceCategoryCompletedField;
                 AddChoiceCategoryCompletedEventHandler w;
                 do {
                     w = e;
                     AddChoiceCategoryCompletedEventHandler x = 
                         ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCategoryCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCategoryCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
             add {
-                getSubChoiceSetsForChoiceCompletedEventHandler e = this.getSubChoiceSetsForChoiceCompletedEvent;
+                getSubChoiceSetsForChoiceCompletedEventHandler e = this.getSubChoiceSetsForChoiceCompletedField;
                 getSubChoiceSetsForChoiceCompletedEventHandler w;
                 do {
                     w = e;
                     getSubChoiceSetsForChoiceCompletedEventHandler x = 
                         ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.getSubChoiceSetsForChoiceCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getSubChoiceSetsForChoiceCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                getSubChoiceSetsForChoiceCompletedEventHandler e = this.getSubChoiceSetsForChoiceCompletedEvent;
+                getSubChoiceSetsForChoiceCompletedEventHandler e = this.getSubChoiceSetsForChoiceCompletedField;
                 getSubChoiceSetsForChoiceCompletedEventHandler w;
                 do {
                     w = e;
                     getSubChoiceSetsForChoiceCompletedEventHandler x = 
                         ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.getSubChoiceSetsForChoiceCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getSubChoiceSetsForChoiceCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
             add {
-                getChoiceSetsForChoiceCompletedEventHandler e = this.getChoiceSetsForChoiceCompletedEvent;
+                getChoiceSetsForChoiceCompletedEventHandler e = this.getChoiceSetsForChoiceCompletedField;
                 getChoiceSetsForChoiceCompletedEventHandler w;
                 do {
                     w = e;
                     getChoiceSetsForChoiceCompletedEventHandler x = 
                         ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.getChoiceSetsForChoiceCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getChoiceSetsForChoiceCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                getChoiceSetsForChoiceCompletedEventHandler e = this.getChoiceSetsForChoiceCompletedEvent;
+                getChoiceSetsForChoiceCompletedEventHandler e = this.getChoiceSetsForChoiceCompletedField;
                 getChoiceSetsForChoiceCompletedEventHandler w;
                 do {
                     w = e;
                     getChoiceSetsForChoiceCompletedEventHandler x = 
                         ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.getChoiceSetsForChoiceCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.getChoiceSetsForChoiceCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
             add {
-                GetPrintersForChoiceCompletedEventHandler e = this.GetPrintersForChoiceCompletedEvent;
+                GetPrintersForChoiceCompletedEventHandler e = this.GetPrintersForChoiceCompletedField;
                 GetPrintersForChoiceCompletedEventHandler w;
                 do {
                     w = e;
                     GetPrintersForChoiceCompletedEventHandler x = 
                         ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetPrintersForChoiceCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetPrintersForChoiceCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetPrintersForChoiceCompletedEventHandler e = this.GetPrintersForChoiceCompletedEvent;
+                GetPrintersForChoiceCompletedEventHandler e = this.GetPrintersForChoiceCompletedField;
                 GetPrintersForChoiceCompletedEventHandler w;
                 do {
                     w = e;
                     GetPrintersForChoiceCompletedEventHandler x = 
                         ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetPrintersForChoiceCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetPrintersForChoiceCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
             add {
-                AddItemGroupCompletedEventHandler e = this.AddItemGroupCompletedEvent;
+                AddItemGroupCompletedEventHandler e = this.AddItemGroupCompletedField;
                 AddItemGroupCompletedEventHandler w;
                 do {
                     w = e;
                     AddItemGroupCompletedEventHandler x = 
                         ((AddItemGroupCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddItemGroupCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddItemGroupCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                AddItemGroupCompletedEventHandler e = this.AddItemGroupCompletedEvent;
+                AddItemGroupCompletedEventHandler e = this.AddItemGroupCompletedField;
                 AddItemGroupCompletedEventHandler w;
                 do {
                     w = e;
                     AddItemGroupCompletedEventHandler x = 
                         ((AddItemGroupCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddItemGroupCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddItemGroupCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
             add {
-                GetAllMenuItemsCompletedEventHandler e = this.GetAllMenuItemsCompletedEvent;
+                GetAllMenuItemsCompletedEventHandler e = this.GetAllMenuItemsCompletedField;
                 GetAllMenuItemsCompletedEventHandler w;
                 do {
                     w = e;
                     GetAllMenuItemsCompletedEventHandler x = 
                         ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllMenuItemsCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllMenuItemsCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetAllMenuItemsCompletedEventHandler e = this.GetAllMenuItemsCompletedEvent;
+                GetAllMenuItemsCompletedEventHandler e = this.GetAllMenuItemsCompletedField;
                 GetAllMenuItemsCompletedEventHandler w;
                 do {
                     w = e;
                     GetAllMenuItemsCompletedEventHandler x = 
                         ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllMenuItemsCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllMenuItemsCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
             add {
-                GetAllActiveCategoriesCompletedEventHandler e = this.GetAllActiveCategoriesCompletedEvent;
+                GetAllActiveCategoriesCompletedEventHandler e = this.GetAllActiveCategoriesCompletedField;
                 GetAllActiveCategoriesCompletedEventHandler w;
                 do {
                     w = e;
                     GetAllActiveCategoriesCompletedEventHandler x = 
                         ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllActiveCategoriesCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllActiveCategoriesCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetAllActiveCategoriesCompletedEventHandler e = this.GetAllActiveCategoriesCompletedEvent;
+                GetAllActiveCategoriesCompletedEventHandler e = this.GetAllActiveCategoriesCompletedField;
                 GetAllActiveCategoriesCompletedEventHandler w;
                 do {
                     w = e;
                     GetAllActiveCategoriesCompletedEventHandler x = 
                         ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllActiveCategoriesCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetAllActiveCategoriesCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
             add {
-                AddChoiceCompletedEventHandler e = this.AddChoiceCompletedEvent;
+                AddChoiceCompletedEventHandler e = this.AddChoiceCompletedField;
                 AddChoiceCompletedEventHandler w;
                 do {
                     w = e;
                     AddChoiceCompletedEventHandler x = 
                         ((AddChoiceCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                AddChoiceCompletedEventHandler e = this.AddChoiceCompletedEvent;
+                AddChoiceCompletedEventHandler e = this.AddChoiceCompletedField;
                 AddChoiceCompletedEventHandler w;
                 do {
                     w = e;
                     AddChoiceCompletedEventHandler x = 
                         ((AddChoiceCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
             add {
-                GetTaxesForRevClassCompletedEventHandler e = this.GetTaxesForRevClassCompletedEvent;
+                GetTaxesForRevClassCompletedEventHandler e = this.GetTaxesForRevClassCompletedField;
                 GetTaxesForRevClassCompletedEventHandler w;
                 do {
                     w = e;
                     GetTaxesForRevClassCompletedEventHandler x = 
                         ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetTaxesForRevClassCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetTaxesForRevClassCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetTaxesForRevClassCompletedEventHandler e = this.GetTaxesForRevClassCompletedEvent;
+                GetTaxesForRevClassCompletedEventHandler e = this.GetTaxesForRevClassCompletedField;
                 GetTaxesForRevClassCompletedEventHandler w;
                 do {
                     w = e;
                     GetTaxesForRevClassCompletedEventHandler x = 
                         ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetTaxesForRevClassCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetTaxesForRevClassCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
             add {
-                GetItemsForTaxCompletedEventHandler e = this.GetItemsForTaxCompletedEvent;
+                GetItemsForTaxCompletedEventHandler e = this.GetItemsForTaxCompletedField;
                 GetItemsForTaxCompletedEventHandler w;
                 do {
                     w = e;
                     GetItemsForTaxCompletedEventHandler x = 
                         ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForTaxCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForTaxCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetItemsForTaxCompletedEventHandler e = this.GetItemsForTaxCompletedEvent;
+                GetItemsForTaxCompletedEventHandler e = this.GetItemsForTaxCompletedField;
                 GetItemsForTaxCompletedEventHandler w;
                 do {
                     w = e;
                     GetItemsForTaxCompletedEventHandler x = 
                         ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForTaxCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForTaxCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
             add {
-                GetRevClassesForTaxCompletedEventHandler e = this.GetRevClassesForTaxCompletedEvent;
+                GetRevClassesForTaxCompletedEventHandler e = this.GetRevClassesForTaxCompletedField;
                 GetRevClassesForTaxCompletedEventHandler w;
                 do {
                     w = e;
                     GetRevClassesForTaxCompletedEventHandler x = 
                         ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetRevClassesForTaxCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetRevClassesForTaxCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetRevClassesForTaxCompletedEventHandler e = this.GetRevClassesForTaxCompletedEvent;
+                GetRevClassesForTaxCompletedEventHandler e = this.GetRevClassesForTaxCompletedField;
                 GetRevClassesForTaxCompletedEventHandler w;
                 do {
                     w = e;
                     GetRevClassesForTaxCompletedEventHandler x = 
                         ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetRevClassesForTaxCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetRevClassesForTaxCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
             add {
-                AddRevenueClassCompletedEventHandler e = this.AddRevenueClassCompletedEvent;
+                AddRevenueClassCompletedEventHandler e = this.AddRevenueClassCompletedField;
                 AddRevenueClassCompletedEventHandler w;
                 do {
                     w = e;
                     AddRevenueClassCompletedEventHandler x = 
                         ((AddRevenueClassCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddRevenueClassCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddRevenueClassCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                AddRevenueClassCompletedEventHandler e = this.AddRevenueClassCompletedEvent;
+                AddRevenueClassCompletedEventHandler e = this.AddRevenueClassCompletedField;
                 AddRevenueClassCompletedEventHandler w;
                 do {
                     w = e;
                     AddRevenueClassCompletedEventHandler x = 
                         ((AddRevenueClassCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddRevenueClassCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddRevenueClassCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event AddTaxCompletedEventHandler AddTaxCompleted {
             add {
-                AddTaxCompletedEventHandler e = this.AddTaxCompletedEvent;
+                AddTaxCompletedEventHandler e = this.AddTaxCompletedField;
                 AddTaxCompletedEventHandler w;
                 do {
                     w = e;
                     AddTaxCompletedEventHandler x = 
                         ((AddTaxCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddTaxCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddTaxCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                AddTaxCompletedEventHandler e = this.AddTaxCompletedEvent;
+                AddTaxCompletedEventHandler e = this.AddTaxCompletedField;
                 AddTaxCompletedEventHandler w;
                 do {
                     w = e;
                     AddTaxCompletedEventHandler x = 
                         ((AddTaxCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.AddTaxCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.AddTaxCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted {
             add {
-                GetCategoriesForCatSetCompletedEventHandler e = this.GetCategoriesForCatSetCompletedEvent;
+                GetCategoriesForCatSetCompletedEventHandler e = this.GetCategoriesForCatSetCompletedField;
                 GetCategoriesForCatSetCompletedEventHandler w;
                 do {
                     w = e;
                     GetCategoriesForCatSetCompletedEventHandler x = 
                         ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetCategoriesForCatSetCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetCategoriesForCatSetCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                GetCategoriesForCatSetCompletedEventHandler e = this.GetCategoriesForCatSetCompletedEvent;
+                GetCategoriesForCatSetCompletedEventHandler e = this.GetCategoriesForCatSetCompletedField;
                 GetCategoriesForCatSetCompletedEventHandler w;
                 do {
                     w = e;
                     GetCategoriesForCatSetCompletedEventHandler x = 
                         ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.GetCategoriesForCatSetCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.GetCategoriesForCatSetCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
             add {
-                UnlinkScreenCatFromItemCompletedEventHandler e = this.UnlinkScreenCatFromItemCompletedEvent;
+                UnlinkScreenCatFromItemCompletedEventHandler e = this.UnlinkScreenCatFromItemCompletedField;
                 UnlinkScreenCatFromItemCompletedEventHandler w;
                 do {
                     w = e;
                     UnlinkScreenCatFromItemCompletedEventHandler x = 
                         ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.UnlinkScreenCatFromItemCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.UnlinkScreenCatFromItemCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                UnlinkScreenCatFromItemCompletedEventHandler e = this.UnlinkScreenCatFromItemCompletedEvent;
+                UnlinkScreenCatFromItemCompletedEventHandler e = this.UnlinkScreenCatFromItemCompletedField;
                 UnlinkScreenCatFromItemCompletedEventHandler w;
                 do {
                     w = e;
                     UnlinkScreenCatFromItemCompletedEventHandler x = 
                         ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.UnlinkScreenCatFromItemCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.UnlinkScreenCatFromItemCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
             add {
-                RemoveAllScreenCatFromItemCompletedEventHandler e = this.RemoveAllScreenCatFromItemCompletedEvent;
+                RemoveAllScreenCatFromItemCompletedEventHandler e = this.RemoveAllScreenCatFromItemCompletedField;
                 RemoveAllScreenCatFromItemCompletedEventHandler w;
                 do {
                     w = e;
                     RemoveAllScreenCatFromItemCompletedEventHandler x = 
                         ((RemoveAllScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.RemoveAllScreenCatFromItemCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.RemoveAllScreenCatFromItemCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                RemoveAllScreenCatFromItemCompletedEventHandler e = this.RemoveAllScreenCatFromItemCompletedEvent;
+                RemoveAllScreenCatFromItemCompletedEventHandler e = this.RemoveAllScreenCatFromItemCompletedField;
                 RemoveAllScreenCatFromItemCompletedEventHandler w;
                 do {
                     w = e;
                     RemoveAllScreenCatFromItemCompletedEventHandler x = 
                         ((RemoveAllScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.RemoveAllScreenCatFromItemCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.RemoveAllScreenCatFromItemCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted {
             add {
-                LinkScreenCatToItemCompletedEventHandler e = this.LinkScreenCatToItemCompletedEvent;
+                LinkScreenCatToItemCompletedEventHandler e = this.LinkScreenCatToItemCompletedField;
                 LinkScreenCatToItemCompletedEventHandler w;
                 do {
                     w = e;
                     LinkScreenCatToItemCompletedEventHandler x = 
                         ((LinkScreenCatToItemCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkScreenCatToItemCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkScreenCatToItemCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                LinkScreenCatToItemCompletedEventHandler e = this.LinkScreenCatToItemCompletedEvent;
+                LinkScreenCatToItemCompletedEventHandler e = this.LinkScreenCatToItemCompletedField;
                 LinkScreenCatToItemCompletedEventHandler w;
                 do {
                     w = e;
                     LinkScreenCatToItemCompletedEventHandler x = 
                         ((LinkScreenCatToItemCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkScreenCatToItemCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkScreenCatToItemCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
             add {
-                UnlinkChoiceSetFromItemCompletedEventHandler e = this.UnlinkChoiceSetFromItemCompletedEvent;
+                UnlinkChoiceSetFromItemCompletedEventHandler e = this.UnlinkChoiceSetFromItemCompletedField;
                 UnlinkChoiceSetFromItemCompletedEventHandler w;
                 do {
                     w = e;
                     UnlinkChoiceSetFromItemCompletedEventHandler x = 
                         ((UnlinkChoiceSetFromItemCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.UnlinkChoiceSetFromItemCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.UnlinkChoiceSetFromItemCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                UnlinkChoiceSetFromItemCompletedEventHandler e = this.UnlinkChoiceSetFromItemCompletedEvent;
+                UnlinkChoiceSetFromItemCompletedEventHandler e = this.UnlinkChoiceSetFromItemCompletedField;
                 UnlinkChoiceSetFromItemCompletedEventHandler w;
                 do {
                     w = e;
                     UnlinkChoiceSetFromItemCompletedEventHandler x = 
                         ((UnlinkChoiceSetFromItemCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.UnlinkChoiceSetFromItemCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.UnlinkChoiceSetFromItemCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
             add {
-                LinkChoiceSetToItemCompletedEventHandler e = this.LinkChoiceSetToItemCompletedEvent;
+                LinkChoiceSetToItemCompletedEventHandler e = this.LinkChoiceSetToItemCompletedField;
                 LinkChoiceSetToItemCompletedEventHandler w;
                 do {
                     w = e;
                     LinkChoiceSetToItemCompletedEventHandler x = 
                         ((LinkChoiceSetToItemCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceSetToItemCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceSetToItemCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                LinkChoiceSetToItemCompletedEventHandler e = this.LinkChoiceSetToItemCompletedEvent;
+                LinkChoiceSetToItemCompletedEventHandler e = this.LinkChoiceSetToItemCompletedField;
                 LinkChoiceSetToItemCompletedEventHandler w;
                 do {
                     w = e;
                     LinkChoiceSetToItemCompletedEventHandler x = 
                         ((LinkChoiceSetToItemCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceSetToItemCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceSetToItemCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }
         
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
             add {
-                LinkItemToPrinterCompletedEventHandler e = this.LinkItemToPrinterCompletedEvent;
+                LinkItemToPrinterCompletedEventHandler e = this.LinkItemToPrinterCompletedField;
                 LinkItemToPrinterCompletedEventHandler w;
                 do {
                     w = e;
                     LinkItemToPrinterCompletedEventHandler x = 
                         ((LinkItemToPrinterCompletedEventHandler)(System.Delegate.Combine(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToPrinterCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToPrinterCompletedField, x, w);
             } while ((object)e != (object)w);
         }
         remove {
-                LinkItemToPrinterCompletedEventHandler e = this.LinkItemToPrinterCompletedEvent;
+                LinkItemToPrinterCompletedEventHandler e = this.LinkItemToPrinterCompletedField;
                 LinkItemToPrinterCompletedEventHandler w;
                 do {
                     w = e;
                     LinkItemToPrinterCompletedEventHandler x = 
                         ((LinkItemToPrinterCompletedEventHandler)(System.Delegate.Remove(w, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToPrinterCompletedEvent, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToPrinterCompletedField, x, w);
             } while ((object)e != (object)w);
         }
             }

@@ -7,57 +7,57 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// and it returns once the last handler is removed. Only the add and remove accessors below
         /// write to these fields.
         /// </summary>
-        private getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompletedEvent;
+        private getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompletedField;
         
-        private getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompletedEvent;
+        private getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompletedField;
         
-        private getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompletedEvent;
+        private getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompletedField;
         
-        private getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompletedEvent;
+        private getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompletedField;
         
-        private getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompletedEvent;
+        private getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompletedField;
         
-        private getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompletedEvent;
+        private getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompletedField;
         
-        private editTableCompletedEventHandler editTableCompletedEvent;
+        private editTableCompletedEventHandler editTableCompletedField;
         
-        private clearDiscountSetCompletedEventHandler clearDiscountSetCompletedEvent;
+        private clearDiscountSetCompletedEventHandler clearDiscountSetCompletedField;
         
-        private addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompletedEvent;
+        private addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompletedField;
         
-        private ReorderJobCompletedEventHandler ReorderJobCompletedEvent;
+        private ReorderJobCompletedEventHandler ReorderJobCompletedField;
         
-        private UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompletedEvent;
+        private UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompletedField;
         
-        private LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompletedEvent;
+        private LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompletedField;
         
-        private GetPrintersForJobCompletedEventHandler GetPrintersForJobCompletedEvent;
+        private GetPrintersForJobCompletedEventHandler GetPrintersForJobCompletedField;
         
-        private GetAllReasonsCompletedEventHandler GetAllReasonsCompletedEvent;
+        private GetAllReasonsCompletedEventHandler GetAllReasonsCompletedField;
         
-        private AddVoidReasonCompletedEventHandler AddVoidReasonCompletedEvent;
+        private AddVoidReasonCompletedEventHandler AddVoidReasonCompletedField;
         
-        private EditVoidReasonCompletedEventHandler EditVoidReasonCompletedEvent;
+        private EditVoidReasonCompletedEventHandler EditVoidReasonCompletedField;
         
-        private AddJobCompletedEventHandler AddJobCompletedEvent;
+        private AddJobCompletedEventHandler AddJobCompletedField;
         
-        private EditJobCompletedEventHandler EditJobCompletedEvent;
+        private EditJobCompletedEventHandler EditJobCompletedField;
         
-        private GetFreshSheetCompletedEventHandler GetFreshSheetCompletedEvent;
+        private GetFreshSheetCompletedEventHandler GetFreshSheetCompletedField;
         
-        private ClearFreshSheetCompletedEventHandler ClearFreshSheetCompletedEvent;
+        private ClearFreshSheetCompletedEventHandler ClearFreshSheetCompletedField;
         
-        private setFreshItemQtyCompletedEventHandler setFreshItemQtyCompletedEvent;
+        private setFreshItemQtyCompletedEventHandler setFreshItemQtyCompletedField;
         
-        private AddDiscountCompletedEventHandler AddDiscountCompletedEvent;
+        private AddDiscountCompletedEventHandler AddDiscountCompletedField;
         
-        private EditDiscountCompletedEventHandler EditDiscountCompletedEvent;
+        private EditDiscountCompletedEventHandler EditDiscountCompletedField;
         
-        private UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompletedEvent;
+        private UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompletedField;
         
-        private UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompletedEvent;
+        private UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompletedField;
         
-        private LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompletedEvent;
+        private LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompletedField;
         
         /// <summary>
         /// Every event below uses the same explicit add and remove pair, and each pair must read
@@ -73,7 +73,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
                 // The cast is needed because Combine returns System.Delegate. Both operands have
                 // this exact handler type, so the cast holds. Delegates are immutable, so the
                 // field gets a new list each time, and a copy read earlier keeps its old handlers.
-                this.getLoggableEventsByDateCompletedEvent = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByDateCompletedEvent, value)));
+                this.getLoggableEventsByDateCompletedField = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByDateCompletedField, value)));
             }
             // Delegate.Remove takes out only the last occurrence of value. A handler added twice
             // runs twice and has to be removed twice. Removing null, or a handler that was never
@@ -81,7 +81,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             remove {
                 // When the last handler goes, Remove returns null, which puts the field back into
                 // its no-subscriber state.
-                this.getLoggableEventsByDateCompletedEvent = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByDateCompletedEvent, value)));
+                this.getLoggableEventsByDateCompletedField = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByDateCompletedField, value)));
             }
         }
         
@@ -92,19 +92,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// </summary>
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
             add {
-                this.getLoggableEventsByTypeAndDateCompletedEvent = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndDateCompletedEvent, value)));
+                this.getLoggableEventsByTypeAndDateCompletedField = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndDateCompletedField, value)));
             }
             remove {
-                this.getLoggableEventsByTypeAndDateCompletedEvent = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndDateCompletedEvent, value)));
+                this.getLoggableEventsByTypeAndDateCompletedField = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndDateCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
             add {
-                this.getLoggableEventsByTypeIDAndDateCompletedEvent = ((getLoggableEventsByTypeIDAndDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeIDAndDateCompletedEvent, value)));
+                this.getLoggableEventsByTypeIDAndDateCompletedField = ((getLoggableEventsByTypeIDAndDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeIDAndDateCompletedField, value)));
             }
             remove {
-                this.getLoggableEventsByTypeIDAndDateCompletedEvent = ((getLoggableEventsByTypeIDAndDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeIDAndDateCompletedEvent, value)));
+                this.getLoggableEventsByTypeIDAndDateCompletedField = ((getLoggableEventsByTypeIDAndDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeIDAndDateCompletedField, value)));
             }
         }
         
@@ -114,28 +114,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// </summary>
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
             add {
-                this.getLoggableEventsByRecordedDateCompletedEvent = ((getLoggableEventsByRecordedDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByRecordedDateCompletedEvent, value)));
+                this.getLoggableEventsByRecordedDateCompletedField = ((getLoggableEventsByRecordedDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByRecordedDateCompletedField, value)));
             }
             remove {
-                this.getLoggableEventsByRecordedDateCompletedEvent = ((getLoggableEventsByRecordedDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByRecordedDateCompletedEvent, value)));
+                this.getLoggableEventsByRecordedDateCompletedField = ((getLoggableEventsByRecordedDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByRecordedDateCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
             add {
-                this.getLoggableEventsByTypeAndRecordedDateCompletedEvent = ((getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndRecordedDateCompletedEvent, value)));
+                this.getLoggableEventsByTypeAndRecordedDateCompletedField = ((getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndRecordedDateCompletedField, value)));
             }
             remove {
-                this.getLoggableEventsByTypeAndRecordedDateCompletedEvent = ((getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndRecordedDateCompletedEvent, value)));
+                this.getLoggableEventsByTypeAndRecordedDateCompletedField = ((getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndRecordedDateCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
             add {
-                this.getLoggableEventsByTypeIDAndRecordedDateCompletedEvent = ((getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeIDAndRecordedDateCompletedEvent, value)));
+                this.getLoggableEventsByTypeIDAndRecordedDateCompletedField = ((getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeIDAndRecordedDateCompletedField, value)));
             }
             remove {
-                this.getLoggableEventsByTypeIDAndRecordedDateCompletedEvent = ((getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeIDAndRecordedDateCompletedEvent, value)));
+                this.getLoggableEventsByTypeIDAndRecordedDateCompletedField = ((getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeIDAndRecordedDateCompletedField, value)));
             }
         }
         
@@ -145,10 +145,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// </summary>
         public event editTableCompletedEventHandler editTableCompleted {
             add {
-                this.editTableCompletedEvent = ((editTableCompletedEventHandler)(System.Delegate.Combine(this.editTableCompletedEvent, value)));
+                this.editTableCompletedField = ((editTableCompletedEventHandler)(System.Delegate.Combine(this.editTableCompletedField, value)));
             }
             remove {
-                this.editTableCompletedEvent = ((editTableCompletedEventHandler)(System.Delegate.Remove(this.editTableCompletedEvent, value)));
+                this.editTableCompletedField = ((editTableCompletedEventHandler)(System.Delegate.Remove(this.editTableCompletedField, value)));
             }
         }
         
@@ -158,19 +158,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// </summary>
         public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted {
             add {
-                this.clearDiscountSetCompletedEvent = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.clearDiscountSetCompletedEvent, value)));
+                this.clearDiscountSetCompletedField = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.clearDiscountSetCompletedField, value)));
             }
             remove {
-                this.clearDiscountSetCompletedEvent = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.clearDiscountSetCompletedEvent, value)));
+                this.clearDiscountSetCompletedField = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.clearDiscountSetCompletedField, value)));
             }
         }
         
         public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted {
             add {
-                this.addDiscountToDiscountSetCompletedEvent = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.addDiscountToDiscountSetCompletedEvent, value)));
+                this.addDiscountToDiscountSetCompletedField = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.addDiscountToDiscountSetCompletedField, value)));
             }
             remove {
-                this.addDiscountToDiscountSetCompletedEvent = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.addDiscountToDiscountSetCompletedEvent, value)));
+                this.addDiscountToDiscountSetCompletedField = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.addDiscountToDiscountSetCompletedField, value)));
             }
         }
         
@@ -181,37 +181,37 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// </summary>
         public event ReorderJobCompletedEventHandler ReorderJobCompleted {
             add {
-                this.ReorderJobCompletedEvent = ((ReorderJobCompletedEventHandler)(System.Delegate.Combine(this.ReorderJobCompletedEvent, value)));
+                this.ReorderJobCompletedField = ((ReorderJobCompletedEventHandler)(System.Delegate.Combine(this.ReorderJobCompletedField, value)));
             }
             remove {
-                this.ReorderJobCompletedEvent = ((ReorderJobCompletedEventHandler)(System.Delegate.Remove(this.ReorderJobCompletedEvent, value)));
+                this.ReorderJobCompletedField = ((ReorderJobCompletedEventHandler)(System.Delegate.Remove(this.ReorderJobCompletedField, value)));
             }
         }
         
         public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted {
             add {
-                this.UnlinkAllPrintersFromJobCompletedEvent = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPrintersFromJobCompletedEvent, value)));
+                this.UnlinkAllPrintersFromJobCompletedField = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPrintersFromJobCompletedField, value)));
             }
             remove {
-                this.UnlinkAllPrintersFromJobCompletedEvent = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPrintersFromJobCompletedEvent, value)));
+                this.UnlinkAllPrintersFromJobCompletedField = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPrintersFromJobCompletedField, value)));
             }
         }
         
         public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted {
             add {
-                this.LinkPrinterToJobCompletedEvent = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Combine(this.LinkPrinterToJobCompletedEvent, value)));
+                this.LinkPrinterToJobCompletedField = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Combine(this.LinkPrinterToJobCompletedField, value)));
             }
             remove {
-                this.LinkPrinterToJobCompletedEvent = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Remove(this.LinkPrinterToJobCompletedEvent, value)));
+                this.LinkPrinterToJobCompletedField = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Remove(this.LinkPrinterToJobCompletedField, value)));
             }
         }
         
         public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted {
             add {
-                this.GetPrintersForJobCompletedEvent = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Combine(this.GetPrintersForJobCompletedEvent, value)));
+                this.GetPrintersForJobCompletedField = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Combine(this.GetPrintersForJobCompletedField, value)));
             }
             remove {
-                this.GetPrintersForJobCompletedEvent = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Remove(this.GetPrintersForJobCompletedEvent, value)));
+                this.GetPrintersForJobCompletedField = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Remove(this.GetPrintersForJobCompletedField, value)));
             }
         }
         
@@ -221,28 +221,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// </summary>
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted {
             add {
-                this.GetAllReasonsCompletedEvent = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Combine(this.GetAllReasonsCompletedEvent, value)));
+                this.GetAllReasonsCompletedField = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Combine(this.GetAllReasonsCompletedField, value)));
             }
             remove {
-                this.GetAllReasonsCompletedEvent = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Remove(this.GetAllReasonsCompletedEvent, value)));
+                this.GetAllReasonsCompletedField = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Remove(this.GetAllReasonsCompletedField, value)));
             }
         }
         
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted {
             add {
-                this.AddVoidReasonCompletedEvent = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.AddVoidReasonCompletedEvent, value)));
+                this.AddVoidReasonCompletedField = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.AddVoidReasonCompletedField, value)));
             }
             remove {
-                this.AddVoidReasonCompletedEvent = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.AddVoidReasonCompletedEvent, value)));
+                this.AddVoidReasonCompletedField = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.AddVoidReasonCompletedField, value)));
             }
         }
         
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted {
             add {
-                this.EditVoidReasonCompletedEvent = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.EditVoidReasonCompletedEvent, value)));
+                this.EditVoidReasonCompletedField = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.EditVoidReasonCompletedField, value)));
             }
             remove {
-                this.EditVoidReasonCompletedEvent = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.EditVoidReasonCompletedEvent, value)));
+                this.EditVoidReasonCompletedField = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.EditVoidReasonCompletedField, value)));
             }
         }
         
@@ -252,19 +252,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// </summary>
         public event AddJobCompletedEventHandler AddJobCompleted {
             add {
-                this.AddJobCompletedEvent = ((AddJobCompletedEventHandler)(System.Delegate.Combine(this.AddJobCompletedEvent, value)));
+                this.AddJobCompletedField = ((AddJobCompletedEventHandler)(System.Delegate.Combine(this.AddJobCompletedField, value)));
             }
             remove {
-                this.AddJobCompletedEvent = ((AddJobCompletedEventHandler)(System.Delegate.Remove(this.AddJobCompletedEvent, value)));
+                this.AddJobCompletedField = ((AddJobCompletedEventHandler)(System.Delegate.Remove(this.AddJobCompletedField, value)));
             }
         }
         
         public event EditJobCompletedEventHandler EditJobCompleted {
             add {
-                this.EditJobCompletedEvent = ((EditJobCompletedEventHandler)(System.Delegate.Combine(this.EditJobCompletedEvent, value)));
+                this.EditJobCompletedField = ((EditJobCompletedEventHandler)(System.Delegate.Combine(this.EditJobCompletedField, value)));
             }
             remove {
-                this.EditJobCompletedEvent = ((EditJobCompletedEventHandler)(System.Delegate.Remove(this.EditJobCompletedEvent, value)));
+                this.EditJobCompletedField = ((EditJobCompletedEventHandler)(System.Delegate.Remove(this.EditJobCompletedField, value)));
             }
         }
         
@@ -274,28 +274,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// </summary>
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted {
             add {
-                this.GetFreshSheetCompletedEvent = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.GetFreshSheetCompletedEvent, value)));
+                this.GetFreshSheetCompletedField = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.GetFreshSheetCompletedField, value)));
             }
             remove {
-                this.GetFreshSheetCompletedEvent = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.GetFreshSheetCompletedEvent, value)));
+                this.GetFreshSheetCompletedField = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.GetFreshSheetCompletedField, value)));
             }
         }
         
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
             add {
-                this.ClearFreshSheetCompletedEvent = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.ClearFreshSheetCompletedEvent, value)));
+                this.ClearFreshSheetCompletedField = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.ClearFreshSheetCompletedField, value)));
             }
             remove {
-                this.ClearFreshSheetCompletedEvent = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.ClearFreshSheetCompletedEvent, value)));
+                this.ClearFreshSheetCompletedField = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.ClearFreshSheetCompletedField, value)));
             }
         }
         
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
             add {
-                this.setFreshItemQtyCompletedEvent = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(this.setFreshItemQtyCompletedEvent, value)));
+                this.setFreshItemQtyCompletedField = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(this.setFreshItemQtyCompletedField, value)));
             }
             remove {
-                this.setFreshItemQtyCompletedEvent = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(this.setFreshItemQtyCompletedEvent, value)));
+                this.setFreshItemQtyCompletedField = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(this.setFreshItemQtyCompletedField, value)));
             }
         }
         
@@ -305,28 +305,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// </summary>
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
             add {
-                this.AddDiscountCompletedEvent = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(this.AddDiscountCompletedEvent, value)));
+                this.AddDiscountCompletedField = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(this.AddDiscountCompletedField, value)));
             }
             remove {
-                this.AddDiscountCompletedEvent = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(this.AddDiscountCompletedEvent, value)));
+                this.AddDiscountCompletedField = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(this.AddDiscountCompletedField, value)));
             }
         }
         
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
             add {
-                this.EditDiscountCompletedEvent = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(this.EditDiscountCompletedEvent, value)));
+                this.EditDiscountCompletedField = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(this.EditDiscountCompletedField, value)));
             }
             remove {
-                this.EditDiscountCompletedEvent = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(this.EditDiscountCompletedEvent, value)));
+                this.EditDiscountCompletedField = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(this.EditDiscountCompletedField, value)));
             }
         }
         
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted {
             add {
-                this.UnlinkAllItemsFromDiscountCompletedEvent = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllItemsFromDiscountCompletedEvent, value)));
+                this.UnlinkAllItemsFromDiscountCompletedField = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllItemsFromDiscountCompletedField, value)));
             }
             remove {
-                this.UnlinkAllItemsFromDiscountCompletedEvent = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllItemsFromDiscountCompletedEvent, value)));
+                this.UnlinkAllItemsFromDiscountCompletedField = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllItemsFromDiscountCompletedField, value)));
             }
         }
         
@@ -336,19 +336,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         /// </summary>
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
             add {
-                this.UnlinkAllPriceGroupsFromDiscountCompletedEvent = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPriceGroupsFromDiscountCompletedEvent, value)));
+                this.UnlinkAllPriceGroupsFromDiscountCompletedField = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPriceGroupsFromDiscountCompletedField, value)));
             }
             remove {
-                this.UnlinkAllPriceGroupsFromDiscountCompletedEvent = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPriceGroupsFromDiscountCompletedEvent, value)));
+                this.UnlinkAllPriceGroupsFromDiscountCompletedField = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPriceGroupsFromDiscountCompletedField, value)));
             }
         }
         
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
             add {
-                this.LinkItemToDiscountCompletedEvent = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Combine(this.LinkItemToDiscountCompletedEvent, value)));
+                this.LinkItemToDiscountCompletedField = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Combine(this.LinkItemToDiscountCompletedField, value)));
             }
             remove {
-                this.LinkItemToDiscountCompletedEvent = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Remove(this.LinkItemToDiscountCompletedEvent, value)));
+                this.LinkItemToDiscountCompletedField = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Remove(this.LinkItemToDiscountCompletedField, value)));
             }
         }
     }

@@ -21,133 +21,133 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         }
         
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
-            add { CombineHandler(ref LinkPriceGroupToDiscountCompletedEvent, value); }
-            remove { RemoveHandler(ref LinkPriceGroupToDiscountCompletedEvent, value); }
+            add { CombineHandler(ref LinkPriceGroupToDiscountCompletedField, value); }
+            remove { RemoveHandler(ref LinkPriceGroupToDiscountCompletedField, value); }
         }
         
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
-            add { CombineHandler(ref GetItemsForDiscountCompletedEvent, value); }
-            remove { RemoveHandler(ref GetItemsForDiscountCompletedEvent, value); }
+            add { CombineHandler(ref GetItemsForDiscountCompletedField, value); }
+            remove { RemoveHandler(ref GetItemsForDiscountCompletedField, value); }
         }
         
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
-            add { CombineHandler(ref GetPGForDiscountCompletedEvent, value); }
-            remove { RemoveHandler(ref GetPGForDiscountCompletedEvent, value); }
+            add { CombineHandler(ref GetPGForDiscountCompletedField, value); }
+            remove { RemoveHandler(ref GetPGForDiscountCompletedField, value); }
         }
         
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
-            add { CombineHandler(ref UnlinkAllChoicesFromPrinterCompletedEvent, value); }
-            remove { RemoveHandler(ref UnlinkAllChoicesFromPrinterCompletedEvent, value); }
+            add { CombineHandler(ref UnlinkAllChoicesFromPrinterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllChoicesFromPrinterCompletedField, value); }
         }
         
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
-            add { CombineHandler(ref UnlinkAllItemsFromPrinterCompletedEvent, value); }
-            remove { RemoveHandler(ref UnlinkAllItemsFromPrinterCompletedEvent, value); }
+            add { CombineHandler(ref UnlinkAllItemsFromPrinterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllItemsFromPrinterCompletedField, value); }
         }
         
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
-            add { CombineHandler(ref UnlinkAllJobsFromPrinterCompletedEvent, value); }
-            remove { RemoveHandler(ref UnlinkAllJobsFromPrinterCompletedEvent, value); }
+            add { CombineHandler(ref UnlinkAllJobsFromPrinterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllJobsFromPrinterCompletedField, value); }
         }
         
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
-            add { CombineHandler(ref LinkChoiceToPrinterCompletedEvent, value); }
-            remove { RemoveHandler(ref LinkChoiceToPrinterCompletedEvent, value); }
+            add { CombineHandler(ref LinkChoiceToPrinterCompletedField, value); }
+            remove { RemoveHandler(ref LinkChoiceToPrinterCompletedField, value); }
         }
         
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
-            add { CombineHandler(ref LinkJobToPrinterCompletedEvent, value); }
-            remove { RemoveHandler(ref LinkJobToPrinterCompletedEvent, value); }
+            add { CombineHandler(ref LinkJobToPrinterCompletedField, value); }
+            remove { RemoveHandler(ref LinkJobToPrinterCompletedField, value); }
         }
         
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
-            add { CombineHandler(ref GetChoicesForPrinterCompletedEvent, value); }
-            remove { RemoveHandler(ref GetChoicesForPrinterCompletedEvent, value); }
+            add { CombineHandler(ref GetChoicesForPrinterCompletedField, value); }
+            remove { RemoveHandler(ref GetChoicesForPrinterCompletedField, value); }
         }
         
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
-            add { CombineHandler(ref GetItemsForPrinterCompletedEvent, value); }
-            remove { RemoveHandler(ref GetItemsForPrinterCompletedEvent, value); }
+            add { CombineHandler(ref GetItemsForPrinterCompletedField, value); }
+            remove { RemoveHandler(ref GetItemsForPrinterCompletedField, value); }
         }
         
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
-            add { CombineHandler(ref GetJobsForPrinterCompletedEvent, value); }
-            remove { RemoveHandler(ref GetJobsForPrinterCompletedEvent, value); }
+            add { CombineHandler(ref GetJobsForPrinterCompletedField, value); }
+            remove { RemoveHandler(ref GetJobsForPrinterCompletedField, value); }
         }
         
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
-            add { CombineHandler(ref AddPrinterCompletedEvent, value); }
-            remove { RemoveHandler(ref AddPrinterCompletedEvent, value); }
+            add { CombineHandler(ref AddPrinterCompletedField, value); }
+            remove { RemoveHandler(ref AddPrinterCompletedField, value); }
         }
         
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
-            add { CombineHandler(ref EditPrinterCompletedEvent, value); }
-            remove { RemoveHandler(ref EditPrinterCompletedEvent, value); }
+            add { CombineHandler(ref EditPrinterCompletedField, value); }
+            remove { RemoveHandler(ref EditPrinterCompletedField, value); }
         }
         
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
-            add { CombineHandler(ref GetJobsForTenderTypeCompletedEvent, value); }
-            remove { RemoveHandler(ref GetJobsForTenderTypeCompletedEvent, value); }
+            add { CombineHandler(ref GetJobsForTenderTypeCompletedField, value); }
+            remove { RemoveHandler(ref GetJobsForTenderTypeCompletedField, value); }
         }
         
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
-            add { CombineHandler(ref UnlinkJobsFromTenderTypeCompletedEvent, value); }
-            remove { RemoveHandler(ref UnlinkJobsFromTenderTypeCompletedEvent, value); }
+            add { CombineHandler(ref UnlinkJobsFromTenderTypeCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkJobsFromTenderTypeCompletedField, value); }
         }
         
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
-            add { CombineHandler(ref LinkJobToTenderTypeCompletedEvent, value); }
-            remove { RemoveHandler(ref LinkJobToTenderTypeCompletedEvent, value); }
+            add { CombineHandler(ref LinkJobToTenderTypeCompletedField, value); }
+            remove { RemoveHandler(ref LinkJobToTenderTypeCompletedField, value); }
         }
         
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
-            add { CombineHandler(ref GetJobsForDiscountsCompletedEvent, value); }
-            remove { RemoveHandler(ref GetJobsForDiscountsCompletedEvent, value); }
+            add { CombineHandler(ref GetJobsForDiscountsCompletedField, value); }
+            remove { RemoveHandler(ref GetJobsForDiscountsCompletedField, value); }
         }
         
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
-            add { CombineHandler(ref UnlinkJobsFromDiscountSetCompletedEvent, value); }
-            remove { RemoveHandler(ref UnlinkJobsFromDiscountSetCompletedEvent, value); }
+            add { CombineHandler(ref UnlinkJobsFromDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkJobsFromDiscountSetCompletedField, value); }
         }
         
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
-            add { CombineHandler(ref LinkJobToDiscountSetCompletedEvent, value); }
-            remove { RemoveHandler(ref LinkJobToDiscountSetCompletedEvent, value); }
+            add { CombineHandler(ref LinkJobToDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref LinkJobToDiscountSetCompletedField, value); }
         }
         
         public event GetAllReportsCompletedEventHandler GetAllReportsCompleted {
-            add { CombineHandler(ref GetAllReportsCompletedEvent, value); }
-            remove { RemoveHandler(ref GetAllReportsCompletedEvent, value); }
+            add { CombineHandler(ref GetAllReportsCompletedField, value); }
+            remove { RemoveHandler(ref GetAllReportsCompletedField, value); }
         }
         
         public event GetSingleReportCompletedEventHandler GetSingleReportCompleted {
-            add { CombineHandler(ref GetSingleReportCompletedEvent, value); }
-            remove { RemoveHandler(ref GetSingleReportCompletedEvent, value); }
+            add { CombineHandler(ref GetSingleReportCompletedField, value); }
+            remove { RemoveHandler(ref GetSingleReportCompletedField, value); }
         }
         
         public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted {
-            add { CombineHandler(ref GetHTMLFromFileCompletedEvent, value); }
-            remove { RemoveHandler(ref GetHTMLFromFileCompletedEvent, value); }
+            add { CombineHandler(ref GetHTMLFromFileCompletedField, value); }
+            remove { RemoveHandler(ref GetHTMLFromFileCompletedField, value); }
         }
         
         public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted {
-            add { CombineHandler(ref AddDiscountSetCompletedEvent, value); }
-            remove { RemoveHandler(ref AddDiscountSetCompletedEvent, value); }
+            add { CombineHandler(ref AddDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref AddDiscountSetCompletedField, value); }
         }
         
         public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted {
-            add { CombineHandler(ref EditDiscountSetCompletedEvent, value); }
-            remove { RemoveHandler(ref EditDiscountSetCompletedEvent, value); }
+            add { CombineHandler(ref EditDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref EditDiscountSetCompletedField, value); }
         }
         
         public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted {
-            add { CombineHandler(ref GetAllLookUpCompletedEvent, value); }
-            remove { RemoveHandler(ref GetAllLookUpCompletedEvent, value); }
+            add { CombineHandler(ref GetAllLookUpCompletedField, value); }
+            remove { RemoveHandler(ref GetAllLookUpCompletedField, value); }
         }
         
         public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted {
-            add { CombineHandler(ref AddTenderTypeCompletedEvent, value); }
-            remove { RemoveHandler(ref AddTenderTypeCompletedEvent, value); }
+            add { CombineHandler(ref AddTenderTypeCompletedField, value); }
+            remove { RemoveHandler(ref AddTenderTypeCompletedField, value); }
         }
     }
 }

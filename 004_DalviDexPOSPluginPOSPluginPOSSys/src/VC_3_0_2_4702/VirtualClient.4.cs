@@ -21,7 +21,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702
                 // This is one plain read of the current list. It may be stale, and the
                 // compare-and-swap below catches that. A null field means no handlers, and Combine
                 // accepts it.
-                h1 = jha;
+                h1 = GetItemGroupsForCourseGroupCompletedField;
                 GetItemGroupsForCourseGroupCompletedEventHandler h0;
                 GetItemGroupsForCourseGroupCompletedEventHandler h2;
                 do {
@@ -37,7 +37,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702
                     // was read, the returned value differs from h0 and the loop retries with that
                     // newer list. So one subscription is never lost when two threads subscribe at
                     // the same time.
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jha, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetItemGroupsForCourseGroupCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
             // This mirrors add. An unsubscribe that races with other add or remove calls retries
@@ -46,7 +46,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702
                 GetItemGroupsForCourseGroupCompletedEventHandler h1;
                 // The field is read once here. Later attempts take the value returned by
                 // CompareExchange.
-                h1 = jha;
+                h1 = GetItemGroupsForCourseGroupCompletedField;
                 GetItemGroupsForCourseGroupCompletedEventHandler h0;
                 GetItemGroupsForCourseGroupCompletedEventHandler h2;
                 do {
@@ -59,716 +59,716 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702
                     // This is the same compare-and-swap retry as in add. It keeps a concurrent add
                     // from restoring a handler that was just removed, and keeps this removal from
                     // being lost.
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jha, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetItemGroupsForCourseGroupCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
-            // This is the same compare-and-swap pattern over jhb. Adding the same handler twice
+            // This is the same compare-and-swap pattern over UnlinkCoursesFromCourseGroupCompletedField. Adding the same handler twice
             // makes it run twice per completion.
             add {
                 UnlinkCoursesFromCourseGroupCompletedEventHandler h1;
-                h1 = jhb;
+                h1 = UnlinkCoursesFromCourseGroupCompletedField;
                 UnlinkCoursesFromCourseGroupCompletedEventHandler h0;
                 UnlinkCoursesFromCourseGroupCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkCoursesFromCourseGroupCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhb, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkCoursesFromCourseGroupCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhb by retrying on contention. It does nothing if the handler is
+            // This removes from UnlinkCoursesFromCourseGroupCompletedField by retrying on contention. It does nothing if the handler is
             // not present.
             remove {
                 UnlinkCoursesFromCourseGroupCompletedEventHandler h1;
-                h1 = jhb;
+                h1 = UnlinkCoursesFromCourseGroupCompletedField;
                 UnlinkCoursesFromCourseGroupCompletedEventHandler h0;
                 UnlinkCoursesFromCourseGroupCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkCoursesFromCourseGroupCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhb, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkCoursesFromCourseGroupCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
-            // This is the same lock-free add over jhc. Only this field is touched, so events never
+            // This is the same lock-free add over UnlinkItemGroupFromCourseGroupCompletedField. Only this field is touched, so events never
             // share an invocation list.
             add {
                 UnlinkItemGroupFromCourseGroupCompletedEventHandler h1;
-                h1 = jhc;
+                h1 = UnlinkItemGroupFromCourseGroupCompletedField;
                 UnlinkItemGroupFromCourseGroupCompletedEventHandler h0;
                 UnlinkItemGroupFromCourseGroupCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkItemGroupFromCourseGroupCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhc, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkItemGroupFromCourseGroupCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This is the lock-free remove from jhc. Duplicates are removed one at a time.
+            // This is the lock-free remove from UnlinkItemGroupFromCourseGroupCompletedField. Duplicates are removed one at a time.
             remove {
                 UnlinkItemGroupFromCourseGroupCompletedEventHandler h1;
-                h1 = jhc;
+                h1 = UnlinkItemGroupFromCourseGroupCompletedField;
                 UnlinkItemGroupFromCourseGroupCompletedEventHandler h0;
                 UnlinkItemGroupFromCourseGroupCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkItemGroupFromCourseGroupCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhc, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkItemGroupFromCourseGroupCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
-            // This is the same retry-until-unchanged add over jhd.
+            // This is the same retry-until-unchanged add over LinkItemGroupToCourseGroupCompletedField.
             add {
                 LinkItemGroupToCourseGroupCompletedEventHandler h1;
-                h1 = jhd;
+                h1 = LinkItemGroupToCourseGroupCompletedField;
                 LinkItemGroupToCourseGroupCompletedEventHandler h0;
                 LinkItemGroupToCourseGroupCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((LinkItemGroupToCourseGroupCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhd, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.LinkItemGroupToCourseGroupCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This is the same retry-until-unchanged remove over jhd.
+            // This is the same retry-until-unchanged remove over LinkItemGroupToCourseGroupCompletedField.
             remove {
                 LinkItemGroupToCourseGroupCompletedEventHandler h1;
-                h1 = jhd;
+                h1 = LinkItemGroupToCourseGroupCompletedField;
                 LinkItemGroupToCourseGroupCompletedEventHandler h0;
                 LinkItemGroupToCourseGroupCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((LinkItemGroupToCourseGroupCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhd, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.LinkItemGroupToCourseGroupCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
-            // This is the lock-free add over jhe. Combine appends, so handlers run in subscription
+            // This is the lock-free add over GetAllRevenueCentersCompletedField. Combine appends, so handlers run in subscription
             // order.
             add {
                 GetAllRevenueCentersCompletedEventHandler h1;
-                h1 = jhe;
+                h1 = GetAllRevenueCentersCompletedField;
                 GetAllRevenueCentersCompletedEventHandler h0;
                 GetAllRevenueCentersCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetAllRevenueCentersCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhe, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetAllRevenueCentersCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This is the lock-free remove over jhe. The list becomes null when the last handler
+            // This is the lock-free remove over GetAllRevenueCentersCompletedField. The list becomes null when the last handler
             // goes.
             remove {
                 GetAllRevenueCentersCompletedEventHandler h1;
-                h1 = jhe;
+                h1 = GetAllRevenueCentersCompletedField;
                 GetAllRevenueCentersCompletedEventHandler h0;
                 GetAllRevenueCentersCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetAllRevenueCentersCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhe, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetAllRevenueCentersCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            // This uses the jhf field with the same compare-and-swap loop.
+            // This uses the GetAllAreaSetsCompletedField field with the same compare-and-swap loop.
             add {
                 GetAllAreaSetsCompletedEventHandler h1;
-                h1 = jhf;
+                h1 = GetAllAreaSetsCompletedField;
                 GetAllAreaSetsCompletedEventHandler h0;
                 GetAllAreaSetsCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetAllAreaSetsCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhf, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetAllAreaSetsCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhf with the same compare-and-swap loop.
+            // This removes from GetAllAreaSetsCompletedField with the same compare-and-swap loop.
             remove {
                 GetAllAreaSetsCompletedEventHandler h1;
-                h1 = jhf;
+                h1 = GetAllAreaSetsCompletedField;
                 GetAllAreaSetsCompletedEventHandler h0;
                 GetAllAreaSetsCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetAllAreaSetsCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhf, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetAllAreaSetsCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            // This adds to jhg. A null value leaves the list as it was.
+            // This adds to GetAreaSetContentsCompletedField. A null value leaves the list as it was.
             add {
                 GetAreaSetContentsCompletedEventHandler h1;
-                h1 = jhg;
+                h1 = GetAreaSetContentsCompletedField;
                 GetAreaSetContentsCompletedEventHandler h0;
                 GetAreaSetContentsCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetAreaSetContentsCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhg, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetAreaSetContentsCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhg. A null value leaves the list as it was.
+            // This removes from GetAreaSetContentsCompletedField. A null value leaves the list as it was.
             remove {
                 GetAreaSetContentsCompletedEventHandler h1;
-                h1 = jhg;
+                h1 = GetAreaSetContentsCompletedField;
                 GetAreaSetContentsCompletedEventHandler h0;
                 GetAreaSetContentsCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetAreaSetContentsCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhg, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetAreaSetContentsCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            // This adds to jhh with the retry loop. It returns only after its own swap succeeds.
+            // This adds to AddRevenueCenterCompletedField with the retry loop. It returns only after its own swap succeeds.
             add {
                 AddRevenueCenterCompletedEventHandler h1;
-                h1 = jhh;
+                h1 = AddRevenueCenterCompletedField;
                 AddRevenueCenterCompletedEventHandler h0;
                 AddRevenueCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((AddRevenueCenterCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhh, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.AddRevenueCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhh with the retry loop.
+            // This removes from AddRevenueCenterCompletedField with the retry loop.
             remove {
                 AddRevenueCenterCompletedEventHandler h1;
-                h1 = jhh;
+                h1 = AddRevenueCenterCompletedField;
                 AddRevenueCenterCompletedEventHandler h0;
                 AddRevenueCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((AddRevenueCenterCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhh, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.AddRevenueCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            // This adds to jhi. The cast is needed because Combine returns the base Delegate type.
+            // This adds to EditRevenueCenterCompletedField. The cast is needed because Combine returns the base Delegate type.
             add {
                 EditRevenueCenterCompletedEventHandler h1;
-                h1 = jhi;
+                h1 = EditRevenueCenterCompletedField;
                 EditRevenueCenterCompletedEventHandler h0;
                 EditRevenueCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((EditRevenueCenterCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhi, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.EditRevenueCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhi. The cast back is needed because Remove returns Delegate.
+            // This removes from EditRevenueCenterCompletedField. The cast back is needed because Remove returns Delegate.
             remove {
                 EditRevenueCenterCompletedEventHandler h1;
-                h1 = jhi;
+                h1 = EditRevenueCenterCompletedField;
                 EditRevenueCenterCompletedEventHandler h0;
                 EditRevenueCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((EditRevenueCenterCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhi, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.EditRevenueCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            // This is the lock-free add over jhj.
+            // This is the lock-free add over EditTableAreaCompletedField.
             add {
                 EditTableAreaCompletedEventHandler h1;
-                h1 = jhj;
+                h1 = EditTableAreaCompletedField;
                 EditTableAreaCompletedEventHandler h0;
                 EditTableAreaCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((EditTableAreaCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhj, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.EditTableAreaCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This is the lock-free remove over jhj.
+            // This is the lock-free remove over EditTableAreaCompletedField.
             remove {
                 EditTableAreaCompletedEventHandler h1;
-                h1 = jhj;
+                h1 = EditTableAreaCompletedField;
                 EditTableAreaCompletedEventHandler h0;
                 EditTableAreaCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((EditTableAreaCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhj, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.EditTableAreaCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
-            // This event name starts in lower case. The add uses jhk with the same swap loop.
+            // This event name starts in lower case. The add uses addTableAreaCompletedField with the same swap loop.
             add {
                 addTableAreaCompletedEventHandler h1;
-                h1 = jhk;
+                h1 = addTableAreaCompletedField;
                 addTableAreaCompletedEventHandler h0;
                 addTableAreaCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((addTableAreaCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhk, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.addTableAreaCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhk with the same swap loop.
+            // This removes from addTableAreaCompletedField with the same swap loop.
             remove {
                 addTableAreaCompletedEventHandler h1;
-                h1 = jhk;
+                h1 = addTableAreaCompletedField;
                 addTableAreaCompletedEventHandler h0;
                 addTableAreaCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((addTableAreaCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhk, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.addTableAreaCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
-            // This adds to jhl. Under contention the loop may run more than once, but each pass
+            // This adds to UnlinkTableAreaFromRevCenterCompletedField. Under contention the loop may run more than once, but each pass
             // does a bounded amount of work.
             add {
                 UnlinkTableAreaFromRevCenterCompletedEventHandler h1;
-                h1 = jhl;
+                h1 = UnlinkTableAreaFromRevCenterCompletedField;
                 UnlinkTableAreaFromRevCenterCompletedEventHandler h0;
                 UnlinkTableAreaFromRevCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkTableAreaFromRevCenterCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhl, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkTableAreaFromRevCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhl with the same bounded retry.
+            // This removes from UnlinkTableAreaFromRevCenterCompletedField with the same bounded retry.
             remove {
                 UnlinkTableAreaFromRevCenterCompletedEventHandler h1;
-                h1 = jhl;
+                h1 = UnlinkTableAreaFromRevCenterCompletedField;
                 UnlinkTableAreaFromRevCenterCompletedEventHandler h0;
                 UnlinkTableAreaFromRevCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkTableAreaFromRevCenterCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhl, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkTableAreaFromRevCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
-            // This adds to jhm.
+            // This adds to LinkTableAreaToRevCenterCompletedField.
             add {
                 LinkTableAreaToRevCenterCompletedEventHandler h1;
-                h1 = jhm;
+                h1 = LinkTableAreaToRevCenterCompletedField;
                 LinkTableAreaToRevCenterCompletedEventHandler h0;
                 LinkTableAreaToRevCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhm, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.LinkTableAreaToRevCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhm.
+            // This removes from LinkTableAreaToRevCenterCompletedField.
             remove {
                 LinkTableAreaToRevCenterCompletedEventHandler h1;
-                h1 = jhm;
+                h1 = LinkTableAreaToRevCenterCompletedField;
                 LinkTableAreaToRevCenterCompletedEventHandler h0;
                 LinkTableAreaToRevCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhm, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.LinkTableAreaToRevCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
-            // This adds to jhn by compare-and-swap.
+            // This adds to UnlinkJobsFromRevCenterCompletedField by compare-and-swap.
             add {
                 UnlinkJobsFromRevCenterCompletedEventHandler h1;
-                h1 = jhn;
+                h1 = UnlinkJobsFromRevCenterCompletedField;
                 UnlinkJobsFromRevCenterCompletedEventHandler h0;
                 UnlinkJobsFromRevCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkJobsFromRevCenterCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhn, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromRevCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhn by compare-and-swap.
+            // This removes from UnlinkJobsFromRevCenterCompletedField by compare-and-swap.
             remove {
                 UnlinkJobsFromRevCenterCompletedEventHandler h1;
-                h1 = jhn;
+                h1 = UnlinkJobsFromRevCenterCompletedField;
                 UnlinkJobsFromRevCenterCompletedEventHandler h0;
                 UnlinkJobsFromRevCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkJobsFromRevCenterCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhn, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromRevCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
-            // This adds to jho. A failed swap hands back the newer list, and the next pass uses
+            // This adds to LinkJobToRevCenterCompletedField. A failed swap hands back the newer list, and the next pass uses
             // it.
             add {
                 LinkJobToRevCenterCompletedEventHandler h1;
-                h1 = jho;
+                h1 = LinkJobToRevCenterCompletedField;
                 LinkJobToRevCenterCompletedEventHandler h0;
                 LinkJobToRevCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((LinkJobToRevCenterCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jho, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToRevCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jho in the same way.
+            // This removes from LinkJobToRevCenterCompletedField in the same way.
             remove {
                 LinkJobToRevCenterCompletedEventHandler h1;
-                h1 = jho;
+                h1 = LinkJobToRevCenterCompletedField;
                 LinkJobToRevCenterCompletedEventHandler h0;
                 LinkJobToRevCenterCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((LinkJobToRevCenterCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jho, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToRevCenterCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
-            // This adds to jhp.
+            // This adds to GetJobsInAreaSetCompletedField.
             add {
                 GetJobsInAreaSetCompletedEventHandler h1;
-                h1 = jhp;
+                h1 = GetJobsInAreaSetCompletedField;
                 GetJobsInAreaSetCompletedEventHandler h0;
                 GetJobsInAreaSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhp, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetJobsInAreaSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhp.
+            // This removes from GetJobsInAreaSetCompletedField.
             remove {
                 GetJobsInAreaSetCompletedEventHandler h1;
-                h1 = jhp;
+                h1 = GetJobsInAreaSetCompletedField;
                 GetJobsInAreaSetCompletedEventHandler h0;
                 GetJobsInAreaSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhp, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetJobsInAreaSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
-            // This adds to jhq.
+            // This adds to UnlinkSectionsFromAreaSetCompletedField.
             add {
                 UnlinkSectionsFromAreaSetCompletedEventHandler h1;
-                h1 = jhq;
+                h1 = UnlinkSectionsFromAreaSetCompletedField;
                 UnlinkSectionsFromAreaSetCompletedEventHandler h0;
                 UnlinkSectionsFromAreaSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhq, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkSectionsFromAreaSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhq.
+            // This removes from UnlinkSectionsFromAreaSetCompletedField.
             remove {
                 UnlinkSectionsFromAreaSetCompletedEventHandler h1;
-                h1 = jhq;
+                h1 = UnlinkSectionsFromAreaSetCompletedField;
                 UnlinkSectionsFromAreaSetCompletedEventHandler h0;
                 UnlinkSectionsFromAreaSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhq, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkSectionsFromAreaSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
-            // This adds to jhr.
+            // This adds to UnMapJobsFromAreaSetCompletedField.
             add {
                 UnMapJobsFromAreaSetCompletedEventHandler h1;
-                h1 = jhr;
+                h1 = UnMapJobsFromAreaSetCompletedField;
                 UnMapJobsFromAreaSetCompletedEventHandler h0;
                 UnMapJobsFromAreaSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhr, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnMapJobsFromAreaSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhr.
+            // This removes from UnMapJobsFromAreaSetCompletedField.
             remove {
                 UnMapJobsFromAreaSetCompletedEventHandler h1;
-                h1 = jhr;
+                h1 = UnMapJobsFromAreaSetCompletedField;
                 UnMapJobsFromAreaSetCompletedEventHandler h0;
                 UnMapJobsFromAreaSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhr, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnMapJobsFromAreaSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
-            // This adds to jhs.
+            // This adds to AddAreaToAreaSetCompletedField.
             add {
                 AddAreaToAreaSetCompletedEventHandler h1;
-                h1 = jhs;
+                h1 = AddAreaToAreaSetCompletedField;
                 AddAreaToAreaSetCompletedEventHandler h0;
                 AddAreaToAreaSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhs, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.AddAreaToAreaSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhs.
+            // This removes from AddAreaToAreaSetCompletedField.
             remove {
                 AddAreaToAreaSetCompletedEventHandler h1;
-                h1 = jhs;
+                h1 = AddAreaToAreaSetCompletedField;
                 AddAreaToAreaSetCompletedEventHandler h0;
                 AddAreaToAreaSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhs, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.AddAreaToAreaSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
-            // This adds to jht.
+            // This adds to AddJobToAreaSetCompletedField.
             add {
                 AddJobToAreaSetCompletedEventHandler h1;
-                h1 = jht;
+                h1 = AddJobToAreaSetCompletedField;
                 AddJobToAreaSetCompletedEventHandler h0;
                 AddJobToAreaSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jht, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.AddJobToAreaSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jht.
+            // This removes from AddJobToAreaSetCompletedField.
             remove {
                 AddJobToAreaSetCompletedEventHandler h1;
-                h1 = jht;
+                h1 = AddJobToAreaSetCompletedField;
                 AddJobToAreaSetCompletedEventHandler h0;
                 AddJobToAreaSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jht, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.AddJobToAreaSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
-            // This adds to jhu.
+            // This adds to AddSectionSetCompletedField.
             add {
                 AddSectionSetCompletedEventHandler h1;
-                h1 = jhu;
+                h1 = AddSectionSetCompletedField;
                 AddSectionSetCompletedEventHandler h0;
                 AddSectionSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((AddSectionSetCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhu, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.AddSectionSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhu.
+            // This removes from AddSectionSetCompletedField.
             remove {
                 AddSectionSetCompletedEventHandler h1;
-                h1 = jhu;
+                h1 = AddSectionSetCompletedField;
                 AddSectionSetCompletedEventHandler h0;
                 AddSectionSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((AddSectionSetCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhu, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.AddSectionSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
-            // This adds to jhv.
+            // This adds to EditSectionSetCompletedField.
             add {
                 EditSectionSetCompletedEventHandler h1;
-                h1 = jhv;
+                h1 = EditSectionSetCompletedField;
                 EditSectionSetCompletedEventHandler h0;
                 EditSectionSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((EditSectionSetCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhv, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.EditSectionSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhv.
+            // This removes from EditSectionSetCompletedField.
             remove {
                 EditSectionSetCompletedEventHandler h1;
-                h1 = jhv;
+                h1 = EditSectionSetCompletedField;
                 EditSectionSetCompletedEventHandler h0;
                 EditSectionSetCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((EditSectionSetCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhv, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.EditSectionSetCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
-            // This adds to jhw.
+            // This adds to GetAllTenderTypesCompletedField.
             add {
                 GetAllTenderTypesCompletedEventHandler h1;
-                h1 = jhw;
+                h1 = GetAllTenderTypesCompletedField;
                 GetAllTenderTypesCompletedEventHandler h0;
                 GetAllTenderTypesCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhw, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetAllTenderTypesCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhw.
+            // This removes from GetAllTenderTypesCompletedField.
             remove {
                 GetAllTenderTypesCompletedEventHandler h1;
-                h1 = jhw;
+                h1 = GetAllTenderTypesCompletedField;
                 GetAllTenderTypesCompletedEventHandler h0;
                 GetAllTenderTypesCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhw, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetAllTenderTypesCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
-            // This adds to jhx.
+            // This adds to GetAllDiscountSetsCompletedField.
             add {
                 GetAllDiscountSetsCompletedEventHandler h1;
-                h1 = jhx;
+                h1 = GetAllDiscountSetsCompletedField;
                 GetAllDiscountSetsCompletedEventHandler h0;
                 GetAllDiscountSetsCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhx, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetAllDiscountSetsCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhx.
+            // This removes from GetAllDiscountSetsCompletedField.
             remove {
                 GetAllDiscountSetsCompletedEventHandler h1;
-                h1 = jhx;
+                h1 = GetAllDiscountSetsCompletedField;
                 GetAllDiscountSetsCompletedEventHandler h0;
                 GetAllDiscountSetsCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhx, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.GetAllDiscountSetsCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
-            // This adds to jhy.
+            // This adds to EditChoiceCategoryCompletedField.
             add {
                 EditChoiceCategoryCompletedEventHandler h1;
-                h1 = jhy;
+                h1 = EditChoiceCategoryCompletedField;
                 EditChoiceCategoryCompletedEventHandler h0;
                 EditChoiceCategoryCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((EditChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhy, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.EditChoiceCategoryCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhy.
+            // This removes from EditChoiceCategoryCompletedField.
             remove {
                 EditChoiceCategoryCompletedEventHandler h1;
-                h1 = jhy;
+                h1 = EditChoiceCategoryCompletedField;
                 EditChoiceCategoryCompletedEventHandler h0;
                 EditChoiceCategoryCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((EditChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhy, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.EditChoiceCategoryCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }
         
         /// <remarks/>
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
-            // This adds to jhz, the last field in this pattern. Each accessor must reference its
+            // This adds to UnlinkAllPrintersFromChoiceCompletedField, the last field in this pattern. Each accessor must reference its
             // own field, because pointing two events at one field would merge their handler lists.
             add {
                 UnlinkAllPrintersFromChoiceCompletedEventHandler h1;
-                h1 = jhz;
+                h1 = UnlinkAllPrintersFromChoiceCompletedField;
                 UnlinkAllPrintersFromChoiceCompletedEventHandler h0;
                 UnlinkAllPrintersFromChoiceCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Combine(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhz, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllPrintersFromChoiceCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
-            // This removes from jhz. The equality test in the loop condition compares references,
+            // This removes from UnlinkAllPrintersFromChoiceCompletedField. The equality test in the loop condition compares references,
             // so any change by another thread forces a retry.
             remove {
                 UnlinkAllPrintersFromChoiceCompletedEventHandler h1;
-                h1 = jhz;
+                h1 = UnlinkAllPrintersFromChoiceCompletedField;
                 UnlinkAllPrintersFromChoiceCompletedEventHandler h0;
                 UnlinkAllPrintersFromChoiceCompletedEventHandler h2;
                 do {
                     h0 = h1;
                     h2 = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Remove(h0, value)));
-                    h1 = System.Threading.Interlocked.CompareExchange(ref this.jhz, h2, h0);
+                    h1 = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllPrintersFromChoiceCompletedField, h2, h0);
                 } while ((h1 != h0));
             }
         }

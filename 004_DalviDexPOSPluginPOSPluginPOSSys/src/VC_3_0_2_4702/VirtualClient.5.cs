@@ -24,128 +24,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         }
 
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
-            add { AddHandler(ref jia, value); }
-            remove { RemoveHandler(ref jia, value); }
+            add { AddHandler(ref LinkPrinterToChoiceCompletedField, value); }
+            remove { RemoveHandler(ref LinkPrinterToChoiceCompletedField, value); }
         }
 
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
-            add { AddHandler(ref jib, value); }
-            remove { RemoveHandler(ref jib, value); }
+            add { AddHandler(ref LinkSubChoiceCategoryToChoiceCompletedField, value); }
+            remove { RemoveHandler(ref LinkSubChoiceCategoryToChoiceCompletedField, value); }
         }
 
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
-            add { AddHandler(ref jic, value); }
-            remove { RemoveHandler(ref jic, value); }
+            add { AddHandler(ref UnlinkAllSubChoiceCategoryFromChoiceCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllSubChoiceCategoryFromChoiceCompletedField, value); }
         }
 
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
-            add { AddHandler(ref jid, value); }
-            remove { RemoveHandler(ref jid, value); }
+            add { AddHandler(ref UnlinkAllChoiceCategoryFromChoiceCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllChoiceCategoryFromChoiceCompletedField, value); }
         }
 
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
-            add { AddHandler(ref jie, value); }
-            remove { RemoveHandler(ref jie, value); }
+            add { AddHandler(ref LinkChoiceCategoryToChoiceCompletedField, value); }
+            remove { RemoveHandler(ref LinkChoiceCategoryToChoiceCompletedField, value); }
         }
 
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
-            add { AddHandler(ref jif, value); }
-            remove { RemoveHandler(ref jif, value); }
+            add { AddHandler(ref EditItemGroupCompletedField, value); }
+            remove { RemoveHandler(ref EditItemGroupCompletedField, value); }
         }
 
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
-            add { AddHandler(ref jig, value); }
-            remove { RemoveHandler(ref jig, value); }
+            add { AddHandler(ref EditChoiceCompletedField, value); }
+            remove { RemoveHandler(ref EditChoiceCompletedField, value); }
         }
 
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
-            add { AddHandler(ref jih, value); }
-            remove { RemoveHandler(ref jih, value); }
+            add { AddHandler(ref UnlinkAllTaxesFromRevClassCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllTaxesFromRevClassCompletedField, value); }
         }
 
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
-            add { AddHandler(ref jii, value); }
-            remove { RemoveHandler(ref jii, value); }
+            add { AddHandler(ref LinkTaxToRevClassCompletedField, value); }
+            remove { RemoveHandler(ref LinkTaxToRevClassCompletedField, value); }
         }
 
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
-            add { AddHandler(ref jij, value); }
-            remove { RemoveHandler(ref jij, value); }
+            add { AddHandler(ref UnlinkMenuItemsFromTaxCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkMenuItemsFromTaxCompletedField, value); }
         }
 
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
-            add { AddHandler(ref jik, value); }
-            remove { RemoveHandler(ref jik, value); }
+            add { AddHandler(ref UnlinkAllRevClassFromTaxCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllRevClassFromTaxCompletedField, value); }
         }
 
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
-            add { AddHandler(ref jil, value); }
-            remove { RemoveHandler(ref jil, value); }
+            add { AddHandler(ref LinkTaxToMenuItemCompletedField, value); }
+            remove { RemoveHandler(ref LinkTaxToMenuItemCompletedField, value); }
         }
 
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
-            add { AddHandler(ref jim, value); }
-            remove { RemoveHandler(ref jim, value); }
+            add { AddHandler(ref EditRevenueClassCompletedField, value); }
+            remove { RemoveHandler(ref EditRevenueClassCompletedField, value); }
         }
 
         public event EditTaxCompletedEventHandler EditTaxCompleted {
-            add { AddHandler(ref jin, value); }
-            remove { RemoveHandler(ref jin, value); }
+            add { AddHandler(ref EditTaxCompletedField, value); }
+            remove { RemoveHandler(ref EditTaxCompletedField, value); }
         }
 
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
-            add { AddHandler(ref jio, value); }
-            remove { RemoveHandler(ref jio, value); }
+            add { AddHandler(ref UnlinkPrintersFromItemCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkPrintersFromItemCompletedField, value); }
         }
 
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
-            add { AddHandler(ref jip, value); }
-            remove { RemoveHandler(ref jip, value); }
+            add { AddHandler(ref getScreenCatSetsCompletedField, value); }
+            remove { RemoveHandler(ref getScreenCatSetsCompletedField, value); }
         }
 
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
-            add { AddHandler(ref jiq, value); }
-            remove { RemoveHandler(ref jiq, value); }
+            add { AddHandler(ref GetAllJobsCompletedField, value); }
+            remove { RemoveHandler(ref GetAllJobsCompletedField, value); }
         }
 
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
-            add { AddHandler(ref jir, value); }
-            remove { RemoveHandler(ref jir, value); }
+            add { AddHandler(ref GetAllJobsInCatSetCompletedField, value); }
+            remove { RemoveHandler(ref GetAllJobsInCatSetCompletedField, value); }
         }
 
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
-            add { AddHandler(ref jis, value); }
-            remove { RemoveHandler(ref jis, value); }
+            add { AddHandler(ref AddScreenCatSetCompletedField, value); }
+            remove { RemoveHandler(ref AddScreenCatSetCompletedField, value); }
         }
 
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
-            add { AddHandler(ref jit, value); }
-            remove { RemoveHandler(ref jit, value); }
+            add { AddHandler(ref EditScreenCatSetCompletedField, value); }
+            remove { RemoveHandler(ref EditScreenCatSetCompletedField, value); }
         }
 
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
-            add { AddHandler(ref jiu, value); }
-            remove { RemoveHandler(ref jiu, value); }
+            add { AddHandler(ref ClearScreenCatSetCompletedField, value); }
+            remove { RemoveHandler(ref ClearScreenCatSetCompletedField, value); }
         }
 
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
-            add { AddHandler(ref jiv, value); }
-            remove { RemoveHandler(ref jiv, value); }
+            add { AddHandler(ref AddCategoryToCategorySetCompletedField, value); }
+            remove { RemoveHandler(ref AddCategoryToCategorySetCompletedField, value); }
         }
 
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted {
-            add { AddHandler(ref jiw, value); }
-            remove { RemoveHandler(ref jiw, value); }
+            add { AddHandler(ref EnsureUniqueOrdinalForCategorySetCompletedField, value); }
+            remove { RemoveHandler(ref EnsureUniqueOrdinalForCategorySetCompletedField, value); }
         }
 
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
-            add { AddHandler(ref jix, value); }
-            remove { RemoveHandler(ref jix, value); }
+            add { AddHandler(ref UnmapJobsForCategorySetCompletedField, value); }
+            remove { RemoveHandler(ref UnmapJobsForCategorySetCompletedField, value); }
         }
 
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
-            add { AddHandler(ref jiy, value); }
-            remove { RemoveHandler(ref jiy, value); }
+            add { AddHandler(ref AddJobToCategorySetCompletedField, value); }
+            remove { RemoveHandler(ref AddJobToCategorySetCompletedField, value); }
         }
     }
 }

@@ -8,14 +8,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             add {
                 // Delegate combination appends; adding the same handler twice makes it run twice
                 // per raise, and each copy needs its own removal.
-                this.jiz += value;
+                this.GetCourseGroupsForCourseCompletedField += value;
             }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing.
             remove {
                 // Subtraction drops the last matching occurrence only; once the last handler goes
                 // the field becomes null again, so any raise of it needs a null check.
-                this.jiz -= value;
+                this.GetCourseGroupsForCourseCompletedField -= value;
             }
         }
         
@@ -24,10 +24,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             // Subscriptions for this event are kept apart from the course-group event above, even
             // though both are keyed by course.
             add {
-                this.jja += value;
+                this.GetItemGroupsForCourseCompletedField += value;
             }
             remove {
-                this.jja -= value;
+                this.GetItemGroupsForCourseCompletedField -= value;
             }
         }
         
@@ -36,10 +36,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             // A handler stays attached until removed, so it also receives completions of later
             // calls that raise this event.
             add {
-                this.jjb += value;
+                this.GetAllCoursesCompletedField += value;
             }
             remove {
-                this.jjb -= value;
+                this.GetAllCoursesCompletedField -= value;
             }
         }
         
@@ -48,10 +48,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             // The unlink and link events use separate fields; subscribing to one never reports
             // completions of the other.
             add {
-                this.jjc += value;
+                this.UnlinkCourseGroupFromCourseCompletedField += value;
             }
             remove {
-                this.jjc -= value;
+                this.UnlinkCourseGroupFromCourseCompletedField -= value;
             }
         }
 
@@ -60,70 +60,70 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             // Removal matches on target and method together, so a new lambda with the same body
             // does not undo an earlier subscription.
             add {
-                this.jjd += value;
+                this.LinkCourseToCourseGroupCompletedField += value;
             }
             remove {
-                this.jjd -= value;
+                this.LinkCourseToCourseGroupCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
             add {
-                this.jje += value;
+                this.GetAllChoicesCompletedField += value;
             }
             remove {
-                this.jje -= value;
+                this.GetAllChoicesCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
             add {
-                this.jjf += value;
+                this.GetItemsForCategoryCompletedField += value;
             }
             remove {
-                this.jjf -= value;
+                this.GetItemsForCategoryCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
             add {
-                this.jjg += value;
+                this.AddScreenCategoryCompletedField += value;
             }
             remove {
-                this.jjg -= value;
+                this.AddScreenCategoryCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
             add {
-                this.jjh += value;
+                this.GetChoicesForCatRSCompletedField += value;
             }
             remove {
-                this.jjh -= value;
+                this.GetChoicesForCatRSCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
             add {
-                this.jji += value;
+                this.GetItemsForChoiceCategoryCompletedField += value;
             }
             remove {
-                this.jji -= value;
+                this.GetItemsForChoiceCategoryCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
             add {
-                this.jjj += value;
+                this.AddChoiceCategoryCompletedField += value;
             }
             remove {
-                this.jjj -= value;
+                this.AddChoiceCategoryCompletedField -= value;
             }
         }
         
@@ -132,10 +132,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             // This event name and its handler type begin in lower case; callers must use that
             // exact spelling, which differs from the capitalised form next to it.
             add {
-                this.jjk += value;
+                this.getSubChoiceSetsForChoiceCompletedField += value;
             }
             remove {
-                this.jjk -= value;
+                this.getSubChoiceSetsForChoiceCompletedField -= value;
             }
         }
         
@@ -144,60 +144,60 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             // This is kept separate from the sub-choice-set event above; the two share no handler
             // list.
             add {
-                this.jjl += value;
+                this.getChoiceSetsForChoiceCompletedField += value;
             }
             remove {
-                this.jjl -= value;
+                this.getChoiceSetsForChoiceCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
             add {
-                this.jjm += value;
+                this.GetPrintersForChoiceCompletedField += value;
             }
             remove {
-                this.jjm -= value;
+                this.GetPrintersForChoiceCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
             add {
-                this.jjn += value;
+                this.AddItemGroupCompletedField += value;
             }
             remove {
-                this.jjn -= value;
+                this.AddItemGroupCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
             add {
-                this.jjo += value;
+                this.GetAllMenuItemsCompletedField += value;
             }
             remove {
-                this.jjo -= value;
+                this.GetAllMenuItemsCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
             add {
-                this.jjp += value;
+                this.GetAllActiveCategoriesCompletedField += value;
             }
             remove {
-                this.jjp -= value;
+                this.GetAllActiveCategoriesCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
             add {
-                this.jjq += value;
+                this.AddChoiceCompletedField += value;
             }
             remove {
-                this.jjq -= value;
+                this.AddChoiceCompletedField -= value;
             }
         }
         
@@ -206,70 +206,70 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             // A handler added here hears only the taxes-for-revenue-class result, not the
             // revenue-classes-for-tax result further down.
             add {
-                this.jjr += value;
+                this.GetTaxesForRevClassCompletedField += value;
             }
             remove {
-                this.jjr -= value;
+                this.GetTaxesForRevClassCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
             add {
-                this.jjs += value;
+                this.GetItemsForTaxCompletedField += value;
             }
             remove {
-                this.jjs -= value;
+                this.GetItemsForTaxCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
             add {
-                this.jjt += value;
+                this.GetRevClassesForTaxCompletedField += value;
             }
             remove {
-                this.jjt -= value;
+                this.GetRevClassesForTaxCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
             add {
-                this.jju += value;
+                this.AddRevenueClassCompletedField += value;
             }
             remove {
-                this.jju -= value;
+                this.AddRevenueClassCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddTaxCompletedEventHandler AddTaxCompleted {
             add {
-                this.jjv += value;
+                this.AddTaxCompletedField += value;
             }
             remove {
-                this.jjv -= value;
+                this.AddTaxCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted {
             add {
-                this.jjw += value;
+                this.GetCategoriesForCatSetCompletedField += value;
             }
             remove {
-                this.jjw -= value;
+                this.GetCategoriesForCatSetCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
             add {
-                this.jjx += value;
+                this.UnlinkScreenCatFromItemCompletedField += value;
             }
             remove {
-                this.jjx -= value;
+                this.UnlinkScreenCatFromItemCompletedField -= value;
             }
         }
         
@@ -278,10 +278,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
             // The remove-all operation has its own field, apart from the single-category unlink
             // event above.
             add {
-                this.jjy += value;
+                this.RemoveAllScreenCatFromItemCompletedField += value;
             }
             remove {
-                this.jjy -= value;
+                this.RemoveAllScreenCatFromItemCompletedField -= value;
             }
         }
     }

@@ -5,181 +5,181 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
-            // Handlers are combined into jmb with delegate addition. Subscribing the same handler
-            // twice keeps two entries, so it runs twice each time jmb is invoked.
-            add { jmb += value; }
+            // Handlers are combined into GetTicketMenuItemsCompletedField with delegate addition. Subscribing the same handler
+            // twice keeps two entries, so it runs twice each time GetTicketMenuItemsCompletedField is invoked.
+            add { GetTicketMenuItemsCompletedField += value; }
             // Removal drops only the last matching entry. Removing a handler that was never added
-            // leaves jmb unchanged, and removing the final one leaves jmb null.
-            remove { jmb -= value; }
+            // leaves GetTicketMenuItemsCompletedField unchanged, and removing the final one leaves GetTicketMenuItemsCompletedField null.
+            remove { GetTicketMenuItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
             // Each event keeps its own backing field. If two events shared one, a handler added
             // through either event would be held by both.
-            add { jmc += value; }
-            remove { jmc -= value; }
+            add { getTicketHeadersCompletedField += value; }
+            remove { getTicketHeadersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
-            add { jmd += value; }
-            remove { jmd -= value; }
+            add { getTicketContentsCompletedField += value; }
+            remove { getTicketContentsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
-            add { jme += value; }
-            remove { jme -= value; }
+            add { getTransForTicketCompletedField += value; }
+            remove { getTransForTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
-            add { jmf += value; }
-            remove { jmf -= value; }
+            add { canReopenTicketCompletedField += value; }
+            remove { canReopenTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-            add { jmg += value; }
-            remove { jmg -= value; }
+            add { ReopenClosedTicketCompletedField += value; }
+            remove { ReopenClosedTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-            add { jmh += value; }
-            remove { jmh -= value; }
+            add { MakeGuestCheckForPrinterCompletedField += value; }
+            remove { MakeGuestCheckForPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
-            add { jmi += value; }
-            remove { jmi -= value; }
+            add { MakeTransactionReceiptForPrinterCompletedField += value; }
+            remove { MakeTransactionReceiptForPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
-            add { jmj += value; }
-            remove { jmj -= value; }
+            add { CancelTransactionCompletedField += value; }
+            remove { CancelTransactionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
-            add { jmk += value; }
-            remove { jmk -= value; }
+            add { ReleaseHeldItemsCompletedField += value; }
+            remove { ReleaseHeldItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
-            add { jml += value; }
-            remove { jml -= value; }
+            add { ReleaseHeldItemCompletedField += value; }
+            remove { ReleaseHeldItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
-            add { jmm += value; }
-            remove { jmm -= value; }
+            add { addTransactionToTicketCompletedField += value; }
+            remove { addTransactionToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
-            add { jmn += value; }
-            remove { jmn -= value; }
+            add { addItemToTicketCompletedField += value; }
+            remove { addItemToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
-            add { jmo += value; }
-            remove { jmo -= value; }
+            add { addMultipleToTicketCompletedField += value; }
+            remove { addMultipleToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketCompletedEventHandler getTicketCompleted {
-            // getTicketCompleted has its own field, jmp, apart from the other ticket events.
+            // getTicketCompleted has its own field, getTicketCompletedField, apart from the other ticket events.
             // Subscribing here does not register for getTicketContentsCompleted or
             // getTicketHeadersCompleted.
-            add { jmp += value; }
-            remove { jmp -= value; }
+            add { getTicketCompletedField += value; }
+            remove { getTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
-            add { jmq += value; }
-            remove { jmq -= value; }
+            add { GetUserTicketListForDayCompletedField += value; }
+            remove { GetUserTicketListForDayCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
-            add { jmr += value; }
-            remove { jmr -= value; }
+            add { GetUserJobNameCompletedField += value; }
+            remove { GetUserJobNameCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUserNameCompletedEventHandler GetUserNameCompleted {
-            add { jms += value; }
-            remove { jms -= value; }
+            add { GetUserNameCompletedField += value; }
+            remove { GetUserNameCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted {
-            add { jmt += value; }
-            remove { jmt -= value; }
+            add { GetUsersClockedInCompletedField += value; }
+            remove { GetUsersClockedInCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted {
-            add { jmu += value; }
-            remove { jmu -= value; }
+            add { GetUsersForJobCompletedField += value; }
+            remove { GetUsersForJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted {
-            add { jmv += value; }
-            remove { jmv -= value; }
+            add { GetTenderTypesCompletedField += value; }
+            remove { GetTenderTypesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-            add { jmw += value; }
-            remove { jmw -= value; }
+            add { GetPublicKeyCompletedField += value; }
+            remove { GetPublicKeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-            add { jmx += value; }
-            remove { jmx -= value; }
+            add { FinalizeTipCardCompletedField += value; }
+            remove { FinalizeTipCardCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
-            add { jmy += value; }
-            remove { jmy -= value; }
+            add { AddCardTransactionCompletedField += value; }
+            remove { AddCardTransactionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
-            // Adding a handler here changes only jmz. A handler meant for both login and logout
+            // Adding a handler here changes only LoginCompletedField. A handler meant for both login and logout
             // must be added to LoginCompleted and LogoutCompleted separately.
-            add { jmz += value; }
-            remove { jmz -= value; }
+            add { LoginCompletedField += value; }
+            remove { LoginCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { jna += value; }
-            remove { jna -= value; }
+            add { LogoutCompletedField += value; }
+            remove { LogoutCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-            add { jnb += value; }
-            remove { jnb -= value; }
+            add { LicenseHasFeatureCompletedField += value; }
+            remove { LicenseHasFeatureCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
-            add { jnc += value; }
-            remove { jnc -= value; }
+            add { GetLicenseFeatureCompletedField += value; }
+            remove { GetLicenseFeatureCompletedField -= value; }
         }
     }
 }

@@ -72,152 +72,152 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4702 {
         
         /// <remarks/>
         public event addTableCompletedEventHandler addTableCompleted {
-            add { AddEventHandler(ref this.jbz, value); }
-            remove { RemoveEventHandler(ref this.jbz, value); }
+            add { AddEventHandler(ref this.addTableCompletedField, value); }
+            remove { RemoveEventHandler(ref this.addTableCompletedField, value); }
         }
         
         /// <remarks/>
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { AddEventHandler(ref this.jca, value); }
-            remove { RemoveEventHandler(ref this.jca, value); }
+            add { AddEventHandler(ref this.getNoOfPagesForAreaSetCompletedField, value); }
+            remove { RemoveEventHandler(ref this.getNoOfPagesForAreaSetCompletedField, value); }
         }
         
         /// <remarks/>
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { AddEventHandler(ref this.jcb, value); }
-            remove { RemoveEventHandler(ref this.jcb, value); }
+            add { AddEventHandler(ref this.getTableNextLocationCompletedField, value); }
+            remove { RemoveEventHandler(ref this.getTableNextLocationCompletedField, value); }
         }
         
         /// <remarks/>
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { AddEventHandler(ref this.jcc, value); }
-            remove { RemoveEventHandler(ref this.jcc, value); }
+            add { AddEventHandler(ref this.getTableLocationXmlByCoordsCompletedField, value); }
+            remove { RemoveEventHandler(ref this.getTableLocationXmlByCoordsCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            add { AddEventHandler(ref this.jcd, value); }
-            remove { RemoveEventHandler(ref this.jcd, value); }
+            add { AddEventHandler(ref this.GetAllPrintJobsCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetAllPrintJobsCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            add { AddEventHandler(ref this.jce, value); }
-            remove { RemoveEventHandler(ref this.jce, value); }
+            add { AddEventHandler(ref this.GetAvailableJobsforAllQueuesCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetAvailableJobsforAllQueuesCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            add { AddEventHandler(ref this.jcf, value); }
-            remove { RemoveEventHandler(ref this.jcf, value); }
+            add { AddEventHandler(ref this.GetAvailableJobsinQueueCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetAvailableJobsinQueueCompletedField, value); }
         }
         
         /// <remarks/>
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            add { AddEventHandler(ref this.jcg, value); }
-            remove { RemoveEventHandler(ref this.jcg, value); }
+            add { AddEventHandler(ref this.RequestHandlePrintJobCompletedField, value); }
+            remove { RemoveEventHandler(ref this.RequestHandlePrintJobCompletedField, value); }
         }
         
         /// <remarks/>
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            add { AddEventHandler(ref this.jch, value); }
-            remove { RemoveEventHandler(ref this.jch, value); }
+            add { AddEventHandler(ref this.NotifyPrintJobHandledCompletedField, value); }
+            remove { RemoveEventHandler(ref this.NotifyPrintJobHandledCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            add { AddEventHandler(ref this.jci, value); }
-            remove { RemoveEventHandler(ref this.jci, value); }
+            add { AddEventHandler(ref this.GetFinancialTenderTypeListCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetFinancialTenderTypeListCompletedField, value); }
         }
         
         /// <remarks/>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            add { AddEventHandler(ref this.jcj, value); }
-            remove { RemoveEventHandler(ref this.jcj, value); }
+            add { AddEventHandler(ref this.StartOfDayCompletedField, value); }
+            remove { RemoveEventHandler(ref this.StartOfDayCompletedField, value); }
         }
         
         /// <remarks/>
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { AddEventHandler(ref this.jck, value); }
-            remove { RemoveEventHandler(ref this.jck, value); }
+            add { AddEventHandler(ref this.EndOfDayCompletedField, value); }
+            remove { RemoveEventHandler(ref this.EndOfDayCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            add { AddEventHandler(ref this.jcl, value); }
-            remove { RemoveEventHandler(ref this.jcl, value); }
+            add { AddEventHandler(ref this.GetFinancialGrossSalesCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetFinancialGrossSalesCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { AddEventHandler(ref this.jcm, value); }
-            remove { RemoveEventHandler(ref this.jcm, value); }
+            add { AddEventHandler(ref this.GetFinancialTaxesCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetFinancialTaxesCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { AddEventHandler(ref this.jcn, value); }
-            remove { RemoveEventHandler(ref this.jcn, value); }
+            add { AddEventHandler(ref this.GetFinancialDiscountsCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetFinancialDiscountsCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { AddEventHandler(ref this.jco, value); }
-            remove { RemoveEventHandler(ref this.jco, value); }
+            add { AddEventHandler(ref this.GetFinancialAutoGratuitiesCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetFinancialAutoGratuitiesCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { AddEventHandler(ref this.jcp, value); }
-            remove { RemoveEventHandler(ref this.jcp, value); }
+            add { AddEventHandler(ref this.GetFinancialTransactionsCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetFinancialTransactionsCompletedField, value); }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { AddEventHandler(ref this.jcq, value); }
-            remove { RemoveEventHandler(ref this.jcq, value); }
+            add { AddEventHandler(ref this.DeleteExtendedDataforObjectCompletedField, value); }
+            remove { RemoveEventHandler(ref this.DeleteExtendedDataforObjectCompletedField, value); }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { AddEventHandler(ref this.jcr, value); }
-            remove { RemoveEventHandler(ref this.jcr, value); }
+            add { AddEventHandler(ref this.DeleteExtendedDataforObjectwithSubkeyCompletedField, value); }
+            remove { RemoveEventHandler(ref this.DeleteExtendedDataforObjectwithSubkeyCompletedField, value); }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { AddEventHandler(ref this.jcs, value); }
-            remove { RemoveEventHandler(ref this.jcs, value); }
+            add { AddEventHandler(ref this.DeleteExtendedDataforAppCompletedField, value); }
+            remove { RemoveEventHandler(ref this.DeleteExtendedDataforAppCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { AddEventHandler(ref this.jct, value); }
-            remove { RemoveEventHandler(ref this.jct, value); }
+            add { AddEventHandler(ref this.GetExtendedDataforAppCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetExtendedDataforAppCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { AddEventHandler(ref this.jcu, value); }
-            remove { RemoveEventHandler(ref this.jcu, value); }
+            add { AddEventHandler(ref this.GetExtendedDataforObjectCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetExtendedDataforObjectCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { AddEventHandler(ref this.jcv, value); }
-            remove { RemoveEventHandler(ref this.jcv, value); }
+            add { AddEventHandler(ref this.GetExtendedDataforObjectwithSubkeyCompletedField, value); }
+            remove { RemoveEventHandler(ref this.GetExtendedDataforObjectwithSubkeyCompletedField, value); }
         }
         
         /// <remarks/>
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { AddEventHandler(ref this.jcw, value); }
-            remove { RemoveEventHandler(ref this.jcw, value); }
+            add { AddEventHandler(ref this.StoreExtendedDataCompletedField, value); }
+            remove { RemoveEventHandler(ref this.StoreExtendedDataCompletedField, value); }
         }
         
         /// <remarks/>
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { AddEventHandler(ref this.jcx, value); }
-            remove { RemoveEventHandler(ref this.jcx, value); }
+            add { AddEventHandler(ref this.StoreExtendedDataBytesCompletedField, value); }
+            remove { RemoveEventHandler(ref this.StoreExtendedDataBytesCompletedField, value); }
         }
     }
 }

@@ -58,202 +58,202 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
             // Delegate.Combine with a null list returns the new handler itself. Adding the same
             // handler twice makes it run twice per completion.
             add {
-                this.jzg = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Combine(this.jzg, value)));
+                this.GetMenuCategoriesCompletedField = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Combine(this.GetMenuCategoriesCompletedField, value)));
             }
             // Delegate.Remove takes out the last matching handler. Removing one that was never
             // added leaves the list unchanged.
             remove {
-                this.jzg = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Remove(this.jzg, value)));
+                this.GetMenuCategoriesCompletedField = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Remove(this.GetMenuCategoriesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
             add {
-                this.jzh = ((GetDiscountsCompletedEventHandler)(System.Delegate.Combine(this.jzh, value)));
+                this.GetDiscountsCompletedField = ((GetDiscountsCompletedEventHandler)(System.Delegate.Combine(this.GetDiscountsCompletedField, value)));
             }
             remove {
-                this.jzh = ((GetDiscountsCompletedEventHandler)(System.Delegate.Remove(this.jzh, value)));
+                this.GetDiscountsCompletedField = ((GetDiscountsCompletedEventHandler)(System.Delegate.Remove(this.GetDiscountsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
             add {
-                this.jzi = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.jzi, value)));
+                this.GetMenuItemsForCategoryCompletedField = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.GetMenuItemsForCategoryCompletedField, value)));
             }
             remove {
-                this.jzi = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.jzi, value)));
+                this.GetMenuItemsForCategoryCompletedField = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.GetMenuItemsForCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
             add {
-                this.jzj = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Combine(this.jzj, value)));
+                this.GetDataProviderListCompletedField = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Combine(this.GetDataProviderListCompletedField, value)));
             }
             remove {
-                this.jzj = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Remove(this.jzj, value)));
+                this.GetDataProviderListCompletedField = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Remove(this.GetDataProviderListCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetDataCompletedEventHandler GetDataCompleted {
             add {
-                this.jzk = ((GetDataCompletedEventHandler)(System.Delegate.Combine(this.jzk, value)));
+                this.GetDataCompletedField = ((GetDataCompletedEventHandler)(System.Delegate.Combine(this.GetDataCompletedField, value)));
             }
             remove {
-                this.jzk = ((GetDataCompletedEventHandler)(System.Delegate.Remove(this.jzk, value)));
+                this.GetDataCompletedField = ((GetDataCompletedEventHandler)(System.Delegate.Remove(this.GetDataCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
             add {
-                this.jzl = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Combine(this.jzl, value)));
+                this.GetEmployeesClockedInCompletedField = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Combine(this.GetEmployeesClockedInCompletedField, value)));
             }
             remove {
-                this.jzl = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Remove(this.jzl, value)));
+                this.GetEmployeesClockedInCompletedField = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Remove(this.GetEmployeesClockedInCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
             add {
-                this.jzm = ((GetMessagesCompletedEventHandler)(System.Delegate.Combine(this.jzm, value)));
+                this.GetMessagesCompletedField = ((GetMessagesCompletedEventHandler)(System.Delegate.Combine(this.GetMessagesCompletedField, value)));
             }
             remove {
-                this.jzm = ((GetMessagesCompletedEventHandler)(System.Delegate.Remove(this.jzm, value)));
+                this.GetMessagesCompletedField = ((GetMessagesCompletedEventHandler)(System.Delegate.Remove(this.GetMessagesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
             add {
-                this.jzn = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Combine(this.jzn, value)));
+                this.GetCustomersByEmailCompletedField = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Combine(this.GetCustomersByEmailCompletedField, value)));
             }
             remove {
-                this.jzn = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Remove(this.jzn, value)));
+                this.GetCustomersByEmailCompletedField = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Remove(this.GetCustomersByEmailCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
             add {
-                this.jzo = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Combine(this.jzo, value)));
+                this.GetNewCustomersCompletedField = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Combine(this.GetNewCustomersCompletedField, value)));
             }
             remove {
-                this.jzo = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Remove(this.jzo, value)));
+                this.GetNewCustomersCompletedField = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Remove(this.GetNewCustomersCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
             add {
-                this.jzp = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Combine(this.jzp, value)));
+                this.GetCurrentCustomersCompletedField = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Combine(this.GetCurrentCustomersCompletedField, value)));
             }
             remove {
-                this.jzp = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Remove(this.jzp, value)));
+                this.GetCurrentCustomersCompletedField = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Remove(this.GetCurrentCustomersCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
             add {
-                this.jzq = ((GetVersionCompletedEventHandler)(System.Delegate.Combine(this.jzq, value)));
+                this.GetVersionCompletedField = ((GetVersionCompletedEventHandler)(System.Delegate.Combine(this.GetVersionCompletedField, value)));
             }
             remove {
-                this.jzq = ((GetVersionCompletedEventHandler)(System.Delegate.Remove(this.jzq, value)));
+                this.GetVersionCompletedField = ((GetVersionCompletedEventHandler)(System.Delegate.Remove(this.GetVersionCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
             add {
-                this.jzr = ((GetSchemaCompletedEventHandler)(System.Delegate.Combine(this.jzr, value)));
+                this.GetSchemaCompletedField = ((GetSchemaCompletedEventHandler)(System.Delegate.Combine(this.GetSchemaCompletedField, value)));
             }
             remove {
-                this.jzr = ((GetSchemaCompletedEventHandler)(System.Delegate.Remove(this.jzr, value)));
+                this.GetSchemaCompletedField = ((GetSchemaCompletedEventHandler)(System.Delegate.Remove(this.GetSchemaCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
             add {
-                this.jzs = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Combine(this.jzs, value)));
+                this.GetFinancialOverviewCompletedField = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Combine(this.GetFinancialOverviewCompletedField, value)));
             }
             remove {
-                this.jzs = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Remove(this.jzs, value)));
+                this.GetFinancialOverviewCompletedField = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Remove(this.GetFinancialOverviewCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
             add {
-                this.jzt = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Combine(this.jzt, value)));
+                this.GetCashReconciliationCompletedField = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Combine(this.GetCashReconciliationCompletedField, value)));
             }
             remove {
-                this.jzt = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Remove(this.jzt, value)));
+                this.GetCashReconciliationCompletedField = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Remove(this.GetCashReconciliationCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
             add {
-                this.jzu = ((GetReceiptsCompletedEventHandler)(System.Delegate.Combine(this.jzu, value)));
+                this.GetReceiptsCompletedField = ((GetReceiptsCompletedEventHandler)(System.Delegate.Combine(this.GetReceiptsCompletedField, value)));
             }
             remove {
-                this.jzu = ((GetReceiptsCompletedEventHandler)(System.Delegate.Remove(this.jzu, value)));
+                this.GetReceiptsCompletedField = ((GetReceiptsCompletedEventHandler)(System.Delegate.Remove(this.GetReceiptsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
             add {
-                this.jzv = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Combine(this.jzv, value)));
+                this.GetActiveChoicesCompletedField = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Combine(this.GetActiveChoicesCompletedField, value)));
             }
             remove {
-                this.jzv = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Remove(this.jzv, value)));
+                this.GetActiveChoicesCompletedField = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Remove(this.GetActiveChoicesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
             add {
-                this.jzw = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Combine(this.jzw, value)));
+                this.GetRecentMenuItemsForCustomerCompletedField = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Combine(this.GetRecentMenuItemsForCustomerCompletedField, value)));
             }
             remove {
-                this.jzw = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Remove(this.jzw, value)));
+                this.GetRecentMenuItemsForCustomerCompletedField = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Remove(this.GetRecentMenuItemsForCustomerCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
             add {
-                this.jzx = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(this.jzx, value)));
+                this.UpdateCustomerAddressCompletedField = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(this.UpdateCustomerAddressCompletedField, value)));
             }
             remove {
-                this.jzx = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(this.jzx, value)));
+                this.UpdateCustomerAddressCompletedField = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(this.UpdateCustomerAddressCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
             add {
-                this.jzy = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(this.jzy, value)));
+                this.DeactivateCustomerAddressCompletedField = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(this.DeactivateCustomerAddressCompletedField, value)));
             }
             remove {
-                this.jzy = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(this.jzy, value)));
+                this.DeactivateCustomerAddressCompletedField = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(this.DeactivateCustomerAddressCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
             add {
-                this.jzz = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Combine(this.jzz, value)));
+                this.GetActiveChoiceCategoriesCompletedField = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Combine(this.GetActiveChoiceCategoriesCompletedField, value)));
             }
             remove {
-                this.jzz = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Remove(this.jzz, value)));
+                this.GetActiveChoiceCategoriesCompletedField = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Remove(this.GetActiveChoiceCategoriesCompletedField, value)));
             }
         }
         
@@ -262,50 +262,50 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
             // The lower-case event names match the service's operation names, which this proxy
             // uses exactly as the service spells them.
             add {
-                this.kaa = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Combine(this.kaa, value)));
+                this.getTicketsSinceCompletedField = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Combine(this.getTicketsSinceCompletedField, value)));
             }
             remove {
-                this.kaa = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Remove(this.kaa, value)));
+                this.getTicketsSinceCompletedField = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Remove(this.getTicketsSinceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
             add {
-                this.kab = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Combine(this.kab, value)));
+                this.getTicketsSinceWithVoidedCompletedField = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Combine(this.getTicketsSinceWithVoidedCompletedField, value)));
             }
             remove {
-                this.kab = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Remove(this.kab, value)));
+                this.getTicketsSinceWithVoidedCompletedField = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Remove(this.getTicketsSinceWithVoidedCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
             add {
-                this.kac = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Combine(this.kac, value)));
+                this.getOpenTicketsCompletedField = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Combine(this.getOpenTicketsCompletedField, value)));
             }
             remove {
-                this.kac = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Remove(this.kac, value)));
+                this.getOpenTicketsCompletedField = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Remove(this.getOpenTicketsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
             add {
-                this.kad = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Combine(this.kad, value)));
+                this.getOpenTicketsByUserIdCompletedField = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Combine(this.getOpenTicketsByUserIdCompletedField, value)));
             }
             remove {
-                this.kad = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Remove(this.kad, value)));
+                this.getOpenTicketsByUserIdCompletedField = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Remove(this.getOpenTicketsByUserIdCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
             add {
-                this.kae = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Combine(this.kae, value)));
+                this.getOpenTicketsByNameCompletedField = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Combine(this.getOpenTicketsByNameCompletedField, value)));
             }
             remove {
-                this.kae = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Remove(this.kae, value)));
+                this.getOpenTicketsByNameCompletedField = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Remove(this.getOpenTicketsByNameCompletedField, value)));
             }
         }
 

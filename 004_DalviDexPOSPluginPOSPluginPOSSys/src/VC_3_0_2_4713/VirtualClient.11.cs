@@ -11,11 +11,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		/// directly. With no handler attached, nothing reports the result or any error.
 		/// </summary>
 		private void OnAddVoidReasonOperationCompleted(object arg) {
-			if ((this.jqq != null)) {
+			if ((this.AddVoidReasonCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// Results holds the decoded response parts in the same order as the synchronous
 				// out parameters, and the typed event args read them from there.
-				this.jqq(this, new AddVoidReasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AddVoidReasonCompletedField(this, new AddVoidReasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -59,9 +59,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnEditVoidReasonOperationCompleted(object arg) {
-			if ((this.jqr != null)) {
+			if ((this.EditVoidReasonCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jqr(this, new EditVoidReasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.EditVoidReasonCompletedField(this, new EditVoidReasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -90,9 +90,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnAddJobOperationCompleted(object arg) {
-			if ((this.jqs != null)) {
+			if ((this.AddJobCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jqs(this, new AddJobCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AddJobCompletedField(this, new AddJobCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -116,11 +116,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnEditJobOperationCompleted(object arg) {
-			if ((this.jqt != null)) {
+			if ((this.EditJobCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// Operations without a result use plain AsyncCompletedEventArgs, so handlers can
 				// inspect only Error, Cancelled and UserState.
-				this.jqt(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.EditJobCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -159,11 +159,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnGetFreshSheetOperationCompleted(object arg) {
-			if ((this.jqu != null)) {
+			if ((this.GetFreshSheetCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// The typed args read the MenuItem array from Results. If Error is set, reading
 				// the result from those args throws instead of returning null.
-				this.jqu(this, new GetFreshSheetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetFreshSheetCompletedField(this, new GetFreshSheetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -186,9 +186,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnClearFreshSheetOperationCompleted(object arg) {
-			if ((this.jqv != null)) {
+			if ((this.ClearFreshSheetCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jqv(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.ClearFreshSheetCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -232,9 +232,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnsetFreshItemQtyOperationCompleted(object arg) {
-			if ((this.jqw != null)) {
+			if ((this.setFreshItemQtyCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jqw(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.setFreshItemQtyCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -261,9 +261,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnAddDiscountOperationCompleted(object arg) {
-			if ((this.jqx != null)) {
+			if ((this.AddDiscountCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jqx(this, new AddDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AddDiscountCompletedField(this, new AddDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -288,9 +288,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnEditDiscountOperationCompleted(object arg) {
-			if ((this.jqy != null)) {
+			if ((this.EditDiscountCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jqy(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.EditDiscountCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -317,9 +317,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnUnlinkAllItemsFromDiscountOperationCompleted(object arg) {
-			if ((this.jqz != null)) {
+			if ((this.UnlinkAllItemsFromDiscountCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jqz(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UnlinkAllItemsFromDiscountCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -346,9 +346,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnUnlinkAllPriceGroupsFromDiscountOperationCompleted(object arg) {
-			if ((this.jra != null)) {
+			if ((this.UnlinkAllPriceGroupsFromDiscountCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jra(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UnlinkAllPriceGroupsFromDiscountCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -380,9 +380,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnLinkItemToDiscountOperationCompleted(object arg) {
-			if ((this.jrb != null)) {
+			if ((this.LinkItemToDiscountCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jrb(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.LinkItemToDiscountCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -413,9 +413,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnLinkPriceGroupToDiscountOperationCompleted(object arg) {
-			if ((this.jrc != null)) {
+			if ((this.LinkPriceGroupToDiscountCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jrc(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.LinkPriceGroupToDiscountCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -445,11 +445,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnGetItemsForDiscountOperationCompleted(object arg) {
-			if ((this.jrd != null)) {
+			if ((this.GetItemsForDiscountCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// Results slot 0 holds the MenuItem array. The typed args expose it after checking
 				// for an error or cancellation.
-				this.jrd(this, new GetItemsForDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetItemsForDiscountCompletedField(this, new GetItemsForDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -480,9 +480,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnGetPGForDiscountOperationCompleted(object arg) {
-			if ((this.jre != null)) {
+			if ((this.GetPGForDiscountCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jre(this, new GetPGForDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetPGForDiscountCompletedField(this, new GetPGForDiscountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -509,11 +509,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnUnlinkAllChoicesFromPrinterOperationCompleted(object arg) {
-			if ((this.jrf != null)) {
+			if ((this.UnlinkAllChoicesFromPrinterCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// There is no result to carry, so only the error, the cancel state and the
 				// caller's userState reach the handler.
-				this.jrf(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UnlinkAllChoicesFromPrinterCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -538,9 +538,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnUnlinkAllItemsFromPrinterOperationCompleted(object arg) {
-			if ((this.jrg != null)) {
+			if ((this.UnlinkAllItemsFromPrinterCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jrg(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UnlinkAllItemsFromPrinterCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -565,9 +565,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
 		}
 		
 		private void OnUnlinkAllJobsFromPrinterOperationCompleted(object arg) {
-			if ((this.jrh != null)) {
+			if ((this.UnlinkAllJobsFromPrinterCompletedField != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.jrh(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UnlinkAllJobsFromPrinterCompletedField(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

@@ -7,8 +7,8 @@ using System.Xml.Serialization;
 public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
     /// <summary>
-    /// Handlers for this event are kept in jpb as one combined delegate. Add and remove take no
-    /// lock. Each one builds a new delegate and swaps it in only if jpb still holds what was read,
+    /// Handlers for this event are kept in StoreExtendedDataStringCompletedField as one combined delegate. Add and remove take no
+    /// lock. Each one builds a new delegate and swaps it in only if StoreExtendedDataStringCompletedField still holds what was read,
     /// so two threads subscribing at once cannot drop each other's handler.
     /// </summary>
     public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
@@ -19,21 +19,21 @@ public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClien
             StoreExtendedDataStringCompletedEventHandler snapshot;
             // The field is read once here. On a retry, current already holds the value
             // CompareExchange found, so the field is not read again.
-            StoreExtendedDataStringCompletedEventHandler current = this.jpb;
+            StoreExtendedDataStringCompletedEventHandler current = this.StoreExtendedDataStringCompletedField;
             do {
                 // The new delegate is built from this snapshot, and CompareExchange tests against
                 // the same snapshot. If these two were different values, a concurrent change could
                 // be overwritten.
                 snapshot = current;
                 // Delegates are immutable, so Combine returns a new delegate and the one stored in
-                // jpb is never modified. Code already holding an older delegate keeps its own
+                // StoreExtendedDataStringCompletedField is never modified. Code already holding an older delegate keeps its own
                 // list. The cast holds because both operands have this event's type.
                 StoreExtendedDataStringCompletedEventHandler updated = ((StoreExtendedDataStringCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                // CompareExchange writes updated only if jpb still equals snapshot, and it returns
-                // whatever jpb held. Example: this thread reads null, then another thread stores
+                // CompareExchange writes updated only if StoreExtendedDataStringCompletedField still equals snapshot, and it returns
+                // whatever StoreExtendedDataStringCompletedField held. Example: this thread reads null, then another thread stores
                 // H1 first. The call returns H1, so the test below fails. The next pass combines
                 // H1 with value, leaving H1 followed by value.
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpb, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataStringCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
@@ -42,16 +42,16 @@ public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClien
         // it was, and the loop ends after one pass.
         remove {
             StoreExtendedDataStringCompletedEventHandler snapshot;
-            StoreExtendedDataStringCompletedEventHandler current = this.jpb;
+            StoreExtendedDataStringCompletedEventHandler current = this.StoreExtendedDataStringCompletedField;
             do {
                 snapshot = current;
-                // When value was the only handler, Remove returns null, so jpb goes back to null
+                // When value was the only handler, Remove returns null, so StoreExtendedDataStringCompletedField goes back to null
                 // once the last subscriber is removed.
                 StoreExtendedDataStringCompletedEventHandler updated = ((StoreExtendedDataStringCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                // This uses the same retry rule as adding. If another thread changed jpb after it
+                // This uses the same retry rule as adding. If another thread changed StoreExtendedDataStringCompletedField after it
                 // was read, the removal is redone against the newer list, so that thread's change
                 // is kept.
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpb, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataStringCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
@@ -59,706 +59,706 @@ public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClien
     
     /// <summary>
     /// This is the same lock-free add and remove as StoreExtendedDataStringCompleted, applied to
-    /// jpc. Each event has its own field, so a change to one event never makes another event's loop
+    /// StoreExtendedDataXMLCompletedField. Each event has its own field, so a change to one event never makes another event's loop
     /// retry.
     /// </summary>
     public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
         add {
             StoreExtendedDataXMLCompletedEventHandler snapshot;
-            StoreExtendedDataXMLCompletedEventHandler current = this.jpc;
+            StoreExtendedDataXMLCompletedEventHandler current = this.StoreExtendedDataXMLCompletedField;
             do {
                 snapshot = current;
                 StoreExtendedDataXMLCompletedEventHandler updated = ((StoreExtendedDataXMLCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpc, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataXMLCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // Removing value drops only its last occurrence in jpc. jpc returns to null when no
+        // Removing value drops only its last occurrence in StoreExtendedDataXMLCompletedField. StoreExtendedDataXMLCompletedField returns to null when no
         // handler is left.
         remove {
             StoreExtendedDataXMLCompletedEventHandler snapshot;
-            StoreExtendedDataXMLCompletedEventHandler current = this.jpc;
+            StoreExtendedDataXMLCompletedEventHandler current = this.StoreExtendedDataXMLCompletedField;
             do {
                 snapshot = current;
                 StoreExtendedDataXMLCompletedEventHandler updated = ((StoreExtendedDataXMLCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpc, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataXMLCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// Handlers for this event live in jpd and are updated with the same compare-and-swap loop.
+    /// Handlers for this event live in GetWorkShiftsCompletedField and are updated with the same compare-and-swap loop.
     /// After a failed swap, the list is rebuilt from the value CompareExchange returned.
     /// </summary>
     public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
         add {
             GetWorkShiftsCompletedEventHandler snapshot;
-            GetWorkShiftsCompletedEventHandler current = this.jpd;
+            GetWorkShiftsCompletedEventHandler current = this.GetWorkShiftsCompletedField;
             do {
                 snapshot = current;
                 GetWorkShiftsCompletedEventHandler updated = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpd, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.GetWorkShiftsCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // A remove that races with an add on jpd retries until one CompareExchange succeeds, so
+        // A remove that races with an add on GetWorkShiftsCompletedField retries until one CompareExchange succeeds, so
         // both changes end up in the list.
         remove {
             GetWorkShiftsCompletedEventHandler snapshot;
-            GetWorkShiftsCompletedEventHandler current = this.jpd;
+            GetWorkShiftsCompletedEventHandler current = this.GetWorkShiftsCompletedField;
             do {
                 snapshot = current;
                 GetWorkShiftsCompletedEventHandler updated = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpd, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.GetWorkShiftsCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// Handlers live in jpe. Add combines and remove subtracts, and each is retried until jpe still
+    /// Handlers live in GetClockedInUsersCompletedField. Add combines and remove subtracts, and each is retried until GetClockedInUsersCompletedField still
     /// holds the snapshot it was built from.
     /// </summary>
     public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
         add {
             GetClockedInUsersCompletedEventHandler snapshot;
-            GetClockedInUsersCompletedEventHandler current = this.jpe;
+            GetClockedInUsersCompletedEventHandler current = this.GetClockedInUsersCompletedField;
             do {
                 snapshot = current;
                 GetClockedInUsersCompletedEventHandler updated = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpe, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.GetClockedInUsersCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // Removing a handler that is not in jpe leaves jpe unchanged after one pass.
+        // Removing a handler that is not in GetClockedInUsersCompletedField leaves GetClockedInUsersCompletedField unchanged after one pass.
         remove {
             GetClockedInUsersCompletedEventHandler snapshot;
-            GetClockedInUsersCompletedEventHandler current = this.jpe;
+            GetClockedInUsersCompletedEventHandler current = this.GetClockedInUsersCompletedField;
             do {
                 snapshot = current;
                 GetClockedInUsersCompletedEventHandler updated = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpe, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.GetClockedInUsersCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpf. Duplicate subscriptions are kept as separate entries.
+    /// This is the same pattern over DeleteWorkShiftCompletedField. Duplicate subscriptions are kept as separate entries.
     /// </summary>
     public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
         add {
             DeleteWorkShiftCompletedEventHandler snapshot;
-            DeleteWorkShiftCompletedEventHandler current = this.jpf;
+            DeleteWorkShiftCompletedEventHandler current = this.DeleteWorkShiftCompletedField;
             do {
                 snapshot = current;
                 DeleteWorkShiftCompletedEventHandler updated = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpf, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.DeleteWorkShiftCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // Each removal from jpf takes off a single occurrence of value.
+        // Each removal from DeleteWorkShiftCompletedField takes off a single occurrence of value.
         remove {
             DeleteWorkShiftCompletedEventHandler snapshot;
-            DeleteWorkShiftCompletedEventHandler current = this.jpf;
+            DeleteWorkShiftCompletedEventHandler current = this.DeleteWorkShiftCompletedField;
             do {
                 snapshot = current;
                 DeleteWorkShiftCompletedEventHandler updated = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpf, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.DeleteWorkShiftCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpg. The loop repeats only while another thread changes jpg
+    /// This is the same pattern over EditWorkShiftCompletedField. The loop repeats only while another thread changes EditWorkShiftCompletedField
     /// between the read and the swap.
     /// </summary>
     public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
         add {
             EditWorkShiftCompletedEventHandler snapshot;
-            EditWorkShiftCompletedEventHandler current = this.jpg;
+            EditWorkShiftCompletedEventHandler current = this.EditWorkShiftCompletedField;
             do {
                 snapshot = current;
                 EditWorkShiftCompletedEventHandler updated = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpg, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.EditWorkShiftCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // Removing the last remaining handler sets jpg to null.
+        // Removing the last remaining handler sets EditWorkShiftCompletedField to null.
         remove {
             EditWorkShiftCompletedEventHandler snapshot;
-            EditWorkShiftCompletedEventHandler current = this.jpg;
+            EditWorkShiftCompletedEventHandler current = this.EditWorkShiftCompletedField;
             do {
                 snapshot = current;
                 EditWorkShiftCompletedEventHandler updated = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpg, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.EditWorkShiftCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jph. Adding null leaves jph as it was.
+    /// This is the same pattern over AddWorkShiftCompletedField. Adding null leaves AddWorkShiftCompletedField as it was.
     /// </summary>
     public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
         add {
             AddWorkShiftCompletedEventHandler snapshot;
-            AddWorkShiftCompletedEventHandler current = this.jph;
+            AddWorkShiftCompletedEventHandler current = this.AddWorkShiftCompletedField;
             do {
                 snapshot = current;
                 AddWorkShiftCompletedEventHandler updated = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jph, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.AddWorkShiftCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // Removing from jph never throws for a handler that is absent; the list simply stays the
+        // Removing from AddWorkShiftCompletedField never throws for a handler that is absent; the list simply stays the
         // same.
         remove {
             AddWorkShiftCompletedEventHandler snapshot;
-            AddWorkShiftCompletedEventHandler current = this.jph;
+            AddWorkShiftCompletedEventHandler current = this.AddWorkShiftCompletedField;
             do {
                 snapshot = current;
                 AddWorkShiftCompletedEventHandler updated = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jph, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.AddWorkShiftCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpi. Concurrent subscribers are all kept, in the order their
+    /// This is the same pattern over GetAllMessagesCompletedField. Concurrent subscribers are all kept, in the order their
     /// swaps succeeded.
     /// </summary>
     public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
         add {
             GetAllMessagesCompletedEventHandler snapshot;
-            GetAllMessagesCompletedEventHandler current = this.jpi;
+            GetAllMessagesCompletedEventHandler current = this.GetAllMessagesCompletedField;
             do {
                 snapshot = current;
                 GetAllMessagesCompletedEventHandler updated = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpi, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.GetAllMessagesCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // A handler added twice to jpi needs two removals before it stops being invoked.
+        // A handler added twice to GetAllMessagesCompletedField needs two removals before it stops being invoked.
         remove {
             GetAllMessagesCompletedEventHandler snapshot;
-            GetAllMessagesCompletedEventHandler current = this.jpi;
+            GetAllMessagesCompletedEventHandler current = this.GetAllMessagesCompletedField;
             do {
                 snapshot = current;
                 GetAllMessagesCompletedEventHandler updated = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpi, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.GetAllMessagesCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpj. Each successful swap replaces the whole delegate, never
+    /// This is the same pattern over MessageReadCompletedField. Each successful swap replaces the whole delegate, never
     /// part of it.
     /// </summary>
     public event MessageReadCompletedEventHandler MessageReadCompleted {
         add {
             MessageReadCompletedEventHandler snapshot;
-            MessageReadCompletedEventHandler current = this.jpj;
+            MessageReadCompletedEventHandler current = this.MessageReadCompletedField;
             do {
                 snapshot = current;
                 MessageReadCompletedEventHandler updated = ((MessageReadCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpj, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.MessageReadCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // jpj goes back to null when its only handler is removed.
+        // MessageReadCompletedField goes back to null when its only handler is removed.
         remove {
             MessageReadCompletedEventHandler snapshot;
-            MessageReadCompletedEventHandler current = this.jpj;
+            MessageReadCompletedEventHandler current = this.MessageReadCompletedField;
             do {
                 snapshot = current;
                 MessageReadCompletedEventHandler updated = ((MessageReadCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpj, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.MessageReadCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpk.
+    /// This is the same pattern over MessageUnreadForAllCompletedField.
     /// </summary>
     public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
         add {
             MessageUnreadForAllCompletedEventHandler snapshot;
-            MessageUnreadForAllCompletedEventHandler current = this.jpk;
+            MessageUnreadForAllCompletedEventHandler current = this.MessageUnreadForAllCompletedField;
             do {
                 snapshot = current;
                 MessageUnreadForAllCompletedEventHandler updated = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpk, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.MessageUnreadForAllCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // Removing a handler that is absent from jpk ends the loop after one pass with jpk
+        // Removing a handler that is absent from MessageUnreadForAllCompletedField ends the loop after one pass with MessageUnreadForAllCompletedField
         // unchanged.
         remove {
             MessageUnreadForAllCompletedEventHandler snapshot;
-            MessageUnreadForAllCompletedEventHandler current = this.jpk;
+            MessageUnreadForAllCompletedEventHandler current = this.MessageUnreadForAllCompletedField;
             do {
                 snapshot = current;
                 MessageUnreadForAllCompletedEventHandler updated = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpk, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.MessageUnreadForAllCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpl. The cast after Combine holds because value and snapshot
+    /// This is the same pattern over MessageDeleteForAllCompletedField. The cast after Combine holds because value and snapshot
     /// share this event's type.
     /// </summary>
     public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
         add {
             MessageDeleteForAllCompletedEventHandler snapshot;
-            MessageDeleteForAllCompletedEventHandler current = this.jpl;
+            MessageDeleteForAllCompletedEventHandler current = this.MessageDeleteForAllCompletedField;
             do {
                 snapshot = current;
                 MessageDeleteForAllCompletedEventHandler updated = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpl, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.MessageDeleteForAllCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // Only the last occurrence of value is taken out of jpl.
+        // Only the last occurrence of value is taken out of MessageDeleteForAllCompletedField.
         remove {
             MessageDeleteForAllCompletedEventHandler snapshot;
-            MessageDeleteForAllCompletedEventHandler current = this.jpl;
+            MessageDeleteForAllCompletedEventHandler current = this.MessageDeleteForAllCompletedField;
             do {
                 snapshot = current;
                 MessageDeleteForAllCompletedEventHandler updated = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpl, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.MessageDeleteForAllCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpm. A concurrent add and remove on jpm both take effect.
+    /// This is the same pattern over ReadMsgAndKeepCompletedField. A concurrent add and remove on ReadMsgAndKeepCompletedField both take effect.
     /// </summary>
     public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
         add {
             ReadMsgAndKeepCompletedEventHandler snapshot;
-            ReadMsgAndKeepCompletedEventHandler current = this.jpm;
+            ReadMsgAndKeepCompletedEventHandler current = this.ReadMsgAndKeepCompletedField;
             do {
                 snapshot = current;
                 ReadMsgAndKeepCompletedEventHandler updated = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpm, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.ReadMsgAndKeepCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
         remove {
             ReadMsgAndKeepCompletedEventHandler snapshot;
-            ReadMsgAndKeepCompletedEventHandler current = this.jpm;
+            ReadMsgAndKeepCompletedEventHandler current = this.ReadMsgAndKeepCompletedField;
             do {
                 snapshot = current;
                 ReadMsgAndKeepCompletedEventHandler updated = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpm, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.ReadMsgAndKeepCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpn.
+    /// This is the same pattern over DeleteMessageCompletedField.
     /// </summary>
     public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
         add {
             DeleteMessageCompletedEventHandler snapshot;
-            DeleteMessageCompletedEventHandler current = this.jpn;
+            DeleteMessageCompletedEventHandler current = this.DeleteMessageCompletedField;
             do {
                 snapshot = current;
                 DeleteMessageCompletedEventHandler updated = ((DeleteMessageCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpn, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.DeleteMessageCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // Removing the only handler leaves jpn null.
+        // Removing the only handler leaves DeleteMessageCompletedField null.
         remove {
             DeleteMessageCompletedEventHandler snapshot;
-            DeleteMessageCompletedEventHandler current = this.jpn;
+            DeleteMessageCompletedEventHandler current = this.DeleteMessageCompletedField;
             do {
                 snapshot = current;
                 DeleteMessageCompletedEventHandler updated = ((DeleteMessageCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpn, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.DeleteMessageCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpo. Subscribing one handler twice makes it run twice per
+    /// This is the same pattern over getPreferenceCompletedField. Subscribing one handler twice makes it run twice per
     /// notice.
     /// </summary>
     public event getPreferenceCompletedEventHandler getPreferenceCompleted {
         add {
             getPreferenceCompletedEventHandler snapshot;
-            getPreferenceCompletedEventHandler current = this.jpo;
+            getPreferenceCompletedEventHandler current = this.getPreferenceCompletedField;
             do {
                 snapshot = current;
                 getPreferenceCompletedEventHandler updated = ((getPreferenceCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpo, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getPreferenceCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
         remove {
             getPreferenceCompletedEventHandler snapshot;
-            getPreferenceCompletedEventHandler current = this.jpo;
+            getPreferenceCompletedEventHandler current = this.getPreferenceCompletedField;
             do {
                 snapshot = current;
                 getPreferenceCompletedEventHandler updated = ((getPreferenceCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpo, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getPreferenceCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpp.
+    /// This is the same pattern over SendMessageCompletedField.
     /// </summary>
     public event SendMessageCompletedEventHandler SendMessageCompleted {
         add {
             SendMessageCompletedEventHandler snapshot;
-            SendMessageCompletedEventHandler current = this.jpp;
+            SendMessageCompletedEventHandler current = this.SendMessageCompletedField;
             do {
                 snapshot = current;
                 SendMessageCompletedEventHandler updated = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpp, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.SendMessageCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // A removal from jpp that loses a race is rebuilt from the newer list rather than from the
+        // A removal from SendMessageCompletedField that loses a race is rebuilt from the newer list rather than from the
         // stale snapshot.
         remove {
             SendMessageCompletedEventHandler snapshot;
-            SendMessageCompletedEventHandler current = this.jpp;
+            SendMessageCompletedEventHandler current = this.SendMessageCompletedField;
             do {
                 snapshot = current;
                 SendMessageCompletedEventHandler updated = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpp, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.SendMessageCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpq.
+    /// This is the same pattern over EditDWPreferenceCompletedField.
     /// </summary>
     public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
         add {
             EditDWPreferenceCompletedEventHandler snapshot;
-            EditDWPreferenceCompletedEventHandler current = this.jpq;
+            EditDWPreferenceCompletedEventHandler current = this.EditDWPreferenceCompletedField;
             do {
                 snapshot = current;
                 EditDWPreferenceCompletedEventHandler updated = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpq, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.EditDWPreferenceCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
         remove {
             EditDWPreferenceCompletedEventHandler snapshot;
-            EditDWPreferenceCompletedEventHandler current = this.jpq;
+            EditDWPreferenceCompletedEventHandler current = this.EditDWPreferenceCompletedField;
             do {
                 snapshot = current;
                 EditDWPreferenceCompletedEventHandler updated = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpq, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.EditDWPreferenceCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpr. Adding null leaves jpr unchanged.
+    /// This is the same pattern over ChangePinLengthCompletedField. Adding null leaves ChangePinLengthCompletedField unchanged.
     /// </summary>
     public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
         add {
             ChangePinLengthCompletedEventHandler snapshot;
-            ChangePinLengthCompletedEventHandler current = this.jpr;
+            ChangePinLengthCompletedEventHandler current = this.ChangePinLengthCompletedField;
             do {
                 snapshot = current;
                 ChangePinLengthCompletedEventHandler updated = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpr, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.ChangePinLengthCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
         remove {
             ChangePinLengthCompletedEventHandler snapshot;
-            ChangePinLengthCompletedEventHandler current = this.jpr;
+            ChangePinLengthCompletedEventHandler current = this.ChangePinLengthCompletedField;
             do {
                 snapshot = current;
                 ChangePinLengthCompletedEventHandler updated = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpr, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.ChangePinLengthCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jps.
+    /// This is the same pattern over priGetCompletedField.
     /// </summary>
     public event priGetCompletedEventHandler priGetCompleted {
         add {
             priGetCompletedEventHandler snapshot;
-            priGetCompletedEventHandler current = this.jps;
+            priGetCompletedEventHandler current = this.priGetCompletedField;
             do {
                 snapshot = current;
                 priGetCompletedEventHandler updated = ((priGetCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jps, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.priGetCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // jps returns to null after its last handler is removed.
+        // priGetCompletedField returns to null after its last handler is removed.
         remove {
             priGetCompletedEventHandler snapshot;
-            priGetCompletedEventHandler current = this.jps;
+            priGetCompletedEventHandler current = this.priGetCompletedField;
             do {
                 snapshot = current;
                 priGetCompletedEventHandler updated = ((priGetCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jps, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.priGetCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpt.
+    /// This is the same pattern over getSettingsFromAddInsCompletedField.
     /// </summary>
     public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
         add {
             getSettingsFromAddInsCompletedEventHandler snapshot;
-            getSettingsFromAddInsCompletedEventHandler current = this.jpt;
+            getSettingsFromAddInsCompletedEventHandler current = this.getSettingsFromAddInsCompletedField;
             do {
                 snapshot = current;
                 getSettingsFromAddInsCompletedEventHandler updated = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpt, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getSettingsFromAddInsCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
         remove {
             getSettingsFromAddInsCompletedEventHandler snapshot;
-            getSettingsFromAddInsCompletedEventHandler current = this.jpt;
+            getSettingsFromAddInsCompletedEventHandler current = this.getSettingsFromAddInsCompletedField;
             do {
                 snapshot = current;
                 getSettingsFromAddInsCompletedEventHandler updated = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpt, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getSettingsFromAddInsCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpu. Contention on other events never makes this loop retry.
+    /// This is the same pattern over getFastpayAmountsCompletedField. Contention on other events never makes this loop retry.
     /// </summary>
     public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
         add {
             getFastpayAmountsCompletedEventHandler snapshot;
-            getFastpayAmountsCompletedEventHandler current = this.jpu;
+            getFastpayAmountsCompletedEventHandler current = this.getFastpayAmountsCompletedField;
             do {
                 snapshot = current;
                 getFastpayAmountsCompletedEventHandler updated = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpu, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getFastpayAmountsCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
         remove {
             getFastpayAmountsCompletedEventHandler snapshot;
-            getFastpayAmountsCompletedEventHandler current = this.jpu;
+            getFastpayAmountsCompletedEventHandler current = this.getFastpayAmountsCompletedField;
             do {
                 snapshot = current;
                 getFastpayAmountsCompletedEventHandler updated = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpu, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getFastpayAmountsCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpv.
+    /// This is the same pattern over getFastpayTemplatesCompletedField.
     /// </summary>
     public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
         add {
             getFastpayTemplatesCompletedEventHandler snapshot;
-            getFastpayTemplatesCompletedEventHandler current = this.jpv;
+            getFastpayTemplatesCompletedEventHandler current = this.getFastpayTemplatesCompletedField;
             do {
                 snapshot = current;
                 getFastpayTemplatesCompletedEventHandler updated = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpv, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getFastpayTemplatesCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // Only one occurrence of value leaves jpv per call.
+        // Only one occurrence of value leaves getFastpayTemplatesCompletedField per call.
         remove {
             getFastpayTemplatesCompletedEventHandler snapshot;
-            getFastpayTemplatesCompletedEventHandler current = this.jpv;
+            getFastpayTemplatesCompletedEventHandler current = this.getFastpayTemplatesCompletedField;
             do {
                 snapshot = current;
                 getFastpayTemplatesCompletedEventHandler updated = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpv, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getFastpayTemplatesCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpw.
+    /// This is the same pattern over getLoggableEventDefinitionsCompletedField.
     /// </summary>
     public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
         add {
             getLoggableEventDefinitionsCompletedEventHandler snapshot;
-            getLoggableEventDefinitionsCompletedEventHandler current = this.jpw;
+            getLoggableEventDefinitionsCompletedEventHandler current = this.getLoggableEventDefinitionsCompletedField;
             do {
                 snapshot = current;
                 getLoggableEventDefinitionsCompletedEventHandler updated = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpw, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventDefinitionsCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
         remove {
             getLoggableEventDefinitionsCompletedEventHandler snapshot;
-            getLoggableEventDefinitionsCompletedEventHandler current = this.jpw;
+            getLoggableEventDefinitionsCompletedEventHandler current = this.getLoggableEventDefinitionsCompletedField;
             do {
                 snapshot = current;
                 getLoggableEventDefinitionsCompletedEventHandler updated = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpw, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventDefinitionsCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpx.
+    /// This is the same pattern over editLoggableEventDefinitionCompletedField.
     /// </summary>
     public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
         add {
             editLoggableEventDefinitionCompletedEventHandler snapshot;
-            editLoggableEventDefinitionCompletedEventHandler current = this.jpx;
+            editLoggableEventDefinitionCompletedEventHandler current = this.editLoggableEventDefinitionCompletedField;
             do {
                 snapshot = current;
                 editLoggableEventDefinitionCompletedEventHandler updated = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpx, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.editLoggableEventDefinitionCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // Removing an absent handler leaves jpx as it was.
+        // Removing an absent handler leaves editLoggableEventDefinitionCompletedField as it was.
         remove {
             editLoggableEventDefinitionCompletedEventHandler snapshot;
-            editLoggableEventDefinitionCompletedEventHandler current = this.jpx;
+            editLoggableEventDefinitionCompletedEventHandler current = this.editLoggableEventDefinitionCompletedField;
             do {
                 snapshot = current;
                 editLoggableEventDefinitionCompletedEventHandler updated = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpx, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.editLoggableEventDefinitionCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpy.
+    /// This is the same pattern over getLoggableEventsCompletedField.
     /// </summary>
     public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
         add {
             getLoggableEventsCompletedEventHandler snapshot;
-            getLoggableEventsCompletedEventHandler current = this.jpy;
+            getLoggableEventsCompletedEventHandler current = this.getLoggableEventsCompletedField;
             do {
                 snapshot = current;
                 getLoggableEventsCompletedEventHandler updated = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpy, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
         remove {
             getLoggableEventsCompletedEventHandler snapshot;
-            getLoggableEventsCompletedEventHandler current = this.jpy;
+            getLoggableEventsCompletedEventHandler current = this.getLoggableEventsCompletedField;
             do {
                 snapshot = current;
                 getLoggableEventsCompletedEventHandler updated = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpy, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jpz.
+    /// This is the same pattern over getLoggableEventsByTypeCompletedField.
     /// </summary>
     public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
         add {
             getLoggableEventsByTypeCompletedEventHandler snapshot;
-            getLoggableEventsByTypeCompletedEventHandler current = this.jpz;
+            getLoggableEventsByTypeCompletedEventHandler current = this.getLoggableEventsByTypeCompletedField;
             do {
                 snapshot = current;
                 getLoggableEventsByTypeCompletedEventHandler updated = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpz, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
         remove {
             getLoggableEventsByTypeCompletedEventHandler snapshot;
-            getLoggableEventsByTypeCompletedEventHandler current = this.jpz;
+            getLoggableEventsByTypeCompletedEventHandler current = this.getLoggableEventsByTypeCompletedField;
             do {
                 snapshot = current;
                 getLoggableEventsByTypeCompletedEventHandler updated = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jpz, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jqa. Duplicate subscriptions are kept as separate entries.
+    /// This is the same pattern over getLoggableEventsByIDCompletedField. Duplicate subscriptions are kept as separate entries.
     /// </summary>
     public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
         add {
             getLoggableEventsByIDCompletedEventHandler snapshot;
-            getLoggableEventsByIDCompletedEventHandler current = this.jqa;
+            getLoggableEventsByIDCompletedEventHandler current = this.getLoggableEventsByIDCompletedField;
             do {
                 snapshot = current;
                 getLoggableEventsByIDCompletedEventHandler updated = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jqa, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByIDCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
         remove {
             getLoggableEventsByIDCompletedEventHandler snapshot;
-            getLoggableEventsByIDCompletedEventHandler current = this.jqa;
+            getLoggableEventsByIDCompletedEventHandler current = this.getLoggableEventsByIDCompletedField;
             do {
                 snapshot = current;
                 getLoggableEventsByIDCompletedEventHandler updated = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jqa, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByIDCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
     }
     
     /// <summary>
-    /// This is the same pattern over jqb. It is the last of these events, and each one uses its own
+    /// This is the same pattern over getLoggableEventsByTypeAndIDCompletedField. It is the last of these events, and each one uses its own
     /// field.
     /// </summary>
     public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
         add {
             getLoggableEventsByTypeAndIDCompletedEventHandler snapshot;
-            getLoggableEventsByTypeAndIDCompletedEventHandler current = this.jqb;
+            getLoggableEventsByTypeAndIDCompletedEventHandler current = this.getLoggableEventsByTypeAndIDCompletedField;
             do {
                 snapshot = current;
                 getLoggableEventsByTypeAndIDCompletedEventHandler updated = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jqb, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeAndIDCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }
-        // jqb becomes null when its only handler is removed.
+        // getLoggableEventsByTypeAndIDCompletedField becomes null when its only handler is removed.
         remove {
             getLoggableEventsByTypeAndIDCompletedEventHandler snapshot;
-            getLoggableEventsByTypeAndIDCompletedEventHandler current = this.jqb;
+            getLoggableEventsByTypeAndIDCompletedEventHandler current = this.getLoggableEventsByTypeAndIDCompletedField;
             do {
                 snapshot = current;
                 getLoggableEventsByTypeAndIDCompletedEventHandler updated = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
-                current = System.Threading.Interlocked.CompareExchange(ref this.jqb, updated, snapshot);
+                current = System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeAndIDCompletedField, updated, snapshot);
             }
             while ((current != snapshot));
         }

@@ -11,133 +11,133 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
-            add { jrc += value; }
-            remove { jrc -= value; }
+            add { LinkPriceGroupToDiscountCompletedField += value; }
+            remove { LinkPriceGroupToDiscountCompletedField -= value; }
         }
         
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
-            add { jrd += value; }
-            remove { jrd -= value; }
+            add { GetItemsForDiscountCompletedField += value; }
+            remove { GetItemsForDiscountCompletedField -= value; }
         }
         
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
-            add { jre += value; }
-            remove { jre -= value; }
+            add { GetPGForDiscountCompletedField += value; }
+            remove { GetPGForDiscountCompletedField -= value; }
         }
         
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
-            add { jrf += value; }
-            remove { jrf -= value; }
+            add { UnlinkAllChoicesFromPrinterCompletedField += value; }
+            remove { UnlinkAllChoicesFromPrinterCompletedField -= value; }
         }
         
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
-            add { jrg += value; }
-            remove { jrg -= value; }
+            add { UnlinkAllItemsFromPrinterCompletedField += value; }
+            remove { UnlinkAllItemsFromPrinterCompletedField -= value; }
         }
         
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
-            add { jrh += value; }
-            remove { jrh -= value; }
+            add { UnlinkAllJobsFromPrinterCompletedField += value; }
+            remove { UnlinkAllJobsFromPrinterCompletedField -= value; }
         }
         
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
-            add { jri += value; }
-            remove { jri -= value; }
+            add { LinkChoiceToPrinterCompletedField += value; }
+            remove { LinkChoiceToPrinterCompletedField -= value; }
         }
         
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
-            add { jrj += value; }
-            remove { jrj -= value; }
+            add { LinkJobToPrinterCompletedField += value; }
+            remove { LinkJobToPrinterCompletedField -= value; }
         }
         
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
-            add { jrk += value; }
-            remove { jrk -= value; }
+            add { GetChoicesForPrinterCompletedField += value; }
+            remove { GetChoicesForPrinterCompletedField -= value; }
         }
         
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
-            add { jrl += value; }
-            remove { jrl -= value; }
+            add { GetItemsForPrinterCompletedField += value; }
+            remove { GetItemsForPrinterCompletedField -= value; }
         }
         
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
-            add { jrm += value; }
-            remove { jrm -= value; }
+            add { GetJobsForPrinterCompletedField += value; }
+            remove { GetJobsForPrinterCompletedField -= value; }
         }
         
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
-            add { jrn += value; }
-            remove { jrn -= value; }
+            add { AddPrinterCompletedField += value; }
+            remove { AddPrinterCompletedField -= value; }
         }
         
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
-            add { jro += value; }
-            remove { jro -= value; }
+            add { EditPrinterCompletedField += value; }
+            remove { EditPrinterCompletedField -= value; }
         }
         
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
-            add { jrp += value; }
-            remove { jrp -= value; }
+            add { GetJobsForTenderTypeCompletedField += value; }
+            remove { GetJobsForTenderTypeCompletedField -= value; }
         }
         
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
-            add { jrq += value; }
-            remove { jrq -= value; }
+            add { UnlinkJobsFromTenderTypeCompletedField += value; }
+            remove { UnlinkJobsFromTenderTypeCompletedField -= value; }
         }
         
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
-            add { jrr += value; }
-            remove { jrr -= value; }
+            add { LinkJobToTenderTypeCompletedField += value; }
+            remove { LinkJobToTenderTypeCompletedField -= value; }
         }
         
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
-            add { jrs += value; }
-            remove { jrs -= value; }
+            add { GetJobsForDiscountsCompletedField += value; }
+            remove { GetJobsForDiscountsCompletedField -= value; }
         }
         
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
-            add { jrt += value; }
-            remove { jrt -= value; }
+            add { UnlinkJobsFromDiscountSetCompletedField += value; }
+            remove { UnlinkJobsFromDiscountSetCompletedField -= value; }
         }
         
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
-            add { jru += value; }
-            remove { jru -= value; }
+            add { LinkJobToDiscountSetCompletedField += value; }
+            remove { LinkJobToDiscountSetCompletedField -= value; }
         }
         
         public event GetAllReportsCompletedEventHandler GetAllReportsCompleted {
-            add { jrv += value; }
-            remove { jrv -= value; }
+            add { GetAllReportsCompletedField += value; }
+            remove { GetAllReportsCompletedField -= value; }
         }
         
         public event GetSingleReportCompletedEventHandler GetSingleReportCompleted {
-            add { jrw += value; }
-            remove { jrw -= value; }
+            add { GetSingleReportCompletedField += value; }
+            remove { GetSingleReportCompletedField -= value; }
         }
 
         public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted {
-            add { jrx += value; }
-            remove { jrx -= value; }
+            add { GetHTMLFromFileCompletedField += value; }
+            remove { GetHTMLFromFileCompletedField -= value; }
         }
         
         public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted {
-            add { jry += value; }
-            remove { jry -= value; }
+            add { AddDiscountSetCompletedField += value; }
+            remove { AddDiscountSetCompletedField -= value; }
         }
         
         public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted {
-            add { jrz += value; }
-            remove { jrz -= value; }
+            add { EditDiscountSetCompletedField += value; }
+            remove { EditDiscountSetCompletedField -= value; }
         }
         
         public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted {
-            add { jsa += value; }
-            remove { jsa -= value; }
+            add { GetAllLookUpCompletedField += value; }
+            remove { GetAllLookUpCompletedField -= value; }
         }
         
         public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted {
-            add { jsb += value; }
-            remove { jsb -= value; }
+            add { AddTenderTypeCompletedField += value; }
+            remove { AddTenderTypeCompletedField -= value; }
         }
     }
 }

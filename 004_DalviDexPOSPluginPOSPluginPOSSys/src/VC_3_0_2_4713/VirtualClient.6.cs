@@ -17,14 +17,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
                 // the result has to be written back to the field. A null field with a non-null
                 // value yields just that value, and adding a null handler leaves the list
                 // unchanged.
-                this.jud = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Combine(this.jud, value)));
+                this.LinkPrinterToChoiceCompletedField = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkPrinterToChoiceCompletedField, value)));
             }
             remove {
                 // Delegate.Remove takes out the last occurrence of the handler in the invocation
                 // list. Removing a handler that was never added leaves the list as it was and does
                 // not throw. Removing the only handler sets the field to null, so any code that
                 // raises the event must check for null first.
-                this.jud = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Remove(this.jud, value)));
+                this.LinkPrinterToChoiceCompletedField = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkPrinterToChoiceCompletedField, value)));
             }
         }
         
@@ -34,37 +34,37 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         /// </summary>
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
             add {
-                this.jue = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.jue, value)));
+                this.LinkSubChoiceCategoryToChoiceCompletedField = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkSubChoiceCategoryToChoiceCompletedField, value)));
             }
             remove {
-                this.jue = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.jue, value)));
+                this.LinkSubChoiceCategoryToChoiceCompletedField = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkSubChoiceCategoryToChoiceCompletedField, value)));
             }
         }
         
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
             add {
-                this.juf = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.juf, value)));
+                this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, value)));
             }
             remove {
-                this.juf = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.juf, value)));
+                this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, value)));
             }
         }
         
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
             add {
-                this.jug = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.jug, value)));
+                this.UnlinkAllChoiceCategoryFromChoiceCompletedField = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllChoiceCategoryFromChoiceCompletedField, value)));
             }
             remove {
-                this.jug = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.jug, value)));
+                this.UnlinkAllChoiceCategoryFromChoiceCompletedField = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllChoiceCategoryFromChoiceCompletedField, value)));
             }
         }
         
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
             add {
-                this.juh = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.juh, value)));
+                this.LinkChoiceCategoryToChoiceCompletedField = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkChoiceCategoryToChoiceCompletedField, value)));
             }
             remove {
-                this.juh = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.juh, value)));
+                this.LinkChoiceCategoryToChoiceCompletedField = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkChoiceCategoryToChoiceCompletedField, value)));
             }
         }
 
@@ -74,91 +74,91 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         /// </summary>
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
             add {
-                this.jui = ((EditItemGroupCompletedEventHandler)(System.Delegate.Combine(this.jui, value)));
+                this.EditItemGroupCompletedField = ((EditItemGroupCompletedEventHandler)(System.Delegate.Combine(this.EditItemGroupCompletedField, value)));
             }
             remove {
-                this.jui = ((EditItemGroupCompletedEventHandler)(System.Delegate.Remove(this.jui, value)));
+                this.EditItemGroupCompletedField = ((EditItemGroupCompletedEventHandler)(System.Delegate.Remove(this.EditItemGroupCompletedField, value)));
             }
         }
         
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
             add {
-                this.juj = ((EditChoiceCompletedEventHandler)(System.Delegate.Combine(this.juj, value)));
+                this.EditChoiceCompletedField = ((EditChoiceCompletedEventHandler)(System.Delegate.Combine(this.EditChoiceCompletedField, value)));
             }
             remove {
-                this.juj = ((EditChoiceCompletedEventHandler)(System.Delegate.Remove(this.juj, value)));
+                this.EditChoiceCompletedField = ((EditChoiceCompletedEventHandler)(System.Delegate.Remove(this.EditChoiceCompletedField, value)));
             }
         }
         
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
             add {
-                this.juk = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Combine(this.juk, value)));
+                this.UnlinkAllTaxesFromRevClassCompletedField = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllTaxesFromRevClassCompletedField, value)));
             }
             remove {
-                this.juk = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Remove(this.juk, value)));
+                this.UnlinkAllTaxesFromRevClassCompletedField = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllTaxesFromRevClassCompletedField, value)));
             }
         }
         
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
             add {
-                this.jul = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Combine(this.jul, value)));
+                this.LinkTaxToRevClassCompletedField = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Combine(this.LinkTaxToRevClassCompletedField, value)));
             }
             remove {
-                this.jul = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Remove(this.jul, value)));
+                this.LinkTaxToRevClassCompletedField = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Remove(this.LinkTaxToRevClassCompletedField, value)));
             }
         }
         
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
             add {
-                this.jum = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Combine(this.jum, value)));
+                this.UnlinkMenuItemsFromTaxCompletedField = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Combine(this.UnlinkMenuItemsFromTaxCompletedField, value)));
             }
             remove {
-                this.jum = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Remove(this.jum, value)));
+                this.UnlinkMenuItemsFromTaxCompletedField = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Remove(this.UnlinkMenuItemsFromTaxCompletedField, value)));
             }
         }
         
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
             add {
-                this.jun = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Combine(this.jun, value)));
+                this.UnlinkAllRevClassFromTaxCompletedField = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllRevClassFromTaxCompletedField, value)));
             }
             remove {
-                this.jun = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Remove(this.jun, value)));
+                this.UnlinkAllRevClassFromTaxCompletedField = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllRevClassFromTaxCompletedField, value)));
             }
         }
         
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
             add {
-                this.juo = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Combine(this.juo, value)));
+                this.LinkTaxToMenuItemCompletedField = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Combine(this.LinkTaxToMenuItemCompletedField, value)));
             }
             remove {
-                this.juo = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Remove(this.juo, value)));
+                this.LinkTaxToMenuItemCompletedField = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Remove(this.LinkTaxToMenuItemCompletedField, value)));
             }
         }
         
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
             add {
-                this.jup = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.jup, value)));
+                this.EditRevenueClassCompletedField = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.EditRevenueClassCompletedField, value)));
             }
             remove {
-                this.jup = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.jup, value)));
+                this.EditRevenueClassCompletedField = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.EditRevenueClassCompletedField, value)));
             }
         }
         
         public event EditTaxCompletedEventHandler EditTaxCompleted {
             add {
-                this.juq = ((EditTaxCompletedEventHandler)(System.Delegate.Combine(this.juq, value)));
+                this.EditTaxCompletedField = ((EditTaxCompletedEventHandler)(System.Delegate.Combine(this.EditTaxCompletedField, value)));
             }
             remove {
-                this.juq = ((EditTaxCompletedEventHandler)(System.Delegate.Remove(this.juq, value)));
+                this.EditTaxCompletedField = ((EditTaxCompletedEventHandler)(System.Delegate.Remove(this.EditTaxCompletedField, value)));
             }
         }
         
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
             add {
-                this.jur = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Combine(this.jur, value)));
+                this.UnlinkPrintersFromItemCompletedField = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Combine(this.UnlinkPrintersFromItemCompletedField, value)));
             }
             remove {
-                this.jur = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Remove(this.jur, value)));
+                this.UnlinkPrintersFromItemCompletedField = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Remove(this.UnlinkPrintersFromItemCompletedField, value)));
             }
         }
 
@@ -168,10 +168,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         /// </summary>
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
             add {
-                this.jus = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Combine(this.jus, value)));
+                this.getScreenCatSetsCompletedField = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Combine(this.getScreenCatSetsCompletedField, value)));
             }
             remove {
-                this.jus = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Remove(this.jus, value)));
+                this.getScreenCatSetsCompletedField = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Remove(this.getScreenCatSetsCompletedField, value)));
             }
         }
 
@@ -181,55 +181,55 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         /// </summary>
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
             add {
-                this.jut = ((GetAllJobsCompletedEventHandler)(System.Delegate.Combine(this.jut, value)));
+                this.GetAllJobsCompletedField = ((GetAllJobsCompletedEventHandler)(System.Delegate.Combine(this.GetAllJobsCompletedField, value)));
             }
             remove {
-                this.jut = ((GetAllJobsCompletedEventHandler)(System.Delegate.Remove(this.jut, value)));
+                this.GetAllJobsCompletedField = ((GetAllJobsCompletedEventHandler)(System.Delegate.Remove(this.GetAllJobsCompletedField, value)));
             }
         }
         
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
             add {
-                this.juu = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Combine(this.juu, value)));
+                this.GetAllJobsInCatSetCompletedField = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Combine(this.GetAllJobsInCatSetCompletedField, value)));
             }
             remove {
-                this.juu = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Remove(this.juu, value)));
+                this.GetAllJobsInCatSetCompletedField = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Remove(this.GetAllJobsInCatSetCompletedField, value)));
             }
         }
         
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
             add {
-                this.juv = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.juv, value)));
+                this.AddScreenCatSetCompletedField = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.AddScreenCatSetCompletedField, value)));
             }
             remove {
-                this.juv = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.juv, value)));
+                this.AddScreenCatSetCompletedField = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.AddScreenCatSetCompletedField, value)));
             }
         }
         
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
             add {
-                this.juw = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.juw, value)));
+                this.EditScreenCatSetCompletedField = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.EditScreenCatSetCompletedField, value)));
             }
             remove {
-                this.juw = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.juw, value)));
+                this.EditScreenCatSetCompletedField = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.EditScreenCatSetCompletedField, value)));
             }
         }
         
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
             add {
-                this.jux = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.jux, value)));
+                this.ClearScreenCatSetCompletedField = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.ClearScreenCatSetCompletedField, value)));
             }
             remove {
-                this.jux = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.jux, value)));
+                this.ClearScreenCatSetCompletedField = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.ClearScreenCatSetCompletedField, value)));
             }
         }
         
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
             add {
-                this.juy = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Combine(this.juy, value)));
+                this.AddCategoryToCategorySetCompletedField = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Combine(this.AddCategoryToCategorySetCompletedField, value)));
             }
             remove {
-                this.juy = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Remove(this.juy, value)));
+                this.AddCategoryToCategorySetCompletedField = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Remove(this.AddCategoryToCategorySetCompletedField, value)));
             }
         }
         
@@ -239,19 +239,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         /// </summary>
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted {
             add {
-                this.juz = ((EnsureUniqueOrdinalForCategorySetCompletedEventHandler)(System.Delegate.Combine(this.juz, value)));
+                this.EnsureUniqueOrdinalForCategorySetCompletedField = ((EnsureUniqueOrdinalForCategorySetCompletedEventHandler)(System.Delegate.Combine(this.EnsureUniqueOrdinalForCategorySetCompletedField, value)));
             }
             remove {
-                this.juz = ((EnsureUniqueOrdinalForCategorySetCompletedEventHandler)(System.Delegate.Remove(this.juz, value)));
+                this.EnsureUniqueOrdinalForCategorySetCompletedField = ((EnsureUniqueOrdinalForCategorySetCompletedEventHandler)(System.Delegate.Remove(this.EnsureUniqueOrdinalForCategorySetCompletedField, value)));
             }
         }
         
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
             add {
-                this.jva = ((UnmapJobsForCategorySetCompletedEventHandler)(System.Delegate.Combine(this.jva, value)));
+                this.UnmapJobsForCategorySetCompletedField = ((UnmapJobsForCategorySetCompletedEventHandler)(System.Delegate.Combine(this.UnmapJobsForCategorySetCompletedField, value)));
             }
             remove {
-                this.jva = ((UnmapJobsForCategorySetCompletedEventHandler)(System.Delegate.Remove(this.jva, value)));
+                this.UnmapJobsForCategorySetCompletedField = ((UnmapJobsForCategorySetCompletedEventHandler)(System.Delegate.Remove(this.UnmapJobsForCategorySetCompletedField, value)));
             }
         }
         
@@ -262,10 +262,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
         /// </summary>
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
             add {
-                this.jvb = ((AddJobToCategorySetCompletedEventHandler)(System.Delegate.Combine(this.jvb, value)));
+                this.AddJobToCategorySetCompletedField = ((AddJobToCategorySetCompletedEventHandler)(System.Delegate.Combine(this.AddJobToCategorySetCompletedField, value)));
             }
             remove {
-                this.jvb = ((AddJobToCategorySetCompletedEventHandler)(System.Delegate.Remove(this.jvb, value)));
+                this.AddJobToCategorySetCompletedField = ((AddJobToCategorySetCompletedEventHandler)(System.Delegate.Remove(this.AddJobToCategorySetCompletedField, value)));
             }
         }
         

@@ -51,183 +51,183 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713
             // Every event below follows this pattern with its own backing field, so handlers for
             // one service call never see another call's completion. Subscribing and unsubscribing
             // are safe to do from several threads at once.
-            add { UpdateHandler(ref jvc, value, true); }
-            remove { UpdateHandler(ref jvc, value, false); }
+            add { UpdateHandler(ref GetCourseGroupsForCourseCompletedField, value, true); }
+            remove { UpdateHandler(ref GetCourseGroupsForCourseCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted
         {
-            add { UpdateHandler(ref jvd, value, true); }
-            remove { UpdateHandler(ref jvd, value, false); }
+            add { UpdateHandler(ref GetItemGroupsForCourseCompletedField, value, true); }
+            remove { UpdateHandler(ref GetItemGroupsForCourseCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted
         {
-            add { UpdateHandler(ref jve, value, true); }
-            remove { UpdateHandler(ref jve, value, false); }
+            add { UpdateHandler(ref GetAllCoursesCompletedField, value, true); }
+            remove { UpdateHandler(ref GetAllCoursesCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted
         {
-            add { UpdateHandler(ref jvf, value, true); }
-            remove { UpdateHandler(ref jvf, value, false); }
+            add { UpdateHandler(ref UnlinkCourseGroupFromCourseCompletedField, value, true); }
+            remove { UpdateHandler(ref UnlinkCourseGroupFromCourseCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted
         {
-            add { UpdateHandler(ref jvg, value, true); }
-            remove { UpdateHandler(ref jvg, value, false); }
+            add { UpdateHandler(ref LinkCourseToCourseGroupCompletedField, value, true); }
+            remove { UpdateHandler(ref LinkCourseToCourseGroupCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted
         {
-            add { UpdateHandler(ref jvh, value, true); }
-            remove { UpdateHandler(ref jvh, value, false); }
+            add { UpdateHandler(ref GetAllChoicesCompletedField, value, true); }
+            remove { UpdateHandler(ref GetAllChoicesCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted
         {
-            add { UpdateHandler(ref jvi, value, true); }
-            remove { UpdateHandler(ref jvi, value, false); }
+            add { UpdateHandler(ref GetItemsForCategoryCompletedField, value, true); }
+            remove { UpdateHandler(ref GetItemsForCategoryCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted
         {
-            add { UpdateHandler(ref jvj, value, true); }
-            remove { UpdateHandler(ref jvj, value, false); }
+            add { UpdateHandler(ref AddScreenCategoryCompletedField, value, true); }
+            remove { UpdateHandler(ref AddScreenCategoryCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted
         {
-            add { UpdateHandler(ref jvk, value, true); }
-            remove { UpdateHandler(ref jvk, value, false); }
+            add { UpdateHandler(ref GetChoicesForCatRSCompletedField, value, true); }
+            remove { UpdateHandler(ref GetChoicesForCatRSCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted
         {
-            add { UpdateHandler(ref jvl, value, true); }
-            remove { UpdateHandler(ref jvl, value, false); }
+            add { UpdateHandler(ref GetItemsForChoiceCategoryCompletedField, value, true); }
+            remove { UpdateHandler(ref GetItemsForChoiceCategoryCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted
         {
-            add { UpdateHandler(ref jvm, value, true); }
-            remove { UpdateHandler(ref jvm, value, false); }
+            add { UpdateHandler(ref AddChoiceCategoryCompletedField, value, true); }
+            remove { UpdateHandler(ref AddChoiceCategoryCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted
         {
-            add { UpdateHandler(ref jvn, value, true); }
-            remove { UpdateHandler(ref jvn, value, false); }
+            add { UpdateHandler(ref getSubChoiceSetsForChoiceCompletedField, value, true); }
+            remove { UpdateHandler(ref getSubChoiceSetsForChoiceCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted
         {
-            add { UpdateHandler(ref jvo, value, true); }
-            remove { UpdateHandler(ref jvo, value, false); }
+            add { UpdateHandler(ref getChoiceSetsForChoiceCompletedField, value, true); }
+            remove { UpdateHandler(ref getChoiceSetsForChoiceCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted
         {
-            add { UpdateHandler(ref jvp, value, true); }
-            remove { UpdateHandler(ref jvp, value, false); }
+            add { UpdateHandler(ref GetPrintersForChoiceCompletedField, value, true); }
+            remove { UpdateHandler(ref GetPrintersForChoiceCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted
         {
-            add { UpdateHandler(ref jvq, value, true); }
-            remove { UpdateHandler(ref jvq, value, false); }
+            add { UpdateHandler(ref AddItemGroupCompletedField, value, true); }
+            remove { UpdateHandler(ref AddItemGroupCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted
         {
-            add { UpdateHandler(ref jvr, value, true); }
-            remove { UpdateHandler(ref jvr, value, false); }
+            add { UpdateHandler(ref GetAllMenuItemsCompletedField, value, true); }
+            remove { UpdateHandler(ref GetAllMenuItemsCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted
         {
-            add { UpdateHandler(ref jvs, value, true); }
-            remove { UpdateHandler(ref jvs, value, false); }
+            add { UpdateHandler(ref GetAllActiveCategoriesCompletedField, value, true); }
+            remove { UpdateHandler(ref GetAllActiveCategoriesCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event AddChoiceCompletedEventHandler AddChoiceCompleted
         {
-            add { UpdateHandler(ref jvt, value, true); }
-            remove { UpdateHandler(ref jvt, value, false); }
+            add { UpdateHandler(ref AddChoiceCompletedField, value, true); }
+            remove { UpdateHandler(ref AddChoiceCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted
         {
-            add { UpdateHandler(ref jvu, value, true); }
-            remove { UpdateHandler(ref jvu, value, false); }
+            add { UpdateHandler(ref GetTaxesForRevClassCompletedField, value, true); }
+            remove { UpdateHandler(ref GetTaxesForRevClassCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted
         {
-            add { UpdateHandler(ref jvv, value, true); }
-            remove { UpdateHandler(ref jvv, value, false); }
+            add { UpdateHandler(ref GetItemsForTaxCompletedField, value, true); }
+            remove { UpdateHandler(ref GetItemsForTaxCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted
         {
-            add { UpdateHandler(ref jvw, value, true); }
-            remove { UpdateHandler(ref jvw, value, false); }
+            add { UpdateHandler(ref GetRevClassesForTaxCompletedField, value, true); }
+            remove { UpdateHandler(ref GetRevClassesForTaxCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted
         {
-            add { UpdateHandler(ref jvx, value, true); }
-            remove { UpdateHandler(ref jvx, value, false); }
+            add { UpdateHandler(ref AddRevenueClassCompletedField, value, true); }
+            remove { UpdateHandler(ref AddRevenueClassCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event AddTaxCompletedEventHandler AddTaxCompleted
         {
-            add { UpdateHandler(ref jvy, value, true); }
-            remove { UpdateHandler(ref jvy, value, false); }
+            add { UpdateHandler(ref AddTaxCompletedField, value, true); }
+            remove { UpdateHandler(ref AddTaxCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted
         {
-            add { UpdateHandler(ref jvz, value, true); }
-            remove { UpdateHandler(ref jvz, value, false); }
+            add { UpdateHandler(ref GetCategoriesForCatSetCompletedField, value, true); }
+            remove { UpdateHandler(ref GetCategoriesForCatSetCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted
         {
-            add { UpdateHandler(ref jwa, value, true); }
-            remove { UpdateHandler(ref jwa, value, false); }
+            add { UpdateHandler(ref UnlinkScreenCatFromItemCompletedField, value, true); }
+            remove { UpdateHandler(ref UnlinkScreenCatFromItemCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted
         {
-            add { UpdateHandler(ref jwb, value, true); }
-            remove { UpdateHandler(ref jwb, value, false); }
+            add { UpdateHandler(ref RemoveAllScreenCatFromItemCompletedField, value, true); }
+            remove { UpdateHandler(ref RemoveAllScreenCatFromItemCompletedField, value, false); }
         }
     }
 }

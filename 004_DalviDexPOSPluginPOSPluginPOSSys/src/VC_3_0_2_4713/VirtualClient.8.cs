@@ -45,98 +45,98 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
             // Every event below follows this same pattern, each with its own backing field, so
             // subscribing to one event never touches another's list. Adding the same handler twice
             // puts it in the list twice, and each remove takes out one copy.
-            add { ChangeHandler(ref jxd, value, true); }
-            remove { ChangeHandler(ref jxd, value, false); }
+            add { ChangeHandler(ref GetTimeCompletedField, value, true); }
+            remove { ChangeHandler(ref GetTimeCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event CompareTimeCompletedEventHandler CompareTimeCompleted {
-            add { ChangeHandler(ref jxe, value, true); }
-            remove { ChangeHandler(ref jxe, value, false); }
+            add { ChangeHandler(ref CompareTimeCompletedField, value, true); }
+            remove { ChangeHandler(ref CompareTimeCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddMenuItemCompletedEventHandler AddMenuItemCompleted {
-            add { ChangeHandler(ref jxf, value, true); }
-            remove { ChangeHandler(ref jxf, value, false); }
+            add { ChangeHandler(ref AddMenuItemCompletedField, value, true); }
+            remove { ChangeHandler(ref AddMenuItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event EditMenuItemCompletedEventHandler EditMenuItemCompleted {
-            add { ChangeHandler(ref jxg, value, true); }
-            remove { ChangeHandler(ref jxg, value, false); }
+            add { ChangeHandler(ref EditMenuItemCompletedField, value, true); }
+            remove { ChangeHandler(ref EditMenuItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted {
-            add { ChangeHandler(ref jxh, value, true); }
-            remove { ChangeHandler(ref jxh, value, false); }
+            add { ChangeHandler(ref getCategoriesForItemCompletedField, value, true); }
+            remove { ChangeHandler(ref getCategoriesForItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted {
-            add { ChangeHandler(ref jxi, value, true); }
-            remove { ChangeHandler(ref jxi, value, false); }
+            add { ChangeHandler(ref getChoiceSetsForItemCompletedField, value, true); }
+            remove { ChangeHandler(ref getChoiceSetsForItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted {
-            add { ChangeHandler(ref jxj, value, true); }
-            remove { ChangeHandler(ref jxj, value, false); }
+            add { ChangeHandler(ref getPrintersForItemCompletedField, value, true); }
+            remove { ChangeHandler(ref getPrintersForItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted {
-            add { ChangeHandler(ref jxk, value, true); }
-            remove { ChangeHandler(ref jxk, value, false); }
+            add { ChangeHandler(ref getHiddenTaxesForItemCompletedField, value, true); }
+            remove { ChangeHandler(ref getHiddenTaxesForItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetSingleMenuItemCompletedEventHandler GetSingleMenuItemCompleted {
-            add { ChangeHandler(ref jxl, value, true); }
-            remove { ChangeHandler(ref jxl, value, false); }
+            add { ChangeHandler(ref GetSingleMenuItemCompletedField, value, true); }
+            remove { ChangeHandler(ref GetSingleMenuItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted {
-            add { ChangeHandler(ref jxm, value, true); }
-            remove { ChangeHandler(ref jxm, value, false); }
+            add { ChangeHandler(ref GetAllItemGroupsCompletedField, value, true); }
+            remove { ChangeHandler(ref GetAllItemGroupsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted {
-            add { ChangeHandler(ref jxn, value, true); }
-            remove { ChangeHandler(ref jxn, value, false); }
+            add { ChangeHandler(ref GetAllRevenueClassesCompletedField, value, true); }
+            remove { ChangeHandler(ref GetAllRevenueClassesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted {
-            add { ChangeHandler(ref jxo, value, true); }
-            remove { ChangeHandler(ref jxo, value, false); }
+            add { ChangeHandler(ref GetAllCategoriesCompletedField, value, true); }
+            remove { ChangeHandler(ref GetAllCategoriesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted {
-            add { ChangeHandler(ref jxp, value, true); }
-            remove { ChangeHandler(ref jxp, value, false); }
+            add { ChangeHandler(ref GetAllTaxesCompletedField, value, true); }
+            remove { ChangeHandler(ref GetAllTaxesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted {
-            add { ChangeHandler(ref jxq, value, true); }
-            remove { ChangeHandler(ref jxq, value, false); }
+            add { ChangeHandler(ref GetAllActiveChoiceSetsCompletedField, value, true); }
+            remove { ChangeHandler(ref GetAllActiveChoiceSetsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
-            add { ChangeHandler(ref jxr, value, true); }
-            remove { ChangeHandler(ref jxr, value, false); }
+            add { ChangeHandler(ref GetAllChoiceSetsCompletedField, value, true); }
+            remove { ChangeHandler(ref GetAllChoiceSetsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
-            add { ChangeHandler(ref jxs, value, true); }
-            remove { ChangeHandler(ref jxs, value, false); }
+            add { ChangeHandler(ref GetAllPrintersCompletedField, value, true); }
+            remove { ChangeHandler(ref GetAllPrintersCompletedField, value, false); }
         }
         
         /// <remarks/>
@@ -144,70 +144,70 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4713 {
             // A handler added here hears only splitTicket completions. The ticket events below
             // (cancel, commit, close, void and the rest) each have a separate list and must be
             // subscribed to on their own.
-            add { ChangeHandler(ref jxt, value, true); }
-            remove { ChangeHandler(ref jxt, value, false); }
+            add { ChangeHandler(ref splitTicketCompletedField, value, true); }
+            remove { ChangeHandler(ref splitTicketCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted {
-            add { ChangeHandler(ref jxu, value, true); }
-            remove { ChangeHandler(ref jxu, value, false); }
+            add { ChangeHandler(ref CancelPendingTicketCompletedField, value, true); }
+            remove { ChangeHandler(ref CancelPendingTicketCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted {
-            add { ChangeHandler(ref jxv, value, true); }
-            remove { ChangeHandler(ref jxv, value, false); }
+            add { ChangeHandler(ref CommitPendingTicketCompletedField, value, true); }
+            remove { ChangeHandler(ref CommitPendingTicketCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted {
             // The card, no-transaction and trial commits report on their own events, not through
             // CommitPendingTicketCompleted, so a listener for every commit outcome needs all four.
-            add { ChangeHandler(ref jxw, value, true); }
-            remove { ChangeHandler(ref jxw, value, false); }
+            add { ChangeHandler(ref CommitPendingTicketWithCardCompletedField, value, true); }
+            remove { ChangeHandler(ref CommitPendingTicketWithCardCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event CloseTicketCompletedEventHandler CloseTicketCompleted {
-            add { ChangeHandler(ref jxx, value, true); }
-            remove { ChangeHandler(ref jxx, value, false); }
+            add { ChangeHandler(ref CloseTicketCompletedField, value, true); }
+            remove { ChangeHandler(ref CloseTicketCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted {
-            add { ChangeHandler(ref jxy, value, true); }
-            remove { ChangeHandler(ref jxy, value, false); }
+            add { ChangeHandler(ref GetPendingTicketCompletedField, value, true); }
+            remove { ChangeHandler(ref GetPendingTicketCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted {
-            add { ChangeHandler(ref jxz, value, true); }
-            remove { ChangeHandler(ref jxz, value, false); }
+            add { ChangeHandler(ref CommitPendingTicketWithNoTransactionCompletedField, value, true); }
+            remove { ChangeHandler(ref CommitPendingTicketWithNoTransactionCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event TrialCommitCompletedEventHandler TrialCommitCompleted {
-            add { ChangeHandler(ref jya, value, true); }
-            remove { ChangeHandler(ref jya, value, false); }
+            add { ChangeHandler(ref TrialCommitCompletedField, value, true); }
+            remove { ChangeHandler(ref TrialCommitCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
-            add { ChangeHandler(ref jyb, value, true); }
-            remove { ChangeHandler(ref jyb, value, false); }
+            add { ChangeHandler(ref AssociateCustomerTicketsCompletedField, value, true); }
+            remove { ChangeHandler(ref AssociateCustomerTicketsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
-            add { ChangeHandler(ref jyc, value, true); }
-            remove { ChangeHandler(ref jyc, value, false); }
+            add { ChangeHandler(ref VoidTicketCompletedField, value, true); }
+            remove { ChangeHandler(ref VoidTicketCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
-            add { ChangeHandler(ref jyd, value, true); }
-            remove { ChangeHandler(ref jyd, value, false); }
+            add { ChangeHandler(ref GetRecentTicketsForCustomerCompletedField, value, true); }
+            remove { ChangeHandler(ref GetRecentTicketsForCustomerCompletedField, value, false); }
         }
     }
 }

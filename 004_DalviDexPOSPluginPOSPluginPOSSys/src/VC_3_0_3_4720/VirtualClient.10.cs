@@ -12,176 +12,176 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
 		public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
 			// Each add accessor combines the handler into its own backing delegate, so a handler
 			// added twice runs twice per completion, in the order it was subscribed.
-			add { kkj += value; }
+			add { getTicketHeadersCompletedField += value; }
 			// Removal drops only the last matching instance. Removing a handler that was never
 			// added, or null, leaves the list unchanged.
-			remove { kkj -= value; }
+			remove { getTicketHeadersCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
 			// Each event has a separate backing field, so subscribing here gives no notices for
 			// any other call.
-			add { kkk += value; }
-			remove { kkk -= value; }
+			add { getTicketContentsCompletedField += value; }
+			remove { getTicketContentsCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
-			add { kkl += value; }
-			remove { kkl -= value; }
+			add { getTransForTicketCompletedField += value; }
+			remove { getTransForTicketCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
-			add { kkm += value; }
-			remove { kkm -= value; }
+			add { canReopenTicketCompletedField += value; }
+			remove { canReopenTicketCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-			add { kkn += value; }
-			remove { kkn -= value; }
+			add { ReopenClosedTicketCompletedField += value; }
+			remove { ReopenClosedTicketCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-			add { kko += value; }
-			remove { kko -= value; }
+			add { MakeGuestCheckForPrinterCompletedField += value; }
+			remove { MakeGuestCheckForPrinterCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
-			add { kkp += value; }
-			remove { kkp -= value; }
+			add { MakeTransactionReceiptForPrinterCompletedField += value; }
+			remove { MakeTransactionReceiptForPrinterCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
-			add { kkq += value; }
-			remove { kkq -= value; }
+			add { CancelTransactionCompletedField += value; }
+			remove { CancelTransactionCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
-			add { kkr += value; }
-			remove { kkr -= value; }
+			add { ReleaseHeldItemsCompletedField += value; }
+			remove { ReleaseHeldItemsCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
-			add { kks += value; }
-			remove { kks -= value; }
+			add { ReleaseHeldItemCompletedField += value; }
+			remove { ReleaseHeldItemCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
-			add { kkt += value; }
-			remove { kkt -= value; }
+			add { addTransactionToTicketCompletedField += value; }
+			remove { addTransactionToTicketCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
-			add { kku += value; }
-			remove { kku -= value; }
+			add { addItemToTicketCompletedField += value; }
+			remove { addItemToTicketCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
-			add { kkv += value; }
-			remove { kkv -= value; }
+			add { addMultipleToTicketCompletedField += value; }
+			remove { addMultipleToTicketCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event getTicketCompletedEventHandler getTicketCompleted {
-			add { kkw += value; }
-			remove { kkw -= value; }
+			add { getTicketCompletedField += value; }
+			remove { getTicketCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
-			add { kkx += value; }
-			remove { kkx -= value; }
+			add { GetUserTicketListForDayCompletedField += value; }
+			remove { GetUserTicketListForDayCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
-			add { kky += value; }
-			remove { kky -= value; }
+			add { GetUserJobNameCompletedField += value; }
+			remove { GetUserJobNameCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetUserNameCompletedEventHandler GetUserNameCompleted {
-			add { kkz += value; }
-			remove { kkz -= value; }
+			add { GetUserNameCompletedField += value; }
+			remove { GetUserNameCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted {
-			add { kla += value; }
-			remove { kla -= value; }
+			add { GetUsersClockedInCompletedField += value; }
+			remove { GetUsersClockedInCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted {
-			add { klb += value; }
-			remove { klb -= value; }
+			add { GetUsersForJobCompletedField += value; }
+			remove { GetUsersForJobCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted {
-			add { klc += value; }
-			remove { klc -= value; }
+			add { GetTenderTypesCompletedField += value; }
+			remove { GetTenderTypesCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-			add { kld += value; }
-			remove { kld -= value; }
+			add { GetPublicKeyCompletedField += value; }
+			remove { GetPublicKeyCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-			add { kle += value; }
-			remove { kle -= value; }
+			add { FinalizeTipCardCompletedField += value; }
+			remove { FinalizeTipCardCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
-			add { klf += value; }
-			remove { klf -= value; }
+			add { AddCardTransactionCompletedField += value; }
+			remove { AddCardTransactionCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event LoginCompletedEventHandler LoginCompleted {
 			// Adding null through any of these accessors is allowed and does not change which
 			// handlers later notices reach.
-			add { klg += value; }
-			remove { klg -= value; }
+			add { LoginCompletedField += value; }
+			remove { LoginCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event LogoutCompletedEventHandler LogoutCompleted {
-			add { klh += value; }
-			remove { klh -= value; }
+			add { LogoutCompletedField += value; }
+			remove { LogoutCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-			add { kli += value; }
-			remove { kli -= value; }
+			add { LicenseHasFeatureCompletedField += value; }
+			remove { LicenseHasFeatureCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
-			add { klj += value; }
-			remove { klj -= value; }
+			add { GetLicenseFeatureCompletedField += value; }
+			remove { GetLicenseFeatureCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
-			add { klk += value; }
-			remove { klk -= value; }
+			add { GetMenuCategoriesCompletedField += value; }
+			remove { GetMenuCategoriesCompletedField -= value; }
 		}
 	}
 }

@@ -10,33 +10,33 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
-            // Adding a handler takes no lock. A new list is built from a snapshot of kll and
-            // stored only if kll still holds that snapshot, so two threads subscribing at once
+            // Adding a handler takes no lock. A new list is built from a snapshot of GetDiscountsCompletedField and
+            // stored only if GetDiscountsCompletedField still holds that snapshot, so two threads subscribing at once
             // cannot overwrite each other.
             add {
                 GetDiscountsCompletedEventHandler ebb;
                 // The field is read only once, here. After a failed swap, the loop continues from
-                // the value CompareExchange returned instead of reading kll again.
-                GetDiscountsCompletedEventHandler ee = this.kll;
+                // the value CompareExchange returned instead of reading GetDiscountsCompletedField again.
+                GetDiscountsCompletedEventHandler ee = this.GetDiscountsCompletedField;
                 do {
                     ebb = ee;
                     // Delegates are immutable, so Combine leaves ebb untouched and returns a new
                     // list. It returns ebb itself when value is null, and value when ebb is null.
                     GetDiscountsCompletedEventHandler eebb = (GetDiscountsCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    // This writes eebb only if kll is still the same reference as ebb, and it
-                    // always returns what kll held just before. The loop ends when that value is
+                    // This writes eebb only if GetDiscountsCompletedField is still the same reference as ebb, and it
+                    // always returns what GetDiscountsCompletedField held just before. The loop ends when that value is
                     // the snapshot, meaning the write happened. The (object) casts force a
                     // reference test. Delegate == compares invocation lists, so an equal but
                     // distinct list stored by another thread would end the loop with nothing
                     // written.
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kll, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetDiscountsCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             // Removal uses the same retry loop, with Remove in place of Combine.
             remove {
                 GetDiscountsCompletedEventHandler ebb;
-                GetDiscountsCompletedEventHandler ee = this.kll;
+                GetDiscountsCompletedEventHandler ee = this.GetDiscountsCompletedField;
                 do {
                     ebb = ee;
                     // Remove takes out the last occurrence of value's invocation list. If value
@@ -45,7 +45,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
                     GetDiscountsCompletedEventHandler eebb = (GetDiscountsCompletedEventHandler)System.Delegate.Remove(ebb, value);
                     // The loop retries until the swap lands on the same snapshot that Remove
                     // worked from.
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kll, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetDiscountsCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -54,24 +54,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         /// <remarks/>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
             // This uses the same lock-free compare-and-swap accessors as GetDiscountsCompleted, on
-            // klm.
+            // GetMenuItemsForCategoryCompletedField.
             add {
                 GetMenuItemsForCategoryCompletedEventHandler ebb;
-                GetMenuItemsForCategoryCompletedEventHandler ee = this.klm;
+                GetMenuItemsForCategoryCompletedEventHandler ee = this.GetMenuItemsForCategoryCompletedField;
                 do {
                     ebb = ee;
                     GetMenuItemsForCategoryCompletedEventHandler eebb = (GetMenuItemsForCategoryCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klm, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemsForCategoryCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetMenuItemsForCategoryCompletedEventHandler ebb;
-                GetMenuItemsForCategoryCompletedEventHandler ee = this.klm;
+                GetMenuItemsForCategoryCompletedEventHandler ee = this.GetMenuItemsForCategoryCompletedField;
                 do {
                     ebb = ee;
                     GetMenuItemsForCategoryCompletedEventHandler eebb = (GetMenuItemsForCategoryCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klm, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemsForCategoryCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -79,24 +79,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
-            // This uses the same compare-and-swap retry loop, on kln.
+            // This uses the same compare-and-swap retry loop, on GetDataProviderListCompletedField.
             add {
                 GetDataProviderListCompletedEventHandler ebb;
-                GetDataProviderListCompletedEventHandler ee = this.kln;
+                GetDataProviderListCompletedEventHandler ee = this.GetDataProviderListCompletedField;
                 do {
                     ebb = ee;
                     GetDataProviderListCompletedEventHandler eebb = (GetDataProviderListCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kln, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetDataProviderListCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetDataProviderListCompletedEventHandler ebb;
-                GetDataProviderListCompletedEventHandler ee = this.kln;
+                GetDataProviderListCompletedEventHandler ee = this.GetDataProviderListCompletedField;
                 do {
                     ebb = ee;
                     GetDataProviderListCompletedEventHandler eebb = (GetDataProviderListCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kln, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetDataProviderListCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -104,24 +104,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetDataCompletedEventHandler GetDataCompleted {
-            // This uses the same compare-and-swap retry loop, on klo.
+            // This uses the same compare-and-swap retry loop, on GetDataCompletedField.
             add {
                 GetDataCompletedEventHandler ebb;
-                GetDataCompletedEventHandler ee = this.klo;
+                GetDataCompletedEventHandler ee = this.GetDataCompletedField;
                 do {
                     ebb = ee;
                     GetDataCompletedEventHandler eebb = (GetDataCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klo, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetDataCompletedEventHandler ebb;
-                GetDataCompletedEventHandler ee = this.klo;
+                GetDataCompletedEventHandler ee = this.GetDataCompletedField;
                 do {
                     ebb = ee;
                     GetDataCompletedEventHandler eebb = (GetDataCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klo, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -129,24 +129,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
-            // This uses the same compare-and-swap retry loop, on klp.
+            // This uses the same compare-and-swap retry loop, on GetEmployeesClockedInCompletedField.
             add {
                 GetEmployeesClockedInCompletedEventHandler ebb;
-                GetEmployeesClockedInCompletedEventHandler ee = this.klp;
+                GetEmployeesClockedInCompletedEventHandler ee = this.GetEmployeesClockedInCompletedField;
                 do {
                     ebb = ee;
                     GetEmployeesClockedInCompletedEventHandler eebb = (GetEmployeesClockedInCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klp, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetEmployeesClockedInCompletedEventHandler ebb;
-                GetEmployeesClockedInCompletedEventHandler ee = this.klp;
+                GetEmployeesClockedInCompletedEventHandler ee = this.GetEmployeesClockedInCompletedField;
                 do {
                     ebb = ee;
                     GetEmployeesClockedInCompletedEventHandler eebb = (GetEmployeesClockedInCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klp, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -154,24 +154,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
-            // This uses the same compare-and-swap retry loop, on klq.
+            // This uses the same compare-and-swap retry loop, on GetMessagesCompletedField.
             add {
                 GetMessagesCompletedEventHandler ebb;
-                GetMessagesCompletedEventHandler ee = this.klq;
+                GetMessagesCompletedEventHandler ee = this.GetMessagesCompletedField;
                 do {
                     ebb = ee;
                     GetMessagesCompletedEventHandler eebb = (GetMessagesCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klq, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetMessagesCompletedEventHandler ebb;
-                GetMessagesCompletedEventHandler ee = this.klq;
+                GetMessagesCompletedEventHandler ee = this.GetMessagesCompletedField;
                 do {
                     ebb = ee;
                     GetMessagesCompletedEventHandler eebb = (GetMessagesCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klq, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -179,24 +179,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
-            // This uses the same compare-and-swap retry loop, on klr.
+            // This uses the same compare-and-swap retry loop, on GetCustomersByEmailCompletedField.
             add {
                 GetCustomersByEmailCompletedEventHandler ebb;
-                GetCustomersByEmailCompletedEventHandler ee = this.klr;
+                GetCustomersByEmailCompletedEventHandler ee = this.GetCustomersByEmailCompletedField;
                 do {
                     ebb = ee;
                     GetCustomersByEmailCompletedEventHandler eebb = (GetCustomersByEmailCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klr, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetCustomersByEmailCompletedEventHandler ebb;
-                GetCustomersByEmailCompletedEventHandler ee = this.klr;
+                GetCustomersByEmailCompletedEventHandler ee = this.GetCustomersByEmailCompletedField;
                 do {
                     ebb = ee;
                     GetCustomersByEmailCompletedEventHandler eebb = (GetCustomersByEmailCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klr, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -204,24 +204,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
-            // This uses the same compare-and-swap retry loop, on kls.
+            // This uses the same compare-and-swap retry loop, on GetNewCustomersCompletedField.
             add {
                 GetNewCustomersCompletedEventHandler ebb;
-                GetNewCustomersCompletedEventHandler ee = this.kls;
+                GetNewCustomersCompletedEventHandler ee = this.GetNewCustomersCompletedField;
                 do {
                     ebb = ee;
                     GetNewCustomersCompletedEventHandler eebb = (GetNewCustomersCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kls, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetNewCustomersCompletedEventHandler ebb;
-                GetNewCustomersCompletedEventHandler ee = this.kls;
+                GetNewCustomersCompletedEventHandler ee = this.GetNewCustomersCompletedField;
                 do {
                     ebb = ee;
                     GetNewCustomersCompletedEventHandler eebb = (GetNewCustomersCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kls, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -229,24 +229,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
-            // This uses the same compare-and-swap retry loop, on klt.
+            // This uses the same compare-and-swap retry loop, on GetCurrentCustomersCompletedField.
             add {
                 GetCurrentCustomersCompletedEventHandler ebb;
-                GetCurrentCustomersCompletedEventHandler ee = this.klt;
+                GetCurrentCustomersCompletedEventHandler ee = this.GetCurrentCustomersCompletedField;
                 do {
                     ebb = ee;
                     GetCurrentCustomersCompletedEventHandler eebb = (GetCurrentCustomersCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klt, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetCurrentCustomersCompletedEventHandler ebb;
-                GetCurrentCustomersCompletedEventHandler ee = this.klt;
+                GetCurrentCustomersCompletedEventHandler ee = this.GetCurrentCustomersCompletedField;
                 do {
                     ebb = ee;
                     GetCurrentCustomersCompletedEventHandler eebb = (GetCurrentCustomersCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klt, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -254,24 +254,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
-            // This uses the same compare-and-swap retry loop, on klu.
+            // This uses the same compare-and-swap retry loop, on GetVersionCompletedField.
             add {
                 GetVersionCompletedEventHandler ebb;
-                GetVersionCompletedEventHandler ee = this.klu;
+                GetVersionCompletedEventHandler ee = this.GetVersionCompletedField;
                 do {
                     ebb = ee;
                     GetVersionCompletedEventHandler eebb = (GetVersionCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klu, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetVersionCompletedEventHandler ebb;
-                GetVersionCompletedEventHandler ee = this.klu;
+                GetVersionCompletedEventHandler ee = this.GetVersionCompletedField;
                 do {
                     ebb = ee;
                     GetVersionCompletedEventHandler eebb = (GetVersionCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klu, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -279,24 +279,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
-            // This uses the same compare-and-swap retry loop, on klv.
+            // This uses the same compare-and-swap retry loop, on GetSchemaCompletedField.
             add {
                 GetSchemaCompletedEventHandler ebb;
-                GetSchemaCompletedEventHandler ee = this.klv;
+                GetSchemaCompletedEventHandler ee = this.GetSchemaCompletedField;
                 do {
                     ebb = ee;
                     GetSchemaCompletedEventHandler eebb = (GetSchemaCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klv, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetSchemaCompletedEventHandler ebb;
-                GetSchemaCompletedEventHandler ee = this.klv;
+                GetSchemaCompletedEventHandler ee = this.GetSchemaCompletedField;
                 do {
                     ebb = ee;
                     GetSchemaCompletedEventHandler eebb = (GetSchemaCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klv, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -304,24 +304,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
-            // This uses the same compare-and-swap retry loop, on klw.
+            // This uses the same compare-and-swap retry loop, on GetFinancialOverviewCompletedField.
             add {
                 GetFinancialOverviewCompletedEventHandler ebb;
-                GetFinancialOverviewCompletedEventHandler ee = this.klw;
+                GetFinancialOverviewCompletedEventHandler ee = this.GetFinancialOverviewCompletedField;
                 do {
                     ebb = ee;
                     GetFinancialOverviewCompletedEventHandler eebb = (GetFinancialOverviewCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klw, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetFinancialOverviewCompletedEventHandler ebb;
-                GetFinancialOverviewCompletedEventHandler ee = this.klw;
+                GetFinancialOverviewCompletedEventHandler ee = this.GetFinancialOverviewCompletedField;
                 do {
                     ebb = ee;
                     GetFinancialOverviewCompletedEventHandler eebb = (GetFinancialOverviewCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klw, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -329,24 +329,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
-            // This uses the same compare-and-swap retry loop, on klx.
+            // This uses the same compare-and-swap retry loop, on GetCashReconciliationCompletedField.
             add {
                 GetCashReconciliationCompletedEventHandler ebb;
-                GetCashReconciliationCompletedEventHandler ee = this.klx;
+                GetCashReconciliationCompletedEventHandler ee = this.GetCashReconciliationCompletedField;
                 do {
                     ebb = ee;
                     GetCashReconciliationCompletedEventHandler eebb = (GetCashReconciliationCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klx, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetCashReconciliationCompletedEventHandler ebb;
-                GetCashReconciliationCompletedEventHandler ee = this.klx;
+                GetCashReconciliationCompletedEventHandler ee = this.GetCashReconciliationCompletedField;
                 do {
                     ebb = ee;
                     GetCashReconciliationCompletedEventHandler eebb = (GetCashReconciliationCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klx, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -354,24 +354,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
-            // This uses the same compare-and-swap retry loop, on kly.
+            // This uses the same compare-and-swap retry loop, on GetReceiptsCompletedField.
             add {
                 GetReceiptsCompletedEventHandler ebb;
-                GetReceiptsCompletedEventHandler ee = this.kly;
+                GetReceiptsCompletedEventHandler ee = this.GetReceiptsCompletedField;
                 do {
                     ebb = ee;
                     GetReceiptsCompletedEventHandler eebb = (GetReceiptsCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kly, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetReceiptsCompletedEventHandler ebb;
-                GetReceiptsCompletedEventHandler ee = this.kly;
+                GetReceiptsCompletedEventHandler ee = this.GetReceiptsCompletedField;
                 do {
                     ebb = ee;
                     GetReceiptsCompletedEventHandler eebb = (GetReceiptsCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kly, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -379,24 +379,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
-            // This uses the same compare-and-swap retry loop, on klz.
+            // This uses the same compare-and-swap retry loop, on GetActiveChoicesCompletedField.
             add {
                 GetActiveChoicesCompletedEventHandler ebb;
-                GetActiveChoicesCompletedEventHandler ee = this.klz;
+                GetActiveChoicesCompletedEventHandler ee = this.GetActiveChoicesCompletedField;
                 do {
                     ebb = ee;
                     GetActiveChoicesCompletedEventHandler eebb = (GetActiveChoicesCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klz, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetActiveChoicesCompletedEventHandler ebb;
-                GetActiveChoicesCompletedEventHandler ee = this.klz;
+                GetActiveChoicesCompletedEventHandler ee = this.GetActiveChoicesCompletedField;
                 do {
                     ebb = ee;
                     GetActiveChoicesCompletedEventHandler eebb = (GetActiveChoicesCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.klz, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -404,24 +404,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
-            // This uses the same compare-and-swap retry loop, on kma.
+            // This uses the same compare-and-swap retry loop, on GetRecentMenuItemsForCustomerCompletedField.
             add {
                 GetRecentMenuItemsForCustomerCompletedEventHandler ebb;
-                GetRecentMenuItemsForCustomerCompletedEventHandler ee = this.kma;
+                GetRecentMenuItemsForCustomerCompletedEventHandler ee = this.GetRecentMenuItemsForCustomerCompletedField;
                 do {
                     ebb = ee;
                     GetRecentMenuItemsForCustomerCompletedEventHandler eebb = (GetRecentMenuItemsForCustomerCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kma, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetRecentMenuItemsForCustomerCompletedEventHandler ebb;
-                GetRecentMenuItemsForCustomerCompletedEventHandler ee = this.kma;
+                GetRecentMenuItemsForCustomerCompletedEventHandler ee = this.GetRecentMenuItemsForCustomerCompletedField;
                 do {
                     ebb = ee;
                     GetRecentMenuItemsForCustomerCompletedEventHandler eebb = (GetRecentMenuItemsForCustomerCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kma, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -429,24 +429,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
-            // This uses the same compare-and-swap retry loop, on kmb.
+            // This uses the same compare-and-swap retry loop, on UpdateCustomerAddressCompletedField.
             add {
                 UpdateCustomerAddressCompletedEventHandler ebb;
-                UpdateCustomerAddressCompletedEventHandler ee = this.kmb;
+                UpdateCustomerAddressCompletedEventHandler ee = this.UpdateCustomerAddressCompletedField;
                 do {
                     ebb = ee;
                     UpdateCustomerAddressCompletedEventHandler eebb = (UpdateCustomerAddressCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmb, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 UpdateCustomerAddressCompletedEventHandler ebb;
-                UpdateCustomerAddressCompletedEventHandler ee = this.kmb;
+                UpdateCustomerAddressCompletedEventHandler ee = this.UpdateCustomerAddressCompletedField;
                 do {
                     ebb = ee;
                     UpdateCustomerAddressCompletedEventHandler eebb = (UpdateCustomerAddressCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmb, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -454,24 +454,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
-            // This uses the same compare-and-swap retry loop, on kmc.
+            // This uses the same compare-and-swap retry loop, on DeactivateCustomerAddressCompletedField.
             add {
                 DeactivateCustomerAddressCompletedEventHandler ebb;
-                DeactivateCustomerAddressCompletedEventHandler ee = this.kmc;
+                DeactivateCustomerAddressCompletedEventHandler ee = this.DeactivateCustomerAddressCompletedField;
                 do {
                     ebb = ee;
                     DeactivateCustomerAddressCompletedEventHandler eebb = (DeactivateCustomerAddressCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmc, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 DeactivateCustomerAddressCompletedEventHandler ebb;
-                DeactivateCustomerAddressCompletedEventHandler ee = this.kmc;
+                DeactivateCustomerAddressCompletedEventHandler ee = this.DeactivateCustomerAddressCompletedField;
                 do {
                     ebb = ee;
                     DeactivateCustomerAddressCompletedEventHandler eebb = (DeactivateCustomerAddressCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmc, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -479,24 +479,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
-            // This uses the same compare-and-swap retry loop, on kmd.
+            // This uses the same compare-and-swap retry loop, on GetActiveChoiceCategoriesCompletedField.
             add {
                 GetActiveChoiceCategoriesCompletedEventHandler ebb;
-                GetActiveChoiceCategoriesCompletedEventHandler ee = this.kmd;
+                GetActiveChoiceCategoriesCompletedEventHandler ee = this.GetActiveChoiceCategoriesCompletedField;
                 do {
                     ebb = ee;
                     GetActiveChoiceCategoriesCompletedEventHandler eebb = (GetActiveChoiceCategoriesCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmd, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 GetActiveChoiceCategoriesCompletedEventHandler ebb;
-                GetActiveChoiceCategoriesCompletedEventHandler ee = this.kmd;
+                GetActiveChoiceCategoriesCompletedEventHandler ee = this.GetActiveChoiceCategoriesCompletedField;
                 do {
                     ebb = ee;
                     GetActiveChoiceCategoriesCompletedEventHandler eebb = (GetActiveChoiceCategoriesCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmd, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -504,24 +504,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
-            // This uses the same compare-and-swap retry loop, on kme.
+            // This uses the same compare-and-swap retry loop, on getTicketsSinceCompletedField.
             add {
                 getTicketsSinceCompletedEventHandler ebb;
-                getTicketsSinceCompletedEventHandler ee = this.kme;
+                getTicketsSinceCompletedEventHandler ee = this.getTicketsSinceCompletedField;
                 do {
                     ebb = ee;
                     getTicketsSinceCompletedEventHandler eebb = (getTicketsSinceCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kme, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 getTicketsSinceCompletedEventHandler ebb;
-                getTicketsSinceCompletedEventHandler ee = this.kme;
+                getTicketsSinceCompletedEventHandler ee = this.getTicketsSinceCompletedField;
                 do {
                     ebb = ee;
                     getTicketsSinceCompletedEventHandler eebb = (getTicketsSinceCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kme, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -529,24 +529,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
-            // This uses the same compare-and-swap retry loop, on kmf.
+            // This uses the same compare-and-swap retry loop, on getTicketsSinceWithVoidedCompletedField.
             add {
                 getTicketsSinceWithVoidedCompletedEventHandler ebb;
-                getTicketsSinceWithVoidedCompletedEventHandler ee = this.kmf;
+                getTicketsSinceWithVoidedCompletedEventHandler ee = this.getTicketsSinceWithVoidedCompletedField;
                 do {
                     ebb = ee;
                     getTicketsSinceWithVoidedCompletedEventHandler eebb = (getTicketsSinceWithVoidedCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmf, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 getTicketsSinceWithVoidedCompletedEventHandler ebb;
-                getTicketsSinceWithVoidedCompletedEventHandler ee = this.kmf;
+                getTicketsSinceWithVoidedCompletedEventHandler ee = this.getTicketsSinceWithVoidedCompletedField;
                 do {
                     ebb = ee;
                     getTicketsSinceWithVoidedCompletedEventHandler eebb = (getTicketsSinceWithVoidedCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmf, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -554,24 +554,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
-            // This uses the same compare-and-swap retry loop, on kmg.
+            // This uses the same compare-and-swap retry loop, on getOpenTicketsCompletedField.
             add {
                 getOpenTicketsCompletedEventHandler ebb;
-                getOpenTicketsCompletedEventHandler ee = this.kmg;
+                getOpenTicketsCompletedEventHandler ee = this.getOpenTicketsCompletedField;
                 do {
                     ebb = ee;
                     getOpenTicketsCompletedEventHandler eebb = (getOpenTicketsCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmg, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 getOpenTicketsCompletedEventHandler ebb;
-                getOpenTicketsCompletedEventHandler ee = this.kmg;
+                getOpenTicketsCompletedEventHandler ee = this.getOpenTicketsCompletedField;
                 do {
                     ebb = ee;
                     getOpenTicketsCompletedEventHandler eebb = (getOpenTicketsCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmg, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -579,24 +579,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
-            // This uses the same compare-and-swap retry loop, on kmh.
+            // This uses the same compare-and-swap retry loop, on getOpenTicketsByUserIdCompletedField.
             add {
                 getOpenTicketsByUserIdCompletedEventHandler ebb;
-                getOpenTicketsByUserIdCompletedEventHandler ee = this.kmh;
+                getOpenTicketsByUserIdCompletedEventHandler ee = this.getOpenTicketsByUserIdCompletedField;
                 do {
                     ebb = ee;
                     getOpenTicketsByUserIdCompletedEventHandler eebb = (getOpenTicketsByUserIdCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmh, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 getOpenTicketsByUserIdCompletedEventHandler ebb;
-                getOpenTicketsByUserIdCompletedEventHandler ee = this.kmh;
+                getOpenTicketsByUserIdCompletedEventHandler ee = this.getOpenTicketsByUserIdCompletedField;
                 do {
                     ebb = ee;
                     getOpenTicketsByUserIdCompletedEventHandler eebb = (getOpenTicketsByUserIdCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmh, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -604,24 +604,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
-            // This uses the same compare-and-swap retry loop, on kmi.
+            // This uses the same compare-and-swap retry loop, on getOpenTicketsByNameCompletedField.
             add {
                 getOpenTicketsByNameCompletedEventHandler ebb;
-                getOpenTicketsByNameCompletedEventHandler ee = this.kmi;
+                getOpenTicketsByNameCompletedEventHandler ee = this.getOpenTicketsByNameCompletedField;
                 do {
                     ebb = ee;
                     getOpenTicketsByNameCompletedEventHandler eebb = (getOpenTicketsByNameCompletedEventHandler)System.Delegate.Combine(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmi, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
             remove {
                 getOpenTicketsByNameCompletedEventHandler ebb;
-                getOpenTicketsByNameCompletedEventHandler ee = this.kmi;
+                getOpenTicketsByNameCompletedEventHandler ee = this.getOpenTicketsByNameCompletedField;
                 do {
                     ebb = ee;
                     getOpenTicketsByNameCompletedEventHandler eebb = (getOpenTicketsByNameCompletedEventHandler)System.Delegate.Remove(ebb, value);
-                    ee = System.Threading.Interlocked.CompareExchange(ref this.kmi, eebb, ebb);
+                    ee = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, eebb, ebb);
                 }
                     while ((object)ee != (object)ebb);
             }
@@ -671,13 +671,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         /// This runs once for every finished call, including failed and cancelled ones.
         /// </summary>
         private void OnaddTableOperationCompleted(object arg) {
-            // With no subscriber on kaf, the outcome, including any error, is dropped without
+            // With no subscriber on addTableCompletedField, the outcome, including any error, is dropped without
             // notice.
-            if ((this.kaf != null)) {
+            if ((this.addTableCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors are passed along in the event args instead of being thrown, so handlers
                 // must check Error and Cancelled before reading the result.
-                this.kaf(this, new addTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTableCompletedField(this, new addTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -722,12 +722,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         /// This runs for every finished call, whether it succeeded, failed or was cancelled.
         /// </summary>
         private void OngetNoOfPagesForAreaSetOperationCompleted(object arg) {
-            // Without a subscriber on kag, the page count or error is discarded.
-            if ((this.kag != null)) {
+            // Without a subscriber on getNoOfPagesForAreaSetCompletedField, the page count or error is discarded.
+            if ((this.getNoOfPagesForAreaSetCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Handlers should test Error, Cancelled and the Specified flag before trusting the
                 // count.
-                this.kag(this, new getNoOfPagesForAreaSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNoOfPagesForAreaSetCompletedField(this, new getNoOfPagesForAreaSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

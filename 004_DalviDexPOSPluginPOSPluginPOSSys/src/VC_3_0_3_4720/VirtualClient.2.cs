@@ -68,128 +68,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         /// to one completion adds nothing to another.
         /// </summary>
         public event addTableCompletedEventHandler addTableCompleted {
-            add { this.kaf += value; }
-            remove { this.kaf -= value; }
+            add { this.addTableCompletedField += value; }
+            remove { this.addTableCompletedField -= value; }
         }
         
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { this.kag += value; }
-            remove { this.kag -= value; }
+            add { this.getNoOfPagesForAreaSetCompletedField += value; }
+            remove { this.getNoOfPagesForAreaSetCompletedField -= value; }
         }
         
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { this.kah += value; }
-            remove { this.kah -= value; }
+            add { this.getTableNextLocationCompletedField += value; }
+            remove { this.getTableNextLocationCompletedField -= value; }
         }
         
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { this.kai += value; }
-            remove { this.kai -= value; }
+            add { this.getTableLocationXmlByCoordsCompletedField += value; }
+            remove { this.getTableLocationXmlByCoordsCompletedField -= value; }
         }
         
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            add { this.kaj += value; }
-            remove { this.kaj -= value; }
+            add { this.GetAllPrintJobsCompletedField += value; }
+            remove { this.GetAllPrintJobsCompletedField -= value; }
         }
         
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            add { this.kak += value; }
-            remove { this.kak -= value; }
+            add { this.GetAvailableJobsforAllQueuesCompletedField += value; }
+            remove { this.GetAvailableJobsforAllQueuesCompletedField -= value; }
         }
         
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            add { this.kal += value; }
-            remove { this.kal -= value; }
+            add { this.GetAvailableJobsinQueueCompletedField += value; }
+            remove { this.GetAvailableJobsinQueueCompletedField -= value; }
         }
         
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            add { this.kam += value; }
-            remove { this.kam -= value; }
+            add { this.RequestHandlePrintJobCompletedField += value; }
+            remove { this.RequestHandlePrintJobCompletedField -= value; }
         }
         
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            add { this.kan += value; }
-            remove { this.kan -= value; }
+            add { this.NotifyPrintJobHandledCompletedField += value; }
+            remove { this.NotifyPrintJobHandledCompletedField -= value; }
         }
         
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            add { this.kao += value; }
-            remove { this.kao -= value; }
+            add { this.GetFinancialTenderTypeListCompletedField += value; }
+            remove { this.GetFinancialTenderTypeListCompletedField -= value; }
         }
         
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            add { this.kap += value; }
-            remove { this.kap -= value; }
+            add { this.StartOfDayCompletedField += value; }
+            remove { this.StartOfDayCompletedField -= value; }
         }
         
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { this.kaq += value; }
-            remove { this.kaq -= value; }
+            add { this.EndOfDayCompletedField += value; }
+            remove { this.EndOfDayCompletedField -= value; }
         }
         
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            add { this.kar += value; }
-            remove { this.kar -= value; }
+            add { this.GetFinancialGrossSalesCompletedField += value; }
+            remove { this.GetFinancialGrossSalesCompletedField -= value; }
         }
         
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { this.kas += value; }
-            remove { this.kas -= value; }
+            add { this.GetFinancialTaxesCompletedField += value; }
+            remove { this.GetFinancialTaxesCompletedField -= value; }
         }
         
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { this.kat += value; }
-            remove { this.kat -= value; }
+            add { this.GetFinancialDiscountsCompletedField += value; }
+            remove { this.GetFinancialDiscountsCompletedField -= value; }
         }
         
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { this.kau += value; }
-            remove { this.kau -= value; }
+            add { this.GetFinancialAutoGratuitiesCompletedField += value; }
+            remove { this.GetFinancialAutoGratuitiesCompletedField -= value; }
         }
         
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { this.kav += value; }
-            remove { this.kav -= value; }
+            add { this.GetFinancialTransactionsCompletedField += value; }
+            remove { this.GetFinancialTransactionsCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { this.kaw += value; }
-            remove { this.kaw -= value; }
+            add { this.DeleteExtendedDataforObjectCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { this.kax += value; }
-            remove { this.kax -= value; }
+            add { this.DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { this.kay += value; }
-            remove { this.kay -= value; }
+            add { this.DeleteExtendedDataforAppCompletedField += value; }
+            remove { this.DeleteExtendedDataforAppCompletedField -= value; }
         }
         
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { this.kaz += value; }
-            remove { this.kaz -= value; }
+            add { this.GetExtendedDataforAppCompletedField += value; }
+            remove { this.GetExtendedDataforAppCompletedField -= value; }
         }
         
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { this.kba += value; }
-            remove { this.kba -= value; }
+            add { this.GetExtendedDataforObjectCompletedField += value; }
+            remove { this.GetExtendedDataforObjectCompletedField -= value; }
         }
         
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { this.kbb += value; }
-            remove { this.kbb -= value; }
+            add { this.GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { this.kbc += value; }
-            remove { this.kbc -= value; }
+            add { this.StoreExtendedDataCompletedField += value; }
+            remove { this.StoreExtendedDataCompletedField -= value; }
         }
         
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { this.kbd += value; }
-            remove { this.kbd -= value; }
+            add { this.StoreExtendedDataBytesCompletedField += value; }
+            remove { this.StoreExtendedDataBytesCompletedField -= value; }
         }
     }
 }

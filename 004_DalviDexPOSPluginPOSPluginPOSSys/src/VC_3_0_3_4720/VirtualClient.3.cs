@@ -35,164 +35,164 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         
         /// <remarks/>
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { AddCompletedHandler(ref kbe, value); }
-            remove { RemoveCompletedHandler(ref kbe, value); }
+            add { AddCompletedHandler(ref StoreExtendedDataStringCompletedField, value); }
+            remove { RemoveCompletedHandler(ref StoreExtendedDataStringCompletedField, value); }
         }
         
         /// <remarks/>
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { AddCompletedHandler(ref kbf, value); }
-            remove { RemoveCompletedHandler(ref kbf, value); }
+            add { AddCompletedHandler(ref StoreExtendedDataXMLCompletedField, value); }
+            remove { RemoveCompletedHandler(ref StoreExtendedDataXMLCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
-            add { AddCompletedHandler(ref kbg, value); }
-            remove { RemoveCompletedHandler(ref kbg, value); }
+            add { AddCompletedHandler(ref GetWorkShiftsCompletedField, value); }
+            remove { RemoveCompletedHandler(ref GetWorkShiftsCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
-            add { AddCompletedHandler(ref kbh, value); }
-            remove { RemoveCompletedHandler(ref kbh, value); }
+            add { AddCompletedHandler(ref GetClockedInUsersCompletedField, value); }
+            remove { RemoveCompletedHandler(ref GetClockedInUsersCompletedField, value); }
         }
         
         /// <remarks/>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
-            add { AddCompletedHandler(ref kbi, value); }
-            remove { RemoveCompletedHandler(ref kbi, value); }
+            add { AddCompletedHandler(ref DeleteWorkShiftCompletedField, value); }
+            remove { RemoveCompletedHandler(ref DeleteWorkShiftCompletedField, value); }
         }
         
         /// <remarks/>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
-            add { AddCompletedHandler(ref kbj, value); }
-            remove { RemoveCompletedHandler(ref kbj, value); }
+            add { AddCompletedHandler(ref EditWorkShiftCompletedField, value); }
+            remove { RemoveCompletedHandler(ref EditWorkShiftCompletedField, value); }
         }
         
         /// <remarks/>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
-            add { AddCompletedHandler(ref kbk, value); }
-            remove { RemoveCompletedHandler(ref kbk, value); }
+            add { AddCompletedHandler(ref AddWorkShiftCompletedField, value); }
+            remove { RemoveCompletedHandler(ref AddWorkShiftCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
-            add { AddCompletedHandler(ref kbl, value); }
-            remove { RemoveCompletedHandler(ref kbl, value); }
+            add { AddCompletedHandler(ref GetAllMessagesCompletedField, value); }
+            remove { RemoveCompletedHandler(ref GetAllMessagesCompletedField, value); }
         }
         
         /// <remarks/>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
-            add { AddCompletedHandler(ref kbm, value); }
-            remove { RemoveCompletedHandler(ref kbm, value); }
+            add { AddCompletedHandler(ref MessageReadCompletedField, value); }
+            remove { RemoveCompletedHandler(ref MessageReadCompletedField, value); }
         }
         
         /// <remarks/>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
-            add { AddCompletedHandler(ref kbn, value); }
-            remove { RemoveCompletedHandler(ref kbn, value); }
+            add { AddCompletedHandler(ref MessageUnreadForAllCompletedField, value); }
+            remove { RemoveCompletedHandler(ref MessageUnreadForAllCompletedField, value); }
         }
         
         /// <remarks/>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
-            add { AddCompletedHandler(ref kbo, value); }
-            remove { RemoveCompletedHandler(ref kbo, value); }
+            add { AddCompletedHandler(ref MessageDeleteForAllCompletedField, value); }
+            remove { RemoveCompletedHandler(ref MessageDeleteForAllCompletedField, value); }
         }
         
         /// <remarks/>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
-            add { AddCompletedHandler(ref kbp, value); }
-            remove { RemoveCompletedHandler(ref kbp, value); }
+            add { AddCompletedHandler(ref ReadMsgAndKeepCompletedField, value); }
+            remove { RemoveCompletedHandler(ref ReadMsgAndKeepCompletedField, value); }
         }
         
         /// <remarks/>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
-            add { AddCompletedHandler(ref kbq, value); }
-            remove { RemoveCompletedHandler(ref kbq, value); }
+            add { AddCompletedHandler(ref DeleteMessageCompletedField, value); }
+            remove { RemoveCompletedHandler(ref DeleteMessageCompletedField, value); }
         }
         
         /// <remarks/>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
-            add { AddCompletedHandler(ref kbr, value); }
-            remove { RemoveCompletedHandler(ref kbr, value); }
+            add { AddCompletedHandler(ref getPreferenceCompletedField, value); }
+            remove { RemoveCompletedHandler(ref getPreferenceCompletedField, value); }
         }
         
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            add { AddCompletedHandler(ref kbs, value); }
-            remove { RemoveCompletedHandler(ref kbs, value); }
+            add { AddCompletedHandler(ref SendMessageCompletedField, value); }
+            remove { RemoveCompletedHandler(ref SendMessageCompletedField, value); }
         }
         
         /// <remarks/>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
-            add { AddCompletedHandler(ref kbt, value); }
-            remove { RemoveCompletedHandler(ref kbt, value); }
+            add { AddCompletedHandler(ref EditDWPreferenceCompletedField, value); }
+            remove { RemoveCompletedHandler(ref EditDWPreferenceCompletedField, value); }
         }
         
         /// <remarks/>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
-            add { AddCompletedHandler(ref kbu, value); }
-            remove { RemoveCompletedHandler(ref kbu, value); }
+            add { AddCompletedHandler(ref ChangePinLengthCompletedField, value); }
+            remove { RemoveCompletedHandler(ref ChangePinLengthCompletedField, value); }
         }
         
         /// <remarks/>
         public event priGetCompletedEventHandler priGetCompleted {
-            add { AddCompletedHandler(ref kbv, value); }
-            remove { RemoveCompletedHandler(ref kbv, value); }
+            add { AddCompletedHandler(ref priGetCompletedField, value); }
+            remove { RemoveCompletedHandler(ref priGetCompletedField, value); }
         }
         
         /// <remarks/>
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
-            add { AddCompletedHandler(ref kbw, value); }
-            remove { RemoveCompletedHandler(ref kbw, value); }
+            add { AddCompletedHandler(ref getSettingsFromAddInsCompletedField, value); }
+            remove { RemoveCompletedHandler(ref getSettingsFromAddInsCompletedField, value); }
         }
         
         /// <remarks/>
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
-            add { AddCompletedHandler(ref kbx, value); }
-            remove { RemoveCompletedHandler(ref kbx, value); }
+            add { AddCompletedHandler(ref getFastpayAmountsCompletedField, value); }
+            remove { RemoveCompletedHandler(ref getFastpayAmountsCompletedField, value); }
         }
         
         /// <remarks/>
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
-            add { AddCompletedHandler(ref kby, value); }
-            remove { RemoveCompletedHandler(ref kby, value); }
+            add { AddCompletedHandler(ref getFastpayTemplatesCompletedField, value); }
+            remove { RemoveCompletedHandler(ref getFastpayTemplatesCompletedField, value); }
         }
         
         /// <remarks/>
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
-            add { AddCompletedHandler(ref kbz, value); }
-            remove { RemoveCompletedHandler(ref kbz, value); }
+            add { AddCompletedHandler(ref getLoggableEventDefinitionsCompletedField, value); }
+            remove { RemoveCompletedHandler(ref getLoggableEventDefinitionsCompletedField, value); }
         }
         
         /// <remarks/>
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
-            add { AddCompletedHandler(ref kca, value); }
-            remove { RemoveCompletedHandler(ref kca, value); }
+            add { AddCompletedHandler(ref editLoggableEventDefinitionCompletedField, value); }
+            remove { RemoveCompletedHandler(ref editLoggableEventDefinitionCompletedField, value); }
         }
         
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
-            add { AddCompletedHandler(ref kcb, value); }
-            remove { RemoveCompletedHandler(ref kcb, value); }
+            add { AddCompletedHandler(ref getLoggableEventsCompletedField, value); }
+            remove { RemoveCompletedHandler(ref getLoggableEventsCompletedField, value); }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
-            add { AddCompletedHandler(ref kcc, value); }
-            remove { RemoveCompletedHandler(ref kcc, value); }
+            add { AddCompletedHandler(ref getLoggableEventsByTypeCompletedField, value); }
+            remove { RemoveCompletedHandler(ref getLoggableEventsByTypeCompletedField, value); }
         }
         
         /// <remarks/>
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
-            add { AddCompletedHandler(ref kcd, value); }
-            remove { RemoveCompletedHandler(ref kcd, value); }
+            add { AddCompletedHandler(ref getLoggableEventsByIDCompletedField, value); }
+            remove { RemoveCompletedHandler(ref getLoggableEventsByIDCompletedField, value); }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
-            add { AddCompletedHandler(ref kce, value); }
-            remove { RemoveCompletedHandler(ref kce, value); }
+            add { AddCompletedHandler(ref getLoggableEventsByTypeAndIDCompletedField, value); }
+            remove { RemoveCompletedHandler(ref getLoggableEventsByTypeAndIDCompletedField, value); }
         }
     }
 }

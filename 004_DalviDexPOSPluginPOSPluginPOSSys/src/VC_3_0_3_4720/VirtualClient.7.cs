@@ -16,7 +16,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
             add {
                 // The field is read once before the loop. Later passes reuse the value that
                 // CompareExchange returns, so the field is not read again on a retry.
-                LinkPrinterToChoiceCompletedEventHandler current = this.kgh;
+                LinkPrinterToChoiceCompletedEventHandler current = this.LinkPrinterToChoiceCompletedField;
                 LinkPrinterToChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -28,7 +28,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
                     // The new list is stored only if the field still refers to previous. The call
                     // always returns what the field held just before, which tells the loop whether
                     // its write took effect.
-                    current = System.Threading.Interlocked.CompareExchange<LinkPrinterToChoiceCompletedEventHandler>(ref this.kgh, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LinkPrinterToChoiceCompletedEventHandler>(ref this.LinkPrinterToChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -36,7 +36,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
             // with another remove, cannot restore a stale list that drops the other thread's
             // change.
             remove {
-                LinkPrinterToChoiceCompletedEventHandler current = this.kgh;
+                LinkPrinterToChoiceCompletedEventHandler current = this.LinkPrinterToChoiceCompletedField;
                 LinkPrinterToChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -48,7 +48,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
                     // If another thread changed the field between the read and this exchange, the
                     // returned value differs from previous. The loop then retries against that
                     // newer list instead of overwriting it.
-                    current = System.Threading.Interlocked.CompareExchange<LinkPrinterToChoiceCompletedEventHandler>(ref this.kgh, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LinkPrinterToChoiceCompletedEventHandler>(ref this.LinkPrinterToChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -60,7 +60,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
             // backing field, so subscribers to one operation never receive another operation's
             // completion.
             add {
-                LinkSubChoiceCategoryToChoiceCompletedEventHandler current = this.kgi;
+                LinkSubChoiceCategoryToChoiceCompletedEventHandler current = this.LinkSubChoiceCategoryToChoiceCompletedField;
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -68,14 +68,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
                     // The exchange compares by reference only. Two lists holding the same handlers
                     // but built separately still count as different, which is why the loop
                     // condition below casts to object.
-                    current = System.Threading.Interlocked.CompareExchange<LinkSubChoiceCategoryToChoiceCompletedEventHandler>(ref this.kgi, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LinkSubChoiceCategoryToChoiceCompletedEventHandler>(ref this.LinkSubChoiceCategoryToChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above. Removing a handler that is not subscribed leaves the field
             // holding the same list.
             remove {
-                LinkSubChoiceCategoryToChoiceCompletedEventHandler current = this.kgi;
+                LinkSubChoiceCategoryToChoiceCompletedEventHandler current = this.LinkSubChoiceCategoryToChoiceCompletedField;
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -83,7 +83,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
                     // Whichever thread's exchange loses the race simply runs another pass. Each
                     // pass does a bounded amount of work, so progress depends only on contention
                     // ending, never on a lock being released.
-                    current = System.Threading.Interlocked.CompareExchange<LinkSubChoiceCategoryToChoiceCompletedEventHandler>(ref this.kgi, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LinkSubChoiceCategoryToChoiceCompletedEventHandler>(ref this.LinkSubChoiceCategoryToChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -94,27 +94,27 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
             // Handlers added here run in the order they were subscribed, because Combine appends
             // value after the existing list.
             add {
-                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler current = this.kgj;
+                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler current = this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Combining a multicast value appends all of its targets in order, so value
                     // may itself be a list of several handlers.
                     UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler updated = (UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler>(ref this.kgj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler>(ref this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler current = this.kgj;
+                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler current = this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
                     // When value is a multicast list, Remove takes it out only if it appears as
                     // one contiguous run in the current list. Otherwise nothing is removed.
                     UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler updated = (UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler>(ref this.kgj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler>(ref this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -125,27 +125,27 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
             // Add pattern as above. Because the field is replaced whole and never edited in place,
             // a thread that copied the old list can keep invoking it safely while this add runs.
             add {
-                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler current = this.kgk;
+                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler current = this.UnlinkAllChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
                     // A null previous is the normal state before the first subscriber, and Combine
                     // accepts it without special casing.
                     UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler updated = (UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler>(ref this.kgk, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler>(ref this.UnlinkAllChoiceCategoryFromChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler current = this.kgk;
+                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler current = this.UnlinkAllChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler updated = (UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
                     // The loop ends only when the returned value is the same reference as
                     // previous, that is, when this thread's write actually landed.
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler>(ref this.kgk, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler>(ref this.UnlinkAllChoiceCategoryFromChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -155,27 +155,27 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
             // Add pattern as above.
             add {
-                LinkChoiceCategoryToChoiceCompletedEventHandler current = this.kgl;
+                LinkChoiceCategoryToChoiceCompletedEventHandler current = this.LinkChoiceCategoryToChoiceCompletedField;
                 LinkChoiceCategoryToChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
                     LinkChoiceCategoryToChoiceCompletedEventHandler updated = (LinkChoiceCategoryToChoiceCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // Retrying uses the list just returned by CompareExchange as the next
                     // previous, so each pass combines onto the newest list.
-                    current = System.Threading.Interlocked.CompareExchange<LinkChoiceCategoryToChoiceCompletedEventHandler>(ref this.kgl, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LinkChoiceCategoryToChoiceCompletedEventHandler>(ref this.LinkChoiceCategoryToChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                LinkChoiceCategoryToChoiceCompletedEventHandler current = this.kgl;
+                LinkChoiceCategoryToChoiceCompletedEventHandler current = this.LinkChoiceCategoryToChoiceCompletedField;
                 LinkChoiceCategoryToChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
                     LinkChoiceCategoryToChoiceCompletedEventHandler updated = (LinkChoiceCategoryToChoiceCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
                     // A failed exchange leaves the field untouched, so a discarded updated list
                     // has no visible effect.
-                    current = System.Threading.Interlocked.CompareExchange<LinkChoiceCategoryToChoiceCompletedEventHandler>(ref this.kgl, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LinkChoiceCategoryToChoiceCompletedEventHandler>(ref this.LinkChoiceCategoryToChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -185,7 +185,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
             // Add pattern as above.
             add {
-                EditItemGroupCompletedEventHandler current = this.kgm;
+                EditItemGroupCompletedEventHandler current = this.EditItemGroupCompletedField;
                 EditItemGroupCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -193,20 +193,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
                     // the same type returns that type. Mixing handler types would throw at this
                     // line.
                     EditItemGroupCompletedEventHandler updated = (EditItemGroupCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EditItemGroupCompletedEventHandler>(ref this.kgm, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EditItemGroupCompletedEventHandler>(ref this.EditItemGroupCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                EditItemGroupCompletedEventHandler current = this.kgm;
+                EditItemGroupCompletedEventHandler current = this.EditItemGroupCompletedField;
                 EditItemGroupCompletedEventHandler previous;
                 do {
                     previous = current;
                     // The cast holds for the same reason as in add. A null result, after the last
                     // handler is removed, also passes the cast.
                     EditItemGroupCompletedEventHandler updated = (EditItemGroupCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EditItemGroupCompletedEventHandler>(ref this.kgm, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EditItemGroupCompletedEventHandler>(ref this.EditItemGroupCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -216,23 +216,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
             // Add pattern as above.
             add {
-                EditChoiceCompletedEventHandler current = this.kgn;
+                EditChoiceCompletedEventHandler current = this.EditChoiceCompletedField;
                 EditChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
                     EditChoiceCompletedEventHandler updated = (EditChoiceCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EditChoiceCompletedEventHandler>(ref this.kgn, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EditChoiceCompletedEventHandler>(ref this.EditChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                EditChoiceCompletedEventHandler current = this.kgn;
+                EditChoiceCompletedEventHandler current = this.EditChoiceCompletedField;
                 EditChoiceCompletedEventHandler previous;
                 do {
                     previous = current;
                     EditChoiceCompletedEventHandler updated = (EditChoiceCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EditChoiceCompletedEventHandler>(ref this.kgn, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EditChoiceCompletedEventHandler>(ref this.EditChoiceCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -243,23 +243,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
             // Add pattern as above. Subscribing the same handler more than once is allowed and
             // makes it run that many times per completion.
             add {
-                UnlinkAllTaxesFromRevClassCompletedEventHandler current = this.kgo;
+                UnlinkAllTaxesFromRevClassCompletedEventHandler current = this.UnlinkAllTaxesFromRevClassCompletedField;
                 UnlinkAllTaxesFromRevClassCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnlinkAllTaxesFromRevClassCompletedEventHandler updated = (UnlinkAllTaxesFromRevClassCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllTaxesFromRevClassCompletedEventHandler>(ref this.kgo, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllTaxesFromRevClassCompletedEventHandler>(ref this.UnlinkAllTaxesFromRevClassCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                UnlinkAllTaxesFromRevClassCompletedEventHandler current = this.kgo;
+                UnlinkAllTaxesFromRevClassCompletedEventHandler current = this.UnlinkAllTaxesFromRevClassCompletedField;
                 UnlinkAllTaxesFromRevClassCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnlinkAllTaxesFromRevClassCompletedEventHandler updated = (UnlinkAllTaxesFromRevClassCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllTaxesFromRevClassCompletedEventHandler>(ref this.kgo, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllTaxesFromRevClassCompletedEventHandler>(ref this.UnlinkAllTaxesFromRevClassCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -269,23 +269,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
             // Add pattern as above.
             add {
-                LinkTaxToRevClassCompletedEventHandler current = this.kgp;
+                LinkTaxToRevClassCompletedEventHandler current = this.LinkTaxToRevClassCompletedField;
                 LinkTaxToRevClassCompletedEventHandler previous;
                 do {
                     previous = current;
                     LinkTaxToRevClassCompletedEventHandler updated = (LinkTaxToRevClassCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<LinkTaxToRevClassCompletedEventHandler>(ref this.kgp, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LinkTaxToRevClassCompletedEventHandler>(ref this.LinkTaxToRevClassCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                LinkTaxToRevClassCompletedEventHandler current = this.kgp;
+                LinkTaxToRevClassCompletedEventHandler current = this.LinkTaxToRevClassCompletedField;
                 LinkTaxToRevClassCompletedEventHandler previous;
                 do {
                     previous = current;
                     LinkTaxToRevClassCompletedEventHandler updated = (LinkTaxToRevClassCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<LinkTaxToRevClassCompletedEventHandler>(ref this.kgp, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LinkTaxToRevClassCompletedEventHandler>(ref this.LinkTaxToRevClassCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -295,23 +295,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
             // Add pattern as above.
             add {
-                UnlinkMenuItemsFromTaxCompletedEventHandler current = this.kgq;
+                UnlinkMenuItemsFromTaxCompletedEventHandler current = this.UnlinkMenuItemsFromTaxCompletedField;
                 UnlinkMenuItemsFromTaxCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnlinkMenuItemsFromTaxCompletedEventHandler updated = (UnlinkMenuItemsFromTaxCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkMenuItemsFromTaxCompletedEventHandler>(ref this.kgq, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkMenuItemsFromTaxCompletedEventHandler>(ref this.UnlinkMenuItemsFromTaxCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                UnlinkMenuItemsFromTaxCompletedEventHandler current = this.kgq;
+                UnlinkMenuItemsFromTaxCompletedEventHandler current = this.UnlinkMenuItemsFromTaxCompletedField;
                 UnlinkMenuItemsFromTaxCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnlinkMenuItemsFromTaxCompletedEventHandler updated = (UnlinkMenuItemsFromTaxCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkMenuItemsFromTaxCompletedEventHandler>(ref this.kgq, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkMenuItemsFromTaxCompletedEventHandler>(ref this.UnlinkMenuItemsFromTaxCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -321,23 +321,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
             // Add pattern as above.
             add {
-                UnlinkAllRevClassFromTaxCompletedEventHandler current = this.kgr;
+                UnlinkAllRevClassFromTaxCompletedEventHandler current = this.UnlinkAllRevClassFromTaxCompletedField;
                 UnlinkAllRevClassFromTaxCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnlinkAllRevClassFromTaxCompletedEventHandler updated = (UnlinkAllRevClassFromTaxCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllRevClassFromTaxCompletedEventHandler>(ref this.kgr, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllRevClassFromTaxCompletedEventHandler>(ref this.UnlinkAllRevClassFromTaxCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                UnlinkAllRevClassFromTaxCompletedEventHandler current = this.kgr;
+                UnlinkAllRevClassFromTaxCompletedEventHandler current = this.UnlinkAllRevClassFromTaxCompletedField;
                 UnlinkAllRevClassFromTaxCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnlinkAllRevClassFromTaxCompletedEventHandler updated = (UnlinkAllRevClassFromTaxCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllRevClassFromTaxCompletedEventHandler>(ref this.kgr, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkAllRevClassFromTaxCompletedEventHandler>(ref this.UnlinkAllRevClassFromTaxCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -347,23 +347,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
             // Add pattern as above.
             add {
-                LinkTaxToMenuItemCompletedEventHandler current = this.kgs;
+                LinkTaxToMenuItemCompletedEventHandler current = this.LinkTaxToMenuItemCompletedField;
                 LinkTaxToMenuItemCompletedEventHandler previous;
                 do {
                     previous = current;
                     LinkTaxToMenuItemCompletedEventHandler updated = (LinkTaxToMenuItemCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<LinkTaxToMenuItemCompletedEventHandler>(ref this.kgs, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LinkTaxToMenuItemCompletedEventHandler>(ref this.LinkTaxToMenuItemCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                LinkTaxToMenuItemCompletedEventHandler current = this.kgs;
+                LinkTaxToMenuItemCompletedEventHandler current = this.LinkTaxToMenuItemCompletedField;
                 LinkTaxToMenuItemCompletedEventHandler previous;
                 do {
                     previous = current;
                     LinkTaxToMenuItemCompletedEventHandler updated = (LinkTaxToMenuItemCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<LinkTaxToMenuItemCompletedEventHandler>(ref this.kgs, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<LinkTaxToMenuItemCompletedEventHandler>(ref this.LinkTaxToMenuItemCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -373,23 +373,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
             // Add pattern as above.
             add {
-                EditRevenueClassCompletedEventHandler current = this.kgt;
+                EditRevenueClassCompletedEventHandler current = this.EditRevenueClassCompletedField;
                 EditRevenueClassCompletedEventHandler previous;
                 do {
                     previous = current;
                     EditRevenueClassCompletedEventHandler updated = (EditRevenueClassCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EditRevenueClassCompletedEventHandler>(ref this.kgt, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EditRevenueClassCompletedEventHandler>(ref this.EditRevenueClassCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                EditRevenueClassCompletedEventHandler current = this.kgt;
+                EditRevenueClassCompletedEventHandler current = this.EditRevenueClassCompletedField;
                 EditRevenueClassCompletedEventHandler previous;
                 do {
                     previous = current;
                     EditRevenueClassCompletedEventHandler updated = (EditRevenueClassCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EditRevenueClassCompletedEventHandler>(ref this.kgt, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EditRevenueClassCompletedEventHandler>(ref this.EditRevenueClassCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -399,23 +399,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event EditTaxCompletedEventHandler EditTaxCompleted {
             // Add pattern as above.
             add {
-                EditTaxCompletedEventHandler current = this.kgu;
+                EditTaxCompletedEventHandler current = this.EditTaxCompletedField;
                 EditTaxCompletedEventHandler previous;
                 do {
                     previous = current;
                     EditTaxCompletedEventHandler updated = (EditTaxCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EditTaxCompletedEventHandler>(ref this.kgu, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EditTaxCompletedEventHandler>(ref this.EditTaxCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                EditTaxCompletedEventHandler current = this.kgu;
+                EditTaxCompletedEventHandler current = this.EditTaxCompletedField;
                 EditTaxCompletedEventHandler previous;
                 do {
                     previous = current;
                     EditTaxCompletedEventHandler updated = (EditTaxCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EditTaxCompletedEventHandler>(ref this.kgu, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EditTaxCompletedEventHandler>(ref this.EditTaxCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -425,23 +425,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
             // Add pattern as above.
             add {
-                UnlinkPrintersFromItemCompletedEventHandler current = this.kgv;
+                UnlinkPrintersFromItemCompletedEventHandler current = this.UnlinkPrintersFromItemCompletedField;
                 UnlinkPrintersFromItemCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnlinkPrintersFromItemCompletedEventHandler updated = (UnlinkPrintersFromItemCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkPrintersFromItemCompletedEventHandler>(ref this.kgv, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkPrintersFromItemCompletedEventHandler>(ref this.UnlinkPrintersFromItemCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                UnlinkPrintersFromItemCompletedEventHandler current = this.kgv;
+                UnlinkPrintersFromItemCompletedEventHandler current = this.UnlinkPrintersFromItemCompletedField;
                 UnlinkPrintersFromItemCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnlinkPrintersFromItemCompletedEventHandler updated = (UnlinkPrintersFromItemCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnlinkPrintersFromItemCompletedEventHandler>(ref this.kgv, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnlinkPrintersFromItemCompletedEventHandler>(ref this.UnlinkPrintersFromItemCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -452,23 +452,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
             // Add pattern as above. The lower-case event name follows the name of its handler type
             // and must stay as it is for existing subscribers to compile.
             add {
-                getScreenCatSetsCompletedEventHandler current = this.kgw;
+                getScreenCatSetsCompletedEventHandler current = this.getScreenCatSetsCompletedField;
                 getScreenCatSetsCompletedEventHandler previous;
                 do {
                     previous = current;
                     getScreenCatSetsCompletedEventHandler updated = (getScreenCatSetsCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<getScreenCatSetsCompletedEventHandler>(ref this.kgw, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<getScreenCatSetsCompletedEventHandler>(ref this.getScreenCatSetsCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                getScreenCatSetsCompletedEventHandler current = this.kgw;
+                getScreenCatSetsCompletedEventHandler current = this.getScreenCatSetsCompletedField;
                 getScreenCatSetsCompletedEventHandler previous;
                 do {
                     previous = current;
                     getScreenCatSetsCompletedEventHandler updated = (getScreenCatSetsCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<getScreenCatSetsCompletedEventHandler>(ref this.kgw, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<getScreenCatSetsCompletedEventHandler>(ref this.getScreenCatSetsCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -478,23 +478,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
             // Add pattern as above.
             add {
-                GetAllJobsCompletedEventHandler current = this.kgx;
+                GetAllJobsCompletedEventHandler current = this.GetAllJobsCompletedField;
                 GetAllJobsCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetAllJobsCompletedEventHandler updated = (GetAllJobsCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<GetAllJobsCompletedEventHandler>(ref this.kgx, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetAllJobsCompletedEventHandler>(ref this.GetAllJobsCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                GetAllJobsCompletedEventHandler current = this.kgx;
+                GetAllJobsCompletedEventHandler current = this.GetAllJobsCompletedField;
                 GetAllJobsCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetAllJobsCompletedEventHandler updated = (GetAllJobsCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<GetAllJobsCompletedEventHandler>(ref this.kgx, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetAllJobsCompletedEventHandler>(ref this.GetAllJobsCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -504,23 +504,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
             // Add pattern as above.
             add {
-                GetAllJobsInCatSetCompletedEventHandler current = this.kgy;
+                GetAllJobsInCatSetCompletedEventHandler current = this.GetAllJobsInCatSetCompletedField;
                 GetAllJobsInCatSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetAllJobsInCatSetCompletedEventHandler updated = (GetAllJobsInCatSetCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<GetAllJobsInCatSetCompletedEventHandler>(ref this.kgy, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetAllJobsInCatSetCompletedEventHandler>(ref this.GetAllJobsInCatSetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                GetAllJobsInCatSetCompletedEventHandler current = this.kgy;
+                GetAllJobsInCatSetCompletedEventHandler current = this.GetAllJobsInCatSetCompletedField;
                 GetAllJobsInCatSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetAllJobsInCatSetCompletedEventHandler updated = (GetAllJobsInCatSetCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<GetAllJobsInCatSetCompletedEventHandler>(ref this.kgy, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<GetAllJobsInCatSetCompletedEventHandler>(ref this.GetAllJobsInCatSetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -530,23 +530,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
             // Add pattern as above.
             add {
-                AddScreenCatSetCompletedEventHandler current = this.kgz;
+                AddScreenCatSetCompletedEventHandler current = this.AddScreenCatSetCompletedField;
                 AddScreenCatSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     AddScreenCatSetCompletedEventHandler updated = (AddScreenCatSetCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<AddScreenCatSetCompletedEventHandler>(ref this.kgz, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<AddScreenCatSetCompletedEventHandler>(ref this.AddScreenCatSetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                AddScreenCatSetCompletedEventHandler current = this.kgz;
+                AddScreenCatSetCompletedEventHandler current = this.AddScreenCatSetCompletedField;
                 AddScreenCatSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     AddScreenCatSetCompletedEventHandler updated = (AddScreenCatSetCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<AddScreenCatSetCompletedEventHandler>(ref this.kgz, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<AddScreenCatSetCompletedEventHandler>(ref this.AddScreenCatSetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -556,23 +556,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
             // Add pattern as above.
             add {
-                EditScreenCatSetCompletedEventHandler current = this.kha;
+                EditScreenCatSetCompletedEventHandler current = this.EditScreenCatSetCompletedField;
                 EditScreenCatSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     EditScreenCatSetCompletedEventHandler updated = (EditScreenCatSetCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EditScreenCatSetCompletedEventHandler>(ref this.kha, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EditScreenCatSetCompletedEventHandler>(ref this.EditScreenCatSetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                EditScreenCatSetCompletedEventHandler current = this.kha;
+                EditScreenCatSetCompletedEventHandler current = this.EditScreenCatSetCompletedField;
                 EditScreenCatSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     EditScreenCatSetCompletedEventHandler updated = (EditScreenCatSetCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EditScreenCatSetCompletedEventHandler>(ref this.kha, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EditScreenCatSetCompletedEventHandler>(ref this.EditScreenCatSetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -582,23 +582,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
             // Add pattern as above.
             add {
-                ClearScreenCatSetCompletedEventHandler current = this.khb;
+                ClearScreenCatSetCompletedEventHandler current = this.ClearScreenCatSetCompletedField;
                 ClearScreenCatSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     ClearScreenCatSetCompletedEventHandler updated = (ClearScreenCatSetCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<ClearScreenCatSetCompletedEventHandler>(ref this.khb, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ClearScreenCatSetCompletedEventHandler>(ref this.ClearScreenCatSetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                ClearScreenCatSetCompletedEventHandler current = this.khb;
+                ClearScreenCatSetCompletedEventHandler current = this.ClearScreenCatSetCompletedField;
                 ClearScreenCatSetCompletedEventHandler previous;
                 do {
                     previous = current;
                     ClearScreenCatSetCompletedEventHandler updated = (ClearScreenCatSetCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<ClearScreenCatSetCompletedEventHandler>(ref this.khb, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<ClearScreenCatSetCompletedEventHandler>(ref this.ClearScreenCatSetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -608,23 +608,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
             // Add pattern as above.
             add {
-                AddCategoryToCategorySetCompletedEventHandler current = this.khc;
+                AddCategoryToCategorySetCompletedEventHandler current = this.AddCategoryToCategorySetCompletedField;
                 AddCategoryToCategorySetCompletedEventHandler previous;
                 do {
                     previous = current;
                     AddCategoryToCategorySetCompletedEventHandler updated = (AddCategoryToCategorySetCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<AddCategoryToCategorySetCompletedEventHandler>(ref this.khc, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<AddCategoryToCategorySetCompletedEventHandler>(ref this.AddCategoryToCategorySetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                AddCategoryToCategorySetCompletedEventHandler current = this.khc;
+                AddCategoryToCategorySetCompletedEventHandler current = this.AddCategoryToCategorySetCompletedField;
                 AddCategoryToCategorySetCompletedEventHandler previous;
                 do {
                     previous = current;
                     AddCategoryToCategorySetCompletedEventHandler updated = (AddCategoryToCategorySetCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<AddCategoryToCategorySetCompletedEventHandler>(ref this.khc, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<AddCategoryToCategorySetCompletedEventHandler>(ref this.AddCategoryToCategorySetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -634,23 +634,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted {
             // Add pattern as above.
             add {
-                EnsureUniqueOrdinalForCategorySetCompletedEventHandler current = this.khd;
+                EnsureUniqueOrdinalForCategorySetCompletedEventHandler current = this.EnsureUniqueOrdinalForCategorySetCompletedField;
                 EnsureUniqueOrdinalForCategorySetCompletedEventHandler previous;
                 do {
                     previous = current;
                     EnsureUniqueOrdinalForCategorySetCompletedEventHandler updated = (EnsureUniqueOrdinalForCategorySetCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EnsureUniqueOrdinalForCategorySetCompletedEventHandler>(ref this.khd, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EnsureUniqueOrdinalForCategorySetCompletedEventHandler>(ref this.EnsureUniqueOrdinalForCategorySetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                EnsureUniqueOrdinalForCategorySetCompletedEventHandler current = this.khd;
+                EnsureUniqueOrdinalForCategorySetCompletedEventHandler current = this.EnsureUniqueOrdinalForCategorySetCompletedField;
                 EnsureUniqueOrdinalForCategorySetCompletedEventHandler previous;
                 do {
                     previous = current;
                     EnsureUniqueOrdinalForCategorySetCompletedEventHandler updated = (EnsureUniqueOrdinalForCategorySetCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<EnsureUniqueOrdinalForCategorySetCompletedEventHandler>(ref this.khd, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<EnsureUniqueOrdinalForCategorySetCompletedEventHandler>(ref this.EnsureUniqueOrdinalForCategorySetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -660,23 +660,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
             // Add pattern as above.
             add {
-                UnmapJobsForCategorySetCompletedEventHandler current = this.khe;
+                UnmapJobsForCategorySetCompletedEventHandler current = this.UnmapJobsForCategorySetCompletedField;
                 UnmapJobsForCategorySetCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnmapJobsForCategorySetCompletedEventHandler updated = (UnmapJobsForCategorySetCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnmapJobsForCategorySetCompletedEventHandler>(ref this.khe, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnmapJobsForCategorySetCompletedEventHandler>(ref this.UnmapJobsForCategorySetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above.
             remove {
-                UnmapJobsForCategorySetCompletedEventHandler current = this.khe;
+                UnmapJobsForCategorySetCompletedEventHandler current = this.UnmapJobsForCategorySetCompletedField;
                 UnmapJobsForCategorySetCompletedEventHandler previous;
                 do {
                     previous = current;
                     UnmapJobsForCategorySetCompletedEventHandler updated = (UnmapJobsForCategorySetCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<UnmapJobsForCategorySetCompletedEventHandler>(ref this.khe, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<UnmapJobsForCategorySetCompletedEventHandler>(ref this.UnmapJobsForCategorySetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -688,24 +688,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
             // point it at its own field. Sharing a field between two events would merge their
             // subscriber lists.
             add {
-                AddJobToCategorySetCompletedEventHandler current = this.khf;
+                AddJobToCategorySetCompletedEventHandler current = this.AddJobToCategorySetCompletedField;
                 AddJobToCategorySetCompletedEventHandler previous;
                 do {
                     previous = current;
                     AddJobToCategorySetCompletedEventHandler updated = (AddJobToCategorySetCompletedEventHandler)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<AddJobToCategorySetCompletedEventHandler>(ref this.khf, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<AddJobToCategorySetCompletedEventHandler>(ref this.AddJobToCategorySetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Remove pattern as above. Keep the field used here identical to the one in add, or
             // handlers could be added to one list and removed from another.
             remove {
-                AddJobToCategorySetCompletedEventHandler current = this.khf;
+                AddJobToCategorySetCompletedEventHandler current = this.AddJobToCategorySetCompletedField;
                 AddJobToCategorySetCompletedEventHandler previous;
                 do {
                     previous = current;
                     AddJobToCategorySetCompletedEventHandler updated = (AddJobToCategorySetCompletedEventHandler)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
-                    current = System.Threading.Interlocked.CompareExchange<AddJobToCategorySetCompletedEventHandler>(ref this.khf, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange<AddJobToCategorySetCompletedEventHandler>(ref this.AddJobToCategorySetCompletedField, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }

@@ -9,100 +9,100 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
         /// <remarks/>
         public event CompareTimeCompletedEventHandler CompareTimeCompleted {
             // The event stores its handlers in a separate delegate field,
-            // CompareTimeCompletedEvent, declared in another part of this partial class. Whatever
+            // CompareTimeCompletedField, declared in another part of this partial class. Whatever
             // raises the event must read that field, because this accessor is only the public
             // subscription point.
-            add { CompareTimeCompletedEvent += value; }
+            add { CompareTimeCompletedField += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing. Removing the last handler sets the field back to null, so code that raises
             // the event has to check for null first.
-            remove { CompareTimeCompletedEvent -= value; }
+            remove { CompareTimeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddMenuItemCompletedEventHandler AddMenuItemCompleted {
             // Adding the same handler twice makes it run twice per completion. One remove drops
             // only its most recent occurrence.
-            add { AddMenuItemCompletedEvent += value; }
-            remove { AddMenuItemCompletedEvent -= value; }
+            add { AddMenuItemCompletedField += value; }
+            remove { AddMenuItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditMenuItemCompletedEventHandler EditMenuItemCompleted {
-            add { EditMenuItemCompletedEvent += value; }
-            remove { EditMenuItemCompletedEvent -= value; }
+            add { EditMenuItemCompletedField += value; }
+            remove { EditMenuItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted {
-            add { getCategoriesForItemCompletedEvent += value; }
-            remove { getCategoriesForItemCompletedEvent -= value; }
+            add { getCategoriesForItemCompletedField += value; }
+            remove { getCategoriesForItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted {
-            add { getChoiceSetsForItemCompletedEvent += value; }
-            remove { getChoiceSetsForItemCompletedEvent -= value; }
+            add { getChoiceSetsForItemCompletedField += value; }
+            remove { getChoiceSetsForItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted {
-            add { getPrintersForItemCompletedEvent += value; }
-            remove { getPrintersForItemCompletedEvent -= value; }
+            add { getPrintersForItemCompletedField += value; }
+            remove { getPrintersForItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted {
-            add { getHiddenTaxesForItemCompletedEvent += value; }
-            remove { getHiddenTaxesForItemCompletedEvent -= value; }
+            add { getHiddenTaxesForItemCompletedField += value; }
+            remove { getHiddenTaxesForItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetSingleMenuItemCompletedEventHandler GetSingleMenuItemCompleted {
-            add { GetSingleMenuItemCompletedEvent += value; }
-            remove { GetSingleMenuItemCompletedEvent -= value; }
+            add { GetSingleMenuItemCompletedField += value; }
+            remove { GetSingleMenuItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted {
-            add { GetAllItemGroupsCompletedEvent += value; }
-            remove { GetAllItemGroupsCompletedEvent -= value; }
+            add { GetAllItemGroupsCompletedField += value; }
+            remove { GetAllItemGroupsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted {
-            add { GetAllRevenueClassesCompletedEvent += value; }
-            remove { GetAllRevenueClassesCompletedEvent -= value; }
+            add { GetAllRevenueClassesCompletedField += value; }
+            remove { GetAllRevenueClassesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted {
-            add { GetAllCategoriesCompletedEvent += value; }
-            remove { GetAllCategoriesCompletedEvent -= value; }
+            add { GetAllCategoriesCompletedField += value; }
+            remove { GetAllCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted {
-            add { GetAllTaxesCompletedEvent += value; }
-            remove { GetAllTaxesCompletedEvent -= value; }
+            add { GetAllTaxesCompletedField += value; }
+            remove { GetAllTaxesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted {
-            add { GetAllActiveChoiceSetsCompletedEvent += value; }
-            remove { GetAllActiveChoiceSetsCompletedEvent -= value; }
+            add { GetAllActiveChoiceSetsCompletedField += value; }
+            remove { GetAllActiveChoiceSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
-            add { GetAllChoiceSetsCompletedEvent += value; }
-            remove { GetAllChoiceSetsCompletedEvent -= value; }
+            add { GetAllChoiceSetsCompletedField += value; }
+            remove { GetAllChoiceSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
-            add { GetAllPrintersCompletedEvent += value; }
-            remove { GetAllPrintersCompletedEvent -= value; }
+            add { GetAllPrintersCompletedField += value; }
+            remove { GetAllPrintersCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -110,80 +110,80 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_3_4720 {
             // This event keeps the lower-case name of its service operation. Handlers must be
             // attached under that exact spelling and paired with the matching lower-case delegate
             // type.
-            add { splitTicketCompletedEvent += value; }
-            remove { splitTicketCompletedEvent -= value; }
+            add { splitTicketCompletedField += value; }
+            remove { splitTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted {
-            add { CancelPendingTicketCompletedEvent += value; }
-            remove { CancelPendingTicketCompletedEvent -= value; }
+            add { CancelPendingTicketCompletedField += value; }
+            remove { CancelPendingTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted {
-            add { CommitPendingTicketCompletedEvent += value; }
-            remove { CommitPendingTicketCompletedEvent -= value; }
+            add { CommitPendingTicketCompletedField += value; }
+            remove { CommitPendingTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted {
             // The card commit has its own event, separate from CommitPendingTicketCompleted. A
             // handler on one is not notified when the other operation finishes.
-            add { CommitPendingTicketWithCardCompletedEvent += value; }
-            remove { CommitPendingTicketWithCardCompletedEvent -= value; }
+            add { CommitPendingTicketWithCardCompletedField += value; }
+            remove { CommitPendingTicketWithCardCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CloseTicketCompletedEventHandler CloseTicketCompleted {
-            add { CloseTicketCompletedEvent += value; }
-            remove { CloseTicketCompletedEvent -= value; }
+            add { CloseTicketCompletedField += value; }
+            remove { CloseTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted {
-            add { GetPendingTicketCompletedEvent += value; }
-            remove { GetPendingTicketCompletedEvent -= value; }
+            add { GetPendingTicketCompletedField += value; }
+            remove { GetPendingTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted {
             // The no-transaction commit also has its own completion event. Listening only to
             // CommitPendingTicketCompleted misses this one.
-            add { CommitPendingTicketWithNoTransactionCompletedEvent += value; }
-            remove { CommitPendingTicketWithNoTransactionCompletedEvent -= value; }
+            add { CommitPendingTicketWithNoTransactionCompletedField += value; }
+            remove { CommitPendingTicketWithNoTransactionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event TrialCommitCompletedEventHandler TrialCommitCompleted {
             // TrialCommitCompleted is a separate event from the commit events. Handlers for real
             // commits are not called when a trial commit completes.
-            add { TrialCommitCompletedEvent += value; }
-            remove { TrialCommitCompletedEvent -= value; }
+            add { TrialCommitCompletedField += value; }
+            remove { TrialCommitCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
-            add { AssociateCustomerTicketsCompletedEvent += value; }
-            remove { AssociateCustomerTicketsCompletedEvent -= value; }
+            add { AssociateCustomerTicketsCompletedField += value; }
+            remove { AssociateCustomerTicketsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
-            add { VoidTicketCompletedEvent += value; }
-            remove { VoidTicketCompletedEvent -= value; }
+            add { VoidTicketCompletedField += value; }
+            remove { VoidTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
-            add { GetRecentTicketsForCustomerCompletedEvent += value; }
-            remove { GetRecentTicketsForCustomerCompletedEvent -= value; }
+            add { GetRecentTicketsForCustomerCompletedField += value; }
+            remove { GetRecentTicketsForCustomerCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
-            add { GetTicketMenuItemsCompletedEvent += value; }
-            remove { GetTicketMenuItemsCompletedEvent -= value; }
+            add { GetTicketMenuItemsCompletedField += value; }
+            remove { GetTicketMenuItemsCompletedField -= value; }
         }
     }
 }

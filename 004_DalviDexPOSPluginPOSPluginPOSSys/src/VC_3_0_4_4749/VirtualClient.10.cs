@@ -14,9 +14,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
             // drops someone else's handler.
             add {
                 GetTicketMenuItemsCompletedEventHandler h;
-                // This is only a snapshot of kwn. Another thread may replace the field before the
+                // This is only a snapshot of GetTicketMenuItemsCompletedField. Another thread may replace the field before the
                 // exchange below, and that possibility is why the work sits inside a loop.
-                GetTicketMenuItemsCompletedEventHandler e = kwn;
+                GetTicketMenuItemsCompletedEventHandler e = GetTicketMenuItemsCompletedField;
                 do {
                     // Every pass builds from the newest value seen. On a retry, e holds the list
                     // that beat this thread, and the new list is built on top of it.
@@ -26,11 +26,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                     // The cast cannot fail, because both operands have this event's delegate type.
                     // For example, if h is [A] and value is B, then x is [A, B].
                     GetTicketMenuItemsCompletedEventHandler x = ((GetTicketMenuItemsCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    // The exchange writes x only if kwn still holds h, and it always returns what
+                    // The exchange writes x only if GetTicketMenuItemsCompletedField still holds h, and it always returns what
                     // the field held. Suppose this thread snapshots [A] and another thread
                     // installs [A, C] first. The returned [A, C] differs from h, so the loop runs
                     // again and installs [A, C, B], and C is kept.
-                    e = System.Threading.Interlocked.CompareExchange(ref kwn, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetTicketMenuItemsCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -40,7 +40,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                 GetTicketMenuItemsCompletedEventHandler h;
                 // The snapshot may go stale before the exchange below. In that case the loop
                 // retries with the value the exchange returned.
-                GetTicketMenuItemsCompletedEventHandler e = kwn;
+                GetTicketMenuItemsCompletedEventHandler e = GetTicketMenuItemsCompletedField;
                 do {
                     h = e;
                     // Delegate.Remove takes off the last occurrence of value. If value was never
@@ -48,9 +48,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                     // Removing the only handler makes x null, which returns the event to having no
                     // subscribers.
                     GetTicketMenuItemsCompletedEventHandler x = ((GetTicketMenuItemsCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    // The loop ends once the exchange finds kwn still holding the snapshot h,
+                    // The loop ends once the exchange finds GetTicketMenuItemsCompletedField still holding the snapshot h,
                     // meaning x has been stored.
-                    e = System.Threading.Interlocked.CompareExchange(ref kwn, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetTicketMenuItemsCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -58,32 +58,32 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
-            // This uses the same lock-free pattern, kept on kwo. Each event has its own backing
+            // This uses the same lock-free pattern, kept on getTicketHeadersCompletedField. Each event has its own backing
             // field, so contention on one event never forces retries on another.
             add {
                 getTicketHeadersCompletedEventHandler h;
-                getTicketHeadersCompletedEventHandler e = kwo;
+                getTicketHeadersCompletedEventHandler e = getTicketHeadersCompletedField;
                 do {
                     h = e;
                     // Passing a null handler leaves the list as it was, because Combine with a
                     // null second operand returns h. Subscribing the same handler twice adds it
                     // twice, and it is then invoked twice.
                     getTicketHeadersCompletedEventHandler x = ((getTicketHeadersCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwo, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref getTicketHeadersCompletedField, x, h);
                 }
                 while ((e != h));
             }
-            // Unsubscribing from kwo runs the same retry loop as subscribing.
+            // Unsubscribing from getTicketHeadersCompletedField runs the same retry loop as subscribing.
             remove {
                 getTicketHeadersCompletedEventHandler h;
-                getTicketHeadersCompletedEventHandler e = kwo;
+                getTicketHeadersCompletedEventHandler e = getTicketHeadersCompletedField;
                 do {
                     h = e;
                     // If a handler was added twice, one Remove takes away only its later copy, and
                     // the earlier copy keeps being invoked. Removing a null handler leaves the
                     // list unchanged.
                     getTicketHeadersCompletedEventHandler x = ((getTicketHeadersCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwo, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref getTicketHeadersCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -91,29 +91,29 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
-            // This is the same pattern on kwp. Handlers run in the order their exchanges
+            // This is the same pattern on getTicketContentsCompletedField. Handlers run in the order their exchanges
             // succeeded, which can differ from the order in which concurrent add calls began.
             add {
                 getTicketContentsCompletedEventHandler h;
-                getTicketContentsCompletedEventHandler e = kwp;
+                getTicketContentsCompletedEventHandler e = getTicketContentsCompletedField;
                 do {
                     h = e;
                     getTicketContentsCompletedEventHandler x = ((getTicketContentsCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    // A failed exchange always means another thread's change to kwp was stored.
+                    // A failed exchange always means another thread's change to getTicketContentsCompletedField was stored.
                     // Retries can repeat under contention, but the handler list keeps advancing.
-                    e = System.Threading.Interlocked.CompareExchange(ref kwp, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref getTicketContentsCompletedField, x, h);
                 }
                 while ((e != h));
             }
-            // Unsubscribing from kwp uses the same retry loop.
+            // Unsubscribing from getTicketContentsCompletedField uses the same retry loop.
             remove {
                 getTicketContentsCompletedEventHandler h;
-                getTicketContentsCompletedEventHandler e = kwp;
+                getTicketContentsCompletedEventHandler e = getTicketContentsCompletedField;
                 do {
                     h = e;
-                    // When the last handler is removed, x is null and kwp goes back to empty.
+                    // When the last handler is removed, x is null and getTicketContentsCompletedField goes back to empty.
                     getTicketContentsCompletedEventHandler x = ((getTicketContentsCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwp, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref getTicketContentsCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -121,25 +121,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
-            // This event keeps its list in kwq, with the same add and remove loops as above.
+            // This event keeps its list in getTransForTicketCompletedField, with the same add and remove loops as above.
             add {
                 getTransForTicketCompletedEventHandler h;
-                getTransForTicketCompletedEventHandler e = kwq;
+                getTransForTicketCompletedEventHandler e = getTransForTicketCompletedField;
                 do {
                     h = e;
                     getTransForTicketCompletedEventHandler x = ((getTransForTicketCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwq, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref getTransForTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
-            // Removing a handler that was never added leaves kwq holding the same list.
+            // Removing a handler that was never added leaves getTransForTicketCompletedField holding the same list.
             remove {
                 getTransForTicketCompletedEventHandler h;
-                getTransForTicketCompletedEventHandler e = kwq;
+                getTransForTicketCompletedEventHandler e = getTransForTicketCompletedField;
                 do {
                     h = e;
                     getTransForTicketCompletedEventHandler x = ((getTransForTicketCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwq, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref getTransForTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -147,25 +147,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
-            // This is the same pattern on kwr. The accessors run on the caller's thread, so
+            // This is the same pattern on canReopenTicketCompletedField. The accessors run on the caller's thread, so
             // subscribing from inside a handler works the same way as from anywhere else.
             add {
                 canReopenTicketCompletedEventHandler h;
-                canReopenTicketCompletedEventHandler e = kwr;
+                canReopenTicketCompletedEventHandler e = canReopenTicketCompletedField;
                 do {
                     h = e;
                     canReopenTicketCompletedEventHandler x = ((canReopenTicketCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwr, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref canReopenTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 canReopenTicketCompletedEventHandler h;
-                canReopenTicketCompletedEventHandler e = kwr;
+                canReopenTicketCompletedEventHandler e = canReopenTicketCompletedField;
                 do {
                     h = e;
                     canReopenTicketCompletedEventHandler x = ((canReopenTicketCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwr, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref canReopenTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -173,24 +173,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-            // This is the same pattern on kws.
+            // This is the same pattern on ReopenClosedTicketCompletedField.
             add {
                 ReopenClosedTicketCompletedEventHandler h;
-                ReopenClosedTicketCompletedEventHandler e = kws;
+                ReopenClosedTicketCompletedEventHandler e = ReopenClosedTicketCompletedField;
                 do {
                     h = e;
                     ReopenClosedTicketCompletedEventHandler x = ((ReopenClosedTicketCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kws, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref ReopenClosedTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 ReopenClosedTicketCompletedEventHandler h;
-                ReopenClosedTicketCompletedEventHandler e = kws;
+                ReopenClosedTicketCompletedEventHandler e = ReopenClosedTicketCompletedField;
                 do {
                     h = e;
                     ReopenClosedTicketCompletedEventHandler x = ((ReopenClosedTicketCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kws, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref ReopenClosedTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -198,24 +198,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-            // This is the same pattern on kwt.
+            // This is the same pattern on MakeGuestCheckForPrinterCompletedField.
             add {
                 MakeGuestCheckForPrinterCompletedEventHandler h;
-                MakeGuestCheckForPrinterCompletedEventHandler e = kwt;
+                MakeGuestCheckForPrinterCompletedEventHandler e = MakeGuestCheckForPrinterCompletedField;
                 do {
                     h = e;
                     MakeGuestCheckForPrinterCompletedEventHandler x = ((MakeGuestCheckForPrinterCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwt, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref MakeGuestCheckForPrinterCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 MakeGuestCheckForPrinterCompletedEventHandler h;
-                MakeGuestCheckForPrinterCompletedEventHandler e = kwt;
+                MakeGuestCheckForPrinterCompletedEventHandler e = MakeGuestCheckForPrinterCompletedField;
                 do {
                     h = e;
                     MakeGuestCheckForPrinterCompletedEventHandler x = ((MakeGuestCheckForPrinterCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwt, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref MakeGuestCheckForPrinterCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -223,24 +223,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted {
-            // This is the same pattern on kwu.
+            // This is the same pattern on GetGuestCheckCompletedField.
             add {
                 GetGuestCheckCompletedEventHandler h;
-                GetGuestCheckCompletedEventHandler e = kwu;
+                GetGuestCheckCompletedEventHandler e = GetGuestCheckCompletedField;
                 do {
                     h = e;
                     GetGuestCheckCompletedEventHandler x = ((GetGuestCheckCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwu, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetGuestCheckCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 GetGuestCheckCompletedEventHandler h;
-                GetGuestCheckCompletedEventHandler e = kwu;
+                GetGuestCheckCompletedEventHandler e = GetGuestCheckCompletedField;
                 do {
                     h = e;
                     GetGuestCheckCompletedEventHandler x = ((GetGuestCheckCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwu, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetGuestCheckCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -248,24 +248,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted {
-            // This is the same pattern on kwv.
+            // This is the same pattern on GetTransactionReceiptCompletedField.
             add {
                 GetTransactionReceiptCompletedEventHandler h;
-                GetTransactionReceiptCompletedEventHandler e = kwv;
+                GetTransactionReceiptCompletedEventHandler e = GetTransactionReceiptCompletedField;
                 do {
                     h = e;
                     GetTransactionReceiptCompletedEventHandler x = ((GetTransactionReceiptCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwv, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetTransactionReceiptCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 GetTransactionReceiptCompletedEventHandler h;
-                GetTransactionReceiptCompletedEventHandler e = kwv;
+                GetTransactionReceiptCompletedEventHandler e = GetTransactionReceiptCompletedField;
                 do {
                     h = e;
                     GetTransactionReceiptCompletedEventHandler x = ((GetTransactionReceiptCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwv, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetTransactionReceiptCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -273,24 +273,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
-            // This is the same pattern on kww.
+            // This is the same pattern on MakeTransactionReceiptForPrinterCompletedField.
             add {
                 MakeTransactionReceiptForPrinterCompletedEventHandler h;
-                MakeTransactionReceiptForPrinterCompletedEventHandler e = kww;
+                MakeTransactionReceiptForPrinterCompletedEventHandler e = MakeTransactionReceiptForPrinterCompletedField;
                 do {
                     h = e;
                     MakeTransactionReceiptForPrinterCompletedEventHandler x = ((MakeTransactionReceiptForPrinterCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kww, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref MakeTransactionReceiptForPrinterCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 MakeTransactionReceiptForPrinterCompletedEventHandler h;
-                MakeTransactionReceiptForPrinterCompletedEventHandler e = kww;
+                MakeTransactionReceiptForPrinterCompletedEventHandler e = MakeTransactionReceiptForPrinterCompletedField;
                 do {
                     h = e;
                     MakeTransactionReceiptForPrinterCompletedEventHandler x = ((MakeTransactionReceiptForPrinterCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kww, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref MakeTransactionReceiptForPrinterCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -298,24 +298,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
-            // This is the same pattern on kwx.
+            // This is the same pattern on CancelTransactionCompletedField.
             add {
                 CancelTransactionCompletedEventHandler h;
-                CancelTransactionCompletedEventHandler e = kwx;
+                CancelTransactionCompletedEventHandler e = CancelTransactionCompletedField;
                 do {
                     h = e;
                     CancelTransactionCompletedEventHandler x = ((CancelTransactionCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwx, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref CancelTransactionCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 CancelTransactionCompletedEventHandler h;
-                CancelTransactionCompletedEventHandler e = kwx;
+                CancelTransactionCompletedEventHandler e = CancelTransactionCompletedField;
                 do {
                     h = e;
                     CancelTransactionCompletedEventHandler x = ((CancelTransactionCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwx, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref CancelTransactionCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -323,25 +323,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
-            // This is the same pattern on kwy, which is separate from the field for
+            // This is the same pattern on ReleaseHeldItemsCompletedField, which is separate from the field for
             // ReleaseHeldItemCompleted. Subscribing to one of the two never affects the other.
             add {
                 ReleaseHeldItemsCompletedEventHandler h;
-                ReleaseHeldItemsCompletedEventHandler e = kwy;
+                ReleaseHeldItemsCompletedEventHandler e = ReleaseHeldItemsCompletedField;
                 do {
                     h = e;
                     ReleaseHeldItemsCompletedEventHandler x = ((ReleaseHeldItemsCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwy, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref ReleaseHeldItemsCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 ReleaseHeldItemsCompletedEventHandler h;
-                ReleaseHeldItemsCompletedEventHandler e = kwy;
+                ReleaseHeldItemsCompletedEventHandler e = ReleaseHeldItemsCompletedField;
                 do {
                     h = e;
                     ReleaseHeldItemsCompletedEventHandler x = ((ReleaseHeldItemsCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwy, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref ReleaseHeldItemsCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -349,24 +349,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
-            // This is the same pattern on kwz.
+            // This is the same pattern on ReleaseHeldItemCompletedField.
             add {
                 ReleaseHeldItemCompletedEventHandler h;
-                ReleaseHeldItemCompletedEventHandler e = kwz;
+                ReleaseHeldItemCompletedEventHandler e = ReleaseHeldItemCompletedField;
                 do {
                     h = e;
                     ReleaseHeldItemCompletedEventHandler x = ((ReleaseHeldItemCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwz, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref ReleaseHeldItemCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 ReleaseHeldItemCompletedEventHandler h;
-                ReleaseHeldItemCompletedEventHandler e = kwz;
+                ReleaseHeldItemCompletedEventHandler e = ReleaseHeldItemCompletedField;
                 do {
                     h = e;
                     ReleaseHeldItemCompletedEventHandler x = ((ReleaseHeldItemCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kwz, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref ReleaseHeldItemCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -374,24 +374,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
-            // This is the same pattern on kxa.
+            // This is the same pattern on addTransactionToTicketCompletedField.
             add {
                 addTransactionToTicketCompletedEventHandler h;
-                addTransactionToTicketCompletedEventHandler e = kxa;
+                addTransactionToTicketCompletedEventHandler e = addTransactionToTicketCompletedField;
                 do {
                     h = e;
                     addTransactionToTicketCompletedEventHandler x = ((addTransactionToTicketCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxa, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref addTransactionToTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 addTransactionToTicketCompletedEventHandler h;
-                addTransactionToTicketCompletedEventHandler e = kxa;
+                addTransactionToTicketCompletedEventHandler e = addTransactionToTicketCompletedField;
                 do {
                     h = e;
                     addTransactionToTicketCompletedEventHandler x = ((addTransactionToTicketCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxa, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref addTransactionToTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -399,24 +399,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
-            // This is the same pattern on kxb.
+            // This is the same pattern on addItemToTicketCompletedField.
             add {
                 addItemToTicketCompletedEventHandler h;
-                addItemToTicketCompletedEventHandler e = kxb;
+                addItemToTicketCompletedEventHandler e = addItemToTicketCompletedField;
                 do {
                     h = e;
                     addItemToTicketCompletedEventHandler x = ((addItemToTicketCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxb, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref addItemToTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 addItemToTicketCompletedEventHandler h;
-                addItemToTicketCompletedEventHandler e = kxb;
+                addItemToTicketCompletedEventHandler e = addItemToTicketCompletedField;
                 do {
                     h = e;
                     addItemToTicketCompletedEventHandler x = ((addItemToTicketCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxb, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref addItemToTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -424,24 +424,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
-            // This is the same pattern on kxc.
+            // This is the same pattern on addMultipleToTicketCompletedField.
             add {
                 addMultipleToTicketCompletedEventHandler h;
-                addMultipleToTicketCompletedEventHandler e = kxc;
+                addMultipleToTicketCompletedEventHandler e = addMultipleToTicketCompletedField;
                 do {
                     h = e;
                     addMultipleToTicketCompletedEventHandler x = ((addMultipleToTicketCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxc, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref addMultipleToTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 addMultipleToTicketCompletedEventHandler h;
-                addMultipleToTicketCompletedEventHandler e = kxc;
+                addMultipleToTicketCompletedEventHandler e = addMultipleToTicketCompletedField;
                 do {
                     h = e;
                     addMultipleToTicketCompletedEventHandler x = ((addMultipleToTicketCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxc, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref addMultipleToTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -449,24 +449,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event getTicketCompletedEventHandler getTicketCompleted {
-            // This is the same pattern on kxd.
+            // This is the same pattern on getTicketCompletedField.
             add {
                 getTicketCompletedEventHandler h;
-                getTicketCompletedEventHandler e = kxd;
+                getTicketCompletedEventHandler e = getTicketCompletedField;
                 do {
                     h = e;
                     getTicketCompletedEventHandler x = ((getTicketCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxd, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref getTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 getTicketCompletedEventHandler h;
-                getTicketCompletedEventHandler e = kxd;
+                getTicketCompletedEventHandler e = getTicketCompletedField;
                 do {
                     h = e;
                     getTicketCompletedEventHandler x = ((getTicketCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxd, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref getTicketCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -474,24 +474,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
-            // This is the same pattern on kxe.
+            // This is the same pattern on GetUserTicketListForDayCompletedField.
             add {
                 GetUserTicketListForDayCompletedEventHandler h;
-                GetUserTicketListForDayCompletedEventHandler e = kxe;
+                GetUserTicketListForDayCompletedEventHandler e = GetUserTicketListForDayCompletedField;
                 do {
                     h = e;
                     GetUserTicketListForDayCompletedEventHandler x = ((GetUserTicketListForDayCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxe, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetUserTicketListForDayCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 GetUserTicketListForDayCompletedEventHandler h;
-                GetUserTicketListForDayCompletedEventHandler e = kxe;
+                GetUserTicketListForDayCompletedEventHandler e = GetUserTicketListForDayCompletedField;
                 do {
                     h = e;
                     GetUserTicketListForDayCompletedEventHandler x = ((GetUserTicketListForDayCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxe, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetUserTicketListForDayCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -499,24 +499,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
-            // This is the same pattern on kxf.
+            // This is the same pattern on GetUserJobNameCompletedField.
             add {
                 GetUserJobNameCompletedEventHandler h;
-                GetUserJobNameCompletedEventHandler e = kxf;
+                GetUserJobNameCompletedEventHandler e = GetUserJobNameCompletedField;
                 do {
                     h = e;
                     GetUserJobNameCompletedEventHandler x = ((GetUserJobNameCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxf, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetUserJobNameCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 GetUserJobNameCompletedEventHandler h;
-                GetUserJobNameCompletedEventHandler e = kxf;
+                GetUserJobNameCompletedEventHandler e = GetUserJobNameCompletedField;
                 do {
                     h = e;
                     GetUserJobNameCompletedEventHandler x = ((GetUserJobNameCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxf, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetUserJobNameCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -524,24 +524,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event GetUserNameCompletedEventHandler GetUserNameCompleted {
-            // This is the same pattern on kxg.
+            // This is the same pattern on GetUserNameCompletedField.
             add {
                 GetUserNameCompletedEventHandler h;
-                GetUserNameCompletedEventHandler e = kxg;
+                GetUserNameCompletedEventHandler e = GetUserNameCompletedField;
                 do {
                     h = e;
                     GetUserNameCompletedEventHandler x = ((GetUserNameCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxg, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetUserNameCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 GetUserNameCompletedEventHandler h;
-                GetUserNameCompletedEventHandler e = kxg;
+                GetUserNameCompletedEventHandler e = GetUserNameCompletedField;
                 do {
                     h = e;
                     GetUserNameCompletedEventHandler x = ((GetUserNameCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxg, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetUserNameCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -549,24 +549,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted {
-            // This is the same pattern on kxh.
+            // This is the same pattern on GetUsersClockedInCompletedField.
             add {
                 GetUsersClockedInCompletedEventHandler h;
-                GetUsersClockedInCompletedEventHandler e = kxh;
+                GetUsersClockedInCompletedEventHandler e = GetUsersClockedInCompletedField;
                 do {
                     h = e;
                     GetUsersClockedInCompletedEventHandler x = ((GetUsersClockedInCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxh, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetUsersClockedInCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 GetUsersClockedInCompletedEventHandler h;
-                GetUsersClockedInCompletedEventHandler e = kxh;
+                GetUsersClockedInCompletedEventHandler e = GetUsersClockedInCompletedField;
                 do {
                     h = e;
                     GetUsersClockedInCompletedEventHandler x = ((GetUsersClockedInCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxh, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetUsersClockedInCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -574,24 +574,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-            // This is the same pattern on kxi.
+            // This is the same pattern on GetPublicKeyCompletedField.
             add {
                 GetPublicKeyCompletedEventHandler h;
-                GetPublicKeyCompletedEventHandler e = kxi;
+                GetPublicKeyCompletedEventHandler e = GetPublicKeyCompletedField;
                 do {
                     h = e;
                     GetPublicKeyCompletedEventHandler x = ((GetPublicKeyCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxi, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetPublicKeyCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 GetPublicKeyCompletedEventHandler h;
-                GetPublicKeyCompletedEventHandler e = kxi;
+                GetPublicKeyCompletedEventHandler e = GetPublicKeyCompletedField;
                 do {
                     h = e;
                     GetPublicKeyCompletedEventHandler x = ((GetPublicKeyCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxi, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetPublicKeyCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -599,24 +599,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-            // This is the same pattern on kxj.
+            // This is the same pattern on FinalizeTipCardCompletedField.
             add {
                 FinalizeTipCardCompletedEventHandler h;
-                FinalizeTipCardCompletedEventHandler e = kxj;
+                FinalizeTipCardCompletedEventHandler e = FinalizeTipCardCompletedField;
                 do {
                     h = e;
                     FinalizeTipCardCompletedEventHandler x = ((FinalizeTipCardCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxj, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref FinalizeTipCardCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 FinalizeTipCardCompletedEventHandler h;
-                FinalizeTipCardCompletedEventHandler e = kxj;
+                FinalizeTipCardCompletedEventHandler e = FinalizeTipCardCompletedField;
                 do {
                     h = e;
                     FinalizeTipCardCompletedEventHandler x = ((FinalizeTipCardCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxj, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref FinalizeTipCardCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -624,24 +624,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
-            // This is the same pattern on kxk.
+            // This is the same pattern on AddCardTransactionCompletedField.
             add {
                 AddCardTransactionCompletedEventHandler h;
-                AddCardTransactionCompletedEventHandler e = kxk;
+                AddCardTransactionCompletedEventHandler e = AddCardTransactionCompletedField;
                 do {
                     h = e;
                     AddCardTransactionCompletedEventHandler x = ((AddCardTransactionCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxk, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref AddCardTransactionCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 AddCardTransactionCompletedEventHandler h;
-                AddCardTransactionCompletedEventHandler e = kxk;
+                AddCardTransactionCompletedEventHandler e = AddCardTransactionCompletedField;
                 do {
                     h = e;
                     AddCardTransactionCompletedEventHandler x = ((AddCardTransactionCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxk, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref AddCardTransactionCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -649,24 +649,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
-            // This is the same pattern on kxl, which is separate from kxm for LogoutCompleted.
+            // This is the same pattern on LoginCompletedField, which is separate from LogoutCompletedField for LogoutCompleted.
             add {
                 LoginCompletedEventHandler h;
-                LoginCompletedEventHandler e = kxl;
+                LoginCompletedEventHandler e = LoginCompletedField;
                 do {
                     h = e;
                     LoginCompletedEventHandler x = ((LoginCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxl, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref LoginCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 LoginCompletedEventHandler h;
-                LoginCompletedEventHandler e = kxl;
+                LoginCompletedEventHandler e = LoginCompletedField;
                 do {
                     h = e;
                     LoginCompletedEventHandler x = ((LoginCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxl, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref LoginCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -674,24 +674,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted {
-            // This is the same pattern on kxm.
+            // This is the same pattern on LogoutCompletedField.
             add {
                 LogoutCompletedEventHandler h;
-                LogoutCompletedEventHandler e = kxm;
+                LogoutCompletedEventHandler e = LogoutCompletedField;
                 do {
                     h = e;
                     LogoutCompletedEventHandler x = ((LogoutCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxm, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref LogoutCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 LogoutCompletedEventHandler h;
-                LogoutCompletedEventHandler e = kxm;
+                LogoutCompletedEventHandler e = LogoutCompletedField;
                 do {
                     h = e;
                     LogoutCompletedEventHandler x = ((LogoutCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxm, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref LogoutCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -699,25 +699,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-            // This is the same pattern on kxn, which is separate from kxo for
+            // This is the same pattern on LicenseHasFeatureCompletedField, which is separate from GetLicenseFeatureCompletedField for
             // GetLicenseFeatureCompleted.
             add {
                 LicenseHasFeatureCompletedEventHandler h;
-                LicenseHasFeatureCompletedEventHandler e = kxn;
+                LicenseHasFeatureCompletedEventHandler e = LicenseHasFeatureCompletedField;
                 do {
                     h = e;
                     LicenseHasFeatureCompletedEventHandler x = ((LicenseHasFeatureCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxn, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref LicenseHasFeatureCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 LicenseHasFeatureCompletedEventHandler h;
-                LicenseHasFeatureCompletedEventHandler e = kxn;
+                LicenseHasFeatureCompletedEventHandler e = LicenseHasFeatureCompletedField;
                 do {
                     h = e;
                     LicenseHasFeatureCompletedEventHandler x = ((LicenseHasFeatureCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxn, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref LicenseHasFeatureCompletedField, x, h);
                 }
                 while ((e != h));
             }
@@ -725,24 +725,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         
         /// <remarks/>
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
-            // This is the same pattern on kxo.
+            // This is the same pattern on GetLicenseFeatureCompletedField.
             add {
                 GetLicenseFeatureCompletedEventHandler h;
-                GetLicenseFeatureCompletedEventHandler e = kxo;
+                GetLicenseFeatureCompletedEventHandler e = GetLicenseFeatureCompletedField;
                 do {
                     h = e;
                     GetLicenseFeatureCompletedEventHandler x = ((GetLicenseFeatureCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxo, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetLicenseFeatureCompletedField, x, h);
                 }
                 while ((e != h));
             }
             remove {
                 GetLicenseFeatureCompletedEventHandler h;
-                GetLicenseFeatureCompletedEventHandler e = kxo;
+                GetLicenseFeatureCompletedEventHandler e = GetLicenseFeatureCompletedField;
                 do {
                     h = e;
                     GetLicenseFeatureCompletedEventHandler x = ((GetLicenseFeatureCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    e = System.Threading.Interlocked.CompareExchange(ref kxo, x, h);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetLicenseFeatureCompletedField, x, h);
                 }
                 while ((e != h));
             }

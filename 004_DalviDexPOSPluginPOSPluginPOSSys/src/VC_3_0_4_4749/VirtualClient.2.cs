@@ -63,128 +63,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// unchanged.
         /// </summary>
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { kmj += value; }
-            remove { kmj -= value; }
+            add { getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
         
         public event editTableCompletedEventHandler editTableCompleted {
-            add { kmk += value; }
-            remove { kmk -= value; }
+            add { editTableCompletedField += value; }
+            remove { editTableCompletedField -= value; }
         }
         
         public event addTableCompletedEventHandler addTableCompleted {
-            add { kml += value; }
-            remove { kml -= value; }
+            add { addTableCompletedField += value; }
+            remove { addTableCompletedField -= value; }
         }
         
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { kmm += value; }
-            remove { kmm -= value; }
+            add { getNoOfPagesForAreaSetCompletedField += value; }
+            remove { getNoOfPagesForAreaSetCompletedField -= value; }
         }
         
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { kmn += value; }
-            remove { kmn -= value; }
+            add { getTableNextLocationCompletedField += value; }
+            remove { getTableNextLocationCompletedField -= value; }
         }
         
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { kmo += value; }
-            remove { kmo -= value; }
+            add { getTableLocationXmlByCoordsCompletedField += value; }
+            remove { getTableLocationXmlByCoordsCompletedField -= value; }
         }
         
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            add { kmp += value; }
-            remove { kmp -= value; }
+            add { GetAllPrintJobsCompletedField += value; }
+            remove { GetAllPrintJobsCompletedField -= value; }
         }
         
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            add { kmq += value; }
-            remove { kmq -= value; }
+            add { GetAvailableJobsforAllQueuesCompletedField += value; }
+            remove { GetAvailableJobsforAllQueuesCompletedField -= value; }
         }
         
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            add { kmr += value; }
-            remove { kmr -= value; }
+            add { GetAvailableJobsinQueueCompletedField += value; }
+            remove { GetAvailableJobsinQueueCompletedField -= value; }
         }
         
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            add { kms += value; }
-            remove { kms -= value; }
+            add { RequestHandlePrintJobCompletedField += value; }
+            remove { RequestHandlePrintJobCompletedField -= value; }
         }
         
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            add { kmt += value; }
-            remove { kmt -= value; }
+            add { NotifyPrintJobHandledCompletedField += value; }
+            remove { NotifyPrintJobHandledCompletedField -= value; }
         }
         
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            add { kmu += value; }
-            remove { kmu -= value; }
+            add { GetFinancialTenderTypeListCompletedField += value; }
+            remove { GetFinancialTenderTypeListCompletedField -= value; }
         }
         
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            add { kmv += value; }
-            remove { kmv -= value; }
+            add { StartOfDayCompletedField += value; }
+            remove { StartOfDayCompletedField -= value; }
         }
         
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { kmw += value; }
-            remove { kmw -= value; }
+            add { EndOfDayCompletedField += value; }
+            remove { EndOfDayCompletedField -= value; }
         }
         
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            add { kmx += value; }
-            remove { kmx -= value; }
+            add { GetFinancialGrossSalesCompletedField += value; }
+            remove { GetFinancialGrossSalesCompletedField -= value; }
         }
         
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { kmy += value; }
-            remove { kmy -= value; }
+            add { GetFinancialTaxesCompletedField += value; }
+            remove { GetFinancialTaxesCompletedField -= value; }
         }
         
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { kmz += value; }
-            remove { kmz -= value; }
+            add { GetFinancialDiscountsCompletedField += value; }
+            remove { GetFinancialDiscountsCompletedField -= value; }
         }
         
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { kna += value; }
-            remove { kna -= value; }
+            add { GetFinancialAutoGratuitiesCompletedField += value; }
+            remove { GetFinancialAutoGratuitiesCompletedField -= value; }
         }
         
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { knb += value; }
-            remove { knb -= value; }
+            add { GetFinancialTransactionsCompletedField += value; }
+            remove { GetFinancialTransactionsCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { knc += value; }
-            remove { knc -= value; }
+            add { DeleteExtendedDataforObjectCompletedField += value; }
+            remove { DeleteExtendedDataforObjectCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { knd += value; }
-            remove { knd -= value; }
+            add { DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { kne += value; }
-            remove { kne -= value; }
+            add { DeleteExtendedDataforAppCompletedField += value; }
+            remove { DeleteExtendedDataforAppCompletedField -= value; }
         }
         
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { knf += value; }
-            remove { knf -= value; }
+            add { GetExtendedDataforAppCompletedField += value; }
+            remove { GetExtendedDataforAppCompletedField -= value; }
         }
         
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { kng += value; }
-            remove { kng -= value; }
+            add { GetExtendedDataforObjectCompletedField += value; }
+            remove { GetExtendedDataforObjectCompletedField -= value; }
         }
         
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { knh += value; }
-            remove { knh -= value; }
+            add { GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
     }
 }

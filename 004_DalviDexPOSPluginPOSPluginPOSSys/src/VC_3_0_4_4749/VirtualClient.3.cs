@@ -5,12 +5,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
             // Subscribes without a lock. A combined delegate is built from the observed list and
-            // published only if kni still holds that exact list. Otherwise the loop rebuilds it
+            // published only if StoreExtendedDataCompletedField still holds that exact list. Otherwise the loop rebuilds it
             // from the newer value.
             add {
                 // Snapshot of the current list; null while nothing is subscribed.
                 StoreExtendedDataCompletedEventHandler handler =
-                    this.kni;
+                    this.StoreExtendedDataCompletedField;
                 StoreExtendedDataCompletedEventHandler handler2;
                 // The loop exits only after a swap that found the expected value. The object casts
                 // make this a reference comparison. The delegate == operator compares invocation
@@ -27,13 +27,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                     StoreExtendedDataCompletedEventHandler handler3 =
                             ((StoreExtendedDataCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
-                    // CompareExchange stores handler3 only if kni still holds handler2 by
-                    // reference, and it always returns what kni held before the call. Example: two
+                    // CompareExchange stores handler3 only if StoreExtendedDataCompletedField still holds handler2 by
+                    // reference, and it always returns what StoreExtendedDataCompletedField held before the call. Example: two
                     // threads both read null. The first stores A and gets null back. The second
                     // gets A back, fails the exit test, and retries with Combine(A, B), so neither
                     // subscription is lost.
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.kni,
+                        System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
@@ -42,11 +42,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
             // handler is the expected value and handler2 receives what the swap found.
             remove {
                 StoreExtendedDataCompletedEventHandler handler;
-                // If kni is null, Remove returns null and the swap stores null again, so
+                // If StoreExtendedDataCompletedField is null, Remove returns null and the swap stores null again, so
                 // unsubscribing from an empty event changes nothing.
                 StoreExtendedDataCompletedEventHandler handler2 =
-                    this.kni;
-                // The loop ends when the swap returned handler itself, which means kni held the
+                    this.StoreExtendedDataCompletedField;
+                // The loop ends when the swap returned handler itself, which means StoreExtendedDataCompletedField held the
                 // expected list and now holds the reduced one. Each pass rebuilds from the latest
                 // list, so a handler added concurrently is kept.
                 do {
@@ -57,7 +57,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                     // Removing the only remaining handler yields null, which makes the event empty
                     // again.
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.kni,
+                        System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataCompletedField,
                                                                      ((StoreExtendedDataCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -71,12 +71,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event StoreExtendedDataBytesCompletedEventHandler
             StoreExtendedDataBytesCompleted {
-            // Same lock-free subscribe as StoreExtendedDataCompleted, but against knj. Each event
+            // Same lock-free subscribe as StoreExtendedDataCompleted, but against StoreExtendedDataBytesCompletedField. Each event
             // in this class has its own field, so a subscriber to one event never appears in
             // another event's list.
             add {
                 StoreExtendedDataBytesCompletedEventHandler handler =
-                    this.knj;
+                    this.StoreExtendedDataBytesCompletedField;
                 StoreExtendedDataBytesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -84,7 +84,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((StoreExtendedDataBytesCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.knj,
+                        System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataBytesCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
@@ -94,11 +94,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
             remove {
                 StoreExtendedDataBytesCompletedEventHandler handler;
                 StoreExtendedDataBytesCompletedEventHandler handler2 =
-                    this.knj;
+                    this.StoreExtendedDataBytesCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.knj,
+                        System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataBytesCompletedField,
                                                                      ((StoreExtendedDataBytesCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -116,7 +116,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
             // run in the order they were subscribed.
             add {
                 StoreExtendedDataStringCompletedEventHandler handler =
-                    this.knk;
+                    this.StoreExtendedDataStringCompletedField;
                 StoreExtendedDataStringCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -124,7 +124,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((StoreExtendedDataStringCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.knk,
+                        System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataStringCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
@@ -135,11 +135,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
             remove {
                 StoreExtendedDataStringCompletedEventHandler handler;
                 StoreExtendedDataStringCompletedEventHandler handler2 =
-                    this.knk;
+                    this.StoreExtendedDataStringCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.knk,
+                        System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataStringCompletedField,
                                                                      ((StoreExtendedDataStringCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -157,7 +157,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
             // since both operands have the event's declared type.
             add {
                 StoreExtendedDataXMLCompletedEventHandler handler =
-                    this.knl;
+                    this.StoreExtendedDataXMLCompletedField;
                 StoreExtendedDataXMLCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -165,21 +165,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((StoreExtendedDataXMLCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.knl,
+                        System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataXMLCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // The old delegate object is never modified, so any copy of knl taken before this swap
+            // The old delegate object is never modified, so any copy of StoreExtendedDataXMLCompletedField taken before this swap
             // still contains the removed handler.
             remove {
                 StoreExtendedDataXMLCompletedEventHandler handler;
                 StoreExtendedDataXMLCompletedEventHandler handler2 =
-                    this.knl;
+                    this.StoreExtendedDataXMLCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.knl,
+                        System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataXMLCompletedField,
                                                                      ((StoreExtendedDataXMLCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -192,10 +192,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
-            // A retry happens only while other threads keep changing knm. Each failed pass costs
+            // A retry happens only while other threads keep changing AddPrinterCompletedField. Each failed pass costs
             // one discarded Combine result.
             add {
-                AddPrinterCompletedEventHandler handler = this.knm;
+                AddPrinterCompletedEventHandler handler = this.AddPrinterCompletedField;
                 AddPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -204,22 +204,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knm,
+                                                                      AddPrinterCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // After the last AddPrinterCompleted handler is removed, knm holds null rather than an
+            // After the last AddPrinterCompleted handler is removed, AddPrinterCompletedField holds null rather than an
             // empty delegate.
             remove {
                 AddPrinterCompletedEventHandler handler;
-                AddPrinterCompletedEventHandler handler2 = this.knm;
+                AddPrinterCompletedEventHandler handler2 = this.AddPrinterCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knm,
+                                                                      AddPrinterCompletedField,
                                                                      ((AddPrinterCompletedEventHandler)
                                                                       (System.Delegate
                                                                         .Remove(handler,
@@ -233,9 +233,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
             // Subscribing the same EditPrinterCompleted handler three times adds three entries to
-            // knn.
+            // EditPrinterCompletedField.
             add {
-                EditPrinterCompletedEventHandler handler = this.knn;
+                EditPrinterCompletedEventHandler handler = this.EditPrinterCompletedField;
                 EditPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -244,7 +244,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knn,
+                                                                      EditPrinterCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
@@ -254,12 +254,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
             // twice.
             remove {
                 EditPrinterCompletedEventHandler handler;
-                EditPrinterCompletedEventHandler handler2 = this.knn;
+                EditPrinterCompletedEventHandler handler2 = this.EditPrinterCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knn,
+                                                                      EditPrinterCompletedField,
                                                                      ((EditPrinterCompletedEventHandler)
                                                                       (System.Delegate
                                                                         .Remove(handler,
@@ -272,11 +272,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
-            // GetWorkShiftsCompleted keeps its list in kno. The expected value for each swap is
+            // GetWorkShiftsCompleted keeps its list in GetWorkShiftsCompletedField. The expected value for each swap is
             // the result of the previous one.
             add {
                 GetWorkShiftsCompletedEventHandler handler =
-                    this.kno;
+                    this.GetWorkShiftsCompletedField;
                 GetWorkShiftsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -285,23 +285,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      kno,
+                                                                      GetWorkShiftsCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing a handler that was never added leaves kno unchanged, and the loop ends
+            // Removing a handler that was never added leaves GetWorkShiftsCompletedField unchanged, and the loop ends
             // after one pass.
             remove {
                 GetWorkShiftsCompletedEventHandler handler;
                 GetWorkShiftsCompletedEventHandler handler2 =
-                    this.kno;
+                    this.GetWorkShiftsCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      kno,
+                                                                      GetWorkShiftsCompletedField,
                                                                      ((GetWorkShiftsCompletedEventHandler)
                                                                       (System.Delegate
                                                                         .Remove(handler,
@@ -315,11 +315,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event GetClockedInUsersCompletedEventHandler
             GetClockedInUsersCompleted {
-            // Subscribes to GetClockedInUsersCompleted through knp. A null value leaves the list
+            // Subscribes to GetClockedInUsersCompleted through GetClockedInUsersCompletedField. A null value leaves the list
             // unchanged.
             add {
                 GetClockedInUsersCompletedEventHandler handler =
-                    this.knp;
+                    this.GetClockedInUsersCompletedField;
                 GetClockedInUsersCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -327,20 +327,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((GetClockedInUsersCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.knp,
+                        System.Threading.Interlocked.CompareExchange(ref this.GetClockedInUsersCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removes from knp the last matching entry only; earlier duplicates stay subscribed.
+            // Removes from GetClockedInUsersCompletedField the last matching entry only; earlier duplicates stay subscribed.
             remove {
                 GetClockedInUsersCompletedEventHandler handler;
                 GetClockedInUsersCompletedEventHandler handler2 =
-                    this.knp;
+                    this.GetClockedInUsersCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.knp,
+                        System.Threading.Interlocked.CompareExchange(ref this.GetClockedInUsersCompletedField,
                                                                      ((GetClockedInUsersCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -353,10 +353,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
-            // Adding to knq retries until the swap sees the same reference it combined from.
+            // Adding to DeleteWorkShiftCompletedField retries until the swap sees the same reference it combined from.
             add {
                 DeleteWorkShiftCompletedEventHandler handler =
-                    this.knq;
+                    this.DeleteWorkShiftCompletedField;
                 DeleteWorkShiftCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -365,22 +365,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knq,
+                                                                      DeleteWorkShiftCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // When knq goes from one handler to none, Remove yields null and null is stored.
+            // When DeleteWorkShiftCompletedField goes from one handler to none, Remove yields null and null is stored.
             remove {
                 DeleteWorkShiftCompletedEventHandler handler;
                 DeleteWorkShiftCompletedEventHandler handler2 =
-                    this.knq;
+                    this.DeleteWorkShiftCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knq,
+                                                                      DeleteWorkShiftCompletedField,
                                                                      ((DeleteWorkShiftCompletedEventHandler)
                                                                       (System.Delegate.
                                                                         Remove(handler,
@@ -393,11 +393,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
-            // EditWorkShiftCompleted uses knr. The add loop never blocks; it only repeats after
+            // EditWorkShiftCompleted uses EditWorkShiftCompletedField. The add loop never blocks; it only repeats after
             // losing a race.
             add {
                 EditWorkShiftCompletedEventHandler handler =
-                    this.knr;
+                    this.EditWorkShiftCompletedField;
                 EditWorkShiftCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -406,22 +406,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knr,
+                                                                      EditWorkShiftCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing from knr uses reference comparison to end the loop, as in add.
+            // Removing from EditWorkShiftCompletedField uses reference comparison to end the loop, as in add.
             remove {
                 EditWorkShiftCompletedEventHandler handler;
                 EditWorkShiftCompletedEventHandler handler2 =
-                    this.knr;
+                    this.EditWorkShiftCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knr,
+                                                                      EditWorkShiftCompletedField,
                                                                      ((EditWorkShiftCompletedEventHandler)
                                                                       (System.Delegate.
                                                                         Remove(handler,
@@ -434,11 +434,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
-            // Subscribes to AddWorkShiftCompleted in kns. A duplicate handler is added again, not
+            // Subscribes to AddWorkShiftCompleted in AddWorkShiftCompletedField. A duplicate handler is added again, not
             // ignored.
             add {
                 AddWorkShiftCompletedEventHandler handler =
-                    this.kns;
+                    this.AddWorkShiftCompletedField;
                 AddWorkShiftCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -447,23 +447,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      kns,
+                                                                      AddWorkShiftCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // If another thread changes kns between the read and the swap, the removal is redone
+            // If another thread changes AddWorkShiftCompletedField between the read and the swap, the removal is redone
             // on the newer list.
             remove {
                 AddWorkShiftCompletedEventHandler handler;
                 AddWorkShiftCompletedEventHandler handler2 =
-                    this.kns;
+                    this.AddWorkShiftCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      kns,
+                                                                      AddWorkShiftCompletedField,
                                                                      ((AddWorkShiftCompletedEventHandler)
                                                                       (System.Delegate.
                                                                         Remove(handler,
@@ -476,11 +476,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
-            // GetAllMessagesCompleted stores its list in knt. The combined delegate is published
-            // only if knt is unchanged.
+            // GetAllMessagesCompleted stores its list in GetAllMessagesCompletedField. The combined delegate is published
+            // only if GetAllMessagesCompletedField is unchanged.
             add {
                 GetAllMessagesCompletedEventHandler handler =
-                    this.knt;
+                    this.GetAllMessagesCompletedField;
                 GetAllMessagesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -489,23 +489,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knt,
+                                                                      GetAllMessagesCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Unsubscribing a handler absent from knt returns the same list, and the swap stores
+            // Unsubscribing a handler absent from GetAllMessagesCompletedField returns the same list, and the swap stores
             // it back.
             remove {
                 GetAllMessagesCompletedEventHandler handler;
                 GetAllMessagesCompletedEventHandler handler2 =
-                    this.knt;
+                    this.GetAllMessagesCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knt,
+                                                                      GetAllMessagesCompletedField,
                                                                      ((GetAllMessagesCompletedEventHandler)
                                                                       (System.Delegate.
                                                                         Remove(handler,
@@ -518,9 +518,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
-            // MessageReadCompleted uses knu. A null knu combined with value becomes value alone.
+            // MessageReadCompleted uses MessageReadCompletedField. A null MessageReadCompletedField combined with value becomes value alone.
             add {
-                MessageReadCompletedEventHandler handler = this.knu;
+                MessageReadCompletedEventHandler handler = this.MessageReadCompletedField;
                 MessageReadCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -529,21 +529,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knu,
+                                                                      MessageReadCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // An empty list in knu stays null after any removal.
+            // An empty list in MessageReadCompletedField stays null after any removal.
             remove {
                 MessageReadCompletedEventHandler handler;
-                MessageReadCompletedEventHandler handler2 = this.knu;
+                MessageReadCompletedEventHandler handler2 = this.MessageReadCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knu,
+                                                                      MessageReadCompletedField,
                                                                      ((MessageReadCompletedEventHandler)
                                                                       (System.Delegate
                                                                         .Remove(handler,
@@ -557,11 +557,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event MessageUnreadForAllCompletedEventHandler
             MessageUnreadForAllCompleted {
-            // MessageUnreadForAllCompleted uses knv. New handlers go to the end of the invocation
+            // MessageUnreadForAllCompleted uses MessageUnreadForAllCompletedField. New handlers go to the end of the invocation
             // order.
             add {
                 MessageUnreadForAllCompletedEventHandler handler =
-                    this.knv;
+                    this.MessageUnreadForAllCompletedField;
                 MessageUnreadForAllCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -569,20 +569,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((MessageUnreadForAllCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.knv,
+                        System.Threading.Interlocked.CompareExchange(ref this.MessageUnreadForAllCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing from knv takes the last occurrence, so with [A, B, A] the first A remains.
+            // Removing from MessageUnreadForAllCompletedField takes the last occurrence, so with [A, B, A] the first A remains.
             remove {
                 MessageUnreadForAllCompletedEventHandler handler;
                 MessageUnreadForAllCompletedEventHandler handler2 =
-                    this.knv;
+                    this.MessageUnreadForAllCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.knv,
+                        System.Threading.Interlocked.CompareExchange(ref this.MessageUnreadForAllCompletedField,
                                                                      ((MessageUnreadForAllCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -596,10 +596,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event MessageDeleteForAllCompletedEventHandler
             MessageDeleteForAllCompleted {
-            // MessageDeleteForAllCompleted uses knw, with the same compare-and-swap subscribe.
+            // MessageDeleteForAllCompleted uses MessageDeleteForAllCompletedField, with the same compare-and-swap subscribe.
             add {
                 MessageDeleteForAllCompletedEventHandler handler =
-                    this.knw;
+                    this.MessageDeleteForAllCompletedField;
                 MessageDeleteForAllCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -607,21 +607,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((MessageDeleteForAllCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.knw,
+                        System.Threading.Interlocked.CompareExchange(ref this.MessageDeleteForAllCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Copies of knw taken before this removal keep the handler, because delegates are
+            // Copies of MessageDeleteForAllCompletedField taken before this removal keep the handler, because delegates are
             // immutable.
             remove {
                 MessageDeleteForAllCompletedEventHandler handler;
                 MessageDeleteForAllCompletedEventHandler handler2 =
-                    this.knw;
+                    this.MessageDeleteForAllCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.knw,
+                        System.Threading.Interlocked.CompareExchange(ref this.MessageDeleteForAllCompletedField,
                                                                      ((MessageDeleteForAllCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -634,10 +634,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
-            // ReadMsgAndKeepCompleted stores its list in knx.
+            // ReadMsgAndKeepCompleted stores its list in ReadMsgAndKeepCompletedField.
             add {
                 ReadMsgAndKeepCompletedEventHandler handler =
-                    this.knx;
+                    this.ReadMsgAndKeepCompletedField;
                 ReadMsgAndKeepCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -645,20 +645,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((ReadMsgAndKeepCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.knx,
+                        System.Threading.Interlocked.CompareExchange(ref this.ReadMsgAndKeepCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Unsubscribing from knx matches by target and method, not by delegate instance.
+            // Unsubscribing from ReadMsgAndKeepCompletedField matches by target and method, not by delegate instance.
             remove {
                 ReadMsgAndKeepCompletedEventHandler handler;
                 ReadMsgAndKeepCompletedEventHandler handler2 =
-                    this.knx;
+                    this.ReadMsgAndKeepCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.knx,
+                        System.Threading.Interlocked.CompareExchange(ref this.ReadMsgAndKeepCompletedField,
                                                                      ((ReadMsgAndKeepCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -671,11 +671,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
-            // DeleteMessageCompleted uses kny. Each failed swap discards only the locally built
+            // DeleteMessageCompleted uses DeleteMessageCompletedField. Each failed swap discards only the locally built
             // delegate.
             add {
                 DeleteMessageCompletedEventHandler handler =
-                    this.kny;
+                    this.DeleteMessageCompletedField;
                 DeleteMessageCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -684,22 +684,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      kny,
+                                                                      DeleteMessageCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing the last handler leaves kny null.
+            // Removing the last handler leaves DeleteMessageCompletedField null.
             remove {
                 DeleteMessageCompletedEventHandler handler;
                 DeleteMessageCompletedEventHandler handler2 =
-                    this.kny;
+                    this.DeleteMessageCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      kny,
+                                                                      DeleteMessageCompletedField,
                                                                      ((DeleteMessageCompletedEventHandler)
                                                                       (System.Delegate.
                                                                         Remove(handler,
@@ -712,11 +712,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
-            // getPreferenceCompleted keeps its list in knz. The lowercase name is the event's
+            // getPreferenceCompleted keeps its list in getPreferenceCompletedField. The lowercase name is the event's
             // public name and is kept as is.
             add {
                 getPreferenceCompletedEventHandler handler =
-                    this.knz;
+                    this.getPreferenceCompletedField;
                 getPreferenceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -725,22 +725,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knz,
+                                                                      getPreferenceCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removal from knz retries against the value the failed swap returned.
+            // Removal from getPreferenceCompletedField retries against the value the failed swap returned.
             remove {
                 getPreferenceCompletedEventHandler handler;
                 getPreferenceCompletedEventHandler handler2 =
-                    this.knz;
+                    this.getPreferenceCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      knz,
+                                                                      getPreferenceCompletedField,
                                                                      ((getPreferenceCompletedEventHandler)
                                                                       (System.Delegate.
                                                                         Remove(handler,
@@ -753,9 +753,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            // SendMessageCompleted uses koa. Subscribing null changes nothing.
+            // SendMessageCompleted uses SendMessageCompletedField. Subscribing null changes nothing.
             add {
-                SendMessageCompletedEventHandler handler = this.koa;
+                SendMessageCompletedEventHandler handler = this.SendMessageCompletedField;
                 SendMessageCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -764,21 +764,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      koa,
+                                                                      SendMessageCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Unsubscribing an unknown handler from koa is a no-op.
+            // Unsubscribing an unknown handler from SendMessageCompletedField is a no-op.
             remove {
                 SendMessageCompletedEventHandler handler;
-                SendMessageCompletedEventHandler handler2 = this.koa;
+                SendMessageCompletedEventHandler handler2 = this.SendMessageCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      koa,
+                                                                      SendMessageCompletedField,
                                                                      ((SendMessageCompletedEventHandler)
                                                                       (System.Delegate
                                                                         .Remove(handler,
@@ -792,10 +792,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event EditDWPreferenceCompletedEventHandler
             EditDWPreferenceCompleted {
-            // EditDWPreferenceCompleted stores its list in kob.
+            // EditDWPreferenceCompleted stores its list in EditDWPreferenceCompletedField.
             add {
                 EditDWPreferenceCompletedEventHandler handler =
-                    this.kob;
+                    this.EditDWPreferenceCompletedField;
                 EditDWPreferenceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -804,22 +804,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      kob,
+                                                                      EditDWPreferenceCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removal from kob takes the last matching entry.
+            // Removal from EditDWPreferenceCompletedField takes the last matching entry.
             remove {
                 EditDWPreferenceCompletedEventHandler handler;
                 EditDWPreferenceCompletedEventHandler handler2 =
-                    this.kob;
+                    this.EditDWPreferenceCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      kob,
+                                                                      EditDWPreferenceCompletedField,
                                                                      ((EditDWPreferenceCompletedEventHandler)
                                                                       (System.Delegate.
                                                                         Remove(handler,
@@ -832,10 +832,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
-            // ChangePinLengthCompleted uses koc. A duplicate subscription runs twice.
+            // ChangePinLengthCompleted uses ChangePinLengthCompletedField. A duplicate subscription runs twice.
             add {
                 ChangePinLengthCompletedEventHandler handler =
-                    this.koc;
+                    this.ChangePinLengthCompletedField;
                 ChangePinLengthCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -844,22 +844,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      koc,
+                                                                      ChangePinLengthCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing once from koc drops one of the duplicates only.
+            // Removing once from ChangePinLengthCompletedField drops one of the duplicates only.
             remove {
                 ChangePinLengthCompletedEventHandler handler;
                 ChangePinLengthCompletedEventHandler handler2 =
-                    this.koc;
+                    this.ChangePinLengthCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      koc,
+                                                                      ChangePinLengthCompletedField,
                                                                      ((ChangePinLengthCompletedEventHandler)
                                                                       (System.Delegate.
                                                                         Remove(handler,
@@ -872,9 +872,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
 
         /// <remarks/>
         public event priGetCompletedEventHandler priGetCompleted {
-            // priGetCompleted keeps its list in kod.
+            // priGetCompleted keeps its list in priGetCompletedField.
             add {
-                priGetCompletedEventHandler handler = this.kod;
+                priGetCompletedEventHandler handler = this.priGetCompletedField;
                 priGetCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -883,21 +883,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      kod,
+                                                                      priGetCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // If kod held one handler and it matches value, kod becomes null.
+            // If priGetCompletedField held one handler and it matches value, priGetCompletedField becomes null.
             remove {
                 priGetCompletedEventHandler handler;
-                priGetCompletedEventHandler handler2 = this.kod;
+                priGetCompletedEventHandler handler2 = this.priGetCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      kod,
+                                                                      priGetCompletedField,
                                                                      ((priGetCompletedEventHandler)
                                                                       (System.Delegate
                                                                         .Remove(handler,
@@ -911,10 +911,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event getSettingsFromAddInsCompletedEventHandler
             getSettingsFromAddInsCompleted {
-            // getSettingsFromAddInsCompleted uses koe, with the same retrying subscribe.
+            // getSettingsFromAddInsCompleted uses getSettingsFromAddInsCompletedField, with the same retrying subscribe.
             add {
                 getSettingsFromAddInsCompletedEventHandler handler =
-                    this.koe;
+                    this.getSettingsFromAddInsCompletedField;
                 getSettingsFromAddInsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -922,21 +922,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((getSettingsFromAddInsCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.koe,
+                        System.Threading.Interlocked.CompareExchange(ref this.getSettingsFromAddInsCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removal from koe keeps handlers added concurrently, because each pass rebuilds from
+            // Removal from getSettingsFromAddInsCompletedField keeps handlers added concurrently, because each pass rebuilds from
             // the latest list.
             remove {
                 getSettingsFromAddInsCompletedEventHandler handler;
                 getSettingsFromAddInsCompletedEventHandler handler2 =
-                    this.koe;
+                    this.getSettingsFromAddInsCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.koe,
+                        System.Threading.Interlocked.CompareExchange(ref this.getSettingsFromAddInsCompletedField,
                                                                      ((getSettingsFromAddInsCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -950,10 +950,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event getFastpayAmountsCompletedEventHandler
             getFastpayAmountsCompleted {
-            // getFastpayAmountsCompleted stores its list in kof.
+            // getFastpayAmountsCompleted stores its list in getFastpayAmountsCompletedField.
             add {
                 getFastpayAmountsCompletedEventHandler handler =
-                    this.kof;
+                    this.getFastpayAmountsCompletedField;
                 getFastpayAmountsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -961,20 +961,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((getFastpayAmountsCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.kof,
+                        System.Threading.Interlocked.CompareExchange(ref this.getFastpayAmountsCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing a null value leaves kof as it was.
+            // Removing a null value leaves getFastpayAmountsCompletedField as it was.
             remove {
                 getFastpayAmountsCompletedEventHandler handler;
                 getFastpayAmountsCompletedEventHandler handler2 =
-                    this.kof;
+                    this.getFastpayAmountsCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.kof,
+                        System.Threading.Interlocked.CompareExchange(ref this.getFastpayAmountsCompletedField,
                                                                      ((getFastpayAmountsCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -988,11 +988,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event getFastpayTemplatesCompletedEventHandler
             getFastpayTemplatesCompleted {
-            // getFastpayTemplatesCompleted uses kog. Handlers run in the order they were
+            // getFastpayTemplatesCompleted uses getFastpayTemplatesCompletedField. Handlers run in the order they were
             // subscribed.
             add {
                 getFastpayTemplatesCompletedEventHandler handler =
-                    this.kog;
+                    this.getFastpayTemplatesCompletedField;
                 getFastpayTemplatesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -1000,20 +1000,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((getFastpayTemplatesCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.kog,
+                        System.Threading.Interlocked.CompareExchange(ref this.getFastpayTemplatesCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removal from kog takes out the last occurrence only.
+            // Removal from getFastpayTemplatesCompletedField takes out the last occurrence only.
             remove {
                 getFastpayTemplatesCompletedEventHandler handler;
                 getFastpayTemplatesCompletedEventHandler handler2 =
-                    this.kog;
+                    this.getFastpayTemplatesCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.kog,
+                        System.Threading.Interlocked.CompareExchange(ref this.getFastpayTemplatesCompletedField,
                                                                      ((getFastpayTemplatesCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -1027,10 +1027,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event getLoggableEventDefinitionsCompletedEventHandler
             getLoggableEventDefinitionsCompleted {
-            // getLoggableEventDefinitionsCompleted keeps its list in koh.
+            // getLoggableEventDefinitionsCompleted keeps its list in getLoggableEventDefinitionsCompletedField.
             add {
                 getLoggableEventDefinitionsCompletedEventHandler handler =
-                    this.koh;
+                    this.getLoggableEventDefinitionsCompletedField;
                 getLoggableEventDefinitionsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -1038,20 +1038,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((getLoggableEventDefinitionsCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.koh,
+                        System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventDefinitionsCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing the final handler stores null in koh.
+            // Removing the final handler stores null in getLoggableEventDefinitionsCompletedField.
             remove {
                 getLoggableEventDefinitionsCompletedEventHandler handler;
                 getLoggableEventDefinitionsCompletedEventHandler handler2 =
-                    this.koh;
+                    this.getLoggableEventDefinitionsCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.koh,
+                        System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventDefinitionsCompletedField,
                                                                      ((getLoggableEventDefinitionsCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,
@@ -1065,10 +1065,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event editLoggableEventDefinitionCompletedEventHandler
             editLoggableEventDefinitionCompleted {
-            // editLoggableEventDefinitionCompleted uses koi, published by reference-checked swap.
+            // editLoggableEventDefinitionCompleted uses editLoggableEventDefinitionCompletedField, published by reference-checked swap.
             add {
                 editLoggableEventDefinitionCompletedEventHandler handler =
-                    this.koi;
+                    this.editLoggableEventDefinitionCompletedField;
                 editLoggableEventDefinitionCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -1077,22 +1077,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                              (System.Delegate.Combine(handler2, value)));
                     handler =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      koi,
+                                                                      editLoggableEventDefinitionCompletedField,
                                                                      handler3,
                                                                      handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // An unmatched value leaves koi unchanged after a single pass.
+            // An unmatched value leaves editLoggableEventDefinitionCompletedField unchanged after a single pass.
             remove {
                 editLoggableEventDefinitionCompletedEventHandler handler;
                 editLoggableEventDefinitionCompletedEventHandler handler2 =
-                    this.koi;
+                    this.editLoggableEventDefinitionCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
                         System.Threading.Interlocked.CompareExchange(ref this.
-                                                                      koi,
+                                                                      editLoggableEventDefinitionCompletedField,
                                                                      ((editLoggableEventDefinitionCompletedEventHandler)
                                                                       (System.Delegate.
                                                                         Remove(handler,
@@ -1106,11 +1106,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler
             getLoggableEventsCompleted {
-            // getLoggableEventsCompleted stores its list in koj. A duplicate handler is added
+            // getLoggableEventsCompleted stores its list in getLoggableEventsCompletedField. A duplicate handler is added
             // again.
             add {
                 getLoggableEventsCompletedEventHandler handler =
-                    this.koj;
+                    this.getLoggableEventsCompletedField;
                 getLoggableEventsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -1118,21 +1118,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                             ((getLoggableEventsCompletedEventHandler)
                              (System.Delegate.Combine(handler2, value)));
                     handler =
-                        System.Threading.Interlocked.CompareExchange(ref this.koj,
+                        System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsCompletedField,
                                                                      handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing from koj drops one matching entry per call; the loop ends when the swap
+            // Removing from getLoggableEventsCompletedField drops one matching entry per call; the loop ends when the swap
             // sees the expected list.
             remove {
                 getLoggableEventsCompletedEventHandler handler;
                 getLoggableEventsCompletedEventHandler handler2 =
-                    this.koj;
+                    this.getLoggableEventsCompletedField;
                 do {
                     handler = handler2;
                     handler2 =
-                        System.Threading.Interlocked.CompareExchange(ref this.koj,
+                        System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsCompletedField,
                                                                      ((getLoggableEventsCompletedEventHandler)
                                                                       (System.Delegate.
                                                                        Remove(handler,

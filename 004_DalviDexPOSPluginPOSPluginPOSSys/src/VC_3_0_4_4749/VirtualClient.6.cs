@@ -6,60 +6,60 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// minus the "Event" suffix. A field stays null until the first handler is added, so any
         /// code that raises it has to test for null or copy it to a local first.
         /// </summary>
-        private GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompletedEvent;
+        private GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompletedField;
         
-        private GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompletedEvent;
+        private GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompletedField;
         
-        private GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompletedEvent;
+        private GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompletedField;
         
-        private UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompletedEvent;
+        private UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompletedField;
         
-        private UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompletedEvent;
+        private UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompletedField;
         
-        private LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompletedEvent;
+        private LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompletedField;
         
-        private GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompletedEvent;
+        private GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompletedField;
         
-        private GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompletedEvent;
+        private GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompletedField;
         
-        private GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompletedEvent;
+        private GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompletedField;
         
-        private AddRevenueCenterCompletedEventHandler AddRevenueCenterCompletedEvent;
+        private AddRevenueCenterCompletedEventHandler AddRevenueCenterCompletedField;
         
-        private EditRevenueCenterCompletedEventHandler EditRevenueCenterCompletedEvent;
+        private EditRevenueCenterCompletedEventHandler EditRevenueCenterCompletedField;
         
-        private EditTableAreaCompletedEventHandler EditTableAreaCompletedEvent;
+        private EditTableAreaCompletedEventHandler EditTableAreaCompletedField;
         
         /// <summary>
         /// The lower-case name is part of the generated surface. The field, the event and the
         /// handler type must keep exactly this spelling, because each one refers to the others by
         /// name.
         /// </summary>
-        private addTableAreaCompletedEventHandler addTableAreaCompletedEvent;
+        private addTableAreaCompletedEventHandler addTableAreaCompletedField;
         
-        private UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompletedEvent;
+        private UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompletedField;
         
-        private LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompletedEvent;
+        private LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompletedField;
         
-        private UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompletedEvent;
+        private UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompletedField;
         
-        private LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompletedEvent;
+        private LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompletedField;
         
-        private GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompletedEvent;
+        private GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompletedField;
         
-        private UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompletedEvent;
+        private UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompletedField;
         
-        private UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompletedEvent;
+        private UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompletedField;
         
-        private AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompletedEvent;
+        private AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompletedField;
         
-        private AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompletedEvent;
+        private AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompletedField;
         
-        private AddSectionSetCompletedEventHandler AddSectionSetCompletedEvent;
+        private AddSectionSetCompletedEventHandler AddSectionSetCompletedField;
         
-        private EditSectionSetCompletedEventHandler EditSectionSetCompletedEvent;
+        private EditSectionSetCompletedEventHandler EditSectionSetCompletedField;
         
-        private UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompletedEvent;
+        private UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompletedField;
         
         /// <summary>
         /// These events use explicit add and remove accessors over the private fields instead of
@@ -70,36 +70,36 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
             // Delegates are immutable, so += builds a new combined delegate and stores it in the
             // field. Adding the same handler twice makes it run twice for one completion. For
             // example, two additions of h give an invocation list of h, h.
-            add { GetAllCourseGroupsCompletedEvent += value; }
+            add { GetAllCourseGroupsCompletedField += value; }
             // Removing a handler that was never added leaves the field unchanged and does not
             // throw. When a handler appears more than once, only its last occurrence is removed.
             // Removing the only remaining handler sets the field back to null.
-            remove { GetAllCourseGroupsCompletedEvent -= value; }
+            remove { GetAllCourseGroupsCompletedField -= value; }
         }
         
         public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted {
-            add { GetCoursesInCourseGroupCompletedEvent += value; }
-            remove { GetCoursesInCourseGroupCompletedEvent -= value; }
+            add { GetCoursesInCourseGroupCompletedField += value; }
+            remove { GetCoursesInCourseGroupCompletedField -= value; }
         }
         
         public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted {
-            add { GetItemGroupsForCourseGroupCompletedEvent += value; }
-            remove { GetItemGroupsForCourseGroupCompletedEvent -= value; }
+            add { GetItemGroupsForCourseGroupCompletedField += value; }
+            remove { GetItemGroupsForCourseGroupCompletedField -= value; }
         }
         
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
-            add { UnlinkCoursesFromCourseGroupCompletedEvent += value; }
-            remove { UnlinkCoursesFromCourseGroupCompletedEvent -= value; }
+            add { UnlinkCoursesFromCourseGroupCompletedField += value; }
+            remove { UnlinkCoursesFromCourseGroupCompletedField -= value; }
         }
         
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
-            add { UnlinkItemGroupFromCourseGroupCompletedEvent += value; }
-            remove { UnlinkItemGroupFromCourseGroupCompletedEvent -= value; }
+            add { UnlinkItemGroupFromCourseGroupCompletedField += value; }
+            remove { UnlinkItemGroupFromCourseGroupCompletedField -= value; }
         }
         
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
-            add { LinkItemGroupToCourseGroupCompletedEvent += value; }
-            remove { LinkItemGroupToCourseGroupCompletedEvent -= value; }
+            add { LinkItemGroupToCourseGroupCompletedField += value; }
+            remove { LinkItemGroupToCourseGroupCompletedField -= value; }
         }
         
         /// <summary>
@@ -108,33 +108,33 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// calls run at the same time.
         /// </summary>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
-            add { GetAllRevenueCentersCompletedEvent += value; }
-            remove { GetAllRevenueCentersCompletedEvent -= value; }
+            add { GetAllRevenueCentersCompletedField += value; }
+            remove { GetAllRevenueCentersCompletedField -= value; }
         }
         
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            add { GetAllAreaSetsCompletedEvent += value; }
-            remove { GetAllAreaSetsCompletedEvent -= value; }
+            add { GetAllAreaSetsCompletedField += value; }
+            remove { GetAllAreaSetsCompletedField -= value; }
         }
         
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            add { GetAreaSetContentsCompletedEvent += value; }
-            remove { GetAreaSetContentsCompletedEvent -= value; }
+            add { GetAreaSetContentsCompletedField += value; }
+            remove { GetAreaSetContentsCompletedField -= value; }
         }
         
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            add { AddRevenueCenterCompletedEvent += value; }
-            remove { AddRevenueCenterCompletedEvent -= value; }
+            add { AddRevenueCenterCompletedField += value; }
+            remove { AddRevenueCenterCompletedField -= value; }
         }
         
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { EditRevenueCenterCompletedEvent += value; }
-            remove { EditRevenueCenterCompletedEvent -= value; }
+            add { EditRevenueCenterCompletedField += value; }
+            remove { EditRevenueCenterCompletedField -= value; }
         }
         
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            add { EditTableAreaCompletedEvent += value; }
-            remove { EditTableAreaCompletedEvent -= value; }
+            add { EditTableAreaCompletedField += value; }
+            remove { EditTableAreaCompletedField -= value; }
         }
         
         /// <summary>
@@ -143,28 +143,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// delivered will not see that result.
         /// </summary>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
-            add { addTableAreaCompletedEvent += value; }
-            remove { addTableAreaCompletedEvent -= value; }
+            add { addTableAreaCompletedField += value; }
+            remove { addTableAreaCompletedField -= value; }
         }
         
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
-            add { UnlinkTableAreaFromRevCenterCompletedEvent += value; }
-            remove { UnlinkTableAreaFromRevCenterCompletedEvent -= value; }
+            add { UnlinkTableAreaFromRevCenterCompletedField += value; }
+            remove { UnlinkTableAreaFromRevCenterCompletedField -= value; }
         }
         
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
-            add { LinkTableAreaToRevCenterCompletedEvent += value; }
-            remove { LinkTableAreaToRevCenterCompletedEvent -= value; }
+            add { LinkTableAreaToRevCenterCompletedField += value; }
+            remove { LinkTableAreaToRevCenterCompletedField -= value; }
         }
         
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
-            add { UnlinkJobsFromRevCenterCompletedEvent += value; }
-            remove { UnlinkJobsFromRevCenterCompletedEvent -= value; }
+            add { UnlinkJobsFromRevCenterCompletedField += value; }
+            remove { UnlinkJobsFromRevCenterCompletedField -= value; }
         }
         
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
-            add { LinkJobToRevCenterCompletedEvent += value; }
-            remove { LinkJobToRevCenterCompletedEvent -= value; }
+            add { LinkJobToRevCenterCompletedField += value; }
+            remove { LinkJobToRevCenterCompletedField -= value; }
         }
         
         /// <summary>
@@ -173,38 +173,38 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// events.
         /// </summary>
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
-            add { GetJobsInAreaSetCompletedEvent += value; }
-            remove { GetJobsInAreaSetCompletedEvent -= value; }
+            add { GetJobsInAreaSetCompletedField += value; }
+            remove { GetJobsInAreaSetCompletedField -= value; }
         }
         
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
-            add { UnlinkSectionsFromAreaSetCompletedEvent += value; }
-            remove { UnlinkSectionsFromAreaSetCompletedEvent -= value; }
+            add { UnlinkSectionsFromAreaSetCompletedField += value; }
+            remove { UnlinkSectionsFromAreaSetCompletedField -= value; }
         }
         
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
-            add { UnMapJobsFromAreaSetCompletedEvent += value; }
-            remove { UnMapJobsFromAreaSetCompletedEvent -= value; }
+            add { UnMapJobsFromAreaSetCompletedField += value; }
+            remove { UnMapJobsFromAreaSetCompletedField -= value; }
         }
         
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
-            add { AddAreaToAreaSetCompletedEvent += value; }
-            remove { AddAreaToAreaSetCompletedEvent -= value; }
+            add { AddAreaToAreaSetCompletedField += value; }
+            remove { AddAreaToAreaSetCompletedField -= value; }
         }
         
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
-            add { AddJobToAreaSetCompletedEvent += value; }
-            remove { AddJobToAreaSetCompletedEvent -= value; }
+            add { AddJobToAreaSetCompletedField += value; }
+            remove { AddJobToAreaSetCompletedField -= value; }
         }
         
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
-            add { AddSectionSetCompletedEvent += value; }
-            remove { AddSectionSetCompletedEvent -= value; }
+            add { AddSectionSetCompletedField += value; }
+            remove { AddSectionSetCompletedField -= value; }
         }
         
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
-            add { EditSectionSetCompletedEvent += value; }
-            remove { EditSectionSetCompletedEvent -= value; }
+            add { EditSectionSetCompletedField += value; }
+            remove { EditSectionSetCompletedField -= value; }
         }
         
         /// <summary>
@@ -214,8 +214,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
         /// subscribers of a different call.
         /// </summary>
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
-            add { UnlinkAllItemsFromChoiceCategoryCompletedEvent += value; }
-            remove { UnlinkAllItemsFromChoiceCategoryCompletedEvent -= value; }
+            add { UnlinkAllItemsFromChoiceCategoryCompletedField += value; }
+            remove { UnlinkAllItemsFromChoiceCategoryCompletedField -= value; }
         }
     }
 }

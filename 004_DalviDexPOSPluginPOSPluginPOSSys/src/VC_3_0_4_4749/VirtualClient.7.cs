@@ -17,7 +17,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                 // The field is read once before the loop. Each later attempt starts from h, the
                 // value CompareExchange just saw, so the field is never read again outside the
                 // exchange.
-                LinkItemToChoiceCategoryCompletedEventHandler h = ksl;
+                LinkItemToChoiceCategoryCompletedEventHandler h = LinkItemToChoiceCategoryCompletedField;
                 LinkItemToChoiceCategoryCompletedEventHandler w;
                 do {
                     // w is the snapshot this attempt expects to replace. It must be taken before x
@@ -28,16 +28,16 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                     // This is why the read, build, swap cycle needs no lock. If w is null, the
                     // result is value itself, and if value is null, w comes back unchanged.
                     LinkItemToChoiceCategoryCompletedEventHandler x = (LinkItemToChoiceCategoryCompletedEventHandler)System.Delegate.Combine(w, value);
-                    // CompareExchange stores x only if ksl still holds w, and it always returns
+                    // CompareExchange stores x only if LinkItemToChoiceCategoryCompletedField still holds w, and it always returns
                     // what the field held before. If another thread subscribed or unsubscribed
                     // after w was read, that handler list would be lost, so the loop retries with
                     // the newer list in h.
-                    h = System.Threading.Interlocked.CompareExchange(ref ksl, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkItemToChoiceCategoryCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             // Unsubscribing a handler that was never added is a no-op and never throws.
             remove {
-                LinkItemToChoiceCategoryCompletedEventHandler h = ksl;
+                LinkItemToChoiceCategoryCompletedEventHandler h = LinkItemToChoiceCategoryCompletedField;
                 LinkItemToChoiceCategoryCompletedEventHandler w;
                 do {
                     w = h;
@@ -48,597 +48,597 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_4_4749 {
                     LinkItemToChoiceCategoryCompletedEventHandler x = (LinkItemToChoiceCategoryCompletedEventHandler)System.Delegate.Remove(w, value);
                     // Same exchange as in add. A retry rebuilds x from the latest list, so a
                     // concurrent add on another thread survives this removal.
-                    h = System.Threading.Interlocked.CompareExchange(ref ksl, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkItemToChoiceCategoryCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for EditChoiceCategory, stored in ksm. It uses the same lock-free add
+        /// Completion notice for EditChoiceCategory, stored in EditChoiceCategoryCompletedField. It uses the same lock-free add
         /// and remove loop as LinkItemToChoiceCategoryCompleted.
         /// </summary>
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
             add {
-                EditChoiceCategoryCompletedEventHandler h = ksm;
+                EditChoiceCategoryCompletedEventHandler h = EditChoiceCategoryCompletedField;
                 EditChoiceCategoryCompletedEventHandler w;
                 do {
                     w = h;
                     EditChoiceCategoryCompletedEventHandler x = (EditChoiceCategoryCompletedEventHandler)System.Delegate.Combine(w, value);
-                    // Retries until no other thread has changed ksm between the read and the swap.
-                    h = System.Threading.Interlocked.CompareExchange(ref ksm, x, w);
+                    // Retries until no other thread has changed EditChoiceCategoryCompletedField between the read and the swap.
+                    h = System.Threading.Interlocked.CompareExchange(ref EditChoiceCategoryCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                EditChoiceCategoryCompletedEventHandler h = ksm;
+                EditChoiceCategoryCompletedEventHandler h = EditChoiceCategoryCompletedField;
                 EditChoiceCategoryCompletedEventHandler w;
                 do {
                     w = h;
                     EditChoiceCategoryCompletedEventHandler x = (EditChoiceCategoryCompletedEventHandler)System.Delegate.Remove(w, value);
                     // A lost race leads to another pass built from the newer list, so a concurrent
                     // subscriber is not dropped.
-                    h = System.Threading.Interlocked.CompareExchange(ref ksm, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditChoiceCategoryCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for UnlinkAllPrintersFromChoice, stored in ksn. The lock-free pattern
+        /// Completion notice for UnlinkAllPrintersFromChoice, stored in UnlinkAllPrintersFromChoiceCompletedField. The lock-free pattern
         /// is the same as above.
         /// </summary>
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
             add {
-                UnlinkAllPrintersFromChoiceCompletedEventHandler h = ksn;
+                UnlinkAllPrintersFromChoiceCompletedEventHandler h = UnlinkAllPrintersFromChoiceCompletedField;
                 UnlinkAllPrintersFromChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkAllPrintersFromChoiceCompletedEventHandler x = (UnlinkAllPrintersFromChoiceCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksn, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkAllPrintersFromChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                UnlinkAllPrintersFromChoiceCompletedEventHandler h = ksn;
+                UnlinkAllPrintersFromChoiceCompletedEventHandler h = UnlinkAllPrintersFromChoiceCompletedField;
                 UnlinkAllPrintersFromChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkAllPrintersFromChoiceCompletedEventHandler x = (UnlinkAllPrintersFromChoiceCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksn, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkAllPrintersFromChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for LinkPrinterToChoice, stored in kso. Each event has its own field,
+        /// Completion notice for LinkPrinterToChoice, stored in LinkPrinterToChoiceCompletedField. Each event has its own field,
         /// so a swap on one event never forces a retry on another.
         /// </summary>
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
             add {
-                LinkPrinterToChoiceCompletedEventHandler h = kso;
+                LinkPrinterToChoiceCompletedEventHandler h = LinkPrinterToChoiceCompletedField;
                 LinkPrinterToChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     LinkPrinterToChoiceCompletedEventHandler x = (LinkPrinterToChoiceCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kso, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkPrinterToChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                LinkPrinterToChoiceCompletedEventHandler h = kso;
+                LinkPrinterToChoiceCompletedEventHandler h = LinkPrinterToChoiceCompletedField;
                 LinkPrinterToChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     LinkPrinterToChoiceCompletedEventHandler x = (LinkPrinterToChoiceCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kso, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkPrinterToChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for LinkSubChoiceCategoryToChoice, stored in ksp.
+        /// Completion notice for LinkSubChoiceCategoryToChoice, stored in LinkSubChoiceCategoryToChoiceCompletedField.
         /// </summary>
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
             add {
-                LinkSubChoiceCategoryToChoiceCompletedEventHandler h = ksp;
+                LinkSubChoiceCategoryToChoiceCompletedEventHandler h = LinkSubChoiceCategoryToChoiceCompletedField;
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     LinkSubChoiceCategoryToChoiceCompletedEventHandler x = (LinkSubChoiceCategoryToChoiceCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksp, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkSubChoiceCategoryToChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                LinkSubChoiceCategoryToChoiceCompletedEventHandler h = ksp;
+                LinkSubChoiceCategoryToChoiceCompletedEventHandler h = LinkSubChoiceCategoryToChoiceCompletedField;
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     LinkSubChoiceCategoryToChoiceCompletedEventHandler x = (LinkSubChoiceCategoryToChoiceCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksp, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkSubChoiceCategoryToChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for UnlinkAllSubChoiceCategoryFromChoice, stored in ksq.
+        /// Completion notice for UnlinkAllSubChoiceCategoryFromChoice, stored in UnlinkAllSubChoiceCategoryFromChoiceCompletedField.
         /// </summary>
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
             add {
-                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler h = ksq;
+                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler h = UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler x = (UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksq, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkAllSubChoiceCategoryFromChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler h = ksq;
+                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler h = UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler x = (UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksq, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkAllSubChoiceCategoryFromChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for UnlinkAllChoiceCategoryFromChoice, stored in ksr.
+        /// Completion notice for UnlinkAllChoiceCategoryFromChoice, stored in UnlinkAllChoiceCategoryFromChoiceCompletedField.
         /// </summary>
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
             add {
-                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler h = ksr;
+                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler h = UnlinkAllChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler x = (UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksr, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkAllChoiceCategoryFromChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler h = ksr;
+                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler h = UnlinkAllChoiceCategoryFromChoiceCompletedField;
                 UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler x = (UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksr, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkAllChoiceCategoryFromChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for LinkChoiceCategoryToChoice, stored in kss.
+        /// Completion notice for LinkChoiceCategoryToChoice, stored in LinkChoiceCategoryToChoiceCompletedField.
         /// </summary>
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
             add {
-                LinkChoiceCategoryToChoiceCompletedEventHandler h = kss;
+                LinkChoiceCategoryToChoiceCompletedEventHandler h = LinkChoiceCategoryToChoiceCompletedField;
                 LinkChoiceCategoryToChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     LinkChoiceCategoryToChoiceCompletedEventHandler x = (LinkChoiceCategoryToChoiceCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kss, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkChoiceCategoryToChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                LinkChoiceCategoryToChoiceCompletedEventHandler h = kss;
+                LinkChoiceCategoryToChoiceCompletedEventHandler h = LinkChoiceCategoryToChoiceCompletedField;
                 LinkChoiceCategoryToChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     LinkChoiceCategoryToChoiceCompletedEventHandler x = (LinkChoiceCategoryToChoiceCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kss, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkChoiceCategoryToChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for EditItemGroup, stored in kst.
+        /// Completion notice for EditItemGroup, stored in EditItemGroupCompletedField.
         /// </summary>
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
             add {
-                EditItemGroupCompletedEventHandler h = kst;
+                EditItemGroupCompletedEventHandler h = EditItemGroupCompletedField;
                 EditItemGroupCompletedEventHandler w;
                 do {
                     w = h;
                     EditItemGroupCompletedEventHandler x = (EditItemGroupCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kst, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditItemGroupCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                EditItemGroupCompletedEventHandler h = kst;
+                EditItemGroupCompletedEventHandler h = EditItemGroupCompletedField;
                 EditItemGroupCompletedEventHandler w;
                 do {
                     w = h;
                     EditItemGroupCompletedEventHandler x = (EditItemGroupCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kst, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditItemGroupCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for EditChoice, stored in ksu.
+        /// Completion notice for EditChoice, stored in EditChoiceCompletedField.
         /// </summary>
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
             add {
-                EditChoiceCompletedEventHandler h = ksu;
+                EditChoiceCompletedEventHandler h = EditChoiceCompletedField;
                 EditChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     EditChoiceCompletedEventHandler x = (EditChoiceCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksu, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                EditChoiceCompletedEventHandler h = ksu;
+                EditChoiceCompletedEventHandler h = EditChoiceCompletedField;
                 EditChoiceCompletedEventHandler w;
                 do {
                     w = h;
                     EditChoiceCompletedEventHandler x = (EditChoiceCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksu, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditChoiceCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for UnlinkAllTaxesFromRevClass, stored in ksv.
+        /// Completion notice for UnlinkAllTaxesFromRevClass, stored in UnlinkAllTaxesFromRevClassCompletedField.
         /// </summary>
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
             add {
-                UnlinkAllTaxesFromRevClassCompletedEventHandler h = ksv;
+                UnlinkAllTaxesFromRevClassCompletedEventHandler h = UnlinkAllTaxesFromRevClassCompletedField;
                 UnlinkAllTaxesFromRevClassCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkAllTaxesFromRevClassCompletedEventHandler x = (UnlinkAllTaxesFromRevClassCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksv, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkAllTaxesFromRevClassCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                UnlinkAllTaxesFromRevClassCompletedEventHandler h = ksv;
+                UnlinkAllTaxesFromRevClassCompletedEventHandler h = UnlinkAllTaxesFromRevClassCompletedField;
                 UnlinkAllTaxesFromRevClassCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkAllTaxesFromRevClassCompletedEventHandler x = (UnlinkAllTaxesFromRevClassCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksv, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkAllTaxesFromRevClassCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for LinkTaxToRevClass, stored in ksw.
+        /// Completion notice for LinkTaxToRevClass, stored in LinkTaxToRevClassCompletedField.
         /// </summary>
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
             add {
-                LinkTaxToRevClassCompletedEventHandler h = ksw;
+                LinkTaxToRevClassCompletedEventHandler h = LinkTaxToRevClassCompletedField;
                 LinkTaxToRevClassCompletedEventHandler w;
                 do {
                     w = h;
                     LinkTaxToRevClassCompletedEventHandler x = (LinkTaxToRevClassCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksw, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkTaxToRevClassCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                LinkTaxToRevClassCompletedEventHandler h = ksw;
+                LinkTaxToRevClassCompletedEventHandler h = LinkTaxToRevClassCompletedField;
                 LinkTaxToRevClassCompletedEventHandler w;
                 do {
                     w = h;
                     LinkTaxToRevClassCompletedEventHandler x = (LinkTaxToRevClassCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksw, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkTaxToRevClassCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for UnlinkMenuItemsFromTax, stored in ksx.
+        /// Completion notice for UnlinkMenuItemsFromTax, stored in UnlinkMenuItemsFromTaxCompletedField.
         /// </summary>
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
             add {
-                UnlinkMenuItemsFromTaxCompletedEventHandler h = ksx;
+                UnlinkMenuItemsFromTaxCompletedEventHandler h = UnlinkMenuItemsFromTaxCompletedField;
                 UnlinkMenuItemsFromTaxCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkMenuItemsFromTaxCompletedEventHandler x = (UnlinkMenuItemsFromTaxCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksx, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkMenuItemsFromTaxCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                UnlinkMenuItemsFromTaxCompletedEventHandler h = ksx;
+                UnlinkMenuItemsFromTaxCompletedEventHandler h = UnlinkMenuItemsFromTaxCompletedField;
                 UnlinkMenuItemsFromTaxCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkMenuItemsFromTaxCompletedEventHandler x = (UnlinkMenuItemsFromTaxCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksx, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkMenuItemsFromTaxCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for UnlinkAllRevClassFromTax, stored in ksy.
+        /// Completion notice for UnlinkAllRevClassFromTax, stored in UnlinkAllRevClassFromTaxCompletedField.
         /// </summary>
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
             add {
-                UnlinkAllRevClassFromTaxCompletedEventHandler h = ksy;
+                UnlinkAllRevClassFromTaxCompletedEventHandler h = UnlinkAllRevClassFromTaxCompletedField;
                 UnlinkAllRevClassFromTaxCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkAllRevClassFromTaxCompletedEventHandler x = (UnlinkAllRevClassFromTaxCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksy, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkAllRevClassFromTaxCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                UnlinkAllRevClassFromTaxCompletedEventHandler h = ksy;
+                UnlinkAllRevClassFromTaxCompletedEventHandler h = UnlinkAllRevClassFromTaxCompletedField;
                 UnlinkAllRevClassFromTaxCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkAllRevClassFromTaxCompletedEventHandler x = (UnlinkAllRevClassFromTaxCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksy, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkAllRevClassFromTaxCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for LinkTaxToMenuItem, stored in ksz.
+        /// Completion notice for LinkTaxToMenuItem, stored in LinkTaxToMenuItemCompletedField.
         /// </summary>
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
             add {
-                LinkTaxToMenuItemCompletedEventHandler h = ksz;
+                LinkTaxToMenuItemCompletedEventHandler h = LinkTaxToMenuItemCompletedField;
                 LinkTaxToMenuItemCompletedEventHandler w;
                 do {
                     w = h;
                     LinkTaxToMenuItemCompletedEventHandler x = (LinkTaxToMenuItemCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksz, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkTaxToMenuItemCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                LinkTaxToMenuItemCompletedEventHandler h = ksz;
+                LinkTaxToMenuItemCompletedEventHandler h = LinkTaxToMenuItemCompletedField;
                 LinkTaxToMenuItemCompletedEventHandler w;
                 do {
                     w = h;
                     LinkTaxToMenuItemCompletedEventHandler x = (LinkTaxToMenuItemCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ksz, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref LinkTaxToMenuItemCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for EditRevenueClass, stored in kta.
+        /// Completion notice for EditRevenueClass, stored in EditRevenueClassCompletedField.
         /// </summary>
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
             add {
-                EditRevenueClassCompletedEventHandler h = kta;
+                EditRevenueClassCompletedEventHandler h = EditRevenueClassCompletedField;
                 EditRevenueClassCompletedEventHandler w;
                 do {
                     w = h;
                     EditRevenueClassCompletedEventHandler x = (EditRevenueClassCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kta, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditRevenueClassCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                EditRevenueClassCompletedEventHandler h = kta;
+                EditRevenueClassCompletedEventHandler h = EditRevenueClassCompletedField;
                 EditRevenueClassCompletedEventHandler w;
                 do {
                     w = h;
                     EditRevenueClassCompletedEventHandler x = (EditRevenueClassCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kta, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditRevenueClassCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for EditTax, stored in ktb.
+        /// Completion notice for EditTax, stored in EditTaxCompletedField.
         /// </summary>
         public event EditTaxCompletedEventHandler EditTaxCompleted {
             add {
-                EditTaxCompletedEventHandler h = ktb;
+                EditTaxCompletedEventHandler h = EditTaxCompletedField;
                 EditTaxCompletedEventHandler w;
                 do {
                     w = h;
                     EditTaxCompletedEventHandler x = (EditTaxCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ktb, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditTaxCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                EditTaxCompletedEventHandler h = ktb;
+                EditTaxCompletedEventHandler h = EditTaxCompletedField;
                 EditTaxCompletedEventHandler w;
                 do {
                     w = h;
                     EditTaxCompletedEventHandler x = (EditTaxCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ktb, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditTaxCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for UnlinkPrintersFromItem, stored in ktc.
+        /// Completion notice for UnlinkPrintersFromItem, stored in UnlinkPrintersFromItemCompletedField.
         /// </summary>
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
             add {
-                UnlinkPrintersFromItemCompletedEventHandler h = ktc;
+                UnlinkPrintersFromItemCompletedEventHandler h = UnlinkPrintersFromItemCompletedField;
                 UnlinkPrintersFromItemCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkPrintersFromItemCompletedEventHandler x = (UnlinkPrintersFromItemCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ktc, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkPrintersFromItemCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                UnlinkPrintersFromItemCompletedEventHandler h = ktc;
+                UnlinkPrintersFromItemCompletedEventHandler h = UnlinkPrintersFromItemCompletedField;
                 UnlinkPrintersFromItemCompletedEventHandler w;
                 do {
                     w = h;
                     UnlinkPrintersFromItemCompletedEventHandler x = (UnlinkPrintersFromItemCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ktc, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref UnlinkPrintersFromItemCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for getScreenCatSets, stored in ktd. The lower-case name must stay as
+        /// Completion notice for getScreenCatSets, stored in getScreenCatSetsCompletedField. The lower-case name must stay as
         /// it is, because callers subscribe by this exact event name.
         /// </summary>
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
             add {
-                getScreenCatSetsCompletedEventHandler h = ktd;
+                getScreenCatSetsCompletedEventHandler h = getScreenCatSetsCompletedField;
                 getScreenCatSetsCompletedEventHandler w;
                 do {
                     w = h;
                     getScreenCatSetsCompletedEventHandler x = (getScreenCatSetsCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ktd, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref getScreenCatSetsCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                getScreenCatSetsCompletedEventHandler h = ktd;
+                getScreenCatSetsCompletedEventHandler h = getScreenCatSetsCompletedField;
                 getScreenCatSetsCompletedEventHandler w;
                 do {
                     w = h;
                     getScreenCatSetsCompletedEventHandler x = (getScreenCatSetsCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ktd, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref getScreenCatSetsCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for GetAllJobs, stored in kte.
+        /// Completion notice for GetAllJobs, stored in GetAllJobsCompletedField.
         /// </summary>
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
             add {
-                GetAllJobsCompletedEventHandler h = kte;
+                GetAllJobsCompletedEventHandler h = GetAllJobsCompletedField;
                 GetAllJobsCompletedEventHandler w;
                 do {
                     w = h;
                     GetAllJobsCompletedEventHandler x = (GetAllJobsCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kte, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref GetAllJobsCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                GetAllJobsCompletedEventHandler h = kte;
+                GetAllJobsCompletedEventHandler h = GetAllJobsCompletedField;
                 GetAllJobsCompletedEventHandler w;
                 do {
                     w = h;
                     GetAllJobsCompletedEventHandler x = (GetAllJobsCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kte, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref GetAllJobsCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for GetAllJobsInCatSet, stored in ktf.
+        /// Completion notice for GetAllJobsInCatSet, stored in GetAllJobsInCatSetCompletedField.
         /// </summary>
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
             add {
-                GetAllJobsInCatSetCompletedEventHandler h = ktf;
+                GetAllJobsInCatSetCompletedEventHandler h = GetAllJobsInCatSetCompletedField;
                 GetAllJobsInCatSetCompletedEventHandler w;
                 do {
                     w = h;
                     GetAllJobsInCatSetCompletedEventHandler x = (GetAllJobsInCatSetCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ktf, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref GetAllJobsInCatSetCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                GetAllJobsInCatSetCompletedEventHandler h = ktf;
+                GetAllJobsInCatSetCompletedEventHandler h = GetAllJobsInCatSetCompletedField;
                 GetAllJobsInCatSetCompletedEventHandler w;
                 do {
                     w = h;
                     GetAllJobsInCatSetCompletedEventHandler x = (GetAllJobsInCatSetCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ktf, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref GetAllJobsInCatSetCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for AddScreenCatSet, stored in ktg.
+        /// Completion notice for AddScreenCatSet, stored in AddScreenCatSetCompletedField.
         /// </summary>
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
             add {
-                AddScreenCatSetCompletedEventHandler h = ktg;
+                AddScreenCatSetCompletedEventHandler h = AddScreenCatSetCompletedField;
                 AddScreenCatSetCompletedEventHandler w;
                 do {
                     w = h;
                     AddScreenCatSetCompletedEventHandler x = (AddScreenCatSetCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ktg, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref AddScreenCatSetCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                AddScreenCatSetCompletedEventHandler h = ktg;
+                AddScreenCatSetCompletedEventHandler h = AddScreenCatSetCompletedField;
                 AddScreenCatSetCompletedEventHandler w;
                 do {
                     w = h;
                     AddScreenCatSetCompletedEventHandler x = (AddScreenCatSetCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref ktg, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref AddScreenCatSetCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for EditScreenCatSet, stored in kth.
+        /// Completion notice for EditScreenCatSet, stored in EditScreenCatSetCompletedField.
         /// </summary>
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
             add {
-                EditScreenCatSetCompletedEventHandler h = kth;
+                EditScreenCatSetCompletedEventHandler h = EditScreenCatSetCompletedField;
                 EditScreenCatSetCompletedEventHandler w;
                 do {
                     w = h;
                     EditScreenCatSetCompletedEventHandler x = (EditScreenCatSetCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kth, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditScreenCatSetCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                EditScreenCatSetCompletedEventHandler h = kth;
+                EditScreenCatSetCompletedEventHandler h = EditScreenCatSetCompletedField;
                 EditScreenCatSetCompletedEventHandler w;
                 do {
                     w = h;
                     EditScreenCatSetCompletedEventHandler x = (EditScreenCatSetCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kth, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref EditScreenCatSetCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for ClearScreenCatSet, stored in kti.
+        /// Completion notice for ClearScreenCatSet, stored in ClearScreenCatSetCompletedField.
         /// </summary>
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
             add {
-                ClearScreenCatSetCompletedEventHandler h = kti;
+                ClearScreenCatSetCompletedEventHandler h = ClearScreenCatSetCompletedField;
                 ClearScreenCatSetCompletedEventHandler w;
                 do {
                     w = h;
                     ClearScreenCatSetCompletedEventHandler x = (ClearScreenCatSetCompletedEventHandler)System.Delegate.Combine(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kti, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref ClearScreenCatSetCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                ClearScreenCatSetCompletedEventHandler h = kti;
+                ClearScreenCatSetCompletedEventHandler h = ClearScreenCatSetCompletedField;
                 ClearScreenCatSetCompletedEventHandler w;
                 do {
                     w = h;
                     ClearScreenCatSetCompletedEventHandler x = (ClearScreenCatSetCompletedEventHandler)System.Delegate.Remove(w, value);
-                    h = System.Threading.Interlocked.CompareExchange(ref kti, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref ClearScreenCatSetCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
 
         /// <summary>
-        /// Completion notice for AddCategoryToCategorySet, stored in ktj. Subscribing the same
+        /// Completion notice for AddCategoryToCategorySet, stored in AddCategoryToCategorySetCompletedField. Subscribing the same
         /// handler twice makes it run twice per completion, because Combine does not drop
         /// duplicates.
         /// </summary>
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
             add {
-                AddCategoryToCategorySetCompletedEventHandler h = ktj;
+                AddCategoryToCategorySetCompletedEventHandler h = AddCategoryToCategorySetCompletedField;
                 AddCategoryToCategorySetCompletedEventHandler w;
                 do {
                     w = h;
                     AddCategoryToCategorySetCompletedEventHandler x = (AddCategoryToCategorySetCompletedEventHandler)System.Delegate.Combine(w, value);
-                    // Retries until the swap lands on an unchanged ktj. Under heavy contention a
+                    // Retries until the swap lands on an unchanged AddCategoryToCategorySetCompletedField. Under heavy contention a
                     // pass may repeat, but each failed pass means another thread's change went
                     // through.
-                    h = System.Threading.Interlocked.CompareExchange(ref ktj, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref AddCategoryToCategorySetCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
             remove {
-                AddCategoryToCategorySetCompletedEventHandler h = ktj;
+                AddCategoryToCategorySetCompletedEventHandler h = AddCategoryToCategorySetCompletedField;
                 AddCategoryToCategorySetCompletedEventHandler w;
                 do {
                     w = h;
                     AddCategoryToCategorySetCompletedEventHandler x = (AddCategoryToCategorySetCompletedEventHandler)System.Delegate.Remove(w, value);
-                    // After the last handler is removed, ktj returns to null, the same state as
+                    // After the last handler is removed, AddCategoryToCategorySetCompletedField returns to null, the same state as
                     // before anyone subscribed.
-                    h = System.Threading.Interlocked.CompareExchange(ref ktj, x, w);
+                    h = System.Threading.Interlocked.CompareExchange(ref AddCategoryToCategorySetCompletedField, x, w);
                 } while ((object)h != (object)w);
             }
         }
