@@ -68,176 +68,176 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850
 		/// <remarks/>
 		public event addTableCompletedEventHandler addTableCompleted
 		{
-			add { kyo += value; }
-			remove { kyo -= value; }
+			add { addTableCompletedField += value; }
+			remove { addTableCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted
 		{
-			add { kyp += value; }
-			remove { kyp -= value; }
+			add { getNoOfPagesForAreaSetCompletedField += value; }
+			remove { getNoOfPagesForAreaSetCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted
 		{
-			add { kyq += value; }
-			remove { kyq -= value; }
+			add { getTableNextLocationCompletedField += value; }
+			remove { getTableNextLocationCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted
 		{
-			add { kyr += value; }
-			remove { kyr -= value; }
+			add { getTableLocationXmlByCoordsCompletedField += value; }
+			remove { getTableLocationXmlByCoordsCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted
 		{
-			add { kys += value; }
-			remove { kys -= value; }
+			add { GetAllPrintJobsCompletedField += value; }
+			remove { GetAllPrintJobsCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted
 		{
-			add { kyt += value; }
-			remove { kyt -= value; }
+			add { GetAvailableJobsforAllQueuesCompletedField += value; }
+			remove { GetAvailableJobsforAllQueuesCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted
 		{
-			add { kyu += value; }
-			remove { kyu -= value; }
+			add { GetAvailableJobsinQueueCompletedField += value; }
+			remove { GetAvailableJobsinQueueCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted
 		{
-			add { kyv += value; }
-			remove { kyv -= value; }
+			add { RequestHandlePrintJobCompletedField += value; }
+			remove { RequestHandlePrintJobCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted
 		{
-			add { kyw += value; }
-			remove { kyw -= value; }
+			add { NotifyPrintJobHandledCompletedField += value; }
+			remove { NotifyPrintJobHandledCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted
 		{
-			add { kyx += value; }
-			remove { kyx -= value; }
+			add { GetFinancialTenderTypeListCompletedField += value; }
+			remove { GetFinancialTenderTypeListCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event StartOfDayCompletedEventHandler StartOfDayCompleted
 		{
-			add { kyy += value; }
-			remove { kyy -= value; }
+			add { StartOfDayCompletedField += value; }
+			remove { StartOfDayCompletedField -= value; }
 		}
 
 		/// <remarks/>
 		public event EndOfDayCompletedEventHandler EndOfDayCompleted
 		{
-			add { kyz += value; }
-			remove { kyz -= value; }
+			add { EndOfDayCompletedField += value; }
+			remove { EndOfDayCompletedField -= value; }
 		}
 
 		/// <remarks/>
 		public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted
 		{
-			add { kza += value; }
-			remove { kza -= value; }
+			add { GetFinancialGrossSalesCompletedField += value; }
+			remove { GetFinancialGrossSalesCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted
 		{
-			add { kzb += value; }
-			remove { kzb -= value; }
+			add { GetFinancialTaxesCompletedField += value; }
+			remove { GetFinancialTaxesCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted
 		{
-			add { kzc += value; }
-			remove { kzc -= value; }
+			add { GetFinancialDiscountsCompletedField += value; }
+			remove { GetFinancialDiscountsCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted
 		{
-			add { kzd += value; }
-			remove { kzd -= value; }
+			add { GetFinancialAutoGratuitiesCompletedField += value; }
+			remove { GetFinancialAutoGratuitiesCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted
 		{
-			add { kze += value; }
-			remove { kze -= value; }
+			add { GetFinancialTransactionsCompletedField += value; }
+			remove { GetFinancialTransactionsCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted
 		{
-			add { kzf += value; }
-			remove { kzf -= value; }
+			add { DeleteExtendedDataforObjectCompletedField += value; }
+			remove { DeleteExtendedDataforObjectCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted
 		{
-			add { kzg += value; }
-			remove { kzg -= value; }
+			add { DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+			remove { DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted
 		{
-			add { kzh += value; }
-			remove { kzh -= value; }
+			add { DeleteExtendedDataforAppCompletedField += value; }
+			remove { DeleteExtendedDataforAppCompletedField -= value; }
 		}
 
 		/// <remarks/>
 		public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted
 		{
-			add { kzi += value; }
-			remove { kzi -= value; }
+			add { GetExtendedDataforAppCompletedField += value; }
+			remove { GetExtendedDataforAppCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted
 		{
-			add { kzj += value; }
-			remove { kzj -= value; }
+			add { GetExtendedDataforObjectCompletedField += value; }
+			remove { GetExtendedDataforObjectCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted
 		{
-			add { kzk += value; }
-			remove { kzk -= value; }
+			add { GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+			remove { GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted
 		{
-			add { kzl += value; }
-			remove { kzl -= value; }
+			add { StoreExtendedDataCompletedField += value; }
+			remove { StoreExtendedDataCompletedField -= value; }
 		}
 		
 		/// <remarks/>
 		public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted
 		{
-			add { kzm += value; }
-			remove { kzm -= value; }
+			add { StoreExtendedDataBytesCompletedField += value; }
+			remove { StoreExtendedDataBytesCompletedField -= value; }
 		}
 	}
 }

@@ -15,158 +15,158 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         
         /// <remarks/>
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
-            add { lao += value; }
-            remove { lao -= value; }
+            add { getLoggableEventsByDateCompletedField += value; }
+            remove { getLoggableEventsByDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
-            add { lap += value; }
-            remove { lap -= value; }
+            add { getLoggableEventsByTypeAndDateCompletedField += value; }
+            remove { getLoggableEventsByTypeAndDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
-            add { laq += value; }
-            remove { laq -= value; }
+            add { getLoggableEventsByTypeIDAndDateCompletedField += value; }
+            remove { getLoggableEventsByTypeIDAndDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { lar += value; }
-            remove { lar -= value; }
+            add { getLoggableEventsByRecordedDateCompletedField += value; }
+            remove { getLoggableEventsByRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
-            add { las += value; }
-            remove { las -= value; }
+            add { getLoggableEventsByTypeAndRecordedDateCompletedField += value; }
+            remove { getLoggableEventsByTypeAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { lat += value; }
-            remove { lat -= value; }
+            add { getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event editTableCompletedEventHandler editTableCompleted {
-            add { lau += value; }
-            remove { lau -= value; }
+            add { editTableCompletedField += value; }
+            remove { editTableCompletedField -= value; }
         }
         
         /// <remarks/>
         public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted {
-            add { lav += value; }
-            remove { lav -= value; }
+            add { clearDiscountSetCompletedField += value; }
+            remove { clearDiscountSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted {
-            add { law += value; }
-            remove { law -= value; }
+            add { addDiscountToDiscountSetCompletedField += value; }
+            remove { addDiscountToDiscountSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReorderJobCompletedEventHandler ReorderJobCompleted {
-            add { lax += value; }
-            remove { lax -= value; }
+            add { ReorderJobCompletedField += value; }
+            remove { ReorderJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted {
-            add { lay += value; }
-            remove { lay -= value; }
+            add { UnlinkAllPrintersFromJobCompletedField += value; }
+            remove { UnlinkAllPrintersFromJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted {
-            add { laz += value; }
-            remove { laz -= value; }
+            add { LinkPrinterToJobCompletedField += value; }
+            remove { LinkPrinterToJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted {
-            add { lba += value; }
-            remove { lba -= value; }
+            add { GetPrintersForJobCompletedField += value; }
+            remove { GetPrintersForJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted {
-            add { lbb += value; }
-            remove { lbb -= value; }
+            add { GetAllReasonsCompletedField += value; }
+            remove { GetAllReasonsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted {
-            add { lbc += value; }
-            remove { lbc -= value; }
+            add { AddVoidReasonCompletedField += value; }
+            remove { AddVoidReasonCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted {
-            add { lbd += value; }
-            remove { lbd -= value; }
+            add { EditVoidReasonCompletedField += value; }
+            remove { EditVoidReasonCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddJobCompletedEventHandler AddJobCompleted {
-            add { lbe += value; }
-            remove { lbe -= value; }
+            add { AddJobCompletedField += value; }
+            remove { AddJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditJobCompletedEventHandler EditJobCompleted {
-            add { lbf += value; }
-            remove { lbf -= value; }
+            add { EditJobCompletedField += value; }
+            remove { EditJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted {
-            add { lbg += value; }
-            remove { lbg -= value; }
+            add { GetFreshSheetCompletedField += value; }
+            remove { GetFreshSheetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
-            add { lbh += value; }
-            remove { lbh -= value; }
+            add { ClearFreshSheetCompletedField += value; }
+            remove { ClearFreshSheetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
-            add { lbi += value; }
-            remove { lbi -= value; }
+            add { setFreshItemQtyCompletedField += value; }
+            remove { setFreshItemQtyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
-            add { lbj += value; }
-            remove { lbj -= value; }
+            add { AddDiscountCompletedField += value; }
+            remove { AddDiscountCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
-            add { lbk += value; }
-            remove { lbk -= value; }
+            add { EditDiscountCompletedField += value; }
+            remove { EditDiscountCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted {
-            add { lbl += value; }
-            remove { lbl -= value; }
+            add { UnlinkAllItemsFromDiscountCompletedField += value; }
+            remove { UnlinkAllItemsFromDiscountCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
-            add { lbm += value; }
-            remove { lbm -= value; }
+            add { UnlinkAllPriceGroupsFromDiscountCompletedField += value; }
+            remove { UnlinkAllPriceGroupsFromDiscountCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
-            add { lbn += value; }
-            remove { lbn -= value; }
+            add { LinkItemToDiscountCompletedField += value; }
+            remove { LinkItemToDiscountCompletedField -= value; }
         }
     }
 }

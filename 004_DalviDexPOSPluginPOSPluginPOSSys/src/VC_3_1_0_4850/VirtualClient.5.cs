@@ -11,163 +11,163 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             // Each event here stores its handlers in its own private delegate field, so
             // subscribing to one completion never runs handlers for a different call. Adding a
             // null handler leaves the list unchanged.
-            add { ldp += value; }
+            add { GetItemGroupsForCourseGroupCompletedField += value; }
             // Removing a handler that was never added leaves the list unchanged. If the same
             // handler was added twice, one removal takes off only the last copy, so it still runs
             // once.
-            remove { ldp -= value; }
+            remove { GetItemGroupsForCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
             // Adding the same handler twice makes it run twice per completion, because delegate
             // combination keeps duplicates.
-            add { ldq += value; }
-            remove { ldq -= value; }
+            add { UnlinkCoursesFromCourseGroupCompletedField += value; }
+            remove { UnlinkCoursesFromCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
-            add { ldr += value; }
-            remove { ldr -= value; }
+            add { UnlinkItemGroupFromCourseGroupCompletedField += value; }
+            remove { UnlinkItemGroupFromCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
-            add { lds += value; }
-            remove { lds -= value; }
+            add { LinkItemGroupToCourseGroupCompletedField += value; }
+            remove { LinkItemGroupToCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
             // Handlers run in the order they were added. If one throws, the handlers after it in
             // the list do not run for that completion.
-            add { ldt += value; }
-            remove { ldt -= value; }
+            add { GetAllRevenueCentersCompletedField += value; }
+            remove { GetAllRevenueCentersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            add { ldu += value; }
-            remove { ldu -= value; }
+            add { GetAllAreaSetsCompletedField += value; }
+            remove { GetAllAreaSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            add { ldv += value; }
-            remove { ldv -= value; }
+            add { GetAreaSetContentsCompletedField += value; }
+            remove { GetAreaSetContentsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            add { ldw += value; }
-            remove { ldw -= value; }
+            add { AddRevenueCenterCompletedField += value; }
+            remove { AddRevenueCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { ldx += value; }
-            remove { ldx -= value; }
+            add { EditRevenueCenterCompletedField += value; }
+            remove { EditRevenueCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            add { ldy += value; }
-            remove { ldy -= value; }
+            add { EditTableAreaCompletedField += value; }
+            remove { EditTableAreaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
             // The event name keeps its lower-case first letter, and subscribers must use that
             // exact spelling.
-            add { ldz += value; }
-            remove { ldz -= value; }
+            add { addTableAreaCompletedField += value; }
+            remove { addTableAreaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
             // Once the last handler is removed, the field becomes null. Any code that raises this
             // event must check for null before invoking it.
-            add { lea += value; }
-            remove { lea -= value; }
+            add { UnlinkTableAreaFromRevCenterCompletedField += value; }
+            remove { UnlinkTableAreaFromRevCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
-            add { leb += value; }
-            remove { leb -= value; }
+            add { LinkTableAreaToRevCenterCompletedField += value; }
+            remove { LinkTableAreaToRevCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
-            add { lec += value; }
-            remove { lec -= value; }
+            add { UnlinkJobsFromRevCenterCompletedField += value; }
+            remove { UnlinkJobsFromRevCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
-            add { led += value; }
-            remove { led -= value; }
+            add { LinkJobToRevCenterCompletedField += value; }
+            remove { LinkJobToRevCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
-            add { lee += value; }
-            remove { lee -= value; }
+            add { GetJobsInAreaSetCompletedField += value; }
+            remove { GetJobsInAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
-            add { lef += value; }
-            remove { lef -= value; }
+            add { UnlinkSectionsFromAreaSetCompletedField += value; }
+            remove { UnlinkSectionsFromAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
-            add { leg += value; }
-            remove { leg -= value; }
+            add { UnMapJobsFromAreaSetCompletedField += value; }
+            remove { UnMapJobsFromAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
-            add { leh += value; }
-            remove { leh -= value; }
+            add { AddAreaToAreaSetCompletedField += value; }
+            remove { AddAreaToAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
-            add { lei += value; }
-            remove { lei -= value; }
+            add { AddJobToAreaSetCompletedField += value; }
+            remove { AddJobToAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
-            add { lej += value; }
-            remove { lej -= value; }
+            add { AddSectionSetCompletedField += value; }
+            remove { AddSectionSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
-            add { lek += value; }
-            remove { lek -= value; }
+            add { EditSectionSetCompletedField += value; }
+            remove { EditSectionSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
-            add { lel += value; }
-            remove { lel -= value; }
+            add { GetAllTenderTypesCompletedField += value; }
+            remove { GetAllTenderTypesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
-            add { lem += value; }
-            remove { lem -= value; }
+            add { GetAllDiscountSetsCompletedField += value; }
+            remove { GetAllDiscountSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
-            add { len += value; }
-            remove { len -= value; }
+            add { EditChoiceCategoryCompletedField += value; }
+            remove { EditChoiceCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -175,8 +175,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             // The add and remove accessors here combine and subtract on the field directly, with
             // no lock, so concurrent subscribe and unsubscribe calls from different threads are
             // not serialised by this class.
-            add { leo += value; }
-            remove { leo -= value; }
+            add { UnlinkAllPrintersFromChoiceCompletedField += value; }
+            remove { UnlinkAllPrintersFromChoiceCompletedField -= value; }
         }
     }
 }

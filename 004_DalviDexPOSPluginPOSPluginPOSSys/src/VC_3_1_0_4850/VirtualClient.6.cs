@@ -12,166 +12,166 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             // same field would make completions of one call fire the other call's handlers. Adding
             // a handler that is already present adds it again, and it then runs once per
             // registration.
-            add { lep += value; }
+            add { LinkPrinterToChoiceCompletedField += value; }
             // Removal takes out the last registration of an equal delegate, so a handler added
             // twice needs two removals. Removing a handler that was never added, or passing null,
             // leaves the list unchanged.
-            remove { lep -= value; }
+            remove { LinkPrinterToChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
             // Adding null leaves the handler list unchanged, as with every accessor here.
-            add { leq += value; }
-            remove { leq -= value; }
+            add { LinkSubChoiceCategoryToChoiceCompletedField += value; }
+            remove { LinkSubChoiceCategoryToChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
             // Unsubscribing after the call has finished but before its completion is raised means
             // the handler does not run for that call.
-            add { ler += value; }
-            remove { ler -= value; }
+            add { UnlinkAllSubChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllSubChoiceCategoryFromChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
-            add { les += value; }
-            remove { les -= value; }
+            add { UnlinkAllChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllChoiceCategoryFromChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
-            add { leu += value; }
-            remove { leu -= value; }
+            add { LinkChoiceCategoryToChoiceCompletedField += value; }
+            remove { LinkChoiceCategoryToChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
             // Handlers run in the order they were added, because each addition appends to the
             // combined delegate.
-            add { lev += value; }
-            remove { lev -= value; }
+            add { EditItemGroupCompletedField += value; }
+            remove { EditItemGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
-            add { lew += value; }
-            remove { lew -= value; }
+            add { EditChoiceCompletedField += value; }
+            remove { EditChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
-            add { lex += value; }
-            remove { lex -= value; }
+            add { UnlinkAllTaxesFromRevClassCompletedField += value; }
+            remove { UnlinkAllTaxesFromRevClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
-            add { ley += value; }
-            remove { ley -= value; }
+            add { LinkTaxToRevClassCompletedField += value; }
+            remove { LinkTaxToRevClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
-            add { lez += value; }
-            remove { lez -= value; }
+            add { UnlinkMenuItemsFromTaxCompletedField += value; }
+            remove { UnlinkMenuItemsFromTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
-            add { lfa += value; }
-            remove { lfa -= value; }
+            add { UnlinkAllRevClassFromTaxCompletedField += value; }
+            remove { UnlinkAllRevClassFromTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
-            add { lfb += value; }
-            remove { lfb -= value; }
+            add { LinkTaxToMenuItemCompletedField += value; }
+            remove { LinkTaxToMenuItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
-            add { lfc += value; }
-            remove { lfc -= value; }
+            add { EditRevenueClassCompletedField += value; }
+            remove { EditRevenueClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditTaxCompletedEventHandler EditTaxCompleted {
-            add { lfd += value; }
-            remove { lfd -= value; }
+            add { EditTaxCompletedField += value; }
+            remove { EditTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
-            add { lfe += value; }
-            remove { lfe -= value; }
+            add { UnlinkPrintersFromItemCompletedField += value; }
+            remove { UnlinkPrintersFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
             // This event keeps the lower-case name of its operation, so it does not match the
             // casing of its neighbours.
-            add { lff += value; }
-            remove { lff -= value; }
+            add { getScreenCatSetsCompletedField += value; }
+            remove { getScreenCatSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
-            add { lfg += value; }
-            remove { lfg -= value; }
+            add { GetAllJobsCompletedField += value; }
+            remove { GetAllJobsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
-            add { lfh += value; }
-            remove { lfh -= value; }
+            add { GetAllJobsInCatSetCompletedField += value; }
+            remove { GetAllJobsInCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
-            add { lfi += value; }
-            remove { lfi -= value; }
+            add { AddScreenCatSetCompletedField += value; }
+            remove { AddScreenCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
-            add { lfj += value; }
-            remove { lfj -= value; }
+            add { EditScreenCatSetCompletedField += value; }
+            remove { EditScreenCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
-            add { lfk += value; }
-            remove { lfk -= value; }
+            add { ClearScreenCatSetCompletedField += value; }
+            remove { ClearScreenCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
-            add { lfl += value; }
-            remove { lfl -= value; }
+            add { AddCategoryToCategorySetCompletedField += value; }
+            remove { AddCategoryToCategorySetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted {
             // The backing fields follow a running naming sequence. The letters are skipped where
             // no event in this part uses them, so the gaps carry no meaning.
-            add { lfm += value; }
-            remove { lfm -= value; }
+            add { EnsureUniqueOrdinalForCategorySetCompletedField += value; }
+            remove { EnsureUniqueOrdinalForCategorySetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
-            add { lfn += value; }
-            remove { lfn -= value; }
+            add { UnmapJobsForCategorySetCompletedField += value; }
+            remove { UnmapJobsForCategorySetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
             // Every event in this class stores and removes handlers the same way. A change to one
             // accessor pattern should be copied to all of them to keep their behaviour the same.
-            add { lfo += value; }
-            remove { lfo -= value; }
+            add { AddJobToCategorySetCompletedField += value; }
+            remove { AddJobToCategorySetCompletedField -= value; }
         }
     }
 }

@@ -8,7 +8,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <summary>
-        /// Subscription for GetDiscountsCompleted uses a lock-free compare-and-swap loop on lju
+        /// Subscription for GetDiscountsCompleted uses a lock-free compare-and-swap loop on GetDiscountsCompletedField
         /// instead of a lock. Every event below repeats this pattern, so a change to it has to be
         /// made in each of them alike.
         /// </summary>
@@ -16,7 +16,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
             add {
                 // Snapshot of the current handler list. Delegates are immutable, so the snapshot
                 // itself cannot change; only the field can be replaced by another thread.
-                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventHandler = this.lju;
+                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventHandler = this.GetDiscountsCompletedField;
                 GetDiscountsCompletedEventHandler GetDiscountsCompletedEventHandler2;
                 do {
                     // Each retry starts from the value CompareExchange last returned, which is the
@@ -26,19 +26,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
                     // handlers run in the order they subscribed. Adding null leaves the list as it
                     // is. Adding the same handler twice makes it run twice per completion.
                     GetDiscountsCompletedEventHandler GetDiscountsCompletedEventHandler3 = ((GetDiscountsCompletedEventHandler)(System.Delegate.Combine(GetDiscountsCompletedEventHandler2, value)));
-                    // CompareExchange stores the new list only if lju still holds the very
+                    // CompareExchange stores the new list only if GetDiscountsCompletedField still holds the very
                     // snapshot, and returns what the field held either way. When that differs,
                     // another thread subscribed or unsubscribed in between, and the loop retries
                     // from the newer list. A plain assignment here would silently drop that other
                     // thread's change.
-                    GetDiscountsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lju, GetDiscountsCompletedEventHandler3, GetDiscountsCompletedEventHandler2);
+                    GetDiscountsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetDiscountsCompletedField, GetDiscountsCompletedEventHandler3, GetDiscountsCompletedEventHandler2);
                 }
                     while ((GetDiscountsCompletedEventHandler != GetDiscountsCompletedEventHandler2));
             }
             // Unsubscription mirrors the add with the same retry loop, so a concurrent add and
             // remove never overwrite each other's update.
             remove {
-                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventHandler = this.lju;
+                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventHandler = this.GetDiscountsCompletedField;
                 GetDiscountsCompletedEventHandler GetDiscountsCompletedEventHandler2;
                 do {
                     GetDiscountsCompletedEventHandler2 = GetDiscountsCompletedEventHandler;
@@ -50,34 +50,34 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
                     GetDiscountsCompletedEventHandler GetDiscountsCompletedEventHandler3 = ((GetDiscountsCompletedEventHandler)(System.Delegate.Remove(GetDiscountsCompletedEventHandler2, value)));
                     // Same test as in add: a changed field means the removal is recomputed against
                     // the newer list.
-                    GetDiscountsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lju, GetDiscountsCompletedEventHandler3, GetDiscountsCompletedEventHandler2);
+                    GetDiscountsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetDiscountsCompletedField, GetDiscountsCompletedEventHandler3, GetDiscountsCompletedEventHandler2);
                 }
                     while ((GetDiscountsCompletedEventHandler != GetDiscountsCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap subscription, on ljv. Without contention the loop body runs
+        /// Same compare-and-swap subscription, on GetMenuItemsForCategoryCompletedField. Without contention the loop body runs
         /// exactly once.
         /// </summary>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
             add {
-                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventHandler = this.ljv;
+                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventHandler = this.GetMenuItemsForCategoryCompletedField;
                 GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventHandler2;
                 do {
                     GetMenuItemsForCategoryCompletedEventHandler2 = GetMenuItemsForCategoryCompletedEventHandler;
                     GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventHandler3 = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(GetMenuItemsForCategoryCompletedEventHandler2, value)));
-                    GetMenuItemsForCategoryCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ljv, GetMenuItemsForCategoryCompletedEventHandler3, GetMenuItemsForCategoryCompletedEventHandler2);
+                    GetMenuItemsForCategoryCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemsForCategoryCompletedField, GetMenuItemsForCategoryCompletedEventHandler3, GetMenuItemsForCategoryCompletedEventHandler2);
                 }
                     while ((GetMenuItemsForCategoryCompletedEventHandler != GetMenuItemsForCategoryCompletedEventHandler2));
             }
             remove {
-                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventHandler = this.ljv;
+                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventHandler = this.GetMenuItemsForCategoryCompletedField;
                 GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventHandler2;
                 do {
                     GetMenuItemsForCategoryCompletedEventHandler2 = GetMenuItemsForCategoryCompletedEventHandler;
                     GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventHandler3 = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(GetMenuItemsForCategoryCompletedEventHandler2, value)));
-                    GetMenuItemsForCategoryCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ljv, GetMenuItemsForCategoryCompletedEventHandler3, GetMenuItemsForCategoryCompletedEventHandler2);
+                    GetMenuItemsForCategoryCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemsForCategoryCompletedField, GetMenuItemsForCategoryCompletedEventHandler3, GetMenuItemsForCategoryCompletedEventHandler2);
                 }
                     while ((GetMenuItemsForCategoryCompletedEventHandler != GetMenuItemsForCategoryCompletedEventHandler2));
             }
@@ -89,49 +89,49 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// </summary>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
             add {
-                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventHandler = this.ljw;
+                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventHandler = this.GetDataProviderListCompletedField;
                 GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventHandler2;
                 do {
                     GetDataProviderListCompletedEventHandler2 = GetDataProviderListCompletedEventHandler;
                     GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventHandler3 = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Combine(GetDataProviderListCompletedEventHandler2, value)));
-                    GetDataProviderListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ljw, GetDataProviderListCompletedEventHandler3, GetDataProviderListCompletedEventHandler2);
+                    GetDataProviderListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetDataProviderListCompletedField, GetDataProviderListCompletedEventHandler3, GetDataProviderListCompletedEventHandler2);
                 }
                     while ((GetDataProviderListCompletedEventHandler != GetDataProviderListCompletedEventHandler2));
             }
             remove {
-                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventHandler = this.ljw;
+                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventHandler = this.GetDataProviderListCompletedField;
                 GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventHandler2;
                 do {
                     GetDataProviderListCompletedEventHandler2 = GetDataProviderListCompletedEventHandler;
                     GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventHandler3 = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Remove(GetDataProviderListCompletedEventHandler2, value)));
-                    GetDataProviderListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ljw, GetDataProviderListCompletedEventHandler3, GetDataProviderListCompletedEventHandler2);
+                    GetDataProviderListCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetDataProviderListCompletedField, GetDataProviderListCompletedEventHandler3, GetDataProviderListCompletedEventHandler2);
                 }
                     while ((GetDataProviderListCompletedEventHandler != GetDataProviderListCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// ljx holds a strong reference to each handler's target. A subscriber stays reachable as
+        /// GetDataCompletedField holds a strong reference to each handler's target. A subscriber stays reachable as
         /// long as this client is, until it unsubscribes.
         /// </summary>
         public event GetDataCompletedEventHandler GetDataCompleted {
             add {
-                GetDataCompletedEventHandler GetDataCompletedEventHandler = this.ljx;
+                GetDataCompletedEventHandler GetDataCompletedEventHandler = this.GetDataCompletedField;
                 GetDataCompletedEventHandler GetDataCompletedEventHandler2;
                 do {
                     GetDataCompletedEventHandler2 = GetDataCompletedEventHandler;
                     GetDataCompletedEventHandler GetDataCompletedEventHandler3 = ((GetDataCompletedEventHandler)(System.Delegate.Combine(GetDataCompletedEventHandler2, value)));
-                    GetDataCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ljx, GetDataCompletedEventHandler3, GetDataCompletedEventHandler2);
+                    GetDataCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, GetDataCompletedEventHandler3, GetDataCompletedEventHandler2);
                 }
                     while ((GetDataCompletedEventHandler != GetDataCompletedEventHandler2));
             }
             remove {
-                GetDataCompletedEventHandler GetDataCompletedEventHandler = this.ljx;
+                GetDataCompletedEventHandler GetDataCompletedEventHandler = this.GetDataCompletedField;
                 GetDataCompletedEventHandler GetDataCompletedEventHandler2;
                 do {
                     GetDataCompletedEventHandler2 = GetDataCompletedEventHandler;
                     GetDataCompletedEventHandler GetDataCompletedEventHandler3 = ((GetDataCompletedEventHandler)(System.Delegate.Remove(GetDataCompletedEventHandler2, value)));
-                    GetDataCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ljx, GetDataCompletedEventHandler3, GetDataCompletedEventHandler2);
+                    GetDataCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, GetDataCompletedEventHandler3, GetDataCompletedEventHandler2);
                 }
                     while ((GetDataCompletedEventHandler != GetDataCompletedEventHandler2));
             }
@@ -143,22 +143,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// </summary>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
             add {
-                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventHandler = this.ljy;
+                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventHandler = this.GetEmployeesClockedInCompletedField;
                 GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventHandler2;
                 do {
                     GetEmployeesClockedInCompletedEventHandler2 = GetEmployeesClockedInCompletedEventHandler;
                     GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventHandler3 = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Combine(GetEmployeesClockedInCompletedEventHandler2, value)));
-                    GetEmployeesClockedInCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ljy, GetEmployeesClockedInCompletedEventHandler3, GetEmployeesClockedInCompletedEventHandler2);
+                    GetEmployeesClockedInCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedField, GetEmployeesClockedInCompletedEventHandler3, GetEmployeesClockedInCompletedEventHandler2);
                 }
                     while ((GetEmployeesClockedInCompletedEventHandler != GetEmployeesClockedInCompletedEventHandler2));
             }
             remove {
-                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventHandler = this.ljy;
+                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventHandler = this.GetEmployeesClockedInCompletedField;
                 GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventHandler2;
                 do {
                     GetEmployeesClockedInCompletedEventHandler2 = GetEmployeesClockedInCompletedEventHandler;
                     GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventHandler3 = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Remove(GetEmployeesClockedInCompletedEventHandler2, value)));
-                    GetEmployeesClockedInCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ljy, GetEmployeesClockedInCompletedEventHandler3, GetEmployeesClockedInCompletedEventHandler2);
+                    GetEmployeesClockedInCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedField, GetEmployeesClockedInCompletedEventHandler3, GetEmployeesClockedInCompletedEventHandler2);
                 }
                     while ((GetEmployeesClockedInCompletedEventHandler != GetEmployeesClockedInCompletedEventHandler2));
             }
@@ -170,22 +170,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// </summary>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
             add {
-                GetMessagesCompletedEventHandler GetMessagesCompletedEventHandler = this.ljz;
+                GetMessagesCompletedEventHandler GetMessagesCompletedEventHandler = this.GetMessagesCompletedField;
                 GetMessagesCompletedEventHandler GetMessagesCompletedEventHandler2;
                 do {
                     GetMessagesCompletedEventHandler2 = GetMessagesCompletedEventHandler;
                     GetMessagesCompletedEventHandler GetMessagesCompletedEventHandler3 = ((GetMessagesCompletedEventHandler)(System.Delegate.Combine(GetMessagesCompletedEventHandler2, value)));
-                    GetMessagesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ljz, GetMessagesCompletedEventHandler3, GetMessagesCompletedEventHandler2);
+                    GetMessagesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedField, GetMessagesCompletedEventHandler3, GetMessagesCompletedEventHandler2);
                 }
                     while ((GetMessagesCompletedEventHandler != GetMessagesCompletedEventHandler2));
             }
             remove {
-                GetMessagesCompletedEventHandler GetMessagesCompletedEventHandler = this.ljz;
+                GetMessagesCompletedEventHandler GetMessagesCompletedEventHandler = this.GetMessagesCompletedField;
                 GetMessagesCompletedEventHandler GetMessagesCompletedEventHandler2;
                 do {
                     GetMessagesCompletedEventHandler2 = GetMessagesCompletedEventHandler;
                     GetMessagesCompletedEventHandler GetMessagesCompletedEventHandler3 = ((GetMessagesCompletedEventHandler)(System.Delegate.Remove(GetMessagesCompletedEventHandler2, value)));
-                    GetMessagesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.ljz, GetMessagesCompletedEventHandler3, GetMessagesCompletedEventHandler2);
+                    GetMessagesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedField, GetMessagesCompletedEventHandler3, GetMessagesCompletedEventHandler2);
                 }
                     while ((GetMessagesCompletedEventHandler != GetMessagesCompletedEventHandler2));
             }
@@ -197,49 +197,49 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// </summary>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
             add {
-                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventHandler = this.lka;
+                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventHandler = this.GetCustomersByEmailCompletedField;
                 GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventHandler2;
                 do {
                     GetCustomersByEmailCompletedEventHandler2 = GetCustomersByEmailCompletedEventHandler;
                     GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventHandler3 = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Combine(GetCustomersByEmailCompletedEventHandler2, value)));
-                    GetCustomersByEmailCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lka, GetCustomersByEmailCompletedEventHandler3, GetCustomersByEmailCompletedEventHandler2);
+                    GetCustomersByEmailCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedField, GetCustomersByEmailCompletedEventHandler3, GetCustomersByEmailCompletedEventHandler2);
                 }
                     while ((GetCustomersByEmailCompletedEventHandler != GetCustomersByEmailCompletedEventHandler2));
             }
             remove {
-                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventHandler = this.lka;
+                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventHandler = this.GetCustomersByEmailCompletedField;
                 GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventHandler2;
                 do {
                     GetCustomersByEmailCompletedEventHandler2 = GetCustomersByEmailCompletedEventHandler;
                     GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventHandler3 = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Remove(GetCustomersByEmailCompletedEventHandler2, value)));
-                    GetCustomersByEmailCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lka, GetCustomersByEmailCompletedEventHandler3, GetCustomersByEmailCompletedEventHandler2);
+                    GetCustomersByEmailCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedField, GetCustomersByEmailCompletedEventHandler3, GetCustomersByEmailCompletedEventHandler2);
                 }
                     while ((GetCustomersByEmailCompletedEventHandler != GetCustomersByEmailCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// The swap targets lkb only, so contention on one event never makes another event's
+        /// The swap targets GetNewCustomersCompletedField only, so contention on one event never makes another event's
         /// accessor retry.
         /// </summary>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
             add {
-                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventHandler = this.lkb;
+                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventHandler = this.GetNewCustomersCompletedField;
                 GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventHandler2;
                 do {
                     GetNewCustomersCompletedEventHandler2 = GetNewCustomersCompletedEventHandler;
                     GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventHandler3 = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Combine(GetNewCustomersCompletedEventHandler2, value)));
-                    GetNewCustomersCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkb, GetNewCustomersCompletedEventHandler3, GetNewCustomersCompletedEventHandler2);
+                    GetNewCustomersCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, GetNewCustomersCompletedEventHandler3, GetNewCustomersCompletedEventHandler2);
                 }
                     while ((GetNewCustomersCompletedEventHandler != GetNewCustomersCompletedEventHandler2));
             }
             remove {
-                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventHandler = this.lkb;
+                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventHandler = this.GetNewCustomersCompletedField;
                 GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventHandler2;
                 do {
                     GetNewCustomersCompletedEventHandler2 = GetNewCustomersCompletedEventHandler;
                     GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventHandler3 = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Remove(GetNewCustomersCompletedEventHandler2, value)));
-                    GetNewCustomersCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkb, GetNewCustomersCompletedEventHandler3, GetNewCustomersCompletedEventHandler2);
+                    GetNewCustomersCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, GetNewCustomersCompletedEventHandler3, GetNewCustomersCompletedEventHandler2);
                 }
                     while ((GetNewCustomersCompletedEventHandler != GetNewCustomersCompletedEventHandler2));
             }
@@ -247,184 +247,184 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         
         /// <summary>
         /// Combining with an empty list returns value itself, so the first subscriber's delegate is
-        /// stored in lkc directly.
+        /// stored in GetCurrentCustomersCompletedField directly.
         /// </summary>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
             add {
-                GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventHandler = this.lkc;
+                GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventHandler = this.GetCurrentCustomersCompletedField;
                 GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventHandler2;
                 do {
                     GetCurrentCustomersCompletedEventHandler2 = GetCurrentCustomersCompletedEventHandler;
                     GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventHandler3 = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Combine(GetCurrentCustomersCompletedEventHandler2, value)));
-                    GetCurrentCustomersCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkc, GetCurrentCustomersCompletedEventHandler3, GetCurrentCustomersCompletedEventHandler2);
+                    GetCurrentCustomersCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, GetCurrentCustomersCompletedEventHandler3, GetCurrentCustomersCompletedEventHandler2);
                 }
                     while ((GetCurrentCustomersCompletedEventHandler != GetCurrentCustomersCompletedEventHandler2));
             }
             remove {
-                GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventHandler = this.lkc;
+                GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventHandler = this.GetCurrentCustomersCompletedField;
                 GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventHandler2;
                 do {
                     GetCurrentCustomersCompletedEventHandler2 = GetCurrentCustomersCompletedEventHandler;
                     GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventHandler3 = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Remove(GetCurrentCustomersCompletedEventHandler2, value)));
-                    GetCurrentCustomersCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkc, GetCurrentCustomersCompletedEventHandler3, GetCurrentCustomersCompletedEventHandler2);
+                    GetCurrentCustomersCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, GetCurrentCustomersCompletedEventHandler3, GetCurrentCustomersCompletedEventHandler2);
                 }
                     while ((GetCurrentCustomersCompletedEventHandler != GetCurrentCustomersCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// Removing the last handler stores null in lkd again.
+        /// Removing the last handler stores null in GetVersionCompletedField again.
         /// </summary>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
             add {
-                GetVersionCompletedEventHandler GetVersionCompletedEventHandler = this.lkd;
+                GetVersionCompletedEventHandler GetVersionCompletedEventHandler = this.GetVersionCompletedField;
                 GetVersionCompletedEventHandler GetVersionCompletedEventHandler2;
                 do {
                     GetVersionCompletedEventHandler2 = GetVersionCompletedEventHandler;
                     GetVersionCompletedEventHandler GetVersionCompletedEventHandler3 = ((GetVersionCompletedEventHandler)(System.Delegate.Combine(GetVersionCompletedEventHandler2, value)));
-                    GetVersionCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkd, GetVersionCompletedEventHandler3, GetVersionCompletedEventHandler2);
+                    GetVersionCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, GetVersionCompletedEventHandler3, GetVersionCompletedEventHandler2);
                 }
                     while ((GetVersionCompletedEventHandler != GetVersionCompletedEventHandler2));
             }
             remove {
-                GetVersionCompletedEventHandler GetVersionCompletedEventHandler = this.lkd;
+                GetVersionCompletedEventHandler GetVersionCompletedEventHandler = this.GetVersionCompletedField;
                 GetVersionCompletedEventHandler GetVersionCompletedEventHandler2;
                 do {
                     GetVersionCompletedEventHandler2 = GetVersionCompletedEventHandler;
                     GetVersionCompletedEventHandler GetVersionCompletedEventHandler3 = ((GetVersionCompletedEventHandler)(System.Delegate.Remove(GetVersionCompletedEventHandler2, value)));
-                    GetVersionCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkd, GetVersionCompletedEventHandler3, GetVersionCompletedEventHandler2);
+                    GetVersionCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, GetVersionCompletedEventHandler3, GetVersionCompletedEventHandler2);
                 }
                     while ((GetVersionCompletedEventHandler != GetVersionCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// Duplicate subscriptions are kept as separate entries in lke. Each one is called on every
+        /// Duplicate subscriptions are kept as separate entries in GetSchemaCompletedField. Each one is called on every
         /// completion.
         /// </summary>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
             add {
-                GetSchemaCompletedEventHandler GetSchemaCompletedEventHandler = this.lke;
+                GetSchemaCompletedEventHandler GetSchemaCompletedEventHandler = this.GetSchemaCompletedField;
                 GetSchemaCompletedEventHandler GetSchemaCompletedEventHandler2;
                 do {
                     GetSchemaCompletedEventHandler2 = GetSchemaCompletedEventHandler;
                     GetSchemaCompletedEventHandler GetSchemaCompletedEventHandler3 = ((GetSchemaCompletedEventHandler)(System.Delegate.Combine(GetSchemaCompletedEventHandler2, value)));
-                    GetSchemaCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lke, GetSchemaCompletedEventHandler3, GetSchemaCompletedEventHandler2);
+                    GetSchemaCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, GetSchemaCompletedEventHandler3, GetSchemaCompletedEventHandler2);
                 }
                     while ((GetSchemaCompletedEventHandler != GetSchemaCompletedEventHandler2));
             }
             remove {
-                GetSchemaCompletedEventHandler GetSchemaCompletedEventHandler = this.lke;
+                GetSchemaCompletedEventHandler GetSchemaCompletedEventHandler = this.GetSchemaCompletedField;
                 GetSchemaCompletedEventHandler GetSchemaCompletedEventHandler2;
                 do {
                     GetSchemaCompletedEventHandler2 = GetSchemaCompletedEventHandler;
                     GetSchemaCompletedEventHandler GetSchemaCompletedEventHandler3 = ((GetSchemaCompletedEventHandler)(System.Delegate.Remove(GetSchemaCompletedEventHandler2, value)));
-                    GetSchemaCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lke, GetSchemaCompletedEventHandler3, GetSchemaCompletedEventHandler2);
+                    GetSchemaCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, GetSchemaCompletedEventHandler3, GetSchemaCompletedEventHandler2);
                 }
                     while ((GetSchemaCompletedEventHandler != GetSchemaCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// Subscribing only changes lkf; it sends nothing to the service.
+        /// Subscribing only changes GetFinancialOverviewCompletedField; it sends nothing to the service.
         /// </summary>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
             add {
-                GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventHandler = this.lkf;
+                GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventHandler = this.GetFinancialOverviewCompletedField;
                 GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventHandler2;
                 do {
                     GetFinancialOverviewCompletedEventHandler2 = GetFinancialOverviewCompletedEventHandler;
                     GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventHandler3 = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Combine(GetFinancialOverviewCompletedEventHandler2, value)));
-                    GetFinancialOverviewCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkf, GetFinancialOverviewCompletedEventHandler3, GetFinancialOverviewCompletedEventHandler2);
+                    GetFinancialOverviewCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, GetFinancialOverviewCompletedEventHandler3, GetFinancialOverviewCompletedEventHandler2);
                 }
                     while ((GetFinancialOverviewCompletedEventHandler != GetFinancialOverviewCompletedEventHandler2));
             }
             remove {
-                GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventHandler = this.lkf;
+                GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventHandler = this.GetFinancialOverviewCompletedField;
                 GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventHandler2;
                 do {
                     GetFinancialOverviewCompletedEventHandler2 = GetFinancialOverviewCompletedEventHandler;
                     GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventHandler3 = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Remove(GetFinancialOverviewCompletedEventHandler2, value)));
-                    GetFinancialOverviewCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkf, GetFinancialOverviewCompletedEventHandler3, GetFinancialOverviewCompletedEventHandler2);
+                    GetFinancialOverviewCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, GetFinancialOverviewCompletedEventHandler3, GetFinancialOverviewCompletedEventHandler2);
                 }
                     while ((GetFinancialOverviewCompletedEventHandler != GetFinancialOverviewCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// Unsubscribing a handler that was never added leaves lkg unchanged and raises no error.
+        /// Unsubscribing a handler that was never added leaves GetCashReconciliationCompletedField unchanged and raises no error.
         /// </summary>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
             add {
-                GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventHandler = this.lkg;
+                GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventHandler = this.GetCashReconciliationCompletedField;
                 GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventHandler2;
                 do {
                     GetCashReconciliationCompletedEventHandler2 = GetCashReconciliationCompletedEventHandler;
                     GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventHandler3 = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Combine(GetCashReconciliationCompletedEventHandler2, value)));
-                    GetCashReconciliationCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkg, GetCashReconciliationCompletedEventHandler3, GetCashReconciliationCompletedEventHandler2);
+                    GetCashReconciliationCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, GetCashReconciliationCompletedEventHandler3, GetCashReconciliationCompletedEventHandler2);
                 }
                     while ((GetCashReconciliationCompletedEventHandler != GetCashReconciliationCompletedEventHandler2));
             }
             remove {
-                GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventHandler = this.lkg;
+                GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventHandler = this.GetCashReconciliationCompletedField;
                 GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventHandler2;
                 do {
                     GetCashReconciliationCompletedEventHandler2 = GetCashReconciliationCompletedEventHandler;
                     GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventHandler3 = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Remove(GetCashReconciliationCompletedEventHandler2, value)));
-                    GetCashReconciliationCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkg, GetCashReconciliationCompletedEventHandler3, GetCashReconciliationCompletedEventHandler2);
+                    GetCashReconciliationCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, GetCashReconciliationCompletedEventHandler3, GetCashReconciliationCompletedEventHandler2);
                 }
                     while ((GetCashReconciliationCompletedEventHandler != GetCashReconciliationCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// Handlers on lkh run in subscription order. If one throws, the ones after it are not run
+        /// Handlers on GetReceiptsCompletedField run in subscription order. If one throws, the ones after it are not run
         /// in that invocation.
         /// </summary>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
             add {
-                GetReceiptsCompletedEventHandler GetReceiptsCompletedEventHandler = this.lkh;
+                GetReceiptsCompletedEventHandler GetReceiptsCompletedEventHandler = this.GetReceiptsCompletedField;
                 GetReceiptsCompletedEventHandler GetReceiptsCompletedEventHandler2;
                 do {
                     GetReceiptsCompletedEventHandler2 = GetReceiptsCompletedEventHandler;
                     GetReceiptsCompletedEventHandler GetReceiptsCompletedEventHandler3 = ((GetReceiptsCompletedEventHandler)(System.Delegate.Combine(GetReceiptsCompletedEventHandler2, value)));
-                    GetReceiptsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkh, GetReceiptsCompletedEventHandler3, GetReceiptsCompletedEventHandler2);
+                    GetReceiptsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, GetReceiptsCompletedEventHandler3, GetReceiptsCompletedEventHandler2);
                 }
                     while ((GetReceiptsCompletedEventHandler != GetReceiptsCompletedEventHandler2));
             }
             remove {
-                GetReceiptsCompletedEventHandler GetReceiptsCompletedEventHandler = this.lkh;
+                GetReceiptsCompletedEventHandler GetReceiptsCompletedEventHandler = this.GetReceiptsCompletedField;
                 GetReceiptsCompletedEventHandler GetReceiptsCompletedEventHandler2;
                 do {
                     GetReceiptsCompletedEventHandler2 = GetReceiptsCompletedEventHandler;
                     GetReceiptsCompletedEventHandler GetReceiptsCompletedEventHandler3 = ((GetReceiptsCompletedEventHandler)(System.Delegate.Remove(GetReceiptsCompletedEventHandler2, value)));
-                    GetReceiptsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkh, GetReceiptsCompletedEventHandler3, GetReceiptsCompletedEventHandler2);
+                    GetReceiptsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, GetReceiptsCompletedEventHandler3, GetReceiptsCompletedEventHandler2);
                 }
                     while ((GetReceiptsCompletedEventHandler != GetReceiptsCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// Adding null to lki changes nothing, though the snapshot and swap still run once.
+        /// Adding null to GetActiveChoicesCompletedField changes nothing, though the snapshot and swap still run once.
         /// </summary>
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
             add {
-                GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventHandler = this.lki;
+                GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventHandler = this.GetActiveChoicesCompletedField;
                 GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventHandler2;
                 do {
                     GetActiveChoicesCompletedEventHandler2 = GetActiveChoicesCompletedEventHandler;
                     GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventHandler3 = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Combine(GetActiveChoicesCompletedEventHandler2, value)));
-                    GetActiveChoicesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lki, GetActiveChoicesCompletedEventHandler3, GetActiveChoicesCompletedEventHandler2);
+                    GetActiveChoicesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, GetActiveChoicesCompletedEventHandler3, GetActiveChoicesCompletedEventHandler2);
                 }
                     while ((GetActiveChoicesCompletedEventHandler != GetActiveChoicesCompletedEventHandler2));
             }
             remove {
-                GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventHandler = this.lki;
+                GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventHandler = this.GetActiveChoicesCompletedField;
                 GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventHandler2;
                 do {
                     GetActiveChoicesCompletedEventHandler2 = GetActiveChoicesCompletedEventHandler;
                     GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventHandler3 = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Remove(GetActiveChoicesCompletedEventHandler2, value)));
-                    GetActiveChoicesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lki, GetActiveChoicesCompletedEventHandler3, GetActiveChoicesCompletedEventHandler2);
+                    GetActiveChoicesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, GetActiveChoicesCompletedEventHandler3, GetActiveChoicesCompletedEventHandler2);
                 }
                     while ((GetActiveChoicesCompletedEventHandler != GetActiveChoicesCompletedEventHandler2));
             }
@@ -436,75 +436,75 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// </summary>
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
             add {
-                GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventHandler = this.lkj;
+                GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventHandler = this.GetRecentMenuItemsForCustomerCompletedField;
                 GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventHandler2;
                 do {
                     GetRecentMenuItemsForCustomerCompletedEventHandler2 = GetRecentMenuItemsForCustomerCompletedEventHandler;
                     GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventHandler3 = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Combine(GetRecentMenuItemsForCustomerCompletedEventHandler2, value)));
-                    GetRecentMenuItemsForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkj, GetRecentMenuItemsForCustomerCompletedEventHandler3, GetRecentMenuItemsForCustomerCompletedEventHandler2);
+                    GetRecentMenuItemsForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, GetRecentMenuItemsForCustomerCompletedEventHandler3, GetRecentMenuItemsForCustomerCompletedEventHandler2);
                 }
                     while ((GetRecentMenuItemsForCustomerCompletedEventHandler != GetRecentMenuItemsForCustomerCompletedEventHandler2));
             }
             remove {
-                GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventHandler = this.lkj;
+                GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventHandler = this.GetRecentMenuItemsForCustomerCompletedField;
                 GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventHandler2;
                 do {
                     GetRecentMenuItemsForCustomerCompletedEventHandler2 = GetRecentMenuItemsForCustomerCompletedEventHandler;
                     GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventHandler3 = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Remove(GetRecentMenuItemsForCustomerCompletedEventHandler2, value)));
-                    GetRecentMenuItemsForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkj, GetRecentMenuItemsForCustomerCompletedEventHandler3, GetRecentMenuItemsForCustomerCompletedEventHandler2);
+                    GetRecentMenuItemsForCustomerCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, GetRecentMenuItemsForCustomerCompletedEventHandler3, GetRecentMenuItemsForCustomerCompletedEventHandler2);
                 }
                     while ((GetRecentMenuItemsForCustomerCompletedEventHandler != GetRecentMenuItemsForCustomerCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap subscription, on lkk.
+        /// Same compare-and-swap subscription, on UpdateCustomerAddressCompletedField.
         /// </summary>
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
             add {
-                UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventHandler = this.lkk;
+                UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventHandler = this.UpdateCustomerAddressCompletedField;
                 UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventHandler2;
                 do {
                     UpdateCustomerAddressCompletedEventHandler2 = UpdateCustomerAddressCompletedEventHandler;
                     UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventHandler3 = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(UpdateCustomerAddressCompletedEventHandler2, value)));
-                    UpdateCustomerAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkk, UpdateCustomerAddressCompletedEventHandler3, UpdateCustomerAddressCompletedEventHandler2);
+                    UpdateCustomerAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, UpdateCustomerAddressCompletedEventHandler3, UpdateCustomerAddressCompletedEventHandler2);
                 }
                     while ((UpdateCustomerAddressCompletedEventHandler != UpdateCustomerAddressCompletedEventHandler2));
             }
             remove {
-                UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventHandler = this.lkk;
+                UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventHandler = this.UpdateCustomerAddressCompletedField;
                 UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventHandler2;
                 do {
                     UpdateCustomerAddressCompletedEventHandler2 = UpdateCustomerAddressCompletedEventHandler;
                     UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventHandler3 = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(UpdateCustomerAddressCompletedEventHandler2, value)));
-                    UpdateCustomerAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkk, UpdateCustomerAddressCompletedEventHandler3, UpdateCustomerAddressCompletedEventHandler2);
+                    UpdateCustomerAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, UpdateCustomerAddressCompletedEventHandler3, UpdateCustomerAddressCompletedEventHandler2);
                 }
                     while ((UpdateCustomerAddressCompletedEventHandler != UpdateCustomerAddressCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// Only the first read of lkl is outside the loop. After that, the snapshot comes from
+        /// Only the first read of DeactivateCustomerAddressCompletedField is outside the loop. After that, the snapshot comes from
         /// CompareExchange's return value, so a retry needs no extra read of the field.
         /// </summary>
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
             add {
-                DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventHandler = this.lkl;
+                DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventHandler = this.DeactivateCustomerAddressCompletedField;
                 DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventHandler2;
                 do {
                     DeactivateCustomerAddressCompletedEventHandler2 = DeactivateCustomerAddressCompletedEventHandler;
                     DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventHandler3 = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(DeactivateCustomerAddressCompletedEventHandler2, value)));
-                    DeactivateCustomerAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkl, DeactivateCustomerAddressCompletedEventHandler3, DeactivateCustomerAddressCompletedEventHandler2);
+                    DeactivateCustomerAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, DeactivateCustomerAddressCompletedEventHandler3, DeactivateCustomerAddressCompletedEventHandler2);
                 }
                     while ((DeactivateCustomerAddressCompletedEventHandler != DeactivateCustomerAddressCompletedEventHandler2));
             }
             remove {
-                DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventHandler = this.lkl;
+                DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventHandler = this.DeactivateCustomerAddressCompletedField;
                 DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventHandler2;
                 do {
                     DeactivateCustomerAddressCompletedEventHandler2 = DeactivateCustomerAddressCompletedEventHandler;
                     DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventHandler3 = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(DeactivateCustomerAddressCompletedEventHandler2, value)));
-                    DeactivateCustomerAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkl, DeactivateCustomerAddressCompletedEventHandler3, DeactivateCustomerAddressCompletedEventHandler2);
+                    DeactivateCustomerAddressCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, DeactivateCustomerAddressCompletedEventHandler3, DeactivateCustomerAddressCompletedEventHandler2);
                 }
                     while ((DeactivateCustomerAddressCompletedEventHandler != DeactivateCustomerAddressCompletedEventHandler2));
             }
@@ -512,53 +512,53 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         
         /// <summary>
         /// Remove works on invocation lists. Removing a multicast delegate takes out that exact
-        /// sequence of handlers only where it appears in lkm in the same order.
+        /// sequence of handlers only where it appears in GetActiveChoiceCategoriesCompletedField in the same order.
         /// </summary>
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
             add {
-                GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventHandler = this.lkm;
+                GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventHandler = this.GetActiveChoiceCategoriesCompletedField;
                 GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventHandler2;
                 do {
                     GetActiveChoiceCategoriesCompletedEventHandler2 = GetActiveChoiceCategoriesCompletedEventHandler;
                     GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventHandler3 = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Combine(GetActiveChoiceCategoriesCompletedEventHandler2, value)));
-                    GetActiveChoiceCategoriesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkm, GetActiveChoiceCategoriesCompletedEventHandler3, GetActiveChoiceCategoriesCompletedEventHandler2);
+                    GetActiveChoiceCategoriesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, GetActiveChoiceCategoriesCompletedEventHandler3, GetActiveChoiceCategoriesCompletedEventHandler2);
                 }
                     while ((GetActiveChoiceCategoriesCompletedEventHandler != GetActiveChoiceCategoriesCompletedEventHandler2));
             }
             remove {
-                GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventHandler = this.lkm;
+                GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventHandler = this.GetActiveChoiceCategoriesCompletedField;
                 GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventHandler2;
                 do {
                     GetActiveChoiceCategoriesCompletedEventHandler2 = GetActiveChoiceCategoriesCompletedEventHandler;
                     GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventHandler3 = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Remove(GetActiveChoiceCategoriesCompletedEventHandler2, value)));
-                    GetActiveChoiceCategoriesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkm, GetActiveChoiceCategoriesCompletedEventHandler3, GetActiveChoiceCategoriesCompletedEventHandler2);
+                    GetActiveChoiceCategoriesCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, GetActiveChoiceCategoriesCompletedEventHandler3, GetActiveChoiceCategoriesCompletedEventHandler2);
                 }
                     while ((GetActiveChoiceCategoriesCompletedEventHandler != GetActiveChoiceCategoriesCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// The opening read of lkn is a plain field read. A stale value there only costs one extra
+        /// The opening read of getTicketsSinceCompletedField is a plain field read. A stale value there only costs one extra
         /// retry, because CompareExchange rejects it.
         /// </summary>
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
             add {
-                getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventHandler = this.lkn;
+                getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventHandler = this.getTicketsSinceCompletedField;
                 getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventHandler2;
                 do {
                     getTicketsSinceCompletedEventHandler2 = getTicketsSinceCompletedEventHandler;
                     getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventHandler3 = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Combine(getTicketsSinceCompletedEventHandler2, value)));
-                    getTicketsSinceCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkn, getTicketsSinceCompletedEventHandler3, getTicketsSinceCompletedEventHandler2);
+                    getTicketsSinceCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, getTicketsSinceCompletedEventHandler3, getTicketsSinceCompletedEventHandler2);
                 }
                     while ((getTicketsSinceCompletedEventHandler != getTicketsSinceCompletedEventHandler2));
             }
             remove {
-                getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventHandler = this.lkn;
+                getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventHandler = this.getTicketsSinceCompletedField;
                 getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventHandler2;
                 do {
                     getTicketsSinceCompletedEventHandler2 = getTicketsSinceCompletedEventHandler;
                     getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventHandler3 = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Remove(getTicketsSinceCompletedEventHandler2, value)));
-                    getTicketsSinceCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkn, getTicketsSinceCompletedEventHandler3, getTicketsSinceCompletedEventHandler2);
+                    getTicketsSinceCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, getTicketsSinceCompletedEventHandler3, getTicketsSinceCompletedEventHandler2);
                 }
                     while ((getTicketsSinceCompletedEventHandler != getTicketsSinceCompletedEventHandler2));
             }
@@ -570,22 +570,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// </summary>
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
             add {
-                getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventHandler = this.lko;
+                getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventHandler = this.getTicketsSinceWithVoidedCompletedField;
                 getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventHandler2;
                 do {
                     getTicketsSinceWithVoidedCompletedEventHandler2 = getTicketsSinceWithVoidedCompletedEventHandler;
                     getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventHandler3 = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Combine(getTicketsSinceWithVoidedCompletedEventHandler2, value)));
-                    getTicketsSinceWithVoidedCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lko, getTicketsSinceWithVoidedCompletedEventHandler3, getTicketsSinceWithVoidedCompletedEventHandler2);
+                    getTicketsSinceWithVoidedCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, getTicketsSinceWithVoidedCompletedEventHandler3, getTicketsSinceWithVoidedCompletedEventHandler2);
                 }
                     while ((getTicketsSinceWithVoidedCompletedEventHandler != getTicketsSinceWithVoidedCompletedEventHandler2));
             }
             remove {
-                getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventHandler = this.lko;
+                getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventHandler = this.getTicketsSinceWithVoidedCompletedField;
                 getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventHandler2;
                 do {
                     getTicketsSinceWithVoidedCompletedEventHandler2 = getTicketsSinceWithVoidedCompletedEventHandler;
                     getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventHandler3 = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Remove(getTicketsSinceWithVoidedCompletedEventHandler2, value)));
-                    getTicketsSinceWithVoidedCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lko, getTicketsSinceWithVoidedCompletedEventHandler3, getTicketsSinceWithVoidedCompletedEventHandler2);
+                    getTicketsSinceWithVoidedCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, getTicketsSinceWithVoidedCompletedEventHandler3, getTicketsSinceWithVoidedCompletedEventHandler2);
                 }
                     while ((getTicketsSinceWithVoidedCompletedEventHandler != getTicketsSinceWithVoidedCompletedEventHandler2));
             }
@@ -593,26 +593,26 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         
         /// <summary>
         /// Add and remove run the same loop in opposite directions. A concurrent add and remove on
-        /// lkp both take effect, in some order.
+        /// getOpenTicketsCompletedField both take effect, in some order.
         /// </summary>
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
             add {
-                getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventHandler = this.lkp;
+                getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventHandler = this.getOpenTicketsCompletedField;
                 getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventHandler2;
                 do {
                     getOpenTicketsCompletedEventHandler2 = getOpenTicketsCompletedEventHandler;
                     getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventHandler3 = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Combine(getOpenTicketsCompletedEventHandler2, value)));
-                    getOpenTicketsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkp, getOpenTicketsCompletedEventHandler3, getOpenTicketsCompletedEventHandler2);
+                    getOpenTicketsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, getOpenTicketsCompletedEventHandler3, getOpenTicketsCompletedEventHandler2);
                 }
                     while ((getOpenTicketsCompletedEventHandler != getOpenTicketsCompletedEventHandler2));
             }
             remove {
-                getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventHandler = this.lkp;
+                getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventHandler = this.getOpenTicketsCompletedField;
                 getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventHandler2;
                 do {
                     getOpenTicketsCompletedEventHandler2 = getOpenTicketsCompletedEventHandler;
                     getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventHandler3 = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Remove(getOpenTicketsCompletedEventHandler2, value)));
-                    getOpenTicketsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkp, getOpenTicketsCompletedEventHandler3, getOpenTicketsCompletedEventHandler2);
+                    getOpenTicketsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, getOpenTicketsCompletedEventHandler3, getOpenTicketsCompletedEventHandler2);
                 }
                     while ((getOpenTicketsCompletedEventHandler != getOpenTicketsCompletedEventHandler2));
             }
@@ -624,49 +624,49 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// </summary>
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
             add {
-                getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventHandler = this.lkq;
+                getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventHandler = this.getOpenTicketsByUserIdCompletedField;
                 getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventHandler2;
                 do {
                     getOpenTicketsByUserIdCompletedEventHandler2 = getOpenTicketsByUserIdCompletedEventHandler;
                     getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventHandler3 = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Combine(getOpenTicketsByUserIdCompletedEventHandler2, value)));
-                    getOpenTicketsByUserIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkq, getOpenTicketsByUserIdCompletedEventHandler3, getOpenTicketsByUserIdCompletedEventHandler2);
+                    getOpenTicketsByUserIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, getOpenTicketsByUserIdCompletedEventHandler3, getOpenTicketsByUserIdCompletedEventHandler2);
                 }
                     while ((getOpenTicketsByUserIdCompletedEventHandler != getOpenTicketsByUserIdCompletedEventHandler2));
             }
             remove {
-                getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventHandler = this.lkq;
+                getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventHandler = this.getOpenTicketsByUserIdCompletedField;
                 getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventHandler2;
                 do {
                     getOpenTicketsByUserIdCompletedEventHandler2 = getOpenTicketsByUserIdCompletedEventHandler;
                     getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventHandler3 = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Remove(getOpenTicketsByUserIdCompletedEventHandler2, value)));
-                    getOpenTicketsByUserIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkq, getOpenTicketsByUserIdCompletedEventHandler3, getOpenTicketsByUserIdCompletedEventHandler2);
+                    getOpenTicketsByUserIdCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, getOpenTicketsByUserIdCompletedEventHandler3, getOpenTicketsByUserIdCompletedEventHandler2);
                 }
                     while ((getOpenTicketsByUserIdCompletedEventHandler != getOpenTicketsByUserIdCompletedEventHandler2));
             }
         }
         
         /// <summary>
-        /// Same pattern on lkr. A lock added here alone would not coordinate with the lock-free
+        /// Same pattern on getOpenTicketsByNameCompletedField. A lock added here alone would not coordinate with the lock-free
         /// accessors of the other events.
         /// </summary>
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
             add {
-                getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventHandler = this.lkr;
+                getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventHandler = this.getOpenTicketsByNameCompletedField;
                 getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventHandler2;
                 do {
                     getOpenTicketsByNameCompletedEventHandler2 = getOpenTicketsByNameCompletedEventHandler;
                     getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventHandler3 = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Combine(getOpenTicketsByNameCompletedEventHandler2, value)));
-                    getOpenTicketsByNameCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkr, getOpenTicketsByNameCompletedEventHandler3, getOpenTicketsByNameCompletedEventHandler2);
+                    getOpenTicketsByNameCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, getOpenTicketsByNameCompletedEventHandler3, getOpenTicketsByNameCompletedEventHandler2);
                 }
                     while ((getOpenTicketsByNameCompletedEventHandler != getOpenTicketsByNameCompletedEventHandler2));
             }
             remove {
-                getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventHandler = this.lkr;
+                getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventHandler = this.getOpenTicketsByNameCompletedField;
                 getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventHandler2;
                 do {
                     getOpenTicketsByNameCompletedEventHandler2 = getOpenTicketsByNameCompletedEventHandler;
                     getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventHandler3 = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Remove(getOpenTicketsByNameCompletedEventHandler2, value)));
-                    getOpenTicketsByNameCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.lkr, getOpenTicketsByNameCompletedEventHandler3, getOpenTicketsByNameCompletedEventHandler2);
+                    getOpenTicketsByNameCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, getOpenTicketsByNameCompletedEventHandler3, getOpenTicketsByNameCompletedEventHandler2);
                 }
                     while ((getOpenTicketsByNameCompletedEventHandler != getOpenTicketsByNameCompletedEventHandler2));
             }
@@ -717,13 +717,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// and the cast fails for anything else.
         /// </summary>
         private void OnaddTableOperationCompleted(object arg) {
-            // With no handler on kyo the completion is dropped, including any error or
+            // With no handler on addTableCompletedField the completion is dropped, including any error or
             // cancellation. These reach the caller only through the event args.
-            if ((this.kyo != null)) {
+            if ((this.addTableCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and cancellation travel together with the results, so a handler has to
                 // check them before reading the results.
-                this.kyo(this, new addTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTableCompletedField(this, new addTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -765,15 +765,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         }
         
         /// <summary>
-        /// Completion callback for getNoOfPagesForAreaSet, raising kyp.
+        /// Completion callback for getNoOfPagesForAreaSet, raising getNoOfPagesForAreaSetCompletedField.
         /// </summary>
         private void OngetNoOfPagesForAreaSetOperationCompleted(object arg) {
-            // With no handler on kyp, the result, any error and any cancellation are all dropped.
-            if ((this.kyp != null)) {
+            // With no handler on getNoOfPagesForAreaSetCompletedField, the result, any error and any cancellation are all dropped.
+            if ((this.getNoOfPagesForAreaSetCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A handler has to check the error and cancel state in these args before it reads
                 // the page count.
-                this.kyp(this, new getNoOfPagesForAreaSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNoOfPagesForAreaSetCompletedField(this, new getNoOfPagesForAreaSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

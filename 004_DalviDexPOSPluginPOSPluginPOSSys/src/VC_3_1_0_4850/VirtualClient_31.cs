@@ -13,10 +13,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
             // A handler added twice is kept twice and runs twice when the event fires; adding null
             // leaves the list unchanged.
-            add { kzn += value; }
+            add { StoreExtendedDataStringCompletedField += value; }
             // Removing drops only the last matching copy, and removing a handler that was never
             // added does nothing.
-            remove { kzn -= value; }
+            remove { StoreExtendedDataStringCompletedField -= value; }
         }
         
         /// <summary>
@@ -24,128 +24,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// field, or removal silently leaves the handler attached.
         /// </summary>
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { kzo += value; }
-            remove { kzo -= value; }
+            add { StoreExtendedDataXMLCompletedField += value; }
+            remove { StoreExtendedDataXMLCompletedField -= value; }
         }
         
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
-            add { kzp += value; }
-            remove { kzp -= value; }
+            add { GetWorkShiftsCompletedField += value; }
+            remove { GetWorkShiftsCompletedField -= value; }
         }
         
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
-            add { kzq += value; }
-            remove { kzq -= value; }
+            add { GetClockedInUsersCompletedField += value; }
+            remove { GetClockedInUsersCompletedField -= value; }
         }
         
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
-            add { kzr += value; }
-            remove { kzr -= value; }
+            add { DeleteWorkShiftCompletedField += value; }
+            remove { DeleteWorkShiftCompletedField -= value; }
         }
         
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
-            add { kzs += value; }
-            remove { kzs -= value; }
+            add { EditWorkShiftCompletedField += value; }
+            remove { EditWorkShiftCompletedField -= value; }
         }
         
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
-            add { kzt += value; }
-            remove { kzt -= value; }
+            add { AddWorkShiftCompletedField += value; }
+            remove { AddWorkShiftCompletedField -= value; }
         }
         
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
-            add { kzu += value; }
-            remove { kzu -= value; }
+            add { GetAllMessagesCompletedField += value; }
+            remove { GetAllMessagesCompletedField -= value; }
         }
         
         public event MessageReadCompletedEventHandler MessageReadCompleted {
-            add { kzv += value; }
-            remove { kzv -= value; }
+            add { MessageReadCompletedField += value; }
+            remove { MessageReadCompletedField -= value; }
         }
         
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
-            add { kzw += value; }
-            remove { kzw -= value; }
+            add { MessageUnreadForAllCompletedField += value; }
+            remove { MessageUnreadForAllCompletedField -= value; }
         }
         
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
-            add { kzx += value; }
-            remove { kzx -= value; }
+            add { MessageDeleteForAllCompletedField += value; }
+            remove { MessageDeleteForAllCompletedField -= value; }
         }
         
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
-            add { kzy += value; }
-            remove { kzy -= value; }
+            add { ReadMsgAndKeepCompletedField += value; }
+            remove { ReadMsgAndKeepCompletedField -= value; }
         }
         
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
-            add { kzz += value; }
-            remove { kzz -= value; }
+            add { DeleteMessageCompletedField += value; }
+            remove { DeleteMessageCompletedField -= value; }
         }
         
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
-            add { laa += value; }
-            remove { laa -= value; }
+            add { getPreferenceCompletedField += value; }
+            remove { getPreferenceCompletedField -= value; }
         }
         
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            add { lab += value; }
-            remove { lab -= value; }
+            add { SendMessageCompletedField += value; }
+            remove { SendMessageCompletedField -= value; }
         }
         
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
-            add { lac += value; }
-            remove { lac -= value; }
+            add { EditDWPreferenceCompletedField += value; }
+            remove { EditDWPreferenceCompletedField -= value; }
         }
         
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
-            add { lad += value; }
-            remove { lad -= value; }
+            add { ChangePinLengthCompletedField += value; }
+            remove { ChangePinLengthCompletedField -= value; }
         }
         
         public event priGetCompletedEventHandler priGetCompleted {
-            add { lae += value; }
-            remove { lae -= value; }
+            add { priGetCompletedField += value; }
+            remove { priGetCompletedField -= value; }
         }
         
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
-            add { laf += value; }
-            remove { laf -= value; }
+            add { getSettingsFromAddInsCompletedField += value; }
+            remove { getSettingsFromAddInsCompletedField -= value; }
         }
         
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
-            add { lag += value; }
-            remove { lag -= value; }
+            add { getFastpayAmountsCompletedField += value; }
+            remove { getFastpayAmountsCompletedField -= value; }
         }
         
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
-            add { lah += value; }
-            remove { lah -= value; }
+            add { getFastpayTemplatesCompletedField += value; }
+            remove { getFastpayTemplatesCompletedField -= value; }
         }
         
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
-            add { lai += value; }
-            remove { lai -= value; }
+            add { getLoggableEventDefinitionsCompletedField += value; }
+            remove { getLoggableEventDefinitionsCompletedField -= value; }
         }
         
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
-            add { laj += value; }
-            remove { laj -= value; }
+            add { editLoggableEventDefinitionCompletedField += value; }
+            remove { editLoggableEventDefinitionCompletedField -= value; }
         }
         
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
-            add { lak += value; }
-            remove { lak -= value; }
+            add { getLoggableEventsCompletedField += value; }
+            remove { getLoggableEventsCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
-            add { lal += value; }
-            remove { lal -= value; }
+            add { getLoggableEventsByTypeCompletedField += value; }
+            remove { getLoggableEventsByTypeCompletedField -= value; }
         }
         
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
-            add { lam += value; }
-            remove { lam -= value; }
+            add { getLoggableEventsByIDCompletedField += value; }
+            remove { getLoggableEventsByIDCompletedField -= value; }
         }
         
         /// <summary>
@@ -153,8 +153,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4850 {
         /// fire when another call completes.
         /// </summary>
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
-            add { lan += value; }
-            remove { lan -= value; }
+            add { getLoggableEventsByTypeAndIDCompletedField += value; }
+            remove { getLoggableEventsByTypeAndIDCompletedField -= value; }
         }
     }
 }

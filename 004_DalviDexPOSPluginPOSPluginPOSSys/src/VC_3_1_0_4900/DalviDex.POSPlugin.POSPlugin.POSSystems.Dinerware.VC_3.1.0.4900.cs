@@ -13,55 +13,55 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// whatever invokes a field must copy it to a local and test for null, because the field is
         /// null whenever no handler is attached.
         /// </summary>
-        private LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompletedEvent;
+        private LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompletedField;
         
-        private EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompletedEvent;
+        private EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompletedField;
         
-        private UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompletedEvent;
+        private UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompletedField;
         
-        private LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompletedEvent;
+        private LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompletedField;
         
-        private LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompletedEvent;
+        private LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompletedField;
         
-        private UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompletedEvent;
+        private UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
         
-        private UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompletedEvent;
+        private UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompletedField;
         
-        private LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompletedEvent;
+        private LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompletedField;
         
-        private EditItemGroupCompletedEventHandler EditItemGroupCompletedEvent;
+        private EditItemGroupCompletedEventHandler EditItemGroupCompletedField;
         
-        private EditChoiceCompletedEventHandler EditChoiceCompletedEvent;
+        private EditChoiceCompletedEventHandler EditChoiceCompletedField;
         
-        private UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompletedEvent;
+        private UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompletedField;
         
-        private LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompletedEvent;
+        private LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompletedField;
         
-        private UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompletedEvent;
+        private UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompletedField;
         
-        private UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompletedEvent;
+        private UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompletedField;
         
-        private LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompletedEvent;
+        private LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompletedField;
         
-        private EditRevenueClassCompletedEventHandler EditRevenueClassCompletedEvent;
+        private EditRevenueClassCompletedEventHandler EditRevenueClassCompletedField;
         
-        private EditTaxCompletedEventHandler EditTaxCompletedEvent;
+        private EditTaxCompletedEventHandler EditTaxCompletedField;
         
-        private UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompletedEvent;
+        private UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompletedField;
         
-        private getScreenCatSetsCompletedEventHandler getScreenCatSetsCompletedEvent;
+        private getScreenCatSetsCompletedEventHandler getScreenCatSetsCompletedField;
         
-        private GetAllJobsCompletedEventHandler GetAllJobsCompletedEvent;
+        private GetAllJobsCompletedEventHandler GetAllJobsCompletedField;
         
-        private GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompletedEvent;
+        private GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompletedField;
         
-        private AddScreenCatSetCompletedEventHandler AddScreenCatSetCompletedEvent;
+        private AddScreenCatSetCompletedEventHandler AddScreenCatSetCompletedField;
         
-        private EditScreenCatSetCompletedEventHandler EditScreenCatSetCompletedEvent;
+        private EditScreenCatSetCompletedEventHandler EditScreenCatSetCompletedField;
         
-        private ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompletedEvent;
+        private ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompletedField;
         
-        private AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompletedEvent;
+        private AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompletedField;
         
         /// <summary>
         /// Attaching the same handler twice adds it twice, so it runs twice per completion and must
@@ -76,13 +76,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
                 // so the result must be assigned back to the field. Combining with a null field
                 // yields just the value, and combining a null value leaves the field as it was.
                 // The cast is needed because Combine returns the base Delegate type.
-                this.LinkItemToChoiceCategoryCompletedEvent = ((LinkItemToChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.LinkItemToChoiceCategoryCompletedEvent, value)));
+                this.LinkItemToChoiceCategoryCompletedField = ((LinkItemToChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.LinkItemToChoiceCategoryCompletedField, value)));
             }
             remove {
                 // Delegate.Remove takes out the last occurrence of the value's invocation list and
                 // returns null once the list becomes empty. Removing a handler that was never
                 // added leaves the list unchanged and throws nothing.
-                this.LinkItemToChoiceCategoryCompletedEvent = ((LinkItemToChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.LinkItemToChoiceCategoryCompletedEvent, value)));
+                this.LinkItemToChoiceCategoryCompletedField = ((LinkItemToChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.LinkItemToChoiceCategoryCompletedField, value)));
             }
         }
         
@@ -93,10 +93,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
             add {
-                this.EditChoiceCategoryCompletedEvent = ((EditChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.EditChoiceCategoryCompletedEvent, value)));
+                this.EditChoiceCategoryCompletedField = ((EditChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.EditChoiceCategoryCompletedField, value)));
             }
             remove {
-                this.EditChoiceCategoryCompletedEvent = ((EditChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.EditChoiceCategoryCompletedEvent, value)));
+                this.EditChoiceCategoryCompletedField = ((EditChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.EditChoiceCategoryCompletedField, value)));
             }
         }
         
@@ -106,19 +106,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
             add {
-                this.UnlinkAllPrintersFromChoiceCompletedEvent = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPrintersFromChoiceCompletedEvent, value)));
+                this.UnlinkAllPrintersFromChoiceCompletedField = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPrintersFromChoiceCompletedField, value)));
             }
             remove {
-                this.UnlinkAllPrintersFromChoiceCompletedEvent = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPrintersFromChoiceCompletedEvent, value)));
+                this.UnlinkAllPrintersFromChoiceCompletedField = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPrintersFromChoiceCompletedField, value)));
             }
         }
         
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
             add {
-                this.LinkPrinterToChoiceCompletedEvent = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkPrinterToChoiceCompletedEvent, value)));
+                this.LinkPrinterToChoiceCompletedField = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkPrinterToChoiceCompletedField, value)));
             }
             remove {
-                this.LinkPrinterToChoiceCompletedEvent = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkPrinterToChoiceCompletedEvent, value)));
+                this.LinkPrinterToChoiceCompletedField = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkPrinterToChoiceCompletedField, value)));
             }
         }
         
@@ -129,37 +129,37 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
             add {
-                this.LinkSubChoiceCategoryToChoiceCompletedEvent = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkSubChoiceCategoryToChoiceCompletedEvent, value)));
+                this.LinkSubChoiceCategoryToChoiceCompletedField = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkSubChoiceCategoryToChoiceCompletedField, value)));
             }
             remove {
-                this.LinkSubChoiceCategoryToChoiceCompletedEvent = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkSubChoiceCategoryToChoiceCompletedEvent, value)));
+                this.LinkSubChoiceCategoryToChoiceCompletedField = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkSubChoiceCategoryToChoiceCompletedField, value)));
             }
         }
         
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
             add {
-                this.UnlinkAllSubChoiceCategoryFromChoiceCompletedEvent = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllSubChoiceCategoryFromChoiceCompletedEvent, value)));
+                this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, value)));
             }
             remove {
-                this.UnlinkAllSubChoiceCategoryFromChoiceCompletedEvent = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllSubChoiceCategoryFromChoiceCompletedEvent, value)));
+                this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, value)));
             }
         }
         
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
             add {
-                this.UnlinkAllChoiceCategoryFromChoiceCompletedEvent = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllChoiceCategoryFromChoiceCompletedEvent, value)));
+                this.UnlinkAllChoiceCategoryFromChoiceCompletedField = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllChoiceCategoryFromChoiceCompletedField, value)));
             }
             remove {
-                this.UnlinkAllChoiceCategoryFromChoiceCompletedEvent = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllChoiceCategoryFromChoiceCompletedEvent, value)));
+                this.UnlinkAllChoiceCategoryFromChoiceCompletedField = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllChoiceCategoryFromChoiceCompletedField, value)));
             }
         }
         
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
             add {
-                this.LinkChoiceCategoryToChoiceCompletedEvent = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkChoiceCategoryToChoiceCompletedEvent, value)));
+                this.LinkChoiceCategoryToChoiceCompletedField = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkChoiceCategoryToChoiceCompletedField, value)));
             }
             remove {
-                this.LinkChoiceCategoryToChoiceCompletedEvent = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkChoiceCategoryToChoiceCompletedEvent, value)));
+                this.LinkChoiceCategoryToChoiceCompletedField = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkChoiceCategoryToChoiceCompletedField, value)));
             }
         }
         
@@ -170,91 +170,91 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
             add {
-                this.EditItemGroupCompletedEvent = ((EditItemGroupCompletedEventHandler)(System.Delegate.Combine(this.EditItemGroupCompletedEvent, value)));
+                this.EditItemGroupCompletedField = ((EditItemGroupCompletedEventHandler)(System.Delegate.Combine(this.EditItemGroupCompletedField, value)));
             }
             remove {
-                this.EditItemGroupCompletedEvent = ((EditItemGroupCompletedEventHandler)(System.Delegate.Remove(this.EditItemGroupCompletedEvent, value)));
+                this.EditItemGroupCompletedField = ((EditItemGroupCompletedEventHandler)(System.Delegate.Remove(this.EditItemGroupCompletedField, value)));
             }
         }
         
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
             add {
-                this.EditChoiceCompletedEvent = ((EditChoiceCompletedEventHandler)(System.Delegate.Combine(this.EditChoiceCompletedEvent, value)));
+                this.EditChoiceCompletedField = ((EditChoiceCompletedEventHandler)(System.Delegate.Combine(this.EditChoiceCompletedField, value)));
             }
             remove {
-                this.EditChoiceCompletedEvent = ((EditChoiceCompletedEventHandler)(System.Delegate.Remove(this.EditChoiceCompletedEvent, value)));
+                this.EditChoiceCompletedField = ((EditChoiceCompletedEventHandler)(System.Delegate.Remove(this.EditChoiceCompletedField, value)));
             }
         }
         
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
             add {
-                this.UnlinkAllTaxesFromRevClassCompletedEvent = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllTaxesFromRevClassCompletedEvent, value)));
+                this.UnlinkAllTaxesFromRevClassCompletedField = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllTaxesFromRevClassCompletedField, value)));
             }
             remove {
-                this.UnlinkAllTaxesFromRevClassCompletedEvent = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllTaxesFromRevClassCompletedEvent, value)));
+                this.UnlinkAllTaxesFromRevClassCompletedField = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllTaxesFromRevClassCompletedField, value)));
             }
         }
         
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
             add {
-                this.LinkTaxToRevClassCompletedEvent = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Combine(this.LinkTaxToRevClassCompletedEvent, value)));
+                this.LinkTaxToRevClassCompletedField = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Combine(this.LinkTaxToRevClassCompletedField, value)));
             }
             remove {
-                this.LinkTaxToRevClassCompletedEvent = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Remove(this.LinkTaxToRevClassCompletedEvent, value)));
+                this.LinkTaxToRevClassCompletedField = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Remove(this.LinkTaxToRevClassCompletedField, value)));
             }
         }
         
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
             add {
-                this.UnlinkMenuItemsFromTaxCompletedEvent = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Combine(this.UnlinkMenuItemsFromTaxCompletedEvent, value)));
+                this.UnlinkMenuItemsFromTaxCompletedField = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Combine(this.UnlinkMenuItemsFromTaxCompletedField, value)));
             }
             remove {
-                this.UnlinkMenuItemsFromTaxCompletedEvent = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Remove(this.UnlinkMenuItemsFromTaxCompletedEvent, value)));
+                this.UnlinkMenuItemsFromTaxCompletedField = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Remove(this.UnlinkMenuItemsFromTaxCompletedField, value)));
             }
         }
         
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
             add {
-                this.UnlinkAllRevClassFromTaxCompletedEvent = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllRevClassFromTaxCompletedEvent, value)));
+                this.UnlinkAllRevClassFromTaxCompletedField = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllRevClassFromTaxCompletedField, value)));
             }
             remove {
-                this.UnlinkAllRevClassFromTaxCompletedEvent = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllRevClassFromTaxCompletedEvent, value)));
+                this.UnlinkAllRevClassFromTaxCompletedField = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllRevClassFromTaxCompletedField, value)));
             }
         }
         
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
             add {
-                this.LinkTaxToMenuItemCompletedEvent = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Combine(this.LinkTaxToMenuItemCompletedEvent, value)));
+                this.LinkTaxToMenuItemCompletedField = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Combine(this.LinkTaxToMenuItemCompletedField, value)));
             }
             remove {
-                this.LinkTaxToMenuItemCompletedEvent = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Remove(this.LinkTaxToMenuItemCompletedEvent, value)));
+                this.LinkTaxToMenuItemCompletedField = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Remove(this.LinkTaxToMenuItemCompletedField, value)));
             }
         }
         
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
             add {
-                this.EditRevenueClassCompletedEvent = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.EditRevenueClassCompletedEvent, value)));
+                this.EditRevenueClassCompletedField = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.EditRevenueClassCompletedField, value)));
             }
             remove {
-                this.EditRevenueClassCompletedEvent = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.EditRevenueClassCompletedEvent, value)));
+                this.EditRevenueClassCompletedField = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.EditRevenueClassCompletedField, value)));
             }
         }
         
         public event EditTaxCompletedEventHandler EditTaxCompleted {
             add {
-                this.EditTaxCompletedEvent = ((EditTaxCompletedEventHandler)(System.Delegate.Combine(this.EditTaxCompletedEvent, value)));
+                this.EditTaxCompletedField = ((EditTaxCompletedEventHandler)(System.Delegate.Combine(this.EditTaxCompletedField, value)));
             }
             remove {
-                this.EditTaxCompletedEvent = ((EditTaxCompletedEventHandler)(System.Delegate.Remove(this.EditTaxCompletedEvent, value)));
+                this.EditTaxCompletedField = ((EditTaxCompletedEventHandler)(System.Delegate.Remove(this.EditTaxCompletedField, value)));
             }
         }
         
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
             add {
-                this.UnlinkPrintersFromItemCompletedEvent = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Combine(this.UnlinkPrintersFromItemCompletedEvent, value)));
+                this.UnlinkPrintersFromItemCompletedField = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Combine(this.UnlinkPrintersFromItemCompletedField, value)));
             }
             remove {
-                this.UnlinkPrintersFromItemCompletedEvent = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Remove(this.UnlinkPrintersFromItemCompletedEvent, value)));
+                this.UnlinkPrintersFromItemCompletedField = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Remove(this.UnlinkPrintersFromItemCompletedField, value)));
             }
         }
         
@@ -265,19 +265,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
             add {
-                this.getScreenCatSetsCompletedEvent = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Combine(this.getScreenCatSetsCompletedEvent, value)));
+                this.getScreenCatSetsCompletedField = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Combine(this.getScreenCatSetsCompletedField, value)));
             }
             remove {
-                this.getScreenCatSetsCompletedEvent = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Remove(this.getScreenCatSetsCompletedEvent, value)));
+                this.getScreenCatSetsCompletedField = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Remove(this.getScreenCatSetsCompletedField, value)));
             }
         }
         
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
             add {
-                this.GetAllJobsCompletedEvent = ((GetAllJobsCompletedEventHandler)(System.Delegate.Combine(this.GetAllJobsCompletedEvent, value)));
+                this.GetAllJobsCompletedField = ((GetAllJobsCompletedEventHandler)(System.Delegate.Combine(this.GetAllJobsCompletedField, value)));
             }
             remove {
-                this.GetAllJobsCompletedEvent = ((GetAllJobsCompletedEventHandler)(System.Delegate.Remove(this.GetAllJobsCompletedEvent, value)));
+                this.GetAllJobsCompletedField = ((GetAllJobsCompletedEventHandler)(System.Delegate.Remove(this.GetAllJobsCompletedField, value)));
             }
         }
         
@@ -287,37 +287,37 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
             add {
-                this.GetAllJobsInCatSetCompletedEvent = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Combine(this.GetAllJobsInCatSetCompletedEvent, value)));
+                this.GetAllJobsInCatSetCompletedField = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Combine(this.GetAllJobsInCatSetCompletedField, value)));
             }
             remove {
-                this.GetAllJobsInCatSetCompletedEvent = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Remove(this.GetAllJobsInCatSetCompletedEvent, value)));
+                this.GetAllJobsInCatSetCompletedField = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Remove(this.GetAllJobsInCatSetCompletedField, value)));
             }
         }
         
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
             add {
-                this.AddScreenCatSetCompletedEvent = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.AddScreenCatSetCompletedEvent, value)));
+                this.AddScreenCatSetCompletedField = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.AddScreenCatSetCompletedField, value)));
             }
             remove {
-                this.AddScreenCatSetCompletedEvent = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.AddScreenCatSetCompletedEvent, value)));
+                this.AddScreenCatSetCompletedField = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.AddScreenCatSetCompletedField, value)));
             }
         }
         
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
             add {
-                this.EditScreenCatSetCompletedEvent = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.EditScreenCatSetCompletedEvent, value)));
+                this.EditScreenCatSetCompletedField = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.EditScreenCatSetCompletedField, value)));
             }
             remove {
-                this.EditScreenCatSetCompletedEvent = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.EditScreenCatSetCompletedEvent, value)));
+                this.EditScreenCatSetCompletedField = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.EditScreenCatSetCompletedField, value)));
             }
         }
         
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
             add {
-                this.ClearScreenCatSetCompletedEvent = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.ClearScreenCatSetCompletedEvent, value)));
+                this.ClearScreenCatSetCompletedField = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.ClearScreenCatSetCompletedField, value)));
             }
             remove {
-                this.ClearScreenCatSetCompletedEvent = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.ClearScreenCatSetCompletedEvent, value)));
+                this.ClearScreenCatSetCompletedField = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.ClearScreenCatSetCompletedField, value)));
             }
         }
         
@@ -328,10 +328,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
             add {
-                this.AddCategoryToCategorySetCompletedEvent = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Combine(this.AddCategoryToCategorySetCompletedEvent, value)));
+                this.AddCategoryToCategorySetCompletedField = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Combine(this.AddCategoryToCategorySetCompletedField, value)));
             }
             remove {
-                this.AddCategoryToCategorySetCompletedEvent = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Remove(this.AddCategoryToCategorySetCompletedEvent, value)));
+                this.AddCategoryToCategorySetCompletedField = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Remove(this.AddCategoryToCategorySetCompletedField, value)));
             }
         }
     }

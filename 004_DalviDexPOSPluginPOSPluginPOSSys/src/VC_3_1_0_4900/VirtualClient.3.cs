@@ -15,92 +15,92 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
             add {
                 // Delegate.Combine builds a new invocation list rather than changing the old one,
-                // so a list already read out of lmt keeps the handlers it had. When lmt is null,
-                // Combine returns value itself. A null value leaves lmt as it was, and adding the
+                // so a list already read out of getLoggableEventsCompletedField keeps the handlers it had. When getLoggableEventsCompletedField is null,
+                // Combine returns value itself. A null value leaves getLoggableEventsCompletedField as it was, and adding the
                 // same handler twice makes it run twice per completion.
-                this.lmt = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Combine(this.lmt, value)));
+                this.getLoggableEventsCompletedField = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsCompletedField, value)));
             }
             remove {
                 // Delegate.Remove takes out only the last matching occurrence of the handler, so a
                 // handler added twice needs two removals. Removing a handler that was never added,
                 // or passing null, leaves the list unchanged.
-                this.lmt = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Remove(this.lmt, value)));
+                this.getLoggableEventsCompletedField = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsCompletedField, value)));
             }
         }
         
         /// <summary>
-        /// This list lives in lmu, apart from the plain getLoggableEvents list in lmt, so a handler
+        /// This list lives in getLoggableEventsByTypeCompletedField, apart from the plain getLoggableEvents list in getLoggableEventsCompletedField, so a handler
         /// on one is not called for the other.
         /// </summary>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
             add {
-                this.lmu = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Combine(this.lmu, value)));
+                this.getLoggableEventsByTypeCompletedField = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeCompletedField, value)));
             }
             remove {
-                this.lmu = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Remove(this.lmu, value)));
+                this.getLoggableEventsByTypeCompletedField = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
             add {
-                this.lmv = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Combine(this.lmv, value)));
+                this.getLoggableEventsByIDCompletedField = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByIDCompletedField, value)));
             }
             remove {
-                this.lmv = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Remove(this.lmv, value)));
+                this.getLoggableEventsByIDCompletedField = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByIDCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
             add {
-                this.lmw = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Combine(this.lmw, value)));
+                this.getLoggableEventsByTypeAndIDCompletedField = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndIDCompletedField, value)));
             }
             remove {
-                this.lmw = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Remove(this.lmw, value)));
+                this.getLoggableEventsByTypeAndIDCompletedField = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndIDCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
             add {
-                this.lmx = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Combine(this.lmx, value)));
+                this.getLoggableEventsByDateCompletedField = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByDateCompletedField, value)));
             }
             remove {
-                this.lmx = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Remove(this.lmx, value)));
+                this.getLoggableEventsByDateCompletedField = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByDateCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
             add {
-                this.lmy = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Combine(this.lmy, value)));
+                this.getLoggableEventsByTypeAndDateCompletedField = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndDateCompletedField, value)));
             }
             remove {
-                this.lmy = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Remove(this.lmy, value)));
+                this.getLoggableEventsByTypeAndDateCompletedField = ((getLoggableEventsByTypeAndDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndDateCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
             add {
-                this.lmz = ((getLoggableEventsByTypeIDAndDateCompletedEventHandler)(System.Delegate.Combine(this.lmz, value)));
+                this.getLoggableEventsByTypeIDAndDateCompletedField = ((getLoggableEventsByTypeIDAndDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeIDAndDateCompletedField, value)));
             }
             remove {
-                this.lmz = ((getLoggableEventsByTypeIDAndDateCompletedEventHandler)(System.Delegate.Remove(this.lmz, value)));
+                this.getLoggableEventsByTypeIDAndDateCompletedField = ((getLoggableEventsByTypeIDAndDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeIDAndDateCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
             add {
-                this.lna = ((getLoggableEventsByRecordedDateCompletedEventHandler)(System.Delegate.Combine(this.lna, value)));
+                this.getLoggableEventsByRecordedDateCompletedField = ((getLoggableEventsByRecordedDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByRecordedDateCompletedField, value)));
             }
             remove {
-                this.lna = ((getLoggableEventsByRecordedDateCompletedEventHandler)(System.Delegate.Remove(this.lna, value)));
+                this.getLoggableEventsByRecordedDateCompletedField = ((getLoggableEventsByRecordedDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByRecordedDateCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
             add {
-                this.lnb = ((getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)(System.Delegate.Combine(this.lnb, value)));
+                this.getLoggableEventsByTypeAndRecordedDateCompletedField = ((getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndRecordedDateCompletedField, value)));
             }
             remove {
-                this.lnb = ((getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)(System.Delegate.Remove(this.lnb, value)));
+                this.getLoggableEventsByTypeAndRecordedDateCompletedField = ((getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndRecordedDateCompletedField, value)));
             }
         }
         
@@ -110,37 +110,37 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event GetAllDiscountListCompletedEventHandler GetAllDiscountListCompleted {
             add {
-                this.lnc = ((GetAllDiscountListCompletedEventHandler)(System.Delegate.Combine(this.lnc, value)));
+                this.GetAllDiscountListCompletedField = ((GetAllDiscountListCompletedEventHandler)(System.Delegate.Combine(this.GetAllDiscountListCompletedField, value)));
             }
             remove {
-                this.lnc = ((GetAllDiscountListCompletedEventHandler)(System.Delegate.Remove(this.lnc, value)));
+                this.GetAllDiscountListCompletedField = ((GetAllDiscountListCompletedEventHandler)(System.Delegate.Remove(this.GetAllDiscountListCompletedField, value)));
             }
         }
         
         public event GetDiscountSetContentsCompletedEventHandler GetDiscountSetContentsCompleted {
             add {
-                this.lnd = ((GetDiscountSetContentsCompletedEventHandler)(System.Delegate.Combine(this.lnd, value)));
+                this.GetDiscountSetContentsCompletedField = ((GetDiscountSetContentsCompletedEventHandler)(System.Delegate.Combine(this.GetDiscountSetContentsCompletedField, value)));
             }
             remove {
-                this.lnd = ((GetDiscountSetContentsCompletedEventHandler)(System.Delegate.Remove(this.lnd, value)));
+                this.GetDiscountSetContentsCompletedField = ((GetDiscountSetContentsCompletedEventHandler)(System.Delegate.Remove(this.GetDiscountSetContentsCompletedField, value)));
             }
         }
         
         public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted {
             add {
-                this.lne = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.lne, value)));
+                this.clearDiscountSetCompletedField = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.clearDiscountSetCompletedField, value)));
             }
             remove {
-                this.lne = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.lne, value)));
+                this.clearDiscountSetCompletedField = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.clearDiscountSetCompletedField, value)));
             }
         }
         
         public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted {
             add {
-                this.lnf = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.lnf, value)));
+                this.addDiscountToDiscountSetCompletedField = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.addDiscountToDiscountSetCompletedField, value)));
             }
             remove {
-                this.lnf = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.lnf, value)));
+                this.addDiscountToDiscountSetCompletedField = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.addDiscountToDiscountSetCompletedField, value)));
             }
         }
         
@@ -150,37 +150,37 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event ReorderJobCompletedEventHandler ReorderJobCompleted {
             add {
-                this.lng = ((ReorderJobCompletedEventHandler)(System.Delegate.Combine(this.lng, value)));
+                this.ReorderJobCompletedField = ((ReorderJobCompletedEventHandler)(System.Delegate.Combine(this.ReorderJobCompletedField, value)));
             }
             remove {
-                this.lng = ((ReorderJobCompletedEventHandler)(System.Delegate.Remove(this.lng, value)));
+                this.ReorderJobCompletedField = ((ReorderJobCompletedEventHandler)(System.Delegate.Remove(this.ReorderJobCompletedField, value)));
             }
         }
         
         public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted {
             add {
-                this.lnh = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Combine(this.lnh, value)));
+                this.UnlinkAllPrintersFromJobCompletedField = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPrintersFromJobCompletedField, value)));
             }
             remove {
-                this.lnh = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Remove(this.lnh, value)));
+                this.UnlinkAllPrintersFromJobCompletedField = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPrintersFromJobCompletedField, value)));
             }
         }
         
         public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted {
             add {
-                this.lni = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Combine(this.lni, value)));
+                this.LinkPrinterToJobCompletedField = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Combine(this.LinkPrinterToJobCompletedField, value)));
             }
             remove {
-                this.lni = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Remove(this.lni, value)));
+                this.LinkPrinterToJobCompletedField = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Remove(this.LinkPrinterToJobCompletedField, value)));
             }
         }
         
         public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted {
             add {
-                this.lnj = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Combine(this.lnj, value)));
+                this.GetPrintersForJobCompletedField = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Combine(this.GetPrintersForJobCompletedField, value)));
             }
             remove {
-                this.lnj = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Remove(this.lnj, value)));
+                this.GetPrintersForJobCompletedField = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Remove(this.GetPrintersForJobCompletedField, value)));
             }
         }
         
@@ -190,46 +190,46 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted {
             add {
-                this.lnk = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Combine(this.lnk, value)));
+                this.GetAllReasonsCompletedField = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Combine(this.GetAllReasonsCompletedField, value)));
             }
             remove {
-                this.lnk = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Remove(this.lnk, value)));
+                this.GetAllReasonsCompletedField = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Remove(this.GetAllReasonsCompletedField, value)));
             }
         }
         
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted {
             add {
-                this.lnl = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.lnl, value)));
+                this.AddVoidReasonCompletedField = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.AddVoidReasonCompletedField, value)));
             }
             remove {
-                this.lnl = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.lnl, value)));
+                this.AddVoidReasonCompletedField = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.AddVoidReasonCompletedField, value)));
             }
         }
         
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted {
             add {
-                this.lnm = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.lnm, value)));
+                this.EditVoidReasonCompletedField = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.EditVoidReasonCompletedField, value)));
             }
             remove {
-                this.lnm = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.lnm, value)));
+                this.EditVoidReasonCompletedField = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.EditVoidReasonCompletedField, value)));
             }
         }
         
         public event AddJobCompletedEventHandler AddJobCompleted {
             add {
-                this.lnn = ((AddJobCompletedEventHandler)(System.Delegate.Combine(this.lnn, value)));
+                this.AddJobCompletedField = ((AddJobCompletedEventHandler)(System.Delegate.Combine(this.AddJobCompletedField, value)));
             }
             remove {
-                this.lnn = ((AddJobCompletedEventHandler)(System.Delegate.Remove(this.lnn, value)));
+                this.AddJobCompletedField = ((AddJobCompletedEventHandler)(System.Delegate.Remove(this.AddJobCompletedField, value)));
             }
         }
         
         public event EditJobCompletedEventHandler EditJobCompleted {
             add {
-                this.lno = ((EditJobCompletedEventHandler)(System.Delegate.Combine(this.lno, value)));
+                this.EditJobCompletedField = ((EditJobCompletedEventHandler)(System.Delegate.Combine(this.EditJobCompletedField, value)));
             }
             remove {
-                this.lno = ((EditJobCompletedEventHandler)(System.Delegate.Remove(this.lno, value)));
+                this.EditJobCompletedField = ((EditJobCompletedEventHandler)(System.Delegate.Remove(this.EditJobCompletedField, value)));
             }
         }
         
@@ -239,46 +239,46 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted {
             add {
-                this.lnp = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.lnp, value)));
+                this.GetFreshSheetCompletedField = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.GetFreshSheetCompletedField, value)));
             }
             remove {
-                this.lnp = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.lnp, value)));
+                this.GetFreshSheetCompletedField = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.GetFreshSheetCompletedField, value)));
             }
         }
         
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
             add {
-                this.lnq = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.lnq, value)));
+                this.ClearFreshSheetCompletedField = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.ClearFreshSheetCompletedField, value)));
             }
             remove {
-                this.lnq = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.lnq, value)));
+                this.ClearFreshSheetCompletedField = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.ClearFreshSheetCompletedField, value)));
             }
         }
         
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
             add {
-                this.lnr = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(this.lnr, value)));
+                this.setFreshItemQtyCompletedField = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(this.setFreshItemQtyCompletedField, value)));
             }
             remove {
-                this.lnr = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(this.lnr, value)));
+                this.setFreshItemQtyCompletedField = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(this.setFreshItemQtyCompletedField, value)));
             }
         }
         
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
             add {
-                this.lns = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(this.lns, value)));
+                this.AddDiscountCompletedField = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(this.AddDiscountCompletedField, value)));
             }
             remove {
-                this.lns = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(this.lns, value)));
+                this.AddDiscountCompletedField = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(this.AddDiscountCompletedField, value)));
             }
         }
         
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
             add {
-                this.lnt = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(this.lnt, value)));
+                this.EditDiscountCompletedField = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(this.EditDiscountCompletedField, value)));
             }
             remove {
-                this.lnt = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(this.lnt, value)));
+                this.EditDiscountCompletedField = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(this.EditDiscountCompletedField, value)));
             }
         }
     }

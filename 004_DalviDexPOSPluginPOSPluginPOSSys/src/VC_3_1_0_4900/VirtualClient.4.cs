@@ -16,12 +16,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
             add {
                 // The cast back from Delegate is needed because Combine returns the base type.
                 // Both operands share the handler type, so the result is always that type or null.
-                this.lnu = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.lnu, value)));
+                this.UnlinkAllItemsFromDiscountCompletedField = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllItemsFromDiscountCompletedField, value)));
             }
             remove {
                 // Remove takes off only the last matching occurrence. A handler added twice stays
                 // subscribed once after a single removal.
-                this.lnu = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.lnu, value)));
+                this.UnlinkAllItemsFromDiscountCompletedField = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllItemsFromDiscountCompletedField, value)));
             }
         }
         
@@ -31,10 +31,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
             add {
-                this.lnv = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.lnv, value)));
+                this.UnlinkAllPriceGroupsFromDiscountCompletedField = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPriceGroupsFromDiscountCompletedField, value)));
             }
             remove {
-                this.lnv = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.lnv, value)));
+                this.UnlinkAllPriceGroupsFromDiscountCompletedField = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPriceGroupsFromDiscountCompletedField, value)));
             }
         }
         
@@ -44,10 +44,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
             add {
-                this.lnw = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Combine(this.lnw, value)));
+                this.LinkItemToDiscountCompletedField = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Combine(this.LinkItemToDiscountCompletedField, value)));
             }
             remove {
-                this.lnw = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Remove(this.lnw, value)));
+                this.LinkItemToDiscountCompletedField = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Remove(this.LinkItemToDiscountCompletedField, value)));
             }
         }
         
@@ -57,10 +57,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
             add {
-                this.lnx = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Combine(this.lnx, value)));
+                this.LinkPriceGroupToDiscountCompletedField = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Combine(this.LinkPriceGroupToDiscountCompletedField, value)));
             }
             remove {
-                this.lnx = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Remove(this.lnx, value)));
+                this.LinkPriceGroupToDiscountCompletedField = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Remove(this.LinkPriceGroupToDiscountCompletedField, value)));
             }
         }
         
@@ -70,10 +70,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
             add {
-                this.lny = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Combine(this.lny, value)));
+                this.GetItemsForDiscountCompletedField = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForDiscountCompletedField, value)));
             }
             remove {
-                this.lny = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Remove(this.lny, value)));
+                this.GetItemsForDiscountCompletedField = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForDiscountCompletedField, value)));
             }
         }
         
@@ -83,10 +83,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
             add {
-                this.lnz = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Combine(this.lnz, value)));
+                this.GetPGForDiscountCompletedField = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Combine(this.GetPGForDiscountCompletedField, value)));
             }
             remove {
-                this.lnz = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Remove(this.lnz, value)));
+                this.GetPGForDiscountCompletedField = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Remove(this.GetPGForDiscountCompletedField, value)));
             }
         }
         
@@ -96,46 +96,46 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
             add {
-                this.loa = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.loa, value)));
+                this.UnlinkAllChoicesFromPrinterCompletedField = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllChoicesFromPrinterCompletedField, value)));
             }
             remove {
-                this.loa = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.loa, value)));
+                this.UnlinkAllChoicesFromPrinterCompletedField = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllChoicesFromPrinterCompletedField, value)));
             }
         }
         
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
             add {
-                this.lob = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.lob, value)));
+                this.UnlinkAllItemsFromPrinterCompletedField = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllItemsFromPrinterCompletedField, value)));
             }
             remove {
-                this.lob = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.lob, value)));
+                this.UnlinkAllItemsFromPrinterCompletedField = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllItemsFromPrinterCompletedField, value)));
             }
         }
         
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
             add {
-                this.loc = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.loc, value)));
+                this.UnlinkAllJobsFromPrinterCompletedField = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllJobsFromPrinterCompletedField, value)));
             }
             remove {
-                this.loc = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.loc, value)));
+                this.UnlinkAllJobsFromPrinterCompletedField = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllJobsFromPrinterCompletedField, value)));
             }
         }
         
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
             add {
-                this.lod = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Combine(this.lod, value)));
+                this.LinkChoiceToPrinterCompletedField = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Combine(this.LinkChoiceToPrinterCompletedField, value)));
             }
             remove {
-                this.lod = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Remove(this.lod, value)));
+                this.LinkChoiceToPrinterCompletedField = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Remove(this.LinkChoiceToPrinterCompletedField, value)));
             }
         }
         
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
             add {
-                this.loe = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Combine(this.loe, value)));
+                this.LinkJobToPrinterCompletedField = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToPrinterCompletedField, value)));
             }
             remove {
-                this.loe = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Remove(this.loe, value)));
+                this.LinkJobToPrinterCompletedField = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToPrinterCompletedField, value)));
             }
         }
         
@@ -145,28 +145,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
             add {
-                this.lof = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Combine(this.lof, value)));
+                this.GetChoicesForPrinterCompletedField = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Combine(this.GetChoicesForPrinterCompletedField, value)));
             }
             remove {
-                this.lof = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Remove(this.lof, value)));
+                this.GetChoicesForPrinterCompletedField = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Remove(this.GetChoicesForPrinterCompletedField, value)));
             }
         }
         
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
             add {
-                this.log = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Combine(this.log, value)));
+                this.GetItemsForPrinterCompletedField = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForPrinterCompletedField, value)));
             }
             remove {
-                this.log = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Remove(this.log, value)));
+                this.GetItemsForPrinterCompletedField = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForPrinterCompletedField, value)));
             }
         }
         
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
             add {
-                this.loh = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Combine(this.loh, value)));
+                this.GetJobsForPrinterCompletedField = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Combine(this.GetJobsForPrinterCompletedField, value)));
             }
             remove {
-                this.loh = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Remove(this.loh, value)));
+                this.GetJobsForPrinterCompletedField = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Remove(this.GetJobsForPrinterCompletedField, value)));
             }
         }
         
@@ -175,10 +175,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
             add {
-                this.loi = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(this.loi, value)));
+                this.GetAllTenderTypesCompletedField = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(this.GetAllTenderTypesCompletedField, value)));
             }
             remove {
-                this.loi = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(this.loi, value)));
+                this.GetAllTenderTypesCompletedField = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(this.GetAllTenderTypesCompletedField, value)));
             }
         }
         
@@ -187,64 +187,64 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
             add {
-                this.loj = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Combine(this.loj, value)));
+                this.GetAllDiscountSetsCompletedField = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllDiscountSetsCompletedField, value)));
             }
             remove {
-                this.loj = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Remove(this.loj, value)));
+                this.GetAllDiscountSetsCompletedField = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllDiscountSetsCompletedField, value)));
             }
         }
         
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
             add {
-                this.lok = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.lok, value)));
+                this.GetJobsForTenderTypeCompletedField = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.GetJobsForTenderTypeCompletedField, value)));
             }
             remove {
-                this.lok = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.lok, value)));
+                this.GetJobsForTenderTypeCompletedField = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.GetJobsForTenderTypeCompletedField, value)));
             }
         }
         
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
             add {
-                this.lol = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.lol, value)));
+                this.UnlinkJobsFromTenderTypeCompletedField = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.UnlinkJobsFromTenderTypeCompletedField, value)));
             }
             remove {
-                this.lol = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.lol, value)));
+                this.UnlinkJobsFromTenderTypeCompletedField = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.UnlinkJobsFromTenderTypeCompletedField, value)));
             }
         }
         
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
             add {
-                this.lom = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.lom, value)));
+                this.LinkJobToTenderTypeCompletedField = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToTenderTypeCompletedField, value)));
             }
             remove {
-                this.lom = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.lom, value)));
+                this.LinkJobToTenderTypeCompletedField = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToTenderTypeCompletedField, value)));
             }
         }
         
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
             add {
-                this.lon = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Combine(this.lon, value)));
+                this.GetJobsForDiscountsCompletedField = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Combine(this.GetJobsForDiscountsCompletedField, value)));
             }
             remove {
-                this.lon = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Remove(this.lon, value)));
+                this.GetJobsForDiscountsCompletedField = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Remove(this.GetJobsForDiscountsCompletedField, value)));
             }
         }
         
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
             add {
-                this.loo = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.loo, value)));
+                this.UnlinkJobsFromDiscountSetCompletedField = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.UnlinkJobsFromDiscountSetCompletedField, value)));
             }
             remove {
-                this.loo = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.loo, value)));
+                this.UnlinkJobsFromDiscountSetCompletedField = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.UnlinkJobsFromDiscountSetCompletedField, value)));
             }
         }
         
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
             add {
-                this.lop = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.lop, value)));
+                this.LinkJobToDiscountSetCompletedField = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToDiscountSetCompletedField, value)));
             }
             remove {
-                this.lop = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.lop, value)));
+                this.LinkJobToDiscountSetCompletedField = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToDiscountSetCompletedField, value)));
             }
         }
         
@@ -253,28 +253,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event GetAllReportsCompletedEventHandler GetAllReportsCompleted {
             add {
-                this.loq = ((GetAllReportsCompletedEventHandler)(System.Delegate.Combine(this.loq, value)));
+                this.GetAllReportsCompletedField = ((GetAllReportsCompletedEventHandler)(System.Delegate.Combine(this.GetAllReportsCompletedField, value)));
             }
             remove {
-                this.loq = ((GetAllReportsCompletedEventHandler)(System.Delegate.Remove(this.loq, value)));
+                this.GetAllReportsCompletedField = ((GetAllReportsCompletedEventHandler)(System.Delegate.Remove(this.GetAllReportsCompletedField, value)));
             }
         }
         
         public event GetSingleReportCompletedEventHandler GetSingleReportCompleted {
             add {
-                this.lor = ((GetSingleReportCompletedEventHandler)(System.Delegate.Combine(this.lor, value)));
+                this.GetSingleReportCompletedField = ((GetSingleReportCompletedEventHandler)(System.Delegate.Combine(this.GetSingleReportCompletedField, value)));
             }
             remove {
-                this.lor = ((GetSingleReportCompletedEventHandler)(System.Delegate.Remove(this.lor, value)));
+                this.GetSingleReportCompletedField = ((GetSingleReportCompletedEventHandler)(System.Delegate.Remove(this.GetSingleReportCompletedField, value)));
             }
         }
         
         public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted {
             add {
-                this.los = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Combine(this.los, value)));
+                this.GetHTMLFromFileCompletedField = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Combine(this.GetHTMLFromFileCompletedField, value)));
             }
             remove {
-                this.los = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Remove(this.los, value)));
+                this.GetHTMLFromFileCompletedField = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Remove(this.GetHTMLFromFileCompletedField, value)));
             }
         }
         
@@ -284,10 +284,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
         /// </summary>
         public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted {
             add {
-                this.lot = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.lot, value)));
+                this.AddDiscountSetCompletedField = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.AddDiscountSetCompletedField, value)));
             }
             remove {
-                this.lot = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.lot, value)));
+                this.AddDiscountSetCompletedField = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.AddDiscountSetCompletedField, value)));
             }
         }
     }

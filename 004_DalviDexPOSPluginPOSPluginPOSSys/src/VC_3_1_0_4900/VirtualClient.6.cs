@@ -9,122 +9,122 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_0_4900 {
             // Delegate += and -= build a new multicast delegate rather than changing the old one,
             // so a handler list already read by raising code is not altered by a later add or
             // remove.
-            add { lru += value; }
+            add { EnsureUniqueOrdinalForCategorySetCompletedField += value; }
             // Removing a handler that was never added leaves the field unchanged; removing the
             // last handler sets the field to null, so raising code must check for null first.
-            remove { lru -= value; }
+            remove { EnsureUniqueOrdinalForCategorySetCompletedField -= value; }
         }
         /// <summary>
         /// Adding the same handler twice makes it run twice per completion, and one remove takes
         /// away only one copy.
         /// </summary>
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
-            add { lrv += value; }
-            remove { lrv -= value; }
+            add { UnmapJobsForCategorySetCompletedField += value; }
+            remove { UnmapJobsForCategorySetCompletedField -= value; }
         }
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
-            add { lrw += value; }
-            remove { lrw -= value; }
+            add { AddJobToCategorySetCompletedField += value; }
+            remove { AddJobToCategorySetCompletedField -= value; }
         }
         public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted {
-            add { lrx += value; }
-            remove { lrx -= value; }
+            add { GetCourseGroupsForCourseCompletedField += value; }
+            remove { GetCourseGroupsForCourseCompletedField -= value; }
         }
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted {
-            add { lry += value; }
-            remove { lry -= value; }
+            add { GetItemGroupsForCourseCompletedField += value; }
+            remove { GetItemGroupsForCourseCompletedField -= value; }
         }
         public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted {
-            add { lrz += value; }
-            remove { lrz -= value; }
+            add { GetAllCoursesCompletedField += value; }
+            remove { GetAllCoursesCompletedField -= value; }
         }
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
-            add { lsa += value; }
-            remove { lsa -= value; }
+            add { GetAllChoiceSetsCompletedField += value; }
+            remove { GetAllChoiceSetsCompletedField -= value; }
         }
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
-            add { lsb += value; }
-            remove { lsb -= value; }
+            add { GetAllPrintersCompletedField += value; }
+            remove { GetAllPrintersCompletedField -= value; }
         }
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
-            add { lsc += value; }
-            remove { lsc -= value; }
+            add { GetAllChoicesCompletedField += value; }
+            remove { GetAllChoicesCompletedField -= value; }
         }
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
-            add { lsd += value; }
-            remove { lsd -= value; }
+            add { GetItemsForCategoryCompletedField += value; }
+            remove { GetItemsForCategoryCompletedField -= value; }
         }
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
-            add { lse += value; }
-            remove { lse -= value; }
+            add { AddScreenCategoryCompletedField += value; }
+            remove { AddScreenCategoryCompletedField -= value; }
         }
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
-            add { lsf += value; }
-            remove { lsf -= value; }
+            add { GetChoicesForCatRSCompletedField += value; }
+            remove { GetChoicesForCatRSCompletedField -= value; }
         }
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
-            add { lsg += value; }
-            remove { lsg -= value; }
+            add { GetItemsForChoiceCategoryCompletedField += value; }
+            remove { GetItemsForChoiceCategoryCompletedField -= value; }
         }
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
-            add { lsh += value; }
-            remove { lsh -= value; }
+            add { AddChoiceCategoryCompletedField += value; }
+            remove { AddChoiceCategoryCompletedField -= value; }
         }
         /// <summary>
         /// The lowercase event names match their completed-event handler types as declared, so
         /// renaming either side breaks callers that subscribe by name.
         /// </summary>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
-            add { lsi += value; }
-            remove { lsi -= value; }
+            add { getSubChoiceSetsForChoiceCompletedField += value; }
+            remove { getSubChoiceSetsForChoiceCompletedField -= value; }
         }
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
-            add { lsj += value; }
-            remove { lsj -= value; }
+            add { getChoiceSetsForChoiceCompletedField += value; }
+            remove { getChoiceSetsForChoiceCompletedField -= value; }
         }
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
-            add { lsk += value; }
-            remove { lsk -= value; }
+            add { GetPrintersForChoiceCompletedField += value; }
+            remove { GetPrintersForChoiceCompletedField -= value; }
         }
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
-            add { lsl += value; }
-            remove { lsl -= value; }
+            add { AddItemGroupCompletedField += value; }
+            remove { AddItemGroupCompletedField -= value; }
         }
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
-            add { lsm += value; }
-            remove { lsm -= value; }
+            add { GetAllMenuItemsCompletedField += value; }
+            remove { GetAllMenuItemsCompletedField -= value; }
         }
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
-            add { lsn += value; }
-            remove { lsn -= value; }
+            add { GetAllActiveCategoriesCompletedField += value; }
+            remove { GetAllActiveCategoriesCompletedField -= value; }
         }
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
-            add { lso += value; }
-            remove { lso -= value; }
+            add { AddChoiceCompletedField += value; }
+            remove { AddChoiceCompletedField -= value; }
         }
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
-            add { lsp += value; }
-            remove { lsp -= value; }
+            add { GetTaxesForRevClassCompletedField += value; }
+            remove { GetTaxesForRevClassCompletedField -= value; }
         }
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
-            add { lsq += value; }
-            remove { lsq -= value; }
+            add { GetItemsForTaxCompletedField += value; }
+            remove { GetItemsForTaxCompletedField -= value; }
         }
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
-            add { lsr += value; }
-            remove { lsr -= value; }
+            add { GetRevClassesForTaxCompletedField += value; }
+            remove { GetRevClassesForTaxCompletedField -= value; }
         }
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
-            add { lss += value; }
-            remove { lss -= value; }
+            add { AddRevenueClassCompletedField += value; }
+            remove { AddRevenueClassCompletedField -= value; }
         }
         /// <summary>
         /// Each event has its own field, so subscribing to one completion never delivers
         /// notifications from another request type.
         /// </summary>
         public event AddTaxCompletedEventHandler AddTaxCompleted {
-            add { lst += value; }
-            remove { lst -= value; }
+            add { AddTaxCompletedField += value; }
+            remove { AddTaxCompletedField -= value; }
         }
     }
 }

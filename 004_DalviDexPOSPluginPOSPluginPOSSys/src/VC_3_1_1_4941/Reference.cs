@@ -40,138 +40,138 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// threads at once loses no handler.
         /// </summary>
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { UpdateHandler(ref lxx, value, true); }
-            remove { UpdateHandler(ref lxx, value, false); }
+            add { UpdateHandler(ref GetExtendedDataforObjectwithSubkeyCompletedField, value, true); }
+            remove { UpdateHandler(ref GetExtendedDataforObjectwithSubkeyCompletedField, value, false); }
         }
         
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { UpdateHandler(ref lxy, value, true); }
-            remove { UpdateHandler(ref lxy, value, false); }
+            add { UpdateHandler(ref StoreExtendedDataCompletedField, value, true); }
+            remove { UpdateHandler(ref StoreExtendedDataCompletedField, value, false); }
         }
         
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { UpdateHandler(ref lxz, value, true); }
-            remove { UpdateHandler(ref lxz, value, false); }
+            add { UpdateHandler(ref StoreExtendedDataBytesCompletedField, value, true); }
+            remove { UpdateHandler(ref StoreExtendedDataBytesCompletedField, value, false); }
         }
         
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { UpdateHandler(ref lya, value, true); }
-            remove { UpdateHandler(ref lya, value, false); }
+            add { UpdateHandler(ref StoreExtendedDataStringCompletedField, value, true); }
+            remove { UpdateHandler(ref StoreExtendedDataStringCompletedField, value, false); }
         }
         
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { UpdateHandler(ref lyb, value, true); }
-            remove { UpdateHandler(ref lyb, value, false); }
+            add { UpdateHandler(ref StoreExtendedDataXMLCompletedField, value, true); }
+            remove { UpdateHandler(ref StoreExtendedDataXMLCompletedField, value, false); }
         }
         
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
-            add { UpdateHandler(ref lyc, value, true); }
-            remove { UpdateHandler(ref lyc, value, false); }
+            add { UpdateHandler(ref AddPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref AddPrinterCompletedField, value, false); }
         }
         
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
-            add { UpdateHandler(ref lyd, value, true); }
-            remove { UpdateHandler(ref lyd, value, false); }
+            add { UpdateHandler(ref EditPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref EditPrinterCompletedField, value, false); }
         }
         
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
-            add { UpdateHandler(ref lye, value, true); }
-            remove { UpdateHandler(ref lye, value, false); }
+            add { UpdateHandler(ref GetWorkShiftsCompletedField, value, true); }
+            remove { UpdateHandler(ref GetWorkShiftsCompletedField, value, false); }
         }
         
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
-            add { UpdateHandler(ref lyf, value, true); }
-            remove { UpdateHandler(ref lyf, value, false); }
+            add { UpdateHandler(ref GetClockedInUsersCompletedField, value, true); }
+            remove { UpdateHandler(ref GetClockedInUsersCompletedField, value, false); }
         }
         
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
-            add { UpdateHandler(ref lyg, value, true); }
-            remove { UpdateHandler(ref lyg, value, false); }
+            add { UpdateHandler(ref DeleteWorkShiftCompletedField, value, true); }
+            remove { UpdateHandler(ref DeleteWorkShiftCompletedField, value, false); }
         }
         
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
-            add { UpdateHandler(ref lyh, value, true); }
-            remove { UpdateHandler(ref lyh, value, false); }
+            add { UpdateHandler(ref EditWorkShiftCompletedField, value, true); }
+            remove { UpdateHandler(ref EditWorkShiftCompletedField, value, false); }
         }
         
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
-            add { UpdateHandler(ref lyi, value, true); }
-            remove { UpdateHandler(ref lyi, value, false); }
+            add { UpdateHandler(ref AddWorkShiftCompletedField, value, true); }
+            remove { UpdateHandler(ref AddWorkShiftCompletedField, value, false); }
         }
         
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
-            add { UpdateHandler(ref lyj, value, true); }
-            remove { UpdateHandler(ref lyj, value, false); }
+            add { UpdateHandler(ref GetAllMessagesCompletedField, value, true); }
+            remove { UpdateHandler(ref GetAllMessagesCompletedField, value, false); }
         }
         
         public event MessageReadCompletedEventHandler MessageReadCompleted {
-            add { UpdateHandler(ref lyk, value, true); }
-            remove { UpdateHandler(ref lyk, value, false); }
+            add { UpdateHandler(ref MessageReadCompletedField, value, true); }
+            remove { UpdateHandler(ref MessageReadCompletedField, value, false); }
         }
         
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
-            add { UpdateHandler(ref lyl, value, true); }
-            remove { UpdateHandler(ref lyl, value, false); }
+            add { UpdateHandler(ref MessageUnreadForAllCompletedField, value, true); }
+            remove { UpdateHandler(ref MessageUnreadForAllCompletedField, value, false); }
         }
         
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
-            add { UpdateHandler(ref lym, value, true); }
-            remove { UpdateHandler(ref lym, value, false); }
+            add { UpdateHandler(ref MessageDeleteForAllCompletedField, value, true); }
+            remove { UpdateHandler(ref MessageDeleteForAllCompletedField, value, false); }
         }
         
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
-            add { UpdateHandler(ref lyn, value, true); }
-            remove { UpdateHandler(ref lyn, value, false); }
+            add { UpdateHandler(ref ReadMsgAndKeepCompletedField, value, true); }
+            remove { UpdateHandler(ref ReadMsgAndKeepCompletedField, value, false); }
         }
         
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
-            add { UpdateHandler(ref lyo, value, true); }
-            remove { UpdateHandler(ref lyo, value, false); }
+            add { UpdateHandler(ref DeleteMessageCompletedField, value, true); }
+            remove { UpdateHandler(ref DeleteMessageCompletedField, value, false); }
         }
         
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
-            add { UpdateHandler(ref lyp, value, true); }
-            remove { UpdateHandler(ref lyp, value, false); }
+            add { UpdateHandler(ref getPreferenceCompletedField, value, true); }
+            remove { UpdateHandler(ref getPreferenceCompletedField, value, false); }
         }
         
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            add { UpdateHandler(ref lyq, value, true); }
-            remove { UpdateHandler(ref lyq, value, false); }
+            add { UpdateHandler(ref SendMessageCompletedField, value, true); }
+            remove { UpdateHandler(ref SendMessageCompletedField, value, false); }
         }
         
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
-            add { UpdateHandler(ref lyr, value, true); }
-            remove { UpdateHandler(ref lyr, value, false); }
+            add { UpdateHandler(ref EditDWPreferenceCompletedField, value, true); }
+            remove { UpdateHandler(ref EditDWPreferenceCompletedField, value, false); }
         }
         
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
-            add { UpdateHandler(ref lys, value, true); }
-            remove { UpdateHandler(ref lys, value, false); }
+            add { UpdateHandler(ref ChangePinLengthCompletedField, value, true); }
+            remove { UpdateHandler(ref ChangePinLengthCompletedField, value, false); }
         }
         
         public event priGetCompletedEventHandler priGetCompleted {
-            add { UpdateHandler(ref lyt, value, true); }
-            remove { UpdateHandler(ref lyt, value, false); }
+            add { UpdateHandler(ref priGetCompletedField, value, true); }
+            remove { UpdateHandler(ref priGetCompletedField, value, false); }
         }
         
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
-            add { UpdateHandler(ref lyu, value, true); }
-            remove { UpdateHandler(ref lyu, value, false); }
+            add { UpdateHandler(ref getSettingsFromAddInsCompletedField, value, true); }
+            remove { UpdateHandler(ref getSettingsFromAddInsCompletedField, value, false); }
         }
         
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
-            add { UpdateHandler(ref lyv, value, true); }
-            remove { UpdateHandler(ref lyv, value, false); }
+            add { UpdateHandler(ref getFastpayAmountsCompletedField, value, true); }
+            remove { UpdateHandler(ref getFastpayAmountsCompletedField, value, false); }
         }
         
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
-            add { UpdateHandler(ref lyw, value, true); }
-            remove { UpdateHandler(ref lyw, value, false); }
+            add { UpdateHandler(ref getFastpayTemplatesCompletedField, value, true); }
+            remove { UpdateHandler(ref getFastpayTemplatesCompletedField, value, false); }
         }
         
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
-            add { UpdateHandler(ref lyx, value, true); }
-            remove { UpdateHandler(ref lyx, value, false); }
+            add { UpdateHandler(ref getLoggableEventDefinitionsCompletedField, value, true); }
+            remove { UpdateHandler(ref getLoggableEventDefinitionsCompletedField, value, false); }
         }
     }
 

@@ -18,7 +18,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
             add {
                 // This snapshot may already be stale when the exchange runs. A stale snapshot only
                 // costs one more pass of the loop.
-                GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedEventLocal = this.mie;
+                GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedEventLocal = this.GetLicenseFeatureCompletedField;
                 GetLicenseFeatureCompletedEventHandler prevHandler;
                 do {
                     // The loop test casts both sides to object so that it compares references.
@@ -33,20 +33,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
                     // CompareExchange writes newHandler only if the field still holds prevHandler.
                     // It always returns what the field held, and on a mismatch that value becomes
                     // the next snapshot.
-                    GetLicenseFeatureCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mie, newHandler, prevHandler);
+                    GetLicenseFeatureCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetLicenseFeatureCompletedField, newHandler, prevHandler);
                 } while ((object)GetLicenseFeatureCompletedEventLocal != (object)prevHandler);
             }
             // Removal uses the same loop as add. Only Combine becomes Remove, and both accessors
             // must name the same backing field.
             remove {
-                GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedEventLocal = this.mie;
+                GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedEventLocal = this.GetLicenseFeatureCompletedField;
                 GetLicenseFeatureCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetLicenseFeatureCompletedEventLocal;
                     // Remove takes out the last occurrence of value. If value is not in the list,
                     // Remove returns prevHandler unchanged. Removing the only handler yields null.
                     GetLicenseFeatureCompletedEventHandler newHandler = ((GetLicenseFeatureCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetLicenseFeatureCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mie, newHandler, prevHandler);
+                    GetLicenseFeatureCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetLicenseFeatureCompletedField, newHandler, prevHandler);
                 } while ((object)GetLicenseFeatureCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -57,21 +57,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
             add {
-                GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedEventLocal = this.mif;
+                GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedEventLocal = this.GetMenuCategoriesCompletedField;
                 GetMenuCategoriesCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetMenuCategoriesCompletedEventLocal;
                     GetMenuCategoriesCompletedEventHandler newHandler = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetMenuCategoriesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mif, newHandler, prevHandler);
+                    GetMenuCategoriesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetMenuCategoriesCompletedField, newHandler, prevHandler);
                 } while ((object)GetMenuCategoriesCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedEventLocal = this.mif;
+                GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedEventLocal = this.GetMenuCategoriesCompletedField;
                 GetMenuCategoriesCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetMenuCategoriesCompletedEventLocal;
                     GetMenuCategoriesCompletedEventHandler newHandler = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetMenuCategoriesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mif, newHandler, prevHandler);
+                    GetMenuCategoriesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetMenuCategoriesCompletedField, newHandler, prevHandler);
                 } while ((object)GetMenuCategoriesCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -82,21 +82,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
             add {
-                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventLocal = this.mig;
+                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventLocal = this.GetDiscountsCompletedField;
                 GetDiscountsCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetDiscountsCompletedEventLocal;
                     GetDiscountsCompletedEventHandler newHandler = ((GetDiscountsCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetDiscountsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mig, newHandler, prevHandler);
+                    GetDiscountsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetDiscountsCompletedField, newHandler, prevHandler);
                 } while ((object)GetDiscountsCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventLocal = this.mig;
+                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventLocal = this.GetDiscountsCompletedField;
                 GetDiscountsCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetDiscountsCompletedEventLocal;
                     GetDiscountsCompletedEventHandler newHandler = ((GetDiscountsCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetDiscountsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mig, newHandler, prevHandler);
+                    GetDiscountsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetDiscountsCompletedField, newHandler, prevHandler);
                 } while ((object)GetDiscountsCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -107,21 +107,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
             add {
-                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventLocal = this.mih;
+                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventLocal = this.GetMenuItemsForCategoryCompletedField;
                 GetMenuItemsForCategoryCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetMenuItemsForCategoryCompletedEventLocal;
                     GetMenuItemsForCategoryCompletedEventHandler newHandler = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetMenuItemsForCategoryCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mih, newHandler, prevHandler);
+                    GetMenuItemsForCategoryCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemsForCategoryCompletedField, newHandler, prevHandler);
                 } while ((object)GetMenuItemsForCategoryCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventLocal = this.mih;
+                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventLocal = this.GetMenuItemsForCategoryCompletedField;
                 GetMenuItemsForCategoryCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetMenuItemsForCategoryCompletedEventLocal;
                     GetMenuItemsForCategoryCompletedEventHandler newHandler = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetMenuItemsForCategoryCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mih, newHandler, prevHandler);
+                    GetMenuItemsForCategoryCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemsForCategoryCompletedField, newHandler, prevHandler);
                 } while ((object)GetMenuItemsForCategoryCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -132,21 +132,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
             add {
-                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventLocal = this.mii;
+                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventLocal = this.GetDataProviderListCompletedField;
                 GetDataProviderListCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetDataProviderListCompletedEventLocal;
                     GetDataProviderListCompletedEventHandler newHandler = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetDataProviderListCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mii, newHandler, prevHandler);
+                    GetDataProviderListCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetDataProviderListCompletedField, newHandler, prevHandler);
                 } while ((object)GetDataProviderListCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventLocal = this.mii;
+                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventLocal = this.GetDataProviderListCompletedField;
                 GetDataProviderListCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetDataProviderListCompletedEventLocal;
                     GetDataProviderListCompletedEventHandler newHandler = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetDataProviderListCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mii, newHandler, prevHandler);
+                    GetDataProviderListCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetDataProviderListCompletedField, newHandler, prevHandler);
                 } while ((object)GetDataProviderListCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -157,21 +157,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetDataCompletedEventHandler GetDataCompleted {
             add {
-                GetDataCompletedEventHandler GetDataCompletedEventLocal = this.mij;
+                GetDataCompletedEventHandler GetDataCompletedEventLocal = this.GetDataCompletedField;
                 GetDataCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetDataCompletedEventLocal;
                     GetDataCompletedEventHandler newHandler = ((GetDataCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetDataCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mij, newHandler, prevHandler);
+                    GetDataCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, newHandler, prevHandler);
                 } while ((object)GetDataCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetDataCompletedEventHandler GetDataCompletedEventLocal = this.mij;
+                GetDataCompletedEventHandler GetDataCompletedEventLocal = this.GetDataCompletedField;
                 GetDataCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetDataCompletedEventLocal;
                     GetDataCompletedEventHandler newHandler = ((GetDataCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetDataCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mij, newHandler, prevHandler);
+                    GetDataCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, newHandler, prevHandler);
                 } while ((object)GetDataCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -182,21 +182,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
             add {
-                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventLocal = this.mik;
+                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventLocal = this.GetEmployeesClockedInCompletedField;
                 GetEmployeesClockedInCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetEmployeesClockedInCompletedEventLocal;
                     GetEmployeesClockedInCompletedEventHandler newHandler = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetEmployeesClockedInCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mik, newHandler, prevHandler);
+                    GetEmployeesClockedInCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedField, newHandler, prevHandler);
                 } while ((object)GetEmployeesClockedInCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventLocal = this.mik;
+                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventLocal = this.GetEmployeesClockedInCompletedField;
                 GetEmployeesClockedInCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetEmployeesClockedInCompletedEventLocal;
                     GetEmployeesClockedInCompletedEventHandler newHandler = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetEmployeesClockedInCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mik, newHandler, prevHandler);
+                    GetEmployeesClockedInCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedField, newHandler, prevHandler);
                 } while ((object)GetEmployeesClockedInCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -207,21 +207,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
             add {
-                GetMessagesCompletedEventHandler GetMessagesCompletedEventLocal = this.mil;
+                GetMessagesCompletedEventHandler GetMessagesCompletedEventLocal = this.GetMessagesCompletedField;
                 GetMessagesCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetMessagesCompletedEventLocal;
                     GetMessagesCompletedEventHandler newHandler = ((GetMessagesCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetMessagesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mil, newHandler, prevHandler);
+                    GetMessagesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedField, newHandler, prevHandler);
                 } while ((object)GetMessagesCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetMessagesCompletedEventHandler GetMessagesCompletedEventLocal = this.mil;
+                GetMessagesCompletedEventHandler GetMessagesCompletedEventLocal = this.GetMessagesCompletedField;
                 GetMessagesCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetMessagesCompletedEventLocal;
                     GetMessagesCompletedEventHandler newHandler = ((GetMessagesCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetMessagesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mil, newHandler, prevHandler);
+                    GetMessagesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedField, newHandler, prevHandler);
                 } while ((object)GetMessagesCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -232,21 +232,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
             add {
-                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventLocal = this.mim;
+                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventLocal = this.GetCustomersByEmailCompletedField;
                 GetCustomersByEmailCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetCustomersByEmailCompletedEventLocal;
                     GetCustomersByEmailCompletedEventHandler newHandler = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetCustomersByEmailCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mim, newHandler, prevHandler);
+                    GetCustomersByEmailCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedField, newHandler, prevHandler);
                 } while ((object)GetCustomersByEmailCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventLocal = this.mim;
+                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventLocal = this.GetCustomersByEmailCompletedField;
                 GetCustomersByEmailCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetCustomersByEmailCompletedEventLocal;
                     GetCustomersByEmailCompletedEventHandler newHandler = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetCustomersByEmailCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mim, newHandler, prevHandler);
+                    GetCustomersByEmailCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedField, newHandler, prevHandler);
                 } while ((object)GetCustomersByEmailCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -257,21 +257,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
             add {
-                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventLocal = this.min;
+                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventLocal = this.GetNewCustomersCompletedField;
                 GetNewCustomersCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetNewCustomersCompletedEventLocal;
                     GetNewCustomersCompletedEventHandler newHandler = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetNewCustomersCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.min, newHandler, prevHandler);
+                    GetNewCustomersCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, newHandler, prevHandler);
                 } while ((object)GetNewCustomersCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventLocal = this.min;
+                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventLocal = this.GetNewCustomersCompletedField;
                 GetNewCustomersCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetNewCustomersCompletedEventLocal;
                     GetNewCustomersCompletedEventHandler newHandler = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetNewCustomersCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.min, newHandler, prevHandler);
+                    GetNewCustomersCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, newHandler, prevHandler);
                 } while ((object)GetNewCustomersCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -282,21 +282,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
             add {
-                GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventLocal = this.mio;
+                GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventLocal = this.GetCurrentCustomersCompletedField;
                 GetCurrentCustomersCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetCurrentCustomersCompletedEventLocal;
                     GetCurrentCustomersCompletedEventHandler newHandler = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetCurrentCustomersCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mio, newHandler, prevHandler);
+                    GetCurrentCustomersCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, newHandler, prevHandler);
                 } while ((object)GetCurrentCustomersCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventLocal = this.mio;
+                GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompletedEventLocal = this.GetCurrentCustomersCompletedField;
                 GetCurrentCustomersCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetCurrentCustomersCompletedEventLocal;
                     GetCurrentCustomersCompletedEventHandler newHandler = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetCurrentCustomersCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mio, newHandler, prevHandler);
+                    GetCurrentCustomersCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, newHandler, prevHandler);
                 } while ((object)GetCurrentCustomersCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -307,21 +307,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
             add {
-                GetVersionCompletedEventHandler GetVersionCompletedEventLocal = this.mip;
+                GetVersionCompletedEventHandler GetVersionCompletedEventLocal = this.GetVersionCompletedField;
                 GetVersionCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetVersionCompletedEventLocal;
                     GetVersionCompletedEventHandler newHandler = ((GetVersionCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetVersionCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mip, newHandler, prevHandler);
+                    GetVersionCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, newHandler, prevHandler);
                 } while ((object)GetVersionCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetVersionCompletedEventHandler GetVersionCompletedEventLocal = this.mip;
+                GetVersionCompletedEventHandler GetVersionCompletedEventLocal = this.GetVersionCompletedField;
                 GetVersionCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetVersionCompletedEventLocal;
                     GetVersionCompletedEventHandler newHandler = ((GetVersionCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetVersionCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mip, newHandler, prevHandler);
+                    GetVersionCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, newHandler, prevHandler);
                 } while ((object)GetVersionCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -332,21 +332,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
             add {
-                GetSchemaCompletedEventHandler GetSchemaCompletedEventLocal = this.miq;
+                GetSchemaCompletedEventHandler GetSchemaCompletedEventLocal = this.GetSchemaCompletedField;
                 GetSchemaCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetSchemaCompletedEventLocal;
                     GetSchemaCompletedEventHandler newHandler = ((GetSchemaCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetSchemaCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miq, newHandler, prevHandler);
+                    GetSchemaCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, newHandler, prevHandler);
                 } while ((object)GetSchemaCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetSchemaCompletedEventHandler GetSchemaCompletedEventLocal = this.miq;
+                GetSchemaCompletedEventHandler GetSchemaCompletedEventLocal = this.GetSchemaCompletedField;
                 GetSchemaCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetSchemaCompletedEventLocal;
                     GetSchemaCompletedEventHandler newHandler = ((GetSchemaCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetSchemaCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miq, newHandler, prevHandler);
+                    GetSchemaCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, newHandler, prevHandler);
                 } while ((object)GetSchemaCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -357,21 +357,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
             add {
-                GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventLocal = this.mir;
+                GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventLocal = this.GetFinancialOverviewCompletedField;
                 GetFinancialOverviewCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetFinancialOverviewCompletedEventLocal;
                     GetFinancialOverviewCompletedEventHandler newHandler = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetFinancialOverviewCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mir, newHandler, prevHandler);
+                    GetFinancialOverviewCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, newHandler, prevHandler);
                 } while ((object)GetFinancialOverviewCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventLocal = this.mir;
+                GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompletedEventLocal = this.GetFinancialOverviewCompletedField;
                 GetFinancialOverviewCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetFinancialOverviewCompletedEventLocal;
                     GetFinancialOverviewCompletedEventHandler newHandler = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetFinancialOverviewCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mir, newHandler, prevHandler);
+                    GetFinancialOverviewCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, newHandler, prevHandler);
                 } while ((object)GetFinancialOverviewCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -382,21 +382,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
             add {
-                GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventLocal = this.mis;
+                GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventLocal = this.GetCashReconciliationCompletedField;
                 GetCashReconciliationCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetCashReconciliationCompletedEventLocal;
                     GetCashReconciliationCompletedEventHandler newHandler = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetCashReconciliationCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mis, newHandler, prevHandler);
+                    GetCashReconciliationCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, newHandler, prevHandler);
                 } while ((object)GetCashReconciliationCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventLocal = this.mis;
+                GetCashReconciliationCompletedEventHandler GetCashReconciliationCompletedEventLocal = this.GetCashReconciliationCompletedField;
                 GetCashReconciliationCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetCashReconciliationCompletedEventLocal;
                     GetCashReconciliationCompletedEventHandler newHandler = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetCashReconciliationCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mis, newHandler, prevHandler);
+                    GetCashReconciliationCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, newHandler, prevHandler);
                 } while ((object)GetCashReconciliationCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -407,21 +407,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
             add {
-                GetReceiptsCompletedEventHandler GetReceiptsCompletedEventLocal = this.mit;
+                GetReceiptsCompletedEventHandler GetReceiptsCompletedEventLocal = this.GetReceiptsCompletedField;
                 GetReceiptsCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetReceiptsCompletedEventLocal;
                     GetReceiptsCompletedEventHandler newHandler = ((GetReceiptsCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetReceiptsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mit, newHandler, prevHandler);
+                    GetReceiptsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, newHandler, prevHandler);
                 } while ((object)GetReceiptsCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetReceiptsCompletedEventHandler GetReceiptsCompletedEventLocal = this.mit;
+                GetReceiptsCompletedEventHandler GetReceiptsCompletedEventLocal = this.GetReceiptsCompletedField;
                 GetReceiptsCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetReceiptsCompletedEventLocal;
                     GetReceiptsCompletedEventHandler newHandler = ((GetReceiptsCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetReceiptsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mit, newHandler, prevHandler);
+                    GetReceiptsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, newHandler, prevHandler);
                 } while ((object)GetReceiptsCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -432,21 +432,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
             add {
-                GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventLocal = this.miu;
+                GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventLocal = this.GetActiveChoicesCompletedField;
                 GetActiveChoicesCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetActiveChoicesCompletedEventLocal;
                     GetActiveChoicesCompletedEventHandler newHandler = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetActiveChoicesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miu, newHandler, prevHandler);
+                    GetActiveChoicesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, newHandler, prevHandler);
                 } while ((object)GetActiveChoicesCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventLocal = this.miu;
+                GetActiveChoicesCompletedEventHandler GetActiveChoicesCompletedEventLocal = this.GetActiveChoicesCompletedField;
                 GetActiveChoicesCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetActiveChoicesCompletedEventLocal;
                     GetActiveChoicesCompletedEventHandler newHandler = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetActiveChoicesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miu, newHandler, prevHandler);
+                    GetActiveChoicesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, newHandler, prevHandler);
                 } while ((object)GetActiveChoicesCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -457,21 +457,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
             add {
-                GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventLocal = this.miv;
+                GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventLocal = this.GetRecentMenuItemsForCustomerCompletedField;
                 GetRecentMenuItemsForCustomerCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetRecentMenuItemsForCustomerCompletedEventLocal;
                     GetRecentMenuItemsForCustomerCompletedEventHandler newHandler = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetRecentMenuItemsForCustomerCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miv, newHandler, prevHandler);
+                    GetRecentMenuItemsForCustomerCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, newHandler, prevHandler);
                 } while ((object)GetRecentMenuItemsForCustomerCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventLocal = this.miv;
+                GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompletedEventLocal = this.GetRecentMenuItemsForCustomerCompletedField;
                 GetRecentMenuItemsForCustomerCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetRecentMenuItemsForCustomerCompletedEventLocal;
                     GetRecentMenuItemsForCustomerCompletedEventHandler newHandler = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetRecentMenuItemsForCustomerCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miv, newHandler, prevHandler);
+                    GetRecentMenuItemsForCustomerCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, newHandler, prevHandler);
                 } while ((object)GetRecentMenuItemsForCustomerCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -482,21 +482,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
             add {
-                UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventLocal = this.miw;
+                UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventLocal = this.UpdateCustomerAddressCompletedField;
                 UpdateCustomerAddressCompletedEventHandler prevHandler;
                 do {
                     prevHandler = UpdateCustomerAddressCompletedEventLocal;
                     UpdateCustomerAddressCompletedEventHandler newHandler = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    UpdateCustomerAddressCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miw, newHandler, prevHandler);
+                    UpdateCustomerAddressCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, newHandler, prevHandler);
                 } while ((object)UpdateCustomerAddressCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventLocal = this.miw;
+                UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompletedEventLocal = this.UpdateCustomerAddressCompletedField;
                 UpdateCustomerAddressCompletedEventHandler prevHandler;
                 do {
                     prevHandler = UpdateCustomerAddressCompletedEventLocal;
                     UpdateCustomerAddressCompletedEventHandler newHandler = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    UpdateCustomerAddressCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miw, newHandler, prevHandler);
+                    UpdateCustomerAddressCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, newHandler, prevHandler);
                 } while ((object)UpdateCustomerAddressCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -507,21 +507,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
             add {
-                DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventLocal = this.mix;
+                DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventLocal = this.DeactivateCustomerAddressCompletedField;
                 DeactivateCustomerAddressCompletedEventHandler prevHandler;
                 do {
                     prevHandler = DeactivateCustomerAddressCompletedEventLocal;
                     DeactivateCustomerAddressCompletedEventHandler newHandler = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    DeactivateCustomerAddressCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mix, newHandler, prevHandler);
+                    DeactivateCustomerAddressCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, newHandler, prevHandler);
                 } while ((object)DeactivateCustomerAddressCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventLocal = this.mix;
+                DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompletedEventLocal = this.DeactivateCustomerAddressCompletedField;
                 DeactivateCustomerAddressCompletedEventHandler prevHandler;
                 do {
                     prevHandler = DeactivateCustomerAddressCompletedEventLocal;
                     DeactivateCustomerAddressCompletedEventHandler newHandler = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    DeactivateCustomerAddressCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mix, newHandler, prevHandler);
+                    DeactivateCustomerAddressCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, newHandler, prevHandler);
                 } while ((object)DeactivateCustomerAddressCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -532,21 +532,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
             add {
-                GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventLocal = this.miy;
+                GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventLocal = this.GetActiveChoiceCategoriesCompletedField;
                 GetActiveChoiceCategoriesCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetActiveChoiceCategoriesCompletedEventLocal;
                     GetActiveChoiceCategoriesCompletedEventHandler newHandler = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    GetActiveChoiceCategoriesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miy, newHandler, prevHandler);
+                    GetActiveChoiceCategoriesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, newHandler, prevHandler);
                 } while ((object)GetActiveChoiceCategoriesCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventLocal = this.miy;
+                GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompletedEventLocal = this.GetActiveChoiceCategoriesCompletedField;
                 GetActiveChoiceCategoriesCompletedEventHandler prevHandler;
                 do {
                     prevHandler = GetActiveChoiceCategoriesCompletedEventLocal;
                     GetActiveChoiceCategoriesCompletedEventHandler newHandler = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    GetActiveChoiceCategoriesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miy, newHandler, prevHandler);
+                    GetActiveChoiceCategoriesCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, newHandler, prevHandler);
                 } while ((object)GetActiveChoiceCategoriesCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -557,21 +557,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
             add {
-                getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventLocal = this.miz;
+                getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventLocal = this.getTicketsSinceCompletedField;
                 getTicketsSinceCompletedEventHandler prevHandler;
                 do {
                     prevHandler = getTicketsSinceCompletedEventLocal;
                     getTicketsSinceCompletedEventHandler newHandler = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    getTicketsSinceCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miz, newHandler, prevHandler);
+                    getTicketsSinceCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, newHandler, prevHandler);
                 } while ((object)getTicketsSinceCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventLocal = this.miz;
+                getTicketsSinceCompletedEventHandler getTicketsSinceCompletedEventLocal = this.getTicketsSinceCompletedField;
                 getTicketsSinceCompletedEventHandler prevHandler;
                 do {
                     prevHandler = getTicketsSinceCompletedEventLocal;
                     getTicketsSinceCompletedEventHandler newHandler = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    getTicketsSinceCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.miz, newHandler, prevHandler);
+                    getTicketsSinceCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, newHandler, prevHandler);
                 } while ((object)getTicketsSinceCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -582,21 +582,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// </summary>
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
             add {
-                getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventLocal = this.mja;
+                getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventLocal = this.getTicketsSinceWithVoidedCompletedField;
                 getTicketsSinceWithVoidedCompletedEventHandler prevHandler;
                 do {
                     prevHandler = getTicketsSinceWithVoidedCompletedEventLocal;
                     getTicketsSinceWithVoidedCompletedEventHandler newHandler = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    getTicketsSinceWithVoidedCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mja, newHandler, prevHandler);
+                    getTicketsSinceWithVoidedCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, newHandler, prevHandler);
                 } while ((object)getTicketsSinceWithVoidedCompletedEventLocal != (object)prevHandler);
             }
             remove {
-                getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventLocal = this.mja;
+                getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompletedEventLocal = this.getTicketsSinceWithVoidedCompletedField;
                 getTicketsSinceWithVoidedCompletedEventHandler prevHandler;
                 do {
                     prevHandler = getTicketsSinceWithVoidedCompletedEventLocal;
                     getTicketsSinceWithVoidedCompletedEventHandler newHandler = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    getTicketsSinceWithVoidedCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mja, newHandler, prevHandler);
+                    getTicketsSinceWithVoidedCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, newHandler, prevHandler);
                 } while ((object)getTicketsSinceWithVoidedCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -608,24 +608,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         {
             add
             {
-                getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventLocal = this.mjb;
+                getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventLocal = this.getOpenTicketsCompletedField;
                 getOpenTicketsCompletedEventHandler prevHandler;
                 do
                 {
                     prevHandler = getOpenTicketsCompletedEventLocal;
                     getOpenTicketsCompletedEventHandler newHandler = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    getOpenTicketsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mjb, newHandler, prevHandler);
+                    getOpenTicketsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, newHandler, prevHandler);
                 } while ((object)getOpenTicketsCompletedEventLocal != (object)prevHandler);
             }
             remove
             {
-                getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventLocal = this.mjb;
+                getOpenTicketsCompletedEventHandler getOpenTicketsCompletedEventLocal = this.getOpenTicketsCompletedField;
                 getOpenTicketsCompletedEventHandler prevHandler;
                 do
                 {
                     prevHandler = getOpenTicketsCompletedEventLocal;
                     getOpenTicketsCompletedEventHandler newHandler = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    getOpenTicketsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mjb, newHandler, prevHandler);
+                    getOpenTicketsCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, newHandler, prevHandler);
                 } while ((object)getOpenTicketsCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -638,24 +638,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         {
             add
             {
-                getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventLocal = this.mjc;
+                getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventLocal = this.getOpenTicketsByUserIdCompletedField;
                 getOpenTicketsByUserIdCompletedEventHandler prevHandler;
                 do
                 {
                     prevHandler = getOpenTicketsByUserIdCompletedEventLocal;
                     getOpenTicketsByUserIdCompletedEventHandler newHandler = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    getOpenTicketsByUserIdCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mjc, newHandler, prevHandler);
+                    getOpenTicketsByUserIdCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, newHandler, prevHandler);
                 } while ((object)getOpenTicketsByUserIdCompletedEventLocal != (object)prevHandler);
             }
             remove
             {
-                getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventLocal = this.mjc;
+                getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompletedEventLocal = this.getOpenTicketsByUserIdCompletedField;
                 getOpenTicketsByUserIdCompletedEventHandler prevHandler;
                 do
                 {
                     prevHandler = getOpenTicketsByUserIdCompletedEventLocal;
                     getOpenTicketsByUserIdCompletedEventHandler newHandler = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    getOpenTicketsByUserIdCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mjc, newHandler, prevHandler);
+                    getOpenTicketsByUserIdCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, newHandler, prevHandler);
                 } while ((object)getOpenTicketsByUserIdCompletedEventLocal != (object)prevHandler);
             }
         }
@@ -668,24 +668,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         {
             add
             {
-                getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventLocal = this.mjd;
+                getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventLocal = this.getOpenTicketsByNameCompletedField;
                 getOpenTicketsByNameCompletedEventHandler prevHandler;
                 do
                 {
                     prevHandler = getOpenTicketsByNameCompletedEventLocal;
                     getOpenTicketsByNameCompletedEventHandler newHandler = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Combine(prevHandler, value)));
-                    getOpenTicketsByNameCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mjd, newHandler, prevHandler);
+                    getOpenTicketsByNameCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, newHandler, prevHandler);
                 } while ((object)getOpenTicketsByNameCompletedEventLocal != (object)prevHandler);
             }
             remove
             {
-                getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventLocal = this.mjd;
+                getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompletedEventLocal = this.getOpenTicketsByNameCompletedField;
                 getOpenTicketsByNameCompletedEventHandler prevHandler;
                 do
                 {
                     prevHandler = getOpenTicketsByNameCompletedEventLocal;
                     getOpenTicketsByNameCompletedEventHandler newHandler = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Remove(prevHandler, value)));
-                    getOpenTicketsByNameCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.mjd, newHandler, prevHandler);
+                    getOpenTicketsByNameCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, newHandler, prevHandler);
                 } while ((object)getOpenTicketsByNameCompletedEventLocal != (object)prevHandler);
             }
         }

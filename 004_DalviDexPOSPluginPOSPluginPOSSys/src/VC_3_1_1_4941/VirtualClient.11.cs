@@ -27,11 +27,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// dropped without notice.
         /// </summary>
         private void OnLinkChoiceSetToItemOperationCompleted(object arg) {
-            if ((this.mff != null)) {
+            if ((this.LinkChoiceSetToItemCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so plain AsyncCompletedEventArgs carries only
                 // the error, the cancel flag and the user state.
-                this.mff(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.LinkChoiceSetToItemCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -74,9 +74,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnLinkItemToPrinterOperationCompleted(object arg) {
-            if ((this.mfg != null)) {
+            if ((this.LinkItemToPrinterCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.LinkItemToPrinterCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -105,9 +105,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnUnlinkItemsFromCatOperationCompleted(object arg) {
-            if ((this.mfh != null)) {
+            if ((this.UnlinkItemsFromCatCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfh(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UnlinkItemsFromCatCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -145,9 +145,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnAddItemToScreenCategoryOperationCompleted(object arg) {
-            if ((this.mfi != null)) {
+            if ((this.AddItemToScreenCategoryCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfi(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.AddItemToScreenCategoryCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -189,9 +189,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnEditScreenCategoryOperationCompleted(object arg) {
-            if ((this.mfj != null)) {
+            if ((this.EditScreenCategoryCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfj(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.EditScreenCategoryCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -219,9 +219,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnUnlinkAllChoicesFromCategoryOperationCompleted(object arg) {
-            if ((this.mfk != null)) {
+            if ((this.UnlinkAllChoicesFromCategoryCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfk(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UnlinkAllChoicesFromCategoryCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -257,9 +257,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnAddChoiceToChoiceCategoryOperationCompleted(object arg) {
-            if ((this.mfl != null)) {
+            if ((this.AddChoiceToChoiceCategoryCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfl(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.AddChoiceToChoiceCategoryCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -295,11 +295,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetUsersForJobOperationCompleted(object arg) {
-            if ((this.mfm != null)) {
+            if ((this.GetUsersForJobCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, the reply values are passed on in e.Results for the
                 // typed event args to carry.
-                this.mfm(this, new GetUsersForJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetUsersForJobCompletedField(this, new GetUsersForJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -330,9 +330,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetTenderTypesOperationCompleted(object arg) {
-            if ((this.mfn != null)) {
+            if ((this.GetTenderTypesCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfn(this, new GetTenderTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetTenderTypesCompletedField(this, new GetTenderTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -363,9 +363,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetUsersOperationCompleted(object arg) {
-            if ((this.mfo != null)) {
+            if ((this.GetUsersCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfo(this, new GetUsersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetUsersCompletedField(this, new GetUsersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -398,9 +398,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetTablesOperationCompleted(object arg) {
-            if ((this.mfp != null)) {
+            if ((this.GetTablesCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfp(this, new GetTablesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetTablesCompletedField(this, new GetTablesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -434,9 +434,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OngetTablesByAreaOperationCompleted(object arg) {
-            if ((this.mfq != null)) {
+            if ((this.getTablesByAreaCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfq(this, new getTablesByAreaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTablesByAreaCompletedField(this, new getTablesByAreaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -467,9 +467,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetTableAreasOperationCompleted(object arg) {
-            if ((this.mfr != null)) {
+            if ((this.GetTableAreasCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfr(this, new GetTableAreasCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetTableAreasCompletedField(this, new GetTableAreasCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -500,9 +500,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetAllMenuforScreenCateOperationCompleted(object arg) {
-            if ((this.mfs != null)) {
+            if ((this.GetAllMenuforScreenCateCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfs(this, new GetAllMenuforScreenCateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetAllMenuforScreenCateCompletedField(this, new GetAllMenuforScreenCateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -529,9 +529,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetMenuOperationCompleted(object arg) {
-            if ((this.mft != null)) {
+            if ((this.GetMenuCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mft(this, new GetMenuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetMenuCompletedField(this, new GetMenuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -563,9 +563,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetMenuItemOperationCompleted(object arg) {
-            if ((this.mfu != null)) {
+            if ((this.GetMenuItemCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfu(this, new GetMenuItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetMenuItemCompletedField(this, new GetMenuItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -591,9 +591,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         }
 
         private void OnGetRestaurantInfoOperationCompleted(object arg) {
-            if ((this.mfv != null)) {
+            if ((this.GetRestaurantInfoCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mfv(this, new GetRestaurantInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetRestaurantInfoCompletedField(this, new GetRestaurantInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

@@ -65,152 +65,152 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { UpdateHandler(ref this.lwy, value, true); }
-            remove { UpdateHandler(ref this.lwy, value, false); }
+            add { UpdateHandler(ref this.getLoggableEventsByTypeIDAndRecordedDateCompletedField, value, true); }
+            remove { UpdateHandler(ref this.getLoggableEventsByTypeIDAndRecordedDateCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event editTableCompletedEventHandler editTableCompleted {
-            add { UpdateHandler(ref this.lwz, value, true); }
-            remove { UpdateHandler(ref this.lwz, value, false); }
+            add { UpdateHandler(ref this.editTableCompletedField, value, true); }
+            remove { UpdateHandler(ref this.editTableCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event addTableCompletedEventHandler addTableCompleted {
-            add { UpdateHandler(ref this.lxa, value, true); }
-            remove { UpdateHandler(ref this.lxa, value, false); }
+            add { UpdateHandler(ref this.addTableCompletedField, value, true); }
+            remove { UpdateHandler(ref this.addTableCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { UpdateHandler(ref this.lxb, value, true); }
-            remove { UpdateHandler(ref this.lxb, value, false); }
+            add { UpdateHandler(ref this.getNoOfPagesForAreaSetCompletedField, value, true); }
+            remove { UpdateHandler(ref this.getNoOfPagesForAreaSetCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { UpdateHandler(ref this.lxc, value, true); }
-            remove { UpdateHandler(ref this.lxc, value, false); }
+            add { UpdateHandler(ref this.getTableNextLocationCompletedField, value, true); }
+            remove { UpdateHandler(ref this.getTableNextLocationCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { UpdateHandler(ref this.lxd, value, true); }
-            remove { UpdateHandler(ref this.lxd, value, false); }
+            add { UpdateHandler(ref this.getTableLocationXmlByCoordsCompletedField, value, true); }
+            remove { UpdateHandler(ref this.getTableLocationXmlByCoordsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted {
-            add { UpdateHandler(ref this.lxe, value, true); }
-            remove { UpdateHandler(ref this.lxe, value, false); }
+            add { UpdateHandler(ref this.getAllPrefsCollectionCompletedField, value, true); }
+            remove { UpdateHandler(ref this.getAllPrefsCollectionCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            add { UpdateHandler(ref this.lxf, value, true); }
-            remove { UpdateHandler(ref this.lxf, value, false); }
+            add { UpdateHandler(ref this.GetAllPrintJobsCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetAllPrintJobsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            add { UpdateHandler(ref this.lxg, value, true); }
-            remove { UpdateHandler(ref this.lxg, value, false); }
+            add { UpdateHandler(ref this.GetAvailableJobsforAllQueuesCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetAvailableJobsforAllQueuesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            add { UpdateHandler(ref this.lxh, value, true); }
-            remove { UpdateHandler(ref this.lxh, value, false); }
+            add { UpdateHandler(ref this.GetAvailableJobsinQueueCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetAvailableJobsinQueueCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            add { UpdateHandler(ref this.lxi, value, true); }
-            remove { UpdateHandler(ref this.lxi, value, false); }
+            add { UpdateHandler(ref this.RequestHandlePrintJobCompletedField, value, true); }
+            remove { UpdateHandler(ref this.RequestHandlePrintJobCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            add { UpdateHandler(ref this.lxj, value, true); }
-            remove { UpdateHandler(ref this.lxj, value, false); }
+            add { UpdateHandler(ref this.NotifyPrintJobHandledCompletedField, value, true); }
+            remove { UpdateHandler(ref this.NotifyPrintJobHandledCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            add { UpdateHandler(ref this.lxk, value, true); }
-            remove { UpdateHandler(ref this.lxk, value, false); }
+            add { UpdateHandler(ref this.GetFinancialTenderTypeListCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetFinancialTenderTypeListCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            add { UpdateHandler(ref this.lxl, value, true); }
-            remove { UpdateHandler(ref this.lxl, value, false); }
+            add { UpdateHandler(ref this.StartOfDayCompletedField, value, true); }
+            remove { UpdateHandler(ref this.StartOfDayCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { UpdateHandler(ref this.lxm, value, true); }
-            remove { UpdateHandler(ref this.lxm, value, false); }
+            add { UpdateHandler(ref this.EndOfDayCompletedField, value, true); }
+            remove { UpdateHandler(ref this.EndOfDayCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            add { UpdateHandler(ref this.lxn, value, true); }
-            remove { UpdateHandler(ref this.lxn, value, false); }
+            add { UpdateHandler(ref this.GetFinancialGrossSalesCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetFinancialGrossSalesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { UpdateHandler(ref this.lxo, value, true); }
-            remove { UpdateHandler(ref this.lxo, value, false); }
+            add { UpdateHandler(ref this.GetFinancialTaxesCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetFinancialTaxesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { UpdateHandler(ref this.lxp, value, true); }
-            remove { UpdateHandler(ref this.lxp, value, false); }
+            add { UpdateHandler(ref this.GetFinancialDiscountsCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetFinancialDiscountsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { UpdateHandler(ref this.lxq, value, true); }
-            remove { UpdateHandler(ref this.lxq, value, false); }
+            add { UpdateHandler(ref this.GetFinancialAutoGratuitiesCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetFinancialAutoGratuitiesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { UpdateHandler(ref this.lxr, value, true); }
-            remove { UpdateHandler(ref this.lxr, value, false); }
+            add { UpdateHandler(ref this.GetFinancialTransactionsCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetFinancialTransactionsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { UpdateHandler(ref this.lxs, value, true); }
-            remove { UpdateHandler(ref this.lxs, value, false); }
+            add { UpdateHandler(ref this.DeleteExtendedDataforObjectCompletedField, value, true); }
+            remove { UpdateHandler(ref this.DeleteExtendedDataforObjectCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { UpdateHandler(ref this.lxt, value, true); }
-            remove { UpdateHandler(ref this.lxt, value, false); }
+            add { UpdateHandler(ref this.DeleteExtendedDataforObjectwithSubkeyCompletedField, value, true); }
+            remove { UpdateHandler(ref this.DeleteExtendedDataforObjectwithSubkeyCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { UpdateHandler(ref this.lxu, value, true); }
-            remove { UpdateHandler(ref this.lxu, value, false); }
+            add { UpdateHandler(ref this.DeleteExtendedDataforAppCompletedField, value, true); }
+            remove { UpdateHandler(ref this.DeleteExtendedDataforAppCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { UpdateHandler(ref this.lxv, value, true); }
-            remove { UpdateHandler(ref this.lxv, value, false); }
+            add { UpdateHandler(ref this.GetExtendedDataforAppCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetExtendedDataforAppCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { UpdateHandler(ref this.lxw, value, true); }
-            remove { UpdateHandler(ref this.lxw, value, false); }
+            add { UpdateHandler(ref this.GetExtendedDataforObjectCompletedField, value, true); }
+            remove { UpdateHandler(ref this.GetExtendedDataforObjectCompletedField, value, false); }
         }
     }
 

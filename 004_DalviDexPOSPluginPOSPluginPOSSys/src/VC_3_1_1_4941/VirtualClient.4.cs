@@ -8,7 +8,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
             add {
                 // A plain read is enough as a first guess. If it is stale, CompareExchange detects
                 // that and the loop runs again with the fresher value it returns.
-                EditDiscountCompletedEventHandler h = this.lzz;
+                EditDiscountCompletedEventHandler h = this.EditDiscountCompletedField;
                 EditDiscountCompletedEventHandler h2;
                 // Retry loop. Each pass rebuilds the list from the newest value seen. The loop
                 // ends only when the swap lands on an unchanged field, so under contention it may
@@ -28,14 +28,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
                     // If another thread added or removed a handler in between, the swap is skipped
                     // and the loop retries. Neither subscriber's change is lost, and no lock is
                     // taken.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.lzz, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.EditDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
             // Unsubscribing uses the same lock-free pattern as subscribing. Both accessors must
             // update the field through CompareExchange; a plain assignment elsewhere would defeat
             // the check.
             remove {
-                EditDiscountCompletedEventHandler h = this.lzz;
+                EditDiscountCompletedEventHandler h = this.EditDiscountCompletedField;
                 EditDiscountCompletedEventHandler h2;
                 // The removal is recomputed on every retry. A handler added by another thread
                 // during the retry is therefore kept.
@@ -49,7 +49,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
                     // Same compare-and-swap as in add. A concurrent add on this event cannot be
                     // overwritten by this removal, and a concurrent removal cannot be undone by
                     // it.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.lzz, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.EditDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -57,7 +57,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted {
             add {
-                UnlinkAllItemsFromDiscountCompletedEventHandler h = this.maa;
+                UnlinkAllItemsFromDiscountCompletedEventHandler h = this.UnlinkAllItemsFromDiscountCompletedField;
                 UnlinkAllItemsFromDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
@@ -65,18 +65,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
                     // Same lock-free append as EditDiscountCompleted. Only the field differs, and
                     // each event keeps its own list, so subscribers of one operation never receive
                     // another's completion.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.maa, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                UnlinkAllItemsFromDiscountCompletedEventHandler h = this.maa;
+                UnlinkAllItemsFromDiscountCompletedEventHandler h = this.UnlinkAllItemsFromDiscountCompletedField;
                 UnlinkAllItemsFromDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkAllItemsFromDiscountCompletedEventHandler h3 = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. An absent handler leaves the list as it is, and removing
                     // the last handler clears it to null.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.maa, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -84,25 +84,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
             add {
-                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler h = this.mab;
+                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler h = this.UnlinkAllPriceGroupsFromDiscountCompletedField;
                 UnlinkAllPriceGroupsFromDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkAllPriceGroupsFromDiscountCompletedEventHandler h3 = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append to this event's own list. If another thread changes the
                     // list first, the loop retries with the newer list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mab, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllPriceGroupsFromDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler h = this.mab;
+                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler h = this.UnlinkAllPriceGroupsFromDiscountCompletedField;
                 UnlinkAllPriceGroupsFromDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkAllPriceGroupsFromDiscountCompletedEventHandler h3 = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal of the last matching occurrence. Duplicates need one
                     // remove each.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mab, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllPriceGroupsFromDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -110,24 +110,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
             add {
-                LinkItemToDiscountCompletedEventHandler h = this.mac;
+                LinkItemToDiscountCompletedEventHandler h = this.LinkItemToDiscountCompletedField;
                 LinkItemToDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkItemToDiscountCompletedEventHandler h3 = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append. The list object is replaced, never modified, so a caller
                     // already invoking the old list is unaffected.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mac, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                LinkItemToDiscountCompletedEventHandler h = this.mac;
+                LinkItemToDiscountCompletedEventHandler h = this.LinkItemToDiscountCompletedField;
                 LinkItemToDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkItemToDiscountCompletedEventHandler h3 = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. Only the snapshot the swap compares against is replaced.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mac, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -135,23 +135,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
             add {
-                LinkPriceGroupToDiscountCompletedEventHandler h = this.mad;
+                LinkPriceGroupToDiscountCompletedEventHandler h = this.LinkPriceGroupToDiscountCompletedField;
                 LinkPriceGroupToDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkPriceGroupToDiscountCompletedEventHandler h3 = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append with retry on contention, as in the accessors above.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mad, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkPriceGroupToDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                LinkPriceGroupToDiscountCompletedEventHandler h = this.mad;
+                LinkPriceGroupToDiscountCompletedEventHandler h = this.LinkPriceGroupToDiscountCompletedField;
                 LinkPriceGroupToDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkPriceGroupToDiscountCompletedEventHandler h3 = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. Passing a handler that was never added changes nothing.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mad, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkPriceGroupToDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -159,24 +159,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
             add {
-                GetItemsForDiscountCompletedEventHandler h = this.mae;
+                GetItemsForDiscountCompletedEventHandler h = this.GetItemsForDiscountCompletedField;
                 GetItemsForDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetItemsForDiscountCompletedEventHandler h3 = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append. Adding a null handler leaves the list unchanged.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mae, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetItemsForDiscountCompletedEventHandler h = this.mae;
+                GetItemsForDiscountCompletedEventHandler h = this.GetItemsForDiscountCompletedField;
                 GetItemsForDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetItemsForDiscountCompletedEventHandler h3 = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. After the last handler is removed, the field is null
                     // again.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mae, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -184,23 +184,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
             add {
-                GetPGForDiscountCompletedEventHandler h = this.maf;
+                GetPGForDiscountCompletedEventHandler h = this.GetPGForDiscountCompletedField;
                 GetPGForDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetPGForDiscountCompletedEventHandler h3 = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append to this event's own list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.maf, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetPGForDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetPGForDiscountCompletedEventHandler h = this.maf;
+                GetPGForDiscountCompletedEventHandler h = this.GetPGForDiscountCompletedField;
                 GetPGForDiscountCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetPGForDiscountCompletedEventHandler h3 = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal, retried if another thread changed the list first.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.maf, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetPGForDiscountCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -208,24 +208,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
             add {
-                UnlinkAllChoicesFromPrinterCompletedEventHandler h = this.mag;
+                UnlinkAllChoicesFromPrinterCompletedEventHandler h = this.UnlinkAllChoicesFromPrinterCompletedField;
                 UnlinkAllChoicesFromPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkAllChoicesFromPrinterCompletedEventHandler h3 = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append. The same handler may be added more than once and will then
                     // run once per addition.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mag, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllChoicesFromPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                UnlinkAllChoicesFromPrinterCompletedEventHandler h = this.mag;
+                UnlinkAllChoicesFromPrinterCompletedEventHandler h = this.UnlinkAllChoicesFromPrinterCompletedField;
                 UnlinkAllChoicesFromPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkAllChoicesFromPrinterCompletedEventHandler h3 = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal of a single occurrence per call.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mag, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllChoicesFromPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -233,24 +233,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
             add {
-                UnlinkAllItemsFromPrinterCompletedEventHandler h = this.mah;
+                UnlinkAllItemsFromPrinterCompletedEventHandler h = this.UnlinkAllItemsFromPrinterCompletedField;
                 UnlinkAllItemsFromPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkAllItemsFromPrinterCompletedEventHandler h3 = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append, retried until the swap lands on an unchanged field.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mah, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                UnlinkAllItemsFromPrinterCompletedEventHandler h = this.mah;
+                UnlinkAllItemsFromPrinterCompletedEventHandler h = this.UnlinkAllItemsFromPrinterCompletedField;
                 UnlinkAllItemsFromPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkAllItemsFromPrinterCompletedEventHandler h3 = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. A concurrent add survives because the removal is
                     // recomputed on retry.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mah, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -258,23 +258,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
             add {
-                UnlinkAllJobsFromPrinterCompletedEventHandler h = this.mai;
+                UnlinkAllJobsFromPrinterCompletedEventHandler h = this.UnlinkAllJobsFromPrinterCompletedField;
                 UnlinkAllJobsFromPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkAllJobsFromPrinterCompletedEventHandler h3 = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append to this event's own list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mai, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllJobsFromPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                UnlinkAllJobsFromPrinterCompletedEventHandler h = this.mai;
+                UnlinkAllJobsFromPrinterCompletedEventHandler h = this.UnlinkAllJobsFromPrinterCompletedField;
                 UnlinkAllJobsFromPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkAllJobsFromPrinterCompletedEventHandler h3 = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. Removing a handler that is absent is a no-op.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mai, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllJobsFromPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -282,23 +282,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
             add {
-                LinkChoiceToPrinterCompletedEventHandler h = this.maj;
+                LinkChoiceToPrinterCompletedEventHandler h = this.LinkChoiceToPrinterCompletedField;
                 LinkChoiceToPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkChoiceToPrinterCompletedEventHandler h3 = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append. Handlers run in the order they were added.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.maj, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceToPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                LinkChoiceToPrinterCompletedEventHandler h = this.maj;
+                LinkChoiceToPrinterCompletedEventHandler h = this.LinkChoiceToPrinterCompletedField;
                 LinkChoiceToPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkChoiceToPrinterCompletedEventHandler h3 = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal of the last matching occurrence.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.maj, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceToPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -306,23 +306,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
             add {
-                LinkJobToPrinterCompletedEventHandler h = this.mak;
+                LinkJobToPrinterCompletedEventHandler h = this.LinkJobToPrinterCompletedField;
                 LinkJobToPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkJobToPrinterCompletedEventHandler h3 = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append to this event's own list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mak, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                LinkJobToPrinterCompletedEventHandler h = this.mak;
+                LinkJobToPrinterCompletedEventHandler h = this.LinkJobToPrinterCompletedField;
                 LinkJobToPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkJobToPrinterCompletedEventHandler h3 = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. Emptying the list sets the field to null.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mak, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -330,23 +330,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
             add {
-                GetChoicesForPrinterCompletedEventHandler h = this.mal;
+                GetChoicesForPrinterCompletedEventHandler h = this.GetChoicesForPrinterCompletedField;
                 GetChoicesForPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetChoicesForPrinterCompletedEventHandler h3 = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append, retried on contention.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mal, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetChoicesForPrinterCompletedEventHandler h = this.mal;
+                GetChoicesForPrinterCompletedEventHandler h = this.GetChoicesForPrinterCompletedField;
                 GetChoicesForPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetChoicesForPrinterCompletedEventHandler h3 = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal, retried on contention.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mal, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -354,24 +354,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
             add {
-                GetItemsForPrinterCompletedEventHandler h = this.mam;
+                GetItemsForPrinterCompletedEventHandler h = this.GetItemsForPrinterCompletedField;
                 GetItemsForPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetItemsForPrinterCompletedEventHandler h3 = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append. A new list replaces the old one and is never edited in
                     // place.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mam, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetItemsForPrinterCompletedEventHandler h = this.mam;
+                GetItemsForPrinterCompletedEventHandler h = this.GetItemsForPrinterCompletedField;
                 GetItemsForPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetItemsForPrinterCompletedEventHandler h3 = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. An absent handler leaves the list unchanged.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mam, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -379,23 +379,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
             add {
-                GetJobsForPrinterCompletedEventHandler h = this.man;
+                GetJobsForPrinterCompletedEventHandler h = this.GetJobsForPrinterCompletedField;
                 GetJobsForPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetJobsForPrinterCompletedEventHandler h3 = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append to this event's own list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.man, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetJobsForPrinterCompletedEventHandler h = this.man;
+                GetJobsForPrinterCompletedEventHandler h = this.GetJobsForPrinterCompletedField;
                 GetJobsForPrinterCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetJobsForPrinterCompletedEventHandler h3 = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal of one occurrence per call.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.man, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForPrinterCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -403,23 +403,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
             add {
-                GetAllTenderTypesCompletedEventHandler h = this.mao;
+                GetAllTenderTypesCompletedEventHandler h = this.GetAllTenderTypesCompletedField;
                 GetAllTenderTypesCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetAllTenderTypesCompletedEventHandler h3 = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append. Null value leaves the list as it was.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mao, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetAllTenderTypesCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetAllTenderTypesCompletedEventHandler h = this.mao;
+                GetAllTenderTypesCompletedEventHandler h = this.GetAllTenderTypesCompletedField;
                 GetAllTenderTypesCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetAllTenderTypesCompletedEventHandler h3 = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. The last removal leaves the field null.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mao, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetAllTenderTypesCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -427,23 +427,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
             add {
-                GetAllDiscountSetsCompletedEventHandler h = this.map;
+                GetAllDiscountSetsCompletedEventHandler h = this.GetAllDiscountSetsCompletedField;
                 GetAllDiscountSetsCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetAllDiscountSetsCompletedEventHandler h3 = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append to this event's own list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.map, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetAllDiscountSetsCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetAllDiscountSetsCompletedEventHandler h = this.map;
+                GetAllDiscountSetsCompletedEventHandler h = this.GetAllDiscountSetsCompletedField;
                 GetAllDiscountSetsCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetAllDiscountSetsCompletedEventHandler h3 = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal, retried if the list changed in between.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.map, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetAllDiscountSetsCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -451,23 +451,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
             add {
-                GetJobsForTenderTypeCompletedEventHandler h = this.maq;
+                GetJobsForTenderTypeCompletedEventHandler h = this.GetJobsForTenderTypeCompletedField;
                 GetJobsForTenderTypeCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetJobsForTenderTypeCompletedEventHandler h3 = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append, retried if the list changed in between.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.maq, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForTenderTypeCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetJobsForTenderTypeCompletedEventHandler h = this.maq;
+                GetJobsForTenderTypeCompletedEventHandler h = this.GetJobsForTenderTypeCompletedField;
                 GetJobsForTenderTypeCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetJobsForTenderTypeCompletedEventHandler h3 = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. Duplicates need one remove each.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.maq, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForTenderTypeCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -475,23 +475,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
             add {
-                UnlinkJobsFromTenderTypeCompletedEventHandler h = this.mar;
+                UnlinkJobsFromTenderTypeCompletedEventHandler h = this.UnlinkJobsFromTenderTypeCompletedField;
                 UnlinkJobsFromTenderTypeCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkJobsFromTenderTypeCompletedEventHandler h3 = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append to this event's own list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mar, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromTenderTypeCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                UnlinkJobsFromTenderTypeCompletedEventHandler h = this.mar;
+                UnlinkJobsFromTenderTypeCompletedEventHandler h = this.UnlinkJobsFromTenderTypeCompletedField;
                 UnlinkJobsFromTenderTypeCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkJobsFromTenderTypeCompletedEventHandler h3 = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. An absent handler changes nothing.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mar, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromTenderTypeCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -499,23 +499,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
             add {
-                LinkJobToTenderTypeCompletedEventHandler h = this.mas;
+                LinkJobToTenderTypeCompletedEventHandler h = this.LinkJobToTenderTypeCompletedField;
                 LinkJobToTenderTypeCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkJobToTenderTypeCompletedEventHandler h3 = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append. Handlers run in the order they were added.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mas, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToTenderTypeCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                LinkJobToTenderTypeCompletedEventHandler h = this.mas;
+                LinkJobToTenderTypeCompletedEventHandler h = this.LinkJobToTenderTypeCompletedField;
                 LinkJobToTenderTypeCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkJobToTenderTypeCompletedEventHandler h3 = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal of the last matching occurrence.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mas, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToTenderTypeCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -523,23 +523,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
             add {
-                GetJobsForDiscountsCompletedEventHandler h = this.mat;
+                GetJobsForDiscountsCompletedEventHandler h = this.GetJobsForDiscountsCompletedField;
                 GetJobsForDiscountsCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetJobsForDiscountsCompletedEventHandler h3 = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append to this event's own list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mat, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForDiscountsCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetJobsForDiscountsCompletedEventHandler h = this.mat;
+                GetJobsForDiscountsCompletedEventHandler h = this.GetJobsForDiscountsCompletedField;
                 GetJobsForDiscountsCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetJobsForDiscountsCompletedEventHandler h3 = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. Emptying the list sets the field to null.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mat, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForDiscountsCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -547,23 +547,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
             add {
-                UnlinkJobsFromDiscountSetCompletedEventHandler h = this.mau;
+                UnlinkJobsFromDiscountSetCompletedEventHandler h = this.UnlinkJobsFromDiscountSetCompletedField;
                 UnlinkJobsFromDiscountSetCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkJobsFromDiscountSetCompletedEventHandler h3 = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append, retried on contention.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mau, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromDiscountSetCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                UnlinkJobsFromDiscountSetCompletedEventHandler h = this.mau;
+                UnlinkJobsFromDiscountSetCompletedEventHandler h = this.UnlinkJobsFromDiscountSetCompletedField;
                 UnlinkJobsFromDiscountSetCompletedEventHandler h2;
                 do {
                     h2 = h;
                     UnlinkJobsFromDiscountSetCompletedEventHandler h3 = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal, retried on contention.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mau, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromDiscountSetCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -571,23 +571,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
             add {
-                LinkJobToDiscountSetCompletedEventHandler h = this.mav;
+                LinkJobToDiscountSetCompletedEventHandler h = this.LinkJobToDiscountSetCompletedField;
                 LinkJobToDiscountSetCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkJobToDiscountSetCompletedEventHandler h3 = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append to this event's own list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mav, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToDiscountSetCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                LinkJobToDiscountSetCompletedEventHandler h = this.mav;
+                LinkJobToDiscountSetCompletedEventHandler h = this.LinkJobToDiscountSetCompletedField;
                 LinkJobToDiscountSetCompletedEventHandler h2;
                 do {
                     h2 = h;
                     LinkJobToDiscountSetCompletedEventHandler h3 = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. An absent handler leaves the list unchanged.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.mav, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToDiscountSetCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -595,23 +595,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetAllReportsCompletedEventHandler GetAllReportsCompleted {
             add {
-                GetAllReportsCompletedEventHandler h = this.maw;
+                GetAllReportsCompletedEventHandler h = this.GetAllReportsCompletedField;
                 GetAllReportsCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetAllReportsCompletedEventHandler h3 = ((GetAllReportsCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append. The same handler added twice runs twice.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.maw, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetAllReportsCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetAllReportsCompletedEventHandler h = this.maw;
+                GetAllReportsCompletedEventHandler h = this.GetAllReportsCompletedField;
                 GetAllReportsCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetAllReportsCompletedEventHandler h3 = ((GetAllReportsCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal of one occurrence per call.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.maw, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetAllReportsCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -619,23 +619,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetSingleReportCompletedEventHandler GetSingleReportCompleted {
             add {
-                GetSingleReportCompletedEventHandler h = this.max;
+                GetSingleReportCompletedEventHandler h = this.GetSingleReportCompletedField;
                 GetSingleReportCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetSingleReportCompletedEventHandler h3 = ((GetSingleReportCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append to this event's own list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.max, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetSingleReportCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetSingleReportCompletedEventHandler h = this.max;
+                GetSingleReportCompletedEventHandler h = this.GetSingleReportCompletedField;
                 GetSingleReportCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetSingleReportCompletedEventHandler h3 = ((GetSingleReportCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal. The last removal leaves the field null.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.max, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetSingleReportCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }
@@ -643,23 +643,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// <remarks/>
         public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted {
             add {
-                GetHTMLFromFileCompletedEventHandler h = this.may;
+                GetHTMLFromFileCompletedEventHandler h = this.GetHTMLFromFileCompletedField;
                 GetHTMLFromFileCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetHTMLFromFileCompletedEventHandler h3 = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Combine(h2, value)));
                     // Lock-free append, retried until no other thread has changed the list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.may, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetHTMLFromFileCompletedField, h3, h2);
                 } while ((h != h2));
             }
             remove {
-                GetHTMLFromFileCompletedEventHandler h = this.may;
+                GetHTMLFromFileCompletedEventHandler h = this.GetHTMLFromFileCompletedField;
                 GetHTMLFromFileCompletedEventHandler h2;
                 do {
                     h2 = h;
                     GetHTMLFromFileCompletedEventHandler h3 = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // Lock-free removal, retried until no other thread has changed the list.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.may, h3, h2);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GetHTMLFromFileCompletedField, h3, h2);
                 } while ((h != h2));
             }
         }

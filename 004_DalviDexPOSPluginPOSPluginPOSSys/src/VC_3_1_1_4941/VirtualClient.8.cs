@@ -14,171 +14,171 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
             // Each event keeps its subscribers in its own delegate field rather than a
             // compiler-generated one. Handlers are invoked from that field, so add and remove must
             // both name the same field, or unsubscribing will silently leave the handler attached.
-            add { this.mfa += value; }
+            add { this.GetCategoriesForCatSetCompletedField += value; }
             // Removing a handler that was never added, or passing null, leaves the field
             // unchanged. Once the last handler is removed the field becomes null, so whatever
             // raises it must check for null first.
-            remove { this.mfa -= value; }
+            remove { this.GetCategoriesForCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
             // Delegate combination does not skip duplicates. Subscribing the same handler twice
             // makes it run twice per completion, and one removal drops only its last occurrence.
-            add { this.mfb += value; }
-            remove { this.mfb -= value; }
+            add { this.UnlinkScreenCatFromItemCompletedField += value; }
+            remove { this.UnlinkScreenCatFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
-            add { this.mfc += value; }
-            remove { this.mfc -= value; }
+            add { this.RemoveAllScreenCatFromItemCompletedField += value; }
+            remove { this.RemoveAllScreenCatFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted {
-            add { this.mfd += value; }
-            remove { this.mfd -= value; }
+            add { this.LinkScreenCatToItemCompletedField += value; }
+            remove { this.LinkScreenCatToItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
-            add { this.mfe += value; }
-            remove { this.mfe -= value; }
+            add { this.UnlinkChoiceSetFromItemCompletedField += value; }
+            remove { this.UnlinkChoiceSetFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
-            add { this.mff += value; }
-            remove { this.mff -= value; }
+            add { this.LinkChoiceSetToItemCompletedField += value; }
+            remove { this.LinkChoiceSetToItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
-            add { this.mfg += value; }
-            remove { this.mfg -= value; }
+            add { this.LinkItemToPrinterCompletedField += value; }
+            remove { this.LinkItemToPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
-            add { this.mfh += value; }
-            remove { this.mfh -= value; }
+            add { this.UnlinkItemsFromCatCompletedField += value; }
+            remove { this.UnlinkItemsFromCatCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
-            add { this.mfi += value; }
-            remove { this.mfi -= value; }
+            add { this.AddItemToScreenCategoryCompletedField += value; }
+            remove { this.AddItemToScreenCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
-            add { this.mfj += value; }
-            remove { this.mfj -= value; }
+            add { this.EditScreenCategoryCompletedField += value; }
+            remove { this.EditScreenCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
-            add { this.mfk += value; }
-            remove { this.mfk -= value; }
+            add { this.UnlinkAllChoicesFromCategoryCompletedField += value; }
+            remove { this.UnlinkAllChoicesFromCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
-            add { this.mfl += value; }
-            remove { this.mfl -= value; }
+            add { this.AddChoiceToChoiceCategoryCompletedField += value; }
+            remove { this.AddChoiceToChoiceCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted {
-            add { this.mfm += value; }
-            remove { this.mfm -= value; }
+            add { this.GetUsersForJobCompletedField += value; }
+            remove { this.GetUsersForJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted {
-            add { this.mfn += value; }
-            remove { this.mfn -= value; }
+            add { this.GetTenderTypesCompletedField += value; }
+            remove { this.GetTenderTypesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUsersCompletedEventHandler GetUsersCompleted {
-            add { this.mfo += value; }
-            remove { this.mfo -= value; }
+            add { this.GetUsersCompletedField += value; }
+            remove { this.GetUsersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTablesCompletedEventHandler GetTablesCompleted {
-            add { this.mfp += value; }
-            remove { this.mfp -= value; }
+            add { this.GetTablesCompletedField += value; }
+            remove { this.GetTablesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted {
-            add { this.mfq += value; }
-            remove { this.mfq -= value; }
+            add { this.getTablesByAreaCompletedField += value; }
+            remove { this.getTablesByAreaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTableAreasCompletedEventHandler GetTableAreasCompleted {
-            add { this.mfr += value; }
-            remove { this.mfr -= value; }
+            add { this.GetTableAreasCompletedField += value; }
+            remove { this.GetTableAreasCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted {
-            add { this.mfs += value; }
-            remove { this.mfs -= value; }
+            add { this.GetAllMenuforScreenCateCompletedField += value; }
+            remove { this.GetAllMenuforScreenCateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMenuCompletedEventHandler GetMenuCompleted {
-            add { this.mft += value; }
-            remove { this.mft -= value; }
+            add { this.GetMenuCompletedField += value; }
+            remove { this.GetMenuCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMenuItemCompletedEventHandler GetMenuItemCompleted {
-            add { this.mfu += value; }
-            remove { this.mfu -= value; }
+            add { this.GetMenuItemCompletedField += value; }
+            remove { this.GetMenuItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted {
-            add { this.mfv += value; }
-            remove { this.mfv -= value; }
+            add { this.GetRestaurantInfoCompletedField += value; }
+            remove { this.GetRestaurantInfoCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDatabaseConnectionInfoCompletedEventHandler GetDatabaseConnectionInfoCompleted {
-            add { this.mfw += value; }
-            remove { this.mfw -= value; }
+            add { this.GetDatabaseConnectionInfoCompletedField += value; }
+            remove { this.GetDatabaseConnectionInfoCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCustomerAddressCompletedEventHandler AddCustomerAddressCompleted {
-            add { this.mfx += value; }
-            remove { this.mfx -= value; }
+            add { this.AddCustomerAddressCompletedField += value; }
+            remove { this.AddCustomerAddressCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UpdateCustomerCompletedEventHandler UpdateCustomerCompleted {
-            add { this.mfy += value; }
-            remove { this.mfy -= value; }
+            add { this.UpdateCustomerCompletedField += value; }
+            remove { this.UpdateCustomerCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerCompletedEventHandler GetCustomerCompleted {
-            add { this.mfz += value; }
-            remove { this.mfz -= value; }
+            add { this.GetCustomerCompletedField += value; }
+            remove { this.GetCustomerCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCustomerFavoritesCompletedEventHandler GetCustomerFavoritesCompleted {
-            // Field names run in sequence, so mga follows mfz. A new event needs a field of its
+            // Field names run in sequence, so GetCustomerFavoritesCompletedField follows GetCustomerCompletedField. A new event needs a field of its
             // own, because two events sharing one field would fire each other's subscribers.
-            add { this.mga += value; }
-            remove { this.mga -= value; }
+            add { this.GetCustomerFavoritesCompletedField += value; }
+            remove { this.GetCustomerFavoritesCompletedField -= value; }
         }
     }
 }

@@ -41,143 +41,143 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         /// below follows this pattern, so subscribing from any thread is atomic.
         /// </summary>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
-            add { UpdateCompletedHandler(ref mhc, value, true); }
-            remove { UpdateCompletedHandler(ref mhc, value, false); }
+            add { UpdateCompletedHandler(ref GetRecentTicketsForCustomerCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetRecentTicketsForCustomerCompletedField, value, false); }
         }
 
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
-            add { UpdateCompletedHandler(ref mhd, value, true); }
-            remove { UpdateCompletedHandler(ref mhd, value, false); }
+            add { UpdateCompletedHandler(ref GetTicketMenuItemsCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetTicketMenuItemsCompletedField, value, false); }
         }
 
         public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
-            add { UpdateCompletedHandler(ref mhe, value, true); }
-            remove { UpdateCompletedHandler(ref mhe, value, false); }
+            add { UpdateCompletedHandler(ref getTicketHeadersCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref getTicketHeadersCompletedField, value, false); }
         }
 
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
-            add { UpdateCompletedHandler(ref mhf, value, true); }
-            remove { UpdateCompletedHandler(ref mhf, value, false); }
+            add { UpdateCompletedHandler(ref getTicketContentsCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref getTicketContentsCompletedField, value, false); }
         }
 
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
-            add { UpdateCompletedHandler(ref mhg, value, true); }
-            remove { UpdateCompletedHandler(ref mhg, value, false); }
+            add { UpdateCompletedHandler(ref getTransForTicketCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref getTransForTicketCompletedField, value, false); }
         }
 
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
-            add { UpdateCompletedHandler(ref mhh, value, true); }
-            remove { UpdateCompletedHandler(ref mhh, value, false); }
+            add { UpdateCompletedHandler(ref canReopenTicketCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref canReopenTicketCompletedField, value, false); }
         }
 
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-            add { UpdateCompletedHandler(ref mhi, value, true); }
-            remove { UpdateCompletedHandler(ref mhi, value, false); }
+            add { UpdateCompletedHandler(ref ReopenClosedTicketCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref ReopenClosedTicketCompletedField, value, false); }
         }
 
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-            add { UpdateCompletedHandler(ref mhj, value, true); }
-            remove { UpdateCompletedHandler(ref mhj, value, false); }
+            add { UpdateCompletedHandler(ref MakeGuestCheckForPrinterCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref MakeGuestCheckForPrinterCompletedField, value, false); }
         }
 
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted {
-            add { UpdateCompletedHandler(ref mhk, value, true); }
-            remove { UpdateCompletedHandler(ref mhk, value, false); }
+            add { UpdateCompletedHandler(ref GetGuestCheckCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetGuestCheckCompletedField, value, false); }
         }
 
         public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted {
-            add { UpdateCompletedHandler(ref mhl, value, true); }
-            remove { UpdateCompletedHandler(ref mhl, value, false); }
+            add { UpdateCompletedHandler(ref GetTransactionReceiptCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetTransactionReceiptCompletedField, value, false); }
         }
 
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
-            add { UpdateCompletedHandler(ref mhm, value, true); }
-            remove { UpdateCompletedHandler(ref mhm, value, false); }
+            add { UpdateCompletedHandler(ref MakeTransactionReceiptForPrinterCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref MakeTransactionReceiptForPrinterCompletedField, value, false); }
         }
 
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
-            add { UpdateCompletedHandler(ref mhn, value, true); }
-            remove { UpdateCompletedHandler(ref mhn, value, false); }
+            add { UpdateCompletedHandler(ref CancelTransactionCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref CancelTransactionCompletedField, value, false); }
         }
 
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
-            add { UpdateCompletedHandler(ref mho, value, true); }
-            remove { UpdateCompletedHandler(ref mho, value, false); }
+            add { UpdateCompletedHandler(ref ReleaseHeldItemsCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref ReleaseHeldItemsCompletedField, value, false); }
         }
 
         public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
-            add { UpdateCompletedHandler(ref mhp, value, true); }
-            remove { UpdateCompletedHandler(ref mhp, value, false); }
+            add { UpdateCompletedHandler(ref ReleaseHeldItemCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref ReleaseHeldItemCompletedField, value, false); }
         }
 
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
-            add { UpdateCompletedHandler(ref mhq, value, true); }
-            remove { UpdateCompletedHandler(ref mhq, value, false); }
+            add { UpdateCompletedHandler(ref addTransactionToTicketCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref addTransactionToTicketCompletedField, value, false); }
         }
 
         public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
-            add { UpdateCompletedHandler(ref mhr, value, true); }
-            remove { UpdateCompletedHandler(ref mhr, value, false); }
+            add { UpdateCompletedHandler(ref addItemToTicketCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref addItemToTicketCompletedField, value, false); }
         }
 
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
-            add { UpdateCompletedHandler(ref mhs, value, true); }
-            remove { UpdateCompletedHandler(ref mhs, value, false); }
+            add { UpdateCompletedHandler(ref addMultipleToTicketCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref addMultipleToTicketCompletedField, value, false); }
         }
 
         public event getTicketCompletedEventHandler getTicketCompleted {
-            add { UpdateCompletedHandler(ref mht, value, true); }
-            remove { UpdateCompletedHandler(ref mht, value, false); }
+            add { UpdateCompletedHandler(ref getTicketCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref getTicketCompletedField, value, false); }
         }
 
         public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
-            add { UpdateCompletedHandler(ref mhu, value, true); }
-            remove { UpdateCompletedHandler(ref mhu, value, false); }
+            add { UpdateCompletedHandler(ref GetUserTicketListForDayCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetUserTicketListForDayCompletedField, value, false); }
         }
 
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
-            add { UpdateCompletedHandler(ref mhv, value, true); }
-            remove { UpdateCompletedHandler(ref mhv, value, false); }
+            add { UpdateCompletedHandler(ref GetUserJobNameCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetUserJobNameCompletedField, value, false); }
         }
 
         public event GetUserNameCompletedEventHandler GetUserNameCompleted {
-            add { UpdateCompletedHandler(ref mhw, value, true); }
-            remove { UpdateCompletedHandler(ref mhw, value, false); }
+            add { UpdateCompletedHandler(ref GetUserNameCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetUserNameCompletedField, value, false); }
         }
 
         public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted {
-            add { UpdateCompletedHandler(ref mhx, value, true); }
-            remove { UpdateCompletedHandler(ref mhx, value, false); }
+            add { UpdateCompletedHandler(ref GetUsersClockedInCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetUsersClockedInCompletedField, value, false); }
         }
 
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-            add { UpdateCompletedHandler(ref mhy, value, true); }
-            remove { UpdateCompletedHandler(ref mhy, value, false); }
+            add { UpdateCompletedHandler(ref GetPublicKeyCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetPublicKeyCompletedField, value, false); }
         }
 
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-            add { UpdateCompletedHandler(ref mhz, value, true); }
-            remove { UpdateCompletedHandler(ref mhz, value, false); }
+            add { UpdateCompletedHandler(ref FinalizeTipCardCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref FinalizeTipCardCompletedField, value, false); }
         }
 
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
-            add { UpdateCompletedHandler(ref mia, value, true); }
-            remove { UpdateCompletedHandler(ref mia, value, false); }
+            add { UpdateCompletedHandler(ref AddCardTransactionCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref AddCardTransactionCompletedField, value, false); }
         }
 
         public event LoginCompletedEventHandler LoginCompleted {
-            add { UpdateCompletedHandler(ref mib, value, true); }
-            remove { UpdateCompletedHandler(ref mib, value, false); }
+            add { UpdateCompletedHandler(ref LoginCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref LoginCompletedField, value, false); }
         }
 
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { UpdateCompletedHandler(ref mic, value, true); }
-            remove { UpdateCompletedHandler(ref mic, value, false); }
+            add { UpdateCompletedHandler(ref LogoutCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref LogoutCompletedField, value, false); }
         }
 
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-            add { UpdateCompletedHandler(ref mid, value, true); }
-            remove { UpdateCompletedHandler(ref mid, value, false); }
+            add { UpdateCompletedHandler(ref LicenseHasFeatureCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref LicenseHasFeatureCompletedField, value, false); }
         }
     }
 }

@@ -5,260 +5,260 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// <remarks/>
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted {
             add {
-                this.mqh += value;
+                this.EnsureUniqueOrdinalForCategorySetCompletedField += value;
             }
             remove {
-                this.mqh -= value;
+                this.EnsureUniqueOrdinalForCategorySetCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
             add {
-                this.mqi += value;
+                this.UnmapJobsForCategorySetCompletedField += value;
             }
             remove {
-                this.mqi -= value;
+                this.UnmapJobsForCategorySetCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
             add {
-                this.mqj += value;
+                this.AddJobToCategorySetCompletedField += value;
             }
             remove {
-                this.mqj -= value;
+                this.AddJobToCategorySetCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted {
             add {
-                this.mqk += value;
+                this.GetCourseGroupsForCourseCompletedField += value;
             }
             remove {
-                this.mqk -= value;
+                this.GetCourseGroupsForCourseCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted {
             add {
-                this.mql += value;
+                this.GetItemGroupsForCourseCompletedField += value;
             }
             remove {
-                this.mql -= value;
+                this.GetItemGroupsForCourseCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted {
             add {
-                this.mqm += value;
+                this.GetAllCoursesCompletedField += value;
             }
             remove {
-                this.mqm -= value;
+                this.GetAllCoursesCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
             add {
-                this.mqn += value;
+                this.GetAllChoiceSetsCompletedField += value;
             }
             remove {
-                this.mqn -= value;
+                this.GetAllChoiceSetsCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
             add {
-                this.mqo += value;
+                this.GetAllPrintersCompletedField += value;
             }
             remove {
-                this.mqo -= value;
+                this.GetAllPrintersCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
             add {
-                this.mqp += value;
+                this.GetAllChoicesCompletedField += value;
             }
             remove {
-                this.mqp -= value;
+                this.GetAllChoicesCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
             add {
-                this.mqq += value;
+                this.GetItemsForCategoryCompletedField += value;
             }
             remove {
-                this.mqq -= value;
+                this.GetItemsForCategoryCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
             add {
-                this.mqr += value;
+                this.AddScreenCategoryCompletedField += value;
             }
             remove {
-                this.mqr -= value;
+                this.AddScreenCategoryCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
             add {
-                this.mqs += value;
+                this.GetChoicesForCatRSCompletedField += value;
             }
             remove {
-                this.mqs -= value;
+                this.GetChoicesForCatRSCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
             add {
-                this.mqt += value;
+                this.GetItemsForChoiceCategoryCompletedField += value;
             }
             remove {
-                this.mqt -= value;
+                this.GetItemsForChoiceCategoryCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
             add {
-                this.mqu += value;
+                this.AddChoiceCategoryCompletedField += value;
             }
             remove {
-                this.mqu -= value;
+                this.AddChoiceCategoryCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
             add {
-                this.mqv += value;
+                this.getSubChoiceSetsForChoiceCompletedField += value;
             }
             remove {
-                this.mqv -= value;
+                this.getSubChoiceSetsForChoiceCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
             add {
-                this.mqw += value;
+                this.getChoiceSetsForChoiceCompletedField += value;
             }
             remove {
-                this.mqw -= value;
+                this.getChoiceSetsForChoiceCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
             add {
-                this.mqx += value;
+                this.GetPrintersForChoiceCompletedField += value;
             }
             remove {
-                this.mqx -= value;
+                this.GetPrintersForChoiceCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
             add {
-                this.mqy += value;
+                this.AddItemGroupCompletedField += value;
             }
             remove {
-                this.mqy -= value;
+                this.AddItemGroupCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
             add {
-                this.mqz += value;
+                this.GetAllMenuItemsCompletedField += value;
             }
             remove {
-                this.mqz -= value;
+                this.GetAllMenuItemsCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
             add {
-                this.mra += value;
+                this.GetAllActiveCategoriesCompletedField += value;
             }
             remove {
-                this.mra -= value;
+                this.GetAllActiveCategoriesCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
             add {
-                this.mrb += value;
+                this.AddChoiceCompletedField += value;
             }
             remove {
-                this.mrb -= value;
+                this.AddChoiceCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
             add {
-                this.mrc += value;
+                this.GetTaxesForRevClassCompletedField += value;
             }
             remove {
-                this.mrc -= value;
+                this.GetTaxesForRevClassCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
             add {
-                this.mrd += value;
+                this.GetItemsForTaxCompletedField += value;
             }
             remove {
-                this.mrd -= value;
+                this.GetItemsForTaxCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
             add {
-                this.mre += value;
+                this.GetRevClassesForTaxCompletedField += value;
             }
             remove {
-                this.mre -= value;
+                this.GetRevClassesForTaxCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
             add {
-                this.mrf += value;
+                this.AddRevenueClassCompletedField += value;
             }
             remove {
-                this.mrf -= value;
+                this.AddRevenueClassCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AddTaxCompletedEventHandler AddTaxCompleted {
             add {
-                this.mrg += value;
+                this.AddTaxCompletedField += value;
             }
             remove {
-                this.mrg -= value;
+                this.AddTaxCompletedField -= value;
             }
         }
     }

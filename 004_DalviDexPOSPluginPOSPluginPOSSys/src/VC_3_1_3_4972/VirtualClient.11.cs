@@ -16,128 +16,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// no effect.
         /// </summary>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
-            add { this.mum += value; }
-            remove { this.mum -= value; }
+            add { this.GetMenuCategoriesCompletedField += value; }
+            remove { this.GetMenuCategoriesCompletedField -= value; }
         }
         
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
-            add { this.mun += value; }
-            remove { this.mun -= value; }
+            add { this.GetDiscountsCompletedField += value; }
+            remove { this.GetDiscountsCompletedField -= value; }
         }
         
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
-            add { this.muo += value; }
-            remove { this.muo -= value; }
+            add { this.GetMenuItemsForCategoryCompletedField += value; }
+            remove { this.GetMenuItemsForCategoryCompletedField -= value; }
         }
         
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
-            add { this.mup += value; }
-            remove { this.mup -= value; }
+            add { this.GetDataProviderListCompletedField += value; }
+            remove { this.GetDataProviderListCompletedField -= value; }
         }
         
         public event GetDataCompletedEventHandler GetDataCompleted {
-            add { this.muq += value; }
-            remove { this.muq -= value; }
+            add { this.GetDataCompletedField += value; }
+            remove { this.GetDataCompletedField -= value; }
         }
         
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
-            add { this.mur += value; }
-            remove { this.mur -= value; }
+            add { this.GetEmployeesClockedInCompletedField += value; }
+            remove { this.GetEmployeesClockedInCompletedField -= value; }
         }
         
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
-            add { this.mus += value; }
-            remove { this.mus -= value; }
+            add { this.GetMessagesCompletedField += value; }
+            remove { this.GetMessagesCompletedField -= value; }
         }
         
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
-            add { this.mut += value; }
-            remove { this.mut -= value; }
+            add { this.GetCustomersByEmailCompletedField += value; }
+            remove { this.GetCustomersByEmailCompletedField -= value; }
         }
         
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
-            add { this.muu += value; }
-            remove { this.muu -= value; }
+            add { this.GetNewCustomersCompletedField += value; }
+            remove { this.GetNewCustomersCompletedField -= value; }
         }
         
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
-            add { this.muv += value; }
-            remove { this.muv -= value; }
+            add { this.GetCurrentCustomersCompletedField += value; }
+            remove { this.GetCurrentCustomersCompletedField -= value; }
         }
         
         public event GetVersionCompletedEventHandler GetVersionCompleted {
-            add { this.muw += value; }
-            remove { this.muw -= value; }
+            add { this.GetVersionCompletedField += value; }
+            remove { this.GetVersionCompletedField -= value; }
         }
         
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
-            add { this.mux += value; }
-            remove { this.mux -= value; }
+            add { this.GetSchemaCompletedField += value; }
+            remove { this.GetSchemaCompletedField -= value; }
         }
         
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
-            add { this.muy += value; }
-            remove { this.muy -= value; }
+            add { this.GetFinancialOverviewCompletedField += value; }
+            remove { this.GetFinancialOverviewCompletedField -= value; }
         }
         
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
-            add { this.muz += value; }
-            remove { this.muz -= value; }
+            add { this.GetCashReconciliationCompletedField += value; }
+            remove { this.GetCashReconciliationCompletedField -= value; }
         }
         
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
-            add { this.mva += value; }
-            remove { this.mva -= value; }
+            add { this.GetReceiptsCompletedField += value; }
+            remove { this.GetReceiptsCompletedField -= value; }
         }
         
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
-            add { this.mvb += value; }
-            remove { this.mvb -= value; }
+            add { this.GetActiveChoicesCompletedField += value; }
+            remove { this.GetActiveChoicesCompletedField -= value; }
         }
         
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
-            add { this.mvc += value; }
-            remove { this.mvc -= value; }
+            add { this.GetRecentMenuItemsForCustomerCompletedField += value; }
+            remove { this.GetRecentMenuItemsForCustomerCompletedField -= value; }
         }
         
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
-            add { this.mvd += value; }
-            remove { this.mvd -= value; }
+            add { this.UpdateCustomerAddressCompletedField += value; }
+            remove { this.UpdateCustomerAddressCompletedField -= value; }
         }
         
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
-            add { this.mve += value; }
-            remove { this.mve -= value; }
+            add { this.DeactivateCustomerAddressCompletedField += value; }
+            remove { this.DeactivateCustomerAddressCompletedField -= value; }
         }
         
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
-            add { this.mvf += value; }
-            remove { this.mvf -= value; }
+            add { this.GetActiveChoiceCategoriesCompletedField += value; }
+            remove { this.GetActiveChoiceCategoriesCompletedField -= value; }
         }
         
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
-            add { this.mvg += value; }
-            remove { this.mvg -= value; }
+            add { this.getTicketsSinceCompletedField += value; }
+            remove { this.getTicketsSinceCompletedField -= value; }
         }
         
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
-            add { this.mvh += value; }
-            remove { this.mvh -= value; }
+            add { this.getTicketsSinceWithVoidedCompletedField += value; }
+            remove { this.getTicketsSinceWithVoidedCompletedField -= value; }
         }
         
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
-            add { this.mvi += value; }
-            remove { this.mvi -= value; }
+            add { this.getOpenTicketsCompletedField += value; }
+            remove { this.getOpenTicketsCompletedField -= value; }
         }
         
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
-            add { this.mvj += value; }
-            remove { this.mvj -= value; }
+            add { this.getOpenTicketsByUserIdCompletedField += value; }
+            remove { this.getOpenTicketsByUserIdCompletedField -= value; }
         }
         
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
-            add { this.mvk += value; }
-            remove { this.mvk -= value; }
+            add { this.getOpenTicketsByNameCompletedField += value; }
+            remove { this.getOpenTicketsByNameCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -185,12 +185,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         private void OngetLoggableEventsByTypeAndRecordedDateOperationCompleted(object arg) {
             // The completion is only raised when a handler is attached. With no handler, both the
             // results and any error from the call are dropped.
-            if ((this.mje != null)) {
+            if ((this.getLoggableEventsByTypeAndRecordedDateCompletedField != null)) {
                 // InvokeAsync always passes this argument type to the callback, so the cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Any fault is passed in the event arguments rather than thrown, so handlers must
                 // check the error and cancellation state before reading the results.
-                this.mje(this, new getLoggableEventsByTypeAndRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLoggableEventsByTypeAndRecordedDateCompletedField(this, new getLoggableEventsByTypeAndRecordedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -71,7 +71,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// <remarks/>
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
             // Lock-free subscribe. Delegate.Combine returns a new delegate and leaves w untouched,
-            // so the combined list is published only if mje still holds w. CompareExchange returns
+            // so the combined list is published only if getLoggableEventsByTypeAndRecordedDateCompletedField still holds w. CompareExchange returns
             // the value it found. If that differs from w, another thread changed the field in
             // between, and the loop retries with that fresh value. Concurrent subscriptions
             // therefore cannot overwrite each other. A null value combines to w itself, leaving
@@ -79,663 +79,663 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
             add {
                 // The field is read once here. Each retry uses the value CompareExchange returned
                 // rather than reading the field again.
-                getLoggableEventsByTypeAndRecordedDateCompletedEventHandler mje = this.mje;
+                getLoggableEventsByTypeAndRecordedDateCompletedEventHandler current = this.getLoggableEventsByTypeAndRecordedDateCompletedField;
                 getLoggableEventsByTypeAndRecordedDateCompletedEventHandler w;
                 do {
-                    w = mje;
+                    w = current;
                     getLoggableEventsByTypeAndRecordedDateCompletedEventHandler x = ((getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
                     // CompareExchange compares by reference, and the loop condition uses reference
                     // identity as well. The loop therefore ends exactly when this swap was the one
                     // that took effect.
-                    mje = global::System.Threading.Interlocked.CompareExchange<getLoggableEventsByTypeAndRecordedDateCompletedEventHandler>(ref this.mje, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getLoggableEventsByTypeAndRecordedDateCompletedEventHandler>(ref this.getLoggableEventsByTypeAndRecordedDateCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mje, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
             // Lock-free unsubscribe, with the same retry loop built on Delegate.Remove. Removing a
             // handler that is not subscribed yields w unchanged, so the swap succeeds and the loop
             // ends. A handler added twice loses only its last occurrence. Removing the only
-            // handler leaves mje null.
+            // handler leaves getLoggableEventsByTypeAndRecordedDateCompletedField null.
             remove {
-                getLoggableEventsByTypeAndRecordedDateCompletedEventHandler mje = this.mje;
+                getLoggableEventsByTypeAndRecordedDateCompletedEventHandler current = this.getLoggableEventsByTypeAndRecordedDateCompletedField;
                 getLoggableEventsByTypeAndRecordedDateCompletedEventHandler w;
                 do {
-                    w = mje;
+                    w = current;
                     getLoggableEventsByTypeAndRecordedDateCompletedEventHandler x = ((getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mje = global::System.Threading.Interlocked.CompareExchange<getLoggableEventsByTypeAndRecordedDateCompletedEventHandler>(ref this.mje, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getLoggableEventsByTypeAndRecordedDateCompletedEventHandler>(ref this.getLoggableEventsByTypeAndRecordedDateCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mje, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            // Same compare-and-swap subscribe as above, on mjf. Each event has its own field, so
+            // Same compare-and-swap subscribe as above, on getLoggableEventsByTypeIDAndRecordedDateCompletedField. Each event has its own field, so
             // contention on one event never forces retries on another.
             add {
-                getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler mjf = this.mjf;
+                getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler current = this.getLoggableEventsByTypeIDAndRecordedDateCompletedField;
                 getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler w;
                 do {
-                    w = mjf;
+                    w = current;
                     getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler x = ((getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjf = global::System.Threading.Interlocked.CompareExchange<getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler>(ref this.mjf, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler>(ref this.getLoggableEventsByTypeIDAndRecordedDateCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjf, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Same retrying removal as above, on mjf. A handler that is not subscribed leaves the
+            // Same retrying removal as above, on getLoggableEventsByTypeIDAndRecordedDateCompletedField. A handler that is not subscribed leaves the
             // list unchanged.
             remove {
-                getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler mjf = this.mjf;
+                getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler current = this.getLoggableEventsByTypeIDAndRecordedDateCompletedField;
                 getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler w;
                 do {
-                    w = mjf;
+                    w = current;
                     getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler x = ((getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjf = global::System.Threading.Interlocked.CompareExchange<getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler>(ref this.mjf, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler>(ref this.getLoggableEventsByTypeIDAndRecordedDateCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjf, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event editTableCompletedEventHandler editTableCompleted {
-            // Compare-and-swap subscribe on mjg. The loop retries only while another thread
-            // changes mjg between the read and the swap.
+            // Compare-and-swap subscribe on editTableCompletedField. The loop retries only while another thread
+            // changes editTableCompletedField between the read and the swap.
             add {
-                editTableCompletedEventHandler mjg = this.mjg;
+                editTableCompletedEventHandler current = this.editTableCompletedField;
                 editTableCompletedEventHandler w;
                 do {
-                    w = mjg;
+                    w = current;
                     editTableCompletedEventHandler x = ((editTableCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjg = global::System.Threading.Interlocked.CompareExchange<editTableCompletedEventHandler>(ref this.mjg, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<editTableCompletedEventHandler>(ref this.editTableCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjg, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjg. Removing the last handler leaves the field null.
+            // Compare-and-swap removal on editTableCompletedField. Removing the last handler leaves the field null.
             remove {
-                editTableCompletedEventHandler mjg = this.mjg;
+                editTableCompletedEventHandler current = this.editTableCompletedField;
                 editTableCompletedEventHandler w;
                 do {
-                    w = mjg;
+                    w = current;
                     editTableCompletedEventHandler x = ((editTableCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjg = global::System.Threading.Interlocked.CompareExchange<editTableCompletedEventHandler>(ref this.mjg, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<editTableCompletedEventHandler>(ref this.editTableCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjg, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event addTableCompletedEventHandler addTableCompleted {
-            // Compare-and-swap subscribe on mjh, retried with the value CompareExchange returned.
+            // Compare-and-swap subscribe on addTableCompletedField, retried with the value CompareExchange returned.
             add {
-                addTableCompletedEventHandler mjh = this.mjh;
+                addTableCompletedEventHandler current = this.addTableCompletedField;
                 addTableCompletedEventHandler w;
                 do {
-                    w = mjh;
+                    w = current;
                     addTableCompletedEventHandler x = ((addTableCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjh = global::System.Threading.Interlocked.CompareExchange<addTableCompletedEventHandler>(ref this.mjh, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<addTableCompletedEventHandler>(ref this.addTableCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjh, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjh. An absent handler leaves the list unchanged.
+            // Compare-and-swap removal on addTableCompletedField. An absent handler leaves the list unchanged.
             remove {
-                addTableCompletedEventHandler mjh = this.mjh;
+                addTableCompletedEventHandler current = this.addTableCompletedField;
                 addTableCompletedEventHandler w;
                 do {
-                    w = mjh;
+                    w = current;
                     addTableCompletedEventHandler x = ((addTableCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjh = global::System.Threading.Interlocked.CompareExchange<addTableCompletedEventHandler>(ref this.mjh, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<addTableCompletedEventHandler>(ref this.addTableCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjh, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            // Compare-and-swap subscribe on mji. Combine never changes w, so a failed swap
+            // Compare-and-swap subscribe on getNoOfPagesForAreaSetCompletedField. Combine never changes w, so a failed swap
             // discards only the local x.
             add {
-                getNoOfPagesForAreaSetCompletedEventHandler mji = this.mji;
+                getNoOfPagesForAreaSetCompletedEventHandler current = this.getNoOfPagesForAreaSetCompletedField;
                 getNoOfPagesForAreaSetCompletedEventHandler w;
                 do {
-                    w = mji;
+                    w = current;
                     getNoOfPagesForAreaSetCompletedEventHandler x = ((getNoOfPagesForAreaSetCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mji = global::System.Threading.Interlocked.CompareExchange<getNoOfPagesForAreaSetCompletedEventHandler>(ref this.mji, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getNoOfPagesForAreaSetCompletedEventHandler>(ref this.getNoOfPagesForAreaSetCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mji, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mji, retried until the field still holds w at the moment
+            // Compare-and-swap removal on getNoOfPagesForAreaSetCompletedField, retried until the field still holds w at the moment
             // of the swap.
             remove {
-                getNoOfPagesForAreaSetCompletedEventHandler mji = this.mji;
+                getNoOfPagesForAreaSetCompletedEventHandler current = this.getNoOfPagesForAreaSetCompletedField;
                 getNoOfPagesForAreaSetCompletedEventHandler w;
                 do {
-                    w = mji;
+                    w = current;
                     getNoOfPagesForAreaSetCompletedEventHandler x = ((getNoOfPagesForAreaSetCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mji = global::System.Threading.Interlocked.CompareExchange<getNoOfPagesForAreaSetCompletedEventHandler>(ref this.mji, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getNoOfPagesForAreaSetCompletedEventHandler>(ref this.getNoOfPagesForAreaSetCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mji, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            // Compare-and-swap subscribe on mjj.
+            // Compare-and-swap subscribe on getTableNextLocationCompletedField.
             add {
-                getTableNextLocationCompletedEventHandler mjj = this.mjj;
+                getTableNextLocationCompletedEventHandler current = this.getTableNextLocationCompletedField;
                 getTableNextLocationCompletedEventHandler w;
                 do {
-                    w = mjj;
+                    w = current;
                     getTableNextLocationCompletedEventHandler x = ((getTableNextLocationCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjj = global::System.Threading.Interlocked.CompareExchange<getTableNextLocationCompletedEventHandler>(ref this.mjj, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getTableNextLocationCompletedEventHandler>(ref this.getTableNextLocationCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjj, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjj. Only the last occurrence of a handler added twice
+            // Compare-and-swap removal on getTableNextLocationCompletedField. Only the last occurrence of a handler added twice
             // is removed.
             remove {
-                getTableNextLocationCompletedEventHandler mjj = this.mjj;
+                getTableNextLocationCompletedEventHandler current = this.getTableNextLocationCompletedField;
                 getTableNextLocationCompletedEventHandler w;
                 do {
-                    w = mjj;
+                    w = current;
                     getTableNextLocationCompletedEventHandler x = ((getTableNextLocationCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjj = global::System.Threading.Interlocked.CompareExchange<getTableNextLocationCompletedEventHandler>(ref this.mjj, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getTableNextLocationCompletedEventHandler>(ref this.getTableNextLocationCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjj, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            // Compare-and-swap subscribe on mjk.
+            // Compare-and-swap subscribe on getTableLocationXmlByCoordsCompletedField.
             add {
-                getTableLocationXmlByCoordsCompletedEventHandler mjk = this.mjk;
+                getTableLocationXmlByCoordsCompletedEventHandler current = this.getTableLocationXmlByCoordsCompletedField;
                 getTableLocationXmlByCoordsCompletedEventHandler w;
                 do {
-                    w = mjk;
+                    w = current;
                     getTableLocationXmlByCoordsCompletedEventHandler x = ((getTableLocationXmlByCoordsCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjk = global::System.Threading.Interlocked.CompareExchange<getTableLocationXmlByCoordsCompletedEventHandler>(ref this.mjk, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getTableLocationXmlByCoordsCompletedEventHandler>(ref this.getTableLocationXmlByCoordsCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjk, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjk.
+            // Compare-and-swap removal on getTableLocationXmlByCoordsCompletedField.
             remove {
-                getTableLocationXmlByCoordsCompletedEventHandler mjk = this.mjk;
+                getTableLocationXmlByCoordsCompletedEventHandler current = this.getTableLocationXmlByCoordsCompletedField;
                 getTableLocationXmlByCoordsCompletedEventHandler w;
                 do {
-                    w = mjk;
+                    w = current;
                     getTableLocationXmlByCoordsCompletedEventHandler x = ((getTableLocationXmlByCoordsCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjk = global::System.Threading.Interlocked.CompareExchange<getTableLocationXmlByCoordsCompletedEventHandler>(ref this.mjk, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getTableLocationXmlByCoordsCompletedEventHandler>(ref this.getTableLocationXmlByCoordsCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjk, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted {
-            // Compare-and-swap subscribe on mjl.
+            // Compare-and-swap subscribe on getAllPrefsCollectionCompletedField.
             add {
-                getAllPrefsCollectionCompletedEventHandler mjl = this.mjl;
+                getAllPrefsCollectionCompletedEventHandler current = this.getAllPrefsCollectionCompletedField;
                 getAllPrefsCollectionCompletedEventHandler w;
                 do {
-                    w = mjl;
+                    w = current;
                     getAllPrefsCollectionCompletedEventHandler x = ((getAllPrefsCollectionCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjl = global::System.Threading.Interlocked.CompareExchange<getAllPrefsCollectionCompletedEventHandler>(ref this.mjl, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getAllPrefsCollectionCompletedEventHandler>(ref this.getAllPrefsCollectionCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjl, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjl.
+            // Compare-and-swap removal on getAllPrefsCollectionCompletedField.
             remove {
-                getAllPrefsCollectionCompletedEventHandler mjl = this.mjl;
+                getAllPrefsCollectionCompletedEventHandler current = this.getAllPrefsCollectionCompletedField;
                 getAllPrefsCollectionCompletedEventHandler w;
                 do {
-                    w = mjl;
+                    w = current;
                     getAllPrefsCollectionCompletedEventHandler x = ((getAllPrefsCollectionCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjl = global::System.Threading.Interlocked.CompareExchange<getAllPrefsCollectionCompletedEventHandler>(ref this.mjl, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<getAllPrefsCollectionCompletedEventHandler>(ref this.getAllPrefsCollectionCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjl, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            // Compare-and-swap subscribe on mjm.
+            // Compare-and-swap subscribe on GetAllPrintJobsCompletedField.
             add {
-                GetAllPrintJobsCompletedEventHandler mjm = this.mjm;
+                GetAllPrintJobsCompletedEventHandler current = this.GetAllPrintJobsCompletedField;
                 GetAllPrintJobsCompletedEventHandler w;
                 do {
-                    w = mjm;
+                    w = current;
                     GetAllPrintJobsCompletedEventHandler x = ((GetAllPrintJobsCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjm = global::System.Threading.Interlocked.CompareExchange<GetAllPrintJobsCompletedEventHandler>(ref this.mjm, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetAllPrintJobsCompletedEventHandler>(ref this.GetAllPrintJobsCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjm, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjm.
+            // Compare-and-swap removal on GetAllPrintJobsCompletedField.
             remove {
-                GetAllPrintJobsCompletedEventHandler mjm = this.mjm;
+                GetAllPrintJobsCompletedEventHandler current = this.GetAllPrintJobsCompletedField;
                 GetAllPrintJobsCompletedEventHandler w;
                 do {
-                    w = mjm;
+                    w = current;
                     GetAllPrintJobsCompletedEventHandler x = ((GetAllPrintJobsCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjm = global::System.Threading.Interlocked.CompareExchange<GetAllPrintJobsCompletedEventHandler>(ref this.mjm, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetAllPrintJobsCompletedEventHandler>(ref this.GetAllPrintJobsCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjm, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            // Compare-and-swap subscribe on mjn.
+            // Compare-and-swap subscribe on GetAvailableJobsforAllQueuesCompletedField.
             add {
-                GetAvailableJobsforAllQueuesCompletedEventHandler mjn = this.mjn;
+                GetAvailableJobsforAllQueuesCompletedEventHandler current = this.GetAvailableJobsforAllQueuesCompletedField;
                 GetAvailableJobsforAllQueuesCompletedEventHandler w;
                 do {
-                    w = mjn;
+                    w = current;
                     GetAvailableJobsforAllQueuesCompletedEventHandler x = ((GetAvailableJobsforAllQueuesCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjn = global::System.Threading.Interlocked.CompareExchange<GetAvailableJobsforAllQueuesCompletedEventHandler>(ref this.mjn, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetAvailableJobsforAllQueuesCompletedEventHandler>(ref this.GetAvailableJobsforAllQueuesCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjn, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjn.
+            // Compare-and-swap removal on GetAvailableJobsforAllQueuesCompletedField.
             remove {
-                GetAvailableJobsforAllQueuesCompletedEventHandler mjn = this.mjn;
+                GetAvailableJobsforAllQueuesCompletedEventHandler current = this.GetAvailableJobsforAllQueuesCompletedField;
                 GetAvailableJobsforAllQueuesCompletedEventHandler w;
                 do {
-                    w = mjn;
+                    w = current;
                     GetAvailableJobsforAllQueuesCompletedEventHandler x = ((GetAvailableJobsforAllQueuesCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjn = global::System.Threading.Interlocked.CompareExchange<GetAvailableJobsforAllQueuesCompletedEventHandler>(ref this.mjn, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetAvailableJobsforAllQueuesCompletedEventHandler>(ref this.GetAvailableJobsforAllQueuesCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjn, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            // Compare-and-swap subscribe on mjo.
+            // Compare-and-swap subscribe on GetAvailableJobsinQueueCompletedField.
             add {
-                GetAvailableJobsinQueueCompletedEventHandler mjo = this.mjo;
+                GetAvailableJobsinQueueCompletedEventHandler current = this.GetAvailableJobsinQueueCompletedField;
                 GetAvailableJobsinQueueCompletedEventHandler w;
                 do {
-                    w = mjo;
+                    w = current;
                     GetAvailableJobsinQueueCompletedEventHandler x = ((GetAvailableJobsinQueueCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjo = global::System.Threading.Interlocked.CompareExchange<GetAvailableJobsinQueueCompletedEventHandler>(ref this.mjo, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetAvailableJobsinQueueCompletedEventHandler>(ref this.GetAvailableJobsinQueueCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjo, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjo.
+            // Compare-and-swap removal on GetAvailableJobsinQueueCompletedField.
             remove {
-                GetAvailableJobsinQueueCompletedEventHandler mjo = this.mjo;
+                GetAvailableJobsinQueueCompletedEventHandler current = this.GetAvailableJobsinQueueCompletedField;
                 GetAvailableJobsinQueueCompletedEventHandler w;
                 do {
-                    w = mjo;
+                    w = current;
                     GetAvailableJobsinQueueCompletedEventHandler x = ((GetAvailableJobsinQueueCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjo = global::System.Threading.Interlocked.CompareExchange<GetAvailableJobsinQueueCompletedEventHandler>(ref this.mjo, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetAvailableJobsinQueueCompletedEventHandler>(ref this.GetAvailableJobsinQueueCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjo, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            // Compare-and-swap subscribe on mjp.
+            // Compare-and-swap subscribe on RequestHandlePrintJobCompletedField.
             add {
-                RequestHandlePrintJobCompletedEventHandler mjp = this.mjp;
+                RequestHandlePrintJobCompletedEventHandler current = this.RequestHandlePrintJobCompletedField;
                 RequestHandlePrintJobCompletedEventHandler w;
                 do {
-                    w = mjp;
+                    w = current;
                     RequestHandlePrintJobCompletedEventHandler x = ((RequestHandlePrintJobCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjp = global::System.Threading.Interlocked.CompareExchange<RequestHandlePrintJobCompletedEventHandler>(ref this.mjp, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<RequestHandlePrintJobCompletedEventHandler>(ref this.RequestHandlePrintJobCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjp, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjp.
+            // Compare-and-swap removal on RequestHandlePrintJobCompletedField.
             remove {
-                RequestHandlePrintJobCompletedEventHandler mjp = this.mjp;
+                RequestHandlePrintJobCompletedEventHandler current = this.RequestHandlePrintJobCompletedField;
                 RequestHandlePrintJobCompletedEventHandler w;
                 do {
-                    w = mjp;
+                    w = current;
                     RequestHandlePrintJobCompletedEventHandler x = ((RequestHandlePrintJobCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjp = global::System.Threading.Interlocked.CompareExchange<RequestHandlePrintJobCompletedEventHandler>(ref this.mjp, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<RequestHandlePrintJobCompletedEventHandler>(ref this.RequestHandlePrintJobCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjp, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            // Compare-and-swap subscribe on mjq.
+            // Compare-and-swap subscribe on NotifyPrintJobHandledCompletedField.
             add {
-                NotifyPrintJobHandledCompletedEventHandler mjq = this.mjq;
+                NotifyPrintJobHandledCompletedEventHandler current = this.NotifyPrintJobHandledCompletedField;
                 NotifyPrintJobHandledCompletedEventHandler w;
                 do {
-                    w = mjq;
+                    w = current;
                     NotifyPrintJobHandledCompletedEventHandler x = ((NotifyPrintJobHandledCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjq = global::System.Threading.Interlocked.CompareExchange<NotifyPrintJobHandledCompletedEventHandler>(ref this.mjq, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<NotifyPrintJobHandledCompletedEventHandler>(ref this.NotifyPrintJobHandledCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjq, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjq.
+            // Compare-and-swap removal on NotifyPrintJobHandledCompletedField.
             remove {
-                NotifyPrintJobHandledCompletedEventHandler mjq = this.mjq;
+                NotifyPrintJobHandledCompletedEventHandler current = this.NotifyPrintJobHandledCompletedField;
                 NotifyPrintJobHandledCompletedEventHandler w;
                 do {
-                    w = mjq;
+                    w = current;
                     NotifyPrintJobHandledCompletedEventHandler x = ((NotifyPrintJobHandledCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjq = global::System.Threading.Interlocked.CompareExchange<NotifyPrintJobHandledCompletedEventHandler>(ref this.mjq, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<NotifyPrintJobHandledCompletedEventHandler>(ref this.NotifyPrintJobHandledCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjq, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            // Compare-and-swap subscribe on mjr.
+            // Compare-and-swap subscribe on GetFinancialTenderTypeListCompletedField.
             add {
-                GetFinancialTenderTypeListCompletedEventHandler mjr = this.mjr;
+                GetFinancialTenderTypeListCompletedEventHandler current = this.GetFinancialTenderTypeListCompletedField;
                 GetFinancialTenderTypeListCompletedEventHandler w;
                 do {
-                    w = mjr;
+                    w = current;
                     GetFinancialTenderTypeListCompletedEventHandler x = ((GetFinancialTenderTypeListCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjr = global::System.Threading.Interlocked.CompareExchange<GetFinancialTenderTypeListCompletedEventHandler>(ref this.mjr, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialTenderTypeListCompletedEventHandler>(ref this.GetFinancialTenderTypeListCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjr, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjr.
+            // Compare-and-swap removal on GetFinancialTenderTypeListCompletedField.
             remove {
-                GetFinancialTenderTypeListCompletedEventHandler mjr = this.mjr;
+                GetFinancialTenderTypeListCompletedEventHandler current = this.GetFinancialTenderTypeListCompletedField;
                 GetFinancialTenderTypeListCompletedEventHandler w;
                 do {
-                    w = mjr;
+                    w = current;
                     GetFinancialTenderTypeListCompletedEventHandler x = ((GetFinancialTenderTypeListCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjr = global::System.Threading.Interlocked.CompareExchange<GetFinancialTenderTypeListCompletedEventHandler>(ref this.mjr, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialTenderTypeListCompletedEventHandler>(ref this.GetFinancialTenderTypeListCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjr, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            // Compare-and-swap subscribe on mjs.
+            // Compare-and-swap subscribe on StartOfDayCompletedField.
             add {
-                StartOfDayCompletedEventHandler mjs = this.mjs;
+                StartOfDayCompletedEventHandler current = this.StartOfDayCompletedField;
                 StartOfDayCompletedEventHandler w;
                 do {
-                    w = mjs;
+                    w = current;
                     StartOfDayCompletedEventHandler x = ((StartOfDayCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjs = global::System.Threading.Interlocked.CompareExchange<StartOfDayCompletedEventHandler>(ref this.mjs, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<StartOfDayCompletedEventHandler>(ref this.StartOfDayCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjs, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjs.
+            // Compare-and-swap removal on StartOfDayCompletedField.
             remove {
-                StartOfDayCompletedEventHandler mjs = this.mjs;
+                StartOfDayCompletedEventHandler current = this.StartOfDayCompletedField;
                 StartOfDayCompletedEventHandler w;
                 do {
-                    w = mjs;
+                    w = current;
                     StartOfDayCompletedEventHandler x = ((StartOfDayCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjs = global::System.Threading.Interlocked.CompareExchange<StartOfDayCompletedEventHandler>(ref this.mjs, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<StartOfDayCompletedEventHandler>(ref this.StartOfDayCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjs, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            // Compare-and-swap subscribe on mjt.
+            // Compare-and-swap subscribe on EndOfDayCompletedField.
             add {
-                EndOfDayCompletedEventHandler mjt = this.mjt;
+                EndOfDayCompletedEventHandler current = this.EndOfDayCompletedField;
                 EndOfDayCompletedEventHandler w;
                 do {
-                    w = mjt;
+                    w = current;
                     EndOfDayCompletedEventHandler x = ((EndOfDayCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjt = global::System.Threading.Interlocked.CompareExchange<EndOfDayCompletedEventHandler>(ref this.mjt, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<EndOfDayCompletedEventHandler>(ref this.EndOfDayCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjt, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjt.
+            // Compare-and-swap removal on EndOfDayCompletedField.
             remove {
-                EndOfDayCompletedEventHandler mjt = this.mjt;
+                EndOfDayCompletedEventHandler current = this.EndOfDayCompletedField;
                 EndOfDayCompletedEventHandler w;
                 do {
-                    w = mjt;
+                    w = current;
                     EndOfDayCompletedEventHandler x = ((EndOfDayCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjt = global::System.Threading.Interlocked.CompareExchange<EndOfDayCompletedEventHandler>(ref this.mjt, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<EndOfDayCompletedEventHandler>(ref this.EndOfDayCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjt, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            // Compare-and-swap subscribe on mju.
+            // Compare-and-swap subscribe on GetFinancialGrossSalesCompletedField.
             add {
-                GetFinancialGrossSalesCompletedEventHandler mju = this.mju;
+                GetFinancialGrossSalesCompletedEventHandler current = this.GetFinancialGrossSalesCompletedField;
                 GetFinancialGrossSalesCompletedEventHandler w;
                 do {
-                    w = mju;
+                    w = current;
                     GetFinancialGrossSalesCompletedEventHandler x = ((GetFinancialGrossSalesCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mju = global::System.Threading.Interlocked.CompareExchange<GetFinancialGrossSalesCompletedEventHandler>(ref this.mju, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialGrossSalesCompletedEventHandler>(ref this.GetFinancialGrossSalesCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mju, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mju.
+            // Compare-and-swap removal on GetFinancialGrossSalesCompletedField.
             remove {
-                GetFinancialGrossSalesCompletedEventHandler mju = this.mju;
+                GetFinancialGrossSalesCompletedEventHandler current = this.GetFinancialGrossSalesCompletedField;
                 GetFinancialGrossSalesCompletedEventHandler w;
                 do {
-                    w = mju;
+                    w = current;
                     GetFinancialGrossSalesCompletedEventHandler x = ((GetFinancialGrossSalesCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mju = global::System.Threading.Interlocked.CompareExchange<GetFinancialGrossSalesCompletedEventHandler>(ref this.mju, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialGrossSalesCompletedEventHandler>(ref this.GetFinancialGrossSalesCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mju, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            // Compare-and-swap subscribe on mjv.
+            // Compare-and-swap subscribe on GetFinancialTaxesCompletedField.
             add {
-                GetFinancialTaxesCompletedEventHandler mjv = this.mjv;
+                GetFinancialTaxesCompletedEventHandler current = this.GetFinancialTaxesCompletedField;
                 GetFinancialTaxesCompletedEventHandler w;
                 do {
-                    w = mjv;
+                    w = current;
                     GetFinancialTaxesCompletedEventHandler x = ((GetFinancialTaxesCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjv = global::System.Threading.Interlocked.CompareExchange<GetFinancialTaxesCompletedEventHandler>(ref this.mjv, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialTaxesCompletedEventHandler>(ref this.GetFinancialTaxesCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjv, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjv.
+            // Compare-and-swap removal on GetFinancialTaxesCompletedField.
             remove {
-                GetFinancialTaxesCompletedEventHandler mjv = this.mjv;
+                GetFinancialTaxesCompletedEventHandler current = this.GetFinancialTaxesCompletedField;
                 GetFinancialTaxesCompletedEventHandler w;
                 do {
-                    w = mjv;
+                    w = current;
                     GetFinancialTaxesCompletedEventHandler x = ((GetFinancialTaxesCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjv = global::System.Threading.Interlocked.CompareExchange<GetFinancialTaxesCompletedEventHandler>(ref this.mjv, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialTaxesCompletedEventHandler>(ref this.GetFinancialTaxesCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjv, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            // Compare-and-swap subscribe on mjw. The local named w is unrelated to this field and
+            // Compare-and-swap subscribe on GetFinancialDiscountsCompletedField. The local named w is unrelated to this field and
             // only holds the snapshot being replaced.
             add {
-                GetFinancialDiscountsCompletedEventHandler mjw = this.mjw;
+                GetFinancialDiscountsCompletedEventHandler current = this.GetFinancialDiscountsCompletedField;
                 GetFinancialDiscountsCompletedEventHandler w;
                 do {
-                    w = mjw;
+                    w = current;
                     GetFinancialDiscountsCompletedEventHandler x = ((GetFinancialDiscountsCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjw = global::System.Threading.Interlocked.CompareExchange<GetFinancialDiscountsCompletedEventHandler>(ref this.mjw, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialDiscountsCompletedEventHandler>(ref this.GetFinancialDiscountsCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjw, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjw. As in the subscribe accessor, w is only the
+            // Compare-and-swap removal on GetFinancialDiscountsCompletedField. As in the subscribe accessor, w is only the
             // snapshot, not the field.
             remove {
-                GetFinancialDiscountsCompletedEventHandler mjw = this.mjw;
+                GetFinancialDiscountsCompletedEventHandler current = this.GetFinancialDiscountsCompletedField;
                 GetFinancialDiscountsCompletedEventHandler w;
                 do {
-                    w = mjw;
+                    w = current;
                     GetFinancialDiscountsCompletedEventHandler x = ((GetFinancialDiscountsCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjw = global::System.Threading.Interlocked.CompareExchange<GetFinancialDiscountsCompletedEventHandler>(ref this.mjw, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialDiscountsCompletedEventHandler>(ref this.GetFinancialDiscountsCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjw, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            // Compare-and-swap subscribe on mjx.
+            // Compare-and-swap subscribe on GetFinancialAutoGratuitiesCompletedField.
             add {
-                GetFinancialAutoGratuitiesCompletedEventHandler mjx = this.mjx;
+                GetFinancialAutoGratuitiesCompletedEventHandler current = this.GetFinancialAutoGratuitiesCompletedField;
                 GetFinancialAutoGratuitiesCompletedEventHandler w;
                 do {
-                    w = mjx;
+                    w = current;
                     GetFinancialAutoGratuitiesCompletedEventHandler x = ((GetFinancialAutoGratuitiesCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjx = global::System.Threading.Interlocked.CompareExchange<GetFinancialAutoGratuitiesCompletedEventHandler>(ref this.mjx, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialAutoGratuitiesCompletedEventHandler>(ref this.GetFinancialAutoGratuitiesCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjx, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjx.
+            // Compare-and-swap removal on GetFinancialAutoGratuitiesCompletedField.
             remove {
-                GetFinancialAutoGratuitiesCompletedEventHandler mjx = this.mjx;
+                GetFinancialAutoGratuitiesCompletedEventHandler current = this.GetFinancialAutoGratuitiesCompletedField;
                 GetFinancialAutoGratuitiesCompletedEventHandler w;
                 do {
-                    w = mjx;
+                    w = current;
                     GetFinancialAutoGratuitiesCompletedEventHandler x = ((GetFinancialAutoGratuitiesCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjx = global::System.Threading.Interlocked.CompareExchange<GetFinancialAutoGratuitiesCompletedEventHandler>(ref this.mjx, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialAutoGratuitiesCompletedEventHandler>(ref this.GetFinancialAutoGratuitiesCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjx, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            // Compare-and-swap subscribe on mjy.
+            // Compare-and-swap subscribe on GetFinancialTransactionsCompletedField.
             add {
-                GetFinancialTransactionsCompletedEventHandler mjy = this.mjy;
+                GetFinancialTransactionsCompletedEventHandler current = this.GetFinancialTransactionsCompletedField;
                 GetFinancialTransactionsCompletedEventHandler w;
                 do {
-                    w = mjy;
+                    w = current;
                     GetFinancialTransactionsCompletedEventHandler x = ((GetFinancialTransactionsCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjy = global::System.Threading.Interlocked.CompareExchange<GetFinancialTransactionsCompletedEventHandler>(ref this.mjy, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialTransactionsCompletedEventHandler>(ref this.GetFinancialTransactionsCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjy, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjy.
+            // Compare-and-swap removal on GetFinancialTransactionsCompletedField.
             remove {
-                GetFinancialTransactionsCompletedEventHandler mjy = this.mjy;
+                GetFinancialTransactionsCompletedEventHandler current = this.GetFinancialTransactionsCompletedField;
                 GetFinancialTransactionsCompletedEventHandler w;
                 do {
-                    w = mjy;
+                    w = current;
                     GetFinancialTransactionsCompletedEventHandler x = ((GetFinancialTransactionsCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjy = global::System.Threading.Interlocked.CompareExchange<GetFinancialTransactionsCompletedEventHandler>(ref this.mjy, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetFinancialTransactionsCompletedEventHandler>(ref this.GetFinancialTransactionsCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjy, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            // Compare-and-swap subscribe on mjz.
+            // Compare-and-swap subscribe on DeleteExtendedDataforObjectCompletedField.
             add {
-                DeleteExtendedDataforObjectCompletedEventHandler mjz = this.mjz;
+                DeleteExtendedDataforObjectCompletedEventHandler current = this.DeleteExtendedDataforObjectCompletedField;
                 DeleteExtendedDataforObjectCompletedEventHandler w;
                 do {
-                    w = mjz;
+                    w = current;
                     DeleteExtendedDataforObjectCompletedEventHandler x = ((DeleteExtendedDataforObjectCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mjz = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforObjectCompletedEventHandler>(ref this.mjz, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforObjectCompletedEventHandler>(ref this.DeleteExtendedDataforObjectCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjz, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mjz.
+            // Compare-and-swap removal on DeleteExtendedDataforObjectCompletedField.
             remove {
-                DeleteExtendedDataforObjectCompletedEventHandler mjz = this.mjz;
+                DeleteExtendedDataforObjectCompletedEventHandler current = this.DeleteExtendedDataforObjectCompletedField;
                 DeleteExtendedDataforObjectCompletedEventHandler w;
                 do {
-                    w = mjz;
+                    w = current;
                     DeleteExtendedDataforObjectCompletedEventHandler x = ((DeleteExtendedDataforObjectCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mjz = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforObjectCompletedEventHandler>(ref this.mjz, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforObjectCompletedEventHandler>(ref this.DeleteExtendedDataforObjectCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mjz, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            // Compare-and-swap subscribe on mka.
+            // Compare-and-swap subscribe on DeleteExtendedDataforObjectwithSubkeyCompletedField.
             add {
-                DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler mka = this.mka;
+                DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler current = this.DeleteExtendedDataforObjectwithSubkeyCompletedField;
                 DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler w;
                 do {
-                    w = mka;
+                    w = current;
                     DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler x = ((DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mka = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler>(ref this.mka, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler>(ref this.DeleteExtendedDataforObjectwithSubkeyCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mka, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mka.
+            // Compare-and-swap removal on DeleteExtendedDataforObjectwithSubkeyCompletedField.
             remove {
-                DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler mka = this.mka;
+                DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler current = this.DeleteExtendedDataforObjectwithSubkeyCompletedField;
                 DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler w;
                 do {
-                    w = mka;
+                    w = current;
                     DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler x = ((DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mka = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler>(ref this.mka, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler>(ref this.DeleteExtendedDataforObjectwithSubkeyCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mka, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            // Compare-and-swap subscribe on mkb.
+            // Compare-and-swap subscribe on DeleteExtendedDataforAppCompletedField.
             add {
-                DeleteExtendedDataforAppCompletedEventHandler mkb = this.mkb;
+                DeleteExtendedDataforAppCompletedEventHandler current = this.DeleteExtendedDataforAppCompletedField;
                 DeleteExtendedDataforAppCompletedEventHandler w;
                 do {
-                    w = mkb;
+                    w = current;
                     DeleteExtendedDataforAppCompletedEventHandler x = ((DeleteExtendedDataforAppCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mkb = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforAppCompletedEventHandler>(ref this.mkb, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforAppCompletedEventHandler>(ref this.DeleteExtendedDataforAppCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mkb, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mkb.
+            // Compare-and-swap removal on DeleteExtendedDataforAppCompletedField.
             remove {
-                DeleteExtendedDataforAppCompletedEventHandler mkb = this.mkb;
+                DeleteExtendedDataforAppCompletedEventHandler current = this.DeleteExtendedDataforAppCompletedField;
                 DeleteExtendedDataforAppCompletedEventHandler w;
                 do {
-                    w = mkb;
+                    w = current;
                     DeleteExtendedDataforAppCompletedEventHandler x = ((DeleteExtendedDataforAppCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mkb = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforAppCompletedEventHandler>(ref this.mkb, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<DeleteExtendedDataforAppCompletedEventHandler>(ref this.DeleteExtendedDataforAppCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mkb, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
         
         /// <remarks/>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            // Compare-and-swap subscribe on mkc.
+            // Compare-and-swap subscribe on GetExtendedDataforAppCompletedField.
             add {
-                GetExtendedDataforAppCompletedEventHandler mkc = this.mkc;
+                GetExtendedDataforAppCompletedEventHandler current = this.GetExtendedDataforAppCompletedField;
                 GetExtendedDataforAppCompletedEventHandler w;
                 do {
-                    w = mkc;
+                    w = current;
                     GetExtendedDataforAppCompletedEventHandler x = ((GetExtendedDataforAppCompletedEventHandler)(global::System.Delegate.Combine(w, value)));
-                    mkc = global::System.Threading.Interlocked.CompareExchange<GetExtendedDataforAppCompletedEventHandler>(ref this.mkc, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetExtendedDataforAppCompletedEventHandler>(ref this.GetExtendedDataforAppCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mkc, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
-            // Compare-and-swap removal on mkc. Removing the only handler leaves the field null.
+            // Compare-and-swap removal on GetExtendedDataforAppCompletedField. Removing the only handler leaves the field null.
             remove {
-                GetExtendedDataforAppCompletedEventHandler mkc = this.mkc;
+                GetExtendedDataforAppCompletedEventHandler current = this.GetExtendedDataforAppCompletedField;
                 GetExtendedDataforAppCompletedEventHandler w;
                 do {
-                    w = mkc;
+                    w = current;
                     GetExtendedDataforAppCompletedEventHandler x = ((GetExtendedDataforAppCompletedEventHandler)(global::System.Delegate.Remove(w, value)));
-                    mkc = global::System.Threading.Interlocked.CompareExchange<GetExtendedDataforAppCompletedEventHandler>(ref this.mkc, x, w);
+                    current = global::System.Threading.Interlocked.CompareExchange<GetExtendedDataforAppCompletedEventHandler>(ref this.GetExtendedDataforAppCompletedField, x, w);
                 }
-                while ((object.ReferenceEquals(mkc, w) == false));
+                while ((object.ReferenceEquals(current, w) == false));
             }
         }
     }

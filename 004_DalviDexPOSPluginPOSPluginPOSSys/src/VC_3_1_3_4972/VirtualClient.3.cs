@@ -15,7 +15,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
             add {
                 // Read the current list once. A null here only means nobody is subscribed yet, and
                 // Combine treats null as an empty list.
-                GetExtendedDataforObjectCompletedEventHandler e = mkd;
+                GetExtendedDataforObjectCompletedEventHandler e = GetExtendedDataforObjectCompletedField;
                 GetExtendedDataforObjectCompletedEventHandler w;
                 do {
                     w = e;
@@ -33,13 +33,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
                     // references, the same way CompareExchange does. Delegate equality compares
                     // invocation lists, so two distinct lists with the same handlers would look
                     // equal and end the loop without storing.
-                    e = System.Threading.Interlocked.CompareExchange(ref mkd, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetExtendedDataforObjectCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
                 // Removal uses the same read, build, swap and retry steps, so a concurrent add or
                 // remove on this event is not overwritten.
-                GetExtendedDataforObjectCompletedEventHandler e = mkd;
+                GetExtendedDataforObjectCompletedEventHandler e = GetExtendedDataforObjectCompletedField;
                 GetExtendedDataforObjectCompletedEventHandler w;
                 do {
                     w = e;
@@ -50,7 +50,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
                     GetExtendedDataforObjectCompletedEventHandler x = (GetExtendedDataforObjectCompletedEventHandler)System.Delegate.Remove(w, value);
                     // This is the same compare and retry as on add. If the field moved since it
                     // was read, start over from the list found there.
-                    e = System.Threading.Interlocked.CompareExchange(ref mkd, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetExtendedDataforObjectCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -61,21 +61,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
             add {
-                GetExtendedDataforObjectwithSubkeyCompletedEventHandler e = mke;
+                GetExtendedDataforObjectwithSubkeyCompletedEventHandler e = GetExtendedDataforObjectwithSubkeyCompletedField;
                 GetExtendedDataforObjectwithSubkeyCompletedEventHandler w;
                 do {
                     w = e;
                     GetExtendedDataforObjectwithSubkeyCompletedEventHandler x = (GetExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mke, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetExtendedDataforObjectwithSubkeyCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                GetExtendedDataforObjectwithSubkeyCompletedEventHandler e = mke;
+                GetExtendedDataforObjectwithSubkeyCompletedEventHandler e = GetExtendedDataforObjectwithSubkeyCompletedField;
                 GetExtendedDataforObjectwithSubkeyCompletedEventHandler w;
                 do {
                     w = e;
                     GetExtendedDataforObjectwithSubkeyCompletedEventHandler x = (GetExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mke, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetExtendedDataforObjectwithSubkeyCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -86,21 +86,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
             add {
-                StoreExtendedDataCompletedEventHandler e = mkf;
+                StoreExtendedDataCompletedEventHandler e = StoreExtendedDataCompletedField;
                 StoreExtendedDataCompletedEventHandler w;
                 do {
                     w = e;
                     StoreExtendedDataCompletedEventHandler x = (StoreExtendedDataCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkf, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref StoreExtendedDataCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                StoreExtendedDataCompletedEventHandler e = mkf;
+                StoreExtendedDataCompletedEventHandler e = StoreExtendedDataCompletedField;
                 StoreExtendedDataCompletedEventHandler w;
                 do {
                     w = e;
                     StoreExtendedDataCompletedEventHandler x = (StoreExtendedDataCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkf, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref StoreExtendedDataCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -111,21 +111,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
             add {
-                StoreExtendedDataBytesCompletedEventHandler e = mkg;
+                StoreExtendedDataBytesCompletedEventHandler e = StoreExtendedDataBytesCompletedField;
                 StoreExtendedDataBytesCompletedEventHandler w;
                 do {
                     w = e;
                     StoreExtendedDataBytesCompletedEventHandler x = (StoreExtendedDataBytesCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkg, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref StoreExtendedDataBytesCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                StoreExtendedDataBytesCompletedEventHandler e = mkg;
+                StoreExtendedDataBytesCompletedEventHandler e = StoreExtendedDataBytesCompletedField;
                 StoreExtendedDataBytesCompletedEventHandler w;
                 do {
                     w = e;
                     StoreExtendedDataBytesCompletedEventHandler x = (StoreExtendedDataBytesCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkg, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref StoreExtendedDataBytesCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -136,21 +136,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
             add {
-                StoreExtendedDataStringCompletedEventHandler e = mkh;
+                StoreExtendedDataStringCompletedEventHandler e = StoreExtendedDataStringCompletedField;
                 StoreExtendedDataStringCompletedEventHandler w;
                 do {
                     w = e;
                     StoreExtendedDataStringCompletedEventHandler x = (StoreExtendedDataStringCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkh, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref StoreExtendedDataStringCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                StoreExtendedDataStringCompletedEventHandler e = mkh;
+                StoreExtendedDataStringCompletedEventHandler e = StoreExtendedDataStringCompletedField;
                 StoreExtendedDataStringCompletedEventHandler w;
                 do {
                     w = e;
                     StoreExtendedDataStringCompletedEventHandler x = (StoreExtendedDataStringCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkh, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref StoreExtendedDataStringCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -161,21 +161,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
             add {
-                StoreExtendedDataXMLCompletedEventHandler e = mki;
+                StoreExtendedDataXMLCompletedEventHandler e = StoreExtendedDataXMLCompletedField;
                 StoreExtendedDataXMLCompletedEventHandler w;
                 do {
                     w = e;
                     StoreExtendedDataXMLCompletedEventHandler x = (StoreExtendedDataXMLCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mki, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref StoreExtendedDataXMLCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                StoreExtendedDataXMLCompletedEventHandler e = mki;
+                StoreExtendedDataXMLCompletedEventHandler e = StoreExtendedDataXMLCompletedField;
                 StoreExtendedDataXMLCompletedEventHandler w;
                 do {
                     w = e;
                     StoreExtendedDataXMLCompletedEventHandler x = (StoreExtendedDataXMLCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mki, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref StoreExtendedDataXMLCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -186,21 +186,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
             add {
-                AddPrinterCompletedEventHandler e = mkj;
+                AddPrinterCompletedEventHandler e = AddPrinterCompletedField;
                 AddPrinterCompletedEventHandler w;
                 do {
                     w = e;
                     AddPrinterCompletedEventHandler x = (AddPrinterCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkj, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref AddPrinterCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                AddPrinterCompletedEventHandler e = mkj;
+                AddPrinterCompletedEventHandler e = AddPrinterCompletedField;
                 AddPrinterCompletedEventHandler w;
                 do {
                     w = e;
                     AddPrinterCompletedEventHandler x = (AddPrinterCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkj, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref AddPrinterCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -210,21 +210,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
             add {
-                EditPrinterCompletedEventHandler e = mkk;
+                EditPrinterCompletedEventHandler e = EditPrinterCompletedField;
                 EditPrinterCompletedEventHandler w;
                 do {
                     w = e;
                     EditPrinterCompletedEventHandler x = (EditPrinterCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkk, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref EditPrinterCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                EditPrinterCompletedEventHandler e = mkk;
+                EditPrinterCompletedEventHandler e = EditPrinterCompletedField;
                 EditPrinterCompletedEventHandler w;
                 do {
                     w = e;
                     EditPrinterCompletedEventHandler x = (EditPrinterCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkk, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref EditPrinterCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -235,21 +235,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
             add {
-                GetWorkShiftsCompletedEventHandler e = mkl;
+                GetWorkShiftsCompletedEventHandler e = GetWorkShiftsCompletedField;
                 GetWorkShiftsCompletedEventHandler w;
                 do {
                     w = e;
                     GetWorkShiftsCompletedEventHandler x = (GetWorkShiftsCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkl, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetWorkShiftsCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                GetWorkShiftsCompletedEventHandler e = mkl;
+                GetWorkShiftsCompletedEventHandler e = GetWorkShiftsCompletedField;
                 GetWorkShiftsCompletedEventHandler w;
                 do {
                     w = e;
                     GetWorkShiftsCompletedEventHandler x = (GetWorkShiftsCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkl, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetWorkShiftsCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -260,21 +260,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
             add {
-                GetClockedInUsersCompletedEventHandler e = mkm;
+                GetClockedInUsersCompletedEventHandler e = GetClockedInUsersCompletedField;
                 GetClockedInUsersCompletedEventHandler w;
                 do {
                     w = e;
                     GetClockedInUsersCompletedEventHandler x = (GetClockedInUsersCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkm, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetClockedInUsersCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                GetClockedInUsersCompletedEventHandler e = mkm;
+                GetClockedInUsersCompletedEventHandler e = GetClockedInUsersCompletedField;
                 GetClockedInUsersCompletedEventHandler w;
                 do {
                     w = e;
                     GetClockedInUsersCompletedEventHandler x = (GetClockedInUsersCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkm, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetClockedInUsersCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -285,21 +285,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
             add {
-                DeleteWorkShiftCompletedEventHandler e = mkn;
+                DeleteWorkShiftCompletedEventHandler e = DeleteWorkShiftCompletedField;
                 DeleteWorkShiftCompletedEventHandler w;
                 do {
                     w = e;
                     DeleteWorkShiftCompletedEventHandler x = (DeleteWorkShiftCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkn, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref DeleteWorkShiftCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                DeleteWorkShiftCompletedEventHandler e = mkn;
+                DeleteWorkShiftCompletedEventHandler e = DeleteWorkShiftCompletedField;
                 DeleteWorkShiftCompletedEventHandler w;
                 do {
                     w = e;
                     DeleteWorkShiftCompletedEventHandler x = (DeleteWorkShiftCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkn, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref DeleteWorkShiftCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -310,21 +310,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
             add {
-                EditWorkShiftCompletedEventHandler e = mko;
+                EditWorkShiftCompletedEventHandler e = EditWorkShiftCompletedField;
                 EditWorkShiftCompletedEventHandler w;
                 do {
                     w = e;
                     EditWorkShiftCompletedEventHandler x = (EditWorkShiftCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mko, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref EditWorkShiftCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                EditWorkShiftCompletedEventHandler e = mko;
+                EditWorkShiftCompletedEventHandler e = EditWorkShiftCompletedField;
                 EditWorkShiftCompletedEventHandler w;
                 do {
                     w = e;
                     EditWorkShiftCompletedEventHandler x = (EditWorkShiftCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mko, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref EditWorkShiftCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -335,21 +335,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
             add {
-                AddWorkShiftCompletedEventHandler e = mkp;
+                AddWorkShiftCompletedEventHandler e = AddWorkShiftCompletedField;
                 AddWorkShiftCompletedEventHandler w;
                 do {
                     w = e;
                     AddWorkShiftCompletedEventHandler x = (AddWorkShiftCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkp, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref AddWorkShiftCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                AddWorkShiftCompletedEventHandler e = mkp;
+                AddWorkShiftCompletedEventHandler e = AddWorkShiftCompletedField;
                 AddWorkShiftCompletedEventHandler w;
                 do {
                     w = e;
                     AddWorkShiftCompletedEventHandler x = (AddWorkShiftCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkp, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref AddWorkShiftCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -360,21 +360,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
             add {
-                GetAllMessagesCompletedEventHandler e = mkq;
+                GetAllMessagesCompletedEventHandler e = GetAllMessagesCompletedField;
                 GetAllMessagesCompletedEventHandler w;
                 do {
                     w = e;
                     GetAllMessagesCompletedEventHandler x = (GetAllMessagesCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkq, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetAllMessagesCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                GetAllMessagesCompletedEventHandler e = mkq;
+                GetAllMessagesCompletedEventHandler e = GetAllMessagesCompletedField;
                 GetAllMessagesCompletedEventHandler w;
                 do {
                     w = e;
                     GetAllMessagesCompletedEventHandler x = (GetAllMessagesCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkq, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref GetAllMessagesCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -384,21 +384,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
             add {
-                MessageReadCompletedEventHandler e = mkr;
+                MessageReadCompletedEventHandler e = MessageReadCompletedField;
                 MessageReadCompletedEventHandler w;
                 do {
                     w = e;
                     MessageReadCompletedEventHandler x = (MessageReadCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkr, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref MessageReadCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                MessageReadCompletedEventHandler e = mkr;
+                MessageReadCompletedEventHandler e = MessageReadCompletedField;
                 MessageReadCompletedEventHandler w;
                 do {
                     w = e;
                     MessageReadCompletedEventHandler x = (MessageReadCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkr, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref MessageReadCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -409,21 +409,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
             add {
-                MessageUnreadForAllCompletedEventHandler e = mks;
+                MessageUnreadForAllCompletedEventHandler e = MessageUnreadForAllCompletedField;
                 MessageUnreadForAllCompletedEventHandler w;
                 do {
                     w = e;
                     MessageUnreadForAllCompletedEventHandler x = (MessageUnreadForAllCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mks, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref MessageUnreadForAllCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                MessageUnreadForAllCompletedEventHandler e = mks;
+                MessageUnreadForAllCompletedEventHandler e = MessageUnreadForAllCompletedField;
                 MessageUnreadForAllCompletedEventHandler w;
                 do {
                     w = e;
                     MessageUnreadForAllCompletedEventHandler x = (MessageUnreadForAllCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mks, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref MessageUnreadForAllCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -434,21 +434,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
             add {
-                MessageDeleteForAllCompletedEventHandler e = mkt;
+                MessageDeleteForAllCompletedEventHandler e = MessageDeleteForAllCompletedField;
                 MessageDeleteForAllCompletedEventHandler w;
                 do {
                     w = e;
                     MessageDeleteForAllCompletedEventHandler x = (MessageDeleteForAllCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkt, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref MessageDeleteForAllCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                MessageDeleteForAllCompletedEventHandler e = mkt;
+                MessageDeleteForAllCompletedEventHandler e = MessageDeleteForAllCompletedField;
                 MessageDeleteForAllCompletedEventHandler w;
                 do {
                     w = e;
                     MessageDeleteForAllCompletedEventHandler x = (MessageDeleteForAllCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkt, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref MessageDeleteForAllCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -459,21 +459,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
             add {
-                ReadMsgAndKeepCompletedEventHandler e = mku;
+                ReadMsgAndKeepCompletedEventHandler e = ReadMsgAndKeepCompletedField;
                 ReadMsgAndKeepCompletedEventHandler w;
                 do {
                     w = e;
                     ReadMsgAndKeepCompletedEventHandler x = (ReadMsgAndKeepCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mku, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref ReadMsgAndKeepCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                ReadMsgAndKeepCompletedEventHandler e = mku;
+                ReadMsgAndKeepCompletedEventHandler e = ReadMsgAndKeepCompletedField;
                 ReadMsgAndKeepCompletedEventHandler w;
                 do {
                     w = e;
                     ReadMsgAndKeepCompletedEventHandler x = (ReadMsgAndKeepCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mku, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref ReadMsgAndKeepCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -484,21 +484,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
             add {
-                DeleteMessageCompletedEventHandler e = mkv;
+                DeleteMessageCompletedEventHandler e = DeleteMessageCompletedField;
                 DeleteMessageCompletedEventHandler w;
                 do {
                     w = e;
                     DeleteMessageCompletedEventHandler x = (DeleteMessageCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkv, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref DeleteMessageCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                DeleteMessageCompletedEventHandler e = mkv;
+                DeleteMessageCompletedEventHandler e = DeleteMessageCompletedField;
                 DeleteMessageCompletedEventHandler w;
                 do {
                     w = e;
                     DeleteMessageCompletedEventHandler x = (DeleteMessageCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkv, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref DeleteMessageCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -509,21 +509,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
             add {
-                getPreferenceCompletedEventHandler e = mkw;
+                getPreferenceCompletedEventHandler e = getPreferenceCompletedField;
                 getPreferenceCompletedEventHandler w;
                 do {
                     w = e;
                     getPreferenceCompletedEventHandler x = (getPreferenceCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkw, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref getPreferenceCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                getPreferenceCompletedEventHandler e = mkw;
+                getPreferenceCompletedEventHandler e = getPreferenceCompletedField;
                 getPreferenceCompletedEventHandler w;
                 do {
                     w = e;
                     getPreferenceCompletedEventHandler x = (getPreferenceCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkw, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref getPreferenceCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -533,21 +533,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                SendMessageCompletedEventHandler e = mkx;
+                SendMessageCompletedEventHandler e = SendMessageCompletedField;
                 SendMessageCompletedEventHandler w;
                 do {
                     w = e;
                     SendMessageCompletedEventHandler x = (SendMessageCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkx, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref SendMessageCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                SendMessageCompletedEventHandler e = mkx;
+                SendMessageCompletedEventHandler e = SendMessageCompletedField;
                 SendMessageCompletedEventHandler w;
                 do {
                     w = e;
                     SendMessageCompletedEventHandler x = (SendMessageCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkx, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref SendMessageCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -558,21 +558,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
             add {
-                EditDWPreferenceCompletedEventHandler e = mky;
+                EditDWPreferenceCompletedEventHandler e = EditDWPreferenceCompletedField;
                 EditDWPreferenceCompletedEventHandler w;
                 do {
                     w = e;
                     EditDWPreferenceCompletedEventHandler x = (EditDWPreferenceCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mky, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref EditDWPreferenceCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                EditDWPreferenceCompletedEventHandler e = mky;
+                EditDWPreferenceCompletedEventHandler e = EditDWPreferenceCompletedField;
                 EditDWPreferenceCompletedEventHandler w;
                 do {
                     w = e;
                     EditDWPreferenceCompletedEventHandler x = (EditDWPreferenceCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mky, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref EditDWPreferenceCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -583,21 +583,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
             add {
-                ChangePinLengthCompletedEventHandler e = mkz;
+                ChangePinLengthCompletedEventHandler e = ChangePinLengthCompletedField;
                 ChangePinLengthCompletedEventHandler w;
                 do {
                     w = e;
                     ChangePinLengthCompletedEventHandler x = (ChangePinLengthCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkz, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref ChangePinLengthCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                ChangePinLengthCompletedEventHandler e = mkz;
+                ChangePinLengthCompletedEventHandler e = ChangePinLengthCompletedField;
                 ChangePinLengthCompletedEventHandler w;
                 do {
                     w = e;
                     ChangePinLengthCompletedEventHandler x = (ChangePinLengthCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mkz, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref ChangePinLengthCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -608,21 +608,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event priGetCompletedEventHandler priGetCompleted {
             add {
-                priGetCompletedEventHandler e = mla;
+                priGetCompletedEventHandler e = priGetCompletedField;
                 priGetCompletedEventHandler w;
                 do {
                     w = e;
                     priGetCompletedEventHandler x = (priGetCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mla, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref priGetCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                priGetCompletedEventHandler e = mla;
+                priGetCompletedEventHandler e = priGetCompletedField;
                 priGetCompletedEventHandler w;
                 do {
                     w = e;
                     priGetCompletedEventHandler x = (priGetCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mla, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref priGetCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -633,21 +633,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
             add {
-                getSettingsFromAddInsCompletedEventHandler e = mlb;
+                getSettingsFromAddInsCompletedEventHandler e = getSettingsFromAddInsCompletedField;
                 getSettingsFromAddInsCompletedEventHandler w;
                 do {
                     w = e;
                     getSettingsFromAddInsCompletedEventHandler x = (getSettingsFromAddInsCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mlb, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref getSettingsFromAddInsCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                getSettingsFromAddInsCompletedEventHandler e = mlb;
+                getSettingsFromAddInsCompletedEventHandler e = getSettingsFromAddInsCompletedField;
                 getSettingsFromAddInsCompletedEventHandler w;
                 do {
                     w = e;
                     getSettingsFromAddInsCompletedEventHandler x = (getSettingsFromAddInsCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mlb, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref getSettingsFromAddInsCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -658,21 +658,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
             add {
-                getFastpayAmountsCompletedEventHandler e = mlc;
+                getFastpayAmountsCompletedEventHandler e = getFastpayAmountsCompletedField;
                 getFastpayAmountsCompletedEventHandler w;
                 do {
                     w = e;
                     getFastpayAmountsCompletedEventHandler x = (getFastpayAmountsCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mlc, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref getFastpayAmountsCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                getFastpayAmountsCompletedEventHandler e = mlc;
+                getFastpayAmountsCompletedEventHandler e = getFastpayAmountsCompletedField;
                 getFastpayAmountsCompletedEventHandler w;
                 do {
                     w = e;
                     getFastpayAmountsCompletedEventHandler x = (getFastpayAmountsCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mlc, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref getFastpayAmountsCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -683,21 +683,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
             add {
-                getFastpayTemplatesCompletedEventHandler e = mld;
+                getFastpayTemplatesCompletedEventHandler e = getFastpayTemplatesCompletedField;
                 getFastpayTemplatesCompletedEventHandler w;
                 do {
                     w = e;
                     getFastpayTemplatesCompletedEventHandler x = (getFastpayTemplatesCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mld, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref getFastpayTemplatesCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                getFastpayTemplatesCompletedEventHandler e = mld;
+                getFastpayTemplatesCompletedEventHandler e = getFastpayTemplatesCompletedField;
                 getFastpayTemplatesCompletedEventHandler w;
                 do {
                     w = e;
                     getFastpayTemplatesCompletedEventHandler x = (getFastpayTemplatesCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mld, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref getFastpayTemplatesCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }
@@ -707,21 +707,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// </summary>
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
             add {
-                getLoggableEventDefinitionsCompletedEventHandler e = mle;
+                getLoggableEventDefinitionsCompletedEventHandler e = getLoggableEventDefinitionsCompletedField;
                 getLoggableEventDefinitionsCompletedEventHandler w;
                 do {
                     w = e;
                     getLoggableEventDefinitionsCompletedEventHandler x = (getLoggableEventDefinitionsCompletedEventHandler)System.Delegate.Combine(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mle, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref getLoggableEventDefinitionsCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
             remove {
-                getLoggableEventDefinitionsCompletedEventHandler e = mle;
+                getLoggableEventDefinitionsCompletedEventHandler e = getLoggableEventDefinitionsCompletedField;
                 getLoggableEventDefinitionsCompletedEventHandler w;
                 do {
                     w = e;
                     getLoggableEventDefinitionsCompletedEventHandler x = (getLoggableEventDefinitionsCompletedEventHandler)System.Delegate.Remove(w, value);
-                    e = System.Threading.Interlocked.CompareExchange(ref mle, x, w);
+                    e = System.Threading.Interlocked.CompareExchange(ref getLoggableEventDefinitionsCompletedField, x, w);
                 } while ((object)e != (object)w);
             }
         }

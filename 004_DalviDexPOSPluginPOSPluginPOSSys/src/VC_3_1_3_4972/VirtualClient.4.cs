@@ -50,164 +50,164 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
             // Each event has its own backing field. Adding or removing a null handler leaves that
             // field unchanged.
-            add { CombineHandler(ref mlf, value); }
-            remove { RemoveHandler(ref mlf, value); }
+            add { CombineHandler(ref editLoggableEventDefinitionCompletedField, value); }
+            remove { RemoveHandler(ref editLoggableEventDefinitionCompletedField, value); }
         }
 
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
-            add { CombineHandler(ref mlg, value); }
-            remove { RemoveHandler(ref mlg, value); }
+            add { CombineHandler(ref getLoggableEventsCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsCompletedField, value); }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
-            add { CombineHandler(ref mlh, value); }
-            remove { RemoveHandler(ref mlh, value); }
+            add { CombineHandler(ref getLoggableEventsByTypeCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByTypeCompletedField, value); }
         }
 
         /// <remarks/>
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
-            add { CombineHandler(ref mli, value); }
-            remove { RemoveHandler(ref mli, value); }
+            add { CombineHandler(ref getLoggableEventsByIDCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByIDCompletedField, value); }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
-            add { CombineHandler(ref mlj, value); }
-            remove { RemoveHandler(ref mlj, value); }
+            add { CombineHandler(ref getLoggableEventsByTypeAndIDCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByTypeAndIDCompletedField, value); }
         }
 
         /// <remarks/>
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
-            add { CombineHandler(ref mlk, value); }
-            remove { RemoveHandler(ref mlk, value); }
+            add { CombineHandler(ref getLoggableEventsByDateCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByDateCompletedField, value); }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
-            add { CombineHandler(ref mll, value); }
-            remove { RemoveHandler(ref mll, value); }
+            add { CombineHandler(ref getLoggableEventsByTypeAndDateCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByTypeAndDateCompletedField, value); }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
-            add { CombineHandler(ref mlm, value); }
-            remove { RemoveHandler(ref mlm, value); }
+            add { CombineHandler(ref getLoggableEventsByTypeIDAndDateCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByTypeIDAndDateCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted {
-            add { CombineHandler(ref mln, value); }
-            remove { RemoveHandler(ref mln, value); }
+            add { CombineHandler(ref GetLoggableEventsByTypeSinceIdCompletedField, value); }
+            remove { RemoveHandler(ref GetLoggableEventsByTypeSinceIdCompletedField, value); }
         }
 
         /// <remarks/>
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { CombineHandler(ref mlo, value); }
-            remove { RemoveHandler(ref mlo, value); }
+            add { CombineHandler(ref getLoggableEventsByRecordedDateCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByRecordedDateCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetAllDiscountListCompletedEventHandler GetAllDiscountListCompleted {
-            add { CombineHandler(ref mlp, value); }
-            remove { RemoveHandler(ref mlp, value); }
+            add { CombineHandler(ref GetAllDiscountListCompletedField, value); }
+            remove { RemoveHandler(ref GetAllDiscountListCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetDiscountSetContentsCompletedEventHandler GetDiscountSetContentsCompleted {
-            add { CombineHandler(ref mlq, value); }
-            remove { RemoveHandler(ref mlq, value); }
+            add { CombineHandler(ref GetDiscountSetContentsCompletedField, value); }
+            remove { RemoveHandler(ref GetDiscountSetContentsCompletedField, value); }
         }
 
         /// <remarks/>
         public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted {
-            add { CombineHandler(ref mlr, value); }
-            remove { RemoveHandler(ref mlr, value); }
+            add { CombineHandler(ref clearDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref clearDiscountSetCompletedField, value); }
         }
 
         /// <remarks/>
         public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted {
-            add { CombineHandler(ref mls, value); }
-            remove { RemoveHandler(ref mls, value); }
+            add { CombineHandler(ref addDiscountToDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref addDiscountToDiscountSetCompletedField, value); }
         }
 
         /// <remarks/>
         public event ReorderJobCompletedEventHandler ReorderJobCompleted {
-            add { CombineHandler(ref mlt, value); }
-            remove { RemoveHandler(ref mlt, value); }
+            add { CombineHandler(ref ReorderJobCompletedField, value); }
+            remove { RemoveHandler(ref ReorderJobCompletedField, value); }
         }
 
         /// <remarks/>
         public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted {
-            add { CombineHandler(ref mlu, value); }
-            remove { RemoveHandler(ref mlu, value); }
+            add { CombineHandler(ref UnlinkAllPrintersFromJobCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllPrintersFromJobCompletedField, value); }
         }
 
         /// <remarks/>
         public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted {
-            add { CombineHandler(ref mlv, value); }
-            remove { RemoveHandler(ref mlv, value); }
+            add { CombineHandler(ref LinkPrinterToJobCompletedField, value); }
+            remove { RemoveHandler(ref LinkPrinterToJobCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted {
-            add { CombineHandler(ref mlw, value); }
-            remove { RemoveHandler(ref mlw, value); }
+            add { CombineHandler(ref GetPrintersForJobCompletedField, value); }
+            remove { RemoveHandler(ref GetPrintersForJobCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted {
-            add { CombineHandler(ref mlx, value); }
-            remove { RemoveHandler(ref mlx, value); }
+            add { CombineHandler(ref GetAllReasonsCompletedField, value); }
+            remove { RemoveHandler(ref GetAllReasonsCompletedField, value); }
         }
 
         /// <remarks/>
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted {
-            add { CombineHandler(ref mly, value); }
-            remove { RemoveHandler(ref mly, value); }
+            add { CombineHandler(ref AddVoidReasonCompletedField, value); }
+            remove { RemoveHandler(ref AddVoidReasonCompletedField, value); }
         }
 
         /// <remarks/>
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted {
-            add { CombineHandler(ref mlz, value); }
-            remove { RemoveHandler(ref mlz, value); }
+            add { CombineHandler(ref EditVoidReasonCompletedField, value); }
+            remove { RemoveHandler(ref EditVoidReasonCompletedField, value); }
         }
 
         /// <remarks/>
         public event AddJobCompletedEventHandler AddJobCompleted {
-            add { CombineHandler(ref mma, value); }
-            remove { RemoveHandler(ref mma, value); }
+            add { CombineHandler(ref AddJobCompletedField, value); }
+            remove { RemoveHandler(ref AddJobCompletedField, value); }
         }
 
         /// <remarks/>
         public event EditJobCompletedEventHandler EditJobCompleted {
-            add { CombineHandler(ref mmb, value); }
-            remove { RemoveHandler(ref mmb, value); }
+            add { CombineHandler(ref EditJobCompletedField, value); }
+            remove { RemoveHandler(ref EditJobCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted {
-            add { CombineHandler(ref mmc, value); }
-            remove { RemoveHandler(ref mmc, value); }
+            add { CombineHandler(ref GetFreshSheetCompletedField, value); }
+            remove { RemoveHandler(ref GetFreshSheetCompletedField, value); }
         }
 
         /// <remarks/>
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
-            add { CombineHandler(ref mmd, value); }
-            remove { RemoveHandler(ref mmd, value); }
+            add { CombineHandler(ref ClearFreshSheetCompletedField, value); }
+            remove { RemoveHandler(ref ClearFreshSheetCompletedField, value); }
         }
 
         /// <remarks/>
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
-            add { CombineHandler(ref mme, value); }
-            remove { RemoveHandler(ref mme, value); }
+            add { CombineHandler(ref setFreshItemQtyCompletedField, value); }
+            remove { RemoveHandler(ref setFreshItemQtyCompletedField, value); }
         }
 
         /// <remarks/>
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
-            add { CombineHandler(ref mmf, value); }
-            remove { RemoveHandler(ref mmf, value); }
+            add { CombineHandler(ref AddDiscountCompletedField, value); }
+            remove { RemoveHandler(ref AddDiscountCompletedField, value); }
         }
     }
 }

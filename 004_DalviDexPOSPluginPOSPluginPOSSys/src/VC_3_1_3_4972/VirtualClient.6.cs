@@ -12,27 +12,27 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
                 // The field is read once before the loop. Each later pass reuses the value
                 // CompareExchange returned, so the field is not read again outside the atomic
                 // call.
-                EditCourseGroupCompletedEventHandler seen = moi, prior;
+                EditCourseGroupCompletedEventHandler seen = EditCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
                     // CompareExchange returns the value the field held when it ran. If that equals
                     // prior, the swap happened. Otherwise another thread changed the field first,
                     // and seen already holds its newer list for the retry.
-                    seen = System.Threading.Interlocked.CompareExchange(ref moi, (EditCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref EditCourseGroupCompletedField, (EditCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
             // Removal follows the same retry pattern as add. A handler added by another thread
             // during this call stays in the list, because the loser rebuilds from the newer
             // snapshot.
             remove {
-                EditCourseGroupCompletedEventHandler seen = moi, prior;
+                EditCourseGroupCompletedEventHandler seen = EditCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
                     // Delegate.Remove drops only the last occurrence of value. For example, if
                     // handler h was added twice, one remove leaves one h in the list. Removing a
                     // handler that is absent, or passing null, leaves the list unchanged. Removing
                     // the only handler stores null.
-                    seen = System.Threading.Interlocked.CompareExchange(ref moi, (EditCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref EditCourseGroupCompletedField, (EditCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
@@ -42,24 +42,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
             // Delegates are immutable, so Combine always yields a new object. The loop compares
             // references rather than contents, which is why ReferenceEquals ends it.
             add {
-                GetAllCourseGroupsCompletedEventHandler seen = moj, prior;
+                GetAllCourseGroupsCompletedEventHandler seen = GetAllCourseGroupsCompletedField, prior;
                 do {
                     prior = seen;
                     // Combine with a null prior returns value itself. The first subscriber is
                     // stored as is. Combining with a null value returns prior, and the compare
                     // then succeeds without changing the field.
-                    seen = System.Threading.Interlocked.CompareExchange(ref moj, (GetAllCourseGroupsCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetAllCourseGroupsCompletedField, (GetAllCourseGroupsCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
             // The cast is needed because Delegate.Remove returns the base Delegate type, while the
             // field has the specific handler type.
             remove {
-                GetAllCourseGroupsCompletedEventHandler seen = moj, prior;
+                GetAllCourseGroupsCompletedEventHandler seen = GetAllCourseGroupsCompletedField, prior;
                 do {
                     prior = seen;
                     // If the field is null because there are no subscribers, Remove returns null
                     // and the swap stores null again. The call ends after one pass.
-                    seen = System.Threading.Interlocked.CompareExchange(ref moj, (GetAllCourseGroupsCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetAllCourseGroupsCompletedField, (GetAllCourseGroupsCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
@@ -69,225 +69,225 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
             // Handlers run in the order they were added, since Combine appends value after the
             // existing invocation list.
             add {
-                GetCoursesInCourseGroupCompletedEventHandler seen = mok, prior;
+                GetCoursesInCourseGroupCompletedEventHandler seen = GetCoursesInCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
                     // The same handler may be added more than once. It is then invoked once per
                     // addition, and one remove is needed for each add.
-                    seen = System.Threading.Interlocked.CompareExchange(ref mok, (GetCoursesInCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetCoursesInCourseGroupCompletedField, (GetCoursesInCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
             // No event is raised or awaited here. A raiser that copies the field before invoking
             // it sees either the old list or the new one, never a partly built list.
             remove {
-                GetCoursesInCourseGroupCompletedEventHandler seen = mok, prior;
+                GetCoursesInCourseGroupCompletedEventHandler seen = GetCoursesInCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
                     // A failed compare costs only a discarded delegate and another pass. Under
                     // heavy contention the loop may run several times, but it finishes once no
                     // other thread writes in between.
-                    seen = System.Threading.Interlocked.CompareExchange(ref mok, (GetCoursesInCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetCoursesInCourseGroupCompletedField, (GetCoursesInCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted {
-            // This accessor repeats the add pattern above with its own field, mol. Changing it
+            // This accessor repeats the add pattern above with its own field, GetItemGroupsForCourseGroupCompletedField. Changing it
             // does not affect the other events, because each event has a separate backing field.
             add {
-                GetItemGroupsForCourseGroupCompletedEventHandler seen = mol, prior;
+                GetItemGroupsForCourseGroupCompletedEventHandler seen = GetItemGroupsForCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mol, (GetItemGroupsForCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetItemGroupsForCourseGroupCompletedField, (GetItemGroupsForCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
             // Removal is atomic against concurrent add and remove calls on this event only.
             remove {
-                GetItemGroupsForCourseGroupCompletedEventHandler seen = mol, prior;
+                GetItemGroupsForCourseGroupCompletedEventHandler seen = GetItemGroupsForCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mol, (GetItemGroupsForCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetItemGroupsForCourseGroupCompletedField, (GetItemGroupsForCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
-            // Same add pattern as above, over its own field, mom.
+            // Same add pattern as above, over its own field, UnlinkCoursesFromCourseGroupCompletedField.
             add {
-                UnlinkCoursesFromCourseGroupCompletedEventHandler seen = mom, prior;
+                UnlinkCoursesFromCourseGroupCompletedEventHandler seen = UnlinkCoursesFromCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mom, (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkCoursesFromCourseGroupCompletedField, (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mom.
+            // Same remove pattern as above, over UnlinkCoursesFromCourseGroupCompletedField.
             remove {
-                UnlinkCoursesFromCourseGroupCompletedEventHandler seen = mom, prior;
+                UnlinkCoursesFromCourseGroupCompletedEventHandler seen = UnlinkCoursesFromCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mom, (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkCoursesFromCourseGroupCompletedField, (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
-            // Same add pattern as above, over mon.
+            // Same add pattern as above, over UnlinkItemGroupFromCourseGroupCompletedField.
             add {
-                UnlinkItemGroupFromCourseGroupCompletedEventHandler seen = mon, prior;
+                UnlinkItemGroupFromCourseGroupCompletedEventHandler seen = UnlinkItemGroupFromCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mon, (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkItemGroupFromCourseGroupCompletedField, (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mon.
+            // Same remove pattern as above, over UnlinkItemGroupFromCourseGroupCompletedField.
             remove {
-                UnlinkItemGroupFromCourseGroupCompletedEventHandler seen = mon, prior;
+                UnlinkItemGroupFromCourseGroupCompletedEventHandler seen = UnlinkItemGroupFromCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mon, (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkItemGroupFromCourseGroupCompletedField, (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
-            // Same add pattern as above, over moo.
+            // Same add pattern as above, over LinkItemGroupToCourseGroupCompletedField.
             add {
-                LinkItemGroupToCourseGroupCompletedEventHandler seen = moo, prior;
+                LinkItemGroupToCourseGroupCompletedEventHandler seen = LinkItemGroupToCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref moo, (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref LinkItemGroupToCourseGroupCompletedField, (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over moo.
+            // Same remove pattern as above, over LinkItemGroupToCourseGroupCompletedField.
             remove {
-                LinkItemGroupToCourseGroupCompletedEventHandler seen = moo, prior;
+                LinkItemGroupToCourseGroupCompletedEventHandler seen = LinkItemGroupToCourseGroupCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref moo, (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref LinkItemGroupToCourseGroupCompletedField, (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
-            // Same add pattern as above, over mop.
+            // Same add pattern as above, over GetAllRevenueCentersCompletedField.
             add {
-                GetAllRevenueCentersCompletedEventHandler seen = mop, prior;
+                GetAllRevenueCentersCompletedEventHandler seen = GetAllRevenueCentersCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mop, (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetAllRevenueCentersCompletedField, (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mop.
+            // Same remove pattern as above, over GetAllRevenueCentersCompletedField.
             remove {
-                GetAllRevenueCentersCompletedEventHandler seen = mop, prior;
+                GetAllRevenueCentersCompletedEventHandler seen = GetAllRevenueCentersCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mop, (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetAllRevenueCentersCompletedField, (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            // Same add pattern as above, over moq.
+            // Same add pattern as above, over GetAllAreaSetsCompletedField.
             add {
-                GetAllAreaSetsCompletedEventHandler seen = moq, prior;
+                GetAllAreaSetsCompletedEventHandler seen = GetAllAreaSetsCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref moq, (GetAllAreaSetsCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetAllAreaSetsCompletedField, (GetAllAreaSetsCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over moq.
+            // Same remove pattern as above, over GetAllAreaSetsCompletedField.
             remove {
-                GetAllAreaSetsCompletedEventHandler seen = moq, prior;
+                GetAllAreaSetsCompletedEventHandler seen = GetAllAreaSetsCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref moq, (GetAllAreaSetsCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetAllAreaSetsCompletedField, (GetAllAreaSetsCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            // Same add pattern as above, over mor.
+            // Same add pattern as above, over GetAreaSetContentsCompletedField.
             add {
-                GetAreaSetContentsCompletedEventHandler seen = mor, prior;
+                GetAreaSetContentsCompletedEventHandler seen = GetAreaSetContentsCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mor, (GetAreaSetContentsCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetAreaSetContentsCompletedField, (GetAreaSetContentsCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mor.
+            // Same remove pattern as above, over GetAreaSetContentsCompletedField.
             remove {
-                GetAreaSetContentsCompletedEventHandler seen = mor, prior;
+                GetAreaSetContentsCompletedEventHandler seen = GetAreaSetContentsCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mor, (GetAreaSetContentsCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetAreaSetContentsCompletedField, (GetAreaSetContentsCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            // Same add pattern as above, over mos.
+            // Same add pattern as above, over AddRevenueCenterCompletedField.
             add {
-                AddRevenueCenterCompletedEventHandler seen = mos, prior;
+                AddRevenueCenterCompletedEventHandler seen = AddRevenueCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mos, (AddRevenueCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref AddRevenueCenterCompletedField, (AddRevenueCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mos.
+            // Same remove pattern as above, over AddRevenueCenterCompletedField.
             remove {
-                AddRevenueCenterCompletedEventHandler seen = mos, prior;
+                AddRevenueCenterCompletedEventHandler seen = AddRevenueCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mos, (AddRevenueCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref AddRevenueCenterCompletedField, (AddRevenueCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            // Same add pattern as above, over mot.
+            // Same add pattern as above, over EditRevenueCenterCompletedField.
             add {
-                EditRevenueCenterCompletedEventHandler seen = mot, prior;
+                EditRevenueCenterCompletedEventHandler seen = EditRevenueCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mot, (EditRevenueCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref EditRevenueCenterCompletedField, (EditRevenueCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mot.
+            // Same remove pattern as above, over EditRevenueCenterCompletedField.
             remove {
-                EditRevenueCenterCompletedEventHandler seen = mot, prior;
+                EditRevenueCenterCompletedEventHandler seen = EditRevenueCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mot, (EditRevenueCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref EditRevenueCenterCompletedField, (EditRevenueCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            // Same add pattern as above, over mou.
+            // Same add pattern as above, over EditTableAreaCompletedField.
             add {
-                EditTableAreaCompletedEventHandler seen = mou, prior;
+                EditTableAreaCompletedEventHandler seen = EditTableAreaCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mou, (EditTableAreaCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref EditTableAreaCompletedField, (EditTableAreaCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mou.
+            // Same remove pattern as above, over EditTableAreaCompletedField.
             remove {
-                EditTableAreaCompletedEventHandler seen = mou, prior;
+                EditTableAreaCompletedEventHandler seen = EditTableAreaCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mou, (EditTableAreaCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref EditTableAreaCompletedField, (EditTableAreaCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
@@ -295,262 +295,262 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         /// <remarks/>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
             // The lower-case event name is part of the public surface, and callers subscribe by
-            // it. The accessor uses the same add pattern, over mov.
+            // it. The accessor uses the same add pattern, over addTableAreaCompletedField.
             add {
-                addTableAreaCompletedEventHandler seen = mov, prior;
+                addTableAreaCompletedEventHandler seen = addTableAreaCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mov, (addTableAreaCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref addTableAreaCompletedField, (addTableAreaCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mov.
+            // Same remove pattern as above, over addTableAreaCompletedField.
             remove {
-                addTableAreaCompletedEventHandler seen = mov, prior;
+                addTableAreaCompletedEventHandler seen = addTableAreaCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mov, (addTableAreaCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref addTableAreaCompletedField, (addTableAreaCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
-            // Same add pattern as above, over mow.
+            // Same add pattern as above, over UnlinkTableAreaFromRevCenterCompletedField.
             add {
-                UnlinkTableAreaFromRevCenterCompletedEventHandler seen = mow, prior;
+                UnlinkTableAreaFromRevCenterCompletedEventHandler seen = UnlinkTableAreaFromRevCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mow, (UnlinkTableAreaFromRevCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkTableAreaFromRevCenterCompletedField, (UnlinkTableAreaFromRevCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mow.
+            // Same remove pattern as above, over UnlinkTableAreaFromRevCenterCompletedField.
             remove {
-                UnlinkTableAreaFromRevCenterCompletedEventHandler seen = mow, prior;
+                UnlinkTableAreaFromRevCenterCompletedEventHandler seen = UnlinkTableAreaFromRevCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mow, (UnlinkTableAreaFromRevCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkTableAreaFromRevCenterCompletedField, (UnlinkTableAreaFromRevCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
-            // Same add pattern as above, over mox.
+            // Same add pattern as above, over LinkTableAreaToRevCenterCompletedField.
             add {
-                LinkTableAreaToRevCenterCompletedEventHandler seen = mox, prior;
+                LinkTableAreaToRevCenterCompletedEventHandler seen = LinkTableAreaToRevCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mox, (LinkTableAreaToRevCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref LinkTableAreaToRevCenterCompletedField, (LinkTableAreaToRevCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mox.
+            // Same remove pattern as above, over LinkTableAreaToRevCenterCompletedField.
             remove {
-                LinkTableAreaToRevCenterCompletedEventHandler seen = mox, prior;
+                LinkTableAreaToRevCenterCompletedEventHandler seen = LinkTableAreaToRevCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mox, (LinkTableAreaToRevCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref LinkTableAreaToRevCenterCompletedField, (LinkTableAreaToRevCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
-            // Same add pattern as above, over moy.
+            // Same add pattern as above, over UnlinkJobsFromRevCenterCompletedField.
             add {
-                UnlinkJobsFromRevCenterCompletedEventHandler seen = moy, prior;
+                UnlinkJobsFromRevCenterCompletedEventHandler seen = UnlinkJobsFromRevCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref moy, (UnlinkJobsFromRevCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkJobsFromRevCenterCompletedField, (UnlinkJobsFromRevCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over moy.
+            // Same remove pattern as above, over UnlinkJobsFromRevCenterCompletedField.
             remove {
-                UnlinkJobsFromRevCenterCompletedEventHandler seen = moy, prior;
+                UnlinkJobsFromRevCenterCompletedEventHandler seen = UnlinkJobsFromRevCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref moy, (UnlinkJobsFromRevCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkJobsFromRevCenterCompletedField, (UnlinkJobsFromRevCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
-            // Same add pattern as above, over moz.
+            // Same add pattern as above, over LinkJobToRevCenterCompletedField.
             add {
-                LinkJobToRevCenterCompletedEventHandler seen = moz, prior;
+                LinkJobToRevCenterCompletedEventHandler seen = LinkJobToRevCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref moz, (LinkJobToRevCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref LinkJobToRevCenterCompletedField, (LinkJobToRevCenterCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over moz.
+            // Same remove pattern as above, over LinkJobToRevCenterCompletedField.
             remove {
-                LinkJobToRevCenterCompletedEventHandler seen = moz, prior;
+                LinkJobToRevCenterCompletedEventHandler seen = LinkJobToRevCenterCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref moz, (LinkJobToRevCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref LinkJobToRevCenterCompletedField, (LinkJobToRevCenterCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
-            // Same add pattern as above, over mpa.
+            // Same add pattern as above, over GetJobsInAreaSetCompletedField.
             add {
-                GetJobsInAreaSetCompletedEventHandler seen = mpa, prior;
+                GetJobsInAreaSetCompletedEventHandler seen = GetJobsInAreaSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpa, (GetJobsInAreaSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetJobsInAreaSetCompletedField, (GetJobsInAreaSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mpa.
+            // Same remove pattern as above, over GetJobsInAreaSetCompletedField.
             remove {
-                GetJobsInAreaSetCompletedEventHandler seen = mpa, prior;
+                GetJobsInAreaSetCompletedEventHandler seen = GetJobsInAreaSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpa, (GetJobsInAreaSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref GetJobsInAreaSetCompletedField, (GetJobsInAreaSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
-            // Same add pattern as above, over mpb.
+            // Same add pattern as above, over UnlinkSectionsFromAreaSetCompletedField.
             add {
-                UnlinkSectionsFromAreaSetCompletedEventHandler seen = mpb, prior;
+                UnlinkSectionsFromAreaSetCompletedEventHandler seen = UnlinkSectionsFromAreaSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpb, (UnlinkSectionsFromAreaSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkSectionsFromAreaSetCompletedField, (UnlinkSectionsFromAreaSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mpb.
+            // Same remove pattern as above, over UnlinkSectionsFromAreaSetCompletedField.
             remove {
-                UnlinkSectionsFromAreaSetCompletedEventHandler seen = mpb, prior;
+                UnlinkSectionsFromAreaSetCompletedEventHandler seen = UnlinkSectionsFromAreaSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpb, (UnlinkSectionsFromAreaSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkSectionsFromAreaSetCompletedField, (UnlinkSectionsFromAreaSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
-            // Same add pattern as above, over mpc.
+            // Same add pattern as above, over UnMapJobsFromAreaSetCompletedField.
             add {
-                UnMapJobsFromAreaSetCompletedEventHandler seen = mpc, prior;
+                UnMapJobsFromAreaSetCompletedEventHandler seen = UnMapJobsFromAreaSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpc, (UnMapJobsFromAreaSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnMapJobsFromAreaSetCompletedField, (UnMapJobsFromAreaSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mpc.
+            // Same remove pattern as above, over UnMapJobsFromAreaSetCompletedField.
             remove {
-                UnMapJobsFromAreaSetCompletedEventHandler seen = mpc, prior;
+                UnMapJobsFromAreaSetCompletedEventHandler seen = UnMapJobsFromAreaSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpc, (UnMapJobsFromAreaSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnMapJobsFromAreaSetCompletedField, (UnMapJobsFromAreaSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
-            // Same add pattern as above, over mpd.
+            // Same add pattern as above, over AddAreaToAreaSetCompletedField.
             add {
-                AddAreaToAreaSetCompletedEventHandler seen = mpd, prior;
+                AddAreaToAreaSetCompletedEventHandler seen = AddAreaToAreaSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpd, (AddAreaToAreaSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref AddAreaToAreaSetCompletedField, (AddAreaToAreaSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mpd.
+            // Same remove pattern as above, over AddAreaToAreaSetCompletedField.
             remove {
-                AddAreaToAreaSetCompletedEventHandler seen = mpd, prior;
+                AddAreaToAreaSetCompletedEventHandler seen = AddAreaToAreaSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpd, (AddAreaToAreaSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref AddAreaToAreaSetCompletedField, (AddAreaToAreaSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
-            // Same add pattern as above, over mpe.
+            // Same add pattern as above, over AddJobToAreaSetCompletedField.
             add {
-                AddJobToAreaSetCompletedEventHandler seen = mpe, prior;
+                AddJobToAreaSetCompletedEventHandler seen = AddJobToAreaSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpe, (AddJobToAreaSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref AddJobToAreaSetCompletedField, (AddJobToAreaSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mpe.
+            // Same remove pattern as above, over AddJobToAreaSetCompletedField.
             remove {
-                AddJobToAreaSetCompletedEventHandler seen = mpe, prior;
+                AddJobToAreaSetCompletedEventHandler seen = AddJobToAreaSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpe, (AddJobToAreaSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref AddJobToAreaSetCompletedField, (AddJobToAreaSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
-            // Same add pattern as above, over mpf.
+            // Same add pattern as above, over AddSectionSetCompletedField.
             add {
-                AddSectionSetCompletedEventHandler seen = mpf, prior;
+                AddSectionSetCompletedEventHandler seen = AddSectionSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpf, (AddSectionSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref AddSectionSetCompletedField, (AddSectionSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mpf.
+            // Same remove pattern as above, over AddSectionSetCompletedField.
             remove {
-                AddSectionSetCompletedEventHandler seen = mpf, prior;
+                AddSectionSetCompletedEventHandler seen = AddSectionSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpf, (AddSectionSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref AddSectionSetCompletedField, (AddSectionSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
-            // Same add pattern as above, over mpg.
+            // Same add pattern as above, over EditSectionSetCompletedField.
             add {
-                EditSectionSetCompletedEventHandler seen = mpg, prior;
+                EditSectionSetCompletedEventHandler seen = EditSectionSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpg, (EditSectionSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref EditSectionSetCompletedField, (EditSectionSetCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mpg.
+            // Same remove pattern as above, over EditSectionSetCompletedField.
             remove {
-                EditSectionSetCompletedEventHandler seen = mpg, prior;
+                EditSectionSetCompletedEventHandler seen = EditSectionSetCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mpg, (EditSectionSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref EditSectionSetCompletedField, (EditSectionSetCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }
         
         /// <remarks/>
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
-            // Same add pattern as above, over mph. The read, the Combine and the CompareExchange
+            // Same add pattern as above, over UnlinkAllItemsFromChoiceCategoryCompletedField. The read, the Combine and the CompareExchange
             // must all name the same field, or handlers would land on another event.
             add {
-                UnlinkAllItemsFromChoiceCategoryCompletedEventHandler seen = mph, prior;
+                UnlinkAllItemsFromChoiceCategoryCompletedEventHandler seen = UnlinkAllItemsFromChoiceCategoryCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mph, (UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkAllItemsFromChoiceCategoryCompletedField, (UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)System.Delegate.Combine(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
-            // Same remove pattern as above, over mph. Each accessor pair must use one matching
+            // Same remove pattern as above, over UnlinkAllItemsFromChoiceCategoryCompletedField. Each accessor pair must use one matching
             // field for both add and remove.
             remove {
-                UnlinkAllItemsFromChoiceCategoryCompletedEventHandler seen = mph, prior;
+                UnlinkAllItemsFromChoiceCategoryCompletedEventHandler seen = UnlinkAllItemsFromChoiceCategoryCompletedField, prior;
                 do {
                     prior = seen;
-                    seen = System.Threading.Interlocked.CompareExchange(ref mph, (UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
+                    seen = System.Threading.Interlocked.CompareExchange(ref UnlinkAllItemsFromChoiceCategoryCompletedField, (UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)System.Delegate.Remove(prior, value), prior);
                 } while (!object.ReferenceEquals(seen, prior));
             }
         }

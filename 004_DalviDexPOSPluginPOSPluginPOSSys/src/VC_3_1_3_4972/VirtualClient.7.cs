@@ -9,292 +9,292 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_3_4972 {
         
         /// <remarks/>
         public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted {
-            // Explicit add accessor: the handler is merged into the backing delegate mpi with
+            // Explicit add accessor: the handler is merged into the backing delegate LinkItemToChoiceCategoryCompletedField with
             // Delegate.Combine, so several subscribers can listen for the same completion and each
             // is called in the order it was added.
             add {
                 // Combine and Remove return new delegate instances rather than changing the old
                 // one, so the field is reassigned each time. The read-combine-write is not atomic,
                 // so two threads subscribing at once can lose one subscription.
-                this.mpi = ((LinkItemToChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.mpi, value)));
+                this.LinkItemToChoiceCategoryCompletedField = ((LinkItemToChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.LinkItemToChoiceCategoryCompletedField, value)));
             }
             // Delegate.Remove drops only the last matching occurrence of the handler; if the same
             // handler was added twice, one remove leaves one copy still subscribed. Removing a
-            // handler that was never added leaves mpi unchanged.
+            // handler that was never added leaves LinkItemToChoiceCategoryCompletedField unchanged.
             remove {
-                // When the last handler is removed, Delegate.Remove returns null, so mpi goes back
+                // When the last handler is removed, Delegate.Remove returns null, so LinkItemToChoiceCategoryCompletedField goes back
                 // to null. Code that raises this event must check for null before invoking it.
-                this.mpi = ((LinkItemToChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.mpi, value)));
+                this.LinkItemToChoiceCategoryCompletedField = ((LinkItemToChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.LinkItemToChoiceCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
-            // Same pattern as the events above, backed by mpj. Each event keeps its own delegate
+            // Same pattern as the events above, backed by EditChoiceCategoryCompletedField. Each event keeps its own delegate
             // field, so subscribing to one operation's completion never affects another.
             add {
-                this.mpj = ((EditChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.mpj, value)));
+                this.EditChoiceCategoryCompletedField = ((EditChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.EditChoiceCategoryCompletedField, value)));
             }
             remove {
-                this.mpj = ((EditChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.mpj, value)));
+                this.EditChoiceCategoryCompletedField = ((EditChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.EditChoiceCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
-            // Backed by mpk. Combine with a null value returns the existing delegate, so adding
+            // Backed by UnlinkAllPrintersFromChoiceCompletedField. Combine with a null value returns the existing delegate, so adding
             // null is a no-op.
             add {
-                this.mpk = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.mpk, value)));
+                this.UnlinkAllPrintersFromChoiceCompletedField = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPrintersFromChoiceCompletedField, value)));
             }
             remove {
-                this.mpk = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.mpk, value)));
+                this.UnlinkAllPrintersFromChoiceCompletedField = ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPrintersFromChoiceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
-            // Backed by mpl; subscription follows the same Combine/Remove rules as
+            // Backed by LinkPrinterToChoiceCompletedField; subscription follows the same Combine/Remove rules as
             // LinkItemToChoiceCategoryCompleted.
             add {
-                this.mpl = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Combine(this.mpl, value)));
+                this.LinkPrinterToChoiceCompletedField = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkPrinterToChoiceCompletedField, value)));
             }
             remove {
-                this.mpl = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Remove(this.mpl, value)));
+                this.LinkPrinterToChoiceCompletedField = ((LinkPrinterToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkPrinterToChoiceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
-            // Backed by mpm.
+            // Backed by LinkSubChoiceCategoryToChoiceCompletedField.
             add {
-                this.mpm = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.mpm, value)));
+                this.LinkSubChoiceCategoryToChoiceCompletedField = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkSubChoiceCategoryToChoiceCompletedField, value)));
             }
             remove {
-                this.mpm = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.mpm, value)));
+                this.LinkSubChoiceCategoryToChoiceCompletedField = ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkSubChoiceCategoryToChoiceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
-            // Backed by mpn.
+            // Backed by UnlinkAllSubChoiceCategoryFromChoiceCompletedField.
             add {
-                this.mpn = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.mpn, value)));
+                this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, value)));
             }
             remove {
-                this.mpn = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.mpn, value)));
+                this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField = ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
-            // Backed by mpo.
+            // Backed by UnlinkAllChoiceCategoryFromChoiceCompletedField.
             add {
-                this.mpo = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.mpo, value)));
+                this.UnlinkAllChoiceCategoryFromChoiceCompletedField = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllChoiceCategoryFromChoiceCompletedField, value)));
             }
             remove {
-                this.mpo = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.mpo, value)));
+                this.UnlinkAllChoiceCategoryFromChoiceCompletedField = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllChoiceCategoryFromChoiceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
-            // Backed by mpp.
+            // Backed by LinkChoiceCategoryToChoiceCompletedField.
             add {
-                this.mpp = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.mpp, value)));
+                this.LinkChoiceCategoryToChoiceCompletedField = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(this.LinkChoiceCategoryToChoiceCompletedField, value)));
             }
             remove {
-                this.mpp = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.mpp, value)));
+                this.LinkChoiceCategoryToChoiceCompletedField = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(this.LinkChoiceCategoryToChoiceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
-            // Backed by mpq.
+            // Backed by EditItemGroupCompletedField.
             add {
-                this.mpq = ((EditItemGroupCompletedEventHandler)(System.Delegate.Combine(this.mpq, value)));
+                this.EditItemGroupCompletedField = ((EditItemGroupCompletedEventHandler)(System.Delegate.Combine(this.EditItemGroupCompletedField, value)));
             }
             remove {
-                this.mpq = ((EditItemGroupCompletedEventHandler)(System.Delegate.Remove(this.mpq, value)));
+                this.EditItemGroupCompletedField = ((EditItemGroupCompletedEventHandler)(System.Delegate.Remove(this.EditItemGroupCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
-            // Backed by mpr.
+            // Backed by EditChoiceCompletedField.
             add {
-                this.mpr = ((EditChoiceCompletedEventHandler)(System.Delegate.Combine(this.mpr, value)));
+                this.EditChoiceCompletedField = ((EditChoiceCompletedEventHandler)(System.Delegate.Combine(this.EditChoiceCompletedField, value)));
             }
             remove {
-                this.mpr = ((EditChoiceCompletedEventHandler)(System.Delegate.Remove(this.mpr, value)));
+                this.EditChoiceCompletedField = ((EditChoiceCompletedEventHandler)(System.Delegate.Remove(this.EditChoiceCompletedField, value)));
             }
         }
 
         /// <remarks/>
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
-            // Backed by mps.
+            // Backed by UnlinkAllTaxesFromRevClassCompletedField.
             add {
-                this.mps = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Combine(this.mps, value)));
+                this.UnlinkAllTaxesFromRevClassCompletedField = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllTaxesFromRevClassCompletedField, value)));
             }
             remove {
-                this.mps = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Remove(this.mps, value)));
+                this.UnlinkAllTaxesFromRevClassCompletedField = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllTaxesFromRevClassCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
-            // Backed by mpt.
+            // Backed by LinkTaxToRevClassCompletedField.
             add {
-                this.mpt = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Combine(this.mpt, value)));
+                this.LinkTaxToRevClassCompletedField = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Combine(this.LinkTaxToRevClassCompletedField, value)));
             }
             remove {
-                this.mpt = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Remove(this.mpt, value)));
+                this.LinkTaxToRevClassCompletedField = ((LinkTaxToRevClassCompletedEventHandler)(System.Delegate.Remove(this.LinkTaxToRevClassCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
-            // Backed by mpu.
+            // Backed by UnlinkMenuItemsFromTaxCompletedField.
             add {
-                this.mpu = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Combine(this.mpu, value)));
+                this.UnlinkMenuItemsFromTaxCompletedField = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Combine(this.UnlinkMenuItemsFromTaxCompletedField, value)));
             }
             remove {
-                this.mpu = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Remove(this.mpu, value)));
+                this.UnlinkMenuItemsFromTaxCompletedField = ((UnlinkMenuItemsFromTaxCompletedEventHandler)(System.Delegate.Remove(this.UnlinkMenuItemsFromTaxCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
-            // Backed by mpv.
+            // Backed by UnlinkAllRevClassFromTaxCompletedField.
             add {
-                this.mpv = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Combine(this.mpv, value)));
+                this.UnlinkAllRevClassFromTaxCompletedField = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllRevClassFromTaxCompletedField, value)));
             }
             remove {
-                this.mpv = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Remove(this.mpv, value)));
+                this.UnlinkAllRevClassFromTaxCompletedField = ((UnlinkAllRevClassFromTaxCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllRevClassFromTaxCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
-            // Backed by mpw.
+            // Backed by LinkTaxToMenuItemCompletedField.
             add {
-                this.mpw = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Combine(this.mpw, value)));
+                this.LinkTaxToMenuItemCompletedField = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Combine(this.LinkTaxToMenuItemCompletedField, value)));
             }
             remove {
-                this.mpw = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Remove(this.mpw, value)));
+                this.LinkTaxToMenuItemCompletedField = ((LinkTaxToMenuItemCompletedEventHandler)(System.Delegate.Remove(this.LinkTaxToMenuItemCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
-            // Backed by mpx.
+            // Backed by EditRevenueClassCompletedField.
             add {
-                this.mpx = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.mpx, value)));
+                this.EditRevenueClassCompletedField = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.EditRevenueClassCompletedField, value)));
             }
             remove {
-                this.mpx = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.mpx, value)));
+                this.EditRevenueClassCompletedField = ((EditRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.EditRevenueClassCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditTaxCompletedEventHandler EditTaxCompleted {
-            // Backed by mpy.
+            // Backed by EditTaxCompletedField.
             add {
-                this.mpy = ((EditTaxCompletedEventHandler)(System.Delegate.Combine(this.mpy, value)));
+                this.EditTaxCompletedField = ((EditTaxCompletedEventHandler)(System.Delegate.Combine(this.EditTaxCompletedField, value)));
             }
             remove {
-                this.mpy = ((EditTaxCompletedEventHandler)(System.Delegate.Remove(this.mpy, value)));
+                this.EditTaxCompletedField = ((EditTaxCompletedEventHandler)(System.Delegate.Remove(this.EditTaxCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
-            // Backed by mpz.
+            // Backed by UnlinkPrintersFromItemCompletedField.
             add {
-                this.mpz = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Combine(this.mpz, value)));
+                this.UnlinkPrintersFromItemCompletedField = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Combine(this.UnlinkPrintersFromItemCompletedField, value)));
             }
             remove {
-                this.mpz = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Remove(this.mpz, value)));
+                this.UnlinkPrintersFromItemCompletedField = ((UnlinkPrintersFromItemCompletedEventHandler)(System.Delegate.Remove(this.UnlinkPrintersFromItemCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
-            // Backed by mqa. Unlike the other events, this one starts with a lower-case letter.
+            // Backed by getScreenCatSetsCompletedField. Unlike the other events, this one starts with a lower-case letter.
             // Keep the name as it is, because callers subscribe by this exact name.
             add {
-                this.mqa = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Combine(this.mqa, value)));
+                this.getScreenCatSetsCompletedField = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Combine(this.getScreenCatSetsCompletedField, value)));
             }
             remove {
-                this.mqa = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Remove(this.mqa, value)));
+                this.getScreenCatSetsCompletedField = ((getScreenCatSetsCompletedEventHandler)(System.Delegate.Remove(this.getScreenCatSetsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
-            // Backed by mqb.
+            // Backed by GetAllJobsCompletedField.
             add {
-                this.mqb = ((GetAllJobsCompletedEventHandler)(System.Delegate.Combine(this.mqb, value)));
+                this.GetAllJobsCompletedField = ((GetAllJobsCompletedEventHandler)(System.Delegate.Combine(this.GetAllJobsCompletedField, value)));
             }
             remove {
-                this.mqb = ((GetAllJobsCompletedEventHandler)(System.Delegate.Remove(this.mqb, value)));
+                this.GetAllJobsCompletedField = ((GetAllJobsCompletedEventHandler)(System.Delegate.Remove(this.GetAllJobsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
-            // Backed by mqc.
+            // Backed by GetAllJobsInCatSetCompletedField.
             add {
-                this.mqc = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Combine(this.mqc, value)));
+                this.GetAllJobsInCatSetCompletedField = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Combine(this.GetAllJobsInCatSetCompletedField, value)));
             }
             remove {
-                this.mqc = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Remove(this.mqc, value)));
+                this.GetAllJobsInCatSetCompletedField = ((GetAllJobsInCatSetCompletedEventHandler)(System.Delegate.Remove(this.GetAllJobsInCatSetCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
-            // Backed by mqd.
+            // Backed by AddScreenCatSetCompletedField.
             add {
-                this.mqd = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.mqd, value)));
+                this.AddScreenCatSetCompletedField = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.AddScreenCatSetCompletedField, value)));
             }
             remove {
-                this.mqd = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.mqd, value)));
+                this.AddScreenCatSetCompletedField = ((AddScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.AddScreenCatSetCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
-            // Backed by mqe.
+            // Backed by EditScreenCatSetCompletedField.
             add {
-                this.mqe = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.mqe, value)));
+                this.EditScreenCatSetCompletedField = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.EditScreenCatSetCompletedField, value)));
             }
             remove {
-                this.mqe = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.mqe, value)));
+                this.EditScreenCatSetCompletedField = ((EditScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.EditScreenCatSetCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
-            // Backed by mqf.
+            // Backed by ClearScreenCatSetCompletedField.
             add {
-                this.mqf = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.mqf, value)));
+                this.ClearScreenCatSetCompletedField = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Combine(this.ClearScreenCatSetCompletedField, value)));
             }
             remove {
-                this.mqf = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.mqf, value)));
+                this.ClearScreenCatSetCompletedField = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Remove(this.ClearScreenCatSetCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
-            // Backed by mqg. The cast on each Combine result is needed because Delegate.Combine
+            // Backed by AddCategoryToCategorySetCompletedField. The cast on each Combine result is needed because Delegate.Combine
             // returns the base Delegate type. It cannot fail here, since both operands are of the
             // same handler type.
             add {
-                this.mqg = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Combine(this.mqg, value)));
+                this.AddCategoryToCategorySetCompletedField = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Combine(this.AddCategoryToCategorySetCompletedField, value)));
             }
             remove {
-                this.mqg = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Remove(this.mqg, value)));
+                this.AddCategoryToCategorySetCompletedField = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Remove(this.AddCategoryToCategorySetCompletedField, value)));
             }
         }
     }

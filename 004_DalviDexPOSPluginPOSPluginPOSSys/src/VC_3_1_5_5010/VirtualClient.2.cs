@@ -51,152 +51,152 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
-            add { this.mvl += value; }
-            remove { this.mvl -= value; }
+            add { this.getLoggableEventsByTypeAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { this.mvm += value; }
-            remove { this.mvm -= value; }
+            add { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event editTableCompletedEventHandler editTableCompleted {
-            add { this.mvn += value; }
-            remove { this.mvn -= value; }
+            add { this.editTableCompletedField += value; }
+            remove { this.editTableCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addTableCompletedEventHandler addTableCompleted {
-            add { this.mvo += value; }
-            remove { this.mvo -= value; }
+            add { this.addTableCompletedField += value; }
+            remove { this.addTableCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { this.mvp += value; }
-            remove { this.mvp -= value; }
+            add { this.getNoOfPagesForAreaSetCompletedField += value; }
+            remove { this.getNoOfPagesForAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { this.mvq += value; }
-            remove { this.mvq -= value; }
+            add { this.getTableNextLocationCompletedField += value; }
+            remove { this.getTableNextLocationCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { this.mvr += value; }
-            remove { this.mvr -= value; }
+            add { this.getTableLocationXmlByCoordsCompletedField += value; }
+            remove { this.getTableLocationXmlByCoordsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted {
-            add { this.mvs += value; }
-            remove { this.mvs -= value; }
+            add { this.getAllPrefsCollectionCompletedField += value; }
+            remove { this.getAllPrefsCollectionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            add { this.mvt += value; }
-            remove { this.mvt -= value; }
+            add { this.GetAllPrintJobsCompletedField += value; }
+            remove { this.GetAllPrintJobsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            add { this.mvu += value; }
-            remove { this.mvu -= value; }
+            add { this.GetAvailableJobsforAllQueuesCompletedField += value; }
+            remove { this.GetAvailableJobsforAllQueuesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            add { this.mvv += value; }
-            remove { this.mvv -= value; }
+            add { this.GetAvailableJobsinQueueCompletedField += value; }
+            remove { this.GetAvailableJobsinQueueCompletedField -= value; }
         }
         
         /// <remarks/>
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            add { this.mvw += value; }
-            remove { this.mvw -= value; }
+            add { this.RequestHandlePrintJobCompletedField += value; }
+            remove { this.RequestHandlePrintJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            add { this.mvx += value; }
-            remove { this.mvx -= value; }
+            add { this.NotifyPrintJobHandledCompletedField += value; }
+            remove { this.NotifyPrintJobHandledCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            add { this.mvy += value; }
-            remove { this.mvy -= value; }
+            add { this.GetFinancialTenderTypeListCompletedField += value; }
+            remove { this.GetFinancialTenderTypeListCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            add { this.mvz += value; }
-            remove { this.mvz -= value; }
+            add { this.StartOfDayCompletedField += value; }
+            remove { this.StartOfDayCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { this.mwa += value; }
-            remove { this.mwa -= value; }
+            add { this.EndOfDayCompletedField += value; }
+            remove { this.EndOfDayCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            add { this.mwb += value; }
-            remove { this.mwb -= value; }
+            add { this.GetFinancialGrossSalesCompletedField += value; }
+            remove { this.GetFinancialGrossSalesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { this.mwc += value; }
-            remove { this.mwc -= value; }
+            add { this.GetFinancialTaxesCompletedField += value; }
+            remove { this.GetFinancialTaxesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { this.mwd += value; }
-            remove { this.mwd -= value; }
+            add { this.GetFinancialDiscountsCompletedField += value; }
+            remove { this.GetFinancialDiscountsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { this.mwe += value; }
-            remove { this.mwe -= value; }
+            add { this.GetFinancialAutoGratuitiesCompletedField += value; }
+            remove { this.GetFinancialAutoGratuitiesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { this.mwf += value; }
-            remove { this.mwf -= value; }
+            add { this.GetFinancialTransactionsCompletedField += value; }
+            remove { this.GetFinancialTransactionsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { this.mwg += value; }
-            remove { this.mwg -= value; }
+            add { this.DeleteExtendedDataforObjectCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { this.mwh += value; }
-            remove { this.mwh -= value; }
+            add { this.DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { this.mwi += value; }
-            remove { this.mwi -= value; }
+            add { this.DeleteExtendedDataforAppCompletedField += value; }
+            remove { this.DeleteExtendedDataforAppCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { this.mwj += value; }
-            remove { this.mwj -= value; }
+            add { this.GetExtendedDataforAppCompletedField += value; }
+            remove { this.GetExtendedDataforAppCompletedField -= value; }
         }
     }
 }

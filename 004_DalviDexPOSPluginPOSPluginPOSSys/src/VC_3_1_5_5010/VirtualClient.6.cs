@@ -14,10 +14,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
             // Adding to a null field yields a delegate holding just this handler. Adding the same
             // handler twice makes it run twice per completion.
-            add { EditScreenCatSetCompletedEvent += value; }
+            add { EditScreenCatSetCompletedField += value; }
             // Removing takes off the last matching entry and does nothing if the handler was never
             // added. Removing the only handler sets the field back to null.
-            remove { EditScreenCatSetCompletedEvent -= value; }
+            remove { EditScreenCatSetCompletedField -= value; }
         }
         
         /// <summary>
@@ -25,13 +25,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
         /// subscribe or unsubscribe from several threads at once must synchronise themselves.
         /// </summary>
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
-            add { ClearScreenCatSetCompletedEvent += value; }
-            remove { ClearScreenCatSetCompletedEvent -= value; }
+            add { ClearScreenCatSetCompletedField += value; }
+            remove { ClearScreenCatSetCompletedField -= value; }
         }
         
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
-            add { AddCategoryToCategorySetCompletedEvent += value; }
-            remove { AddCategoryToCategorySetCompletedEvent -= value; }
+            add { AddCategoryToCategorySetCompletedField += value; }
+            remove { AddCategoryToCategorySetCompletedField -= value; }
         }
         
         /// <summary>
@@ -39,18 +39,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
         /// completion. Renaming one side alone breaks the pairing at compile time.
         /// </summary>
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted {
-            add { EnsureUniqueOrdinalForCategorySetCompletedEvent += value; }
-            remove { EnsureUniqueOrdinalForCategorySetCompletedEvent -= value; }
+            add { EnsureUniqueOrdinalForCategorySetCompletedField += value; }
+            remove { EnsureUniqueOrdinalForCategorySetCompletedField -= value; }
         }
         
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
-            add { UnmapJobsForCategorySetCompletedEvent += value; }
-            remove { UnmapJobsForCategorySetCompletedEvent -= value; }
+            add { UnmapJobsForCategorySetCompletedField += value; }
+            remove { UnmapJobsForCategorySetCompletedField -= value; }
         }
         
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
-            add { AddJobToCategorySetCompletedEvent += value; }
-            remove { AddJobToCategorySetCompletedEvent -= value; }
+            add { AddJobToCategorySetCompletedField += value; }
+            remove { AddJobToCategorySetCompletedField -= value; }
         }
         
         /// <summary>
@@ -58,58 +58,58 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
         /// notice to a handler added later.
         /// </summary>
         public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted {
-            add { GetCourseGroupsForCourseCompletedEvent += value; }
-            remove { GetCourseGroupsForCourseCompletedEvent -= value; }
+            add { GetCourseGroupsForCourseCompletedField += value; }
+            remove { GetCourseGroupsForCourseCompletedField -= value; }
         }
         
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted {
-            add { GetItemGroupsForCourseCompletedEvent += value; }
-            remove { GetItemGroupsForCourseCompletedEvent -= value; }
+            add { GetItemGroupsForCourseCompletedField += value; }
+            remove { GetItemGroupsForCourseCompletedField -= value; }
         }
         
         public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted {
-            add { GetAllCoursesCompletedEvent += value; }
-            remove { GetAllCoursesCompletedEvent -= value; }
+            add { GetAllCoursesCompletedField += value; }
+            remove { GetAllCoursesCompletedField -= value; }
         }
         
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
-            add { GetAllChoiceSetsCompletedEvent += value; }
-            remove { GetAllChoiceSetsCompletedEvent -= value; }
+            add { GetAllChoiceSetsCompletedField += value; }
+            remove { GetAllChoiceSetsCompletedField -= value; }
         }
         
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
-            add { GetAllPrintersCompletedEvent += value; }
-            remove { GetAllPrintersCompletedEvent -= value; }
+            add { GetAllPrintersCompletedField += value; }
+            remove { GetAllPrintersCompletedField -= value; }
         }
         
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
-            add { GetAllChoicesCompletedEvent += value; }
-            remove { GetAllChoicesCompletedEvent -= value; }
+            add { GetAllChoicesCompletedField += value; }
+            remove { GetAllChoicesCompletedField -= value; }
         }
         
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
-            add { GetItemsForCategoryCompletedEvent += value; }
-            remove { GetItemsForCategoryCompletedEvent -= value; }
+            add { GetItemsForCategoryCompletedField += value; }
+            remove { GetItemsForCategoryCompletedField -= value; }
         }
         
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
-            add { AddScreenCategoryCompletedEvent += value; }
-            remove { AddScreenCategoryCompletedEvent -= value; }
+            add { AddScreenCategoryCompletedField += value; }
+            remove { AddScreenCategoryCompletedField -= value; }
         }
         
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
-            add { GetChoicesForCatRSCompletedEvent += value; }
-            remove { GetChoicesForCatRSCompletedEvent -= value; }
+            add { GetChoicesForCatRSCompletedField += value; }
+            remove { GetChoicesForCatRSCompletedField -= value; }
         }
         
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
-            add { GetItemsForChoiceCategoryCompletedEvent += value; }
-            remove { GetItemsForChoiceCategoryCompletedEvent -= value; }
+            add { GetItemsForChoiceCategoryCompletedField += value; }
+            remove { GetItemsForChoiceCategoryCompletedField -= value; }
         }
         
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
-            add { AddChoiceCategoryCompletedEvent += value; }
-            remove { AddChoiceCategoryCompletedEvent -= value; }
+            add { AddChoiceCategoryCompletedField += value; }
+            remove { AddChoiceCategoryCompletedField -= value; }
         }
         
         /// <summary>
@@ -117,23 +117,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
         /// must stay as written so callers bound to these names still compile.
         /// </summary>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
-            add { getSubChoiceSetsForChoiceCompletedEvent += value; }
-            remove { getSubChoiceSetsForChoiceCompletedEvent -= value; }
+            add { getSubChoiceSetsForChoiceCompletedField += value; }
+            remove { getSubChoiceSetsForChoiceCompletedField -= value; }
         }
         
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
-            add { getChoiceSetsForChoiceCompletedEvent += value; }
-            remove { getChoiceSetsForChoiceCompletedEvent -= value; }
+            add { getChoiceSetsForChoiceCompletedField += value; }
+            remove { getChoiceSetsForChoiceCompletedField -= value; }
         }
         
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
-            add { GetPrintersForChoiceCompletedEvent += value; }
-            remove { GetPrintersForChoiceCompletedEvent -= value; }
+            add { GetPrintersForChoiceCompletedField += value; }
+            remove { GetPrintersForChoiceCompletedField -= value; }
         }
         
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
-            add { AddItemGroupCompletedEvent += value; }
-            remove { AddItemGroupCompletedEvent -= value; }
+            add { AddItemGroupCompletedField += value; }
+            remove { AddItemGroupCompletedField -= value; }
         }
         
         /// <summary>
@@ -141,18 +141,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
         /// event again for every subscriber, until the handler is removed.
         /// </summary>
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
-            add { GetAllMenuItemsCompletedEvent += value; }
-            remove { GetAllMenuItemsCompletedEvent -= value; }
+            add { GetAllMenuItemsCompletedField += value; }
+            remove { GetAllMenuItemsCompletedField -= value; }
         }
         
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
-            add { GetAllActiveCategoriesCompletedEvent += value; }
-            remove { GetAllActiveCategoriesCompletedEvent -= value; }
+            add { GetAllActiveCategoriesCompletedField += value; }
+            remove { GetAllActiveCategoriesCompletedField -= value; }
         }
         
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
-            add { AddChoiceCompletedEvent += value; }
-            remove { AddChoiceCompletedEvent -= value; }
+            add { AddChoiceCompletedField += value; }
+            remove { AddChoiceCompletedField -= value; }
         }
         
         /// <summary>
@@ -160,13 +160,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
         /// client lives. Unsubscribe when the target should be released.
         /// </summary>
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
-            add { GetTaxesForRevClassCompletedEvent += value; }
-            remove { GetTaxesForRevClassCompletedEvent -= value; }
+            add { GetTaxesForRevClassCompletedField += value; }
+            remove { GetTaxesForRevClassCompletedField -= value; }
         }
         
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
-            add { GetItemsForTaxCompletedEvent += value; }
-            remove { GetItemsForTaxCompletedEvent -= value; }
+            add { GetItemsForTaxCompletedField += value; }
+            remove { GetItemsForTaxCompletedField -= value; }
         }
     }
 }

@@ -16,13 +16,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
                 // must be reassigned; calling Combine without storing the result would leave
                 // subscribers unchanged. If the field is still null, Combine returns the handler
                 // itself.
-                this.ndl = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Combine(this.ndl, value)));
+                this.GetRevClassesForTaxCompletedField = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Combine(this.GetRevClassesForTaxCompletedField, value)));
             }
             remove {
                 // Remove drops the last matching occurrence of the handler. A handler that was
                 // never added leaves the list unchanged, and removing the last subscriber sets the
                 // field back to null, so code raising the event has to check for null first.
-                this.ndl = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Remove(this.ndl, value)));
+                this.GetRevClassesForTaxCompletedField = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Remove(this.GetRevClassesForTaxCompletedField, value)));
             }
         }
         
@@ -32,10 +32,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
                 // The cast is required because Combine returns the base Delegate type. It succeeds
                 // only while the field and the event share the same handler type, so changing one
                 // without the other fails at compile time.
-                this.ndm = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.ndm, value)));
+                this.AddRevenueClassCompletedField = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.AddRevenueClassCompletedField, value)));
             }
             remove {
-                this.ndm = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.ndm, value)));
+                this.AddRevenueClassCompletedField = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.AddRevenueClassCompletedField, value)));
             }
         }
         
@@ -44,10 +44,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
             add {
                 // Adding the same handler twice is allowed and makes it run twice per completion.
                 // Each add must be matched by its own remove to fully unsubscribe.
-                this.ndn = ((AddTaxCompletedEventHandler)(System.Delegate.Combine(this.ndn, value)));
+                this.AddTaxCompletedField = ((AddTaxCompletedEventHandler)(System.Delegate.Combine(this.AddTaxCompletedField, value)));
             }
             remove {
-                this.ndn = ((AddTaxCompletedEventHandler)(System.Delegate.Remove(this.ndn, value)));
+                this.AddTaxCompletedField = ((AddTaxCompletedEventHandler)(System.Delegate.Remove(this.AddTaxCompletedField, value)));
             }
         }
         
@@ -56,10 +56,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
             add {
                 // Every event keeps its invocation list in a separate field. Pointing two events
                 // at one field would make a subscriber to either one fire on both completions.
-                this.ndo = ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Combine(this.ndo, value)));
+                this.GetCategoriesForCatSetCompletedField = ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Combine(this.GetCategoriesForCatSetCompletedField, value)));
             }
             remove {
-                this.ndo = ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Remove(this.ndo, value)));
+                this.GetCategoriesForCatSetCompletedField = ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Remove(this.GetCategoriesForCatSetCompletedField, value)));
             }
         }
         
@@ -69,40 +69,40 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
                 // Handlers are stored on this client instance, so they live as long as the client
                 // does. Subscribers that outlive a single call should unsubscribe to avoid being
                 // invoked again by later calls of the same operation.
-                this.ndp = ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(this.ndp, value)));
+                this.UnlinkScreenCatFromItemCompletedField = ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(this.UnlinkScreenCatFromItemCompletedField, value)));
             }
             remove {
-                this.ndp = ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(this.ndp, value)));
+                this.UnlinkScreenCatFromItemCompletedField = ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(this.UnlinkScreenCatFromItemCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
             add {
-                this.ndq = ((RemoveAllScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(this.ndq, value)));
+                this.RemoveAllScreenCatFromItemCompletedField = ((RemoveAllScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(this.RemoveAllScreenCatFromItemCompletedField, value)));
             }
             remove {
-                this.ndq = ((RemoveAllScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(this.ndq, value)));
+                this.RemoveAllScreenCatFromItemCompletedField = ((RemoveAllScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(this.RemoveAllScreenCatFromItemCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted {
             add {
-                this.ndr = ((LinkScreenCatToItemCompletedEventHandler)(System.Delegate.Combine(this.ndr, value)));
+                this.LinkScreenCatToItemCompletedField = ((LinkScreenCatToItemCompletedEventHandler)(System.Delegate.Combine(this.LinkScreenCatToItemCompletedField, value)));
             }
             remove {
-                this.ndr = ((LinkScreenCatToItemCompletedEventHandler)(System.Delegate.Remove(this.ndr, value)));
+                this.LinkScreenCatToItemCompletedField = ((LinkScreenCatToItemCompletedEventHandler)(System.Delegate.Remove(this.LinkScreenCatToItemCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
             add {
-                this.nds = ((UnlinkChoiceSetFromItemCompletedEventHandler)(System.Delegate.Combine(this.nds, value)));
+                this.UnlinkChoiceSetFromItemCompletedField = ((UnlinkChoiceSetFromItemCompletedEventHandler)(System.Delegate.Combine(this.UnlinkChoiceSetFromItemCompletedField, value)));
             }
             remove {
-                this.nds = ((UnlinkChoiceSetFromItemCompletedEventHandler)(System.Delegate.Remove(this.nds, value)));
+                this.UnlinkChoiceSetFromItemCompletedField = ((UnlinkChoiceSetFromItemCompletedEventHandler)(System.Delegate.Remove(this.UnlinkChoiceSetFromItemCompletedField, value)));
             }
         }
         
@@ -112,110 +112,110 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
                 // The accessor reads the field and writes the combined list back as two steps.
                 // Subscriptions changed from several threads at once should therefore be
                 // serialized by the caller.
-                this.ndt = ((LinkChoiceSetToItemCompletedEventHandler)(System.Delegate.Combine(this.ndt, value)));
+                this.LinkChoiceSetToItemCompletedField = ((LinkChoiceSetToItemCompletedEventHandler)(System.Delegate.Combine(this.LinkChoiceSetToItemCompletedField, value)));
             }
             remove {
-                this.ndt = ((LinkChoiceSetToItemCompletedEventHandler)(System.Delegate.Remove(this.ndt, value)));
+                this.LinkChoiceSetToItemCompletedField = ((LinkChoiceSetToItemCompletedEventHandler)(System.Delegate.Remove(this.LinkChoiceSetToItemCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
             add {
-                this.ndu = ((LinkItemToPrinterCompletedEventHandler)(System.Delegate.Combine(this.ndu, value)));
+                this.LinkItemToPrinterCompletedField = ((LinkItemToPrinterCompletedEventHandler)(System.Delegate.Combine(this.LinkItemToPrinterCompletedField, value)));
             }
             remove {
-                this.ndu = ((LinkItemToPrinterCompletedEventHandler)(System.Delegate.Remove(this.ndu, value)));
+                this.LinkItemToPrinterCompletedField = ((LinkItemToPrinterCompletedEventHandler)(System.Delegate.Remove(this.LinkItemToPrinterCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
             add {
-                this.ndv = ((UnlinkItemsFromCatCompletedEventHandler)(System.Delegate.Combine(this.ndv, value)));
+                this.UnlinkItemsFromCatCompletedField = ((UnlinkItemsFromCatCompletedEventHandler)(System.Delegate.Combine(this.UnlinkItemsFromCatCompletedField, value)));
             }
             remove {
-                this.ndv = ((UnlinkItemsFromCatCompletedEventHandler)(System.Delegate.Remove(this.ndv, value)));
+                this.UnlinkItemsFromCatCompletedField = ((UnlinkItemsFromCatCompletedEventHandler)(System.Delegate.Remove(this.UnlinkItemsFromCatCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
             add {
-                this.ndw = ((AddItemToScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.ndw, value)));
+                this.AddItemToScreenCategoryCompletedField = ((AddItemToScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.AddItemToScreenCategoryCompletedField, value)));
             }
             remove {
-                this.ndw = ((AddItemToScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.ndw, value)));
+                this.AddItemToScreenCategoryCompletedField = ((AddItemToScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.AddItemToScreenCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
             add {
-                this.ndx = ((EditScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.ndx, value)));
+                this.EditScreenCategoryCompletedField = ((EditScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.EditScreenCategoryCompletedField, value)));
             }
             remove {
-                this.ndx = ((EditScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.ndx, value)));
+                this.EditScreenCategoryCompletedField = ((EditScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.EditScreenCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
             add {
-                this.ndy = ((UnlinkAllChoicesFromCategoryCompletedEventHandler)(System.Delegate.Combine(this.ndy, value)));
+                this.UnlinkAllChoicesFromCategoryCompletedField = ((UnlinkAllChoicesFromCategoryCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllChoicesFromCategoryCompletedField, value)));
             }
             remove {
-                this.ndy = ((UnlinkAllChoicesFromCategoryCompletedEventHandler)(System.Delegate.Remove(this.ndy, value)));
+                this.UnlinkAllChoicesFromCategoryCompletedField = ((UnlinkAllChoicesFromCategoryCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllChoicesFromCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
             add {
-                this.ndz = ((AddChoiceToChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.ndz, value)));
+                this.AddChoiceToChoiceCategoryCompletedField = ((AddChoiceToChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.AddChoiceToChoiceCategoryCompletedField, value)));
             }
             remove {
-                this.ndz = ((AddChoiceToChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.ndz, value)));
+                this.AddChoiceToChoiceCategoryCompletedField = ((AddChoiceToChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.AddChoiceToChoiceCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted {
             add {
-                this.nea = ((GetUsersForJobCompletedEventHandler)(System.Delegate.Combine(this.nea, value)));
+                this.GetUsersForJobCompletedField = ((GetUsersForJobCompletedEventHandler)(System.Delegate.Combine(this.GetUsersForJobCompletedField, value)));
             }
             remove {
-                this.nea = ((GetUsersForJobCompletedEventHandler)(System.Delegate.Remove(this.nea, value)));
+                this.GetUsersForJobCompletedField = ((GetUsersForJobCompletedEventHandler)(System.Delegate.Remove(this.GetUsersForJobCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted {
             add {
-                this.neb = ((GetTenderTypesCompletedEventHandler)(System.Delegate.Combine(this.neb, value)));
+                this.GetTenderTypesCompletedField = ((GetTenderTypesCompletedEventHandler)(System.Delegate.Combine(this.GetTenderTypesCompletedField, value)));
             }
             remove {
-                this.neb = ((GetTenderTypesCompletedEventHandler)(System.Delegate.Remove(this.neb, value)));
+                this.GetTenderTypesCompletedField = ((GetTenderTypesCompletedEventHandler)(System.Delegate.Remove(this.GetTenderTypesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetUsersCompletedEventHandler GetUsersCompleted {
             add {
-                this.nec = ((GetUsersCompletedEventHandler)(System.Delegate.Combine(this.nec, value)));
+                this.GetUsersCompletedField = ((GetUsersCompletedEventHandler)(System.Delegate.Combine(this.GetUsersCompletedField, value)));
             }
             remove {
-                this.nec = ((GetUsersCompletedEventHandler)(System.Delegate.Remove(this.nec, value)));
+                this.GetUsersCompletedField = ((GetUsersCompletedEventHandler)(System.Delegate.Remove(this.GetUsersCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetTablesCompletedEventHandler GetTablesCompleted {
             add {
-                this.ned = ((GetTablesCompletedEventHandler)(System.Delegate.Combine(this.ned, value)));
+                this.GetTablesCompletedField = ((GetTablesCompletedEventHandler)(System.Delegate.Combine(this.GetTablesCompletedField, value)));
             }
             remove {
-                this.ned = ((GetTablesCompletedEventHandler)(System.Delegate.Remove(this.ned, value)));
+                this.GetTablesCompletedField = ((GetTablesCompletedEventHandler)(System.Delegate.Remove(this.GetTablesCompletedField, value)));
             }
         }
         
@@ -224,60 +224,60 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
             add {
                 // The event name keeps its lowercase spelling; subscribers bind to this exact
                 // name, so renaming it breaks their code.
-                this.nee = ((getTablesByAreaCompletedEventHandler)(System.Delegate.Combine(this.nee, value)));
+                this.getTablesByAreaCompletedField = ((getTablesByAreaCompletedEventHandler)(System.Delegate.Combine(this.getTablesByAreaCompletedField, value)));
             }
             remove {
-                this.nee = ((getTablesByAreaCompletedEventHandler)(System.Delegate.Remove(this.nee, value)));
+                this.getTablesByAreaCompletedField = ((getTablesByAreaCompletedEventHandler)(System.Delegate.Remove(this.getTablesByAreaCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetTableAreasCompletedEventHandler GetTableAreasCompleted {
             add {
-                this.nef = ((GetTableAreasCompletedEventHandler)(System.Delegate.Combine(this.nef, value)));
+                this.GetTableAreasCompletedField = ((GetTableAreasCompletedEventHandler)(System.Delegate.Combine(this.GetTableAreasCompletedField, value)));
             }
             remove {
-                this.nef = ((GetTableAreasCompletedEventHandler)(System.Delegate.Remove(this.nef, value)));
+                this.GetTableAreasCompletedField = ((GetTableAreasCompletedEventHandler)(System.Delegate.Remove(this.GetTableAreasCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted {
             add {
-                this.neg = ((GetAllMenuforScreenCateCompletedEventHandler)(System.Delegate.Combine(this.neg, value)));
+                this.GetAllMenuforScreenCateCompletedField = ((GetAllMenuforScreenCateCompletedEventHandler)(System.Delegate.Combine(this.GetAllMenuforScreenCateCompletedField, value)));
             }
             remove {
-                this.neg = ((GetAllMenuforScreenCateCompletedEventHandler)(System.Delegate.Remove(this.neg, value)));
+                this.GetAllMenuforScreenCateCompletedField = ((GetAllMenuforScreenCateCompletedEventHandler)(System.Delegate.Remove(this.GetAllMenuforScreenCateCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetMenuCompletedEventHandler GetMenuCompleted {
             add {
-                this.neh = ((GetMenuCompletedEventHandler)(System.Delegate.Combine(this.neh, value)));
+                this.GetMenuCompletedField = ((GetMenuCompletedEventHandler)(System.Delegate.Combine(this.GetMenuCompletedField, value)));
             }
             remove {
-                this.neh = ((GetMenuCompletedEventHandler)(System.Delegate.Remove(this.neh, value)));
+                this.GetMenuCompletedField = ((GetMenuCompletedEventHandler)(System.Delegate.Remove(this.GetMenuCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetMenuItemCompletedEventHandler GetMenuItemCompleted {
             add {
-                this.nei = ((GetMenuItemCompletedEventHandler)(System.Delegate.Combine(this.nei, value)));
+                this.GetMenuItemCompletedField = ((GetMenuItemCompletedEventHandler)(System.Delegate.Combine(this.GetMenuItemCompletedField, value)));
             }
             remove {
-                this.nei = ((GetMenuItemCompletedEventHandler)(System.Delegate.Remove(this.nei, value)));
+                this.GetMenuItemCompletedField = ((GetMenuItemCompletedEventHandler)(System.Delegate.Remove(this.GetMenuItemCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted {
             add {
-                this.nej = ((GetRestaurantInfoCompletedEventHandler)(System.Delegate.Combine(this.nej, value)));
+                this.GetRestaurantInfoCompletedField = ((GetRestaurantInfoCompletedEventHandler)(System.Delegate.Combine(this.GetRestaurantInfoCompletedField, value)));
             }
             remove {
-                this.nej = ((GetRestaurantInfoCompletedEventHandler)(System.Delegate.Remove(this.nej, value)));
+                this.GetRestaurantInfoCompletedField = ((GetRestaurantInfoCompletedEventHandler)(System.Delegate.Remove(this.GetRestaurantInfoCompletedField, value)));
             }
         }
         
@@ -287,20 +287,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
                 // Remove compares handlers by target and method. A lambda or a new delegate
                 // wrapping a different target will not match an earlier subscription, so keep the
                 // instance that was added when unsubscribing.
-                this.nek = ((GetDatabaseConnectionInfoCompletedEventHandler)(System.Delegate.Combine(this.nek, value)));
+                this.GetDatabaseConnectionInfoCompletedField = ((GetDatabaseConnectionInfoCompletedEventHandler)(System.Delegate.Combine(this.GetDatabaseConnectionInfoCompletedField, value)));
             }
             remove {
-                this.nek = ((GetDatabaseConnectionInfoCompletedEventHandler)(System.Delegate.Remove(this.nek, value)));
+                this.GetDatabaseConnectionInfoCompletedField = ((GetDatabaseConnectionInfoCompletedEventHandler)(System.Delegate.Remove(this.GetDatabaseConnectionInfoCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddCustomerAddressCompletedEventHandler AddCustomerAddressCompleted {
             add {
-                this.nel = ((AddCustomerAddressCompletedEventHandler)(System.Delegate.Combine(this.nel, value)));
+                this.AddCustomerAddressCompletedField = ((AddCustomerAddressCompletedEventHandler)(System.Delegate.Combine(this.AddCustomerAddressCompletedField, value)));
             }
             remove {
-                this.nel = ((AddCustomerAddressCompletedEventHandler)(System.Delegate.Remove(this.nel, value)));
+                this.AddCustomerAddressCompletedField = ((AddCustomerAddressCompletedEventHandler)(System.Delegate.Remove(this.AddCustomerAddressCompletedField, value)));
             }
         }
     }

@@ -47,133 +47,133 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_5_5010 {
         /// above, so no subscription is lost when threads subscribe at the same time.
         /// </summary>
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
-            add { AddHandler(ref mxl, value); }
-            remove { RemoveHandler(ref mxl, value); }
+            add { AddHandler(ref getLoggableEventDefinitionsCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventDefinitionsCompletedField, value); }
         }
         
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
-            add { AddHandler(ref mxm, value); }
-            remove { RemoveHandler(ref mxm, value); }
+            add { AddHandler(ref editLoggableEventDefinitionCompletedField, value); }
+            remove { RemoveHandler(ref editLoggableEventDefinitionCompletedField, value); }
         }
 
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
-            add { AddHandler(ref mxn, value); }
-            remove { RemoveHandler(ref mxn, value); }
+            add { AddHandler(ref getLoggableEventsCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsCompletedField, value); }
         }
         
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
-            add { AddHandler(ref mxo, value); }
-            remove { RemoveHandler(ref mxo, value); }
+            add { AddHandler(ref getLoggableEventsByTypeCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByTypeCompletedField, value); }
         }
         
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
-            add { AddHandler(ref mxp, value); }
-            remove { RemoveHandler(ref mxp, value); }
+            add { AddHandler(ref getLoggableEventsByIDCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByIDCompletedField, value); }
         }
         
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
-            add { AddHandler(ref mxq, value); }
-            remove { RemoveHandler(ref mxq, value); }
+            add { AddHandler(ref getLoggableEventsByTypeAndIDCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByTypeAndIDCompletedField, value); }
         }
         
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
-            add { AddHandler(ref mxr, value); }
-            remove { RemoveHandler(ref mxr, value); }
+            add { AddHandler(ref getLoggableEventsByDateCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByDateCompletedField, value); }
         }
         
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
-            add { AddHandler(ref mxs, value); }
-            remove { RemoveHandler(ref mxs, value); }
+            add { AddHandler(ref getLoggableEventsByTypeAndDateCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByTypeAndDateCompletedField, value); }
         }
         
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
-            add { AddHandler(ref mxt, value); }
-            remove { RemoveHandler(ref mxt, value); }
+            add { AddHandler(ref getLoggableEventsByTypeIDAndDateCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByTypeIDAndDateCompletedField, value); }
         }
         
         public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted {
-            add { AddHandler(ref mxu, value); }
-            remove { RemoveHandler(ref mxu, value); }
+            add { AddHandler(ref GetLoggableEventsByTypeSinceIdCompletedField, value); }
+            remove { RemoveHandler(ref GetLoggableEventsByTypeSinceIdCompletedField, value); }
         }
         
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { AddHandler(ref mxv, value); }
-            remove { RemoveHandler(ref mxv, value); }
+            add { AddHandler(ref getLoggableEventsByRecordedDateCompletedField, value); }
+            remove { RemoveHandler(ref getLoggableEventsByRecordedDateCompletedField, value); }
         }
         
         public event GetAllDiscountListCompletedEventHandler GetAllDiscountListCompleted {
-            add { AddHandler(ref mxw, value); }
-            remove { RemoveHandler(ref mxw, value); }
+            add { AddHandler(ref GetAllDiscountListCompletedField, value); }
+            remove { RemoveHandler(ref GetAllDiscountListCompletedField, value); }
         }
         
         public event GetDiscountSetContentsCompletedEventHandler GetDiscountSetContentsCompleted {
-            add { AddHandler(ref mxx, value); }
-            remove { RemoveHandler(ref mxx, value); }
+            add { AddHandler(ref GetDiscountSetContentsCompletedField, value); }
+            remove { RemoveHandler(ref GetDiscountSetContentsCompletedField, value); }
         }
         
         public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted {
-            add { AddHandler(ref mxy, value); }
-            remove { RemoveHandler(ref mxy, value); }
+            add { AddHandler(ref clearDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref clearDiscountSetCompletedField, value); }
         }
         
         public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted {
-            add { AddHandler(ref mxz, value); }
-            remove { RemoveHandler(ref mxz, value); }
+            add { AddHandler(ref addDiscountToDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref addDiscountToDiscountSetCompletedField, value); }
         }
         
         public event ReorderJobCompletedEventHandler ReorderJobCompleted {
-            add { AddHandler(ref mya, value); }
-            remove { RemoveHandler(ref mya, value); }
+            add { AddHandler(ref ReorderJobCompletedField, value); }
+            remove { RemoveHandler(ref ReorderJobCompletedField, value); }
         }
         
         public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted {
-            add { AddHandler(ref myb, value); }
-            remove { RemoveHandler(ref myb, value); }
+            add { AddHandler(ref UnlinkAllPrintersFromJobCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllPrintersFromJobCompletedField, value); }
         }
         
         public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted {
-            add { AddHandler(ref myc, value); }
-            remove { RemoveHandler(ref myc, value); }
+            add { AddHandler(ref LinkPrinterToJobCompletedField, value); }
+            remove { RemoveHandler(ref LinkPrinterToJobCompletedField, value); }
         }
         
         public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted {
-            add { AddHandler(ref myd, value); }
-            remove { RemoveHandler(ref myd, value); }
+            add { AddHandler(ref GetPrintersForJobCompletedField, value); }
+            remove { RemoveHandler(ref GetPrintersForJobCompletedField, value); }
         }
         
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted {
-            add { AddHandler(ref mye, value); }
-            remove { RemoveHandler(ref mye, value); }
+            add { AddHandler(ref GetAllReasonsCompletedField, value); }
+            remove { RemoveHandler(ref GetAllReasonsCompletedField, value); }
         }
         
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted {
-            add { AddHandler(ref myf, value); }
-            remove { RemoveHandler(ref myf, value); }
+            add { AddHandler(ref AddVoidReasonCompletedField, value); }
+            remove { RemoveHandler(ref AddVoidReasonCompletedField, value); }
         }
         
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted {
-            add { AddHandler(ref myg, value); }
-            remove { RemoveHandler(ref myg, value); }
+            add { AddHandler(ref EditVoidReasonCompletedField, value); }
+            remove { RemoveHandler(ref EditVoidReasonCompletedField, value); }
         }
         
         public event AddJobCompletedEventHandler AddJobCompleted {
-            add { AddHandler(ref myh, value); }
-            remove { RemoveHandler(ref myh, value); }
+            add { AddHandler(ref AddJobCompletedField, value); }
+            remove { RemoveHandler(ref AddJobCompletedField, value); }
         }
         
         public event EditJobCompletedEventHandler EditJobCompleted {
-            add { AddHandler(ref myi, value); }
-            remove { RemoveHandler(ref myi, value); }
+            add { AddHandler(ref EditJobCompletedField, value); }
+            remove { RemoveHandler(ref EditJobCompletedField, value); }
         }
         
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted {
-            add { AddHandler(ref myj, value); }
-            remove { RemoveHandler(ref myj, value); }
+            add { AddHandler(ref GetFreshSheetCompletedField, value); }
+            remove { RemoveHandler(ref GetFreshSheetCompletedField, value); }
         }
         
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
-            add { AddHandler(ref myk, value); }
-            remove { RemoveHandler(ref myk, value); }
+            add { AddHandler(ref ClearFreshSheetCompletedField, value); }
+            remove { RemoveHandler(ref ClearFreshSheetCompletedField, value); }
         }
     }
 }
