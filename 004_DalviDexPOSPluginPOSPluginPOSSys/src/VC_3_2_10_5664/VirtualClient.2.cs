@@ -64,146 +64,146 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
             // Each completion event keeps its handlers in its own delegate field. Adding and
             // removing go through += and -=, so removing a handler that was never added does
             // nothing.
-            add { this.g += value; }
-            remove { this.g -= value; }
+            add { this.GetFinancialTransactionsCompletedField += value; }
+            remove { this.GetFinancialTransactionsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { this.h += value; }
-            remove { this.h -= value; }
+            add { this.DeleteExtendedDataforObjectCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { this.i += value; }
-            remove { this.i -= value; }
+            add { this.DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { this.j += value; }
-            remove { this.j -= value; }
+            add { this.DeleteExtendedDataforAppCompletedField += value; }
+            remove { this.DeleteExtendedDataforAppCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { this.k += value; }
-            remove { this.k -= value; }
+            add { this.GetExtendedDataforAppCompletedField += value; }
+            remove { this.GetExtendedDataforAppCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { this.l += value; }
-            remove { this.l -= value; }
+            add { this.GetExtendedDataforObjectCompletedField += value; }
+            remove { this.GetExtendedDataforObjectCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { this.m += value; }
-            remove { this.m -= value; }
+            add { this.GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { this.n += value; }
-            remove { this.n -= value; }
+            add { this.StoreExtendedDataCompletedField += value; }
+            remove { this.StoreExtendedDataCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { this.o += value; }
-            remove { this.o -= value; }
+            add { this.StoreExtendedDataBytesCompletedField += value; }
+            remove { this.StoreExtendedDataBytesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { this.p += value; }
-            remove { this.p -= value; }
+            add { this.StoreExtendedDataStringCompletedField += value; }
+            remove { this.StoreExtendedDataStringCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { this.q += value; }
-            remove { this.q -= value; }
+            add { this.StoreExtendedDataXMLCompletedField += value; }
+            remove { this.StoreExtendedDataXMLCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
-            add { this.r += value; }
-            remove { this.r -= value; }
+            add { this.getLoggableEventsCompletedField += value; }
+            remove { this.getLoggableEventsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
-            add { this.s += value; }
-            remove { this.s -= value; }
+            add { this.getLoggableEventsByTypeCompletedField += value; }
+            remove { this.getLoggableEventsByTypeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
-            add { this.t += value; }
-            remove { this.t -= value; }
+            add { this.getLoggableEventsByIDCompletedField += value; }
+            remove { this.getLoggableEventsByIDCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
-            add { this.u += value; }
-            remove { this.u -= value; }
+            add { this.getLoggableEventsByTypeAndIDCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndIDCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
-            add { this.v += value; }
-            remove { this.v -= value; }
+            add { this.getLoggableEventsByDateCompletedField += value; }
+            remove { this.getLoggableEventsByDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
-            add { this.y += value; }
-            remove { this.y -= value; }
+            add { this.getLoggableEventsByTypeAndDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
-            add { this.z += value; }
-            remove { this.z -= value; }
+            add { this.getLoggableEventsByTypeIDAndDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted {
-            add { this.aa += value; }
-            remove { this.aa -= value; }
+            add { this.GetLoggableEventsByTypeSinceIdCompletedField += value; }
+            remove { this.GetLoggableEventsByTypeSinceIdCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { this.ab += value; }
-            remove { this.ab -= value; }
+            add { this.getLoggableEventsByRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
-            add { this.ac += value; }
-            remove { this.ac -= value; }
+            add { this.getLoggableEventsByTypeAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { this.ad += value; }
-            remove { this.ad -= value; }
+            add { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event editTableCompletedEventHandler editTableCompleted {
-            add { this.ae += value; }
-            remove { this.ae -= value; }
+            add { this.editTableCompletedField += value; }
+            remove { this.editTableCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addTableCompletedEventHandler addTableCompleted {
-            add { this.af += value; }
-            remove { this.af -= value; }
+            add { this.addTableCompletedField += value; }
+            remove { this.addTableCompletedField -= value; }
         }
     }
 }

@@ -10,139 +10,139 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
             // Every event here uses explicit accessors. Each add and its remove must use the same
             // member. If a remove named another event's member, unsubscribing would leave the
             // handler attached here and change the other event's subscriptions.
-            add { ag += value; }
-            remove { ag -= value; }
+            add { getNoOfPagesForAreaSetCompletedField += value; }
+            remove { getNoOfPagesForAreaSetCompletedField -= value; }
         }
         /// <remarks/>
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { getTableNextLocationCompletedField += value; }
+            remove { getTableNextLocationCompletedField -= value; }
         }
         /// <remarks/>
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { getTableLocationXmlByCoordsCompletedField += value; }
+            remove { getTableLocationXmlByCoordsCompletedField -= value; }
         }
         /// <remarks/>
         public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { getAllPrefsCollectionCompletedField += value; }
+            remove { getAllPrefsCollectionCompletedField -= value; }
         }
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjCollectionCompletedEventHandler getCustomAttrOfDinerwareObjCollectionCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { getCustomAttrOfDinerwareObjCollectionCompletedField += value; }
+            remove { getCustomAttrOfDinerwareObjCollectionCompletedField -= value; }
         }
         /// <remarks/>
         public event getCustomAttrOfPreferenceCollectionCompletedEventHandler getCustomAttrOfPreferenceCollectionCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { getCustomAttrOfPreferenceCollectionCompletedField += value; }
+            remove { getCustomAttrOfPreferenceCollectionCompletedField -= value; }
         }
         /// <remarks/>
         public event GetAllPrefsSubcategoryCompletedEventHandler GetAllPrefsSubcategoryCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { GetAllPrefsSubcategoryCompletedField += value; }
+            remove { GetAllPrefsSubcategoryCompletedField -= value; }
         }
         /// <remarks/>
         public event getwsPrefsCompletedEventHandler getwsPrefsCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { getwsPrefsCompletedField += value; }
+            remove { getwsPrefsCompletedField -= value; }
         }
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler getCustomAttrOfDinerwareObjectCollectionCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { getCustomAttrOfDinerwareObjectCollectionCompletedField += value; }
+            remove { getCustomAttrOfDinerwareObjectCollectionCompletedField -= value; }
         }
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjectCompletedEventHandler getCustomAttrOfDinerwareObjectCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { getCustomAttrOfDinerwareObjectCompletedField += value; }
+            remove { getCustomAttrOfDinerwareObjectCompletedField -= value; }
         }
         /// <remarks/>
         public event TestCompletedEventHandler TestCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { TestCompletedField += value; }
+            remove { TestCompletedField -= value; }
         }
         /// <remarks/>
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { GetAllPrintJobsCompletedField += value; }
+            remove { GetAllPrintJobsCompletedField -= value; }
         }
         /// <remarks/>
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            // This pair uses at, just as the pair above uses ar. Keep both accessors of each pair
+            // This pair uses GetAvailableJobsforAllQueuesCompletedField, just as the pair above uses GetAllPrintJobsCompletedField. Keep both accessors of each pair
             // matched when members are renamed or reordered.
-            add { at += value; }
-            remove { at -= value; }
+            add { GetAvailableJobsforAllQueuesCompletedField += value; }
+            remove { GetAvailableJobsforAllQueuesCompletedField -= value; }
         }
         /// <remarks/>
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { GetAvailableJobsinQueueCompletedField += value; }
+            remove { GetAvailableJobsinQueueCompletedField -= value; }
         }
         /// <remarks/>
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { RequestHandlePrintJobCompletedField += value; }
+            remove { RequestHandlePrintJobCompletedField -= value; }
         }
         /// <remarks/>
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { NotifyPrintJobHandledCompletedField += value; }
+            remove { NotifyPrintJobHandledCompletedField -= value; }
         }
         /// <remarks/>
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { GetFinancialTenderTypeListCompletedField += value; }
+            remove { GetFinancialTenderTypeListCompletedField -= value; }
         }
         /// <remarks/>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { StartOfDayCompletedField += value; }
+            remove { StartOfDayCompletedField -= value; }
         }
         /// <remarks/>
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { az += value; }
-            remove { az -= value; }
+            add { EndOfDayCompletedField += value; }
+            remove { EndOfDayCompletedField -= value; }
         }
         /// <remarks/>
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            // Each financial figure has its own event and its own member, from ba through bd. A
+            // Each financial figure has its own event and its own member, from GetFinancialGrossSalesCompletedField through GetFinancialAutoGratuitiesCompletedField. A
             // handler attaches to one figure at a time, not to a shared event.
-            add { ba += value; }
-            remove { ba -= value; }
+            add { GetFinancialGrossSalesCompletedField += value; }
+            remove { GetFinancialGrossSalesCompletedField -= value; }
         }
         /// <remarks/>
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { GetFinancialTaxesCompletedField += value; }
+            remove { GetFinancialTaxesCompletedField -= value; }
         }
         /// <remarks/>
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { GetFinancialDiscountsCompletedField += value; }
+            remove { GetFinancialDiscountsCompletedField -= value; }
         }
         /// <remarks/>
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { GetFinancialAutoGratuitiesCompletedField += value; }
+            remove { GetFinancialAutoGratuitiesCompletedField -= value; }
         }
         /// <remarks/>
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
-            // The two link events and GetItemsForDiscountCompleted use the separate members be, bf
-            // and bg. Subscribing to one of them touches neither of the others.
-            add { be += value; }
-            remove { be -= value; }
+            // The two link events and GetItemsForDiscountCompleted use the separate members LinkItemToDiscountCompletedField, LinkPriceGroupToDiscountCompletedField
+            // and GetItemsForDiscountCompletedField. Subscribing to one of them touches neither of the others.
+            add { LinkItemToDiscountCompletedField += value; }
+            remove { LinkItemToDiscountCompletedField -= value; }
         }
         /// <remarks/>
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { LinkPriceGroupToDiscountCompletedField += value; }
+            remove { LinkPriceGroupToDiscountCompletedField -= value; }
         }
         /// <remarks/>
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { GetItemsForDiscountCompletedField += value; }
+            remove { GetItemsForDiscountCompletedField -= value; }
         }
     }
 }

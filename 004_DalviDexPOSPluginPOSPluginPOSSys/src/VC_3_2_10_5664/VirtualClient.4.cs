@@ -49,170 +49,170 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
             // Every event in this class subscribes and unsubscribes through the same
             // compare-and-swap helper. Handlers can therefore be attached or detached from several
             // threads at once without a lock.
-            add { AddHandler(ref bh, value); }
-            remove { RemoveHandler(ref bh, value); }
+            add { AddHandler(ref GetPGForDiscountCompletedField, value); }
+            remove { RemoveHandler(ref GetPGForDiscountCompletedField, value); }
         }
         
         /// <remarks/>
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
-            add { AddHandler(ref bi, value); }
-            remove { RemoveHandler(ref bi, value); }
+            add { AddHandler(ref UnlinkAllChoicesFromPrinterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllChoicesFromPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
-            add { AddHandler(ref bj, value); }
-            remove { RemoveHandler(ref bj, value); }
+            add { AddHandler(ref UnlinkAllItemsFromPrinterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllItemsFromPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
-            add { AddHandler(ref bk, value); }
-            remove { RemoveHandler(ref bk, value); }
+            add { AddHandler(ref UnlinkAllJobsFromPrinterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllJobsFromPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
-            add { AddHandler(ref bl, value); }
-            remove { RemoveHandler(ref bl, value); }
+            add { AddHandler(ref LinkChoiceToPrinterCompletedField, value); }
+            remove { RemoveHandler(ref LinkChoiceToPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
-            add { AddHandler(ref bm, value); }
-            remove { RemoveHandler(ref bm, value); }
+            add { AddHandler(ref LinkJobToPrinterCompletedField, value); }
+            remove { RemoveHandler(ref LinkJobToPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
-            add { AddHandler(ref bn, value); }
-            remove { RemoveHandler(ref bn, value); }
+            add { AddHandler(ref GetChoicesForPrinterCompletedField, value); }
+            remove { RemoveHandler(ref GetChoicesForPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
-            add { AddHandler(ref bo, value); }
-            remove { RemoveHandler(ref bo, value); }
+            add { AddHandler(ref GetItemsForPrinterCompletedField, value); }
+            remove { RemoveHandler(ref GetItemsForPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
-            add { AddHandler(ref bp, value); }
-            remove { RemoveHandler(ref bp, value); }
+            add { AddHandler(ref GetJobsForPrinterCompletedField, value); }
+            remove { RemoveHandler(ref GetJobsForPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
-            add { AddHandler(ref bq, value); }
-            remove { RemoveHandler(ref bq, value); }
+            add { AddHandler(ref AddPrinterCompletedField, value); }
+            remove { RemoveHandler(ref AddPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
-            add { AddHandler(ref br, value); }
-            remove { RemoveHandler(ref br, value); }
+            add { AddHandler(ref EditPrinterCompletedField, value); }
+            remove { RemoveHandler(ref EditPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
-            add { AddHandler(ref bs, value); }
-            remove { RemoveHandler(ref bs, value); }
+            add { AddHandler(ref GetWorkShiftsCompletedField, value); }
+            remove { RemoveHandler(ref GetWorkShiftsCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
-            add { AddHandler(ref bt, value); }
-            remove { RemoveHandler(ref bt, value); }
+            add { AddHandler(ref GetClockedInUsersCompletedField, value); }
+            remove { RemoveHandler(ref GetClockedInUsersCompletedField, value); }
         }
         
         /// <remarks/>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
-            add { AddHandler(ref bu, value); }
-            remove { RemoveHandler(ref bu, value); }
+            add { AddHandler(ref DeleteWorkShiftCompletedField, value); }
+            remove { RemoveHandler(ref DeleteWorkShiftCompletedField, value); }
         }
         
         /// <remarks/>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
-            add { AddHandler(ref bv, value); }
-            remove { RemoveHandler(ref bv, value); }
+            add { AddHandler(ref EditWorkShiftCompletedField, value); }
+            remove { RemoveHandler(ref EditWorkShiftCompletedField, value); }
         }
         
         /// <remarks/>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
-            add { AddHandler(ref bw, value); }
-            remove { RemoveHandler(ref bw, value); }
+            add { AddHandler(ref AddWorkShiftCompletedField, value); }
+            remove { RemoveHandler(ref AddWorkShiftCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
-            add { AddHandler(ref bx, value); }
-            remove { RemoveHandler(ref bx, value); }
+            add { AddHandler(ref GetAllMessagesCompletedField, value); }
+            remove { RemoveHandler(ref GetAllMessagesCompletedField, value); }
         }
 
         /// <remarks/>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
-            add { AddHandler(ref bz, value); }
-            remove { RemoveHandler(ref bz, value); }
+            add { AddHandler(ref MessageReadCompletedField, value); }
+            remove { RemoveHandler(ref MessageReadCompletedField, value); }
         }
 
         /// <remarks/>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
-            add { AddHandler(ref ca, value); }
-            remove { RemoveHandler(ref ca, value); }
+            add { AddHandler(ref MessageUnreadForAllCompletedField, value); }
+            remove { RemoveHandler(ref MessageUnreadForAllCompletedField, value); }
         }
 
         /// <remarks/>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
-            add { AddHandler(ref cb, value); }
-            remove { RemoveHandler(ref cb, value); }
+            add { AddHandler(ref MessageDeleteForAllCompletedField, value); }
+            remove { RemoveHandler(ref MessageDeleteForAllCompletedField, value); }
         }
 
         /// <remarks/>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
-            add { AddHandler(ref cc, value); }
-            remove { RemoveHandler(ref cc, value); }
+            add { AddHandler(ref ReadMsgAndKeepCompletedField, value); }
+            remove { RemoveHandler(ref ReadMsgAndKeepCompletedField, value); }
         }
 
         /// <remarks/>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
-            add { AddHandler(ref cd, value); }
-            remove { RemoveHandler(ref cd, value); }
+            add { AddHandler(ref DeleteMessageCompletedField, value); }
+            remove { RemoveHandler(ref DeleteMessageCompletedField, value); }
         }
 
         /// <remarks/>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
-            add { AddHandler(ref ce, value); }
-            remove { RemoveHandler(ref ce, value); }
+            add { AddHandler(ref getPreferenceCompletedField, value); }
+            remove { RemoveHandler(ref getPreferenceCompletedField, value); }
         }
 
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            add { AddHandler(ref cf, value); }
-            remove { RemoveHandler(ref cf, value); }
+            add { AddHandler(ref SendMessageCompletedField, value); }
+            remove { RemoveHandler(ref SendMessageCompletedField, value); }
         }
 
         /// <remarks/>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
-            add { AddHandler(ref cg, value); }
-            remove { RemoveHandler(ref cg, value); }
+            add { AddHandler(ref EditDWPreferenceCompletedField, value); }
+            remove { RemoveHandler(ref EditDWPreferenceCompletedField, value); }
         }
 
         /// <remarks/>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
-            add { AddHandler(ref ch, value); }
-            remove { RemoveHandler(ref ch, value); }
+            add { AddHandler(ref ChangePinLengthCompletedField, value); }
+            remove { RemoveHandler(ref ChangePinLengthCompletedField, value); }
         }
 
         /// <remarks/>
         public event priGetCompletedEventHandler priGetCompleted {
-            add { AddHandler(ref ci, value); }
-            remove { RemoveHandler(ref ci, value); }
+            add { AddHandler(ref priGetCompletedField, value); }
+            remove { RemoveHandler(ref priGetCompletedField, value); }
         }
 
         /// <remarks/>
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
-            add { AddHandler(ref cj, value); }
-            remove { RemoveHandler(ref cj, value); }
+            add { AddHandler(ref getSettingsFromAddInsCompletedField, value); }
+            remove { RemoveHandler(ref getSettingsFromAddInsCompletedField, value); }
         }
     }
 }

@@ -13,7 +13,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
                 // returned is already the newer snapshot, so the loop reuses it instead of reading
                 // again. This add never blocks; it retries only while another thread writes
                 // between the snapshot and the swap.
-                GetJobsInAreaSetCompletedEventHandler handler = this.eo;
+                GetJobsInAreaSetCompletedEventHandler handler = this.GetJobsInAreaSetCompletedField;
                 GetJobsInAreaSetCompletedEventHandler check;
                 do {
                     check = handler;
@@ -30,12 +30,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
                     // compares invocation lists by target and method. A list rebuilt by another
                     // thread could compare equal to check even though the swap failed, and the
                     // subscription would then be lost without any error.
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.eo, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetJobsInAreaSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
                 // The snapshot is taken once, outside the loop, for the same reason as in add.
-                GetJobsInAreaSetCompletedEventHandler handler = this.eo;
+                GetJobsInAreaSetCompletedEventHandler handler = this.GetJobsInAreaSetCompletedField;
                 GetJobsInAreaSetCompletedEventHandler check;
                 do {
                     check = handler;
@@ -48,7 +48,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
                     // This is the same compare-and-swap as in add. If a concurrent add lands
                     // first, this swap fails and the retry removes value from the list that now
                     // holds the new handler, so neither change is lost.
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.eo, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetJobsInAreaSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -59,7 +59,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
             add {
-                UnlinkSectionsFromAreaSetCompletedEventHandler handler = this.ep;
+                UnlinkSectionsFromAreaSetCompletedEventHandler handler = this.UnlinkSectionsFromAreaSetCompletedField;
                 UnlinkSectionsFromAreaSetCompletedEventHandler check;
                 do {
                     check = handler;
@@ -67,16 +67,16 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
                     // both UnlinkSectionsFromAreaSetCompletedEventHandler. Combine throws
                     // ArgumentException only when the two delegate types differ.
                     UnlinkSectionsFromAreaSetCompletedEventHandler combine = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ep, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.UnlinkSectionsFromAreaSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                UnlinkSectionsFromAreaSetCompletedEventHandler handler = this.ep;
+                UnlinkSectionsFromAreaSetCompletedEventHandler handler = this.UnlinkSectionsFromAreaSetCompletedField;
                 UnlinkSectionsFromAreaSetCompletedEventHandler check;
                 do {
                     check = handler;
                     UnlinkSectionsFromAreaSetCompletedEventHandler remainder = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ep, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.UnlinkSectionsFromAreaSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -87,21 +87,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
             add {
-                UnMapJobsFromAreaSetCompletedEventHandler handler = this.eq;
+                UnMapJobsFromAreaSetCompletedEventHandler handler = this.UnMapJobsFromAreaSetCompletedField;
                 UnMapJobsFromAreaSetCompletedEventHandler check;
                 do {
                     check = handler;
                     UnMapJobsFromAreaSetCompletedEventHandler combine = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.eq, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.UnMapJobsFromAreaSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                UnMapJobsFromAreaSetCompletedEventHandler handler = this.eq;
+                UnMapJobsFromAreaSetCompletedEventHandler handler = this.UnMapJobsFromAreaSetCompletedField;
                 UnMapJobsFromAreaSetCompletedEventHandler check;
                 do {
                     check = handler;
                     UnMapJobsFromAreaSetCompletedEventHandler remainder = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.eq, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.UnMapJobsFromAreaSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -112,21 +112,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
             add {
-                AddAreaToAreaSetCompletedEventHandler handler = this.er;
+                AddAreaToAreaSetCompletedEventHandler handler = this.AddAreaToAreaSetCompletedField;
                 AddAreaToAreaSetCompletedEventHandler check;
                 do {
                     check = handler;
                     AddAreaToAreaSetCompletedEventHandler combine = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.er, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.AddAreaToAreaSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                AddAreaToAreaSetCompletedEventHandler handler = this.er;
+                AddAreaToAreaSetCompletedEventHandler handler = this.AddAreaToAreaSetCompletedField;
                 AddAreaToAreaSetCompletedEventHandler check;
                 do {
                     check = handler;
                     AddAreaToAreaSetCompletedEventHandler remainder = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.er, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.AddAreaToAreaSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -137,21 +137,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
             add {
-                AddJobToAreaSetCompletedEventHandler handler = this.es;
+                AddJobToAreaSetCompletedEventHandler handler = this.AddJobToAreaSetCompletedField;
                 AddJobToAreaSetCompletedEventHandler check;
                 do {
                     check = handler;
                     AddJobToAreaSetCompletedEventHandler combine = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.es, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.AddJobToAreaSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                AddJobToAreaSetCompletedEventHandler handler = this.es;
+                AddJobToAreaSetCompletedEventHandler handler = this.AddJobToAreaSetCompletedField;
                 AddJobToAreaSetCompletedEventHandler check;
                 do {
                     check = handler;
                     AddJobToAreaSetCompletedEventHandler remainder = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.es, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.AddJobToAreaSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -162,21 +162,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
             add {
-                AddSectionSetCompletedEventHandler handler = this.et;
+                AddSectionSetCompletedEventHandler handler = this.AddSectionSetCompletedField;
                 AddSectionSetCompletedEventHandler check;
                 do {
                     check = handler;
                     AddSectionSetCompletedEventHandler combine = ((AddSectionSetCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.et, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.AddSectionSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                AddSectionSetCompletedEventHandler handler = this.et;
+                AddSectionSetCompletedEventHandler handler = this.AddSectionSetCompletedField;
                 AddSectionSetCompletedEventHandler check;
                 do {
                     check = handler;
                     AddSectionSetCompletedEventHandler remainder = ((AddSectionSetCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.et, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.AddSectionSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -187,21 +187,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
             add {
-                EditSectionSetCompletedEventHandler handler = this.eu;
+                EditSectionSetCompletedEventHandler handler = this.EditSectionSetCompletedField;
                 EditSectionSetCompletedEventHandler check;
                 do {
                     check = handler;
                     EditSectionSetCompletedEventHandler combine = ((EditSectionSetCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.eu, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.EditSectionSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                EditSectionSetCompletedEventHandler handler = this.eu;
+                EditSectionSetCompletedEventHandler handler = this.EditSectionSetCompletedField;
                 EditSectionSetCompletedEventHandler check;
                 do {
                     check = handler;
                     EditSectionSetCompletedEventHandler remainder = ((EditSectionSetCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.eu, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.EditSectionSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -212,21 +212,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
             add {
-                GetAllTenderTypesCompletedEventHandler handler = this.ev;
+                GetAllTenderTypesCompletedEventHandler handler = this.GetAllTenderTypesCompletedField;
                 GetAllTenderTypesCompletedEventHandler check;
                 do {
                     check = handler;
                     GetAllTenderTypesCompletedEventHandler combine = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ev, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetAllTenderTypesCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                GetAllTenderTypesCompletedEventHandler handler = this.ev;
+                GetAllTenderTypesCompletedEventHandler handler = this.GetAllTenderTypesCompletedField;
                 GetAllTenderTypesCompletedEventHandler check;
                 do {
                     check = handler;
                     GetAllTenderTypesCompletedEventHandler remainder = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ev, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetAllTenderTypesCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -237,21 +237,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
             add {
-                GetAllDiscountSetsCompletedEventHandler handler = this.ew;
+                GetAllDiscountSetsCompletedEventHandler handler = this.GetAllDiscountSetsCompletedField;
                 GetAllDiscountSetsCompletedEventHandler check;
                 do {
                     check = handler;
                     GetAllDiscountSetsCompletedEventHandler combine = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ew, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetAllDiscountSetsCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                GetAllDiscountSetsCompletedEventHandler handler = this.ew;
+                GetAllDiscountSetsCompletedEventHandler handler = this.GetAllDiscountSetsCompletedField;
                 GetAllDiscountSetsCompletedEventHandler check;
                 do {
                     check = handler;
                     GetAllDiscountSetsCompletedEventHandler remainder = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ew, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetAllDiscountSetsCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -262,21 +262,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
             add {
-                GetJobsForTenderTypeCompletedEventHandler handler = this.ex;
+                GetJobsForTenderTypeCompletedEventHandler handler = this.GetJobsForTenderTypeCompletedField;
                 GetJobsForTenderTypeCompletedEventHandler check;
                 do {
                     check = handler;
                     GetJobsForTenderTypeCompletedEventHandler combine = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ex, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetJobsForTenderTypeCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                GetJobsForTenderTypeCompletedEventHandler handler = this.ex;
+                GetJobsForTenderTypeCompletedEventHandler handler = this.GetJobsForTenderTypeCompletedField;
                 GetJobsForTenderTypeCompletedEventHandler check;
                 do {
                     check = handler;
                     GetJobsForTenderTypeCompletedEventHandler remainder = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ex, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetJobsForTenderTypeCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -287,21 +287,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
             add {
-                UnlinkJobsFromTenderTypeCompletedEventHandler handler = this.ey;
+                UnlinkJobsFromTenderTypeCompletedEventHandler handler = this.UnlinkJobsFromTenderTypeCompletedField;
                 UnlinkJobsFromTenderTypeCompletedEventHandler check;
                 do {
                     check = handler;
                     UnlinkJobsFromTenderTypeCompletedEventHandler combine = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ey, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromTenderTypeCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                UnlinkJobsFromTenderTypeCompletedEventHandler handler = this.ey;
+                UnlinkJobsFromTenderTypeCompletedEventHandler handler = this.UnlinkJobsFromTenderTypeCompletedField;
                 UnlinkJobsFromTenderTypeCompletedEventHandler check;
                 do {
                     check = handler;
                     UnlinkJobsFromTenderTypeCompletedEventHandler remainder = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ey, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromTenderTypeCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -312,21 +312,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
             add {
-                LinkJobToTenderTypeCompletedEventHandler handler = this.ez;
+                LinkJobToTenderTypeCompletedEventHandler handler = this.LinkJobToTenderTypeCompletedField;
                 LinkJobToTenderTypeCompletedEventHandler check;
                 do {
                     check = handler;
                     LinkJobToTenderTypeCompletedEventHandler combine = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ez, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.LinkJobToTenderTypeCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                LinkJobToTenderTypeCompletedEventHandler handler = this.ez;
+                LinkJobToTenderTypeCompletedEventHandler handler = this.LinkJobToTenderTypeCompletedField;
                 LinkJobToTenderTypeCompletedEventHandler check;
                 do {
                     check = handler;
                     LinkJobToTenderTypeCompletedEventHandler remainder = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ez, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.LinkJobToTenderTypeCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -337,21 +337,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
             add {
-                GetJobsForDiscountsCompletedEventHandler handler = this.fa;
+                GetJobsForDiscountsCompletedEventHandler handler = this.GetJobsForDiscountsCompletedField;
                 GetJobsForDiscountsCompletedEventHandler check;
                 do {
                     check = handler;
                     GetJobsForDiscountsCompletedEventHandler combine = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fa, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetJobsForDiscountsCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                GetJobsForDiscountsCompletedEventHandler handler = this.fa;
+                GetJobsForDiscountsCompletedEventHandler handler = this.GetJobsForDiscountsCompletedField;
                 GetJobsForDiscountsCompletedEventHandler check;
                 do {
                     check = handler;
                     GetJobsForDiscountsCompletedEventHandler remainder = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fa, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetJobsForDiscountsCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -362,21 +362,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
             add {
-                UnlinkJobsFromDiscountSetCompletedEventHandler handler = this.fb;
+                UnlinkJobsFromDiscountSetCompletedEventHandler handler = this.UnlinkJobsFromDiscountSetCompletedField;
                 UnlinkJobsFromDiscountSetCompletedEventHandler check;
                 do {
                     check = handler;
                     UnlinkJobsFromDiscountSetCompletedEventHandler combine = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fb, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromDiscountSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                UnlinkJobsFromDiscountSetCompletedEventHandler handler = this.fb;
+                UnlinkJobsFromDiscountSetCompletedEventHandler handler = this.UnlinkJobsFromDiscountSetCompletedField;
                 UnlinkJobsFromDiscountSetCompletedEventHandler check;
                 do {
                     check = handler;
                     UnlinkJobsFromDiscountSetCompletedEventHandler remainder = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fb, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromDiscountSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -387,21 +387,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
             add {
-                LinkJobToDiscountSetCompletedEventHandler handler = this.fc;
+                LinkJobToDiscountSetCompletedEventHandler handler = this.LinkJobToDiscountSetCompletedField;
                 LinkJobToDiscountSetCompletedEventHandler check;
                 do {
                     check = handler;
                     LinkJobToDiscountSetCompletedEventHandler combine = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fc, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.LinkJobToDiscountSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                LinkJobToDiscountSetCompletedEventHandler handler = this.fc;
+                LinkJobToDiscountSetCompletedEventHandler handler = this.LinkJobToDiscountSetCompletedField;
                 LinkJobToDiscountSetCompletedEventHandler check;
                 do {
                     check = handler;
                     LinkJobToDiscountSetCompletedEventHandler remainder = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fc, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.LinkJobToDiscountSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -412,21 +412,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event GetAllReportsCompletedEventHandler GetAllReportsCompleted {
             add {
-                GetAllReportsCompletedEventHandler handler = this.fd;
+                GetAllReportsCompletedEventHandler handler = this.GetAllReportsCompletedField;
                 GetAllReportsCompletedEventHandler check;
                 do {
                     check = handler;
                     GetAllReportsCompletedEventHandler combine = ((GetAllReportsCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fd, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetAllReportsCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                GetAllReportsCompletedEventHandler handler = this.fd;
+                GetAllReportsCompletedEventHandler handler = this.GetAllReportsCompletedField;
                 GetAllReportsCompletedEventHandler check;
                 do {
                     check = handler;
                     GetAllReportsCompletedEventHandler remainder = ((GetAllReportsCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fd, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetAllReportsCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -437,21 +437,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event GetSingleReportCompletedEventHandler GetSingleReportCompleted {
             add {
-                GetSingleReportCompletedEventHandler handler = this.fe;
+                GetSingleReportCompletedEventHandler handler = this.GetSingleReportCompletedField;
                 GetSingleReportCompletedEventHandler check;
                 do {
                     check = handler;
                     GetSingleReportCompletedEventHandler combine = ((GetSingleReportCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fe, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetSingleReportCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                GetSingleReportCompletedEventHandler handler = this.fe;
+                GetSingleReportCompletedEventHandler handler = this.GetSingleReportCompletedField;
                 GetSingleReportCompletedEventHandler check;
                 do {
                     check = handler;
                     GetSingleReportCompletedEventHandler remainder = ((GetSingleReportCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fe, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetSingleReportCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -462,21 +462,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted {
             add {
-                GetHTMLFromFileCompletedEventHandler handler = this.ff;
+                GetHTMLFromFileCompletedEventHandler handler = this.GetHTMLFromFileCompletedField;
                 GetHTMLFromFileCompletedEventHandler check;
                 do {
                     check = handler;
                     GetHTMLFromFileCompletedEventHandler combine = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ff, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetHTMLFromFileCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                GetHTMLFromFileCompletedEventHandler handler = this.ff;
+                GetHTMLFromFileCompletedEventHandler handler = this.GetHTMLFromFileCompletedField;
                 GetHTMLFromFileCompletedEventHandler check;
                 do {
                     check = handler;
                     GetHTMLFromFileCompletedEventHandler remainder = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.ff, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetHTMLFromFileCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -488,21 +488,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted {
             add {
-                AddDiscountSetCompletedEventHandler handler = this.fg;
+                AddDiscountSetCompletedEventHandler handler = this.AddDiscountSetCompletedField;
                 AddDiscountSetCompletedEventHandler check;
                 do {
                     check = handler;
                     AddDiscountSetCompletedEventHandler combine = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fg, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.AddDiscountSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                AddDiscountSetCompletedEventHandler handler = this.fg;
+                AddDiscountSetCompletedEventHandler handler = this.AddDiscountSetCompletedField;
                 AddDiscountSetCompletedEventHandler check;
                 do {
                     check = handler;
                     AddDiscountSetCompletedEventHandler remainder = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fg, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.AddDiscountSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -513,21 +513,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted {
             add {
-                EditDiscountSetCompletedEventHandler handler = this.fh;
+                EditDiscountSetCompletedEventHandler handler = this.EditDiscountSetCompletedField;
                 EditDiscountSetCompletedEventHandler check;
                 do {
                     check = handler;
                     EditDiscountSetCompletedEventHandler combine = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fh, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.EditDiscountSetCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                EditDiscountSetCompletedEventHandler handler = this.fh;
+                EditDiscountSetCompletedEventHandler handler = this.EditDiscountSetCompletedField;
                 EditDiscountSetCompletedEventHandler check;
                 do {
                     check = handler;
                     EditDiscountSetCompletedEventHandler remainder = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fh, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.EditDiscountSetCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -538,21 +538,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted {
             add {
-                GetAllLookUpCompletedEventHandler handler = this.fi;
+                GetAllLookUpCompletedEventHandler handler = this.GetAllLookUpCompletedField;
                 GetAllLookUpCompletedEventHandler check;
                 do {
                     check = handler;
                     GetAllLookUpCompletedEventHandler combine = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fi, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetAllLookUpCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                GetAllLookUpCompletedEventHandler handler = this.fi;
+                GetAllLookUpCompletedEventHandler handler = this.GetAllLookUpCompletedField;
                 GetAllLookUpCompletedEventHandler check;
                 do {
                     check = handler;
                     GetAllLookUpCompletedEventHandler remainder = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fi, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetAllLookUpCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -563,21 +563,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted {
             add {
-                AddTenderTypeCompletedEventHandler handler = this.fj;
+                AddTenderTypeCompletedEventHandler handler = this.AddTenderTypeCompletedField;
                 AddTenderTypeCompletedEventHandler check;
                 do {
                     check = handler;
                     AddTenderTypeCompletedEventHandler combine = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fj, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.AddTenderTypeCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                AddTenderTypeCompletedEventHandler handler = this.fj;
+                AddTenderTypeCompletedEventHandler handler = this.AddTenderTypeCompletedField;
                 AddTenderTypeCompletedEventHandler check;
                 do {
                     check = handler;
                     AddTenderTypeCompletedEventHandler remainder = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fj, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.AddTenderTypeCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -588,21 +588,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted {
             add {
-                GetRestaurantNameCompletedEventHandler handler = this.fk;
+                GetRestaurantNameCompletedEventHandler handler = this.GetRestaurantNameCompletedField;
                 GetRestaurantNameCompletedEventHandler check;
                 do {
                     check = handler;
                     GetRestaurantNameCompletedEventHandler combine = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fk, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetRestaurantNameCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                GetRestaurantNameCompletedEventHandler handler = this.fk;
+                GetRestaurantNameCompletedEventHandler handler = this.GetRestaurantNameCompletedField;
                 GetRestaurantNameCompletedEventHandler check;
                 do {
                     check = handler;
                     GetRestaurantNameCompletedEventHandler remainder = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fk, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.GetRestaurantNameCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -613,21 +613,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
             add {
-                LinkChoiceCategoryToChoiceCompletedEventHandler handler = this.fl;
+                LinkChoiceCategoryToChoiceCompletedEventHandler handler = this.LinkChoiceCategoryToChoiceCompletedField;
                 LinkChoiceCategoryToChoiceCompletedEventHandler check;
                 do {
                     check = handler;
                     LinkChoiceCategoryToChoiceCompletedEventHandler combine = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fl, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceCategoryToChoiceCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                LinkChoiceCategoryToChoiceCompletedEventHandler handler = this.fl;
+                LinkChoiceCategoryToChoiceCompletedEventHandler handler = this.LinkChoiceCategoryToChoiceCompletedField;
                 LinkChoiceCategoryToChoiceCompletedEventHandler check;
                 do {
                     check = handler;
                     LinkChoiceCategoryToChoiceCompletedEventHandler remainder = ((LinkChoiceCategoryToChoiceCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fl, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceCategoryToChoiceCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -638,21 +638,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
             add {
-                EditItemGroupCompletedEventHandler handler = this.fm;
+                EditItemGroupCompletedEventHandler handler = this.EditItemGroupCompletedField;
                 EditItemGroupCompletedEventHandler check;
                 do {
                     check = handler;
                     EditItemGroupCompletedEventHandler combine = ((EditItemGroupCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fm, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.EditItemGroupCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                EditItemGroupCompletedEventHandler handler = this.fm;
+                EditItemGroupCompletedEventHandler handler = this.EditItemGroupCompletedField;
                 EditItemGroupCompletedEventHandler check;
                 do {
                     check = handler;
                     EditItemGroupCompletedEventHandler remainder = ((EditItemGroupCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fm, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.EditItemGroupCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -663,21 +663,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
             add {
-                EditChoiceCompletedEventHandler handler = this.fn;
+                EditChoiceCompletedEventHandler handler = this.EditChoiceCompletedField;
                 EditChoiceCompletedEventHandler check;
                 do {
                     check = handler;
                     EditChoiceCompletedEventHandler combine = ((EditChoiceCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fn, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.EditChoiceCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                EditChoiceCompletedEventHandler handler = this.fn;
+                EditChoiceCompletedEventHandler handler = this.EditChoiceCompletedField;
                 EditChoiceCompletedEventHandler check;
                 do {
                     check = handler;
                     EditChoiceCompletedEventHandler remainder = ((EditChoiceCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fn, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.EditChoiceCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }
@@ -688,21 +688,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// </summary>
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
             add {
-                UnlinkAllTaxesFromRevClassCompletedEventHandler handler = this.fo;
+                UnlinkAllTaxesFromRevClassCompletedEventHandler handler = this.UnlinkAllTaxesFromRevClassCompletedField;
                 UnlinkAllTaxesFromRevClassCompletedEventHandler check;
                 do {
                     check = handler;
                     UnlinkAllTaxesFromRevClassCompletedEventHandler combine = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Combine(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fo, combine, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllTaxesFromRevClassCompletedField, combine, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
             remove {
-                UnlinkAllTaxesFromRevClassCompletedEventHandler handler = this.fo;
+                UnlinkAllTaxesFromRevClassCompletedEventHandler handler = this.UnlinkAllTaxesFromRevClassCompletedField;
                 UnlinkAllTaxesFromRevClassCompletedEventHandler check;
                 do {
                     check = handler;
                     UnlinkAllTaxesFromRevClassCompletedEventHandler remainder = ((UnlinkAllTaxesFromRevClassCompletedEventHandler)(System.Delegate.Remove(check, value)));
-                    handler =  System.Threading.Interlocked.CompareExchange(ref this.fo, remainder, check);
+                    handler =  System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllTaxesFromRevClassCompletedField, remainder, check);
                 } while (( object.ReferenceEquals(handler, check) != true ));
             }
         }

@@ -14,7 +14,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
                 // Take one snapshot of the field before the loop. Each retry gets its next
                 // snapshot from the value CompareExchange returns, so the field is read again only
                 // through that atomic call.
-                LinkTaxToRevClassCompletedEventHandler current = fp;
+                LinkTaxToRevClassCompletedEventHandler current = LinkTaxToRevClassCompletedField;
                 LinkTaxToRevClassCompletedEventHandler updated;
                 do {
                     it = current;
@@ -27,7 +27,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
                     // snapshot taken in this pass. Either way it returns what the field held just
                     // before the call, so a concurrent add or remove shows up as a mismatch and
                     // this pass's result is dropped.
-                    current = System.Threading.Interlocked.CompareExchange(ref fp, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkTaxToRevClassCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -35,7 +35,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
             // while this handler is removed.
             remove {
                 LinkTaxToRevClassCompletedEventHandler it;
-                LinkTaxToRevClassCompletedEventHandler current = fp;
+                LinkTaxToRevClassCompletedEventHandler current = LinkTaxToRevClassCompletedField;
                 LinkTaxToRevClassCompletedEventHandler updated;
                 do {
                     it = current;
@@ -48,7 +48,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
                     // back to null, which is the state meaning no subscribers. Code raising the
                     // event therefore has to read the field once into a local and test it for null
                     // before invoking.
-                    current = System.Threading.Interlocked.CompareExchange(ref fp, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkTaxToRevClassCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -61,27 +61,27 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
             add {
                 UnlinkMenuItemsFromTaxCompletedEventHandler it;
-                UnlinkMenuItemsFromTaxCompletedEventHandler current = fq;
+                UnlinkMenuItemsFromTaxCompletedEventHandler current = UnlinkMenuItemsFromTaxCompletedField;
                 UnlinkMenuItemsFromTaxCompletedEventHandler updated;
                 do {
                     it = current;
                     // Combine keeps the order of subscription, so handlers run in the order they
                     // were added when the list is invoked.
                     updated = (UnlinkMenuItemsFromTaxCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fq, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkMenuItemsFromTaxCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 UnlinkMenuItemsFromTaxCompletedEventHandler it;
-                UnlinkMenuItemsFromTaxCompletedEventHandler current = fq;
+                UnlinkMenuItemsFromTaxCompletedEventHandler current = UnlinkMenuItemsFromTaxCompletedField;
                 UnlinkMenuItemsFromTaxCompletedEventHandler updated;
                 do {
                     it = current;
                     // Removing a handler that was never added leaves the list unchanged and throws
                     // no exception.
                     updated = (UnlinkMenuItemsFromTaxCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fq, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkMenuItemsFromTaxCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -94,23 +94,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
             add {
                 UnlinkAllRevClassFromTaxCompletedEventHandler it;
-                UnlinkAllRevClassFromTaxCompletedEventHandler current = fr;
+                UnlinkAllRevClassFromTaxCompletedEventHandler current = UnlinkAllRevClassFromTaxCompletedField;
                 UnlinkAllRevClassFromTaxCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (UnlinkAllRevClassFromTaxCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fr, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllRevClassFromTaxCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 UnlinkAllRevClassFromTaxCompletedEventHandler it;
-                UnlinkAllRevClassFromTaxCompletedEventHandler current = fr;
+                UnlinkAllRevClassFromTaxCompletedEventHandler current = UnlinkAllRevClassFromTaxCompletedField;
                 UnlinkAllRevClassFromTaxCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (UnlinkAllRevClassFromTaxCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fr, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllRevClassFromTaxCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -123,25 +123,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
             add {
                 LinkTaxToMenuItemCompletedEventHandler it;
-                LinkTaxToMenuItemCompletedEventHandler current = fs;
+                LinkTaxToMenuItemCompletedEventHandler current = LinkTaxToMenuItemCompletedField;
                 LinkTaxToMenuItemCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (LinkTaxToMenuItemCompletedEventHandler)System.Delegate.Combine(it, value);
                     // If another thread changed the list between the snapshot and this call, the
                     // field is left as that thread wrote it and the loop tries again.
-                    current = System.Threading.Interlocked.CompareExchange(ref fs, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkTaxToMenuItemCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 LinkTaxToMenuItemCompletedEventHandler it;
-                LinkTaxToMenuItemCompletedEventHandler current = fs;
+                LinkTaxToMenuItemCompletedEventHandler current = LinkTaxToMenuItemCompletedField;
                 LinkTaxToMenuItemCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (LinkTaxToMenuItemCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fs, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkTaxToMenuItemCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -154,23 +154,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
             add {
                 EditRevenueClassCompletedEventHandler it;
-                EditRevenueClassCompletedEventHandler current = ft;
+                EditRevenueClassCompletedEventHandler current = EditRevenueClassCompletedField;
                 EditRevenueClassCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (EditRevenueClassCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ft, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditRevenueClassCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 EditRevenueClassCompletedEventHandler it;
-                EditRevenueClassCompletedEventHandler current = ft;
+                EditRevenueClassCompletedEventHandler current = EditRevenueClassCompletedField;
                 EditRevenueClassCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (EditRevenueClassCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ft, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditRevenueClassCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -182,23 +182,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event EditTaxCompletedEventHandler EditTaxCompleted {
             add {
                 EditTaxCompletedEventHandler it;
-                EditTaxCompletedEventHandler current = fu;
+                EditTaxCompletedEventHandler current = EditTaxCompletedField;
                 EditTaxCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (EditTaxCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fu, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditTaxCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 EditTaxCompletedEventHandler it;
-                EditTaxCompletedEventHandler current = fu;
+                EditTaxCompletedEventHandler current = EditTaxCompletedField;
                 EditTaxCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (EditTaxCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fu, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditTaxCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -210,23 +210,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
             add {
                 UnlinkPrintersFromItemCompletedEventHandler it;
-                UnlinkPrintersFromItemCompletedEventHandler current = fv;
+                UnlinkPrintersFromItemCompletedEventHandler current = UnlinkPrintersFromItemCompletedField;
                 UnlinkPrintersFromItemCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (UnlinkPrintersFromItemCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fv, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkPrintersFromItemCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 UnlinkPrintersFromItemCompletedEventHandler it;
-                UnlinkPrintersFromItemCompletedEventHandler current = fv;
+                UnlinkPrintersFromItemCompletedEventHandler current = UnlinkPrintersFromItemCompletedField;
                 UnlinkPrintersFromItemCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (UnlinkPrintersFromItemCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fv, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkPrintersFromItemCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -239,23 +239,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
             add {
                 getScreenCatSetsCompletedEventHandler it;
-                getScreenCatSetsCompletedEventHandler current = fw;
+                getScreenCatSetsCompletedEventHandler current = getScreenCatSetsCompletedField;
                 getScreenCatSetsCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (getScreenCatSetsCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fw, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref getScreenCatSetsCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 getScreenCatSetsCompletedEventHandler it;
-                getScreenCatSetsCompletedEventHandler current = fw;
+                getScreenCatSetsCompletedEventHandler current = getScreenCatSetsCompletedField;
                 getScreenCatSetsCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (getScreenCatSetsCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fw, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref getScreenCatSetsCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -267,23 +267,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
             add {
                 GetAllJobsCompletedEventHandler it;
-                GetAllJobsCompletedEventHandler current = fx;
+                GetAllJobsCompletedEventHandler current = GetAllJobsCompletedField;
                 GetAllJobsCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (GetAllJobsCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fx, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetAllJobsCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 GetAllJobsCompletedEventHandler it;
-                GetAllJobsCompletedEventHandler current = fx;
+                GetAllJobsCompletedEventHandler current = GetAllJobsCompletedField;
                 GetAllJobsCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (GetAllJobsCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fx, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetAllJobsCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -295,23 +295,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
             add {
                 GetAllJobsInCatSetCompletedEventHandler it;
-                GetAllJobsInCatSetCompletedEventHandler current = fy;
+                GetAllJobsInCatSetCompletedEventHandler current = GetAllJobsInCatSetCompletedField;
                 GetAllJobsInCatSetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (GetAllJobsInCatSetCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fy, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetAllJobsInCatSetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 GetAllJobsInCatSetCompletedEventHandler it;
-                GetAllJobsInCatSetCompletedEventHandler current = fy;
+                GetAllJobsInCatSetCompletedEventHandler current = GetAllJobsInCatSetCompletedField;
                 GetAllJobsInCatSetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (GetAllJobsInCatSetCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fy, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetAllJobsInCatSetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -323,23 +323,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
             add {
                 AddScreenCatSetCompletedEventHandler it;
-                AddScreenCatSetCompletedEventHandler current = fz;
+                AddScreenCatSetCompletedEventHandler current = AddScreenCatSetCompletedField;
                 AddScreenCatSetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (AddScreenCatSetCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fz, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddScreenCatSetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 AddScreenCatSetCompletedEventHandler it;
-                AddScreenCatSetCompletedEventHandler current = fz;
+                AddScreenCatSetCompletedEventHandler current = AddScreenCatSetCompletedField;
                 AddScreenCatSetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (AddScreenCatSetCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref fz, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddScreenCatSetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -351,23 +351,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
             add {
                 EditScreenCatSetCompletedEventHandler it;
-                EditScreenCatSetCompletedEventHandler current = ga;
+                EditScreenCatSetCompletedEventHandler current = EditScreenCatSetCompletedField;
                 EditScreenCatSetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (EditScreenCatSetCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ga, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditScreenCatSetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 EditScreenCatSetCompletedEventHandler it;
-                EditScreenCatSetCompletedEventHandler current = ga;
+                EditScreenCatSetCompletedEventHandler current = EditScreenCatSetCompletedField;
                 EditScreenCatSetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (EditScreenCatSetCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ga, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditScreenCatSetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -379,23 +379,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
             add {
                 ClearScreenCatSetCompletedEventHandler it;
-                ClearScreenCatSetCompletedEventHandler current = gb;
+                ClearScreenCatSetCompletedEventHandler current = ClearScreenCatSetCompletedField;
                 ClearScreenCatSetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (ClearScreenCatSetCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gb, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref ClearScreenCatSetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 ClearScreenCatSetCompletedEventHandler it;
-                ClearScreenCatSetCompletedEventHandler current = gb;
+                ClearScreenCatSetCompletedEventHandler current = ClearScreenCatSetCompletedField;
                 ClearScreenCatSetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (ClearScreenCatSetCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gb, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref ClearScreenCatSetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -407,23 +407,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
             add {
                 AddCategoryToCategorySetCompletedEventHandler it;
-                AddCategoryToCategorySetCompletedEventHandler current = gc;
+                AddCategoryToCategorySetCompletedEventHandler current = AddCategoryToCategorySetCompletedField;
                 AddCategoryToCategorySetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (AddCategoryToCategorySetCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gc, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddCategoryToCategorySetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 AddCategoryToCategorySetCompletedEventHandler it;
-                AddCategoryToCategorySetCompletedEventHandler current = gc;
+                AddCategoryToCategorySetCompletedEventHandler current = AddCategoryToCategorySetCompletedField;
                 AddCategoryToCategorySetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (AddCategoryToCategorySetCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gc, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddCategoryToCategorySetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -435,23 +435,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted {
             add {
                 EnsureUniqueOrdinalForCategorySetCompletedEventHandler it;
-                EnsureUniqueOrdinalForCategorySetCompletedEventHandler current = gd;
+                EnsureUniqueOrdinalForCategorySetCompletedEventHandler current = EnsureUniqueOrdinalForCategorySetCompletedField;
                 EnsureUniqueOrdinalForCategorySetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (EnsureUniqueOrdinalForCategorySetCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gd, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref EnsureUniqueOrdinalForCategorySetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 EnsureUniqueOrdinalForCategorySetCompletedEventHandler it;
-                EnsureUniqueOrdinalForCategorySetCompletedEventHandler current = gd;
+                EnsureUniqueOrdinalForCategorySetCompletedEventHandler current = EnsureUniqueOrdinalForCategorySetCompletedField;
                 EnsureUniqueOrdinalForCategorySetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (EnsureUniqueOrdinalForCategorySetCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gd, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref EnsureUniqueOrdinalForCategorySetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -463,23 +463,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
             add {
                 UnmapJobsForCategorySetCompletedEventHandler it;
-                UnmapJobsForCategorySetCompletedEventHandler current = ge;
+                UnmapJobsForCategorySetCompletedEventHandler current = UnmapJobsForCategorySetCompletedField;
                 UnmapJobsForCategorySetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (UnmapJobsForCategorySetCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ge, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnmapJobsForCategorySetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 UnmapJobsForCategorySetCompletedEventHandler it;
-                UnmapJobsForCategorySetCompletedEventHandler current = ge;
+                UnmapJobsForCategorySetCompletedEventHandler current = UnmapJobsForCategorySetCompletedField;
                 UnmapJobsForCategorySetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (UnmapJobsForCategorySetCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ge, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnmapJobsForCategorySetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -491,23 +491,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
             add {
                 AddJobToCategorySetCompletedEventHandler it;
-                AddJobToCategorySetCompletedEventHandler current = gf;
+                AddJobToCategorySetCompletedEventHandler current = AddJobToCategorySetCompletedField;
                 AddJobToCategorySetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (AddJobToCategorySetCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gf, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddJobToCategorySetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 AddJobToCategorySetCompletedEventHandler it;
-                AddJobToCategorySetCompletedEventHandler current = gf;
+                AddJobToCategorySetCompletedEventHandler current = AddJobToCategorySetCompletedField;
                 AddJobToCategorySetCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (AddJobToCategorySetCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gf, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddJobToCategorySetCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -519,23 +519,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted {
             add {
                 GetCourseGroupsForCourseCompletedEventHandler it;
-                GetCourseGroupsForCourseCompletedEventHandler current = gg;
+                GetCourseGroupsForCourseCompletedEventHandler current = GetCourseGroupsForCourseCompletedField;
                 GetCourseGroupsForCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (GetCourseGroupsForCourseCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gg, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetCourseGroupsForCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 GetCourseGroupsForCourseCompletedEventHandler it;
-                GetCourseGroupsForCourseCompletedEventHandler current = gg;
+                GetCourseGroupsForCourseCompletedEventHandler current = GetCourseGroupsForCourseCompletedField;
                 GetCourseGroupsForCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (GetCourseGroupsForCourseCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gg, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetCourseGroupsForCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -547,23 +547,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted {
             add {
                 GetItemGroupsForCourseCompletedEventHandler it;
-                GetItemGroupsForCourseCompletedEventHandler current = gh;
+                GetItemGroupsForCourseCompletedEventHandler current = GetItemGroupsForCourseCompletedField;
                 GetItemGroupsForCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (GetItemGroupsForCourseCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gh, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetItemGroupsForCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 GetItemGroupsForCourseCompletedEventHandler it;
-                GetItemGroupsForCourseCompletedEventHandler current = gh;
+                GetItemGroupsForCourseCompletedEventHandler current = GetItemGroupsForCourseCompletedField;
                 GetItemGroupsForCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (GetItemGroupsForCourseCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gh, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetItemGroupsForCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -575,23 +575,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted {
             add {
                 GetAllCoursesCompletedEventHandler it;
-                GetAllCoursesCompletedEventHandler current = gi;
+                GetAllCoursesCompletedEventHandler current = GetAllCoursesCompletedField;
                 GetAllCoursesCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (GetAllCoursesCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gi, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetAllCoursesCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 GetAllCoursesCompletedEventHandler it;
-                GetAllCoursesCompletedEventHandler current = gi;
+                GetAllCoursesCompletedEventHandler current = GetAllCoursesCompletedField;
                 GetAllCoursesCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (GetAllCoursesCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gi, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetAllCoursesCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -603,23 +603,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted {
             add {
                 UnlinkCourseGroupFromCourseCompletedEventHandler it;
-                UnlinkCourseGroupFromCourseCompletedEventHandler current = gj;
+                UnlinkCourseGroupFromCourseCompletedEventHandler current = UnlinkCourseGroupFromCourseCompletedField;
                 UnlinkCourseGroupFromCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (UnlinkCourseGroupFromCourseCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gj, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkCourseGroupFromCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 UnlinkCourseGroupFromCourseCompletedEventHandler it;
-                UnlinkCourseGroupFromCourseCompletedEventHandler current = gj;
+                UnlinkCourseGroupFromCourseCompletedEventHandler current = UnlinkCourseGroupFromCourseCompletedField;
                 UnlinkCourseGroupFromCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (UnlinkCourseGroupFromCourseCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gj, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkCourseGroupFromCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -631,23 +631,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted {
             add {
                 LinkCourseToCourseGroupCompletedEventHandler it;
-                LinkCourseToCourseGroupCompletedEventHandler current = gk;
+                LinkCourseToCourseGroupCompletedEventHandler current = LinkCourseToCourseGroupCompletedField;
                 LinkCourseToCourseGroupCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (LinkCourseToCourseGroupCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gk, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkCourseToCourseGroupCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 LinkCourseToCourseGroupCompletedEventHandler it;
-                LinkCourseToCourseGroupCompletedEventHandler current = gk;
+                LinkCourseToCourseGroupCompletedEventHandler current = LinkCourseToCourseGroupCompletedField;
                 LinkCourseToCourseGroupCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (LinkCourseToCourseGroupCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gk, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkCourseToCourseGroupCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -659,23 +659,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted {
             add {
                 UnlinkItemGroupFromCourseCompletedEventHandler it;
-                UnlinkItemGroupFromCourseCompletedEventHandler current = gl;
+                UnlinkItemGroupFromCourseCompletedEventHandler current = UnlinkItemGroupFromCourseCompletedField;
                 UnlinkItemGroupFromCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (UnlinkItemGroupFromCourseCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gl, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkItemGroupFromCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 UnlinkItemGroupFromCourseCompletedEventHandler it;
-                UnlinkItemGroupFromCourseCompletedEventHandler current = gl;
+                UnlinkItemGroupFromCourseCompletedEventHandler current = UnlinkItemGroupFromCourseCompletedField;
                 UnlinkItemGroupFromCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (UnlinkItemGroupFromCourseCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gl, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkItemGroupFromCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -687,23 +687,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted {
             add {
                 LinkItemGroupToCourseCompletedEventHandler it;
-                LinkItemGroupToCourseCompletedEventHandler current = gm;
+                LinkItemGroupToCourseCompletedEventHandler current = LinkItemGroupToCourseCompletedField;
                 LinkItemGroupToCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (LinkItemGroupToCourseCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gm, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkItemGroupToCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 LinkItemGroupToCourseCompletedEventHandler it;
-                LinkItemGroupToCourseCompletedEventHandler current = gm;
+                LinkItemGroupToCourseCompletedEventHandler current = LinkItemGroupToCourseCompletedField;
                 LinkItemGroupToCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (LinkItemGroupToCourseCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gm, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkItemGroupToCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -715,23 +715,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event AddCourseCompletedEventHandler AddCourseCompleted {
             add {
                 AddCourseCompletedEventHandler it;
-                AddCourseCompletedEventHandler current = gn;
+                AddCourseCompletedEventHandler current = AddCourseCompletedField;
                 AddCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (AddCourseCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gn, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 AddCourseCompletedEventHandler it;
-                AddCourseCompletedEventHandler current = gn;
+                AddCourseCompletedEventHandler current = AddCourseCompletedField;
                 AddCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     updated = (AddCourseCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref gn, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
@@ -745,20 +745,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         public event EditCourseCompletedEventHandler EditCourseCompleted {
             add {
                 EditCourseCompletedEventHandler it;
-                EditCourseCompletedEventHandler current = go;
+                EditCourseCompletedEventHandler current = EditCourseCompletedField;
                 EditCourseCompletedEventHandler updated;
                 do {
                     it = current;
                     // The cast is needed because Combine returns the base Delegate type. It always
                     // succeeds here, since both operands share the handler type.
                     updated = (EditCourseCompletedEventHandler)System.Delegate.Combine(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref go, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }
             remove {
                 EditCourseCompletedEventHandler it;
-                EditCourseCompletedEventHandler current = go;
+                EditCourseCompletedEventHandler current = EditCourseCompletedField;
                 EditCourseCompletedEventHandler updated;
                 do {
                     it = current;
@@ -766,7 +766,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
                     // change the list already being invoked. The raiser holds the old immutable
                     // list, so the removed handler may still run once.
                     updated = (EditCourseCompletedEventHandler)System.Delegate.Remove(it, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref go, updated, it);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditCourseCompletedField, updated, it);
                 }
                 while (!object.ReferenceEquals(it, current));
             }

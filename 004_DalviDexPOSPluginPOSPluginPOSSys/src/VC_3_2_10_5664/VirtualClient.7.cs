@@ -11,57 +11,57 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// one is removed. Any code that raises the event must therefore check for null before
         /// invoking it.
         /// </summary>
-        private AddCourseGroupCompletedEventHandler AddCourseGroupCompletedEvent;
+        private AddCourseGroupCompletedEventHandler AddCourseGroupCompletedField;
         
-        private EditCourseGroupCompletedEventHandler EditCourseGroupCompletedEvent;
+        private EditCourseGroupCompletedEventHandler EditCourseGroupCompletedField;
         
-        private GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompletedEvent;
+        private GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompletedField;
         
-        private GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompletedEvent;
+        private GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompletedField;
         
-        private GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompletedEvent;
+        private GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompletedField;
         
-        private UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompletedEvent;
+        private UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompletedField;
         
-        private AddScreenCategoryCompletedEventHandler AddScreenCategoryCompletedEvent;
+        private AddScreenCategoryCompletedEventHandler AddScreenCategoryCompletedField;
         
-        private GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompletedEvent;
+        private GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompletedField;
         
-        private GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompletedEvent;
+        private GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompletedField;
         
-        private AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompletedEvent;
+        private AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompletedField;
         
-        private getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompletedEvent;
+        private getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompletedField;
         
-        private getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompletedEvent;
+        private getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompletedField;
         
-        private GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompletedEvent;
+        private GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompletedField;
         
-        private AddItemGroupCompletedEventHandler AddItemGroupCompletedEvent;
+        private AddItemGroupCompletedEventHandler AddItemGroupCompletedField;
         
-        private GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompletedEvent;
+        private GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompletedField;
         
-        private GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompletedEvent;
+        private GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompletedField;
         
-        private AddChoiceCompletedEventHandler AddChoiceCompletedEvent;
+        private AddChoiceCompletedEventHandler AddChoiceCompletedField;
         
-        private GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompletedEvent;
+        private GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompletedField;
         
-        private GetItemsForTaxCompletedEventHandler GetItemsForTaxCompletedEvent;
+        private GetItemsForTaxCompletedEventHandler GetItemsForTaxCompletedField;
         
-        private GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompletedEvent;
+        private GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompletedField;
         
-        private AddRevenueClassCompletedEventHandler AddRevenueClassCompletedEvent;
+        private AddRevenueClassCompletedEventHandler AddRevenueClassCompletedField;
         
-        private AddTaxCompletedEventHandler AddTaxCompletedEvent;
+        private AddTaxCompletedEventHandler AddTaxCompletedField;
         
-        private GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompletedEvent;
+        private GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompletedField;
         
-        private UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompletedEvent;
+        private UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompletedField;
         
-        private RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompletedEvent;
+        private RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompletedField;
         
-        private LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompletedEvent;
+        private LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompletedField;
         
         /// <remarks/>
         public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted {
@@ -71,12 +71,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
             // invoking the old list, so a handler added during a raise first runs on the next
             // completion. Adding the same handler twice puts it in the list twice, and it is then
             // called twice per completion.
-            add { AddCourseGroupCompletedEvent += value; }
+            add { AddCourseGroupCompletedField += value; }
             // Removal goes through Delegate.Remove, which drops only the last matching entry in
             // the invocation list. A handler that was added twice has to be removed twice to stop
             // it running. Removing a handler that was never added leaves the field unchanged and
             // raises no error, and removing from a null field leaves it null.
-            remove { AddCourseGroupCompletedEvent -= value; }
+            remove { AddCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -84,56 +84,56 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
             // This accessor pair follows the same rules as the AddCourseGroupCompleted pair. The
             // field is replaced rather than changed, it is null when there are no handlers, and
             // duplicates are kept.
-            add { EditCourseGroupCompletedEvent += value; }
-            remove { EditCourseGroupCompletedEvent -= value; }
+            add { EditCourseGroupCompletedField += value; }
+            remove { EditCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted {
-            add { GetAllCourseGroupsCompletedEvent += value; }
-            remove { GetAllCourseGroupsCompletedEvent -= value; }
+            add { GetAllCourseGroupsCompletedField += value; }
+            remove { GetAllCourseGroupsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted {
-            add { GetCoursesInCourseGroupCompletedEvent += value; }
-            remove { GetCoursesInCourseGroupCompletedEvent -= value; }
+            add { GetCoursesInCourseGroupCompletedField += value; }
+            remove { GetCoursesInCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted {
-            add { GetItemGroupsForCourseGroupCompletedEvent += value; }
-            remove { GetItemGroupsForCourseGroupCompletedEvent -= value; }
+            add { GetItemGroupsForCourseGroupCompletedField += value; }
+            remove { GetItemGroupsForCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
-            add { UnlinkCoursesFromCourseGroupCompletedEvent += value; }
-            remove { UnlinkCoursesFromCourseGroupCompletedEvent -= value; }
+            add { UnlinkCoursesFromCourseGroupCompletedField += value; }
+            remove { UnlinkCoursesFromCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
-            add { AddScreenCategoryCompletedEvent += value; }
-            remove { AddScreenCategoryCompletedEvent -= value; }
+            add { AddScreenCategoryCompletedField += value; }
+            remove { AddScreenCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
-            add { GetChoicesForCatRSCompletedEvent += value; }
-            remove { GetChoicesForCatRSCompletedEvent -= value; }
+            add { GetChoicesForCatRSCompletedField += value; }
+            remove { GetChoicesForCatRSCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
-            add { GetItemsForChoiceCategoryCompletedEvent += value; }
-            remove { GetItemsForChoiceCategoryCompletedEvent -= value; }
+            add { GetItemsForChoiceCategoryCompletedField += value; }
+            remove { GetItemsForChoiceCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
-            add { AddChoiceCategoryCompletedEvent += value; }
-            remove { AddChoiceCategoryCompletedEvent -= value; }
+            add { AddChoiceCategoryCompletedField += value; }
+            remove { AddChoiceCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -141,28 +141,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
             // The lower-case start of this event name is kept exactly as written. Subscribers must
             // use the name as it stands, because the event, its delegate type and its field all
             // share this spelling.
-            add { getSubChoiceSetsForChoiceCompletedEvent += value; }
-            remove { getSubChoiceSetsForChoiceCompletedEvent -= value; }
+            add { getSubChoiceSetsForChoiceCompletedField += value; }
+            remove { getSubChoiceSetsForChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
             // This event keeps the same lower-case spelling as getSubChoiceSetsForChoiceCompleted,
             // and the same rule applies to anyone subscribing to it.
-            add { getChoiceSetsForChoiceCompletedEvent += value; }
-            remove { getChoiceSetsForChoiceCompletedEvent -= value; }
+            add { getChoiceSetsForChoiceCompletedField += value; }
+            remove { getChoiceSetsForChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
-            add { GetPrintersForChoiceCompletedEvent += value; }
-            remove { GetPrintersForChoiceCompletedEvent -= value; }
+            add { GetPrintersForChoiceCompletedField += value; }
+            remove { GetPrintersForChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
-            add { AddItemGroupCompletedEvent += value; }
-            remove { AddItemGroupCompletedEvent -= value; }
+            add { AddItemGroupCompletedField += value; }
+            remove { AddItemGroupCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -170,68 +170,68 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
             // This accessor pair behaves like the others. Because the stored delegate is rebuilt
             // on every add and remove, a subscriber that never unsubscribes stays referenced by
             // this client for as long as the client lives.
-            add { GetAllMenuItemsCompletedEvent += value; }
-            remove { GetAllMenuItemsCompletedEvent -= value; }
+            add { GetAllMenuItemsCompletedField += value; }
+            remove { GetAllMenuItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
-            add { GetAllActiveCategoriesCompletedEvent += value; }
-            remove { GetAllActiveCategoriesCompletedEvent -= value; }
+            add { GetAllActiveCategoriesCompletedField += value; }
+            remove { GetAllActiveCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
-            add { AddChoiceCompletedEvent += value; }
-            remove { AddChoiceCompletedEvent -= value; }
+            add { AddChoiceCompletedField += value; }
+            remove { AddChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
-            add { GetTaxesForRevClassCompletedEvent += value; }
-            remove { GetTaxesForRevClassCompletedEvent -= value; }
+            add { GetTaxesForRevClassCompletedField += value; }
+            remove { GetTaxesForRevClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
-            add { GetItemsForTaxCompletedEvent += value; }
-            remove { GetItemsForTaxCompletedEvent -= value; }
+            add { GetItemsForTaxCompletedField += value; }
+            remove { GetItemsForTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
-            add { GetRevClassesForTaxCompletedEvent += value; }
-            remove { GetRevClassesForTaxCompletedEvent -= value; }
+            add { GetRevClassesForTaxCompletedField += value; }
+            remove { GetRevClassesForTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
-            add { AddRevenueClassCompletedEvent += value; }
-            remove { AddRevenueClassCompletedEvent -= value; }
+            add { AddRevenueClassCompletedField += value; }
+            remove { AddRevenueClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddTaxCompletedEventHandler AddTaxCompleted {
-            add { AddTaxCompletedEvent += value; }
-            remove { AddTaxCompletedEvent -= value; }
+            add { AddTaxCompletedField += value; }
+            remove { AddTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted {
-            add { GetCategoriesForCatSetCompletedEvent += value; }
-            remove { GetCategoriesForCatSetCompletedEvent -= value; }
+            add { GetCategoriesForCatSetCompletedField += value; }
+            remove { GetCategoriesForCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
-            add { UnlinkScreenCatFromItemCompletedEvent += value; }
-            remove { UnlinkScreenCatFromItemCompletedEvent -= value; }
+            add { UnlinkScreenCatFromItemCompletedField += value; }
+            remove { UnlinkScreenCatFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
-            add { RemoveAllScreenCatFromItemCompletedEvent += value; }
-            remove { RemoveAllScreenCatFromItemCompletedEvent -= value; }
+            add { RemoveAllScreenCatFromItemCompletedField += value; }
+            remove { RemoveAllScreenCatFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -239,8 +239,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
             // This is the last of the completion events. Each event here is tied only to its own
             // field, so adding or removing a handler on one event never affects the handlers of
             // any other event.
-            add { LinkScreenCatToItemCompletedEvent += value; }
-            remove { LinkScreenCatToItemCompletedEvent -= value; }
+            add { LinkScreenCatToItemCompletedField += value; }
+            remove { LinkScreenCatToItemCompletedField -= value; }
         }
     }
 }

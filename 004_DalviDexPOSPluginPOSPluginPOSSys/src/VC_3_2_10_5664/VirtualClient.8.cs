@@ -11,58 +11,58 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// subscribed, and the two events would mix.
         /// </summary>
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
-            add { hp += value; }
-            remove { hp -= value; }
+            add { UnlinkChoiceSetFromItemCompletedField += value; }
+            remove { UnlinkChoiceSetFromItemCompletedField -= value; }
         }
 
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
-            add { hq += value; }
-            remove { hq -= value; }
+            add { LinkChoiceSetToItemCompletedField += value; }
+            remove { LinkChoiceSetToItemCompletedField -= value; }
         }
 
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
-            add { hr += value; }
-            remove { hr -= value; }
+            add { LinkItemToPrinterCompletedField += value; }
+            remove { LinkItemToPrinterCompletedField -= value; }
         }
 
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
-            add { hs += value; }
-            remove { hs -= value; }
+            add { UnlinkItemsFromCatCompletedField += value; }
+            remove { UnlinkItemsFromCatCompletedField -= value; }
         }
 
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
-            add { ht += value; }
-            remove { ht -= value; }
+            add { AddItemToScreenCategoryCompletedField += value; }
+            remove { AddItemToScreenCategoryCompletedField -= value; }
         }
 
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
-            add { hu += value; }
-            remove { hu -= value; }
+            add { EditScreenCategoryCompletedField += value; }
+            remove { EditScreenCategoryCompletedField -= value; }
         }
 
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
-            add { hv += value; }
-            remove { hv -= value; }
+            add { UnlinkAllChoicesFromCategoryCompletedField += value; }
+            remove { UnlinkAllChoicesFromCategoryCompletedField -= value; }
         }
 
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
-            add { hw += value; }
-            remove { hw -= value; }
+            add { AddChoiceToChoiceCategoryCompletedField += value; }
+            remove { AddChoiceToChoiceCategoryCompletedField -= value; }
         }
 
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
-            add { hx += value; }
-            remove { hx -= value; }
+            add { UnlinkAllItemsFromChoiceCategoryCompletedField += value; }
+            remove { UnlinkAllItemsFromChoiceCategoryCompletedField -= value; }
         }
 
         public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted {
-            add { hy += value; }
-            remove { hy -= value; }
+            add { LinkItemToChoiceCategoryCompletedField += value; }
+            remove { LinkItemToChoiceCategoryCompletedField -= value; }
         }
 
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
-            add { hz += value; }
-            remove { hz -= value; }
+            add { EditChoiceCategoryCompletedField += value; }
+            remove { EditChoiceCategoryCompletedField -= value; }
         }
 
         /// <summary>
@@ -71,28 +71,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// should hear.
         /// </summary>
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
-            add { ia += value; }
-            remove { ia -= value; }
+            add { UnlinkAllPrintersFromChoiceCompletedField += value; }
+            remove { UnlinkAllPrintersFromChoiceCompletedField -= value; }
         }
 
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
-            add { ib += value; }
-            remove { ib -= value; }
+            add { LinkPrinterToChoiceCompletedField += value; }
+            remove { LinkPrinterToChoiceCompletedField -= value; }
         }
 
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
-            add { ic += value; }
-            remove { ic -= value; }
+            add { LinkSubChoiceCategoryToChoiceCompletedField += value; }
+            remove { LinkSubChoiceCategoryToChoiceCompletedField -= value; }
         }
 
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
-            add { ie += value; }
-            remove { ie -= value; }
+            add { UnlinkAllSubChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllSubChoiceCategoryFromChoiceCompletedField -= value; }
         }
 
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
-            add { ig += value; }
-            remove { ig -= value; }
+            add { UnlinkAllChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllChoiceCategoryFromChoiceCompletedField -= value; }
         }
 
         /// <summary>
@@ -101,48 +101,48 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         /// event's own member.
         /// </summary>
         public event GetTableAreasCompletedEventHandler GetTableAreasCompleted {
-            add { ih += value; }
-            remove { ih -= value; }
+            add { GetTableAreasCompletedField += value; }
+            remove { GetTableAreasCompletedField -= value; }
         }
 
         public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted {
-            add { ii += value; }
-            remove { ii -= value; }
+            add { GetAllMenuforScreenCateCompletedField += value; }
+            remove { GetAllMenuforScreenCateCompletedField -= value; }
         }
 
         public event GetMenuCompletedEventHandler GetMenuCompleted {
-            add { ij += value; }
-            remove { ij -= value; }
+            add { GetMenuCompletedField += value; }
+            remove { GetMenuCompletedField -= value; }
         }
 
         public event DOLOGetMenuCompletedEventHandler DOLOGetMenuCompleted {
-            add { ik += value; }
-            remove { ik -= value; }
+            add { DOLOGetMenuCompletedField += value; }
+            remove { DOLOGetMenuCompletedField -= value; }
         }
 
         public event GetMenuItemCompletedEventHandler GetMenuItemCompleted {
-            add { il += value; }
-            remove { il -= value; }
+            add { GetMenuItemCompletedField += value; }
+            remove { GetMenuItemCompletedField -= value; }
         }
 
         public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted {
-            add { im += value; }
-            remove { im -= value; }
+            add { GetRestaurantInfoCompletedField += value; }
+            remove { GetRestaurantInfoCompletedField -= value; }
         }
 
         public event GetDatabaseConnectionInfoCompletedEventHandler GetDatabaseConnectionInfoCompleted {
-            add { io += value; }
-            remove { io -= value; }
+            add { GetDatabaseConnectionInfoCompletedField += value; }
+            remove { GetDatabaseConnectionInfoCompletedField -= value; }
         }
 
         public event AddCustomerAddressCompletedEventHandler AddCustomerAddressCompleted {
-            add { ip += value; }
-            remove { ip -= value; }
+            add { AddCustomerAddressCompletedField += value; }
+            remove { AddCustomerAddressCompletedField -= value; }
         }
 
         public event UpdateCustomerCompletedEventHandler UpdateCustomerCompleted {
-            add { iq += value; }
-            remove { iq -= value; }
+            add { UpdateCustomerCompletedField += value; }
+            remove { UpdateCustomerCompletedField -= value; }
         }
     }
 }

@@ -11,270 +11,270 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
             // end. A plain delegate assignment here could lose a handler when two threads
             // subscribe at once.
             add {
-                AddEventHandler(ref this.jt, value);
+                AddEventHandler(ref this.CommitPendingTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.jt, value);
+                RemoveEventHandler(ref this.CommitPendingTicketCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted {
             add {
-                AddEventHandler(ref this.ju, value);
+                AddEventHandler(ref this.CommitPendingTicketWithCardCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.ju, value);
+                RemoveEventHandler(ref this.CommitPendingTicketWithCardCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event CloseTicketCompletedEventHandler CloseTicketCompleted {
             add {
-                AddEventHandler(ref this.jv, value);
+                AddEventHandler(ref this.CloseTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.jv, value);
+                RemoveEventHandler(ref this.CloseTicketCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted {
             add {
-                AddEventHandler(ref this.jw, value);
+                AddEventHandler(ref this.GetPendingTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.jw, value);
+                RemoveEventHandler(ref this.GetPendingTicketCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted {
             add {
-                AddEventHandler(ref this.jx, value);
+                AddEventHandler(ref this.CommitPendingTicketWithNoTransactionCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.jx, value);
+                RemoveEventHandler(ref this.CommitPendingTicketWithNoTransactionCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event TrialCommitCompletedEventHandler TrialCommitCompleted {
             add {
-                AddEventHandler(ref this.jy, value);
+                AddEventHandler(ref this.TrialCommitCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.jy, value);
+                RemoveEventHandler(ref this.TrialCommitCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
             add {
-                AddEventHandler(ref this.jz, value);
+                AddEventHandler(ref this.AssociateCustomerTicketsCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.jz, value);
+                RemoveEventHandler(ref this.AssociateCustomerTicketsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
             add {
-                AddEventHandler(ref this.ka, value);
+                AddEventHandler(ref this.VoidTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.ka, value);
+                RemoveEventHandler(ref this.VoidTicketCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
             add {
-                AddEventHandler(ref this.kb, value);
+                AddEventHandler(ref this.GetRecentTicketsForCustomerCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kb, value);
+                RemoveEventHandler(ref this.GetRecentTicketsForCustomerCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
             add {
-                AddEventHandler(ref this.kc, value);
+                AddEventHandler(ref this.GetTicketMenuItemsCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kc, value);
+                RemoveEventHandler(ref this.GetTicketMenuItemsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
             add {
-                AddEventHandler(ref this.kd, value);
+                AddEventHandler(ref this.getTicketHeadersCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kd, value);
+                RemoveEventHandler(ref this.getTicketHeadersCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
             add {
-                AddEventHandler(ref this.ke, value);
+                AddEventHandler(ref this.getTicketContentsCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.ke, value);
+                RemoveEventHandler(ref this.getTicketContentsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
             add {
-                AddEventHandler(ref this.kf, value);
+                AddEventHandler(ref this.getTransForTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kf, value);
+                RemoveEventHandler(ref this.getTransForTicketCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
             add {
-                AddEventHandler(ref this.kg, value);
+                AddEventHandler(ref this.canReopenTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kg, value);
+                RemoveEventHandler(ref this.canReopenTicketCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
             add {
-                AddEventHandler(ref this.kh, value);
+                AddEventHandler(ref this.ReopenClosedTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kh, value);
+                RemoveEventHandler(ref this.ReopenClosedTicketCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
             add {
-                AddEventHandler(ref this.ki, value);
+                AddEventHandler(ref this.MakeGuestCheckForPrinterCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.ki, value);
+                RemoveEventHandler(ref this.MakeGuestCheckForPrinterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted {
             add {
-                AddEventHandler(ref this.kj, value);
+                AddEventHandler(ref this.MakePrintJobForSlipPrinterCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kj, value);
+                RemoveEventHandler(ref this.MakePrintJobForSlipPrinterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted {
             add {
-                AddEventHandler(ref this.kk, value);
+                AddEventHandler(ref this.GetGuestCheckCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kk, value);
+                RemoveEventHandler(ref this.GetGuestCheckCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted {
             add {
-                AddEventHandler(ref this.kl, value);
+                AddEventHandler(ref this.GetTransactionReceiptCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kl, value);
+                RemoveEventHandler(ref this.GetTransactionReceiptCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
             add {
-                AddEventHandler(ref this.km, value);
+                AddEventHandler(ref this.MakeTransactionReceiptForPrinterCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.km, value);
+                RemoveEventHandler(ref this.MakeTransactionReceiptForPrinterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
             add {
-                AddEventHandler(ref this.kn, value);
+                AddEventHandler(ref this.CancelTransactionCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kn, value);
+                RemoveEventHandler(ref this.CancelTransactionCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
             add {
-                AddEventHandler(ref this.ko, value);
+                AddEventHandler(ref this.ReleaseHeldItemsCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.ko, value);
+                RemoveEventHandler(ref this.ReleaseHeldItemsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
             add {
-                AddEventHandler(ref this.kp, value);
+                AddEventHandler(ref this.ReleaseHeldItemCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kp, value);
+                RemoveEventHandler(ref this.ReleaseHeldItemCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
             add {
-                AddEventHandler(ref this.kq, value);
+                AddEventHandler(ref this.addTransactionToTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kq, value);
+                RemoveEventHandler(ref this.addTransactionToTicketCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
             add {
-                AddEventHandler(ref this.kr, value);
+                AddEventHandler(ref this.addItemToTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kr, value);
+                RemoveEventHandler(ref this.addItemToTicketCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
             add {
-                AddEventHandler(ref this.ks, value);
+                AddEventHandler(ref this.addMultipleToTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.ks, value);
+                RemoveEventHandler(ref this.addMultipleToTicketCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getTicketCompletedEventHandler getTicketCompleted {
             add {
-                AddEventHandler(ref this.kt, value);
+                AddEventHandler(ref this.getTicketCompletedField, value);
             }
             remove {
-                RemoveEventHandler(ref this.kt, value);
+                RemoveEventHandler(ref this.getTicketCompletedField, value);
             }
         }
         

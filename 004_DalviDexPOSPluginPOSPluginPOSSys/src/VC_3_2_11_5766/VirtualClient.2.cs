@@ -57,146 +57,146 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         
         /// <remarks/>
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { mo += value; }
-            remove { mo -= value; }
+            add { GetFinancialTransactionsCompletedField += value; }
+            remove { GetFinancialTransactionsCompletedField -= value; }
         }
 
         /// <remarks/>
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { mp += value; }
-            remove { mp -= value; }
+            add { DeleteExtendedDataforObjectCompletedField += value; }
+            remove { DeleteExtendedDataforObjectCompletedField -= value; }
         }
 
         /// <remarks/>
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { mq += value; }
-            remove { mq -= value; }
+            add { DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
 
         /// <remarks/>
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { mr += value; }
-            remove { mr -= value; }
+            add { DeleteExtendedDataforAppCompletedField += value; }
+            remove { DeleteExtendedDataforAppCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { ms += value; }
-            remove { ms -= value; }
+            add { GetExtendedDataforAppCompletedField += value; }
+            remove { GetExtendedDataforAppCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { mt += value; }
-            remove { mt -= value; }
+            add { GetExtendedDataforObjectCompletedField += value; }
+            remove { GetExtendedDataforObjectCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { mu += value; }
-            remove { mu -= value; }
+            add { GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
 
         /// <remarks/>
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { mv += value; }
-            remove { mv -= value; }
+            add { StoreExtendedDataCompletedField += value; }
+            remove { StoreExtendedDataCompletedField -= value; }
         }
 
         /// <remarks/>
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { mw += value; }
-            remove { mw -= value; }
+            add { StoreExtendedDataBytesCompletedField += value; }
+            remove { StoreExtendedDataBytesCompletedField -= value; }
         }
 
         /// <remarks/>
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { mx += value; }
-            remove { mx -= value; }
+            add { StoreExtendedDataStringCompletedField += value; }
+            remove { StoreExtendedDataStringCompletedField -= value; }
         }
 
         /// <remarks/>
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { my += value; }
-            remove { my -= value; }
+            add { StoreExtendedDataXMLCompletedField += value; }
+            remove { StoreExtendedDataXMLCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
-            add { mz += value; }
-            remove { mz -= value; }
+            add { getLoggableEventsCompletedField += value; }
+            remove { getLoggableEventsCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
-            add { na += value; }
-            remove { na -= value; }
+            add { getLoggableEventsByTypeCompletedField += value; }
+            remove { getLoggableEventsByTypeCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
-            add { nb += value; }
-            remove { nb -= value; }
+            add { getLoggableEventsByIDCompletedField += value; }
+            remove { getLoggableEventsByIDCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
-            add { nc += value; }
-            remove { nc -= value; }
+            add { getLoggableEventsByTypeAndIDCompletedField += value; }
+            remove { getLoggableEventsByTypeAndIDCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
-            add { nd += value; }
-            remove { nd -= value; }
+            add { getLoggableEventsByDateCompletedField += value; }
+            remove { getLoggableEventsByDateCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
-            add { ne += value; }
-            remove { ne -= value; }
+            add { getLoggableEventsByTypeAndDateCompletedField += value; }
+            remove { getLoggableEventsByTypeAndDateCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
-            add { nf += value; }
-            remove { nf -= value; }
+            add { getLoggableEventsByTypeIDAndDateCompletedField += value; }
+            remove { getLoggableEventsByTypeIDAndDateCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted {
-            add { ng += value; }
-            remove { ng -= value; }
+            add { GetLoggableEventsByTypeSinceIdCompletedField += value; }
+            remove { GetLoggableEventsByTypeSinceIdCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { nh += value; }
-            remove { nh -= value; }
+            add { getLoggableEventsByRecordedDateCompletedField += value; }
+            remove { getLoggableEventsByRecordedDateCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
-            add { ni += value; }
-            remove { ni -= value; }
+            add { getLoggableEventsByTypeAndRecordedDateCompletedField += value; }
+            remove { getLoggableEventsByTypeAndRecordedDateCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { nj += value; }
-            remove { nj -= value; }
+            add { getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
 
         /// <remarks/>
         public event editTableCompletedEventHandler editTableCompleted {
-            add { nk += value; }
-            remove { nk -= value; }
+            add { editTableCompletedField += value; }
+            remove { editTableCompletedField -= value; }
         }
 
         /// <remarks/>
         public event addTableCompletedEventHandler addTableCompleted {
-            add { nl += value; }
-            remove { nl -= value; }
+            add { addTableCompletedField += value; }
+            remove { addTableCompletedField -= value; }
         }
     }
 }

@@ -8,158 +8,158 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         
         /// <remarks/>
         public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted {
-            add { tv += value; }
-            remove { tv -= value; }
+            add { AddCourseGroupCompletedField += value; }
+            remove { AddCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted {
-            add { tw += value; }
-            remove { tw -= value; }
+            add { EditCourseGroupCompletedField += value; }
+            remove { EditCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted {
-            add { tx += value; }
-            remove { tx -= value; }
+            add { GetAllCourseGroupsCompletedField += value; }
+            remove { GetAllCourseGroupsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted {
-            add { ty += value; }
-            remove { ty -= value; }
+            add { GetCoursesInCourseGroupCompletedField += value; }
+            remove { GetCoursesInCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted {
-            add { tz += value; }
-            remove { tz -= value; }
+            add { GetItemGroupsForCourseGroupCompletedField += value; }
+            remove { GetItemGroupsForCourseGroupCompletedField -= value; }
         }
 
         /// <remarks/>
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
-            add { ua += value; }
-            remove { ua -= value; }
+            add { UnlinkCoursesFromCourseGroupCompletedField += value; }
+            remove { UnlinkCoursesFromCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
-            add { ub += value; }
-            remove { ub -= value; }
+            add { AddScreenCategoryCompletedField += value; }
+            remove { AddScreenCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
-            add { uc += value; }
-            remove { uc -= value; }
+            add { GetChoicesForCatRSCompletedField += value; }
+            remove { GetChoicesForCatRSCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
-            add { ud += value; }
-            remove { ud -= value; }
+            add { GetItemsForChoiceCategoryCompletedField += value; }
+            remove { GetItemsForChoiceCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
-            add { ue += value; }
-            remove { ue -= value; }
+            add { AddChoiceCategoryCompletedField += value; }
+            remove { AddChoiceCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
-            add { uf += value; }
-            remove { uf -= value; }
+            add { getSubChoiceSetsForChoiceCompletedField += value; }
+            remove { getSubChoiceSetsForChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
-            add { ug += value; }
-            remove { ug -= value; }
+            add { getChoiceSetsForChoiceCompletedField += value; }
+            remove { getChoiceSetsForChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
-            add { uh += value; }
-            remove { uh -= value; }
+            add { GetPrintersForChoiceCompletedField += value; }
+            remove { GetPrintersForChoiceCompletedField -= value; }
         }
 
         /// <remarks/>
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
-            add { ui += value; }
-            remove { ui -= value; }
+            add { AddItemGroupCompletedField += value; }
+            remove { AddItemGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
-            add { uj += value; }
-            remove { uj -= value; }
+            add { GetAllMenuItemsCompletedField += value; }
+            remove { GetAllMenuItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
-            add { uk += value; }
-            remove { uk -= value; }
+            add { GetAllActiveCategoriesCompletedField += value; }
+            remove { GetAllActiveCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
-            add { ul += value; }
-            remove { ul -= value; }
+            add { AddChoiceCompletedField += value; }
+            remove { AddChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
-            add { um += value; }
-            remove { um -= value; }
+            add { GetTaxesForRevClassCompletedField += value; }
+            remove { GetTaxesForRevClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
-            add { un += value; }
-            remove { un -= value; }
+            add { GetItemsForTaxCompletedField += value; }
+            remove { GetItemsForTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
-            add { uo += value; }
-            remove { uo -= value; }
+            add { GetRevClassesForTaxCompletedField += value; }
+            remove { GetRevClassesForTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
-            add { up += value; }
-            remove { up -= value; }
+            add { AddRevenueClassCompletedField += value; }
+            remove { AddRevenueClassCompletedField -= value; }
         }
 
         /// <remarks/>
         public event AddTaxCompletedEventHandler AddTaxCompleted {
-            add { uq += value; }
-            remove { uq -= value; }
+            add { AddTaxCompletedField += value; }
+            remove { AddTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted {
-            add { ur += value; }
-            remove { ur -= value; }
+            add { GetCategoriesForCatSetCompletedField += value; }
+            remove { GetCategoriesForCatSetCompletedField -= value; }
         }
 
         /// <remarks/>
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
-            add { us += value; }
-            remove { us -= value; }
+            add { UnlinkScreenCatFromItemCompletedField += value; }
+            remove { UnlinkScreenCatFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
-            add { ut += value; }
-            remove { ut -= value; }
+            add { RemoveAllScreenCatFromItemCompletedField += value; }
+            remove { RemoveAllScreenCatFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted {
-            add { uu += value; }
-            remove { uu -= value; }
+            add { LinkScreenCatToItemCompletedField += value; }
+            remove { LinkScreenCatToItemCompletedField -= value; }
         }
     }
 }

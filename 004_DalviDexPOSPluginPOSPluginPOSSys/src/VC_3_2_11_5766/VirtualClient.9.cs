@@ -8,13 +8,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
             add {
                 // Delegate addition appends to the invocation list, so subscribing the same
                 // handler twice makes it run twice. Adding null leaves the list as it was.
-                this.wv += value;
+                this.CommitPendingTicketCompletedField += value;
             }
             remove {
                 // Removal drops only the last matching occurrence. Removing a handler that was
                 // never added changes nothing and does not throw. Once the last handler is
                 // removed, the field is null again.
-                this.wv -= value;
+                this.CommitPendingTicketCompletedField -= value;
             }
         }
         
@@ -23,40 +23,40 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
             // This event has its own delegate, separate from CommitPendingTicketCompleted's, so a
             // handler attached to one is never reached through the other.
             add {
-                this.ww += value;
+                this.CommitPendingTicketWithCardCompletedField += value;
             }
             remove {
-                this.ww -= value;
+                this.CommitPendingTicketWithCardCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event CloseTicketCompletedEventHandler CloseTicketCompleted {
             add {
-                this.wx += value;
+                this.CloseTicketCompletedField += value;
             }
             remove {
-                this.wx -= value;
+                this.CloseTicketCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted {
             add {
-                this.wy += value;
+                this.GetPendingTicketCompletedField += value;
             }
             remove {
-                this.wy -= value;
+                this.GetPendingTicketCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted {
             add {
-                this.wz += value;
+                this.CommitPendingTicketWithNoTransactionCompletedField += value;
             }
             remove {
-                this.wz -= value;
+                this.CommitPendingTicketWithNoTransactionCompletedField -= value;
             }
         }
         
@@ -65,50 +65,50 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
             // Each event needs a field of its own. Sharing one between two events would merge
             // their subscriber lists, so removing from either would affect both.
             add {
-                this.xa += value;
+                this.TrialCommitCompletedField += value;
             }
             remove {
-                this.xa -= value;
+                this.TrialCommitCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
             add {
-                this.xb += value;
+                this.AssociateCustomerTicketsCompletedField += value;
             }
             remove {
-                this.xb -= value;
+                this.AssociateCustomerTicketsCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
             add {
-                this.xc += value;
+                this.VoidTicketCompletedField += value;
             }
             remove {
-                this.xc -= value;
+                this.VoidTicketCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
             add {
-                this.xd += value;
+                this.GetRecentTicketsForCustomerCompletedField += value;
             }
             remove {
-                this.xd -= value;
+                this.GetRecentTicketsForCustomerCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
             add {
-                this.xe += value;
+                this.GetTicketMenuItemsCompletedField += value;
             }
             remove {
-                this.xe -= value;
+                this.GetTicketMenuItemsCompletedField -= value;
             }
         }
         
@@ -117,120 +117,120 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
             // The lowercase event name matches its handler type. Callers subscribe by this exact
             // name, so renaming it breaks them.
             add {
-                this.xf += value;
+                this.getTicketHeadersCompletedField += value;
             }
             remove {
-                this.xf -= value;
+                this.getTicketHeadersCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
             add {
-                this.xg += value;
+                this.getTicketContentsCompletedField += value;
             }
             remove {
-                this.xg -= value;
+                this.getTicketContentsCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
             add {
-                this.xh += value;
+                this.getTransForTicketCompletedField += value;
             }
             remove {
-                this.xh -= value;
+                this.getTransForTicketCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
             add {
-                this.xi += value;
+                this.canReopenTicketCompletedField += value;
             }
             remove {
-                this.xi -= value;
+                this.canReopenTicketCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
             add {
-                this.xj += value;
+                this.ReopenClosedTicketCompletedField += value;
             }
             remove {
-                this.xj -= value;
+                this.ReopenClosedTicketCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
             add {
-                this.xk += value;
+                this.MakeGuestCheckForPrinterCompletedField += value;
             }
             remove {
-                this.xk -= value;
+                this.MakeGuestCheckForPrinterCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted {
             add {
-                this.xl += value;
+                this.MakePrintJobForSlipPrinterCompletedField += value;
             }
             remove {
-                this.xl -= value;
+                this.MakePrintJobForSlipPrinterCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted {
             add {
-                this.xm += value;
+                this.GetGuestCheckCompletedField += value;
             }
             remove {
-                this.xm -= value;
+                this.GetGuestCheckCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted {
             add {
-                this.xn += value;
+                this.GetTransactionReceiptCompletedField += value;
             }
             remove {
-                this.xn -= value;
+                this.GetTransactionReceiptCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
             add {
-                this.xo += value;
+                this.MakeTransactionReceiptForPrinterCompletedField += value;
             }
             remove {
-                this.xo -= value;
+                this.MakeTransactionReceiptForPrinterCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
             add {
-                this.xp += value;
+                this.CancelTransactionCompletedField += value;
             }
             remove {
-                this.xp -= value;
+                this.CancelTransactionCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
             add {
-                this.xq += value;
+                this.ReleaseHeldItemsCompletedField += value;
             }
             remove {
-                this.xq -= value;
+                this.ReleaseHeldItemsCompletedField -= value;
             }
         }
         
@@ -239,40 +239,40 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
             // This event and ReleaseHeldItemsCompleted differ by one letter but keep separate
             // delegates. A handler attached to the wrong one never hears this completion.
             add {
-                this.xr += value;
+                this.ReleaseHeldItemCompletedField += value;
             }
             remove {
-                this.xr -= value;
+                this.ReleaseHeldItemCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
             add {
-                this.xs += value;
+                this.addTransactionToTicketCompletedField += value;
             }
             remove {
-                this.xs -= value;
+                this.addTransactionToTicketCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
             add {
-                this.xt += value;
+                this.addItemToTicketCompletedField += value;
             }
             remove {
-                this.xt -= value;
+                this.addItemToTicketCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
             add {
-                this.xu += value;
+                this.addMultipleToTicketCompletedField += value;
             }
             remove {
-                this.xu -= value;
+                this.addMultipleToTicketCompletedField -= value;
             }
         }
         
@@ -281,10 +281,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
             // The same rules as the accessors above apply here: duplicates fire twice, null is
             // ignored, and unknown removals are silent.
             add {
-                this.xv += value;
+                this.getTicketCompletedField += value;
             }
             remove {
-                this.xv -= value;
+                this.getTicketCompletedField -= value;
             }
         }
     }

@@ -15,20 +15,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
             add {
                 UnlinkChoiceSetFromItemCompletedEventHandler unlinkChoiceSetFromItemCompleted;
-                UnlinkChoiceSetFromItemCompletedEventHandler cur = this.uv;
+                UnlinkChoiceSetFromItemCompletedEventHandler cur = this.UnlinkChoiceSetFromItemCompletedField;
                 do {
                     unlinkChoiceSetFromItemCompleted = cur;
                     UnlinkChoiceSetFromItemCompletedEventHandler newValue = (UnlinkChoiceSetFromItemCompletedEventHandler)System.Delegate.Combine(unlinkChoiceSetFromItemCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.uv, newValue, unlinkChoiceSetFromItemCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkChoiceSetFromItemCompletedField, newValue, unlinkChoiceSetFromItemCompleted);
                 } while ((object)cur != (object)unlinkChoiceSetFromItemCompleted);
             }
             remove {
                 UnlinkChoiceSetFromItemCompletedEventHandler unlinkChoiceSetFromItemCompleted;
-                UnlinkChoiceSetFromItemCompletedEventHandler cur = this.uv;
+                UnlinkChoiceSetFromItemCompletedEventHandler cur = this.UnlinkChoiceSetFromItemCompletedField;
                 do {
                     unlinkChoiceSetFromItemCompleted = cur;
                     UnlinkChoiceSetFromItemCompletedEventHandler newValue = (UnlinkChoiceSetFromItemCompletedEventHandler)System.Delegate.Remove(unlinkChoiceSetFromItemCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.uv, newValue, unlinkChoiceSetFromItemCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkChoiceSetFromItemCompletedField, newValue, unlinkChoiceSetFromItemCompleted);
                 } while ((object)cur != (object)unlinkChoiceSetFromItemCompleted);
             }
         }
@@ -36,20 +36,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
             add {
                 LinkChoiceSetToItemCompletedEventHandler linkChoiceSetToItemCompleted;
-                LinkChoiceSetToItemCompletedEventHandler cur = this.uw;
+                LinkChoiceSetToItemCompletedEventHandler cur = this.LinkChoiceSetToItemCompletedField;
                 do {
                     linkChoiceSetToItemCompleted = cur;
                     LinkChoiceSetToItemCompletedEventHandler newValue = (LinkChoiceSetToItemCompletedEventHandler)System.Delegate.Combine(linkChoiceSetToItemCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.uw, newValue, linkChoiceSetToItemCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceSetToItemCompletedField, newValue, linkChoiceSetToItemCompleted);
                 } while ((object)cur != (object)linkChoiceSetToItemCompleted);
             }
             remove {
                 LinkChoiceSetToItemCompletedEventHandler linkChoiceSetToItemCompleted;
-                LinkChoiceSetToItemCompletedEventHandler cur = this.uw;
+                LinkChoiceSetToItemCompletedEventHandler cur = this.LinkChoiceSetToItemCompletedField;
                 do {
                     linkChoiceSetToItemCompleted = cur;
                     LinkChoiceSetToItemCompletedEventHandler newValue = (LinkChoiceSetToItemCompletedEventHandler)System.Delegate.Remove(linkChoiceSetToItemCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.uw, newValue, linkChoiceSetToItemCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceSetToItemCompletedField, newValue, linkChoiceSetToItemCompleted);
                 } while ((object)cur != (object)linkChoiceSetToItemCompleted);
             }
         }
@@ -57,20 +57,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
             add {
                 LinkItemToPrinterCompletedEventHandler linkItemToPrinterCompleted;
-                LinkItemToPrinterCompletedEventHandler cur = this.ux;
+                LinkItemToPrinterCompletedEventHandler cur = this.LinkItemToPrinterCompletedField;
                 do {
                     linkItemToPrinterCompleted = cur;
                     LinkItemToPrinterCompletedEventHandler newValue = (LinkItemToPrinterCompletedEventHandler)System.Delegate.Combine(linkItemToPrinterCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.ux, newValue, linkItemToPrinterCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToPrinterCompletedField, newValue, linkItemToPrinterCompleted);
                 } while ((object)cur != (object)linkItemToPrinterCompleted);
             }
             remove {
                 LinkItemToPrinterCompletedEventHandler linkItemToPrinterCompleted;
-                LinkItemToPrinterCompletedEventHandler cur = this.ux;
+                LinkItemToPrinterCompletedEventHandler cur = this.LinkItemToPrinterCompletedField;
                 do {
                     linkItemToPrinterCompleted = cur;
                     LinkItemToPrinterCompletedEventHandler newValue = (LinkItemToPrinterCompletedEventHandler)System.Delegate.Remove(linkItemToPrinterCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.ux, newValue, linkItemToPrinterCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToPrinterCompletedField, newValue, linkItemToPrinterCompleted);
                 } while ((object)cur != (object)linkItemToPrinterCompleted);
             }
         }
@@ -78,20 +78,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
             add {
                 UnlinkItemsFromCatCompletedEventHandler unlinkItemsFromCatCompleted;
-                UnlinkItemsFromCatCompletedEventHandler cur = this.uy;
+                UnlinkItemsFromCatCompletedEventHandler cur = this.UnlinkItemsFromCatCompletedField;
                 do {
                     unlinkItemsFromCatCompleted = cur;
                     UnlinkItemsFromCatCompletedEventHandler newValue = (UnlinkItemsFromCatCompletedEventHandler)System.Delegate.Combine(unlinkItemsFromCatCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.uy, newValue, unlinkItemsFromCatCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkItemsFromCatCompletedField, newValue, unlinkItemsFromCatCompleted);
                 } while ((object)cur != (object)unlinkItemsFromCatCompleted);
             }
             remove {
                 UnlinkItemsFromCatCompletedEventHandler unlinkItemsFromCatCompleted;
-                UnlinkItemsFromCatCompletedEventHandler cur = this.uy;
+                UnlinkItemsFromCatCompletedEventHandler cur = this.UnlinkItemsFromCatCompletedField;
                 do {
                     unlinkItemsFromCatCompleted = cur;
                     UnlinkItemsFromCatCompletedEventHandler newValue = (UnlinkItemsFromCatCompletedEventHandler)System.Delegate.Remove(unlinkItemsFromCatCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.uy, newValue, unlinkItemsFromCatCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkItemsFromCatCompletedField, newValue, unlinkItemsFromCatCompleted);
                 } while ((object)cur != (object)unlinkItemsFromCatCompleted);
             }
         }
@@ -100,20 +100,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
             add {
                 AddItemToScreenCategoryCompletedEventHandler addItemToScreenCategoryCompleted;
-                AddItemToScreenCategoryCompletedEventHandler cur = this.uz;
+                AddItemToScreenCategoryCompletedEventHandler cur = this.AddItemToScreenCategoryCompletedField;
                 do {
                     addItemToScreenCategoryCompleted = cur;
                     AddItemToScreenCategoryCompletedEventHandler newValue = (AddItemToScreenCategoryCompletedEventHandler)System.Delegate.Combine(addItemToScreenCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.uz, newValue, addItemToScreenCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.AddItemToScreenCategoryCompletedField, newValue, addItemToScreenCategoryCompleted);
                 } while ((object)cur != (object)addItemToScreenCategoryCompleted);
             }
             remove {
                 AddItemToScreenCategoryCompletedEventHandler addItemToScreenCategoryCompleted;
-                AddItemToScreenCategoryCompletedEventHandler cur = this.uz;
+                AddItemToScreenCategoryCompletedEventHandler cur = this.AddItemToScreenCategoryCompletedField;
                 do {
                     addItemToScreenCategoryCompleted = cur;
                     AddItemToScreenCategoryCompletedEventHandler newValue = (AddItemToScreenCategoryCompletedEventHandler)System.Delegate.Remove(addItemToScreenCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.uz, newValue, addItemToScreenCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.AddItemToScreenCategoryCompletedField, newValue, addItemToScreenCategoryCompleted);
                 } while ((object)cur != (object)addItemToScreenCategoryCompleted);
             }
         }
@@ -122,20 +122,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
             add {
                 EditScreenCategoryCompletedEventHandler editScreenCategoryCompleted;
-                EditScreenCategoryCompletedEventHandler cur = this.va;
+                EditScreenCategoryCompletedEventHandler cur = this.EditScreenCategoryCompletedField;
                 do {
                     editScreenCategoryCompleted = cur;
                     EditScreenCategoryCompletedEventHandler newValue = (EditScreenCategoryCompletedEventHandler)System.Delegate.Combine(editScreenCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.va, newValue, editScreenCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.EditScreenCategoryCompletedField, newValue, editScreenCategoryCompleted);
                 } while ((object)cur != (object)editScreenCategoryCompleted);
             }
             remove {
                 EditScreenCategoryCompletedEventHandler editScreenCategoryCompleted;
-                EditScreenCategoryCompletedEventHandler cur = this.va;
+                EditScreenCategoryCompletedEventHandler cur = this.EditScreenCategoryCompletedField;
                 do {
                     editScreenCategoryCompleted = cur;
                     EditScreenCategoryCompletedEventHandler newValue = (EditScreenCategoryCompletedEventHandler)System.Delegate.Remove(editScreenCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.va, newValue, editScreenCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.EditScreenCategoryCompletedField, newValue, editScreenCategoryCompleted);
                 } while ((object)cur != (object)editScreenCategoryCompleted);
             }
         }
@@ -144,20 +144,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
             add {
                 UnlinkAllChoicesFromCategoryCompletedEventHandler unlinkAllChoicesFromCategoryCompleted;
-                UnlinkAllChoicesFromCategoryCompletedEventHandler cur = this.vb;
+                UnlinkAllChoicesFromCategoryCompletedEventHandler cur = this.UnlinkAllChoicesFromCategoryCompletedField;
                 do {
                     unlinkAllChoicesFromCategoryCompleted = cur;
                     UnlinkAllChoicesFromCategoryCompletedEventHandler newValue = (UnlinkAllChoicesFromCategoryCompletedEventHandler)System.Delegate.Combine(unlinkAllChoicesFromCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vb, newValue, unlinkAllChoicesFromCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllChoicesFromCategoryCompletedField, newValue, unlinkAllChoicesFromCategoryCompleted);
                 } while ((object)cur != (object)unlinkAllChoicesFromCategoryCompleted);
             }
             remove {
                 UnlinkAllChoicesFromCategoryCompletedEventHandler unlinkAllChoicesFromCategoryCompleted;
-                UnlinkAllChoicesFromCategoryCompletedEventHandler cur = this.vb;
+                UnlinkAllChoicesFromCategoryCompletedEventHandler cur = this.UnlinkAllChoicesFromCategoryCompletedField;
                 do {
                     unlinkAllChoicesFromCategoryCompleted = cur;
                     UnlinkAllChoicesFromCategoryCompletedEventHandler newValue = (UnlinkAllChoicesFromCategoryCompletedEventHandler)System.Delegate.Remove(unlinkAllChoicesFromCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vb, newValue, unlinkAllChoicesFromCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllChoicesFromCategoryCompletedField, newValue, unlinkAllChoicesFromCategoryCompleted);
                 } while ((object)cur != (object)unlinkAllChoicesFromCategoryCompleted);
             }
         }
@@ -166,20 +166,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
             add {
                 AddChoiceToChoiceCategoryCompletedEventHandler addChoiceToChoiceCategoryCompleted;
-                AddChoiceToChoiceCategoryCompletedEventHandler cur = this.vc;
+                AddChoiceToChoiceCategoryCompletedEventHandler cur = this.AddChoiceToChoiceCategoryCompletedField;
                 do {
                     addChoiceToChoiceCategoryCompleted = cur;
                     AddChoiceToChoiceCategoryCompletedEventHandler newValue = (AddChoiceToChoiceCategoryCompletedEventHandler)System.Delegate.Combine(addChoiceToChoiceCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vc, newValue, addChoiceToChoiceCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceToChoiceCategoryCompletedField, newValue, addChoiceToChoiceCategoryCompleted);
                 } while ((object)cur != (object)addChoiceToChoiceCategoryCompleted);
             }
             remove {
                 AddChoiceToChoiceCategoryCompletedEventHandler addChoiceToChoiceCategoryCompleted;
-                AddChoiceToChoiceCategoryCompletedEventHandler cur = this.vc;
+                AddChoiceToChoiceCategoryCompletedEventHandler cur = this.AddChoiceToChoiceCategoryCompletedField;
                 do {
                     addChoiceToChoiceCategoryCompleted = cur;
                     AddChoiceToChoiceCategoryCompletedEventHandler newValue = (AddChoiceToChoiceCategoryCompletedEventHandler)System.Delegate.Remove(addChoiceToChoiceCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vc, newValue, addChoiceToChoiceCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceToChoiceCategoryCompletedField, newValue, addChoiceToChoiceCategoryCompleted);
                 } while ((object)cur != (object)addChoiceToChoiceCategoryCompleted);
             }
         }
@@ -188,20 +188,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
             add {
                 UnlinkAllItemsFromChoiceCategoryCompletedEventHandler unlinkAllItemsFromChoiceCategoryCompleted;
-                UnlinkAllItemsFromChoiceCategoryCompletedEventHandler cur = this.vd;
+                UnlinkAllItemsFromChoiceCategoryCompletedEventHandler cur = this.UnlinkAllItemsFromChoiceCategoryCompletedField;
                 do {
                     unlinkAllItemsFromChoiceCategoryCompleted = cur;
                     UnlinkAllItemsFromChoiceCategoryCompletedEventHandler newValue = (UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)System.Delegate.Combine(unlinkAllItemsFromChoiceCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vd, newValue, unlinkAllItemsFromChoiceCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromChoiceCategoryCompletedField, newValue, unlinkAllItemsFromChoiceCategoryCompleted);
                 } while ((object)cur != (object)unlinkAllItemsFromChoiceCategoryCompleted);
             }
             remove {
                 UnlinkAllItemsFromChoiceCategoryCompletedEventHandler unlinkAllItemsFromChoiceCategoryCompleted;
-                UnlinkAllItemsFromChoiceCategoryCompletedEventHandler cur = this.vd;
+                UnlinkAllItemsFromChoiceCategoryCompletedEventHandler cur = this.UnlinkAllItemsFromChoiceCategoryCompletedField;
                 do {
                     unlinkAllItemsFromChoiceCategoryCompleted = cur;
                     UnlinkAllItemsFromChoiceCategoryCompletedEventHandler newValue = (UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)System.Delegate.Remove(unlinkAllItemsFromChoiceCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vd, newValue, unlinkAllItemsFromChoiceCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromChoiceCategoryCompletedField, newValue, unlinkAllItemsFromChoiceCategoryCompleted);
                 } while ((object)cur != (object)unlinkAllItemsFromChoiceCategoryCompleted);
             }
         }
@@ -210,20 +210,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted {
             add {
                 LinkItemToChoiceCategoryCompletedEventHandler linkItemToChoiceCategoryCompleted;
-                LinkItemToChoiceCategoryCompletedEventHandler cur = this.ve;
+                LinkItemToChoiceCategoryCompletedEventHandler cur = this.LinkItemToChoiceCategoryCompletedField;
                 do {
                     linkItemToChoiceCategoryCompleted = cur;
                     LinkItemToChoiceCategoryCompletedEventHandler newValue = (LinkItemToChoiceCategoryCompletedEventHandler)System.Delegate.Combine(linkItemToChoiceCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.ve, newValue, linkItemToChoiceCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToChoiceCategoryCompletedField, newValue, linkItemToChoiceCategoryCompleted);
                 } while ((object)cur != (object)linkItemToChoiceCategoryCompleted);
             }
             remove {
                 LinkItemToChoiceCategoryCompletedEventHandler linkItemToChoiceCategoryCompleted;
-                LinkItemToChoiceCategoryCompletedEventHandler cur = this.ve;
+                LinkItemToChoiceCategoryCompletedEventHandler cur = this.LinkItemToChoiceCategoryCompletedField;
                 do {
                     linkItemToChoiceCategoryCompleted = cur;
                     LinkItemToChoiceCategoryCompletedEventHandler newValue = (LinkItemToChoiceCategoryCompletedEventHandler)System.Delegate.Remove(linkItemToChoiceCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.ve, newValue, linkItemToChoiceCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToChoiceCategoryCompletedField, newValue, linkItemToChoiceCategoryCompleted);
                 } while ((object)cur != (object)linkItemToChoiceCategoryCompleted);
             }
         }
@@ -232,20 +232,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
             add {
                 EditChoiceCategoryCompletedEventHandler editChoiceCategoryCompleted;
-                EditChoiceCategoryCompletedEventHandler cur = this.vf;
+                EditChoiceCategoryCompletedEventHandler cur = this.EditChoiceCategoryCompletedField;
                 do {
                     editChoiceCategoryCompleted = cur;
                     EditChoiceCategoryCompletedEventHandler newValue = (EditChoiceCategoryCompletedEventHandler)System.Delegate.Combine(editChoiceCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vf, newValue, editChoiceCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.EditChoiceCategoryCompletedField, newValue, editChoiceCategoryCompleted);
                 } while ((object)cur != (object)editChoiceCategoryCompleted);
             }
             remove {
                 EditChoiceCategoryCompletedEventHandler editChoiceCategoryCompleted;
-                EditChoiceCategoryCompletedEventHandler cur = this.vf;
+                EditChoiceCategoryCompletedEventHandler cur = this.EditChoiceCategoryCompletedField;
                 do {
                     editChoiceCategoryCompleted = cur;
                     EditChoiceCategoryCompletedEventHandler newValue = (EditChoiceCategoryCompletedEventHandler)System.Delegate.Remove(editChoiceCategoryCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vf, newValue, editChoiceCategoryCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.EditChoiceCategoryCompletedField, newValue, editChoiceCategoryCompleted);
                 } while ((object)cur != (object)editChoiceCategoryCompleted);
             }
         }
@@ -254,20 +254,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
             add {
                 UnlinkAllPrintersFromChoiceCompletedEventHandler unlinkAllPrintersFromChoiceCompleted;
-                UnlinkAllPrintersFromChoiceCompletedEventHandler cur = this.vg;
+                UnlinkAllPrintersFromChoiceCompletedEventHandler cur = this.UnlinkAllPrintersFromChoiceCompletedField;
                 do {
                     unlinkAllPrintersFromChoiceCompleted = cur;
                     UnlinkAllPrintersFromChoiceCompletedEventHandler newValue = (UnlinkAllPrintersFromChoiceCompletedEventHandler)System.Delegate.Combine(unlinkAllPrintersFromChoiceCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vg, newValue, unlinkAllPrintersFromChoiceCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllPrintersFromChoiceCompletedField, newValue, unlinkAllPrintersFromChoiceCompleted);
                 } while ((object)cur != (object)unlinkAllPrintersFromChoiceCompleted);
             }
             remove {
                 UnlinkAllPrintersFromChoiceCompletedEventHandler unlinkAllPrintersFromChoiceCompleted;
-                UnlinkAllPrintersFromChoiceCompletedEventHandler cur = this.vg;
+                UnlinkAllPrintersFromChoiceCompletedEventHandler cur = this.UnlinkAllPrintersFromChoiceCompletedField;
                 do {
                     unlinkAllPrintersFromChoiceCompleted = cur;
                     UnlinkAllPrintersFromChoiceCompletedEventHandler newValue = (UnlinkAllPrintersFromChoiceCompletedEventHandler)System.Delegate.Remove(unlinkAllPrintersFromChoiceCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vg, newValue, unlinkAllPrintersFromChoiceCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllPrintersFromChoiceCompletedField, newValue, unlinkAllPrintersFromChoiceCompleted);
                 } while ((object)cur != (object)unlinkAllPrintersFromChoiceCompleted);
             }
         }
@@ -276,20 +276,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
             add {
                 LinkPrinterToChoiceCompletedEventHandler linkPrinterToChoiceCompleted;
-                LinkPrinterToChoiceCompletedEventHandler cur = this.vh;
+                LinkPrinterToChoiceCompletedEventHandler cur = this.LinkPrinterToChoiceCompletedField;
                 do {
                     linkPrinterToChoiceCompleted = cur;
                     LinkPrinterToChoiceCompletedEventHandler newValue = (LinkPrinterToChoiceCompletedEventHandler)System.Delegate.Combine(linkPrinterToChoiceCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vh, newValue, linkPrinterToChoiceCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.LinkPrinterToChoiceCompletedField, newValue, linkPrinterToChoiceCompleted);
                 } while ((object)cur != (object)linkPrinterToChoiceCompleted);
             }
             remove {
                 LinkPrinterToChoiceCompletedEventHandler linkPrinterToChoiceCompleted;
-                LinkPrinterToChoiceCompletedEventHandler cur = this.vh;
+                LinkPrinterToChoiceCompletedEventHandler cur = this.LinkPrinterToChoiceCompletedField;
                 do {
                     linkPrinterToChoiceCompleted = cur;
                     LinkPrinterToChoiceCompletedEventHandler newValue = (LinkPrinterToChoiceCompletedEventHandler)System.Delegate.Remove(linkPrinterToChoiceCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vh, newValue, linkPrinterToChoiceCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.LinkPrinterToChoiceCompletedField, newValue, linkPrinterToChoiceCompleted);
                 } while ((object)cur != (object)linkPrinterToChoiceCompleted);
             }
         }
@@ -298,20 +298,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
             add {
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler linkSubChoiceCategoryToChoiceCompleted;
-                LinkSubChoiceCategoryToChoiceCompletedEventHandler cur = this.vi;
+                LinkSubChoiceCategoryToChoiceCompletedEventHandler cur = this.LinkSubChoiceCategoryToChoiceCompletedField;
                 do {
                     linkSubChoiceCategoryToChoiceCompleted = cur;
                     LinkSubChoiceCategoryToChoiceCompletedEventHandler newValue = (LinkSubChoiceCategoryToChoiceCompletedEventHandler)System.Delegate.Combine(linkSubChoiceCategoryToChoiceCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vi, newValue, linkSubChoiceCategoryToChoiceCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.LinkSubChoiceCategoryToChoiceCompletedField, newValue, linkSubChoiceCategoryToChoiceCompleted);
                 } while ((object)cur != (object)linkSubChoiceCategoryToChoiceCompleted);
             }
             remove {
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler linkSubChoiceCategoryToChoiceCompleted;
-                LinkSubChoiceCategoryToChoiceCompletedEventHandler cur = this.vi;
+                LinkSubChoiceCategoryToChoiceCompletedEventHandler cur = this.LinkSubChoiceCategoryToChoiceCompletedField;
                 do {
                     linkSubChoiceCategoryToChoiceCompleted = cur;
                     LinkSubChoiceCategoryToChoiceCompletedEventHandler newValue = (LinkSubChoiceCategoryToChoiceCompletedEventHandler)System.Delegate.Remove(linkSubChoiceCategoryToChoiceCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vi, newValue, linkSubChoiceCategoryToChoiceCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.LinkSubChoiceCategoryToChoiceCompletedField, newValue, linkSubChoiceCategoryToChoiceCompleted);
                 } while ((object)cur != (object)linkSubChoiceCategoryToChoiceCompleted);
             }
         }
@@ -320,20 +320,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
             add {
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler unlinkAllSubChoiceCategoryFromChoiceCompleted;
-                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler cur = this.vj;
+                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler cur = this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
                 do {
                     unlinkAllSubChoiceCategoryFromChoiceCompleted = cur;
                     UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler newValue = (UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Combine(unlinkAllSubChoiceCategoryFromChoiceCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vj, newValue, unlinkAllSubChoiceCategoryFromChoiceCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, newValue, unlinkAllSubChoiceCategoryFromChoiceCompleted);
                 } while ((object)cur != (object)unlinkAllSubChoiceCategoryFromChoiceCompleted);
             }
             remove {
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler unlinkAllSubChoiceCategoryFromChoiceCompleted;
-                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler cur = this.vj;
+                UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler cur = this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
                 do {
                     unlinkAllSubChoiceCategoryFromChoiceCompleted = cur;
                     UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler newValue = (UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Remove(unlinkAllSubChoiceCategoryFromChoiceCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vj, newValue, unlinkAllSubChoiceCategoryFromChoiceCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, newValue, unlinkAllSubChoiceCategoryFromChoiceCompleted);
                 } while ((object)cur != (object)unlinkAllSubChoiceCategoryFromChoiceCompleted);
             }
         }
@@ -342,20 +342,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
             add {
                 UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler unlinkAllChoiceCategoryFromChoiceCompleted;
-                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler cur = this.vk;
+                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler cur = this.UnlinkAllChoiceCategoryFromChoiceCompletedField;
                 do {
                     unlinkAllChoiceCategoryFromChoiceCompleted = cur;
                     UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler newValue = (UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Combine(unlinkAllChoiceCategoryFromChoiceCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vk, newValue, unlinkAllChoiceCategoryFromChoiceCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllChoiceCategoryFromChoiceCompletedField, newValue, unlinkAllChoiceCategoryFromChoiceCompleted);
                 } while ((object)cur != (object)unlinkAllChoiceCategoryFromChoiceCompleted);
             }
             remove {
                 UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler unlinkAllChoiceCategoryFromChoiceCompleted;
-                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler cur = this.vk;
+                UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler cur = this.UnlinkAllChoiceCategoryFromChoiceCompletedField;
                 do {
                     unlinkAllChoiceCategoryFromChoiceCompleted = cur;
                     UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler newValue = (UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)System.Delegate.Remove(unlinkAllChoiceCategoryFromChoiceCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vk, newValue, unlinkAllChoiceCategoryFromChoiceCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllChoiceCategoryFromChoiceCompletedField, newValue, unlinkAllChoiceCategoryFromChoiceCompleted);
                 } while ((object)cur != (object)unlinkAllChoiceCategoryFromChoiceCompleted);
             }
         }
@@ -364,20 +364,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event GetTableAreasCompletedEventHandler GetTableAreasCompleted {
             add {
                 GetTableAreasCompletedEventHandler getTableAreasCompleted;
-                GetTableAreasCompletedEventHandler cur = this.vl;
+                GetTableAreasCompletedEventHandler cur = this.GetTableAreasCompletedField;
                 do {
                     getTableAreasCompleted = cur;
                     GetTableAreasCompletedEventHandler newValue = (GetTableAreasCompletedEventHandler)System.Delegate.Combine(getTableAreasCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vl, newValue, getTableAreasCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetTableAreasCompletedField, newValue, getTableAreasCompleted);
                 } while ((object)cur != (object)getTableAreasCompleted);
             }
             remove {
                 GetTableAreasCompletedEventHandler getTableAreasCompleted;
-                GetTableAreasCompletedEventHandler cur = this.vl;
+                GetTableAreasCompletedEventHandler cur = this.GetTableAreasCompletedField;
                 do {
                     getTableAreasCompleted = cur;
                     GetTableAreasCompletedEventHandler newValue = (GetTableAreasCompletedEventHandler)System.Delegate.Remove(getTableAreasCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vl, newValue, getTableAreasCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetTableAreasCompletedField, newValue, getTableAreasCompleted);
                 } while ((object)cur != (object)getTableAreasCompleted);
             }
         }
@@ -386,20 +386,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted {
             add {
                 GetAllMenuforScreenCateCompletedEventHandler getAllMenuforScreenCateCompleted;
-                GetAllMenuforScreenCateCompletedEventHandler cur = this.vm;
+                GetAllMenuforScreenCateCompletedEventHandler cur = this.GetAllMenuforScreenCateCompletedField;
                 do {
                     getAllMenuforScreenCateCompleted = cur;
                     GetAllMenuforScreenCateCompletedEventHandler newValue = (GetAllMenuforScreenCateCompletedEventHandler)System.Delegate.Combine(getAllMenuforScreenCateCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vm, newValue, getAllMenuforScreenCateCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetAllMenuforScreenCateCompletedField, newValue, getAllMenuforScreenCateCompleted);
                 } while ((object)cur != (object)getAllMenuforScreenCateCompleted);
             }
             remove {
                 GetAllMenuforScreenCateCompletedEventHandler getAllMenuforScreenCateCompleted;
-                GetAllMenuforScreenCateCompletedEventHandler cur = this.vm;
+                GetAllMenuforScreenCateCompletedEventHandler cur = this.GetAllMenuforScreenCateCompletedField;
                 do {
                     getAllMenuforScreenCateCompleted = cur;
                     GetAllMenuforScreenCateCompletedEventHandler newValue = (GetAllMenuforScreenCateCompletedEventHandler)System.Delegate.Remove(getAllMenuforScreenCateCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vm, newValue, getAllMenuforScreenCateCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetAllMenuforScreenCateCompletedField, newValue, getAllMenuforScreenCateCompleted);
                 } while ((object)cur != (object)getAllMenuforScreenCateCompleted);
             }
         }
@@ -408,20 +408,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event GetMenuCompletedEventHandler GetMenuCompleted {
             add {
                 GetMenuCompletedEventHandler getMenuCompleted;
-                GetMenuCompletedEventHandler cur = this.vn;
+                GetMenuCompletedEventHandler cur = this.GetMenuCompletedField;
                 do {
                     getMenuCompleted = cur;
                     GetMenuCompletedEventHandler newValue = (GetMenuCompletedEventHandler)System.Delegate.Combine(getMenuCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vn, newValue, getMenuCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetMenuCompletedField, newValue, getMenuCompleted);
                 } while ((object)cur != (object)getMenuCompleted);
             }
             remove {
                 GetMenuCompletedEventHandler getMenuCompleted;
-                GetMenuCompletedEventHandler cur = this.vn;
+                GetMenuCompletedEventHandler cur = this.GetMenuCompletedField;
                 do {
                     getMenuCompleted = cur;
                     GetMenuCompletedEventHandler newValue = (GetMenuCompletedEventHandler)System.Delegate.Remove(getMenuCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vn, newValue, getMenuCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetMenuCompletedField, newValue, getMenuCompleted);
                 } while ((object)cur != (object)getMenuCompleted);
             }
         }
@@ -430,20 +430,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event DOLOGetMenuCompletedEventHandler DOLOGetMenuCompleted {
             add {
                 DOLOGetMenuCompletedEventHandler dOLOGetMenuCompleted;
-                DOLOGetMenuCompletedEventHandler cur = this.vo;
+                DOLOGetMenuCompletedEventHandler cur = this.DOLOGetMenuCompletedField;
                 do {
                     dOLOGetMenuCompleted = cur;
                     DOLOGetMenuCompletedEventHandler newValue = (DOLOGetMenuCompletedEventHandler)System.Delegate.Combine(dOLOGetMenuCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vo, newValue, dOLOGetMenuCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.DOLOGetMenuCompletedField, newValue, dOLOGetMenuCompleted);
                 } while ((object)cur != (object)dOLOGetMenuCompleted);
             }
             remove {
                 DOLOGetMenuCompletedEventHandler dOLOGetMenuCompleted;
-                DOLOGetMenuCompletedEventHandler cur = this.vo;
+                DOLOGetMenuCompletedEventHandler cur = this.DOLOGetMenuCompletedField;
                 do {
                     dOLOGetMenuCompleted = cur;
                     DOLOGetMenuCompletedEventHandler newValue = (DOLOGetMenuCompletedEventHandler)System.Delegate.Remove(dOLOGetMenuCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vo, newValue, dOLOGetMenuCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.DOLOGetMenuCompletedField, newValue, dOLOGetMenuCompleted);
                 } while ((object)cur != (object)dOLOGetMenuCompleted);
             }
         }
@@ -452,20 +452,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event GetMenuItemCompletedEventHandler GetMenuItemCompleted {
             add {
                 GetMenuItemCompletedEventHandler getMenuItemCompleted;
-                GetMenuItemCompletedEventHandler cur = this.vp;
+                GetMenuItemCompletedEventHandler cur = this.GetMenuItemCompletedField;
                 do {
                     getMenuItemCompleted = cur;
                     GetMenuItemCompletedEventHandler newValue = (GetMenuItemCompletedEventHandler)System.Delegate.Combine(getMenuItemCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vp, newValue, getMenuItemCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemCompletedField, newValue, getMenuItemCompleted);
                 } while ((object)cur != (object)getMenuItemCompleted);
             }
             remove {
                 GetMenuItemCompletedEventHandler getMenuItemCompleted;
-                GetMenuItemCompletedEventHandler cur = this.vp;
+                GetMenuItemCompletedEventHandler cur = this.GetMenuItemCompletedField;
                 do {
                     getMenuItemCompleted = cur;
                     GetMenuItemCompletedEventHandler newValue = (GetMenuItemCompletedEventHandler)System.Delegate.Remove(getMenuItemCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vp, newValue, getMenuItemCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemCompletedField, newValue, getMenuItemCompleted);
                 } while ((object)cur != (object)getMenuItemCompleted);
             }
         }
@@ -474,20 +474,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted {
             add {
                 GetRestaurantInfoCompletedEventHandler getRestaurantInfoCompleted;
-                GetRestaurantInfoCompletedEventHandler cur = this.vq;
+                GetRestaurantInfoCompletedEventHandler cur = this.GetRestaurantInfoCompletedField;
                 do {
                     getRestaurantInfoCompleted = cur;
                     GetRestaurantInfoCompletedEventHandler newValue = (GetRestaurantInfoCompletedEventHandler)System.Delegate.Combine(getRestaurantInfoCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vq, newValue, getRestaurantInfoCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetRestaurantInfoCompletedField, newValue, getRestaurantInfoCompleted);
                 } while ((object)cur != (object)getRestaurantInfoCompleted);
             }
             remove {
                 GetRestaurantInfoCompletedEventHandler getRestaurantInfoCompleted;
-                GetRestaurantInfoCompletedEventHandler cur = this.vq;
+                GetRestaurantInfoCompletedEventHandler cur = this.GetRestaurantInfoCompletedField;
                 do {
                     getRestaurantInfoCompleted = cur;
                     GetRestaurantInfoCompletedEventHandler newValue = (GetRestaurantInfoCompletedEventHandler)System.Delegate.Remove(getRestaurantInfoCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vq, newValue, getRestaurantInfoCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetRestaurantInfoCompletedField, newValue, getRestaurantInfoCompleted);
                 } while ((object)cur != (object)getRestaurantInfoCompleted);
             }
         }
@@ -496,20 +496,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event GetDatabaseConnectionInfoCompletedEventHandler GetDatabaseConnectionInfoCompleted {
             add {
                 GetDatabaseConnectionInfoCompletedEventHandler getDatabaseConnectionInfoCompleted;
-                GetDatabaseConnectionInfoCompletedEventHandler cur = this.vr;
+                GetDatabaseConnectionInfoCompletedEventHandler cur = this.GetDatabaseConnectionInfoCompletedField;
                 do {
                     getDatabaseConnectionInfoCompleted = cur;
                     GetDatabaseConnectionInfoCompletedEventHandler newValue = (GetDatabaseConnectionInfoCompletedEventHandler)System.Delegate.Combine(getDatabaseConnectionInfoCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vr, newValue, getDatabaseConnectionInfoCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetDatabaseConnectionInfoCompletedField, newValue, getDatabaseConnectionInfoCompleted);
                 } while ((object)cur != (object)getDatabaseConnectionInfoCompleted);
             }
             remove {
                 GetDatabaseConnectionInfoCompletedEventHandler getDatabaseConnectionInfoCompleted;
-                GetDatabaseConnectionInfoCompletedEventHandler cur = this.vr;
+                GetDatabaseConnectionInfoCompletedEventHandler cur = this.GetDatabaseConnectionInfoCompletedField;
                 do {
                     getDatabaseConnectionInfoCompleted = cur;
                     GetDatabaseConnectionInfoCompletedEventHandler newValue = (GetDatabaseConnectionInfoCompletedEventHandler)System.Delegate.Remove(getDatabaseConnectionInfoCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vr, newValue, getDatabaseConnectionInfoCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.GetDatabaseConnectionInfoCompletedField, newValue, getDatabaseConnectionInfoCompleted);
                 } while ((object)cur != (object)getDatabaseConnectionInfoCompleted);
             }
         }
@@ -518,20 +518,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event AddCustomerAddressCompletedEventHandler AddCustomerAddressCompleted {
             add {
                 AddCustomerAddressCompletedEventHandler addCustomerAddressCompleted;
-                AddCustomerAddressCompletedEventHandler cur = this.vs;
+                AddCustomerAddressCompletedEventHandler cur = this.AddCustomerAddressCompletedField;
                 do {
                     addCustomerAddressCompleted = cur;
                     AddCustomerAddressCompletedEventHandler newValue = (AddCustomerAddressCompletedEventHandler)System.Delegate.Combine(addCustomerAddressCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vs, newValue, addCustomerAddressCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.AddCustomerAddressCompletedField, newValue, addCustomerAddressCompleted);
                 } while ((object)cur != (object)addCustomerAddressCompleted);
             }
             remove {
                 AddCustomerAddressCompletedEventHandler addCustomerAddressCompleted;
-                AddCustomerAddressCompletedEventHandler cur = this.vs;
+                AddCustomerAddressCompletedEventHandler cur = this.AddCustomerAddressCompletedField;
                 do {
                     addCustomerAddressCompleted = cur;
                     AddCustomerAddressCompletedEventHandler newValue = (AddCustomerAddressCompletedEventHandler)System.Delegate.Remove(addCustomerAddressCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vs, newValue, addCustomerAddressCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.AddCustomerAddressCompletedField, newValue, addCustomerAddressCompleted);
                 } while ((object)cur != (object)addCustomerAddressCompleted);
             }
         }
@@ -540,20 +540,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_11_5766 {
         public event UpdateCustomerCompletedEventHandler UpdateCustomerCompleted {
             add {
                 UpdateCustomerCompletedEventHandler updateCustomerCompleted;
-                UpdateCustomerCompletedEventHandler cur = this.vt;
+                UpdateCustomerCompletedEventHandler cur = this.UpdateCustomerCompletedField;
                 do {
                     updateCustomerCompleted = cur;
                     UpdateCustomerCompletedEventHandler newValue = (UpdateCustomerCompletedEventHandler)System.Delegate.Combine(updateCustomerCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vt, newValue, updateCustomerCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerCompletedField, newValue, updateCustomerCompleted);
                 } while ((object)cur != (object)updateCustomerCompleted);
             }
             remove {
                 UpdateCustomerCompletedEventHandler updateCustomerCompleted;
-                UpdateCustomerCompletedEventHandler cur = this.vt;
+                UpdateCustomerCompletedEventHandler cur = this.UpdateCustomerCompletedField;
                 do {
                     updateCustomerCompleted = cur;
                     UpdateCustomerCompletedEventHandler newValue = (UpdateCustomerCompletedEventHandler)System.Delegate.Remove(updateCustomerCompleted, value);
-                    cur = System.Threading.Interlocked.CompareExchange(ref this.vt, newValue, updateCustomerCompleted);
+                    cur = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerCompletedField, newValue, updateCustomerCompleted);
                 } while ((object)cur != (object)updateCustomerCompleted);
             }
         }

@@ -12,106 +12,106 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
             // Plain delegate combine: adding the same handler twice makes it run twice per
             // completion.
-            add { this.alx += value; }
+            add { this.GetCurrentCustomersCompletedField += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing.
-            remove { this.alx -= value; }
+            remove { this.GetCurrentCustomersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
-            add { this.aly += value; }
-            remove { this.aly -= value; }
+            add { this.GetVersionCompletedField += value; }
+            remove { this.GetVersionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
-            add { this.alz += value; }
-            remove { this.alz -= value; }
+            add { this.GetSchemaCompletedField += value; }
+            remove { this.GetSchemaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
-            add { this.ama += value; }
-            remove { this.ama -= value; }
+            add { this.GetFinancialOverviewCompletedField += value; }
+            remove { this.GetFinancialOverviewCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
-            add { this.amb += value; }
-            remove { this.amb -= value; }
+            add { this.GetCashReconciliationCompletedField += value; }
+            remove { this.GetCashReconciliationCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
-            add { this.amc += value; }
-            remove { this.amc -= value; }
+            add { this.GetReceiptsCompletedField += value; }
+            remove { this.GetReceiptsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
-            add { this.amd += value; }
-            remove { this.amd -= value; }
+            add { this.GetActiveChoicesCompletedField += value; }
+            remove { this.GetActiveChoicesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
-            add { this.ame += value; }
-            remove { this.ame -= value; }
+            add { this.GetRecentMenuItemsForCustomerCompletedField += value; }
+            remove { this.GetRecentMenuItemsForCustomerCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
-            add { this.amf += value; }
-            remove { this.amf -= value; }
+            add { this.UpdateCustomerAddressCompletedField += value; }
+            remove { this.UpdateCustomerAddressCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
-            add { this.amg += value; }
-            remove { this.amg -= value; }
+            add { this.DeactivateCustomerAddressCompletedField += value; }
+            remove { this.DeactivateCustomerAddressCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
-            add { this.amh += value; }
-            remove { this.amh -= value; }
+            add { this.GetActiveChoiceCategoriesCompletedField += value; }
+            remove { this.GetActiveChoiceCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
-            add { this.ami += value; }
-            remove { this.ami -= value; }
+            add { this.getTicketsSinceCompletedField += value; }
+            remove { this.getTicketsSinceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
-            add { this.amj += value; }
-            remove { this.amj -= value; }
+            add { this.getTicketsSinceWithVoidedCompletedField += value; }
+            remove { this.getTicketsSinceWithVoidedCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
-            add { this.amk += value; }
-            remove { this.amk -= value; }
+            add { this.getOpenTicketsCompletedField += value; }
+            remove { this.getOpenTicketsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
-            add { this.aml += value; }
-            remove { this.aml -= value; }
+            add { this.getOpenTicketsByUserIdCompletedField += value; }
+            remove { this.getOpenTicketsByUserIdCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
-            add { this.amm += value; }
-            remove { this.amm -= value; }
+            add { this.getOpenTicketsByNameCompletedField += value; }
+            remove { this.getOpenTicketsByNameCompletedField -= value; }
         }
         
         /// <remarks/>
         public event splitTicketCompletedEventHandler splitTicketCompleted {
-            add { this.amn += value; }
-            remove { this.amn -= value; }
+            add { this.splitTicketCompletedField += value; }
+            remove { this.splitTicketCompletedField -= value; }
         }
 
         /// <remarks/>
@@ -161,11 +161,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         private void OnGetFinancialAutoGratuitiesOperationCompleted(object arg) {
             // With no handler attached, the outcome is dropped without notice, including any
             // error.
-            if ((this.zp != null)) {
+            if ((this.GetFinancialAutoGratuitiesCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged. A handler should
                 // check Error and Cancelled before reading the result.
-                this.zp(this, new GetFinancialAutoGratuitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFinancialAutoGratuitiesCompletedField(this, new GetFinancialAutoGratuitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,11 +204,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnGetFinancialTransactionsOperationCompleted(object arg) {
-            if ((this.zq != null)) {
+            if ((this.GetFinancialTransactionsCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Same pass-through as the gratuity completion; check Error before using the
                 // transactions.
-                this.zq(this, new GetFinancialTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFinancialTransactionsCompletedField(this, new GetFinancialTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,11 +239,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnDeleteExtendedDataforObjectOperationCompleted(object arg) {
-            if ((this.zr != null)) {
+            if ((this.DeleteExtendedDataforObjectCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The delete operations have no payload, so the plain AsyncCompletedEventArgs
                 // carries only error, cancel flag and state. Results is ignored.
-                this.zr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteExtendedDataforObjectCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,10 +276,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnDeleteExtendedDataforObjectwithSubkeyOperationCompleted(object arg) {
-            if ((this.zs != null)) {
+            if ((this.DeleteExtendedDataforObjectwithSubkeyCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // As with the other deletes, success shows only as a null Error.
-                this.zs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteExtendedDataforObjectwithSubkeyCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnDeleteExtendedDataforAppOperationCompleted(object arg) {
-            if ((this.zt != null)) {
+            if ((this.DeleteExtendedDataforAppCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteExtendedDataforAppCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,11 +343,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnGetExtendedDataforAppOperationCompleted(object arg) {
-            if ((this.zu != null)) {
+            if ((this.GetExtendedDataforAppCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args keep the raw Results array. The ExtendedData array is at index 0,
                 // as in the synchronous call.
-                this.zu(this, new GetExtendedDataforAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetExtendedDataforAppCompletedField(this, new GetExtendedDataforAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

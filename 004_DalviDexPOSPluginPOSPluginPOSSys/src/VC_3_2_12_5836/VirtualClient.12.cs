@@ -128,9 +128,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnReorderJobOperationCompleted(object arg) {
-            if ((this.adr != null)) {
+            if ((this.ReorderJobCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adr(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ReorderJobCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnUnlinkAllPrintersFromJobOperationCompleted(object arg) {
-            if ((this.ads != null)) {
+            if ((this.UnlinkAllPrintersFromJobCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ads(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UnlinkAllPrintersFromJobCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnLinkPrinterToJobOperationCompleted(object arg) {
-            if ((this.adt != null)) {
+            if ((this.LinkPrinterToJobCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adt(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.LinkPrinterToJobCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,11 +233,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnGetPrintersForJobOperationCompleted(object arg) {
-            if ((this.adu != null)) {
+            if ((this.GetPrintersForJobCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, the raw Results array is passed on here so the typed
                 // event args can expose the returned printers.
-                this.adu(this, new GetPrintersForJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetPrintersForJobCompletedField(this, new GetPrintersForJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnGetAllReasonsOperationCompleted(object arg) {
-            if ((this.adv != null)) {
+            if ((this.GetAllReasonsCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adv(this, new GetAllReasonsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetAllReasonsCompletedField(this, new GetAllReasonsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnAddVoidReasonOperationCompleted(object arg) {
-            if ((this.adw != null)) {
+            if ((this.AddVoidReasonCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adw(this, new AddVoidReasonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddVoidReasonCompletedField(this, new AddVoidReasonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -333,9 +333,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnEditVoidReasonOperationCompleted(object arg) {
-            if ((this.adx != null)) {
+            if ((this.EditVoidReasonCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adx(this, new EditVoidReasonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.EditVoidReasonCompletedField(this, new EditVoidReasonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnAddJobOperationCompleted(object arg) {
-            if ((this.ady != null)) {
+            if ((this.AddJobCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ady(this, new AddJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddJobCompletedField(this, new AddJobCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnEditJobOperationCompleted(object arg) {
-            if ((this.adz != null)) {
+            if ((this.EditJobCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adz(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.EditJobCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnGetFreshSheetOperationCompleted(object arg) {
-            if ((this.aea != null)) {
+            if ((this.GetFreshSheetCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aea(this, new GetFreshSheetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetFreshSheetCompletedField(this, new GetFreshSheetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnClearFreshSheetOperationCompleted(object arg) {
-            if ((this.aeb != null)) {
+            if ((this.ClearFreshSheetCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aeb(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ClearFreshSheetCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -502,9 +502,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnsetFreshItemQtyOperationCompleted(object arg) {
-            if ((this.aec != null)) {
+            if ((this.setFreshItemQtyCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aec(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.setFreshItemQtyCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnAddDiscountOperationCompleted(object arg) {
-            if ((this.aed != null)) {
+            if ((this.AddDiscountCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aed(this, new AddDiscountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddDiscountCompletedField(this, new AddDiscountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -565,9 +565,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnEditDiscountOperationCompleted(object arg) {
-            if ((this.aee != null)) {
+            if ((this.EditDiscountCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aee(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.EditDiscountCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -597,9 +597,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         }
         
         private void OnUnlinkAllItemsFromDiscountOperationCompleted(object arg) {
-            if ((this.aef != null)) {
+            if ((this.UnlinkAllItemsFromDiscountCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aef(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UnlinkAllItemsFromDiscountCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -8,146 +8,146 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         
         /// <remarks/>
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { this.zp += value; }
-            remove { this.zp -= value; }
+            add { this.GetFinancialAutoGratuitiesCompletedField += value; }
+            remove { this.GetFinancialAutoGratuitiesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { this.zq += value; }
-            remove { this.zq -= value; }
+            add { this.GetFinancialTransactionsCompletedField += value; }
+            remove { this.GetFinancialTransactionsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { this.zr += value; }
-            remove { this.zr -= value; }
+            add { this.DeleteExtendedDataforObjectCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { this.zs += value; }
-            remove { this.zs -= value; }
+            add { this.DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { this.zt += value; }
-            remove { this.zt -= value; }
+            add { this.DeleteExtendedDataforAppCompletedField += value; }
+            remove { this.DeleteExtendedDataforAppCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { this.zu += value; }
-            remove { this.zu -= value; }
+            add { this.GetExtendedDataforAppCompletedField += value; }
+            remove { this.GetExtendedDataforAppCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { this.zv += value; }
-            remove { this.zv -= value; }
+            add { this.GetExtendedDataforObjectCompletedField += value; }
+            remove { this.GetExtendedDataforObjectCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { this.zw += value; }
-            remove { this.zw -= value; }
+            add { this.GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { this.zx += value; }
-            remove { this.zx -= value; }
+            add { this.StoreExtendedDataCompletedField += value; }
+            remove { this.StoreExtendedDataCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { this.zy += value; }
-            remove { this.zy -= value; }
+            add { this.StoreExtendedDataBytesCompletedField += value; }
+            remove { this.StoreExtendedDataBytesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { this.zz += value; }
-            remove { this.zz -= value; }
+            add { this.StoreExtendedDataStringCompletedField += value; }
+            remove { this.StoreExtendedDataStringCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { this.aaa += value; }
-            remove { this.aaa -= value; }
+            add { this.StoreExtendedDataXMLCompletedField += value; }
+            remove { this.StoreExtendedDataXMLCompletedField -= value; }
         }
         
         /// <remarks/>
         public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted {
-            add { this.aab += value; }
-            remove { this.aab -= value; }
+            add { this.incrementLoggableEventSchemaCompletedField += value; }
+            remove { this.incrementLoggableEventSchemaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
-            add { this.aac += value; }
-            remove { this.aac -= value; }
+            add { this.getLoggableEventsCompletedField += value; }
+            remove { this.getLoggableEventsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
-            add { this.aad += value; }
-            remove { this.aad -= value; }
+            add { this.getLoggableEventsByTypeCompletedField += value; }
+            remove { this.getLoggableEventsByTypeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
-            add { this.aae += value; }
-            remove { this.aae -= value; }
+            add { this.getLoggableEventsByIDCompletedField += value; }
+            remove { this.getLoggableEventsByIDCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
-            add { this.aaf += value; }
-            remove { this.aaf -= value; }
+            add { this.getLoggableEventsByTypeAndIDCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndIDCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
-            add { this.aag += value; }
-            remove { this.aag -= value; }
+            add { this.getLoggableEventsByDateCompletedField += value; }
+            remove { this.getLoggableEventsByDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
-            add { this.aah += value; }
-            remove { this.aah -= value; }
+            add { this.getLoggableEventsByTypeAndDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
-            add { this.aai += value; }
-            remove { this.aai -= value; }
+            add { this.getLoggableEventsByTypeIDAndDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted {
-            add { this.aaj += value; }
-            remove { this.aaj -= value; }
+            add { this.GetLoggableEventsByTypeSinceIdCompletedField += value; }
+            remove { this.GetLoggableEventsByTypeSinceIdCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { this.aak += value; }
-            remove { this.aak -= value; }
+            add { this.getLoggableEventsByRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
-            add { this.aal += value; }
-            remove { this.aal -= value; }
+            add { this.getLoggableEventsByTypeAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { this.aam += value; }
-            remove { this.aam -= value; }
+            add { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>

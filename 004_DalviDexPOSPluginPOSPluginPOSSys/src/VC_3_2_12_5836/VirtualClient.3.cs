@@ -12,194 +12,194 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
             add {
                 // Adding the same handler twice means it runs twice per notice. A null value
                 // leaves the list unchanged.
-                this.aan += value;
+                this.editTableCompletedField += value;
             }
             // Removing a handler that was never added changes nothing and throws nothing. If the
             // handler was added twice, one removal drops only its last occurrence.
             remove {
                 // Removing the last handler leaves the field null, so any code that raises this
                 // event must test for null first.
-                this.aan -= value;
+                this.editTableCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event addTableCompletedEventHandler addTableCompleted {
             add {
-                this.aao += value;
+                this.addTableCompletedField += value;
             }
             remove {
-                this.aao -= value;
+                this.addTableCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
             add {
-                this.aap += value;
+                this.getNoOfPagesForAreaSetCompletedField += value;
             }
             remove {
-                this.aap -= value;
+                this.getNoOfPagesForAreaSetCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
             add {
-                this.aaq += value;
+                this.getTableNextLocationCompletedField += value;
             }
             remove {
-                this.aaq -= value;
+                this.getTableNextLocationCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
             add {
-                this.aar += value;
+                this.getTableLocationXmlByCoordsCompletedField += value;
             }
             remove {
-                this.aar -= value;
+                this.getTableLocationXmlByCoordsCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted {
             add {
-                this.aas += value;
+                this.getAllPrefsCollectionCompletedField += value;
             }
             remove {
-                this.aas -= value;
+                this.getAllPrefsCollectionCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjCollectionCompletedEventHandler getCustomAttrOfDinerwareObjCollectionCompleted {
             add {
-                this.aat += value;
+                this.getCustomAttrOfDinerwareObjCollectionCompletedField += value;
             }
             remove {
-                this.aat -= value;
+                this.getCustomAttrOfDinerwareObjCollectionCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getCustomAttrOfPreferenceCollectionCompletedEventHandler getCustomAttrOfPreferenceCollectionCompleted {
             add {
-                this.aau += value;
+                this.getCustomAttrOfPreferenceCollectionCompletedField += value;
             }
             remove {
-                this.aau -= value;
+                this.getCustomAttrOfPreferenceCollectionCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllPrefsSubcategoryCompletedEventHandler GetAllPrefsSubcategoryCompleted {
             add {
-                this.aav += value;
+                this.GetAllPrefsSubcategoryCompletedField += value;
             }
             remove {
-                this.aav -= value;
+                this.GetAllPrefsSubcategoryCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getwsPrefsCompletedEventHandler getwsPrefsCompleted {
             add {
-                this.aaw += value;
+                this.getwsPrefsCompletedField += value;
             }
             remove {
-                this.aaw -= value;
+                this.getwsPrefsCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler getCustomAttrOfDinerwareObjectCollectionCompleted {
             add {
-                this.aax += value;
+                this.getCustomAttrOfDinerwareObjectCollectionCompletedField += value;
             }
             remove {
-                this.aax -= value;
+                this.getCustomAttrOfDinerwareObjectCollectionCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjectCompletedEventHandler getCustomAttrOfDinerwareObjectCompleted {
             add {
-                this.aay += value;
+                this.getCustomAttrOfDinerwareObjectCompletedField += value;
             }
             remove {
-                this.aay -= value;
+                this.getCustomAttrOfDinerwareObjectCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event TestCompletedEventHandler TestCompleted {
             add {
-                this.aaz += value;
+                this.TestCompletedField += value;
             }
             remove {
-                this.aaz -= value;
+                this.TestCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
             add {
-                this.aba += value;
+                this.GetAllPrintJobsCompletedField += value;
             }
             remove {
-                this.aba -= value;
+                this.GetAllPrintJobsCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
             add {
-                this.abb += value;
+                this.GetAvailableJobsforAllQueuesCompletedField += value;
             }
             remove {
-                this.abb -= value;
+                this.GetAvailableJobsforAllQueuesCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
             add {
-                this.abc += value;
+                this.GetAvailableJobsinQueueCompletedField += value;
             }
             remove {
-                this.abc -= value;
+                this.GetAvailableJobsinQueueCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
             add {
-                this.abd += value;
+                this.RequestHandlePrintJobCompletedField += value;
             }
             remove {
-                this.abd -= value;
+                this.RequestHandlePrintJobCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
             add {
-                this.abe += value;
+                this.NotifyPrintJobHandledCompletedField += value;
             }
             remove {
-                this.abe -= value;
+                this.NotifyPrintJobHandledCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
             add {
-                this.abf += value;
+                this.GetFinancialTenderTypeListCompletedField += value;
             }
             remove {
-                this.abf -= value;
+                this.GetFinancialTenderTypeListCompletedField -= value;
             }
         }
         
@@ -208,20 +208,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
             // StartOfDay and EndOfDay each have their own field. A handler on one never hears the
             // other's completion, so listening for both means subscribing to both.
             add {
-                this.abg += value;
+                this.StartOfDayCompletedField += value;
             }
             remove {
-                this.abg -= value;
+                this.StartOfDayCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
             add {
-                this.abh += value;
+                this.EndOfDayCompletedField += value;
             }
             remove {
-                this.abh -= value;
+                this.EndOfDayCompletedField -= value;
             }
         }
         
@@ -230,30 +230,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
             // The three financial events (gross sales, taxes, discounts) each use a distinct
             // field, so handlers are added and removed one event at a time.
             add {
-                this.abi += value;
+                this.GetFinancialGrossSalesCompletedField += value;
             }
             remove {
-                this.abi -= value;
+                this.GetFinancialGrossSalesCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
             add {
-                this.abj += value;
+                this.GetFinancialTaxesCompletedField += value;
             }
             remove {
-                this.abj -= value;
+                this.GetFinancialTaxesCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
             add {
-                this.abk += value;
+                this.GetFinancialDiscountsCompletedField += value;
             }
             remove {
-                this.abk -= value;
+                this.GetFinancialDiscountsCompletedField -= value;
             }
         }
         
@@ -262,20 +262,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
             // Unlinking price groups and linking an item have separate fields, so subscribing to
             // one does not report the other.
             add {
-                this.abl += value;
+                this.UnlinkAllPriceGroupsFromDiscountCompletedField += value;
             }
             remove {
-                this.abl -= value;
+                this.UnlinkAllPriceGroupsFromDiscountCompletedField -= value;
             }
         }
         
         /// <remarks/>
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
             add {
-                this.abm += value;
+                this.LinkItemToDiscountCompletedField += value;
             }
             remove {
-                this.abm -= value;
+                this.LinkItemToDiscountCompletedField -= value;
             }
         }
     }

@@ -6,138 +6,138 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
-            add { abn += value; }
-            remove { abn -= value; }
+            add { LinkPriceGroupToDiscountCompletedField += value; }
+            remove { LinkPriceGroupToDiscountCompletedField -= value; }
         }
         
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
-            add { abo += value; }
-            remove { abo -= value; }
+            add { GetItemsForDiscountCompletedField += value; }
+            remove { GetItemsForDiscountCompletedField -= value; }
         }
         
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
-            add { abp += value; }
-            remove { abp -= value; }
+            add { GetPGForDiscountCompletedField += value; }
+            remove { GetPGForDiscountCompletedField -= value; }
         }
         
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
-            add { abq += value; }
-            remove { abq -= value; }
+            add { UnlinkAllChoicesFromPrinterCompletedField += value; }
+            remove { UnlinkAllChoicesFromPrinterCompletedField -= value; }
         }
         
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
-            add { abr += value; }
-            remove { abr -= value; }
+            add { UnlinkAllItemsFromPrinterCompletedField += value; }
+            remove { UnlinkAllItemsFromPrinterCompletedField -= value; }
         }
         
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
-            add { abs += value; }
-            remove { abs -= value; }
+            add { UnlinkAllJobsFromPrinterCompletedField += value; }
+            remove { UnlinkAllJobsFromPrinterCompletedField -= value; }
         }
         
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
-            add { abt += value; }
-            remove { abt -= value; }
+            add { LinkChoiceToPrinterCompletedField += value; }
+            remove { LinkChoiceToPrinterCompletedField -= value; }
         }
         
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
-            add { abu += value; }
-            remove { abu -= value; }
+            add { LinkJobToPrinterCompletedField += value; }
+            remove { LinkJobToPrinterCompletedField -= value; }
         }
         
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
-            add { abv += value; }
-            remove { abv -= value; }
+            add { GetChoicesForPrinterCompletedField += value; }
+            remove { GetChoicesForPrinterCompletedField -= value; }
         }
         
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
-            add { abw += value; }
-            remove { abw -= value; }
+            add { GetItemsForPrinterCompletedField += value; }
+            remove { GetItemsForPrinterCompletedField -= value; }
         }
         
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
-            add { abx += value; }
-            remove { abx -= value; }
+            add { GetJobsForPrinterCompletedField += value; }
+            remove { GetJobsForPrinterCompletedField -= value; }
         }
         
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
-            add { aby += value; }
-            remove { aby -= value; }
+            add { AddPrinterCompletedField += value; }
+            remove { AddPrinterCompletedField -= value; }
         }
         
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
-            add { abz += value; }
-            remove { abz -= value; }
+            add { EditPrinterCompletedField += value; }
+            remove { EditPrinterCompletedField -= value; }
         }
         
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
-            add { aca += value; }
-            remove { aca -= value; }
+            add { GetWorkShiftsCompletedField += value; }
+            remove { GetWorkShiftsCompletedField -= value; }
         }
         
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
-            add { acb += value; }
-            remove { acb -= value; }
+            add { GetClockedInUsersCompletedField += value; }
+            remove { GetClockedInUsersCompletedField -= value; }
         }
         
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
-            add { acc += value; }
-            remove { acc -= value; }
+            add { DeleteWorkShiftCompletedField += value; }
+            remove { DeleteWorkShiftCompletedField -= value; }
         }
         
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
-            add { acd += value; }
-            remove { acd -= value; }
+            add { EditWorkShiftCompletedField += value; }
+            remove { EditWorkShiftCompletedField -= value; }
         }
         
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
-            add { ace += value; }
-            remove { ace -= value; }
+            add { AddWorkShiftCompletedField += value; }
+            remove { AddWorkShiftCompletedField -= value; }
         }
         
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
-            add { acf += value; }
-            remove { acf -= value; }
+            add { GetAllMessagesCompletedField += value; }
+            remove { GetAllMessagesCompletedField -= value; }
         }
         
         public event MessageReadCompletedEventHandler MessageReadCompleted {
-            add { acg += value; }
-            remove { acg -= value; }
+            add { MessageReadCompletedField += value; }
+            remove { MessageReadCompletedField -= value; }
         }
         
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
-            add { ach += value; }
-            remove { ach -= value; }
+            add { MessageUnreadForAllCompletedField += value; }
+            remove { MessageUnreadForAllCompletedField -= value; }
         }
         
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
-            add { aci += value; }
-            remove { aci -= value; }
+            add { MessageDeleteForAllCompletedField += value; }
+            remove { MessageDeleteForAllCompletedField -= value; }
         }
         
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
-            add { acj += value; }
-            remove { acj -= value; }
+            add { ReadMsgAndKeepCompletedField += value; }
+            remove { ReadMsgAndKeepCompletedField -= value; }
         }
         
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
-            add { ack += value; }
-            remove { ack -= value; }
+            add { DeleteMessageCompletedField += value; }
+            remove { DeleteMessageCompletedField -= value; }
         }
         
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
-            add { acl += value; }
-            remove { acl -= value; }
+            add { getPreferenceCompletedField += value; }
+            remove { getPreferenceCompletedField -= value; }
         }
         
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            add { acm += value; }
-            remove { acm -= value; }
+            add { SendMessageCompletedField += value; }
+            remove { SendMessageCompletedField -= value; }
         }
         
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
-            add { acn += value; }
-            remove { acn -= value; }
+            add { EditDWPreferenceCompletedField += value; }
+            remove { EditDWPreferenceCompletedField -= value; }
         }
     }
 }

@@ -11,7 +11,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
                 // Delegate.Combine returns a new multicast delegate rather than changing the old
                 // one, so the result must be assigned back. If the field is null, the result is
                 // just the new handler; if the handler is null, the field is left as it was.
-                this.adr = ((ReorderJobCompletedEventHandler)(System.Delegate.Combine(this.adr, value)));
+                this.ReorderJobCompletedField = ((ReorderJobCompletedEventHandler)(System.Delegate.Combine(this.ReorderJobCompletedField, value)));
             }
             // Delegate.Remove takes off the last matching occurrence of the handler from the
             // invocation list. Removing a handler that was never added leaves the field unchanged,
@@ -20,7 +20,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
                 // The read, combine and write are three separate steps with no lock, so an add and
                 // a remove racing on different threads can lose one of the two changes. Keep
                 // subscription on one thread or add locking around these accessors.
-                this.adr = ((ReorderJobCompletedEventHandler)(System.Delegate.Remove(this.adr, value)));
+                this.ReorderJobCompletedField = ((ReorderJobCompletedEventHandler)(System.Delegate.Remove(this.ReorderJobCompletedField, value)));
             }
         }
         /// <summary>
@@ -29,10 +29,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted {
             add {
-                this.ads = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Combine(this.ads, value)));
+                this.UnlinkAllPrintersFromJobCompletedField = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPrintersFromJobCompletedField, value)));
             }
             remove {
-                this.ads = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Remove(this.ads, value)));
+                this.UnlinkAllPrintersFromJobCompletedField = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPrintersFromJobCompletedField, value)));
             }
         }
         /// <summary>
@@ -42,18 +42,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted {
             add {
-                this.adt = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Combine(this.adt, value)));
+                this.LinkPrinterToJobCompletedField = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Combine(this.LinkPrinterToJobCompletedField, value)));
             }
             remove {
-                this.adt = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Remove(this.adt, value)));
+                this.LinkPrinterToJobCompletedField = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Remove(this.LinkPrinterToJobCompletedField, value)));
             }
         }
         public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted {
             add {
-                this.adu = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Combine(this.adu, value)));
+                this.GetPrintersForJobCompletedField = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Combine(this.GetPrintersForJobCompletedField, value)));
             }
             remove {
-                this.adu = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Remove(this.adu, value)));
+                this.GetPrintersForJobCompletedField = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Remove(this.GetPrintersForJobCompletedField, value)));
             }
         }
         /// <summary>
@@ -63,58 +63,58 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted {
             add {
-                this.adv = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Combine(this.adv, value)));
+                this.GetAllReasonsCompletedField = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Combine(this.GetAllReasonsCompletedField, value)));
             }
             remove {
-                this.adv = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Remove(this.adv, value)));
+                this.GetAllReasonsCompletedField = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Remove(this.GetAllReasonsCompletedField, value)));
             }
         }
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted {
             add {
-                this.adw = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.adw, value)));
+                this.AddVoidReasonCompletedField = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.AddVoidReasonCompletedField, value)));
             }
             remove {
-                this.adw = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.adw, value)));
+                this.AddVoidReasonCompletedField = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.AddVoidReasonCompletedField, value)));
             }
         }
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted {
             add {
-                this.adx = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.adx, value)));
+                this.EditVoidReasonCompletedField = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.EditVoidReasonCompletedField, value)));
             }
             remove {
-                this.adx = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.adx, value)));
+                this.EditVoidReasonCompletedField = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.EditVoidReasonCompletedField, value)));
             }
         }
         public event AddJobCompletedEventHandler AddJobCompleted {
             add {
-                this.ady = ((AddJobCompletedEventHandler)(System.Delegate.Combine(this.ady, value)));
+                this.AddJobCompletedField = ((AddJobCompletedEventHandler)(System.Delegate.Combine(this.AddJobCompletedField, value)));
             }
             remove {
-                this.ady = ((AddJobCompletedEventHandler)(System.Delegate.Remove(this.ady, value)));
+                this.AddJobCompletedField = ((AddJobCompletedEventHandler)(System.Delegate.Remove(this.AddJobCompletedField, value)));
             }
         }
         public event EditJobCompletedEventHandler EditJobCompleted {
             add {
-                this.adz = ((EditJobCompletedEventHandler)(System.Delegate.Combine(this.adz, value)));
+                this.EditJobCompletedField = ((EditJobCompletedEventHandler)(System.Delegate.Combine(this.EditJobCompletedField, value)));
             }
             remove {
-                this.adz = ((EditJobCompletedEventHandler)(System.Delegate.Remove(this.adz, value)));
+                this.EditJobCompletedField = ((EditJobCompletedEventHandler)(System.Delegate.Remove(this.EditJobCompletedField, value)));
             }
         }
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted {
             add {
-                this.aea = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.aea, value)));
+                this.GetFreshSheetCompletedField = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.GetFreshSheetCompletedField, value)));
             }
             remove {
-                this.aea = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.aea, value)));
+                this.GetFreshSheetCompletedField = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.GetFreshSheetCompletedField, value)));
             }
         }
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
             add {
-                this.aeb = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.aeb, value)));
+                this.ClearFreshSheetCompletedField = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.ClearFreshSheetCompletedField, value)));
             }
             remove {
-                this.aeb = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.aeb, value)));
+                this.ClearFreshSheetCompletedField = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.ClearFreshSheetCompletedField, value)));
             }
         }
         /// <summary>
@@ -123,106 +123,106 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
             add {
-                this.aec = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(this.aec, value)));
+                this.setFreshItemQtyCompletedField = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(this.setFreshItemQtyCompletedField, value)));
             }
             remove {
-                this.aec = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(this.aec, value)));
+                this.setFreshItemQtyCompletedField = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(this.setFreshItemQtyCompletedField, value)));
             }
         }
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
             add {
-                this.aed = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(this.aed, value)));
+                this.AddDiscountCompletedField = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(this.AddDiscountCompletedField, value)));
             }
             remove {
-                this.aed = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(this.aed, value)));
+                this.AddDiscountCompletedField = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(this.AddDiscountCompletedField, value)));
             }
         }
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
             add {
-                this.aee = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(this.aee, value)));
+                this.EditDiscountCompletedField = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(this.EditDiscountCompletedField, value)));
             }
             remove {
-                this.aee = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(this.aee, value)));
+                this.EditDiscountCompletedField = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(this.EditDiscountCompletedField, value)));
             }
         }
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted {
             add {
-                this.aef = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.aef, value)));
+                this.UnlinkAllItemsFromDiscountCompletedField = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllItemsFromDiscountCompletedField, value)));
             }
             remove {
-                this.aef = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.aef, value)));
+                this.UnlinkAllItemsFromDiscountCompletedField = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllItemsFromDiscountCompletedField, value)));
             }
         }
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
             add {
-                this.aeg = ((UnlinkCoursesFromCourseGroupCompletedEventHandler)(System.Delegate.Combine(this.aeg, value)));
+                this.UnlinkCoursesFromCourseGroupCompletedField = ((UnlinkCoursesFromCourseGroupCompletedEventHandler)(System.Delegate.Combine(this.UnlinkCoursesFromCourseGroupCompletedField, value)));
             }
             remove {
-                this.aeg = ((UnlinkCoursesFromCourseGroupCompletedEventHandler)(System.Delegate.Remove(this.aeg, value)));
+                this.UnlinkCoursesFromCourseGroupCompletedField = ((UnlinkCoursesFromCourseGroupCompletedEventHandler)(System.Delegate.Remove(this.UnlinkCoursesFromCourseGroupCompletedField, value)));
             }
         }
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
             add {
-                this.aeh = ((UnlinkItemGroupFromCourseGroupCompletedEventHandler)(System.Delegate.Combine(this.aeh, value)));
+                this.UnlinkItemGroupFromCourseGroupCompletedField = ((UnlinkItemGroupFromCourseGroupCompletedEventHandler)(System.Delegate.Combine(this.UnlinkItemGroupFromCourseGroupCompletedField, value)));
             }
             remove {
-                this.aeh = ((UnlinkItemGroupFromCourseGroupCompletedEventHandler)(System.Delegate.Remove(this.aeh, value)));
+                this.UnlinkItemGroupFromCourseGroupCompletedField = ((UnlinkItemGroupFromCourseGroupCompletedEventHandler)(System.Delegate.Remove(this.UnlinkItemGroupFromCourseGroupCompletedField, value)));
             }
         }
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
             add {
-                this.aei = ((LinkItemGroupToCourseGroupCompletedEventHandler)(System.Delegate.Combine(this.aei, value)));
+                this.LinkItemGroupToCourseGroupCompletedField = ((LinkItemGroupToCourseGroupCompletedEventHandler)(System.Delegate.Combine(this.LinkItemGroupToCourseGroupCompletedField, value)));
             }
             remove {
-                this.aei = ((LinkItemGroupToCourseGroupCompletedEventHandler)(System.Delegate.Remove(this.aei, value)));
+                this.LinkItemGroupToCourseGroupCompletedField = ((LinkItemGroupToCourseGroupCompletedEventHandler)(System.Delegate.Remove(this.LinkItemGroupToCourseGroupCompletedField, value)));
             }
         }
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
             add {
-                this.aej = ((GetAllRevenueCentersCompletedEventHandler)(System.Delegate.Combine(this.aej, value)));
+                this.GetAllRevenueCentersCompletedField = ((GetAllRevenueCentersCompletedEventHandler)(System.Delegate.Combine(this.GetAllRevenueCentersCompletedField, value)));
             }
             remove {
-                this.aej = ((GetAllRevenueCentersCompletedEventHandler)(System.Delegate.Remove(this.aej, value)));
+                this.GetAllRevenueCentersCompletedField = ((GetAllRevenueCentersCompletedEventHandler)(System.Delegate.Remove(this.GetAllRevenueCentersCompletedField, value)));
             }
         }
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
             add {
-                this.aek = ((GetAllAreaSetsCompletedEventHandler)(System.Delegate.Combine(this.aek, value)));
+                this.GetAllAreaSetsCompletedField = ((GetAllAreaSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllAreaSetsCompletedField, value)));
             }
             remove {
-                this.aek = ((GetAllAreaSetsCompletedEventHandler)(System.Delegate.Remove(this.aek, value)));
+                this.GetAllAreaSetsCompletedField = ((GetAllAreaSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllAreaSetsCompletedField, value)));
             }
         }
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
             add {
-                this.ael = ((GetAreaSetContentsCompletedEventHandler)(System.Delegate.Combine(this.ael, value)));
+                this.GetAreaSetContentsCompletedField = ((GetAreaSetContentsCompletedEventHandler)(System.Delegate.Combine(this.GetAreaSetContentsCompletedField, value)));
             }
             remove {
-                this.ael = ((GetAreaSetContentsCompletedEventHandler)(System.Delegate.Remove(this.ael, value)));
+                this.GetAreaSetContentsCompletedField = ((GetAreaSetContentsCompletedEventHandler)(System.Delegate.Remove(this.GetAreaSetContentsCompletedField, value)));
             }
         }
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
             add {
-                this.aem = ((AddRevenueCenterCompletedEventHandler)(System.Delegate.Combine(this.aem, value)));
+                this.AddRevenueCenterCompletedField = ((AddRevenueCenterCompletedEventHandler)(System.Delegate.Combine(this.AddRevenueCenterCompletedField, value)));
             }
             remove {
-                this.aem = ((AddRevenueCenterCompletedEventHandler)(System.Delegate.Remove(this.aem, value)));
+                this.AddRevenueCenterCompletedField = ((AddRevenueCenterCompletedEventHandler)(System.Delegate.Remove(this.AddRevenueCenterCompletedField, value)));
             }
         }
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
             add {
-                this.aen = ((EditRevenueCenterCompletedEventHandler)(System.Delegate.Combine(this.aen, value)));
+                this.EditRevenueCenterCompletedField = ((EditRevenueCenterCompletedEventHandler)(System.Delegate.Combine(this.EditRevenueCenterCompletedField, value)));
             }
             remove {
-                this.aen = ((EditRevenueCenterCompletedEventHandler)(System.Delegate.Remove(this.aen, value)));
+                this.EditRevenueCenterCompletedField = ((EditRevenueCenterCompletedEventHandler)(System.Delegate.Remove(this.EditRevenueCenterCompletedField, value)));
             }
         }
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
             add {
-                this.aeo = ((EditTableAreaCompletedEventHandler)(System.Delegate.Combine(this.aeo, value)));
+                this.EditTableAreaCompletedField = ((EditTableAreaCompletedEventHandler)(System.Delegate.Combine(this.EditTableAreaCompletedField, value)));
             }
             remove {
-                this.aeo = ((EditTableAreaCompletedEventHandler)(System.Delegate.Remove(this.aeo, value)));
+                this.EditTableAreaCompletedField = ((EditTableAreaCompletedEventHandler)(System.Delegate.Remove(this.EditTableAreaCompletedField, value)));
             }
         }
 
@@ -232,10 +232,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
             add {
-                this.aep = ((addTableAreaCompletedEventHandler)(System.Delegate.Combine(this.aep, value)));
+                this.addTableAreaCompletedField = ((addTableAreaCompletedEventHandler)(System.Delegate.Combine(this.addTableAreaCompletedField, value)));
             }
             remove {
-                this.aep = ((addTableAreaCompletedEventHandler)(System.Delegate.Remove(this.aep, value)));
+                this.addTableAreaCompletedField = ((addTableAreaCompletedEventHandler)(System.Delegate.Remove(this.addTableAreaCompletedField, value)));
             }
         }
 
@@ -245,18 +245,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
             add {
-                this.aeq = ((UnlinkTableAreaFromRevCenterCompletedEventHandler)(System.Delegate.Combine(this.aeq, value)));
+                this.UnlinkTableAreaFromRevCenterCompletedField = ((UnlinkTableAreaFromRevCenterCompletedEventHandler)(System.Delegate.Combine(this.UnlinkTableAreaFromRevCenterCompletedField, value)));
             }
             remove {
-                this.aeq = ((UnlinkTableAreaFromRevCenterCompletedEventHandler)(System.Delegate.Remove(this.aeq, value)));
+                this.UnlinkTableAreaFromRevCenterCompletedField = ((UnlinkTableAreaFromRevCenterCompletedEventHandler)(System.Delegate.Remove(this.UnlinkTableAreaFromRevCenterCompletedField, value)));
             }
         }
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
             add {
-                this.aer = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Combine(this.aer, value)));
+                this.LinkTableAreaToRevCenterCompletedField = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Combine(this.LinkTableAreaToRevCenterCompletedField, value)));
             }
             remove {
-                this.aer = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Remove(this.aer, value)));
+                this.LinkTableAreaToRevCenterCompletedField = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Remove(this.LinkTableAreaToRevCenterCompletedField, value)));
             }
         }
     }

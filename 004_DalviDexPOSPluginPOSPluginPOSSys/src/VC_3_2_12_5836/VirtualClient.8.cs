@@ -16,7 +16,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
             add {
                 // One read of the field to start. Each later pass takes its list from the value
                 // CompareExchange returns, not from a fresh read.
-                LinkItemGroupToCourseCompletedEventHandler handler = this.ags;
+                LinkItemGroupToCourseCompletedEventHandler handler = this.LinkItemGroupToCourseCompletedField;
                 LinkItemGroupToCourseCompletedEventHandler handler2;
                 do {
                     // handler2 holds the list this pass is built on. It is also the value the
@@ -32,13 +32,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
                     // meantime, CompareExchange leaves the field alone and returns the newer list,
                     // and the loop tries again from there. Without this, two subscribers arriving
                     // together could each write a list that lacks the other's handler.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ags, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LinkItemGroupToCourseCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
                 // Same start for removal. Removing a handler that was never added, or removing
                 // null, changes nothing, and the loop ends after one pass.
-                LinkItemGroupToCourseCompletedEventHandler handler = this.ags;
+                LinkItemGroupToCourseCompletedEventHandler handler = this.LinkItemGroupToCourseCompletedField;
                 LinkItemGroupToCourseCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -50,7 +50,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
                     // The same compare-and-retry as in add. A removal that raced with another
                     // change is redone against the newer list instead of bringing back a handler
                     // that thread had just removed.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ags, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LinkItemGroupToCourseCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -62,24 +62,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event AddCourseCompletedEventHandler AddCourseCompleted {
             add {
-                AddCourseCompletedEventHandler handler = this.agt;
+                AddCourseCompletedEventHandler handler = this.AddCourseCompletedField;
                 AddCourseCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddCourseCompletedEventHandler handler3 = ((AddCourseCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // Retries until no other thread has changed the list between the read and the
                     // write.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agt, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddCourseCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                AddCourseCompletedEventHandler handler = this.agt;
+                AddCourseCompletedEventHandler handler = this.AddCourseCompletedField;
                 AddCourseCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddCourseCompletedEventHandler handler3 = ((AddCourseCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
                     // A null result here means the last subscriber is gone.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agt, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddCourseCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -90,23 +90,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event EditCourseCompletedEventHandler EditCourseCompleted {
             add {
-                EditCourseCompletedEventHandler handler = this.agu;
+                EditCourseCompletedEventHandler handler = this.EditCourseCompletedField;
                 EditCourseCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     EditCourseCompletedEventHandler handler3 = ((EditCourseCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // The exchange returns what the field held. A mismatch with handler2 means a
                     // racing change, so the loop reruns.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agu, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.EditCourseCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                EditCourseCompletedEventHandler handler = this.agu;
+                EditCourseCompletedEventHandler handler = this.EditCourseCompletedField;
                 EditCourseCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     EditCourseCompletedEventHandler handler3 = ((EditCourseCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agu, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.EditCourseCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -117,21 +117,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted {
             add {
-                AddCourseGroupCompletedEventHandler handler = this.agv;
+                AddCourseGroupCompletedEventHandler handler = this.AddCourseGroupCompletedField;
                 AddCourseGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddCourseGroupCompletedEventHandler handler3 = ((AddCourseGroupCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agv, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddCourseGroupCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                AddCourseGroupCompletedEventHandler handler = this.agv;
+                AddCourseGroupCompletedEventHandler handler = this.AddCourseGroupCompletedField;
                 AddCourseGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddCourseGroupCompletedEventHandler handler3 = ((AddCourseGroupCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agv, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddCourseGroupCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -141,21 +141,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted {
             add {
-                EditCourseGroupCompletedEventHandler handler = this.agw;
+                EditCourseGroupCompletedEventHandler handler = this.EditCourseGroupCompletedField;
                 EditCourseGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     EditCourseGroupCompletedEventHandler handler3 = ((EditCourseGroupCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agw, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.EditCourseGroupCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                EditCourseGroupCompletedEventHandler handler = this.agw;
+                EditCourseGroupCompletedEventHandler handler = this.EditCourseGroupCompletedField;
                 EditCourseGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     EditCourseGroupCompletedEventHandler handler3 = ((EditCourseGroupCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agw, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.EditCourseGroupCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -166,21 +166,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted {
             add {
-                GetAllCourseGroupsCompletedEventHandler handler = this.agx;
+                GetAllCourseGroupsCompletedEventHandler handler = this.GetAllCourseGroupsCompletedField;
                 GetAllCourseGroupsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAllCourseGroupsCompletedEventHandler handler3 = ((GetAllCourseGroupsCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agx, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAllCourseGroupsCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetAllCourseGroupsCompletedEventHandler handler = this.agx;
+                GetAllCourseGroupsCompletedEventHandler handler = this.GetAllCourseGroupsCompletedField;
                 GetAllCourseGroupsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAllCourseGroupsCompletedEventHandler handler3 = ((GetAllCourseGroupsCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agx, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAllCourseGroupsCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -190,23 +190,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted {
             add {
-                GetCoursesInCourseGroupCompletedEventHandler handler = this.agy;
+                GetCoursesInCourseGroupCompletedEventHandler handler = this.GetCoursesInCourseGroupCompletedField;
                 GetCoursesInCourseGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetCoursesInCourseGroupCompletedEventHandler handler3 = ((GetCoursesInCourseGroupCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
                     // The retry loop keeps any handler that another thread added at the same
                     // moment.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetCoursesInCourseGroupCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetCoursesInCourseGroupCompletedEventHandler handler = this.agy;
+                GetCoursesInCourseGroupCompletedEventHandler handler = this.GetCoursesInCourseGroupCompletedField;
                 GetCoursesInCourseGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetCoursesInCourseGroupCompletedEventHandler handler3 = ((GetCoursesInCourseGroupCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetCoursesInCourseGroupCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -216,21 +216,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted {
             add {
-                GetItemGroupsForCourseGroupCompletedEventHandler handler = this.agz;
+                GetItemGroupsForCourseGroupCompletedEventHandler handler = this.GetItemGroupsForCourseGroupCompletedField;
                 GetItemGroupsForCourseGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemGroupsForCourseGroupCompletedEventHandler handler3 = ((GetItemGroupsForCourseGroupCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agz, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemGroupsForCourseGroupCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetItemGroupsForCourseGroupCompletedEventHandler handler = this.agz;
+                GetItemGroupsForCourseGroupCompletedEventHandler handler = this.GetItemGroupsForCourseGroupCompletedField;
                 GetItemGroupsForCourseGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemGroupsForCourseGroupCompletedEventHandler handler3 = ((GetItemGroupsForCourseGroupCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.agz, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemGroupsForCourseGroupCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -240,21 +240,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
             add {
-                GetItemsForCategoryCompletedEventHandler handler = this.aha;
+                GetItemsForCategoryCompletedEventHandler handler = this.GetItemsForCategoryCompletedField;
                 GetItemsForCategoryCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemsForCategoryCompletedEventHandler handler3 = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aha, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForCategoryCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetItemsForCategoryCompletedEventHandler handler = this.aha;
+                GetItemsForCategoryCompletedEventHandler handler = this.GetItemsForCategoryCompletedField;
                 GetItemsForCategoryCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemsForCategoryCompletedEventHandler handler3 = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aha, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForCategoryCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -264,21 +264,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
             add {
-                AddScreenCategoryCompletedEventHandler handler = this.ahb;
+                AddScreenCategoryCompletedEventHandler handler = this.AddScreenCategoryCompletedField;
                 AddScreenCategoryCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddScreenCategoryCompletedEventHandler handler3 = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahb, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddScreenCategoryCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                AddScreenCategoryCompletedEventHandler handler = this.ahb;
+                AddScreenCategoryCompletedEventHandler handler = this.AddScreenCategoryCompletedField;
                 AddScreenCategoryCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddScreenCategoryCompletedEventHandler handler3 = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahb, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddScreenCategoryCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -288,21 +288,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
             add {
-                GetChoicesForCatRSCompletedEventHandler handler = this.ahc;
+                GetChoicesForCatRSCompletedEventHandler handler = this.GetChoicesForCatRSCompletedField;
                 GetChoicesForCatRSCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetChoicesForCatRSCompletedEventHandler handler3 = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahc, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForCatRSCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetChoicesForCatRSCompletedEventHandler handler = this.ahc;
+                GetChoicesForCatRSCompletedEventHandler handler = this.GetChoicesForCatRSCompletedField;
                 GetChoicesForCatRSCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetChoicesForCatRSCompletedEventHandler handler3 = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahc, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForCatRSCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -312,21 +312,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
             add {
-                GetItemsForChoiceCategoryCompletedEventHandler handler = this.ahd;
+                GetItemsForChoiceCategoryCompletedEventHandler handler = this.GetItemsForChoiceCategoryCompletedField;
                 GetItemsForChoiceCategoryCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemsForChoiceCategoryCompletedEventHandler handler3 = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahd, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForChoiceCategoryCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetItemsForChoiceCategoryCompletedEventHandler handler = this.ahd;
+                GetItemsForChoiceCategoryCompletedEventHandler handler = this.GetItemsForChoiceCategoryCompletedField;
                 GetItemsForChoiceCategoryCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemsForChoiceCategoryCompletedEventHandler handler3 = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahd, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForChoiceCategoryCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -336,21 +336,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
             add {
-                AddChoiceCategoryCompletedEventHandler handler = this.ahe;
+                AddChoiceCategoryCompletedEventHandler handler = this.AddChoiceCategoryCompletedField;
                 AddChoiceCategoryCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddChoiceCategoryCompletedEventHandler handler3 = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahe, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCategoryCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                AddChoiceCategoryCompletedEventHandler handler = this.ahe;
+                AddChoiceCategoryCompletedEventHandler handler = this.AddChoiceCategoryCompletedField;
                 AddChoiceCategoryCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddChoiceCategoryCompletedEventHandler handler3 = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahe, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCategoryCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -361,21 +361,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
             add {
-                getSubChoiceSetsForChoiceCompletedEventHandler handler = this.ahf;
+                getSubChoiceSetsForChoiceCompletedEventHandler handler = this.getSubChoiceSetsForChoiceCompletedField;
                 getSubChoiceSetsForChoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     getSubChoiceSetsForChoiceCompletedEventHandler handler3 = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahf, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getSubChoiceSetsForChoiceCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                getSubChoiceSetsForChoiceCompletedEventHandler handler = this.ahf;
+                getSubChoiceSetsForChoiceCompletedEventHandler handler = this.getSubChoiceSetsForChoiceCompletedField;
                 getSubChoiceSetsForChoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     getSubChoiceSetsForChoiceCompletedEventHandler handler3 = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahf, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getSubChoiceSetsForChoiceCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -385,21 +385,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
             add {
-                getChoiceSetsForChoiceCompletedEventHandler handler = this.ahg;
+                getChoiceSetsForChoiceCompletedEventHandler handler = this.getChoiceSetsForChoiceCompletedField;
                 getChoiceSetsForChoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     getChoiceSetsForChoiceCompletedEventHandler handler3 = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahg, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getChoiceSetsForChoiceCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                getChoiceSetsForChoiceCompletedEventHandler handler = this.ahg;
+                getChoiceSetsForChoiceCompletedEventHandler handler = this.getChoiceSetsForChoiceCompletedField;
                 getChoiceSetsForChoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     getChoiceSetsForChoiceCompletedEventHandler handler3 = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahg, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getChoiceSetsForChoiceCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -409,21 +409,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
             add {
-                GetPrintersForChoiceCompletedEventHandler handler = this.ahh;
+                GetPrintersForChoiceCompletedEventHandler handler = this.GetPrintersForChoiceCompletedField;
                 GetPrintersForChoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetPrintersForChoiceCompletedEventHandler handler3 = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahh, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPrintersForChoiceCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetPrintersForChoiceCompletedEventHandler handler = this.ahh;
+                GetPrintersForChoiceCompletedEventHandler handler = this.GetPrintersForChoiceCompletedField;
                 GetPrintersForChoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetPrintersForChoiceCompletedEventHandler handler3 = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahh, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPrintersForChoiceCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -434,21 +434,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
             add {
-                AddItemGroupCompletedEventHandler handler = this.ahi;
+                AddItemGroupCompletedEventHandler handler = this.AddItemGroupCompletedField;
                 AddItemGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddItemGroupCompletedEventHandler handler3 = ((AddItemGroupCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahi, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddItemGroupCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                AddItemGroupCompletedEventHandler handler = this.ahi;
+                AddItemGroupCompletedEventHandler handler = this.AddItemGroupCompletedField;
                 AddItemGroupCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddItemGroupCompletedEventHandler handler3 = ((AddItemGroupCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahi, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddItemGroupCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -458,21 +458,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
             add {
-                GetAllMenuItemsCompletedEventHandler handler = this.ahj;
+                GetAllMenuItemsCompletedEventHandler handler = this.GetAllMenuItemsCompletedField;
                 GetAllMenuItemsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAllMenuItemsCompletedEventHandler handler3 = ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAllMenuItemsCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetAllMenuItemsCompletedEventHandler handler = this.ahj;
+                GetAllMenuItemsCompletedEventHandler handler = this.GetAllMenuItemsCompletedField;
                 GetAllMenuItemsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAllMenuItemsCompletedEventHandler handler3 = ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAllMenuItemsCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -482,21 +482,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
             add {
-                GetAllActiveCategoriesCompletedEventHandler handler = this.ahk;
+                GetAllActiveCategoriesCompletedEventHandler handler = this.GetAllActiveCategoriesCompletedField;
                 GetAllActiveCategoriesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAllActiveCategoriesCompletedEventHandler handler3 = ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahk, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAllActiveCategoriesCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetAllActiveCategoriesCompletedEventHandler handler = this.ahk;
+                GetAllActiveCategoriesCompletedEventHandler handler = this.GetAllActiveCategoriesCompletedField;
                 GetAllActiveCategoriesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAllActiveCategoriesCompletedEventHandler handler3 = ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahk, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAllActiveCategoriesCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -506,21 +506,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
             add {
-                AddChoiceCompletedEventHandler handler = this.ahl;
+                AddChoiceCompletedEventHandler handler = this.AddChoiceCompletedField;
                 AddChoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddChoiceCompletedEventHandler handler3 = ((AddChoiceCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                AddChoiceCompletedEventHandler handler = this.ahl;
+                AddChoiceCompletedEventHandler handler = this.AddChoiceCompletedField;
                 AddChoiceCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddChoiceCompletedEventHandler handler3 = ((AddChoiceCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddChoiceCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -530,21 +530,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
             add {
-                GetTaxesForRevClassCompletedEventHandler handler = this.ahm;
+                GetTaxesForRevClassCompletedEventHandler handler = this.GetTaxesForRevClassCompletedField;
                 GetTaxesForRevClassCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetTaxesForRevClassCompletedEventHandler handler3 = ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahm, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetTaxesForRevClassCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetTaxesForRevClassCompletedEventHandler handler = this.ahm;
+                GetTaxesForRevClassCompletedEventHandler handler = this.GetTaxesForRevClassCompletedField;
                 GetTaxesForRevClassCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetTaxesForRevClassCompletedEventHandler handler3 = ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahm, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetTaxesForRevClassCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -554,21 +554,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
             add {
-                GetItemsForTaxCompletedEventHandler handler = this.ahn;
+                GetItemsForTaxCompletedEventHandler handler = this.GetItemsForTaxCompletedField;
                 GetItemsForTaxCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemsForTaxCompletedEventHandler handler3 = ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahn, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForTaxCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetItemsForTaxCompletedEventHandler handler = this.ahn;
+                GetItemsForTaxCompletedEventHandler handler = this.GetItemsForTaxCompletedField;
                 GetItemsForTaxCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemsForTaxCompletedEventHandler handler3 = ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahn, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForTaxCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -578,21 +578,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
             add {
-                GetRevClassesForTaxCompletedEventHandler handler = this.aho;
+                GetRevClassesForTaxCompletedEventHandler handler = this.GetRevClassesForTaxCompletedField;
                 GetRevClassesForTaxCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetRevClassesForTaxCompletedEventHandler handler3 = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aho, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetRevClassesForTaxCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetRevClassesForTaxCompletedEventHandler handler = this.aho;
+                GetRevClassesForTaxCompletedEventHandler handler = this.GetRevClassesForTaxCompletedField;
                 GetRevClassesForTaxCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetRevClassesForTaxCompletedEventHandler handler3 = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aho, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetRevClassesForTaxCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -602,21 +602,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
             add {
-                AddRevenueClassCompletedEventHandler handler = this.ahp;
+                AddRevenueClassCompletedEventHandler handler = this.AddRevenueClassCompletedField;
                 AddRevenueClassCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddRevenueClassCompletedEventHandler handler3 = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahp, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddRevenueClassCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                AddRevenueClassCompletedEventHandler handler = this.ahp;
+                AddRevenueClassCompletedEventHandler handler = this.AddRevenueClassCompletedField;
                 AddRevenueClassCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddRevenueClassCompletedEventHandler handler3 = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahp, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddRevenueClassCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -626,21 +626,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event AddTaxCompletedEventHandler AddTaxCompleted {
             add {
-                AddTaxCompletedEventHandler handler = this.ahq;
+                AddTaxCompletedEventHandler handler = this.AddTaxCompletedField;
                 AddTaxCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddTaxCompletedEventHandler handler3 = ((AddTaxCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddTaxCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                AddTaxCompletedEventHandler handler = this.ahq;
+                AddTaxCompletedEventHandler handler = this.AddTaxCompletedField;
                 AddTaxCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddTaxCompletedEventHandler handler3 = ((AddTaxCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddTaxCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -650,21 +650,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted {
             add {
-                GetCategoriesForCatSetCompletedEventHandler handler = this.ahr;
+                GetCategoriesForCatSetCompletedEventHandler handler = this.GetCategoriesForCatSetCompletedField;
                 GetCategoriesForCatSetCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetCategoriesForCatSetCompletedEventHandler handler3 = ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahr, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetCategoriesForCatSetCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             remove {
-                GetCategoriesForCatSetCompletedEventHandler handler = this.ahr;
+                GetCategoriesForCatSetCompletedEventHandler handler = this.GetCategoriesForCatSetCompletedField;
                 GetCategoriesForCatSetCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetCategoriesForCatSetCompletedEventHandler handler3 = ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahr, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetCategoriesForCatSetCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }
@@ -675,22 +675,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
             add {
-                UnlinkScreenCatFromItemCompletedEventHandler handler = this.ahs;
+                UnlinkScreenCatFromItemCompletedEventHandler handler = this.UnlinkScreenCatFromItemCompletedField;
                 UnlinkScreenCatFromItemCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkScreenCatFromItemCompletedEventHandler handler3 = ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahs, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkScreenCatFromItemCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
             // Unsubscribing retries like subscribing, so it is not undone by a racing add.
             remove {
-                UnlinkScreenCatFromItemCompletedEventHandler handler = this.ahs;
+                UnlinkScreenCatFromItemCompletedEventHandler handler = this.UnlinkScreenCatFromItemCompletedField;
                 UnlinkScreenCatFromItemCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkScreenCatFromItemCompletedEventHandler handler3 = ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ahs, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkScreenCatFromItemCompletedField, handler3, handler2);
                 } while (((object)(handler)) != ((object)(handler2)));
             }
         }

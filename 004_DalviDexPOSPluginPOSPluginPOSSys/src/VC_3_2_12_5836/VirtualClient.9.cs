@@ -6,7 +6,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
         /// <summary>
         /// Every event in this class keeps its subscribers in one delegate field and changes it
         /// without a lock: read, build a new list, compare-and-swap, retry. Subscribers for
-        /// RemoveAllScreenCatFromItem completion are held in aht.
+        /// RemoveAllScreenCatFromItem completion are held in RemoveAllScreenCatFromItemCompletedField.
         /// </summary>
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
             add {
@@ -15,7 +15,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 System.Delegate updated;
                 // A plain read without a lock is enough here, because a stale value only makes the
                 // first swap fail and hand back the current list.
-                handler = this.aht;
+                handler = this.RemoveAllScreenCatFromItemCompletedField;
                 // The loop ends only when the swap took effect. The loop condition tests this by
                 // casting both sides to object so that reference identity is compared. Delegate
                 // equality compares invocation lists, so two distinct delegates with the same
@@ -31,8 +31,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                     // unless another thread intervened. Subscribing the same handler twice stores
                     // it twice: [A] becomes [A, A], and A is then called twice.
                     updated = System.Delegate.Combine(previous, value);
-                    // CompareExchange writes the new list only if aht still holds previous, and it
-                    // returns whatever aht held just before the call. If another thread subscribed
+                    // CompareExchange writes the new list only if RemoveAllScreenCatFromItemCompletedField still holds previous, and it
+                    // returns whatever RemoveAllScreenCatFromItemCompletedField held just before the call. If another thread subscribed
                     // in between, the returned value differs from previous, nothing is written,
                     // and the loop runs again from that newer list. Because of this, no concurrent
                     // subscription is lost. For example, this thread reads null and another thread
@@ -40,7 +40,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                     // X combined with value. The cast back from Delegate is needed because
                     // CompareExchange<T> is typed; combining two delegates of this type yields
                     // this type, so the cast cannot fail.
-                    handler = System.Threading.Interlocked.CompareExchange<RemoveAllScreenCatFromItemCompletedEventHandler>(ref this.aht, ((RemoveAllScreenCatFromItemCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<RemoveAllScreenCatFromItemCompletedEventHandler>(ref this.RemoveAllScreenCatFromItemCompletedField, ((RemoveAllScreenCatFromItemCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             // Removal uses the same compare-and-swap retry as add, so a remove racing with an add
@@ -49,7 +49,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 RemoveAllScreenCatFromItemCompletedEventHandler handler;
                 RemoveAllScreenCatFromItemCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aht;
+                handler = this.RemoveAllScreenCatFromItemCompletedField;
                 do {
                     previous = handler;
                     // Remove takes out the last occurrence of value's invocation list and returns
@@ -58,13 +58,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                     // gives null, which leaves the event with no subscribers. Removing null, or
                     // removing from an empty field, writes back the same value.
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<RemoveAllScreenCatFromItemCompletedEventHandler>(ref this.aht, ((RemoveAllScreenCatFromItemCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<RemoveAllScreenCatFromItemCompletedEventHandler>(ref this.RemoveAllScreenCatFromItemCompletedField, ((RemoveAllScreenCatFromItemCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for LinkScreenCatToItem completion are held in ahu. Each event has its own
+        /// Subscribers for LinkScreenCatToItem completion are held in LinkScreenCatToItemCompletedField. Each event has its own
         /// field, so retries here never contend with subscriptions to the other events. Add and
         /// remove follow the same loops as RemoveAllScreenCatFromItemCompleted.
         /// </summary>
@@ -73,28 +73,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 LinkScreenCatToItemCompletedEventHandler handler;
                 LinkScreenCatToItemCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahu;
+                handler = this.LinkScreenCatToItemCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkScreenCatToItemCompletedEventHandler>(ref this.ahu, ((LinkScreenCatToItemCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkScreenCatToItemCompletedEventHandler>(ref this.LinkScreenCatToItemCompletedField, ((LinkScreenCatToItemCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 LinkScreenCatToItemCompletedEventHandler handler;
                 LinkScreenCatToItemCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahu;
+                handler = this.LinkScreenCatToItemCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkScreenCatToItemCompletedEventHandler>(ref this.ahu, ((LinkScreenCatToItemCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkScreenCatToItemCompletedEventHandler>(ref this.LinkScreenCatToItemCompletedField, ((LinkScreenCatToItemCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for UnlinkChoiceSetFromItem completion are held in ahv, updated with the
+        /// Subscribers for UnlinkChoiceSetFromItem completion are held in UnlinkChoiceSetFromItemCompletedField, updated with the
         /// same compare-and-swap loops.
         /// </summary>
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
@@ -102,28 +102,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 UnlinkChoiceSetFromItemCompletedEventHandler handler;
                 UnlinkChoiceSetFromItemCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahv;
+                handler = this.UnlinkChoiceSetFromItemCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkChoiceSetFromItemCompletedEventHandler>(ref this.ahv, ((UnlinkChoiceSetFromItemCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkChoiceSetFromItemCompletedEventHandler>(ref this.UnlinkChoiceSetFromItemCompletedField, ((UnlinkChoiceSetFromItemCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 UnlinkChoiceSetFromItemCompletedEventHandler handler;
                 UnlinkChoiceSetFromItemCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahv;
+                handler = this.UnlinkChoiceSetFromItemCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkChoiceSetFromItemCompletedEventHandler>(ref this.ahv, ((UnlinkChoiceSetFromItemCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkChoiceSetFromItemCompletedEventHandler>(ref this.UnlinkChoiceSetFromItemCompletedField, ((UnlinkChoiceSetFromItemCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for LinkChoiceSetToItem completion are held in ahw, updated with the same
+        /// Subscribers for LinkChoiceSetToItem completion are held in LinkChoiceSetToItemCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
@@ -131,28 +131,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 LinkChoiceSetToItemCompletedEventHandler handler;
                 LinkChoiceSetToItemCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahw;
+                handler = this.LinkChoiceSetToItemCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkChoiceSetToItemCompletedEventHandler>(ref this.ahw, ((LinkChoiceSetToItemCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkChoiceSetToItemCompletedEventHandler>(ref this.LinkChoiceSetToItemCompletedField, ((LinkChoiceSetToItemCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 LinkChoiceSetToItemCompletedEventHandler handler;
                 LinkChoiceSetToItemCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahw;
+                handler = this.LinkChoiceSetToItemCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkChoiceSetToItemCompletedEventHandler>(ref this.ahw, ((LinkChoiceSetToItemCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkChoiceSetToItemCompletedEventHandler>(ref this.LinkChoiceSetToItemCompletedField, ((LinkChoiceSetToItemCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for LinkItemToPrinter completion are held in ahx, updated with the same
+        /// Subscribers for LinkItemToPrinter completion are held in LinkItemToPrinterCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
@@ -160,28 +160,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 LinkItemToPrinterCompletedEventHandler handler;
                 LinkItemToPrinterCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahx;
+                handler = this.LinkItemToPrinterCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkItemToPrinterCompletedEventHandler>(ref this.ahx, ((LinkItemToPrinterCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkItemToPrinterCompletedEventHandler>(ref this.LinkItemToPrinterCompletedField, ((LinkItemToPrinterCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 LinkItemToPrinterCompletedEventHandler handler;
                 LinkItemToPrinterCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahx;
+                handler = this.LinkItemToPrinterCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkItemToPrinterCompletedEventHandler>(ref this.ahx, ((LinkItemToPrinterCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkItemToPrinterCompletedEventHandler>(ref this.LinkItemToPrinterCompletedField, ((LinkItemToPrinterCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for UnlinkItemsFromCat completion are held in ahy, updated with the same
+        /// Subscribers for UnlinkItemsFromCat completion are held in UnlinkItemsFromCatCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
@@ -189,28 +189,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 UnlinkItemsFromCatCompletedEventHandler handler;
                 UnlinkItemsFromCatCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahy;
+                handler = this.UnlinkItemsFromCatCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkItemsFromCatCompletedEventHandler>(ref this.ahy, ((UnlinkItemsFromCatCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkItemsFromCatCompletedEventHandler>(ref this.UnlinkItemsFromCatCompletedField, ((UnlinkItemsFromCatCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 UnlinkItemsFromCatCompletedEventHandler handler;
                 UnlinkItemsFromCatCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahy;
+                handler = this.UnlinkItemsFromCatCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkItemsFromCatCompletedEventHandler>(ref this.ahy, ((UnlinkItemsFromCatCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkItemsFromCatCompletedEventHandler>(ref this.UnlinkItemsFromCatCompletedField, ((UnlinkItemsFromCatCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for AddItemToScreenCategory completion are held in ahz, updated with the
+        /// Subscribers for AddItemToScreenCategory completion are held in AddItemToScreenCategoryCompletedField, updated with the
         /// same compare-and-swap loops.
         /// </summary>
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
@@ -218,28 +218,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 AddItemToScreenCategoryCompletedEventHandler handler;
                 AddItemToScreenCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahz;
+                handler = this.AddItemToScreenCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<AddItemToScreenCategoryCompletedEventHandler>(ref this.ahz, ((AddItemToScreenCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<AddItemToScreenCategoryCompletedEventHandler>(ref this.AddItemToScreenCategoryCompletedField, ((AddItemToScreenCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 AddItemToScreenCategoryCompletedEventHandler handler;
                 AddItemToScreenCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ahz;
+                handler = this.AddItemToScreenCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<AddItemToScreenCategoryCompletedEventHandler>(ref this.ahz, ((AddItemToScreenCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<AddItemToScreenCategoryCompletedEventHandler>(ref this.AddItemToScreenCategoryCompletedField, ((AddItemToScreenCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for EditScreenCategory completion are held in aia, updated with the same
+        /// Subscribers for EditScreenCategory completion are held in EditScreenCategoryCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
@@ -247,28 +247,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 EditScreenCategoryCompletedEventHandler handler;
                 EditScreenCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aia;
+                handler = this.EditScreenCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<EditScreenCategoryCompletedEventHandler>(ref this.aia, ((EditScreenCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<EditScreenCategoryCompletedEventHandler>(ref this.EditScreenCategoryCompletedField, ((EditScreenCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 EditScreenCategoryCompletedEventHandler handler;
                 EditScreenCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aia;
+                handler = this.EditScreenCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<EditScreenCategoryCompletedEventHandler>(ref this.aia, ((EditScreenCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<EditScreenCategoryCompletedEventHandler>(ref this.EditScreenCategoryCompletedField, ((EditScreenCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for UnlinkAllChoicesFromCategory completion are held in aib, updated with
+        /// Subscribers for UnlinkAllChoicesFromCategory completion are held in UnlinkAllChoicesFromCategoryCompletedField, updated with
         /// the same compare-and-swap loops.
         /// </summary>
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
@@ -276,28 +276,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 UnlinkAllChoicesFromCategoryCompletedEventHandler handler;
                 UnlinkAllChoicesFromCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aib;
+                handler = this.UnlinkAllChoicesFromCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllChoicesFromCategoryCompletedEventHandler>(ref this.aib, ((UnlinkAllChoicesFromCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllChoicesFromCategoryCompletedEventHandler>(ref this.UnlinkAllChoicesFromCategoryCompletedField, ((UnlinkAllChoicesFromCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 UnlinkAllChoicesFromCategoryCompletedEventHandler handler;
                 UnlinkAllChoicesFromCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aib;
+                handler = this.UnlinkAllChoicesFromCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllChoicesFromCategoryCompletedEventHandler>(ref this.aib, ((UnlinkAllChoicesFromCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllChoicesFromCategoryCompletedEventHandler>(ref this.UnlinkAllChoicesFromCategoryCompletedField, ((UnlinkAllChoicesFromCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for AddChoiceToChoiceCategory completion are held in aic, updated with the
+        /// Subscribers for AddChoiceToChoiceCategory completion are held in AddChoiceToChoiceCategoryCompletedField, updated with the
         /// same compare-and-swap loops.
         /// </summary>
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
@@ -305,28 +305,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 AddChoiceToChoiceCategoryCompletedEventHandler handler;
                 AddChoiceToChoiceCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aic;
+                handler = this.AddChoiceToChoiceCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<AddChoiceToChoiceCategoryCompletedEventHandler>(ref this.aic, ((AddChoiceToChoiceCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<AddChoiceToChoiceCategoryCompletedEventHandler>(ref this.AddChoiceToChoiceCategoryCompletedField, ((AddChoiceToChoiceCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 AddChoiceToChoiceCategoryCompletedEventHandler handler;
                 AddChoiceToChoiceCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aic;
+                handler = this.AddChoiceToChoiceCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<AddChoiceToChoiceCategoryCompletedEventHandler>(ref this.aic, ((AddChoiceToChoiceCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<AddChoiceToChoiceCategoryCompletedEventHandler>(ref this.AddChoiceToChoiceCategoryCompletedField, ((AddChoiceToChoiceCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for UnlinkAllItemsFromChoiceCategory completion are held in aid, updated
+        /// Subscribers for UnlinkAllItemsFromChoiceCategory completion are held in UnlinkAllItemsFromChoiceCategoryCompletedField, updated
         /// with the same compare-and-swap loops.
         /// </summary>
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
@@ -334,28 +334,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 UnlinkAllItemsFromChoiceCategoryCompletedEventHandler handler;
                 UnlinkAllItemsFromChoiceCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aid;
+                handler = this.UnlinkAllItemsFromChoiceCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllItemsFromChoiceCategoryCompletedEventHandler>(ref this.aid, ((UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllItemsFromChoiceCategoryCompletedEventHandler>(ref this.UnlinkAllItemsFromChoiceCategoryCompletedField, ((UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 UnlinkAllItemsFromChoiceCategoryCompletedEventHandler handler;
                 UnlinkAllItemsFromChoiceCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aid;
+                handler = this.UnlinkAllItemsFromChoiceCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllItemsFromChoiceCategoryCompletedEventHandler>(ref this.aid, ((UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllItemsFromChoiceCategoryCompletedEventHandler>(ref this.UnlinkAllItemsFromChoiceCategoryCompletedField, ((UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for LinkItemToChoiceCategory completion are held in aie, updated with the
+        /// Subscribers for LinkItemToChoiceCategory completion are held in LinkItemToChoiceCategoryCompletedField, updated with the
         /// same compare-and-swap loops.
         /// </summary>
         public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted {
@@ -363,28 +363,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 LinkItemToChoiceCategoryCompletedEventHandler handler;
                 LinkItemToChoiceCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aie;
+                handler = this.LinkItemToChoiceCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkItemToChoiceCategoryCompletedEventHandler>(ref this.aie, ((LinkItemToChoiceCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkItemToChoiceCategoryCompletedEventHandler>(ref this.LinkItemToChoiceCategoryCompletedField, ((LinkItemToChoiceCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 LinkItemToChoiceCategoryCompletedEventHandler handler;
                 LinkItemToChoiceCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aie;
+                handler = this.LinkItemToChoiceCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkItemToChoiceCategoryCompletedEventHandler>(ref this.aie, ((LinkItemToChoiceCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkItemToChoiceCategoryCompletedEventHandler>(ref this.LinkItemToChoiceCategoryCompletedField, ((LinkItemToChoiceCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for EditChoiceCategory completion are held in aif, updated with the same
+        /// Subscribers for EditChoiceCategory completion are held in EditChoiceCategoryCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
@@ -392,28 +392,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 EditChoiceCategoryCompletedEventHandler handler;
                 EditChoiceCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aif;
+                handler = this.EditChoiceCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<EditChoiceCategoryCompletedEventHandler>(ref this.aif, ((EditChoiceCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<EditChoiceCategoryCompletedEventHandler>(ref this.EditChoiceCategoryCompletedField, ((EditChoiceCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 EditChoiceCategoryCompletedEventHandler handler;
                 EditChoiceCategoryCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aif;
+                handler = this.EditChoiceCategoryCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<EditChoiceCategoryCompletedEventHandler>(ref this.aif, ((EditChoiceCategoryCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<EditChoiceCategoryCompletedEventHandler>(ref this.EditChoiceCategoryCompletedField, ((EditChoiceCategoryCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for UnlinkAllPrintersFromChoice completion are held in aig, updated with the
+        /// Subscribers for UnlinkAllPrintersFromChoice completion are held in UnlinkAllPrintersFromChoiceCompletedField, updated with the
         /// same compare-and-swap loops.
         /// </summary>
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
@@ -421,28 +421,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 UnlinkAllPrintersFromChoiceCompletedEventHandler handler;
                 UnlinkAllPrintersFromChoiceCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aig;
+                handler = this.UnlinkAllPrintersFromChoiceCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllPrintersFromChoiceCompletedEventHandler>(ref this.aig, ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllPrintersFromChoiceCompletedEventHandler>(ref this.UnlinkAllPrintersFromChoiceCompletedField, ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 UnlinkAllPrintersFromChoiceCompletedEventHandler handler;
                 UnlinkAllPrintersFromChoiceCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aig;
+                handler = this.UnlinkAllPrintersFromChoiceCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllPrintersFromChoiceCompletedEventHandler>(ref this.aig, ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllPrintersFromChoiceCompletedEventHandler>(ref this.UnlinkAllPrintersFromChoiceCompletedField, ((UnlinkAllPrintersFromChoiceCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for LinkPrinterToChoice completion are held in aih, updated with the same
+        /// Subscribers for LinkPrinterToChoice completion are held in LinkPrinterToChoiceCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
@@ -450,28 +450,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 LinkPrinterToChoiceCompletedEventHandler handler;
                 LinkPrinterToChoiceCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aih;
+                handler = this.LinkPrinterToChoiceCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkPrinterToChoiceCompletedEventHandler>(ref this.aih, ((LinkPrinterToChoiceCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkPrinterToChoiceCompletedEventHandler>(ref this.LinkPrinterToChoiceCompletedField, ((LinkPrinterToChoiceCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 LinkPrinterToChoiceCompletedEventHandler handler;
                 LinkPrinterToChoiceCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aih;
+                handler = this.LinkPrinterToChoiceCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkPrinterToChoiceCompletedEventHandler>(ref this.aih, ((LinkPrinterToChoiceCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkPrinterToChoiceCompletedEventHandler>(ref this.LinkPrinterToChoiceCompletedField, ((LinkPrinterToChoiceCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for LinkSubChoiceCategoryToChoice completion are held in aii, updated with
+        /// Subscribers for LinkSubChoiceCategoryToChoice completion are held in LinkSubChoiceCategoryToChoiceCompletedField, updated with
         /// the same compare-and-swap loops.
         /// </summary>
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
@@ -479,28 +479,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler handler;
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aii;
+                handler = this.LinkSubChoiceCategoryToChoiceCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkSubChoiceCategoryToChoiceCompletedEventHandler>(ref this.aii, ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkSubChoiceCategoryToChoiceCompletedEventHandler>(ref this.LinkSubChoiceCategoryToChoiceCompletedField, ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler handler;
                 LinkSubChoiceCategoryToChoiceCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aii;
+                handler = this.LinkSubChoiceCategoryToChoiceCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LinkSubChoiceCategoryToChoiceCompletedEventHandler>(ref this.aii, ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<LinkSubChoiceCategoryToChoiceCompletedEventHandler>(ref this.LinkSubChoiceCategoryToChoiceCompletedField, ((LinkSubChoiceCategoryToChoiceCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for UnlinkAllSubChoiceCategoryFromChoice completion are held in aij, updated
+        /// Subscribers for UnlinkAllSubChoiceCategoryFromChoice completion are held in UnlinkAllSubChoiceCategoryFromChoiceCompletedField, updated
         /// with the same compare-and-swap loops.
         /// </summary>
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
@@ -508,28 +508,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler handler;
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aij;
+                handler = this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler>(ref this.aij, ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler>(ref this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler handler;
                 UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aij;
+                handler = this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler>(ref this.aij, ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler>(ref this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField, ((UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for getTablesByArea completion are held in aik, updated with the same
+        /// Subscribers for getTablesByArea completion are held in getTablesByAreaCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted {
@@ -537,28 +537,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 getTablesByAreaCompletedEventHandler handler;
                 getTablesByAreaCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aik;
+                handler = this.getTablesByAreaCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<getTablesByAreaCompletedEventHandler>(ref this.aik, ((getTablesByAreaCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<getTablesByAreaCompletedEventHandler>(ref this.getTablesByAreaCompletedField, ((getTablesByAreaCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 getTablesByAreaCompletedEventHandler handler;
                 getTablesByAreaCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aik;
+                handler = this.getTablesByAreaCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<getTablesByAreaCompletedEventHandler>(ref this.aik, ((getTablesByAreaCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<getTablesByAreaCompletedEventHandler>(ref this.getTablesByAreaCompletedField, ((getTablesByAreaCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for GetTableAreas completion are held in ail, updated with the same
+        /// Subscribers for GetTableAreas completion are held in GetTableAreasCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event GetTableAreasCompletedEventHandler GetTableAreasCompleted {
@@ -566,28 +566,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 GetTableAreasCompletedEventHandler handler;
                 GetTableAreasCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ail;
+                handler = this.GetTableAreasCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetTableAreasCompletedEventHandler>(ref this.ail, ((GetTableAreasCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetTableAreasCompletedEventHandler>(ref this.GetTableAreasCompletedField, ((GetTableAreasCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 GetTableAreasCompletedEventHandler handler;
                 GetTableAreasCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ail;
+                handler = this.GetTableAreasCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetTableAreasCompletedEventHandler>(ref this.ail, ((GetTableAreasCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetTableAreasCompletedEventHandler>(ref this.GetTableAreasCompletedField, ((GetTableAreasCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for GetAllMenuforScreenCate completion are held in aim, updated with the
+        /// Subscribers for GetAllMenuforScreenCate completion are held in GetAllMenuforScreenCateCompletedField, updated with the
         /// same compare-and-swap loops.
         /// </summary>
         public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted {
@@ -595,28 +595,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 GetAllMenuforScreenCateCompletedEventHandler handler;
                 GetAllMenuforScreenCateCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aim;
+                handler = this.GetAllMenuforScreenCateCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetAllMenuforScreenCateCompletedEventHandler>(ref this.aim, ((GetAllMenuforScreenCateCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetAllMenuforScreenCateCompletedEventHandler>(ref this.GetAllMenuforScreenCateCompletedField, ((GetAllMenuforScreenCateCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 GetAllMenuforScreenCateCompletedEventHandler handler;
                 GetAllMenuforScreenCateCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aim;
+                handler = this.GetAllMenuforScreenCateCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetAllMenuforScreenCateCompletedEventHandler>(ref this.aim, ((GetAllMenuforScreenCateCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetAllMenuforScreenCateCompletedEventHandler>(ref this.GetAllMenuforScreenCateCompletedField, ((GetAllMenuforScreenCateCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for GetMenu completion are held in ain, updated with the same
+        /// Subscribers for GetMenu completion are held in GetMenuCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event GetMenuCompletedEventHandler GetMenuCompleted {
@@ -624,28 +624,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 GetMenuCompletedEventHandler handler;
                 GetMenuCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ain;
+                handler = this.GetMenuCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetMenuCompletedEventHandler>(ref this.ain, ((GetMenuCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetMenuCompletedEventHandler>(ref this.GetMenuCompletedField, ((GetMenuCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 GetMenuCompletedEventHandler handler;
                 GetMenuCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.ain;
+                handler = this.GetMenuCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetMenuCompletedEventHandler>(ref this.ain, ((GetMenuCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetMenuCompletedEventHandler>(ref this.GetMenuCompletedField, ((GetMenuCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for DOLOGetMenu completion are held in aio, a field separate from the one
+        /// Subscribers for DOLOGetMenu completion are held in DOLOGetMenuCompletedField, a field separate from the one
         /// for GetMenuCompleted, so the two events never share handlers.
         /// </summary>
         public event DOLOGetMenuCompletedEventHandler DOLOGetMenuCompleted {
@@ -653,28 +653,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 DOLOGetMenuCompletedEventHandler handler;
                 DOLOGetMenuCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aio;
+                handler = this.DOLOGetMenuCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<DOLOGetMenuCompletedEventHandler>(ref this.aio, ((DOLOGetMenuCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<DOLOGetMenuCompletedEventHandler>(ref this.DOLOGetMenuCompletedField, ((DOLOGetMenuCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 DOLOGetMenuCompletedEventHandler handler;
                 DOLOGetMenuCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aio;
+                handler = this.DOLOGetMenuCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<DOLOGetMenuCompletedEventHandler>(ref this.aio, ((DOLOGetMenuCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<DOLOGetMenuCompletedEventHandler>(ref this.DOLOGetMenuCompletedField, ((DOLOGetMenuCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for GetMenuItem completion are held in aip, updated with the same
+        /// Subscribers for GetMenuItem completion are held in GetMenuItemCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event GetMenuItemCompletedEventHandler GetMenuItemCompleted {
@@ -682,28 +682,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 GetMenuItemCompletedEventHandler handler;
                 GetMenuItemCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aip;
+                handler = this.GetMenuItemCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetMenuItemCompletedEventHandler>(ref this.aip, ((GetMenuItemCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetMenuItemCompletedEventHandler>(ref this.GetMenuItemCompletedField, ((GetMenuItemCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 GetMenuItemCompletedEventHandler handler;
                 GetMenuItemCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aip;
+                handler = this.GetMenuItemCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetMenuItemCompletedEventHandler>(ref this.aip, ((GetMenuItemCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetMenuItemCompletedEventHandler>(ref this.GetMenuItemCompletedField, ((GetMenuItemCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for GetRestaurantInfo completion are held in aiq, updated with the same
+        /// Subscribers for GetRestaurantInfo completion are held in GetRestaurantInfoCompletedField, updated with the same
         /// compare-and-swap loops.
         /// </summary>
         public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted {
@@ -711,28 +711,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 GetRestaurantInfoCompletedEventHandler handler;
                 GetRestaurantInfoCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aiq;
+                handler = this.GetRestaurantInfoCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetRestaurantInfoCompletedEventHandler>(ref this.aiq, ((GetRestaurantInfoCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetRestaurantInfoCompletedEventHandler>(ref this.GetRestaurantInfoCompletedField, ((GetRestaurantInfoCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 GetRestaurantInfoCompletedEventHandler handler;
                 GetRestaurantInfoCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.aiq;
+                handler = this.GetRestaurantInfoCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetRestaurantInfoCompletedEventHandler>(ref this.aiq, ((GetRestaurantInfoCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetRestaurantInfoCompletedEventHandler>(ref this.GetRestaurantInfoCompletedField, ((GetRestaurantInfoCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }
         
         /// <summary>
-        /// Subscribers for GetDatabaseConnectionInfo completion are held in air, updated with the
+        /// Subscribers for GetDatabaseConnectionInfo completion are held in GetDatabaseConnectionInfoCompletedField, updated with the
         /// same compare-and-swap loops.
         /// </summary>
         public event GetDatabaseConnectionInfoCompletedEventHandler GetDatabaseConnectionInfoCompleted {
@@ -740,22 +740,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836
                 GetDatabaseConnectionInfoCompletedEventHandler handler;
                 GetDatabaseConnectionInfoCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.air;
+                handler = this.GetDatabaseConnectionInfoCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Combine(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetDatabaseConnectionInfoCompletedEventHandler>(ref this.air, ((GetDatabaseConnectionInfoCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetDatabaseConnectionInfoCompletedEventHandler>(ref this.GetDatabaseConnectionInfoCompletedField, ((GetDatabaseConnectionInfoCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
             remove {
                 GetDatabaseConnectionInfoCompletedEventHandler handler;
                 GetDatabaseConnectionInfoCompletedEventHandler previous;
                 System.Delegate updated;
-                handler = this.air;
+                handler = this.GetDatabaseConnectionInfoCompletedField;
                 do {
                     previous = handler;
                     updated = System.Delegate.Remove(previous, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetDatabaseConnectionInfoCompletedEventHandler>(ref this.air, ((GetDatabaseConnectionInfoCompletedEventHandler)(updated)), previous);
+                    handler = System.Threading.Interlocked.CompareExchange<GetDatabaseConnectionInfoCompletedEventHandler>(ref this.GetDatabaseConnectionInfoCompletedField, ((GetDatabaseConnectionInfoCompletedEventHandler)(updated)), previous);
                 } while ((object)handler != (object)previous);
             }
         }

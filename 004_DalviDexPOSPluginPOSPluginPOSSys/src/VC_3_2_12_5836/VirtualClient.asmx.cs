@@ -11,67 +11,67 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// once and test that local for null, because a concurrent remove can set the field to null
         /// between a check and a call.
         /// </summary>
-        private addMultipleToTicketCompletedEventHandler addMultipleToTicketCompletedEvent;
+        private addMultipleToTicketCompletedEventHandler addMultipleToTicketCompletedField;
         
         /// <summary>
         /// A handler bound to an instance method keeps that instance reachable for as long as this
         /// client holds the list, so long-lived clients need matching removes.
         /// </summary>
-        private getTicketCompletedEventHandler getTicketCompletedEvent;
+        private getTicketCompletedEventHandler getTicketCompletedField;
         
-        private GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompletedEvent;
+        private GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompletedField;
         
-        private GetUserJobNameCompletedEventHandler GetUserJobNameCompletedEvent;
+        private GetUserJobNameCompletedEventHandler GetUserJobNameCompletedField;
         
-        private GetUserNameCompletedEventHandler GetUserNameCompletedEvent;
+        private GetUserNameCompletedEventHandler GetUserNameCompletedField;
         
-        private GetUsersClockedInCompletedEventHandler GetUsersClockedInCompletedEvent;
+        private GetUsersClockedInCompletedEventHandler GetUsersClockedInCompletedField;
         
-        private GetUsersForJobCompletedEventHandler GetUsersForJobCompletedEvent;
+        private GetUsersForJobCompletedEventHandler GetUsersForJobCompletedField;
         
-        private GetTenderTypesCompletedEventHandler GetTenderTypesCompletedEvent;
+        private GetTenderTypesCompletedEventHandler GetTenderTypesCompletedField;
         
-        private GetUsersCompletedEventHandler GetUsersCompletedEvent;
+        private GetUsersCompletedEventHandler GetUsersCompletedField;
         
-        private GetTablesCompletedEventHandler GetTablesCompletedEvent;
+        private GetTablesCompletedEventHandler GetTablesCompletedField;
         
-        private GetPublicKeyCompletedEventHandler GetPublicKeyCompletedEvent;
+        private GetPublicKeyCompletedEventHandler GetPublicKeyCompletedField;
         
-        private GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompletedEvent;
+        private GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompletedField;
         
-        private DisableServicebusCompletedEventHandler DisableServicebusCompletedEvent;
+        private DisableServicebusCompletedEventHandler DisableServicebusCompletedField;
         
-        private FinalizeTipCardCompletedEventHandler FinalizeTipCardCompletedEvent;
+        private FinalizeTipCardCompletedEventHandler FinalizeTipCardCompletedField;
         
-        private AddCardTransactionCompletedEventHandler AddCardTransactionCompletedEvent;
+        private AddCardTransactionCompletedEventHandler AddCardTransactionCompletedField;
         
-        private LoginCompletedEventHandler LoginCompletedEvent;
+        private LoginCompletedEventHandler LoginCompletedField;
         
-        private LogoutCompletedEventHandler LogoutCompletedEvent;
+        private LogoutCompletedEventHandler LogoutCompletedField;
         
-        private GetLicenseIDCompletedEventHandler GetLicenseIDCompletedEvent;
+        private GetLicenseIDCompletedEventHandler GetLicenseIDCompletedField;
         
-        private LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompletedEvent;
+        private LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompletedField;
         
-        private GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedEvent;
+        private GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedField;
         
-        private GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedEvent;
+        private GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedField;
         
-        private GetDiscountsCompletedEventHandler GetDiscountsCompletedEvent;
+        private GetDiscountsCompletedEventHandler GetDiscountsCompletedField;
         
-        private GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEvent;
+        private GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedField;
         
-        private GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEvent;
+        private GetDataProviderListCompletedEventHandler GetDataProviderListCompletedField;
         
-        private GetDataCompletedEventHandler GetDataCompletedEvent;
+        private GetDataCompletedEventHandler GetDataCompletedField;
         
-        private GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEvent;
+        private GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedField;
         
-        private GetMessagesCompletedEventHandler GetMessagesCompletedEvent;
+        private GetMessagesCompletedEventHandler GetMessagesCompletedField;
         
-        private GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEvent;
+        private GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedField;
         
-        private GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEvent;
+        private GetNewCustomersCompletedEventHandler GetNewCustomersCompletedField;
         
         /// <summary>
         /// Custom accessors keep the backing delegate private. Outside code can only subscribe or
@@ -83,7 +83,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
                 // The field is read once here. Each later pass reuses the value CompareExchange
                 // returned instead of reading again, so the loop never works from a value it did
                 // not compare against.
-                addMultipleToTicketCompletedEventHandler addMultipleToTicketCompletedEventOrig = this.addMultipleToTicketCompletedEvent;
+                addMultipleToTicketCompletedEventHandler addMultipleToTicketCompletedEventOrig = this.addMultipleToTicketCompletedField;
                 addMultipleToTicketCompletedEventHandler previousHandler;
                 // Add and remove can be called from any thread, even while a completion is being
                 // raised, and the retry loop takes the place of a lock. The body only builds a new
@@ -101,14 +101,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
                     // field held at that moment. If another thread added or removed a handler in
                     // between, the field is left alone. The returned value becomes the snapshot
                     // for the next pass, so the other thread's subscription is not lost.
-                    addMultipleToTicketCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.addMultipleToTicketCompletedEvent, updatedHandler, previousHandler);
+                    addMultipleToTicketCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.addMultipleToTicketCompletedField, updatedHandler, previousHandler);
                 }
                 while ((addMultipleToTicketCompletedEventOrig != previousHandler));
             }
             // Removing from an event with no subscribers is allowed. Remove(null, value) gives
             // null, and swapping null for null succeeds on the first pass.
             remove {
-                addMultipleToTicketCompletedEventHandler addMultipleToTicketCompletedEventOrig = this.addMultipleToTicketCompletedEvent;
+                addMultipleToTicketCompletedEventHandler addMultipleToTicketCompletedEventOrig = this.addMultipleToTicketCompletedField;
                 addMultipleToTicketCompletedEventHandler previousHandler;
                 do {
                     previousHandler = addMultipleToTicketCompletedEventOrig;
@@ -120,7 +120,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
                     // This is the same compare-and-swap as in add. When two threads remove at
                     // once, each retry rebuilds the list from the latest field value, so each
                     // removal takes effect once, against the list it finally swapped.
-                    addMultipleToTicketCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.addMultipleToTicketCompletedEvent, updatedHandler, previousHandler);
+                    addMultipleToTicketCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.addMultipleToTicketCompletedField, updatedHandler, previousHandler);
                 }
                 while ((addMultipleToTicketCompletedEventOrig != previousHandler));
             }
@@ -132,26 +132,26 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event getTicketCompletedEventHandler getTicketCompleted {
             add {
-                getTicketCompletedEventHandler getTicketCompletedEventOrig = this.getTicketCompletedEvent;
+                getTicketCompletedEventHandler getTicketCompletedEventOrig = this.getTicketCompletedField;
                 getTicketCompletedEventHandler previousHandler;
                 do {
                     previousHandler = getTicketCompletedEventOrig;
                     getTicketCompletedEventHandler updatedHandler = ((getTicketCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
                     // A raiser that has already copied the old list still runs it in full. A
                     // handler added now takes part only from the next raise on.
-                    getTicketCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.getTicketCompletedEvent, updatedHandler, previousHandler);
+                    getTicketCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.getTicketCompletedField, updatedHandler, previousHandler);
                 }
                 while ((getTicketCompletedEventOrig != previousHandler));
             }
             remove {
-                getTicketCompletedEventHandler getTicketCompletedEventOrig = this.getTicketCompletedEvent;
+                getTicketCompletedEventHandler getTicketCompletedEventOrig = this.getTicketCompletedField;
                 getTicketCompletedEventHandler previousHandler;
                 do {
                     previousHandler = getTicketCompletedEventOrig;
                     getTicketCompletedEventHandler updatedHandler = ((getTicketCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
                     // A handler removed here may still run once if a raiser copied the list before
                     // the swap, so handlers must tolerate being called just after unsubscribing.
-                    getTicketCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.getTicketCompletedEvent, updatedHandler, previousHandler);
+                    getTicketCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.getTicketCompletedField, updatedHandler, previousHandler);
                 }
                 while ((getTicketCompletedEventOrig != previousHandler));
             }
@@ -163,22 +163,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
             add {
-                GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompletedEventOrig = this.GetUserTicketListForDayCompletedEvent;
+                GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompletedEventOrig = this.GetUserTicketListForDayCompletedField;
                 GetUserTicketListForDayCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUserTicketListForDayCompletedEventOrig;
                     GetUserTicketListForDayCompletedEventHandler updatedHandler = ((GetUserTicketListForDayCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetUserTicketListForDayCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserTicketListForDayCompletedEvent, updatedHandler, previousHandler);
+                    GetUserTicketListForDayCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserTicketListForDayCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUserTicketListForDayCompletedEventOrig != previousHandler));
             }
             remove {
-                GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompletedEventOrig = this.GetUserTicketListForDayCompletedEvent;
+                GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompletedEventOrig = this.GetUserTicketListForDayCompletedField;
                 GetUserTicketListForDayCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUserTicketListForDayCompletedEventOrig;
                     GetUserTicketListForDayCompletedEventHandler updatedHandler = ((GetUserTicketListForDayCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetUserTicketListForDayCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserTicketListForDayCompletedEvent, updatedHandler, previousHandler);
+                    GetUserTicketListForDayCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserTicketListForDayCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUserTicketListForDayCompletedEventOrig != previousHandler));
             }
@@ -190,22 +190,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
             add {
-                GetUserJobNameCompletedEventHandler GetUserJobNameCompletedEventOrig = this.GetUserJobNameCompletedEvent;
+                GetUserJobNameCompletedEventHandler GetUserJobNameCompletedEventOrig = this.GetUserJobNameCompletedField;
                 GetUserJobNameCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUserJobNameCompletedEventOrig;
                     GetUserJobNameCompletedEventHandler updatedHandler = ((GetUserJobNameCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetUserJobNameCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserJobNameCompletedEvent, updatedHandler, previousHandler);
+                    GetUserJobNameCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserJobNameCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUserJobNameCompletedEventOrig != previousHandler));
             }
             remove {
-                GetUserJobNameCompletedEventHandler GetUserJobNameCompletedEventOrig = this.GetUserJobNameCompletedEvent;
+                GetUserJobNameCompletedEventHandler GetUserJobNameCompletedEventOrig = this.GetUserJobNameCompletedField;
                 GetUserJobNameCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUserJobNameCompletedEventOrig;
                     GetUserJobNameCompletedEventHandler updatedHandler = ((GetUserJobNameCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetUserJobNameCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserJobNameCompletedEvent, updatedHandler, previousHandler);
+                    GetUserJobNameCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserJobNameCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUserJobNameCompletedEventOrig != previousHandler));
             }
@@ -217,22 +217,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetUserNameCompletedEventHandler GetUserNameCompleted {
             add {
-                GetUserNameCompletedEventHandler GetUserNameCompletedEventOrig = this.GetUserNameCompletedEvent;
+                GetUserNameCompletedEventHandler GetUserNameCompletedEventOrig = this.GetUserNameCompletedField;
                 GetUserNameCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUserNameCompletedEventOrig;
                     GetUserNameCompletedEventHandler updatedHandler = ((GetUserNameCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetUserNameCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserNameCompletedEvent, updatedHandler, previousHandler);
+                    GetUserNameCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserNameCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUserNameCompletedEventOrig != previousHandler));
             }
             remove {
-                GetUserNameCompletedEventHandler GetUserNameCompletedEventOrig = this.GetUserNameCompletedEvent;
+                GetUserNameCompletedEventHandler GetUserNameCompletedEventOrig = this.GetUserNameCompletedField;
                 GetUserNameCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUserNameCompletedEventOrig;
                     GetUserNameCompletedEventHandler updatedHandler = ((GetUserNameCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetUserNameCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserNameCompletedEvent, updatedHandler, previousHandler);
+                    GetUserNameCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUserNameCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUserNameCompletedEventOrig != previousHandler));
             }
@@ -245,22 +245,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted {
             add {
-                GetUsersClockedInCompletedEventHandler GetUsersClockedInCompletedEventOrig = this.GetUsersClockedInCompletedEvent;
+                GetUsersClockedInCompletedEventHandler GetUsersClockedInCompletedEventOrig = this.GetUsersClockedInCompletedField;
                 GetUsersClockedInCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUsersClockedInCompletedEventOrig;
                     GetUsersClockedInCompletedEventHandler updatedHandler = ((GetUsersClockedInCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetUsersClockedInCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersClockedInCompletedEvent, updatedHandler, previousHandler);
+                    GetUsersClockedInCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersClockedInCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUsersClockedInCompletedEventOrig != previousHandler));
             }
             remove {
-                GetUsersClockedInCompletedEventHandler GetUsersClockedInCompletedEventOrig = this.GetUsersClockedInCompletedEvent;
+                GetUsersClockedInCompletedEventHandler GetUsersClockedInCompletedEventOrig = this.GetUsersClockedInCompletedField;
                 GetUsersClockedInCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUsersClockedInCompletedEventOrig;
                     GetUsersClockedInCompletedEventHandler updatedHandler = ((GetUsersClockedInCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetUsersClockedInCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersClockedInCompletedEvent, updatedHandler, previousHandler);
+                    GetUsersClockedInCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersClockedInCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUsersClockedInCompletedEventOrig != previousHandler));
             }
@@ -271,22 +271,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted {
             add {
-                GetUsersForJobCompletedEventHandler GetUsersForJobCompletedEventOrig = this.GetUsersForJobCompletedEvent;
+                GetUsersForJobCompletedEventHandler GetUsersForJobCompletedEventOrig = this.GetUsersForJobCompletedField;
                 GetUsersForJobCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUsersForJobCompletedEventOrig;
                     GetUsersForJobCompletedEventHandler updatedHandler = ((GetUsersForJobCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetUsersForJobCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersForJobCompletedEvent, updatedHandler, previousHandler);
+                    GetUsersForJobCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersForJobCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUsersForJobCompletedEventOrig != previousHandler));
             }
             remove {
-                GetUsersForJobCompletedEventHandler GetUsersForJobCompletedEventOrig = this.GetUsersForJobCompletedEvent;
+                GetUsersForJobCompletedEventHandler GetUsersForJobCompletedEventOrig = this.GetUsersForJobCompletedField;
                 GetUsersForJobCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUsersForJobCompletedEventOrig;
                     GetUsersForJobCompletedEventHandler updatedHandler = ((GetUsersForJobCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetUsersForJobCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersForJobCompletedEvent, updatedHandler, previousHandler);
+                    GetUsersForJobCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersForJobCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUsersForJobCompletedEventOrig != previousHandler));
             }
@@ -299,22 +299,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted {
             add {
-                GetTenderTypesCompletedEventHandler GetTenderTypesCompletedEventOrig = this.GetTenderTypesCompletedEvent;
+                GetTenderTypesCompletedEventHandler GetTenderTypesCompletedEventOrig = this.GetTenderTypesCompletedField;
                 GetTenderTypesCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetTenderTypesCompletedEventOrig;
                     GetTenderTypesCompletedEventHandler updatedHandler = ((GetTenderTypesCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetTenderTypesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetTenderTypesCompletedEvent, updatedHandler, previousHandler);
+                    GetTenderTypesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetTenderTypesCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetTenderTypesCompletedEventOrig != previousHandler));
             }
             remove {
-                GetTenderTypesCompletedEventHandler GetTenderTypesCompletedEventOrig = this.GetTenderTypesCompletedEvent;
+                GetTenderTypesCompletedEventHandler GetTenderTypesCompletedEventOrig = this.GetTenderTypesCompletedField;
                 GetTenderTypesCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetTenderTypesCompletedEventOrig;
                     GetTenderTypesCompletedEventHandler updatedHandler = ((GetTenderTypesCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetTenderTypesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetTenderTypesCompletedEvent, updatedHandler, previousHandler);
+                    GetTenderTypesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetTenderTypesCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetTenderTypesCompletedEventOrig != previousHandler));
             }
@@ -326,22 +326,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetUsersCompletedEventHandler GetUsersCompleted {
             add {
-                GetUsersCompletedEventHandler GetUsersCompletedEventOrig = this.GetUsersCompletedEvent;
+                GetUsersCompletedEventHandler GetUsersCompletedEventOrig = this.GetUsersCompletedField;
                 GetUsersCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUsersCompletedEventOrig;
                     GetUsersCompletedEventHandler updatedHandler = ((GetUsersCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetUsersCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersCompletedEvent, updatedHandler, previousHandler);
+                    GetUsersCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUsersCompletedEventOrig != previousHandler));
             }
             remove {
-                GetUsersCompletedEventHandler GetUsersCompletedEventOrig = this.GetUsersCompletedEvent;
+                GetUsersCompletedEventHandler GetUsersCompletedEventOrig = this.GetUsersCompletedField;
                 GetUsersCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetUsersCompletedEventOrig;
                     GetUsersCompletedEventHandler updatedHandler = ((GetUsersCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetUsersCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersCompletedEvent, updatedHandler, previousHandler);
+                    GetUsersCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetUsersCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetUsersCompletedEventOrig != previousHandler));
             }
@@ -353,22 +353,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetTablesCompletedEventHandler GetTablesCompleted {
             add {
-                GetTablesCompletedEventHandler GetTablesCompletedEventOrig = this.GetTablesCompletedEvent;
+                GetTablesCompletedEventHandler GetTablesCompletedEventOrig = this.GetTablesCompletedField;
                 GetTablesCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetTablesCompletedEventOrig;
                     GetTablesCompletedEventHandler updatedHandler = ((GetTablesCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetTablesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetTablesCompletedEvent, updatedHandler, previousHandler);
+                    GetTablesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetTablesCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetTablesCompletedEventOrig != previousHandler));
             }
             remove {
-                GetTablesCompletedEventHandler GetTablesCompletedEventOrig = this.GetTablesCompletedEvent;
+                GetTablesCompletedEventHandler GetTablesCompletedEventOrig = this.GetTablesCompletedField;
                 GetTablesCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetTablesCompletedEventOrig;
                     GetTablesCompletedEventHandler updatedHandler = ((GetTablesCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetTablesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetTablesCompletedEvent, updatedHandler, previousHandler);
+                    GetTablesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetTablesCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetTablesCompletedEventOrig != previousHandler));
             }
@@ -380,22 +380,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
             add {
-                GetPublicKeyCompletedEventHandler GetPublicKeyCompletedEventOrig = this.GetPublicKeyCompletedEvent;
+                GetPublicKeyCompletedEventHandler GetPublicKeyCompletedEventOrig = this.GetPublicKeyCompletedField;
                 GetPublicKeyCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetPublicKeyCompletedEventOrig;
                     GetPublicKeyCompletedEventHandler updatedHandler = ((GetPublicKeyCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetPublicKeyCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetPublicKeyCompletedEvent, updatedHandler, previousHandler);
+                    GetPublicKeyCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetPublicKeyCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetPublicKeyCompletedEventOrig != previousHandler));
             }
             remove {
-                GetPublicKeyCompletedEventHandler GetPublicKeyCompletedEventOrig = this.GetPublicKeyCompletedEvent;
+                GetPublicKeyCompletedEventHandler GetPublicKeyCompletedEventOrig = this.GetPublicKeyCompletedField;
                 GetPublicKeyCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetPublicKeyCompletedEventOrig;
                     GetPublicKeyCompletedEventHandler updatedHandler = ((GetPublicKeyCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetPublicKeyCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetPublicKeyCompletedEvent, updatedHandler, previousHandler);
+                    GetPublicKeyCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetPublicKeyCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetPublicKeyCompletedEventOrig != previousHandler));
             }
@@ -407,22 +407,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompleted {
             add {
-                GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompletedEventOrig = this.GetVoidedTicketItemsCompletedEvent;
+                GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompletedEventOrig = this.GetVoidedTicketItemsCompletedField;
                 GetVoidedTicketItemsCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetVoidedTicketItemsCompletedEventOrig;
                     GetVoidedTicketItemsCompletedEventHandler updatedHandler = ((GetVoidedTicketItemsCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetVoidedTicketItemsCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetVoidedTicketItemsCompletedEvent, updatedHandler, previousHandler);
+                    GetVoidedTicketItemsCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetVoidedTicketItemsCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetVoidedTicketItemsCompletedEventOrig != previousHandler));
             }
             remove {
-                GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompletedEventOrig = this.GetVoidedTicketItemsCompletedEvent;
+                GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompletedEventOrig = this.GetVoidedTicketItemsCompletedField;
                 GetVoidedTicketItemsCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetVoidedTicketItemsCompletedEventOrig;
                     GetVoidedTicketItemsCompletedEventHandler updatedHandler = ((GetVoidedTicketItemsCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetVoidedTicketItemsCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetVoidedTicketItemsCompletedEvent, updatedHandler, previousHandler);
+                    GetVoidedTicketItemsCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetVoidedTicketItemsCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetVoidedTicketItemsCompletedEventOrig != previousHandler));
             }
@@ -434,22 +434,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event DisableServicebusCompletedEventHandler DisableServicebusCompleted {
             add {
-                DisableServicebusCompletedEventHandler DisableServicebusCompletedEventOrig = this.DisableServicebusCompletedEvent;
+                DisableServicebusCompletedEventHandler DisableServicebusCompletedEventOrig = this.DisableServicebusCompletedField;
                 DisableServicebusCompletedEventHandler previousHandler;
                 do {
                     previousHandler = DisableServicebusCompletedEventOrig;
                     DisableServicebusCompletedEventHandler updatedHandler = ((DisableServicebusCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    DisableServicebusCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.DisableServicebusCompletedEvent, updatedHandler, previousHandler);
+                    DisableServicebusCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.DisableServicebusCompletedField, updatedHandler, previousHandler);
                 }
                 while ((DisableServicebusCompletedEventOrig != previousHandler));
             }
             remove {
-                DisableServicebusCompletedEventHandler DisableServicebusCompletedEventOrig = this.DisableServicebusCompletedEvent;
+                DisableServicebusCompletedEventHandler DisableServicebusCompletedEventOrig = this.DisableServicebusCompletedField;
                 DisableServicebusCompletedEventHandler previousHandler;
                 do {
                     previousHandler = DisableServicebusCompletedEventOrig;
                     DisableServicebusCompletedEventHandler updatedHandler = ((DisableServicebusCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    DisableServicebusCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.DisableServicebusCompletedEvent, updatedHandler, previousHandler);
+                    DisableServicebusCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.DisableServicebusCompletedField, updatedHandler, previousHandler);
                 }
                 while ((DisableServicebusCompletedEventOrig != previousHandler));
             }
@@ -462,22 +462,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
             add {
-                FinalizeTipCardCompletedEventHandler FinalizeTipCardCompletedEventOrig = this.FinalizeTipCardCompletedEvent;
+                FinalizeTipCardCompletedEventHandler FinalizeTipCardCompletedEventOrig = this.FinalizeTipCardCompletedField;
                 FinalizeTipCardCompletedEventHandler previousHandler;
                 do {
                     previousHandler = FinalizeTipCardCompletedEventOrig;
                     FinalizeTipCardCompletedEventHandler updatedHandler = ((FinalizeTipCardCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    FinalizeTipCardCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.FinalizeTipCardCompletedEvent, updatedHandler, previousHandler);
+                    FinalizeTipCardCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.FinalizeTipCardCompletedField, updatedHandler, previousHandler);
                 }
                 while ((FinalizeTipCardCompletedEventOrig != previousHandler));
             }
             remove {
-                FinalizeTipCardCompletedEventHandler FinalizeTipCardCompletedEventOrig = this.FinalizeTipCardCompletedEvent;
+                FinalizeTipCardCompletedEventHandler FinalizeTipCardCompletedEventOrig = this.FinalizeTipCardCompletedField;
                 FinalizeTipCardCompletedEventHandler previousHandler;
                 do {
                     previousHandler = FinalizeTipCardCompletedEventOrig;
                     FinalizeTipCardCompletedEventHandler updatedHandler = ((FinalizeTipCardCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    FinalizeTipCardCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.FinalizeTipCardCompletedEvent, updatedHandler, previousHandler);
+                    FinalizeTipCardCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.FinalizeTipCardCompletedField, updatedHandler, previousHandler);
                 }
                 while ((FinalizeTipCardCompletedEventOrig != previousHandler));
             }
@@ -489,22 +489,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
             add {
-                AddCardTransactionCompletedEventHandler AddCardTransactionCompletedEventOrig = this.AddCardTransactionCompletedEvent;
+                AddCardTransactionCompletedEventHandler AddCardTransactionCompletedEventOrig = this.AddCardTransactionCompletedField;
                 AddCardTransactionCompletedEventHandler previousHandler;
                 do {
                     previousHandler = AddCardTransactionCompletedEventOrig;
                     AddCardTransactionCompletedEventHandler updatedHandler = ((AddCardTransactionCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    AddCardTransactionCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.AddCardTransactionCompletedEvent, updatedHandler, previousHandler);
+                    AddCardTransactionCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.AddCardTransactionCompletedField, updatedHandler, previousHandler);
                 }
                 while ((AddCardTransactionCompletedEventOrig != previousHandler));
             }
             remove {
-                AddCardTransactionCompletedEventHandler AddCardTransactionCompletedEventOrig = this.AddCardTransactionCompletedEvent;
+                AddCardTransactionCompletedEventHandler AddCardTransactionCompletedEventOrig = this.AddCardTransactionCompletedField;
                 AddCardTransactionCompletedEventHandler previousHandler;
                 do {
                     previousHandler = AddCardTransactionCompletedEventOrig;
                     AddCardTransactionCompletedEventHandler updatedHandler = ((AddCardTransactionCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    AddCardTransactionCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.AddCardTransactionCompletedEvent, updatedHandler, previousHandler);
+                    AddCardTransactionCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.AddCardTransactionCompletedField, updatedHandler, previousHandler);
                 }
                 while ((AddCardTransactionCompletedEventOrig != previousHandler));
             }
@@ -516,22 +516,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event LoginCompletedEventHandler LoginCompleted {
             add {
-                LoginCompletedEventHandler LoginCompletedEventOrig = this.LoginCompletedEvent;
+                LoginCompletedEventHandler LoginCompletedEventOrig = this.LoginCompletedField;
                 LoginCompletedEventHandler previousHandler;
                 do {
                     previousHandler = LoginCompletedEventOrig;
                     LoginCompletedEventHandler updatedHandler = ((LoginCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    LoginCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LoginCompletedEvent, updatedHandler, previousHandler);
+                    LoginCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LoginCompletedField, updatedHandler, previousHandler);
                 }
                 while ((LoginCompletedEventOrig != previousHandler));
             }
             remove {
-                LoginCompletedEventHandler LoginCompletedEventOrig = this.LoginCompletedEvent;
+                LoginCompletedEventHandler LoginCompletedEventOrig = this.LoginCompletedField;
                 LoginCompletedEventHandler previousHandler;
                 do {
                     previousHandler = LoginCompletedEventOrig;
                     LoginCompletedEventHandler updatedHandler = ((LoginCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    LoginCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LoginCompletedEvent, updatedHandler, previousHandler);
+                    LoginCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LoginCompletedField, updatedHandler, previousHandler);
                 }
                 while ((LoginCompletedEventOrig != previousHandler));
             }
@@ -543,22 +543,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event LogoutCompletedEventHandler LogoutCompleted {
             add {
-                LogoutCompletedEventHandler LogoutCompletedEventOrig = this.LogoutCompletedEvent;
+                LogoutCompletedEventHandler LogoutCompletedEventOrig = this.LogoutCompletedField;
                 LogoutCompletedEventHandler previousHandler;
                 do {
                     previousHandler = LogoutCompletedEventOrig;
                     LogoutCompletedEventHandler updatedHandler = ((LogoutCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    LogoutCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LogoutCompletedEvent, updatedHandler, previousHandler);
+                    LogoutCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LogoutCompletedField, updatedHandler, previousHandler);
                 }
                 while ((LogoutCompletedEventOrig != previousHandler));
             }
             remove {
-                LogoutCompletedEventHandler LogoutCompletedEventOrig = this.LogoutCompletedEvent;
+                LogoutCompletedEventHandler LogoutCompletedEventOrig = this.LogoutCompletedField;
                 LogoutCompletedEventHandler previousHandler;
                 do {
                     previousHandler = LogoutCompletedEventOrig;
                     LogoutCompletedEventHandler updatedHandler = ((LogoutCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    LogoutCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LogoutCompletedEvent, updatedHandler, previousHandler);
+                    LogoutCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LogoutCompletedField, updatedHandler, previousHandler);
                 }
                 while ((LogoutCompletedEventOrig != previousHandler));
             }
@@ -570,22 +570,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetLicenseIDCompletedEventHandler GetLicenseIDCompleted {
             add {
-                GetLicenseIDCompletedEventHandler GetLicenseIDCompletedEventOrig = this.GetLicenseIDCompletedEvent;
+                GetLicenseIDCompletedEventHandler GetLicenseIDCompletedEventOrig = this.GetLicenseIDCompletedField;
                 GetLicenseIDCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetLicenseIDCompletedEventOrig;
                     GetLicenseIDCompletedEventHandler updatedHandler = ((GetLicenseIDCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetLicenseIDCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetLicenseIDCompletedEvent, updatedHandler, previousHandler);
+                    GetLicenseIDCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetLicenseIDCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetLicenseIDCompletedEventOrig != previousHandler));
             }
             remove {
-                GetLicenseIDCompletedEventHandler GetLicenseIDCompletedEventOrig = this.GetLicenseIDCompletedEvent;
+                GetLicenseIDCompletedEventHandler GetLicenseIDCompletedEventOrig = this.GetLicenseIDCompletedField;
                 GetLicenseIDCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetLicenseIDCompletedEventOrig;
                     GetLicenseIDCompletedEventHandler updatedHandler = ((GetLicenseIDCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetLicenseIDCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetLicenseIDCompletedEvent, updatedHandler, previousHandler);
+                    GetLicenseIDCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetLicenseIDCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetLicenseIDCompletedEventOrig != previousHandler));
             }
@@ -596,22 +596,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
             add {
-                LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompletedEventOrig = this.LicenseHasFeatureCompletedEvent;
+                LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompletedEventOrig = this.LicenseHasFeatureCompletedField;
                 LicenseHasFeatureCompletedEventHandler previousHandler;
                 do {
                     previousHandler = LicenseHasFeatureCompletedEventOrig;
                     LicenseHasFeatureCompletedEventHandler updatedHandler = ((LicenseHasFeatureCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    LicenseHasFeatureCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LicenseHasFeatureCompletedEvent, updatedHandler, previousHandler);
+                    LicenseHasFeatureCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LicenseHasFeatureCompletedField, updatedHandler, previousHandler);
                 }
                 while ((LicenseHasFeatureCompletedEventOrig != previousHandler));
             }
             remove {
-                LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompletedEventOrig = this.LicenseHasFeatureCompletedEvent;
+                LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompletedEventOrig = this.LicenseHasFeatureCompletedField;
                 LicenseHasFeatureCompletedEventHandler previousHandler;
                 do {
                     previousHandler = LicenseHasFeatureCompletedEventOrig;
                     LicenseHasFeatureCompletedEventHandler updatedHandler = ((LicenseHasFeatureCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    LicenseHasFeatureCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LicenseHasFeatureCompletedEvent, updatedHandler, previousHandler);
+                    LicenseHasFeatureCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.LicenseHasFeatureCompletedField, updatedHandler, previousHandler);
                 }
                 while ((LicenseHasFeatureCompletedEventOrig != previousHandler));
             }
@@ -623,22 +623,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
             add {
-                GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedEventOrig = this.GetLicenseFeatureCompletedEvent;
+                GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedEventOrig = this.GetLicenseFeatureCompletedField;
                 GetLicenseFeatureCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetLicenseFeatureCompletedEventOrig;
                     GetLicenseFeatureCompletedEventHandler updatedHandler = ((GetLicenseFeatureCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetLicenseFeatureCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetLicenseFeatureCompletedEvent, updatedHandler, previousHandler);
+                    GetLicenseFeatureCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetLicenseFeatureCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetLicenseFeatureCompletedEventOrig != previousHandler));
             }
             remove {
-                GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedEventOrig = this.GetLicenseFeatureCompletedEvent;
+                GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompletedEventOrig = this.GetLicenseFeatureCompletedField;
                 GetLicenseFeatureCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetLicenseFeatureCompletedEventOrig;
                     GetLicenseFeatureCompletedEventHandler updatedHandler = ((GetLicenseFeatureCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetLicenseFeatureCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetLicenseFeatureCompletedEvent, updatedHandler, previousHandler);
+                    GetLicenseFeatureCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetLicenseFeatureCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetLicenseFeatureCompletedEventOrig != previousHandler));
             }
@@ -650,22 +650,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
             add {
-                GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedEventOrig = this.GetMenuCategoriesCompletedEvent;
+                GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedEventOrig = this.GetMenuCategoriesCompletedField;
                 GetMenuCategoriesCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetMenuCategoriesCompletedEventOrig;
                     GetMenuCategoriesCompletedEventHandler updatedHandler = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetMenuCategoriesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMenuCategoriesCompletedEvent, updatedHandler, previousHandler);
+                    GetMenuCategoriesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMenuCategoriesCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetMenuCategoriesCompletedEventOrig != previousHandler));
             }
             remove {
-                GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedEventOrig = this.GetMenuCategoriesCompletedEvent;
+                GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompletedEventOrig = this.GetMenuCategoriesCompletedField;
                 GetMenuCategoriesCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetMenuCategoriesCompletedEventOrig;
                     GetMenuCategoriesCompletedEventHandler updatedHandler = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetMenuCategoriesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMenuCategoriesCompletedEvent, updatedHandler, previousHandler);
+                    GetMenuCategoriesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMenuCategoriesCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetMenuCategoriesCompletedEventOrig != previousHandler));
             }
@@ -677,22 +677,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
             add {
-                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventOrig = this.GetDiscountsCompletedEvent;
+                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventOrig = this.GetDiscountsCompletedField;
                 GetDiscountsCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetDiscountsCompletedEventOrig;
                     GetDiscountsCompletedEventHandler updatedHandler = ((GetDiscountsCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetDiscountsCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDiscountsCompletedEvent, updatedHandler, previousHandler);
+                    GetDiscountsCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDiscountsCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetDiscountsCompletedEventOrig != previousHandler));
             }
             remove {
-                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventOrig = this.GetDiscountsCompletedEvent;
+                GetDiscountsCompletedEventHandler GetDiscountsCompletedEventOrig = this.GetDiscountsCompletedField;
                 GetDiscountsCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetDiscountsCompletedEventOrig;
                     GetDiscountsCompletedEventHandler updatedHandler = ((GetDiscountsCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetDiscountsCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDiscountsCompletedEvent, updatedHandler, previousHandler);
+                    GetDiscountsCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDiscountsCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetDiscountsCompletedEventOrig != previousHandler));
             }
@@ -704,22 +704,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
             add {
-                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventOrig = this.GetMenuItemsForCategoryCompletedEvent;
+                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventOrig = this.GetMenuItemsForCategoryCompletedField;
                 GetMenuItemsForCategoryCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetMenuItemsForCategoryCompletedEventOrig;
                     GetMenuItemsForCategoryCompletedEventHandler updatedHandler = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetMenuItemsForCategoryCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemsForCategoryCompletedEvent, updatedHandler, previousHandler);
+                    GetMenuItemsForCategoryCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemsForCategoryCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetMenuItemsForCategoryCompletedEventOrig != previousHandler));
             }
             remove {
-                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventOrig = this.GetMenuItemsForCategoryCompletedEvent;
+                GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompletedEventOrig = this.GetMenuItemsForCategoryCompletedField;
                 GetMenuItemsForCategoryCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetMenuItemsForCategoryCompletedEventOrig;
                     GetMenuItemsForCategoryCompletedEventHandler updatedHandler = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetMenuItemsForCategoryCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemsForCategoryCompletedEvent, updatedHandler, previousHandler);
+                    GetMenuItemsForCategoryCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMenuItemsForCategoryCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetMenuItemsForCategoryCompletedEventOrig != previousHandler));
             }
@@ -731,22 +731,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
             add {
-                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventOrig = this.GetDataProviderListCompletedEvent;
+                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventOrig = this.GetDataProviderListCompletedField;
                 GetDataProviderListCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetDataProviderListCompletedEventOrig;
                     GetDataProviderListCompletedEventHandler updatedHandler = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetDataProviderListCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDataProviderListCompletedEvent, updatedHandler, previousHandler);
+                    GetDataProviderListCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDataProviderListCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetDataProviderListCompletedEventOrig != previousHandler));
             }
             remove {
-                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventOrig = this.GetDataProviderListCompletedEvent;
+                GetDataProviderListCompletedEventHandler GetDataProviderListCompletedEventOrig = this.GetDataProviderListCompletedField;
                 GetDataProviderListCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetDataProviderListCompletedEventOrig;
                     GetDataProviderListCompletedEventHandler updatedHandler = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetDataProviderListCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDataProviderListCompletedEvent, updatedHandler, previousHandler);
+                    GetDataProviderListCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDataProviderListCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetDataProviderListCompletedEventOrig != previousHandler));
             }
@@ -758,22 +758,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetDataCompletedEventHandler GetDataCompleted {
             add {
-                GetDataCompletedEventHandler GetDataCompletedEventOrig = this.GetDataCompletedEvent;
+                GetDataCompletedEventHandler GetDataCompletedEventOrig = this.GetDataCompletedField;
                 GetDataCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetDataCompletedEventOrig;
                     GetDataCompletedEventHandler updatedHandler = ((GetDataCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetDataCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedEvent, updatedHandler, previousHandler);
+                    GetDataCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetDataCompletedEventOrig != previousHandler));
             }
             remove {
-                GetDataCompletedEventHandler GetDataCompletedEventOrig = this.GetDataCompletedEvent;
+                GetDataCompletedEventHandler GetDataCompletedEventOrig = this.GetDataCompletedField;
                 GetDataCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetDataCompletedEventOrig;
                     GetDataCompletedEventHandler updatedHandler = ((GetDataCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetDataCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedEvent, updatedHandler, previousHandler);
+                    GetDataCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetDataCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetDataCompletedEventOrig != previousHandler));
             }
@@ -785,22 +785,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
             add {
-                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventOrig = this.GetEmployeesClockedInCompletedEvent;
+                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventOrig = this.GetEmployeesClockedInCompletedField;
                 GetEmployeesClockedInCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetEmployeesClockedInCompletedEventOrig;
                     GetEmployeesClockedInCompletedEventHandler updatedHandler = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetEmployeesClockedInCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedEvent, updatedHandler, previousHandler);
+                    GetEmployeesClockedInCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetEmployeesClockedInCompletedEventOrig != previousHandler));
             }
             remove {
-                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventOrig = this.GetEmployeesClockedInCompletedEvent;
+                GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompletedEventOrig = this.GetEmployeesClockedInCompletedField;
                 GetEmployeesClockedInCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetEmployeesClockedInCompletedEventOrig;
                     GetEmployeesClockedInCompletedEventHandler updatedHandler = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetEmployeesClockedInCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedEvent, updatedHandler, previousHandler);
+                    GetEmployeesClockedInCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetEmployeesClockedInCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetEmployeesClockedInCompletedEventOrig != previousHandler));
             }
@@ -812,22 +812,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
             add {
-                GetMessagesCompletedEventHandler GetMessagesCompletedEventOrig = this.GetMessagesCompletedEvent;
+                GetMessagesCompletedEventHandler GetMessagesCompletedEventOrig = this.GetMessagesCompletedField;
                 GetMessagesCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetMessagesCompletedEventOrig;
                     GetMessagesCompletedEventHandler updatedHandler = ((GetMessagesCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetMessagesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedEvent, updatedHandler, previousHandler);
+                    GetMessagesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetMessagesCompletedEventOrig != previousHandler));
             }
             remove {
-                GetMessagesCompletedEventHandler GetMessagesCompletedEventOrig = this.GetMessagesCompletedEvent;
+                GetMessagesCompletedEventHandler GetMessagesCompletedEventOrig = this.GetMessagesCompletedField;
                 GetMessagesCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetMessagesCompletedEventOrig;
                     GetMessagesCompletedEventHandler updatedHandler = ((GetMessagesCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetMessagesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedEvent, updatedHandler, previousHandler);
+                    GetMessagesCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetMessagesCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetMessagesCompletedEventOrig != previousHandler));
             }
@@ -839,22 +839,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
             add {
-                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventOrig = this.GetCustomersByEmailCompletedEvent;
+                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventOrig = this.GetCustomersByEmailCompletedField;
                 GetCustomersByEmailCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetCustomersByEmailCompletedEventOrig;
                     GetCustomersByEmailCompletedEventHandler updatedHandler = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetCustomersByEmailCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedEvent, updatedHandler, previousHandler);
+                    GetCustomersByEmailCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetCustomersByEmailCompletedEventOrig != previousHandler));
             }
             remove {
-                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventOrig = this.GetCustomersByEmailCompletedEvent;
+                GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompletedEventOrig = this.GetCustomersByEmailCompletedField;
                 GetCustomersByEmailCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetCustomersByEmailCompletedEventOrig;
                     GetCustomersByEmailCompletedEventHandler updatedHandler = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetCustomersByEmailCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedEvent, updatedHandler, previousHandler);
+                    GetCustomersByEmailCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetCustomersByEmailCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetCustomersByEmailCompletedEventOrig != previousHandler));
             }
@@ -866,22 +866,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_12_5836 {
         /// </summary>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
             add {
-                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventOrig = this.GetNewCustomersCompletedEvent;
+                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventOrig = this.GetNewCustomersCompletedField;
                 GetNewCustomersCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetNewCustomersCompletedEventOrig;
                     GetNewCustomersCompletedEventHandler updatedHandler = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Combine(previousHandler, value)));
-                    GetNewCustomersCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedEvent, updatedHandler, previousHandler);
+                    GetNewCustomersCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetNewCustomersCompletedEventOrig != previousHandler));
             }
             remove {
-                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventOrig = this.GetNewCustomersCompletedEvent;
+                GetNewCustomersCompletedEventHandler GetNewCustomersCompletedEventOrig = this.GetNewCustomersCompletedField;
                 GetNewCustomersCompletedEventHandler previousHandler;
                 do {
                     previousHandler = GetNewCustomersCompletedEventOrig;
                     GetNewCustomersCompletedEventHandler updatedHandler = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Remove(previousHandler, value)));
-                    GetNewCustomersCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedEvent, updatedHandler, previousHandler);
+                    GetNewCustomersCompletedEventOrig = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, updatedHandler, previousHandler);
                 }
                 while ((GetNewCustomersCompletedEventOrig != previousHandler));
             }

@@ -14,59 +14,59 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_13_5891 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemGroup[]))]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompletedEvent;
+        private LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompletedField;
         
-        private GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompletedEvent;
+        private GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompletedField;
         
-        private GetPGForDiscountCompletedEventHandler GetPGForDiscountCompletedEvent;
+        private GetPGForDiscountCompletedEventHandler GetPGForDiscountCompletedField;
         
-        private UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompletedEvent;
+        private UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompletedField;
         
-        private UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompletedEvent;
+        private UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompletedField;
         
-        private UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompletedEvent;
+        private UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompletedField;
         
-        private LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompletedEvent;
+        private LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompletedField;
         
-        private LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompletedEvent;
+        private LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompletedField;
         
-        private GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompletedEvent;
+        private GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompletedField;
         
-        private GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompletedEvent;
+        private GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompletedField;
         
-        private GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompletedEvent;
+        private GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompletedField;
         
-        private AddPrinterCompletedEventHandler AddPrinterCompletedEvent;
+        private AddPrinterCompletedEventHandler AddPrinterCompletedField;
         
-        private EditPrinterCompletedEventHandler EditPrinterCompletedEvent;
+        private EditPrinterCompletedEventHandler EditPrinterCompletedField;
         
-        private GetWorkShiftsCompletedEventHandler GetWorkShiftsCompletedEvent;
+        private GetWorkShiftsCompletedEventHandler GetWorkShiftsCompletedField;
         
-        private GetClockedInUsersCompletedEventHandler GetClockedInUsersCompletedEvent;
+        private GetClockedInUsersCompletedEventHandler GetClockedInUsersCompletedField;
         
-        private DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompletedEvent;
+        private DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompletedField;
         
-        private EditWorkShiftCompletedEventHandler EditWorkShiftCompletedEvent;
+        private EditWorkShiftCompletedEventHandler EditWorkShiftCompletedField;
         
-        private AddWorkShiftCompletedEventHandler AddWorkShiftCompletedEvent;
+        private AddWorkShiftCompletedEventHandler AddWorkShiftCompletedField;
         
-        private GetAllMessagesCompletedEventHandler GetAllMessagesCompletedEvent;
+        private GetAllMessagesCompletedEventHandler GetAllMessagesCompletedField;
         
-        private MessageReadCompletedEventHandler MessageReadCompletedEvent;
+        private MessageReadCompletedEventHandler MessageReadCompletedField;
         
-        private MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompletedEvent;
+        private MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompletedField;
         
-        private MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompletedEvent;
+        private MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompletedField;
         
-        private ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompletedEvent;
+        private ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompletedField;
         
-        private DeleteMessageCompletedEventHandler DeleteMessageCompletedEvent;
+        private DeleteMessageCompletedEventHandler DeleteMessageCompletedField;
         
-        private getPreferenceCompletedEventHandler getPreferenceCompletedEvent;
+        private getPreferenceCompletedEventHandler getPreferenceCompletedField;
         
-        private SendMessageCompletedEventHandler SendMessageCompletedEvent;
+        private SendMessageCompletedEventHandler SendMessageCompletedField;
         
-        private EditDWPreferenceCompletedEventHandler EditDWPreferenceCompletedEvent;
+        private EditDWPreferenceCompletedEventHandler EditDWPreferenceCompletedField;
         
         private static void UpdateHandler<T>(ref T handlerField, T value, bool subscribe) where T : class {
             T current = handlerField;
@@ -82,164 +82,164 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_13_5891 {
         
         /// <remarks/>
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
-            add { UpdateHandler(ref LinkPriceGroupToDiscountCompletedEvent, value, true); }
-            remove { UpdateHandler(ref LinkPriceGroupToDiscountCompletedEvent, value, false); }
+            add { UpdateHandler(ref LinkPriceGroupToDiscountCompletedField, value, true); }
+            remove { UpdateHandler(ref LinkPriceGroupToDiscountCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
-            add { UpdateHandler(ref GetItemsForDiscountCompletedEvent, value, true); }
-            remove { UpdateHandler(ref GetItemsForDiscountCompletedEvent, value, false); }
+            add { UpdateHandler(ref GetItemsForDiscountCompletedField, value, true); }
+            remove { UpdateHandler(ref GetItemsForDiscountCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
-            add { UpdateHandler(ref GetPGForDiscountCompletedEvent, value, true); }
-            remove { UpdateHandler(ref GetPGForDiscountCompletedEvent, value, false); }
+            add { UpdateHandler(ref GetPGForDiscountCompletedField, value, true); }
+            remove { UpdateHandler(ref GetPGForDiscountCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
-            add { UpdateHandler(ref UnlinkAllChoicesFromPrinterCompletedEvent, value, true); }
-            remove { UpdateHandler(ref UnlinkAllChoicesFromPrinterCompletedEvent, value, false); }
+            add { UpdateHandler(ref UnlinkAllChoicesFromPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref UnlinkAllChoicesFromPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
-            add { UpdateHandler(ref UnlinkAllItemsFromPrinterCompletedEvent, value, true); }
-            remove { UpdateHandler(ref UnlinkAllItemsFromPrinterCompletedEvent, value, false); }
+            add { UpdateHandler(ref UnlinkAllItemsFromPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref UnlinkAllItemsFromPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
-            add { UpdateHandler(ref UnlinkAllJobsFromPrinterCompletedEvent, value, true); }
-            remove { UpdateHandler(ref UnlinkAllJobsFromPrinterCompletedEvent, value, false); }
+            add { UpdateHandler(ref UnlinkAllJobsFromPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref UnlinkAllJobsFromPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
-            add { UpdateHandler(ref LinkChoiceToPrinterCompletedEvent, value, true); }
-            remove { UpdateHandler(ref LinkChoiceToPrinterCompletedEvent, value, false); }
+            add { UpdateHandler(ref LinkChoiceToPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref LinkChoiceToPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
-            add { UpdateHandler(ref LinkJobToPrinterCompletedEvent, value, true); }
-            remove { UpdateHandler(ref LinkJobToPrinterCompletedEvent, value, false); }
+            add { UpdateHandler(ref LinkJobToPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref LinkJobToPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
-            add { UpdateHandler(ref GetChoicesForPrinterCompletedEvent, value, true); }
-            remove { UpdateHandler(ref GetChoicesForPrinterCompletedEvent, value, false); }
+            add { UpdateHandler(ref GetChoicesForPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref GetChoicesForPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
-            add { UpdateHandler(ref GetItemsForPrinterCompletedEvent, value, true); }
-            remove { UpdateHandler(ref GetItemsForPrinterCompletedEvent, value, false); }
+            add { UpdateHandler(ref GetItemsForPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref GetItemsForPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
-            add { UpdateHandler(ref GetJobsForPrinterCompletedEvent, value, true); }
-            remove { UpdateHandler(ref GetJobsForPrinterCompletedEvent, value, false); }
+            add { UpdateHandler(ref GetJobsForPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref GetJobsForPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
-            add { UpdateHandler(ref AddPrinterCompletedEvent, value, true); }
-            remove { UpdateHandler(ref AddPrinterCompletedEvent, value, false); }
+            add { UpdateHandler(ref AddPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref AddPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
-            add { UpdateHandler(ref EditPrinterCompletedEvent, value, true); }
-            remove { UpdateHandler(ref EditPrinterCompletedEvent, value, false); }
+            add { UpdateHandler(ref EditPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref EditPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
-            add { UpdateHandler(ref GetWorkShiftsCompletedEvent, value, true); }
-            remove { UpdateHandler(ref GetWorkShiftsCompletedEvent, value, false); }
+            add { UpdateHandler(ref GetWorkShiftsCompletedField, value, true); }
+            remove { UpdateHandler(ref GetWorkShiftsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
-            add { UpdateHandler(ref GetClockedInUsersCompletedEvent, value, true); }
-            remove { UpdateHandler(ref GetClockedInUsersCompletedEvent, value, false); }
+            add { UpdateHandler(ref GetClockedInUsersCompletedField, value, true); }
+            remove { UpdateHandler(ref GetClockedInUsersCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
-            add { UpdateHandler(ref DeleteWorkShiftCompletedEvent, value, true); }
-            remove { UpdateHandler(ref DeleteWorkShiftCompletedEvent, value, false); }
+            add { UpdateHandler(ref DeleteWorkShiftCompletedField, value, true); }
+            remove { UpdateHandler(ref DeleteWorkShiftCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
-            add { UpdateHandler(ref EditWorkShiftCompletedEvent, value, true); }
-            remove { UpdateHandler(ref EditWorkShiftCompletedEvent, value, false); }
+            add { UpdateHandler(ref EditWorkShiftCompletedField, value, true); }
+            remove { UpdateHandler(ref EditWorkShiftCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
-            add { UpdateHandler(ref AddWorkShiftCompletedEvent, value, true); }
-            remove { UpdateHandler(ref AddWorkShiftCompletedEvent, value, false); }
+            add { UpdateHandler(ref AddWorkShiftCompletedField, value, true); }
+            remove { UpdateHandler(ref AddWorkShiftCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
-            add { UpdateHandler(ref GetAllMessagesCompletedEvent, value, true); }
-            remove { UpdateHandler(ref GetAllMessagesCompletedEvent, value, false); }
+            add { UpdateHandler(ref GetAllMessagesCompletedField, value, true); }
+            remove { UpdateHandler(ref GetAllMessagesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
-            add { UpdateHandler(ref MessageReadCompletedEvent, value, true); }
-            remove { UpdateHandler(ref MessageReadCompletedEvent, value, false); }
+            add { UpdateHandler(ref MessageReadCompletedField, value, true); }
+            remove { UpdateHandler(ref MessageReadCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
-            add { UpdateHandler(ref MessageUnreadForAllCompletedEvent, value, true); }
-            remove { UpdateHandler(ref MessageUnreadForAllCompletedEvent, value, false); }
+            add { UpdateHandler(ref MessageUnreadForAllCompletedField, value, true); }
+            remove { UpdateHandler(ref MessageUnreadForAllCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
-            add { UpdateHandler(ref MessageDeleteForAllCompletedEvent, value, true); }
-            remove { UpdateHandler(ref MessageDeleteForAllCompletedEvent, value, false); }
+            add { UpdateHandler(ref MessageDeleteForAllCompletedField, value, true); }
+            remove { UpdateHandler(ref MessageDeleteForAllCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
-            add { UpdateHandler(ref ReadMsgAndKeepCompletedEvent, value, true); }
-            remove { UpdateHandler(ref ReadMsgAndKeepCompletedEvent, value, false); }
+            add { UpdateHandler(ref ReadMsgAndKeepCompletedField, value, true); }
+            remove { UpdateHandler(ref ReadMsgAndKeepCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
-            add { UpdateHandler(ref DeleteMessageCompletedEvent, value, true); }
-            remove { UpdateHandler(ref DeleteMessageCompletedEvent, value, false); }
+            add { UpdateHandler(ref DeleteMessageCompletedField, value, true); }
+            remove { UpdateHandler(ref DeleteMessageCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
-            add { UpdateHandler(ref getPreferenceCompletedEvent, value, true); }
-            remove { UpdateHandler(ref getPreferenceCompletedEvent, value, false); }
+            add { UpdateHandler(ref getPreferenceCompletedField, value, true); }
+            remove { UpdateHandler(ref getPreferenceCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            add { UpdateHandler(ref SendMessageCompletedEvent, value, true); }
-            remove { UpdateHandler(ref SendMessageCompletedEvent, value, false); }
+            add { UpdateHandler(ref SendMessageCompletedField, value, true); }
+            remove { UpdateHandler(ref SendMessageCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
-            add { UpdateHandler(ref EditDWPreferenceCompletedEvent, value, true); }
-            remove { UpdateHandler(ref EditDWPreferenceCompletedEvent, value, false); }
+            add { UpdateHandler(ref EditDWPreferenceCompletedField, value, true); }
+            remove { UpdateHandler(ref EditDWPreferenceCompletedField, value, false); }
         }
     }
 }

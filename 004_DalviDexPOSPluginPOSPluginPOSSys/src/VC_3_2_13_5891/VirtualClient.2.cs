@@ -12,118 +12,118 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_13_5891 {
 		public event editTableCompletedEventHandler editTableCompleted {
 			// Adding the same handler twice attaches it twice, so it runs twice per completion.
 			// Handlers run in the order they were added.
-			add { ann += value; }
+			add { editTableCompletedField += value; }
 			// Removing a handler that was never added leaves the list unchanged. Removing the last
 			// handler sets the field to null.
-			remove { ann -= value; }
+			remove { editTableCompletedField -= value; }
 		}
 		public event addTableCompletedEventHandler addTableCompleted {
-			add { ano += value; }
-			remove { ano -= value; }
+			add { addTableCompletedField += value; }
+			remove { addTableCompletedField -= value; }
 		}
 		public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-			add { anp += value; }
-			remove { anp -= value; }
+			add { getNoOfPagesForAreaSetCompletedField += value; }
+			remove { getNoOfPagesForAreaSetCompletedField -= value; }
 		}
 		public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-			add { anq += value; }
-			remove { anq -= value; }
+			add { getTableNextLocationCompletedField += value; }
+			remove { getTableNextLocationCompletedField -= value; }
 		}
 		public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-			add { anr += value; }
-			remove { anr -= value; }
+			add { getTableLocationXmlByCoordsCompletedField += value; }
+			remove { getTableLocationXmlByCoordsCompletedField -= value; }
 		}
 		public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted {
-			add { ans += value; }
-			remove { ans -= value; }
+			add { getAllPrefsCollectionCompletedField += value; }
+			remove { getAllPrefsCollectionCompletedField -= value; }
 		}
 		public event getCustomAttrOfDinerwareObjCollectionCompletedEventHandler getCustomAttrOfDinerwareObjCollectionCompleted {
-			add { ant += value; }
-			remove { ant -= value; }
+			add { getCustomAttrOfDinerwareObjCollectionCompletedField += value; }
+			remove { getCustomAttrOfDinerwareObjCollectionCompletedField -= value; }
 		}
 		public event getCustomAttrOfPreferenceCollectionCompletedEventHandler getCustomAttrOfPreferenceCollectionCompleted {
-			add { anu += value; }
-			remove { anu -= value; }
+			add { getCustomAttrOfPreferenceCollectionCompletedField += value; }
+			remove { getCustomAttrOfPreferenceCollectionCompletedField -= value; }
 		}
 		public event GetAllPrefsSubcategoryCompletedEventHandler GetAllPrefsSubcategoryCompleted {
-			add { anv += value; }
-			remove { anv -= value; }
+			add { GetAllPrefsSubcategoryCompletedField += value; }
+			remove { GetAllPrefsSubcategoryCompletedField -= value; }
 		}
 		public event getwsPrefsCompletedEventHandler getwsPrefsCompleted {
-			add { anw += value; }
-			remove { anw -= value; }
+			add { getwsPrefsCompletedField += value; }
+			remove { getwsPrefsCompletedField -= value; }
 		}
 		public event getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler getCustomAttrOfDinerwareObjectCollectionCompleted {
-			add { anx += value; }
-			remove { anx -= value; }
+			add { getCustomAttrOfDinerwareObjectCollectionCompletedField += value; }
+			remove { getCustomAttrOfDinerwareObjectCollectionCompletedField -= value; }
 		}
 		public event getCustomAttrOfDinerwareObjectCompletedEventHandler getCustomAttrOfDinerwareObjectCompleted {
-			add { any += value; }
-			remove { any -= value; }
+			add { getCustomAttrOfDinerwareObjectCompletedField += value; }
+			remove { getCustomAttrOfDinerwareObjectCompletedField -= value; }
 		}
 		public event TestCompletedEventHandler TestCompleted {
-			add { anz += value; }
-			remove { anz -= value; }
+			add { TestCompletedField += value; }
+			remove { TestCompletedField -= value; }
 		}
 		public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-			add { aoa += value; }
-			remove { aoa -= value; }
+			add { GetAllPrintJobsCompletedField += value; }
+			remove { GetAllPrintJobsCompletedField -= value; }
 		}
 		public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-			add { aob += value; }
-			remove { aob -= value; }
+			add { GetAvailableJobsforAllQueuesCompletedField += value; }
+			remove { GetAvailableJobsforAllQueuesCompletedField -= value; }
 		}
 		public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-			add { aoc += value; }
-			remove { aoc -= value; }
+			add { GetAvailableJobsinQueueCompletedField += value; }
+			remove { GetAvailableJobsinQueueCompletedField -= value; }
 		}
 		public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-			add { aod += value; }
-			remove { aod -= value; }
+			add { RequestHandlePrintJobCompletedField += value; }
+			remove { RequestHandlePrintJobCompletedField -= value; }
 		}
 		public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-			add { aoe += value; }
-			remove { aoe -= value; }
+			add { NotifyPrintJobHandledCompletedField += value; }
+			remove { NotifyPrintJobHandledCompletedField -= value; }
 		}
 		public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-			add { aof += value; }
-			remove { aof -= value; }
+			add { GetFinancialTenderTypeListCompletedField += value; }
+			remove { GetFinancialTenderTypeListCompletedField -= value; }
 		}
 		/// <summary>
 		/// The day-opening and day-closing notices have separate fields. A handler attached only to
 		/// StartOfDayCompleted never hears EndOfDayCompleted.
 		/// </summary>
 		public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-			add { aog += value; }
-			remove { aog -= value; }
+			add { StartOfDayCompletedField += value; }
+			remove { StartOfDayCompletedField -= value; }
 		}
 		public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-			add { aoh += value; }
-			remove { aoh -= value; }
+			add { EndOfDayCompletedField += value; }
+			remove { EndOfDayCompletedField -= value; }
 		}
 		public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-			add { aoi += value; }
-			remove { aoi -= value; }
+			add { GetFinancialGrossSalesCompletedField += value; }
+			remove { GetFinancialGrossSalesCompletedField -= value; }
 		}
 		public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-			add { aoj += value; }
-			remove { aoj -= value; }
+			add { GetFinancialTaxesCompletedField += value; }
+			remove { GetFinancialTaxesCompletedField -= value; }
 		}
 		public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-			add { aok += value; }
-			remove { aok -= value; }
+			add { GetFinancialDiscountsCompletedField += value; }
+			remove { GetFinancialDiscountsCompletedField -= value; }
 		}
 		/// <summary>
 		/// Unlinking and linking are separate events even though both concern discount links.
 		/// Subscribe to each one that must be observed.
 		/// </summary>
 		public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
-			add { aol += value; }
-			remove { aol -= value; }
+			add { UnlinkAllPriceGroupsFromDiscountCompletedField += value; }
+			remove { UnlinkAllPriceGroupsFromDiscountCompletedField -= value; }
 		}
 		public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
-			add { aom += value; }
-			remove { aom -= value; }
+			add { LinkItemToDiscountCompletedField += value; }
+			remove { LinkItemToDiscountCompletedField -= value; }
 		}
 	}
 }

@@ -15,164 +15,164 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_13_5891 {
 
         /// <remarks/>
         public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted {
-            add { this.ats += value; }
-            remove { this.ats -= value; }
+            add { this.UnlinkItemGroupFromCourseCompletedField += value; }
+            remove { this.UnlinkItemGroupFromCourseCompletedField -= value; }
         }
 
         /// <remarks/>
         public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted {
-            add { this.att += value; }
-            remove { this.att -= value; }
+            add { this.LinkItemGroupToCourseCompletedField += value; }
+            remove { this.LinkItemGroupToCourseCompletedField -= value; }
         }
 
         /// <remarks/>
         public event AddCourseCompletedEventHandler AddCourseCompleted {
-            add { this.atu += value; }
-            remove { this.atu -= value; }
+            add { this.AddCourseCompletedField += value; }
+            remove { this.AddCourseCompletedField -= value; }
         }
 
         /// <remarks/>
         public event EditCourseCompletedEventHandler EditCourseCompleted {
-            add { this.atv += value; }
-            remove { this.atv -= value; }
+            add { this.EditCourseCompletedField += value; }
+            remove { this.EditCourseCompletedField -= value; }
         }
 
         /// <remarks/>
         public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted {
-            add { this.atw += value; }
-            remove { this.atw -= value; }
+            add { this.AddCourseGroupCompletedField += value; }
+            remove { this.AddCourseGroupCompletedField -= value; }
         }
 
         /// <remarks/>
         public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted {
-            add { this.atx += value; }
-            remove { this.atx -= value; }
+            add { this.EditCourseGroupCompletedField += value; }
+            remove { this.EditCourseGroupCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted {
-            add { this.aty += value; }
-            remove { this.aty -= value; }
+            add { this.GetAllCourseGroupsCompletedField += value; }
+            remove { this.GetAllCourseGroupsCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted {
-            add { this.atz += value; }
-            remove { this.atz -= value; }
+            add { this.GetCoursesInCourseGroupCompletedField += value; }
+            remove { this.GetCoursesInCourseGroupCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted {
-            add { this.aua += value; }
-            remove { this.aua -= value; }
+            add { this.GetItemGroupsForCourseGroupCompletedField += value; }
+            remove { this.GetItemGroupsForCourseGroupCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
-            add { this.aub += value; }
-            remove { this.aub -= value; }
+            add { this.GetItemsForCategoryCompletedField += value; }
+            remove { this.GetItemsForCategoryCompletedField -= value; }
         }
 
         /// <remarks/>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
-            add { this.auc += value; }
-            remove { this.auc -= value; }
+            add { this.AddScreenCategoryCompletedField += value; }
+            remove { this.AddScreenCategoryCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
-            add { this.aud += value; }
-            remove { this.aud -= value; }
+            add { this.GetChoicesForCatRSCompletedField += value; }
+            remove { this.GetChoicesForCatRSCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
-            add { this.aue += value; }
-            remove { this.aue -= value; }
+            add { this.GetItemsForChoiceCategoryCompletedField += value; }
+            remove { this.GetItemsForChoiceCategoryCompletedField -= value; }
         }
 
         /// <remarks/>
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
-            add { this.auf += value; }
-            remove { this.auf -= value; }
+            add { this.AddChoiceCategoryCompletedField += value; }
+            remove { this.AddChoiceCategoryCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
-            add { this.aug += value; }
-            remove { this.aug -= value; }
+            add { this.getSubChoiceSetsForChoiceCompletedField += value; }
+            remove { this.getSubChoiceSetsForChoiceCompletedField -= value; }
         }
 
         /// <remarks/>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
-            add { this.auh += value; }
-            remove { this.auh -= value; }
+            add { this.getChoiceSetsForChoiceCompletedField += value; }
+            remove { this.getChoiceSetsForChoiceCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
-            add { this.aui += value; }
-            remove { this.aui -= value; }
+            add { this.GetPrintersForChoiceCompletedField += value; }
+            remove { this.GetPrintersForChoiceCompletedField -= value; }
         }
 
         /// <remarks/>
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
-            add { this.auj += value; }
-            remove { this.auj -= value; }
+            add { this.AddItemGroupCompletedField += value; }
+            remove { this.AddItemGroupCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
-            add { this.auk += value; }
-            remove { this.auk -= value; }
+            add { this.GetAllMenuItemsCompletedField += value; }
+            remove { this.GetAllMenuItemsCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
-            add { this.aul += value; }
-            remove { this.aul -= value; }
+            add { this.GetAllActiveCategoriesCompletedField += value; }
+            remove { this.GetAllActiveCategoriesCompletedField -= value; }
         }
 
         /// <remarks/>
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
-            add { this.aum += value; }
-            remove { this.aum -= value; }
+            add { this.AddChoiceCompletedField += value; }
+            remove { this.AddChoiceCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
-            add { this.aun += value; }
-            remove { this.aun -= value; }
+            add { this.GetTaxesForRevClassCompletedField += value; }
+            remove { this.GetTaxesForRevClassCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
-            add { this.auo += value; }
-            remove { this.auo -= value; }
+            add { this.GetItemsForTaxCompletedField += value; }
+            remove { this.GetItemsForTaxCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
-            add { this.aup += value; }
-            remove { this.aup -= value; }
+            add { this.GetRevClassesForTaxCompletedField += value; }
+            remove { this.GetRevClassesForTaxCompletedField -= value; }
         }
 
         /// <remarks/>
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
-            add { this.auq += value; }
-            remove { this.auq -= value; }
+            add { this.AddRevenueClassCompletedField += value; }
+            remove { this.AddRevenueClassCompletedField -= value; }
         }
 
         /// <remarks/>
         public event AddTaxCompletedEventHandler AddTaxCompleted {
-            add { this.aur += value; }
-            remove { this.aur -= value; }
+            add { this.AddTaxCompletedField += value; }
+            remove { this.AddTaxCompletedField -= value; }
         }
 
         /// <remarks/>
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted {
-            add { this.aus += value; }
-            remove { this.aus -= value; }
+            add { this.GetCategoriesForCatSetCompletedField += value; }
+            remove { this.GetCategoriesForCatSetCompletedField -= value; }
         }
     }
 }

@@ -12,128 +12,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_13_5891 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemGroup[]))]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
-            add { this.aut += value; }
-            remove { this.aut -= value; }
+            add { this.UnlinkScreenCatFromItemCompletedField += value; }
+            remove { this.UnlinkScreenCatFromItemCompletedField -= value; }
         }
         
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
-            add { this.auu += value; }
-            remove { this.auu -= value; }
+            add { this.RemoveAllScreenCatFromItemCompletedField += value; }
+            remove { this.RemoveAllScreenCatFromItemCompletedField -= value; }
         }
         
         public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted {
-            add { this.auv += value; }
-            remove { this.auv -= value; }
+            add { this.LinkScreenCatToItemCompletedField += value; }
+            remove { this.LinkScreenCatToItemCompletedField -= value; }
         }
         
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
-            add { this.auw += value; }
-            remove { this.auw -= value; }
+            add { this.UnlinkChoiceSetFromItemCompletedField += value; }
+            remove { this.UnlinkChoiceSetFromItemCompletedField -= value; }
         }
         
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
-            add { this.aux += value; }
-            remove { this.aux -= value; }
+            add { this.LinkChoiceSetToItemCompletedField += value; }
+            remove { this.LinkChoiceSetToItemCompletedField -= value; }
         }
         
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
-            add { this.auy += value; }
-            remove { this.auy -= value; }
+            add { this.LinkItemToPrinterCompletedField += value; }
+            remove { this.LinkItemToPrinterCompletedField -= value; }
         }
         
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
-            add { this.auz += value; }
-            remove { this.auz -= value; }
+            add { this.UnlinkItemsFromCatCompletedField += value; }
+            remove { this.UnlinkItemsFromCatCompletedField -= value; }
         }
         
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
-            add { this.ava += value; }
-            remove { this.ava -= value; }
+            add { this.AddItemToScreenCategoryCompletedField += value; }
+            remove { this.AddItemToScreenCategoryCompletedField -= value; }
         }
         
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
-            add { this.avb += value; }
-            remove { this.avb -= value; }
+            add { this.EditScreenCategoryCompletedField += value; }
+            remove { this.EditScreenCategoryCompletedField -= value; }
         }
         
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
-            add { this.avc += value; }
-            remove { this.avc -= value; }
+            add { this.UnlinkAllChoicesFromCategoryCompletedField += value; }
+            remove { this.UnlinkAllChoicesFromCategoryCompletedField -= value; }
         }
         
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
-            add { this.avd += value; }
-            remove { this.avd -= value; }
+            add { this.AddChoiceToChoiceCategoryCompletedField += value; }
+            remove { this.AddChoiceToChoiceCategoryCompletedField -= value; }
         }
         
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
-            add { this.ave += value; }
-            remove { this.ave -= value; }
+            add { this.UnlinkAllItemsFromChoiceCategoryCompletedField += value; }
+            remove { this.UnlinkAllItemsFromChoiceCategoryCompletedField -= value; }
         }
         
         public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted {
-            add { this.avf += value; }
-            remove { this.avf -= value; }
+            add { this.LinkItemToChoiceCategoryCompletedField += value; }
+            remove { this.LinkItemToChoiceCategoryCompletedField -= value; }
         }
         
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
-            add { this.avg += value; }
-            remove { this.avg -= value; }
+            add { this.EditChoiceCategoryCompletedField += value; }
+            remove { this.EditChoiceCategoryCompletedField -= value; }
         }
         
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
-            add { this.avh += value; }
-            remove { this.avh -= value; }
+            add { this.UnlinkAllPrintersFromChoiceCompletedField += value; }
+            remove { this.UnlinkAllPrintersFromChoiceCompletedField -= value; }
         }
         
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
-            add { this.avi += value; }
-            remove { this.avi -= value; }
+            add { this.LinkPrinterToChoiceCompletedField += value; }
+            remove { this.LinkPrinterToChoiceCompletedField -= value; }
         }
         
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
-            add { this.avj += value; }
-            remove { this.avj -= value; }
+            add { this.LinkSubChoiceCategoryToChoiceCompletedField += value; }
+            remove { this.LinkSubChoiceCategoryToChoiceCompletedField -= value; }
         }
         
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
-            add { this.avk += value; }
-            remove { this.avk -= value; }
+            add { this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField += value; }
+            remove { this.UnlinkAllSubChoiceCategoryFromChoiceCompletedField -= value; }
         }
         
         public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted {
-            add { this.avl += value; }
-            remove { this.avl -= value; }
+            add { this.getTablesByAreaCompletedField += value; }
+            remove { this.getTablesByAreaCompletedField -= value; }
         }
         
         public event GetTableAreasCompletedEventHandler GetTableAreasCompleted {
-            add { this.avm += value; }
-            remove { this.avm -= value; }
+            add { this.GetTableAreasCompletedField += value; }
+            remove { this.GetTableAreasCompletedField -= value; }
         }
         
         public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted {
-            add { this.avn += value; }
-            remove { this.avn -= value; }
+            add { this.GetAllMenuforScreenCateCompletedField += value; }
+            remove { this.GetAllMenuforScreenCateCompletedField -= value; }
         }
         
         public event GetMenuCompletedEventHandler GetMenuCompleted {
-            add { this.avo += value; }
-            remove { this.avo -= value; }
+            add { this.GetMenuCompletedField += value; }
+            remove { this.GetMenuCompletedField -= value; }
         }
         
         public event DOLOGetMenuCompletedEventHandler DOLOGetMenuCompleted {
-            add { this.avp += value; }
-            remove { this.avp -= value; }
+            add { this.DOLOGetMenuCompletedField += value; }
+            remove { this.DOLOGetMenuCompletedField -= value; }
         }
         
         public event GetMenuItemCompletedEventHandler GetMenuItemCompleted {
-            add { this.avq += value; }
-            remove { this.avq -= value; }
+            add { this.GetMenuItemCompletedField += value; }
+            remove { this.GetMenuItemCompletedField -= value; }
         }
         
         public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted {
-            add { this.avr += value; }
-            remove { this.avr -= value; }
+            add { this.GetRestaurantInfoCompletedField += value; }
+            remove { this.GetRestaurantInfoCompletedField -= value; }
         }
     }
 }

@@ -19,7 +19,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
             add {
                 // The field is read once before the loop; later passes reuse the value
                 // CompareExchange returned instead of reading the field again.
-                GetNewCustomersCompletedEventHandler current = this.blv;
+                GetNewCustomersCompletedEventHandler current = this.GetNewCustomersCompletedField;
                 GetNewCustomersCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -31,11 +31,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
                     // it always returns the value it found there. If another thread subscribed or
                     // unsubscribed in between, current differs from previous and the loop retries
                     // against the newer list. No concurrent change is lost and no lock is taken.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.blv, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetNewCustomersCompletedEventHandler current = this.blv;
+                GetNewCustomersCompletedEventHandler current = this.GetNewCustomersCompletedField;
                 GetNewCustomersCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -44,364 +44,364 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
                     // never added returns previous unchanged, so the exchange succeeds and nothing
                     // changes.
                     GetNewCustomersCompletedEventHandler reduced = (GetNewCustomersCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.blv, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetNewCustomersCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
             add {
-                GetCurrentCustomersCompletedEventHandler current = this.blw;
+                GetCurrentCustomersCompletedEventHandler current = this.GetCurrentCustomersCompletedField;
                 GetCurrentCustomersCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetCurrentCustomersCompletedEventHandler combined = (GetCurrentCustomersCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.blw, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetCurrentCustomersCompletedEventHandler current = this.blw;
+                GetCurrentCustomersCompletedEventHandler current = this.GetCurrentCustomersCompletedField;
                 GetCurrentCustomersCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetCurrentCustomersCompletedEventHandler reduced = (GetCurrentCustomersCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.blw, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCurrentCustomersCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event GetVersionCompletedEventHandler GetVersionCompleted {
             add {
-                GetVersionCompletedEventHandler current = this.blx;
+                GetVersionCompletedEventHandler current = this.GetVersionCompletedField;
                 GetVersionCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetVersionCompletedEventHandler combined = (GetVersionCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.blx, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetVersionCompletedEventHandler current = this.blx;
+                GetVersionCompletedEventHandler current = this.GetVersionCompletedField;
                 GetVersionCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetVersionCompletedEventHandler reduced = (GetVersionCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.blx, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetVersionCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
             add {
-                GetSchemaCompletedEventHandler current = this.bly;
+                GetSchemaCompletedEventHandler current = this.GetSchemaCompletedField;
                 GetSchemaCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetSchemaCompletedEventHandler combined = (GetSchemaCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bly, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetSchemaCompletedEventHandler current = this.bly;
+                GetSchemaCompletedEventHandler current = this.GetSchemaCompletedField;
                 GetSchemaCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetSchemaCompletedEventHandler reduced = (GetSchemaCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bly, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetSchemaCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
             add {
-                GetFinancialOverviewCompletedEventHandler current = this.blz;
+                GetFinancialOverviewCompletedEventHandler current = this.GetFinancialOverviewCompletedField;
                 GetFinancialOverviewCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetFinancialOverviewCompletedEventHandler combined = (GetFinancialOverviewCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.blz, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetFinancialOverviewCompletedEventHandler current = this.blz;
+                GetFinancialOverviewCompletedEventHandler current = this.GetFinancialOverviewCompletedField;
                 GetFinancialOverviewCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetFinancialOverviewCompletedEventHandler reduced = (GetFinancialOverviewCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.blz, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialOverviewCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
             add {
-                GetCashReconciliationCompletedEventHandler current = this.bma;
+                GetCashReconciliationCompletedEventHandler current = this.GetCashReconciliationCompletedField;
                 GetCashReconciliationCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetCashReconciliationCompletedEventHandler combined = (GetCashReconciliationCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bma, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetCashReconciliationCompletedEventHandler current = this.bma;
+                GetCashReconciliationCompletedEventHandler current = this.GetCashReconciliationCompletedField;
                 GetCashReconciliationCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetCashReconciliationCompletedEventHandler reduced = (GetCashReconciliationCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bma, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCashReconciliationCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
             add {
-                GetReceiptsCompletedEventHandler current = this.bmb;
+                GetReceiptsCompletedEventHandler current = this.GetReceiptsCompletedField;
                 GetReceiptsCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetReceiptsCompletedEventHandler combined = (GetReceiptsCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmb, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetReceiptsCompletedEventHandler current = this.bmb;
+                GetReceiptsCompletedEventHandler current = this.GetReceiptsCompletedField;
                 GetReceiptsCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetReceiptsCompletedEventHandler reduced = (GetReceiptsCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmb, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetReceiptsCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
             add {
-                GetActiveChoicesCompletedEventHandler current = this.bmc;
+                GetActiveChoicesCompletedEventHandler current = this.GetActiveChoicesCompletedField;
                 GetActiveChoicesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetActiveChoicesCompletedEventHandler combined = (GetActiveChoicesCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmc, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetActiveChoicesCompletedEventHandler current = this.bmc;
+                GetActiveChoicesCompletedEventHandler current = this.GetActiveChoicesCompletedField;
                 GetActiveChoicesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetActiveChoicesCompletedEventHandler reduced = (GetActiveChoicesCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmc, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoicesCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
             add {
-                GetRecentMenuItemsForCustomerCompletedEventHandler current = this.bmd;
+                GetRecentMenuItemsForCustomerCompletedEventHandler current = this.GetRecentMenuItemsForCustomerCompletedField;
                 GetRecentMenuItemsForCustomerCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetRecentMenuItemsForCustomerCompletedEventHandler combined = (GetRecentMenuItemsForCustomerCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmd, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetRecentMenuItemsForCustomerCompletedEventHandler current = this.bmd;
+                GetRecentMenuItemsForCustomerCompletedEventHandler current = this.GetRecentMenuItemsForCustomerCompletedField;
                 GetRecentMenuItemsForCustomerCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetRecentMenuItemsForCustomerCompletedEventHandler reduced = (GetRecentMenuItemsForCustomerCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmd, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetRecentMenuItemsForCustomerCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
             add {
-                UpdateCustomerAddressCompletedEventHandler current = this.bme;
+                UpdateCustomerAddressCompletedEventHandler current = this.UpdateCustomerAddressCompletedField;
                 UpdateCustomerAddressCompletedEventHandler previous;
                 do {
                     previous = current;
                     UpdateCustomerAddressCompletedEventHandler combined = (UpdateCustomerAddressCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bme, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                UpdateCustomerAddressCompletedEventHandler current = this.bme;
+                UpdateCustomerAddressCompletedEventHandler current = this.UpdateCustomerAddressCompletedField;
                 UpdateCustomerAddressCompletedEventHandler previous;
                 do {
                     previous = current;
                     UpdateCustomerAddressCompletedEventHandler reduced = (UpdateCustomerAddressCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bme, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCustomerAddressCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
             add {
-                DeactivateCustomerAddressCompletedEventHandler current = this.bmf;
+                DeactivateCustomerAddressCompletedEventHandler current = this.DeactivateCustomerAddressCompletedField;
                 DeactivateCustomerAddressCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeactivateCustomerAddressCompletedEventHandler combined = (DeactivateCustomerAddressCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmf, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                DeactivateCustomerAddressCompletedEventHandler current = this.bmf;
+                DeactivateCustomerAddressCompletedEventHandler current = this.DeactivateCustomerAddressCompletedField;
                 DeactivateCustomerAddressCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeactivateCustomerAddressCompletedEventHandler reduced = (DeactivateCustomerAddressCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmf, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeactivateCustomerAddressCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
             add {
-                GetActiveChoiceCategoriesCompletedEventHandler current = this.bmg;
+                GetActiveChoiceCategoriesCompletedEventHandler current = this.GetActiveChoiceCategoriesCompletedField;
                 GetActiveChoiceCategoriesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetActiveChoiceCategoriesCompletedEventHandler combined = (GetActiveChoiceCategoriesCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmg, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetActiveChoiceCategoriesCompletedEventHandler current = this.bmg;
+                GetActiveChoiceCategoriesCompletedEventHandler current = this.GetActiveChoiceCategoriesCompletedField;
                 GetActiveChoiceCategoriesCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetActiveChoiceCategoriesCompletedEventHandler reduced = (GetActiveChoiceCategoriesCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmg, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetActiveChoiceCategoriesCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
             add {
-                getTicketsSinceCompletedEventHandler current = this.bmh;
+                getTicketsSinceCompletedEventHandler current = this.getTicketsSinceCompletedField;
                 getTicketsSinceCompletedEventHandler previous;
                 do {
                     previous = current;
                     getTicketsSinceCompletedEventHandler combined = (getTicketsSinceCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmh, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                getTicketsSinceCompletedEventHandler current = this.bmh;
+                getTicketsSinceCompletedEventHandler current = this.getTicketsSinceCompletedField;
                 getTicketsSinceCompletedEventHandler previous;
                 do {
                     previous = current;
                     getTicketsSinceCompletedEventHandler reduced = (getTicketsSinceCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmh, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
             add {
-                getTicketsSinceWithVoidedCompletedEventHandler current = this.bmi;
+                getTicketsSinceWithVoidedCompletedEventHandler current = this.getTicketsSinceWithVoidedCompletedField;
                 getTicketsSinceWithVoidedCompletedEventHandler previous;
                 do {
                     previous = current;
                     getTicketsSinceWithVoidedCompletedEventHandler combined = (getTicketsSinceWithVoidedCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmi, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                getTicketsSinceWithVoidedCompletedEventHandler current = this.bmi;
+                getTicketsSinceWithVoidedCompletedEventHandler current = this.getTicketsSinceWithVoidedCompletedField;
                 getTicketsSinceWithVoidedCompletedEventHandler previous;
                 do {
                     previous = current;
                     getTicketsSinceWithVoidedCompletedEventHandler reduced = (getTicketsSinceWithVoidedCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmi, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTicketsSinceWithVoidedCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
             add {
-                getOpenTicketsCompletedEventHandler current = this.bmj;
+                getOpenTicketsCompletedEventHandler current = this.getOpenTicketsCompletedField;
                 getOpenTicketsCompletedEventHandler previous;
                 do {
                     previous = current;
                     getOpenTicketsCompletedEventHandler combined = (getOpenTicketsCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmj, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                getOpenTicketsCompletedEventHandler current = this.bmj;
+                getOpenTicketsCompletedEventHandler current = this.getOpenTicketsCompletedField;
                 getOpenTicketsCompletedEventHandler previous;
                 do {
                     previous = current;
                     getOpenTicketsCompletedEventHandler reduced = (getOpenTicketsCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmj, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
             add {
-                getOpenTicketsByUserIdCompletedEventHandler current = this.bmk;
+                getOpenTicketsByUserIdCompletedEventHandler current = this.getOpenTicketsByUserIdCompletedField;
                 getOpenTicketsByUserIdCompletedEventHandler previous;
                 do {
                     previous = current;
                     getOpenTicketsByUserIdCompletedEventHandler combined = (getOpenTicketsByUserIdCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmk, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                getOpenTicketsByUserIdCompletedEventHandler current = this.bmk;
+                getOpenTicketsByUserIdCompletedEventHandler current = this.getOpenTicketsByUserIdCompletedField;
                 getOpenTicketsByUserIdCompletedEventHandler previous;
                 do {
                     previous = current;
                     getOpenTicketsByUserIdCompletedEventHandler reduced = (getOpenTicketsByUserIdCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmk, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByUserIdCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
             add {
-                getOpenTicketsByNameCompletedEventHandler current = this.bml;
+                getOpenTicketsByNameCompletedEventHandler current = this.getOpenTicketsByNameCompletedField;
                 getOpenTicketsByNameCompletedEventHandler previous;
                 do {
                     previous = current;
                     getOpenTicketsByNameCompletedEventHandler combined = (getOpenTicketsByNameCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bml, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                getOpenTicketsByNameCompletedEventHandler current = this.bml;
+                getOpenTicketsByNameCompletedEventHandler current = this.getOpenTicketsByNameCompletedField;
                 getOpenTicketsByNameCompletedEventHandler previous;
                 do {
                     previous = current;
                     getOpenTicketsByNameCompletedEventHandler reduced = (getOpenTicketsByNameCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bml, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getOpenTicketsByNameCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
         
         public event splitTicketCompletedEventHandler splitTicketCompleted {
             add {
-                splitTicketCompletedEventHandler current = this.bmm;
+                splitTicketCompletedEventHandler current = this.splitTicketCompletedField;
                 splitTicketCompletedEventHandler previous;
                 do {
                     previous = current;
                     splitTicketCompletedEventHandler combined = (splitTicketCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmm, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.splitTicketCompletedField, combined, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                splitTicketCompletedEventHandler current = this.bmm;
+                splitTicketCompletedEventHandler current = this.splitTicketCompletedField;
                 splitTicketCompletedEventHandler previous;
                 do {
                     previous = current;
                     splitTicketCompletedEventHandler reduced = (splitTicketCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.bmm, reduced, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.splitTicketCompletedField, reduced, previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -460,13 +460,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         private void OnGetFinancialAutoGratuitiesOperationCompleted(object arg) {
             // With no subscriber the completion is dropped, error included. A failed background
             // call is therefore seen only if a handler is attached before the call completes.
-            if ((this.azp != null)) {
+            if ((this.GetFinancialAutoGratuitiesCompletedField != null)) {
                 // The cast relies on InvokeAsync always handing this callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged, so handlers
                 // must check Error and Cancelled before using the result.
-                this.azp(this, new GetFinancialAutoGratuitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFinancialAutoGratuitiesCompletedField(this, new GetFinancialAutoGratuitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         }
         
         private void OnGetFinancialTransactionsOperationCompleted(object arg) {
-            if ((this.azq != null)) {
+            if ((this.GetFinancialTransactionsCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.azq(this, new GetFinancialTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFinancialTransactionsCompletedField(this, new GetFinancialTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,12 +539,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         }
         
         private void OnDeleteExtendedDataforObjectOperationCompleted(object arg) {
-            if ((this.azr != null)) {
+            if ((this.DeleteExtendedDataforObjectCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The delete returns nothing, so plain AsyncCompletedEventArgs carries only error,
                 // cancellation and user state. Success is indicated only by Error being null and
                 // Cancelled being false.
-                this.azr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteExtendedDataforObjectCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         }
         
         private void OnDeleteExtendedDataforObjectwithSubkeyOperationCompleted(object arg) {
-            if ((this.azs != null)) {
+            if ((this.DeleteExtendedDataforObjectwithSubkeyCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.azs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteExtendedDataforObjectwithSubkeyCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -603,9 +603,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         }
         
         private void OnDeleteExtendedDataforAppOperationCompleted(object arg) {
-            if ((this.azt != null)) {
+            if ((this.DeleteExtendedDataforAppCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.azt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteExtendedDataforAppCompletedField(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -36,14 +36,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
             // With no subscriber the completion is dropped, including any exception. A failed
             // asynchronous call is reported only through Error on the event args, never thrown to
             // the caller.
-            if (this.bev != null)
+            if (this.UnMapJobsFromAreaSetCompletedField != null)
             {
                 // InvokeAsync hands this callback an InvokeCompletedEventArgs, which is what makes
                 // the cast hold.
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The operation returns nothing, so plain AsyncCompletedEventArgs is enough and
                 // Results is not forwarded.
-                this.bev(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UnMapJobsFromAreaSetCompletedField(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -79,10 +79,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnAddAreaToAreaSetOperationCompleted(object arg)
         {
-            if (this.bew != null)
+            if (this.AddAreaToAreaSetCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.bew(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.AddAreaToAreaSetCompletedField(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -108,10 +108,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnAddJobToAreaSetOperationCompleted(object arg)
         {
-            if (this.bex != null)
+            if (this.AddJobToAreaSetCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.bex(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.AddJobToAreaSetCompletedField(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -144,12 +144,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnAddSectionSetOperationCompleted(object arg)
         {
-            if (this.bey != null)
+            if (this.AddSectionSetCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // Results is passed on so the typed event args can expose the int and its flag, in
                 // the same order as the blocking form.
-                this.bey(this, new AddSectionSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddSectionSetCompletedField(this, new AddSectionSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -177,10 +177,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnEditSectionSetOperationCompleted(object arg)
         {
-            if (this.bez != null)
+            if (this.EditSectionSetCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.bez(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.EditSectionSetCompletedField(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -211,12 +211,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetAllTenderTypesOperationCompleted(object arg)
         {
-            if (this.bfa != null)
+            if (this.GetAllTenderTypesCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The typed args wrap the returned TenderType array, which may be null for the
                 // same reason as in the blocking form.
-                this.bfa(this, new GetAllTenderTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetAllTenderTypesCompletedField(this, new GetAllTenderTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -247,11 +247,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetAllDiscountSetsOperationCompleted(object arg)
         {
-            if (this.bfb != null)
+            if (this.GetAllDiscountSetsCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The same null-or-empty rule applies to the DiscountSet array passed on here.
-                this.bfb(this, new GetAllDiscountSetsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetAllDiscountSetsCompletedField(this, new GetAllDiscountSetsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -283,11 +283,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetJobsForTenderTypeOperationCompleted(object arg)
         {
-            if (this.bfc != null)
+            if (this.GetJobsForTenderTypeCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The Job array passed on here may also be null.
-                this.bfc(this, new GetJobsForTenderTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetJobsForTenderTypeCompletedField(this, new GetJobsForTenderTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -314,10 +314,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnUnlinkJobsFromTenderTypeOperationCompleted(object arg)
         {
-            if (this.bfd != null)
+            if (this.UnlinkJobsFromTenderTypeCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.bfd(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UnlinkJobsFromTenderTypeCompletedField(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -345,10 +345,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnLinkJobToTenderTypeOperationCompleted(object arg)
         {
-            if (this.bfe != null)
+            if (this.LinkJobToTenderTypeCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.bfe(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.LinkJobToTenderTypeCompletedField(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -376,11 +376,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetJobsForDiscountsOperationCompleted(object arg)
         {
-            if (this.bff != null)
+            if (this.GetJobsForDiscountsCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The Job array passed on here may also be null.
-                this.bff(this, new GetJobsForDiscountsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetJobsForDiscountsCompletedField(this, new GetJobsForDiscountsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -406,10 +406,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnUnlinkJobsFromDiscountSetOperationCompleted(object arg)
         {
-            if (this.bfg != null)
+            if (this.UnlinkJobsFromDiscountSetCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.bfg(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.UnlinkJobsFromDiscountSetCompletedField(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -437,10 +437,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnLinkJobToDiscountSetOperationCompleted(object arg)
         {
-            if (this.bfh != null)
+            if (this.LinkJobToDiscountSetCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
-                this.bfh(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.LinkJobToDiscountSetCompletedField(this, new AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -473,11 +473,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetAllReportsOperationCompleted(object arg)
         {
-            if (this.bfi != null)
+            if (this.GetAllReportsCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The wsReport array passed on here may also be null.
-                this.bfi(this, new GetAllReportsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetAllReportsCompletedField(this, new GetAllReportsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -505,11 +505,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetSingleReportOperationCompleted(object arg)
         {
-            if (this.bfj != null)
+            if (this.GetSingleReportCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The single wsReport passed on here may be null.
-                this.bfj(this, new GetSingleReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetSingleReportCompletedField(this, new GetSingleReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -539,11 +539,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993
 
         private void OnGetHTMLFromFileOperationCompleted(object arg)
         {
-            if (this.bfk != null)
+            if (this.GetHTMLFromFileCompletedField != null)
             {
                 InvokeCompletedEventArgs e = (InvokeCompletedEventArgs) arg;
                 // The HTML string passed on here may be null.
-                this.bfk(this, new GetHTMLFromFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetHTMLFromFileCompletedField(this, new GetHTMLFromFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

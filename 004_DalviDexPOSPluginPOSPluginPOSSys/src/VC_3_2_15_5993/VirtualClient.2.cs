@@ -56,123 +56,123 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         /// unchanged.
         /// </summary>
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { this.azp += value; }
-            remove { this.azp -= value; }
+            add { this.GetFinancialAutoGratuitiesCompletedField += value; }
+            remove { this.GetFinancialAutoGratuitiesCompletedField -= value; }
         }
         
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { this.azq += value; }
-            remove { this.azq -= value; }
+            add { this.GetFinancialTransactionsCompletedField += value; }
+            remove { this.GetFinancialTransactionsCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { this.azr += value; }
-            remove { this.azr -= value; }
+            add { this.DeleteExtendedDataforObjectCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { this.azs += value; }
-            remove { this.azs -= value; }
+            add { this.DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
 
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { this.azt += value; }
-            remove { this.azt -= value; }
+            add { this.DeleteExtendedDataforAppCompletedField += value; }
+            remove { this.DeleteExtendedDataforAppCompletedField -= value; }
         }
         
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { this.azu += value; }
-            remove { this.azu -= value; }
+            add { this.GetExtendedDataforAppCompletedField += value; }
+            remove { this.GetExtendedDataforAppCompletedField -= value; }
         }
         
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { this.azv += value; }
-            remove { this.azv -= value; }
+            add { this.GetExtendedDataforObjectCompletedField += value; }
+            remove { this.GetExtendedDataforObjectCompletedField -= value; }
         }
         
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { this.azw += value; }
-            remove { this.azw -= value; }
+            add { this.GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { this.azx += value; }
-            remove { this.azx -= value; }
+            add { this.StoreExtendedDataCompletedField += value; }
+            remove { this.StoreExtendedDataCompletedField -= value; }
         }
         
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { this.azy += value; }
-            remove { this.azy -= value; }
+            add { this.StoreExtendedDataBytesCompletedField += value; }
+            remove { this.StoreExtendedDataBytesCompletedField -= value; }
         }
 
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { this.azz += value; }
-            remove { this.azz -= value; }
+            add { this.StoreExtendedDataStringCompletedField += value; }
+            remove { this.StoreExtendedDataStringCompletedField -= value; }
         }
         
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { this.baa += value; }
-            remove { this.baa -= value; }
+            add { this.StoreExtendedDataXMLCompletedField += value; }
+            remove { this.StoreExtendedDataXMLCompletedField -= value; }
         }
         
         public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted {
-            add { this.bab += value; }
-            remove { this.bab -= value; }
+            add { this.incrementLoggableEventSchemaCompletedField += value; }
+            remove { this.incrementLoggableEventSchemaCompletedField -= value; }
         }
         
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
-            add { this.bac += value; }
-            remove { this.bac -= value; }
+            add { this.getLoggableEventsCompletedField += value; }
+            remove { this.getLoggableEventsCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
-            add { this.bad += value; }
-            remove { this.bad -= value; }
+            add { this.getLoggableEventsByTypeCompletedField += value; }
+            remove { this.getLoggableEventsByTypeCompletedField -= value; }
         }
         
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
-            add { this.bae += value; }
-            remove { this.bae -= value; }
+            add { this.getLoggableEventsByIDCompletedField += value; }
+            remove { this.getLoggableEventsByIDCompletedField -= value; }
         }
 
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
-            add { this.baf += value; }
-            remove { this.baf -= value; }
+            add { this.getLoggableEventsByTypeAndIDCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndIDCompletedField -= value; }
         }
 
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
-            add { this.bag += value; }
-            remove { this.bag -= value; }
+            add { this.getLoggableEventsByDateCompletedField += value; }
+            remove { this.getLoggableEventsByDateCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
-            add { this.bah += value; }
-            remove { this.bah -= value; }
+            add { this.getLoggableEventsByTypeAndDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndDateCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
-            add { this.bai += value; }
-            remove { this.bai -= value; }
+            add { this.getLoggableEventsByTypeIDAndDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndDateCompletedField -= value; }
         }
         
         public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted {
-            add { this.baj += value; }
-            remove { this.baj -= value; }
+            add { this.GetLoggableEventsByTypeSinceIdCompletedField += value; }
+            remove { this.GetLoggableEventsByTypeSinceIdCompletedField -= value; }
         }
         
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { this.bak += value; }
-            remove { this.bak -= value; }
+            add { this.getLoggableEventsByRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByRecordedDateCompletedField -= value; }
         }
 
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
-            add { this.bal += value; }
-            remove { this.bal -= value; }
+            add { this.getLoggableEventsByTypeAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndRecordedDateCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { this.bam += value; }
-            remove { this.bam -= value; }
+            add { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
     }
 }

@@ -17,270 +17,270 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         /// <remarks/>
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
             add {
-                this.bbn = (LinkPriceGroupToDiscountCompletedEventHandler)System.Delegate.Combine(this.bbn, value);
+                this.LinkPriceGroupToDiscountCompletedField = (LinkPriceGroupToDiscountCompletedEventHandler)System.Delegate.Combine(this.LinkPriceGroupToDiscountCompletedField, value);
             }
             remove {
-                this.bbn = (LinkPriceGroupToDiscountCompletedEventHandler)System.Delegate.Remove(this.bbn, value);
+                this.LinkPriceGroupToDiscountCompletedField = (LinkPriceGroupToDiscountCompletedEventHandler)System.Delegate.Remove(this.LinkPriceGroupToDiscountCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
             add {
-                this.bbo = (GetItemsForDiscountCompletedEventHandler)System.Delegate.Combine(this.bbo, value);
+                this.GetItemsForDiscountCompletedField = (GetItemsForDiscountCompletedEventHandler)System.Delegate.Combine(this.GetItemsForDiscountCompletedField, value);
             }
             remove {
-                this.bbo = (GetItemsForDiscountCompletedEventHandler)System.Delegate.Remove(this.bbo, value);
+                this.GetItemsForDiscountCompletedField = (GetItemsForDiscountCompletedEventHandler)System.Delegate.Remove(this.GetItemsForDiscountCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
             add {
-                this.bbp = (GetPGForDiscountCompletedEventHandler)System.Delegate.Combine(this.bbp, value);
+                this.GetPGForDiscountCompletedField = (GetPGForDiscountCompletedEventHandler)System.Delegate.Combine(this.GetPGForDiscountCompletedField, value);
             }
             remove {
-                this.bbp = (GetPGForDiscountCompletedEventHandler)System.Delegate.Remove(this.bbp, value);
+                this.GetPGForDiscountCompletedField = (GetPGForDiscountCompletedEventHandler)System.Delegate.Remove(this.GetPGForDiscountCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
             add {
-                this.bbq = (UnlinkAllChoicesFromPrinterCompletedEventHandler)System.Delegate.Combine(this.bbq, value);
+                this.UnlinkAllChoicesFromPrinterCompletedField = (UnlinkAllChoicesFromPrinterCompletedEventHandler)System.Delegate.Combine(this.UnlinkAllChoicesFromPrinterCompletedField, value);
             }
             remove {
-                this.bbq = (UnlinkAllChoicesFromPrinterCompletedEventHandler)System.Delegate.Remove(this.bbq, value);
+                this.UnlinkAllChoicesFromPrinterCompletedField = (UnlinkAllChoicesFromPrinterCompletedEventHandler)System.Delegate.Remove(this.UnlinkAllChoicesFromPrinterCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
             add {
-                this.bbr = (UnlinkAllItemsFromPrinterCompletedEventHandler)System.Delegate.Combine(this.bbr, value);
+                this.UnlinkAllItemsFromPrinterCompletedField = (UnlinkAllItemsFromPrinterCompletedEventHandler)System.Delegate.Combine(this.UnlinkAllItemsFromPrinterCompletedField, value);
             }
             remove {
-                this.bbr = (UnlinkAllItemsFromPrinterCompletedEventHandler)System.Delegate.Remove(this.bbr, value);
+                this.UnlinkAllItemsFromPrinterCompletedField = (UnlinkAllItemsFromPrinterCompletedEventHandler)System.Delegate.Remove(this.UnlinkAllItemsFromPrinterCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
             add {
-                this.bbs = (UnlinkAllJobsFromPrinterCompletedEventHandler)System.Delegate.Combine(this.bbs, value);
+                this.UnlinkAllJobsFromPrinterCompletedField = (UnlinkAllJobsFromPrinterCompletedEventHandler)System.Delegate.Combine(this.UnlinkAllJobsFromPrinterCompletedField, value);
             }
             remove {
-                this.bbs = (UnlinkAllJobsFromPrinterCompletedEventHandler)System.Delegate.Remove(this.bbs, value);
+                this.UnlinkAllJobsFromPrinterCompletedField = (UnlinkAllJobsFromPrinterCompletedEventHandler)System.Delegate.Remove(this.UnlinkAllJobsFromPrinterCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
             add {
-                this.bbt = (LinkChoiceToPrinterCompletedEventHandler)System.Delegate.Combine(this.bbt, value);
+                this.LinkChoiceToPrinterCompletedField = (LinkChoiceToPrinterCompletedEventHandler)System.Delegate.Combine(this.LinkChoiceToPrinterCompletedField, value);
             }
             remove {
-                this.bbt = (LinkChoiceToPrinterCompletedEventHandler)System.Delegate.Remove(this.bbt, value);
+                this.LinkChoiceToPrinterCompletedField = (LinkChoiceToPrinterCompletedEventHandler)System.Delegate.Remove(this.LinkChoiceToPrinterCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
             add {
-                this.bbu = (LinkJobToPrinterCompletedEventHandler)System.Delegate.Combine(this.bbu, value);
+                this.LinkJobToPrinterCompletedField = (LinkJobToPrinterCompletedEventHandler)System.Delegate.Combine(this.LinkJobToPrinterCompletedField, value);
             }
             remove {
-                this.bbu = (LinkJobToPrinterCompletedEventHandler)System.Delegate.Remove(this.bbu, value);
+                this.LinkJobToPrinterCompletedField = (LinkJobToPrinterCompletedEventHandler)System.Delegate.Remove(this.LinkJobToPrinterCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
             add {
-                this.bbv = (GetChoicesForPrinterCompletedEventHandler)System.Delegate.Combine(this.bbv, value);
+                this.GetChoicesForPrinterCompletedField = (GetChoicesForPrinterCompletedEventHandler)System.Delegate.Combine(this.GetChoicesForPrinterCompletedField, value);
             }
             remove {
-                this.bbv = (GetChoicesForPrinterCompletedEventHandler)System.Delegate.Remove(this.bbv, value);
+                this.GetChoicesForPrinterCompletedField = (GetChoicesForPrinterCompletedEventHandler)System.Delegate.Remove(this.GetChoicesForPrinterCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
             add {
-                this.bbw = (GetItemsForPrinterCompletedEventHandler)System.Delegate.Combine(this.bbw, value);
+                this.GetItemsForPrinterCompletedField = (GetItemsForPrinterCompletedEventHandler)System.Delegate.Combine(this.GetItemsForPrinterCompletedField, value);
             }
             remove {
-                this.bbw = (GetItemsForPrinterCompletedEventHandler)System.Delegate.Remove(this.bbw, value);
+                this.GetItemsForPrinterCompletedField = (GetItemsForPrinterCompletedEventHandler)System.Delegate.Remove(this.GetItemsForPrinterCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
             add {
-                this.bbx = (GetJobsForPrinterCompletedEventHandler)System.Delegate.Combine(this.bbx, value);
+                this.GetJobsForPrinterCompletedField = (GetJobsForPrinterCompletedEventHandler)System.Delegate.Combine(this.GetJobsForPrinterCompletedField, value);
             }
             remove {
-                this.bbx = (GetJobsForPrinterCompletedEventHandler)System.Delegate.Remove(this.bbx, value);
+                this.GetJobsForPrinterCompletedField = (GetJobsForPrinterCompletedEventHandler)System.Delegate.Remove(this.GetJobsForPrinterCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
             add {
-                this.bby = (AddPrinterCompletedEventHandler)System.Delegate.Combine(this.bby, value);
+                this.AddPrinterCompletedField = (AddPrinterCompletedEventHandler)System.Delegate.Combine(this.AddPrinterCompletedField, value);
             }
             remove {
-                this.bby = (AddPrinterCompletedEventHandler)System.Delegate.Remove(this.bby, value);
+                this.AddPrinterCompletedField = (AddPrinterCompletedEventHandler)System.Delegate.Remove(this.AddPrinterCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
             add {
-                this.bbz = (EditPrinterCompletedEventHandler)System.Delegate.Combine(this.bbz, value);
+                this.EditPrinterCompletedField = (EditPrinterCompletedEventHandler)System.Delegate.Combine(this.EditPrinterCompletedField, value);
             }
             remove {
-                this.bbz = (EditPrinterCompletedEventHandler)System.Delegate.Remove(this.bbz, value);
+                this.EditPrinterCompletedField = (EditPrinterCompletedEventHandler)System.Delegate.Remove(this.EditPrinterCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
             add {
-                this.bca = (GetWorkShiftsCompletedEventHandler)System.Delegate.Combine(this.bca, value);
+                this.GetWorkShiftsCompletedField = (GetWorkShiftsCompletedEventHandler)System.Delegate.Combine(this.GetWorkShiftsCompletedField, value);
             }
             remove {
-                this.bca = (GetWorkShiftsCompletedEventHandler)System.Delegate.Remove(this.bca, value);
+                this.GetWorkShiftsCompletedField = (GetWorkShiftsCompletedEventHandler)System.Delegate.Remove(this.GetWorkShiftsCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
             add {
-                this.bcb = (GetClockedInUsersCompletedEventHandler)System.Delegate.Combine(this.bcb, value);
+                this.GetClockedInUsersCompletedField = (GetClockedInUsersCompletedEventHandler)System.Delegate.Combine(this.GetClockedInUsersCompletedField, value);
             }
             remove {
-                this.bcb = (GetClockedInUsersCompletedEventHandler)System.Delegate.Remove(this.bcb, value);
+                this.GetClockedInUsersCompletedField = (GetClockedInUsersCompletedEventHandler)System.Delegate.Remove(this.GetClockedInUsersCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
             add {
-                this.bcc = (DeleteWorkShiftCompletedEventHandler)System.Delegate.Combine(this.bcc, value);
+                this.DeleteWorkShiftCompletedField = (DeleteWorkShiftCompletedEventHandler)System.Delegate.Combine(this.DeleteWorkShiftCompletedField, value);
             }
             remove {
-                this.bcc = (DeleteWorkShiftCompletedEventHandler)System.Delegate.Remove(this.bcc, value);
+                this.DeleteWorkShiftCompletedField = (DeleteWorkShiftCompletedEventHandler)System.Delegate.Remove(this.DeleteWorkShiftCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
             add {
-                this.bcd = (EditWorkShiftCompletedEventHandler)System.Delegate.Combine(this.bcd, value);
+                this.EditWorkShiftCompletedField = (EditWorkShiftCompletedEventHandler)System.Delegate.Combine(this.EditWorkShiftCompletedField, value);
             }
             remove {
-                this.bcd = (EditWorkShiftCompletedEventHandler)System.Delegate.Remove(this.bcd, value);
+                this.EditWorkShiftCompletedField = (EditWorkShiftCompletedEventHandler)System.Delegate.Remove(this.EditWorkShiftCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
             add {
-                this.bce = (AddWorkShiftCompletedEventHandler)System.Delegate.Combine(this.bce, value);
+                this.AddWorkShiftCompletedField = (AddWorkShiftCompletedEventHandler)System.Delegate.Combine(this.AddWorkShiftCompletedField, value);
             }
             remove {
-                this.bce = (AddWorkShiftCompletedEventHandler)System.Delegate.Remove(this.bce, value);
+                this.AddWorkShiftCompletedField = (AddWorkShiftCompletedEventHandler)System.Delegate.Remove(this.AddWorkShiftCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
             add {
-                this.bcf = (GetAllMessagesCompletedEventHandler)System.Delegate.Combine(this.bcf, value);
+                this.GetAllMessagesCompletedField = (GetAllMessagesCompletedEventHandler)System.Delegate.Combine(this.GetAllMessagesCompletedField, value);
             }
             remove {
-                this.bcf = (GetAllMessagesCompletedEventHandler)System.Delegate.Remove(this.bcf, value);
+                this.GetAllMessagesCompletedField = (GetAllMessagesCompletedEventHandler)System.Delegate.Remove(this.GetAllMessagesCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
             add {
-                this.bcg = (MessageReadCompletedEventHandler)System.Delegate.Combine(this.bcg, value);
+                this.MessageReadCompletedField = (MessageReadCompletedEventHandler)System.Delegate.Combine(this.MessageReadCompletedField, value);
             }
             remove {
-                this.bcg = (MessageReadCompletedEventHandler)System.Delegate.Remove(this.bcg, value);
+                this.MessageReadCompletedField = (MessageReadCompletedEventHandler)System.Delegate.Remove(this.MessageReadCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
             add {
-                this.bch = (MessageUnreadForAllCompletedEventHandler)System.Delegate.Combine(this.bch, value);
+                this.MessageUnreadForAllCompletedField = (MessageUnreadForAllCompletedEventHandler)System.Delegate.Combine(this.MessageUnreadForAllCompletedField, value);
             }
             remove {
-                this.bch = (MessageUnreadForAllCompletedEventHandler)System.Delegate.Remove(this.bch, value);
+                this.MessageUnreadForAllCompletedField = (MessageUnreadForAllCompletedEventHandler)System.Delegate.Remove(this.MessageUnreadForAllCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
             add {
-                this.bci = (MessageDeleteForAllCompletedEventHandler)System.Delegate.Combine(this.bci, value);
+                this.MessageDeleteForAllCompletedField = (MessageDeleteForAllCompletedEventHandler)System.Delegate.Combine(this.MessageDeleteForAllCompletedField, value);
             }
             remove {
-                this.bci = (MessageDeleteForAllCompletedEventHandler)System.Delegate.Remove(this.bci, value);
+                this.MessageDeleteForAllCompletedField = (MessageDeleteForAllCompletedEventHandler)System.Delegate.Remove(this.MessageDeleteForAllCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
             add {
-                this.bcj = (ReadMsgAndKeepCompletedEventHandler)System.Delegate.Combine(this.bcj, value);
+                this.ReadMsgAndKeepCompletedField = (ReadMsgAndKeepCompletedEventHandler)System.Delegate.Combine(this.ReadMsgAndKeepCompletedField, value);
             }
             remove {
-                this.bcj = (ReadMsgAndKeepCompletedEventHandler)System.Delegate.Remove(this.bcj, value);
+                this.ReadMsgAndKeepCompletedField = (ReadMsgAndKeepCompletedEventHandler)System.Delegate.Remove(this.ReadMsgAndKeepCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
             add {
-                this.bck = (DeleteMessageCompletedEventHandler)System.Delegate.Combine(this.bck, value);
+                this.DeleteMessageCompletedField = (DeleteMessageCompletedEventHandler)System.Delegate.Combine(this.DeleteMessageCompletedField, value);
             }
             remove {
-                this.bck = (DeleteMessageCompletedEventHandler)System.Delegate.Remove(this.bck, value);
+                this.DeleteMessageCompletedField = (DeleteMessageCompletedEventHandler)System.Delegate.Remove(this.DeleteMessageCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
             add {
-                this.bcl = (getPreferenceCompletedEventHandler)System.Delegate.Combine(this.bcl, value);
+                this.getPreferenceCompletedField = (getPreferenceCompletedEventHandler)System.Delegate.Combine(this.getPreferenceCompletedField, value);
             }
             remove {
-                this.bcl = (getPreferenceCompletedEventHandler)System.Delegate.Remove(this.bcl, value);
+                this.getPreferenceCompletedField = (getPreferenceCompletedEventHandler)System.Delegate.Remove(this.getPreferenceCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                this.bcm = (SendMessageCompletedEventHandler)System.Delegate.Combine(this.bcm, value);
+                this.SendMessageCompletedField = (SendMessageCompletedEventHandler)System.Delegate.Combine(this.SendMessageCompletedField, value);
             }
             remove {
-                this.bcm = (SendMessageCompletedEventHandler)System.Delegate.Remove(this.bcm, value);
+                this.SendMessageCompletedField = (SendMessageCompletedEventHandler)System.Delegate.Remove(this.SendMessageCompletedField, value);
             }
         }
 
         /// <remarks/>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
             add {
-                this.bcn = (EditDWPreferenceCompletedEventHandler)System.Delegate.Combine(this.bcn, value);
+                this.EditDWPreferenceCompletedField = (EditDWPreferenceCompletedEventHandler)System.Delegate.Combine(this.EditDWPreferenceCompletedField, value);
             }
             remove {
-                this.bcn = (EditDWPreferenceCompletedEventHandler)System.Delegate.Remove(this.bcn, value);
+                this.EditDWPreferenceCompletedField = (EditDWPreferenceCompletedEventHandler)System.Delegate.Remove(this.EditDWPreferenceCompletedField, value);
             }
         }
     }

@@ -17,164 +17,164 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         
         /// <remarks/>
         public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted {
-            add { bdp += value; }
-            remove { bdp -= value; }
+            add { addDiscountToDiscountSetCompletedField += value; }
+            remove { addDiscountToDiscountSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReorderJobCompletedEventHandler ReorderJobCompleted {
-            add { bdq += value; }
-            remove { bdq -= value; }
+            add { ReorderJobCompletedField += value; }
+            remove { ReorderJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted {
-            add { bdr += value; }
-            remove { bdr -= value; }
+            add { UnlinkAllPrintersFromJobCompletedField += value; }
+            remove { UnlinkAllPrintersFromJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted {
-            add { bds += value; }
-            remove { bds -= value; }
+            add { LinkPrinterToJobCompletedField += value; }
+            remove { LinkPrinterToJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted {
-            add { bdt += value; }
-            remove { bdt -= value; }
+            add { GetPrintersForJobCompletedField += value; }
+            remove { GetPrintersForJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted {
-            add { bdu += value; }
-            remove { bdu -= value; }
+            add { GetAllReasonsCompletedField += value; }
+            remove { GetAllReasonsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted {
-            add { bdv += value; }
-            remove { bdv -= value; }
+            add { AddVoidReasonCompletedField += value; }
+            remove { AddVoidReasonCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted {
-            add { bdw += value; }
-            remove { bdw -= value; }
+            add { EditVoidReasonCompletedField += value; }
+            remove { EditVoidReasonCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddJobCompletedEventHandler AddJobCompleted {
-            add { bdx += value; }
-            remove { bdx -= value; }
+            add { AddJobCompletedField += value; }
+            remove { AddJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditJobCompletedEventHandler EditJobCompleted {
-            add { bdy += value; }
-            remove { bdy -= value; }
+            add { EditJobCompletedField += value; }
+            remove { EditJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted {
-            add { bdz += value; }
-            remove { bdz -= value; }
+            add { GetFreshSheetCompletedField += value; }
+            remove { GetFreshSheetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
-            add { bea += value; }
-            remove { bea -= value; }
+            add { ClearFreshSheetCompletedField += value; }
+            remove { ClearFreshSheetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
-            add { beb += value; }
-            remove { beb -= value; }
+            add { setFreshItemQtyCompletedField += value; }
+            remove { setFreshItemQtyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
-            add { bec += value; }
-            remove { bec -= value; }
+            add { AddDiscountCompletedField += value; }
+            remove { AddDiscountCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
-            add { bed += value; }
-            remove { bed -= value; }
+            add { EditDiscountCompletedField += value; }
+            remove { EditDiscountCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted {
-            add { bee += value; }
-            remove { bee -= value; }
+            add { UnlinkAllItemsFromDiscountCompletedField += value; }
+            remove { UnlinkAllItemsFromDiscountCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
-            add { bef += value; }
-            remove { bef -= value; }
+            add { UnlinkCoursesFromCourseGroupCompletedField += value; }
+            remove { UnlinkCoursesFromCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
-            add { beg += value; }
-            remove { beg -= value; }
+            add { UnlinkItemGroupFromCourseGroupCompletedField += value; }
+            remove { UnlinkItemGroupFromCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
-            add { beh += value; }
-            remove { beh -= value; }
+            add { LinkItemGroupToCourseGroupCompletedField += value; }
+            remove { LinkItemGroupToCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
-            add { bei += value; }
-            remove { bei -= value; }
+            add { GetAllRevenueCentersCompletedField += value; }
+            remove { GetAllRevenueCentersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            add { bej += value; }
-            remove { bej -= value; }
+            add { GetAllAreaSetsCompletedField += value; }
+            remove { GetAllAreaSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            add { bek += value; }
-            remove { bek -= value; }
+            add { GetAreaSetContentsCompletedField += value; }
+            remove { GetAreaSetContentsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            add { bel += value; }
-            remove { bel -= value; }
+            add { AddRevenueCenterCompletedField += value; }
+            remove { AddRevenueCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { bem += value; }
-            remove { bem -= value; }
+            add { EditRevenueCenterCompletedField += value; }
+            remove { EditRevenueCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            add { ben += value; }
-            remove { ben -= value; }
+            add { EditTableAreaCompletedField += value; }
+            remove { EditTableAreaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
-            add { beo += value; }
-            remove { beo -= value; }
+            add { addTableAreaCompletedField += value; }
+            remove { addTableAreaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
-            add { bep += value; }
-            remove { bep -= value; }
+            add { UnlinkTableAreaFromRevCenterCompletedField += value; }
+            remove { UnlinkTableAreaFromRevCenterCompletedField -= value; }
         }
     }
 }

@@ -15,235 +15,235 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
             add {
-                this.beq = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Combine(this.beq, value)));
+                this.LinkTableAreaToRevCenterCompletedField = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Combine(this.LinkTableAreaToRevCenterCompletedField, value)));
             }
             remove {
-                this.beq = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Remove(this.beq, value)));
+                this.LinkTableAreaToRevCenterCompletedField = ((LinkTableAreaToRevCenterCompletedEventHandler)(System.Delegate.Remove(this.LinkTableAreaToRevCenterCompletedField, value)));
             }
         }
         
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
             add {
-                this.ber = ((UnlinkJobsFromRevCenterCompletedEventHandler)(System.Delegate.Combine(this.ber, value)));
+                this.UnlinkJobsFromRevCenterCompletedField = ((UnlinkJobsFromRevCenterCompletedEventHandler)(System.Delegate.Combine(this.UnlinkJobsFromRevCenterCompletedField, value)));
             }
             remove {
-                this.ber = ((UnlinkJobsFromRevCenterCompletedEventHandler)(System.Delegate.Remove(this.ber, value)));
+                this.UnlinkJobsFromRevCenterCompletedField = ((UnlinkJobsFromRevCenterCompletedEventHandler)(System.Delegate.Remove(this.UnlinkJobsFromRevCenterCompletedField, value)));
             }
         }
         
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
             add {
-                this.bes = ((LinkJobToRevCenterCompletedEventHandler)(System.Delegate.Combine(this.bes, value)));
+                this.LinkJobToRevCenterCompletedField = ((LinkJobToRevCenterCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToRevCenterCompletedField, value)));
             }
             remove {
-                this.bes = ((LinkJobToRevCenterCompletedEventHandler)(System.Delegate.Remove(this.bes, value)));
+                this.LinkJobToRevCenterCompletedField = ((LinkJobToRevCenterCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToRevCenterCompletedField, value)));
             }
         }
         
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
             add {
-                this.bet = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Combine(this.bet, value)));
+                this.GetJobsInAreaSetCompletedField = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Combine(this.GetJobsInAreaSetCompletedField, value)));
             }
             remove {
-                this.bet = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Remove(this.bet, value)));
+                this.GetJobsInAreaSetCompletedField = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Remove(this.GetJobsInAreaSetCompletedField, value)));
             }
         }
         
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
             add {
-                this.beu = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(this.beu, value)));
+                this.UnlinkSectionsFromAreaSetCompletedField = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(this.UnlinkSectionsFromAreaSetCompletedField, value)));
             }
             remove {
-                this.beu = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(this.beu, value)));
+                this.UnlinkSectionsFromAreaSetCompletedField = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(this.UnlinkSectionsFromAreaSetCompletedField, value)));
             }
         }
         
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
             add {
-                this.bev = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(this.bev, value)));
+                this.UnMapJobsFromAreaSetCompletedField = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(this.UnMapJobsFromAreaSetCompletedField, value)));
             }
             remove {
-                this.bev = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(this.bev, value)));
+                this.UnMapJobsFromAreaSetCompletedField = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(this.UnMapJobsFromAreaSetCompletedField, value)));
             }
         }
         
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
             add {
-                this.bew = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.bew, value)));
+                this.AddAreaToAreaSetCompletedField = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.AddAreaToAreaSetCompletedField, value)));
             }
             remove {
-                this.bew = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.bew, value)));
+                this.AddAreaToAreaSetCompletedField = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.AddAreaToAreaSetCompletedField, value)));
             }
         }
         
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
             add {
-                this.bex = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.bex, value)));
+                this.AddJobToAreaSetCompletedField = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.AddJobToAreaSetCompletedField, value)));
             }
             remove {
-                this.bex = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.bex, value)));
+                this.AddJobToAreaSetCompletedField = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.AddJobToAreaSetCompletedField, value)));
             }
         }
         
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
             add {
-                this.bey = ((AddSectionSetCompletedEventHandler)(System.Delegate.Combine(this.bey, value)));
+                this.AddSectionSetCompletedField = ((AddSectionSetCompletedEventHandler)(System.Delegate.Combine(this.AddSectionSetCompletedField, value)));
             }
             remove {
-                this.bey = ((AddSectionSetCompletedEventHandler)(System.Delegate.Remove(this.bey, value)));
+                this.AddSectionSetCompletedField = ((AddSectionSetCompletedEventHandler)(System.Delegate.Remove(this.AddSectionSetCompletedField, value)));
             }
         }
         
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
             add {
-                this.bez = ((EditSectionSetCompletedEventHandler)(System.Delegate.Combine(this.bez, value)));
+                this.EditSectionSetCompletedField = ((EditSectionSetCompletedEventHandler)(System.Delegate.Combine(this.EditSectionSetCompletedField, value)));
             }
             remove {
-                this.bez = ((EditSectionSetCompletedEventHandler)(System.Delegate.Remove(this.bez, value)));
+                this.EditSectionSetCompletedField = ((EditSectionSetCompletedEventHandler)(System.Delegate.Remove(this.EditSectionSetCompletedField, value)));
             }
         }
         
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
             add {
-                this.bfa = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(this.bfa, value)));
+                this.GetAllTenderTypesCompletedField = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(this.GetAllTenderTypesCompletedField, value)));
             }
             remove {
-                this.bfa = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(this.bfa, value)));
+                this.GetAllTenderTypesCompletedField = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(this.GetAllTenderTypesCompletedField, value)));
             }
         }
         
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
             add {
-                this.bfb = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Combine(this.bfb, value)));
+                this.GetAllDiscountSetsCompletedField = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllDiscountSetsCompletedField, value)));
             }
             remove {
-                this.bfb = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Remove(this.bfb, value)));
+                this.GetAllDiscountSetsCompletedField = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllDiscountSetsCompletedField, value)));
             }
         }
         
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
             add {
-                this.bfc = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.bfc, value)));
+                this.GetJobsForTenderTypeCompletedField = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.GetJobsForTenderTypeCompletedField, value)));
             }
             remove {
-                this.bfc = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.bfc, value)));
+                this.GetJobsForTenderTypeCompletedField = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.GetJobsForTenderTypeCompletedField, value)));
             }
         }
         
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
             add {
-                this.bfd = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.bfd, value)));
+                this.UnlinkJobsFromTenderTypeCompletedField = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.UnlinkJobsFromTenderTypeCompletedField, value)));
             }
             remove {
-                this.bfd = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.bfd, value)));
+                this.UnlinkJobsFromTenderTypeCompletedField = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.UnlinkJobsFromTenderTypeCompletedField, value)));
             }
         }
         
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
             add {
-                this.bfe = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.bfe, value)));
+                this.LinkJobToTenderTypeCompletedField = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToTenderTypeCompletedField, value)));
             }
             remove {
-                this.bfe = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.bfe, value)));
+                this.LinkJobToTenderTypeCompletedField = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToTenderTypeCompletedField, value)));
             }
         }
         
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
             add {
-                this.bff = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Combine(this.bff, value)));
+                this.GetJobsForDiscountsCompletedField = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Combine(this.GetJobsForDiscountsCompletedField, value)));
             }
             remove {
-                this.bff = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Remove(this.bff, value)));
+                this.GetJobsForDiscountsCompletedField = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Remove(this.GetJobsForDiscountsCompletedField, value)));
             }
         }
         
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
             add {
-                this.bfg = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.bfg, value)));
+                this.UnlinkJobsFromDiscountSetCompletedField = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.UnlinkJobsFromDiscountSetCompletedField, value)));
             }
             remove {
-                this.bfg = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.bfg, value)));
+                this.UnlinkJobsFromDiscountSetCompletedField = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.UnlinkJobsFromDiscountSetCompletedField, value)));
             }
         }
         
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
             add {
-                this.bfh = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.bfh, value)));
+                this.LinkJobToDiscountSetCompletedField = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToDiscountSetCompletedField, value)));
             }
             remove {
-                this.bfh = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.bfh, value)));
+                this.LinkJobToDiscountSetCompletedField = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToDiscountSetCompletedField, value)));
             }
         }
         
         public event GetAllReportsCompletedEventHandler GetAllReportsCompleted {
             add {
-                this.bfi = ((GetAllReportsCompletedEventHandler)(System.Delegate.Combine(this.bfi, value)));
+                this.GetAllReportsCompletedField = ((GetAllReportsCompletedEventHandler)(System.Delegate.Combine(this.GetAllReportsCompletedField, value)));
             }
             remove {
-                this.bfi = ((GetAllReportsCompletedEventHandler)(System.Delegate.Remove(this.bfi, value)));
+                this.GetAllReportsCompletedField = ((GetAllReportsCompletedEventHandler)(System.Delegate.Remove(this.GetAllReportsCompletedField, value)));
             }
         }
         
         public event GetSingleReportCompletedEventHandler GetSingleReportCompleted {
             add {
-                this.bfj = ((GetSingleReportCompletedEventHandler)(System.Delegate.Combine(this.bfj, value)));
+                this.GetSingleReportCompletedField = ((GetSingleReportCompletedEventHandler)(System.Delegate.Combine(this.GetSingleReportCompletedField, value)));
             }
             remove {
-                this.bfj = ((GetSingleReportCompletedEventHandler)(System.Delegate.Remove(this.bfj, value)));
+                this.GetSingleReportCompletedField = ((GetSingleReportCompletedEventHandler)(System.Delegate.Remove(this.GetSingleReportCompletedField, value)));
             }
         }
         
         public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted {
             add {
-                this.bfk = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Combine(this.bfk, value)));
+                this.GetHTMLFromFileCompletedField = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Combine(this.GetHTMLFromFileCompletedField, value)));
             }
             remove {
-                this.bfk = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Remove(this.bfk, value)));
+                this.GetHTMLFromFileCompletedField = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Remove(this.GetHTMLFromFileCompletedField, value)));
             }
         }
         
         public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted {
             add {
-                this.bfl = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.bfl, value)));
+                this.AddDiscountSetCompletedField = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.AddDiscountSetCompletedField, value)));
             }
             remove {
-                this.bfl = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.bfl, value)));
+                this.AddDiscountSetCompletedField = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.AddDiscountSetCompletedField, value)));
             }
         }
         
         public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted {
             add {
-                this.bfm = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.bfm, value)));
+                this.EditDiscountSetCompletedField = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.EditDiscountSetCompletedField, value)));
             }
             remove {
-                this.bfm = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.bfm, value)));
+                this.EditDiscountSetCompletedField = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.EditDiscountSetCompletedField, value)));
             }
         }
         
         public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted {
             add {
-                this.bfn = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Combine(this.bfn, value)));
+                this.GetAllLookUpCompletedField = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Combine(this.GetAllLookUpCompletedField, value)));
             }
             remove {
-                this.bfn = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Remove(this.bfn, value)));
+                this.GetAllLookUpCompletedField = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Remove(this.GetAllLookUpCompletedField, value)));
             }
         }
         
         public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted {
             add {
-                this.bfo = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.bfo, value)));
+                this.AddTenderTypeCompletedField = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.AddTenderTypeCompletedField, value)));
             }
             remove {
-                this.bfo = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.bfo, value)));
+                this.AddTenderTypeCompletedField = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.AddTenderTypeCompletedField, value)));
             }
         }
         
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
             add {
-                this.bfp = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.bfp, value)));
+                this.UnlinkAllChoiceCategoryFromChoiceCompletedField = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllChoiceCategoryFromChoiceCompletedField, value)));
             }
             remove {
-                this.bfp = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.bfp, value)));
+                this.UnlinkAllChoiceCategoryFromChoiceCompletedField = ((UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllChoiceCategoryFromChoiceCompletedField, value)));
             }
         }
     }

@@ -8,169 +8,169 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Each event keeps its handlers in its own delegate field, here bgq. So subscribing to one
+        /// Each event keeps its handlers in its own delegate field, here UnlinkItemGroupFromCourseCompletedField. So subscribing to one
         /// completion event never affects another. Handlers run in the order they were added.
         /// </summary>
         public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted {
             // += combines delegates. Adding null leaves the list as it was. Adding the same
             // handler twice makes it run twice for one completion.
-            add { bgq += value; }
+            add { UnlinkItemGroupFromCourseCompletedField += value; }
             // -= takes off the last matching occurrence only. Removing a handler that was never
             // added, or null, changes nothing and does not throw.
-            remove { bgq -= value; }
+            remove { UnlinkItemGroupFromCourseCompletedField -= value; }
         }
         
         /// <summary>
-        /// Same pattern as above, backed by bgr. Add and remove must name the same field, or
+        /// Same pattern as above, backed by LinkItemGroupToCourseCompletedField. Add and remove must name the same field, or
         /// unsubscribing would silently leave the handler attached.
         /// </summary>
         public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted {
-            add { bgr += value; }
-            remove { bgr -= value; }
+            add { LinkItemGroupToCourseCompletedField += value; }
+            remove { LinkItemGroupToCourseCompletedField -= value; }
         }
         
         /// <summary>
-        /// Backed by bgs. If a handler is added twice and removed once, one copy stays subscribed.
+        /// Backed by AddCourseCompletedField. If a handler is added twice and removed once, one copy stays subscribed.
         /// </summary>
         public event AddCourseCompletedEventHandler AddCourseCompleted {
-            add { bgs += value; }
-            remove { bgs -= value; }
+            add { AddCourseCompletedField += value; }
+            remove { AddCourseCompletedField -= value; }
         }
         
         public event EditCourseCompletedEventHandler EditCourseCompleted {
-            add { bgt += value; }
-            remove { bgt -= value; }
+            add { EditCourseCompletedField += value; }
+            remove { EditCourseCompletedField -= value; }
         }
         
         public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted {
-            add { bgu += value; }
-            remove { bgu -= value; }
+            add { AddCourseGroupCompletedField += value; }
+            remove { AddCourseGroupCompletedField -= value; }
         }
         
         public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted {
-            add { bgv += value; }
-            remove { bgv -= value; }
+            add { EditCourseGroupCompletedField += value; }
+            remove { EditCourseGroupCompletedField -= value; }
         }
         
         /// <summary>
-        /// Backed by bgw. The field is null until the first handler is added, and returns to null
+        /// Backed by GetAllCourseGroupsCompletedField. The field is null until the first handler is added, and returns to null
         /// once the last one is removed.
         /// </summary>
         public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted {
-            add { bgw += value; }
-            remove { bgw -= value; }
+            add { GetAllCourseGroupsCompletedField += value; }
+            remove { GetAllCourseGroupsCompletedField -= value; }
         }
         
         public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted {
-            add { bgx += value; }
-            remove { bgx -= value; }
+            add { GetCoursesInCourseGroupCompletedField += value; }
+            remove { GetCoursesInCourseGroupCompletedField -= value; }
         }
         
         public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted {
-            add { bgy += value; }
-            remove { bgy -= value; }
+            add { GetItemGroupsForCourseGroupCompletedField += value; }
+            remove { GetItemGroupsForCourseGroupCompletedField -= value; }
         }
         
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
-            add { bgz += value; }
-            remove { bgz -= value; }
+            add { GetItemsForCategoryCompletedField += value; }
+            remove { GetItemsForCategoryCompletedField -= value; }
         }
 
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
-            add { bha += value; }
-            remove { bha -= value; }
+            add { AddScreenCategoryCompletedField += value; }
+            remove { AddScreenCategoryCompletedField -= value; }
         }
 
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
-            add { bhb += value; }
-            remove { bhb -= value; }
+            add { GetChoicesForCatRSCompletedField += value; }
+            remove { GetChoicesForCatRSCompletedField -= value; }
         }
         
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
-            add { bhc += value; }
-            remove { bhc -= value; }
+            add { GetItemsForChoiceCategoryCompletedField += value; }
+            remove { GetItemsForChoiceCategoryCompletedField -= value; }
         }
         
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
-            add { bhd += value; }
-            remove { bhd -= value; }
+            add { AddChoiceCategoryCompletedField += value; }
+            remove { AddChoiceCategoryCompletedField -= value; }
         }
         
         /// <summary>
         /// The lower-case event name stays as written. Callers subscribe with this exact spelling,
-        /// backed by bhe.
+        /// backed by getSubChoiceSetsForChoiceCompletedField.
         /// </summary>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
-            add { bhe += value; }
-            remove { bhe -= value; }
+            add { getSubChoiceSetsForChoiceCompletedField += value; }
+            remove { getSubChoiceSetsForChoiceCompletedField -= value; }
         }
         
         /// <summary>
-        /// Lower-case name as written, backed by bhf. It is a separate list from
+        /// Lower-case name as written, backed by getChoiceSetsForChoiceCompletedField. It is a separate list from
         /// getSubChoiceSetsForChoiceCompleted.
         /// </summary>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
-            add { bhf += value; }
-            remove { bhf -= value; }
+            add { getChoiceSetsForChoiceCompletedField += value; }
+            remove { getChoiceSetsForChoiceCompletedField -= value; }
         }
         
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
-            add { bhg += value; }
-            remove { bhg -= value; }
+            add { GetPrintersForChoiceCompletedField += value; }
+            remove { GetPrintersForChoiceCompletedField -= value; }
         }
 
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
-            add { bhh += value; }
-            remove { bhh -= value; }
+            add { AddItemGroupCompletedField += value; }
+            remove { AddItemGroupCompletedField -= value; }
         }
         
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
-            add { bhi += value; }
-            remove { bhi -= value; }
+            add { GetAllMenuItemsCompletedField += value; }
+            remove { GetAllMenuItemsCompletedField -= value; }
         }
         
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
-            add { bhj += value; }
-            remove { bhj -= value; }
+            add { GetAllActiveCategoriesCompletedField += value; }
+            remove { GetAllActiveCategoriesCompletedField -= value; }
         }
         
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
-            add { bhk += value; }
-            remove { bhk -= value; }
+            add { AddChoiceCompletedField += value; }
+            remove { AddChoiceCompletedField -= value; }
         }
         
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
-            add { bhl += value; }
-            remove { bhl -= value; }
+            add { GetTaxesForRevClassCompletedField += value; }
+            remove { GetTaxesForRevClassCompletedField -= value; }
         }
         
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
-            add { bhm += value; }
-            remove { bhm -= value; }
+            add { GetItemsForTaxCompletedField += value; }
+            remove { GetItemsForTaxCompletedField -= value; }
         }
         
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
-            add { bhn += value; }
-            remove { bhn -= value; }
+            add { GetRevClassesForTaxCompletedField += value; }
+            remove { GetRevClassesForTaxCompletedField -= value; }
         }
 
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
-            add { bho += value; }
-            remove { bho -= value; }
+            add { AddRevenueClassCompletedField += value; }
+            remove { AddRevenueClassCompletedField -= value; }
         }
         
         public event AddTaxCompletedEventHandler AddTaxCompleted {
-            add { bhp += value; }
-            remove { bhp -= value; }
+            add { AddTaxCompletedField += value; }
+            remove { AddTaxCompletedField -= value; }
         }
 
         /// <summary>
-        /// Backed by bhq. Like every event here, the accessor does no locking of its own around the
+        /// Backed by GetCategoriesForCatSetCompletedField. Like every event here, the accessor does no locking of its own around the
         /// read and write of the field.
         /// </summary>
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted {
-            add { bhq += value; }
-            remove { bhq -= value; }
+            add { GetCategoriesForCatSetCompletedField += value; }
+            remove { GetCategoriesForCatSetCompletedField -= value; }
         }
     }
 }

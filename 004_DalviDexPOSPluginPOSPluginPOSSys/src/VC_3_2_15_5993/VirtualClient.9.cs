@@ -14,10 +14,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
             // Adding the same handler twice makes it run twice per completion. One removal then
             // takes out only its last occurrence.
-            add { bhr += value; }
+            add { UnlinkScreenCatFromItemCompletedField += value; }
             // Removing a handler that was never added leaves the list unchanged. Removing the
             // final handler sets the field back to null.
-            remove { bhr -= value; }
+            remove { UnlinkScreenCatFromItemCompletedField -= value; }
         }
         
         /// <summary>
@@ -25,108 +25,108 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         /// same event from several threads must order those calls themselves.
         /// </summary>
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
-            add { bhs += value; }
-            remove { bhs -= value; }
+            add { RemoveAllScreenCatFromItemCompletedField += value; }
+            remove { RemoveAllScreenCatFromItemCompletedField -= value; }
         }
         
         public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted {
-            add { bht += value; }
-            remove { bht -= value; }
+            add { LinkScreenCatToItemCompletedField += value; }
+            remove { LinkScreenCatToItemCompletedField -= value; }
         }
         
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
-            add { bhu += value; }
-            remove { bhu -= value; }
+            add { UnlinkChoiceSetFromItemCompletedField += value; }
+            remove { UnlinkChoiceSetFromItemCompletedField -= value; }
         }
         
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
-            add { bhv += value; }
-            remove { bhv -= value; }
+            add { LinkChoiceSetToItemCompletedField += value; }
+            remove { LinkChoiceSetToItemCompletedField -= value; }
         }
         
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
-            add { bhw += value; }
-            remove { bhw -= value; }
+            add { LinkItemToPrinterCompletedField += value; }
+            remove { LinkItemToPrinterCompletedField -= value; }
         }
         
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
-            add { bhx += value; }
-            remove { bhx -= value; }
+            add { UnlinkItemsFromCatCompletedField += value; }
+            remove { UnlinkItemsFromCatCompletedField -= value; }
         }
         
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
-            add { bhy += value; }
-            remove { bhy -= value; }
+            add { AddItemToScreenCategoryCompletedField += value; }
+            remove { AddItemToScreenCategoryCompletedField -= value; }
         }
         
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
-            add { bhz += value; }
-            remove { bhz -= value; }
+            add { EditScreenCategoryCompletedField += value; }
+            remove { EditScreenCategoryCompletedField -= value; }
         }
         
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
-            add { bia += value; }
-            remove { bia -= value; }
+            add { UnlinkAllChoicesFromCategoryCompletedField += value; }
+            remove { UnlinkAllChoicesFromCategoryCompletedField -= value; }
         }
         
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
-            add { bib += value; }
-            remove { bib -= value; }
+            add { AddChoiceToChoiceCategoryCompletedField += value; }
+            remove { AddChoiceToChoiceCategoryCompletedField -= value; }
         }
         
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
-            add { bic += value; }
-            remove { bic -= value; }
+            add { UnlinkAllItemsFromChoiceCategoryCompletedField += value; }
+            remove { UnlinkAllItemsFromChoiceCategoryCompletedField -= value; }
         }
         
         public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted {
-            add { bid += value; }
-            remove { bid -= value; }
+            add { LinkItemToChoiceCategoryCompletedField += value; }
+            remove { LinkItemToChoiceCategoryCompletedField -= value; }
         }
         
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
-            add { bie += value; }
-            remove { bie -= value; }
+            add { EditChoiceCategoryCompletedField += value; }
+            remove { EditChoiceCategoryCompletedField -= value; }
         }
         
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
-            add { bif += value; }
-            remove { bif -= value; }
+            add { UnlinkAllPrintersFromChoiceCompletedField += value; }
+            remove { UnlinkAllPrintersFromChoiceCompletedField -= value; }
         }
         
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
-            add { big += value; }
-            remove { big -= value; }
+            add { LinkPrinterToChoiceCompletedField += value; }
+            remove { LinkPrinterToChoiceCompletedField -= value; }
         }
         
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
-            add { bih += value; }
-            remove { bih -= value; }
+            add { LinkSubChoiceCategoryToChoiceCompletedField += value; }
+            remove { LinkSubChoiceCategoryToChoiceCompletedField -= value; }
         }
         
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
-            add { bii += value; }
-            remove { bii -= value; }
+            add { UnlinkAllSubChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllSubChoiceCategoryFromChoiceCompletedField -= value; }
         }
         
         public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted {
-            add { bij += value; }
-            remove { bij -= value; }
+            add { getTablesByAreaCompletedField += value; }
+            remove { getTablesByAreaCompletedField -= value; }
         }
         
         public event GetTableAreasCompletedEventHandler GetTableAreasCompleted {
-            add { bik += value; }
-            remove { bik -= value; }
+            add { GetTableAreasCompletedField += value; }
+            remove { GetTableAreasCompletedField -= value; }
         }
         
         public event GetAllMenuforScreenCateCompletedEventHandler GetAllMenuforScreenCateCompleted {
-            add { bil += value; }
-            remove { bil -= value; }
+            add { GetAllMenuforScreenCateCompletedField += value; }
+            remove { GetAllMenuforScreenCateCompletedField -= value; }
         }
         
         public event GetMenuCompletedEventHandler GetMenuCompleted {
-            add { bim += value; }
-            remove { bim -= value; }
+            add { GetMenuCompletedField += value; }
+            remove { GetMenuCompletedField -= value; }
         }
         
         /// <summary>
@@ -134,18 +134,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
         /// of the two does not hear when the other request finishes.
         /// </summary>
         public event DOLOGetMenuCompletedEventHandler DOLOGetMenuCompleted {
-            add { bin += value; }
-            remove { bin -= value; }
+            add { DOLOGetMenuCompletedField += value; }
+            remove { DOLOGetMenuCompletedField -= value; }
         }
         
         public event GetMenuItemCompletedEventHandler GetMenuItemCompleted {
-            add { bio += value; }
-            remove { bio -= value; }
+            add { GetMenuItemCompletedField += value; }
+            remove { GetMenuItemCompletedField -= value; }
         }
         
         public event GetRestaurantInfoCompletedEventHandler GetRestaurantInfoCompleted {
-            add { bip += value; }
-            remove { bip -= value; }
+            add { GetRestaurantInfoCompletedField += value; }
+            remove { GetRestaurantInfoCompletedField -= value; }
         }
     }
 }

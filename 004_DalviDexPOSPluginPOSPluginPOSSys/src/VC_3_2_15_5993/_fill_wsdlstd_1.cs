@@ -1,15 +1,15 @@
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_15_5993 {
     public partial class VirtualClient {
         private void OnAddDiscountSetOperationCompleted(object arg) {
-            if ((this.bfl != null)) {
+            if ((this.AddDiscountSetCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bfl(this, new AddDiscountSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddDiscountSetCompletedField(this, new AddDiscountSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         private void OnGetExtendedDataforAppOperationCompleted(object arg) {
-            if ((this.azu != null)) {
+            if ((this.GetExtendedDataforAppCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.azu(this, new GetExtendedDataforAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetExtendedDataforAppCompletedField(this, new GetExtendedDataforAppCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -15,164 +15,164 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event GetSingleMenuItemCompletedEventHandler GetSingleMenuItemCompleted {
-            add { bwq += value; }
-            remove { bwq -= value; }
+            add { GetSingleMenuItemCompletedField += value; }
+            remove { GetSingleMenuItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted {
-            add { bwr += value; }
-            remove { bwr -= value; }
+            add { GetAllItemGroupsCompletedField += value; }
+            remove { GetAllItemGroupsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted {
-            add { bws += value; }
-            remove { bws -= value; }
+            add { GetAllRevenueClassesCompletedField += value; }
+            remove { GetAllRevenueClassesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted {
-            add { bwt += value; }
-            remove { bwt -= value; }
+            add { GetAllCategoriesCompletedField += value; }
+            remove { GetAllCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted {
-            add { bwu += value; }
-            remove { bwu -= value; }
+            add { GetAllTaxesCompletedField += value; }
+            remove { GetAllTaxesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted {
-            add { bwv += value; }
-            remove { bwv -= value; }
+            add { CancelPendingTicketCompletedField += value; }
+            remove { CancelPendingTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted {
-            add { bww += value; }
-            remove { bww -= value; }
+            add { CommitPendingTicketCompletedField += value; }
+            remove { CommitPendingTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted {
-            add { bwx += value; }
-            remove { bwx -= value; }
+            add { CommitPendingTicketWithCardCompletedField += value; }
+            remove { CommitPendingTicketWithCardCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CloseTicketCompletedEventHandler CloseTicketCompleted {
-            add { bwy += value; }
-            remove { bwy -= value; }
+            add { CloseTicketCompletedField += value; }
+            remove { CloseTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted {
-            add { bwz += value; }
-            remove { bwz -= value; }
+            add { GetPendingTicketCompletedField += value; }
+            remove { GetPendingTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted {
-            add { bxa += value; }
-            remove { bxa -= value; }
+            add { CommitPendingTicketWithNoTransactionCompletedField += value; }
+            remove { CommitPendingTicketWithNoTransactionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event TrialCommitCompletedEventHandler TrialCommitCompleted {
-            add { bxb += value; }
-            remove { bxb -= value; }
+            add { TrialCommitCompletedField += value; }
+            remove { TrialCommitCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
-            add { bxc += value; }
-            remove { bxc -= value; }
+            add { AssociateCustomerTicketsCompletedField += value; }
+            remove { AssociateCustomerTicketsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
-            add { bxd += value; }
-            remove { bxd -= value; }
+            add { VoidTicketCompletedField += value; }
+            remove { VoidTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
-            add { bxe += value; }
-            remove { bxe -= value; }
+            add { GetRecentTicketsForCustomerCompletedField += value; }
+            remove { GetRecentTicketsForCustomerCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
-            add { bxf += value; }
-            remove { bxf -= value; }
+            add { GetTicketMenuItemsCompletedField += value; }
+            remove { GetTicketMenuItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
-            add { bxg += value; }
-            remove { bxg -= value; }
+            add { getTicketHeadersCompletedField += value; }
+            remove { getTicketHeadersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
-            add { bxh += value; }
-            remove { bxh -= value; }
+            add { getTicketContentsCompletedField += value; }
+            remove { getTicketContentsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
-            add { bxi += value; }
-            remove { bxi -= value; }
+            add { getTransForTicketCompletedField += value; }
+            remove { getTransForTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
-            add { bxj += value; }
-            remove { bxj -= value; }
+            add { canReopenTicketCompletedField += value; }
+            remove { canReopenTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-            add { bxk += value; }
-            remove { bxk -= value; }
+            add { ReopenClosedTicketCompletedField += value; }
+            remove { ReopenClosedTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-            add { bxl += value; }
-            remove { bxl -= value; }
+            add { MakeGuestCheckForPrinterCompletedField += value; }
+            remove { MakeGuestCheckForPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted {
-            add { bxm += value; }
-            remove { bxm -= value; }
+            add { MakePrintJobForSlipPrinterCompletedField += value; }
+            remove { MakePrintJobForSlipPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted {
-            add { bxn += value; }
-            remove { bxn -= value; }
+            add { GetGuestCheckCompletedField += value; }
+            remove { GetGuestCheckCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted {
-            add { bxo += value; }
-            remove { bxo -= value; }
+            add { GetTransactionReceiptCompletedField += value; }
+            remove { GetTransactionReceiptCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
-            add { bxp += value; }
-            remove { bxp -= value; }
+            add { MakeTransactionReceiptForPrinterCompletedField += value; }
+            remove { MakeTransactionReceiptForPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
-            add { bxq += value; }
-            remove { bxq -= value; }
+            add { CancelTransactionCompletedField += value; }
+            remove { CancelTransactionCompletedField -= value; }
         }
     }
 }

@@ -15,170 +15,170 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
-            add { bxr += value; }
-            remove { bxr -= value; }
+            add { ReleaseHeldItemsCompletedField += value; }
+            remove { ReleaseHeldItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
-            add { bxs += value; }
-            remove { bxs -= value; }
+            add { ReleaseHeldItemCompletedField += value; }
+            remove { ReleaseHeldItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
-            add { bxt += value; }
-            remove { bxt -= value; }
+            add { addTransactionToTicketCompletedField += value; }
+            remove { addTransactionToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addDiscountToTicketCompletedEventHandler addDiscountToTicketCompleted {
-            add { bxu += value; }
-            remove { bxu -= value; }
+            add { addDiscountToTicketCompletedField += value; }
+            remove { addDiscountToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addDiscountToItemCompletedEventHandler addDiscountToItemCompleted {
-            add { bxv += value; }
-            remove { bxv -= value; }
+            add { addDiscountToItemCompletedField += value; }
+            remove { addDiscountToItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event removeDiscountFromTicketCompletedEventHandler removeDiscountFromTicketCompleted {
-            add { bxw += value; }
-            remove { bxw -= value; }
+            add { removeDiscountFromTicketCompletedField += value; }
+            remove { removeDiscountFromTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event removeDiscountFromItemCompletedEventHandler removeDiscountFromItemCompleted {
-            add { bxx += value; }
-            remove { bxx -= value; }
+            add { removeDiscountFromItemCompletedField += value; }
+            remove { removeDiscountFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
-            add { bxy += value; }
-            remove { bxy -= value; }
+            add { addItemToTicketCompletedField += value; }
+            remove { addItemToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
-            add { bxz += value; }
-            remove { bxz -= value; }
+            add { addMultipleToTicketCompletedField += value; }
+            remove { addMultipleToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketCompletedEventHandler getTicketCompleted {
-            add { bya += value; }
-            remove { bya -= value; }
+            add { getTicketCompletedField += value; }
+            remove { getTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
-            add { byb += value; }
-            remove { byb -= value; }
+            add { GetUserTicketListForDayCompletedField += value; }
+            remove { GetUserTicketListForDayCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
-            add { byc += value; }
-            remove { byc -= value; }
+            add { GetUserJobNameCompletedField += value; }
+            remove { GetUserJobNameCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUserNameCompletedEventHandler GetUserNameCompleted {
-            add { byd += value; }
-            remove { byd -= value; }
+            add { GetUserNameCompletedField += value; }
+            remove { GetUserNameCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted {
-            add { bye += value; }
-            remove { bye -= value; }
+            add { GetUsersClockedInCompletedField += value; }
+            remove { GetUsersClockedInCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-            add { byf += value; }
-            remove { byf -= value; }
+            add { GetPublicKeyCompletedField += value; }
+            remove { GetPublicKeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompleted {
-            add { byg += value; }
-            remove { byg -= value; }
+            add { GetVoidedTicketItemsCompletedField += value; }
+            remove { GetVoidedTicketItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DisableServicebusCompletedEventHandler DisableServicebusCompleted {
-            add { byh += value; }
-            remove { byh -= value; }
+            add { DisableServicebusCompletedField += value; }
+            remove { DisableServicebusCompletedField -= value; }
         }
         
         /// <remarks/>
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-            add { byi += value; }
-            remove { byi -= value; }
+            add { FinalizeTipCardCompletedField += value; }
+            remove { FinalizeTipCardCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
-            add { byj += value; }
-            remove { byj -= value; }
+            add { AddCardTransactionCompletedField += value; }
+            remove { AddCardTransactionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
-            add { byk += value; }
-            remove { byk -= value; }
+            add { LoginCompletedField += value; }
+            remove { LoginCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { byl += value; }
-            remove { byl -= value; }
+            add { LogoutCompletedField += value; }
+            remove { LogoutCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLicenseIDCompletedEventHandler GetLicenseIDCompleted {
-            add { bym += value; }
-            remove { bym -= value; }
+            add { GetLicenseIDCompletedField += value; }
+            remove { GetLicenseIDCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-            add { byn += value; }
-            remove { byn -= value; }
+            add { LicenseHasFeatureCompletedField += value; }
+            remove { LicenseHasFeatureCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
-            add { byo += value; }
-            remove { byo -= value; }
+            add { GetLicenseFeatureCompletedField += value; }
+            remove { GetLicenseFeatureCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
-            add { byp += value; }
-            remove { byp -= value; }
+            add { GetMenuCategoriesCompletedField += value; }
+            remove { GetMenuCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
-            add { byq += value; }
-            remove { byq -= value; }
+            add { GetDiscountsCompletedField += value; }
+            remove { GetDiscountsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
-            add { byr += value; }
-            remove { byr -= value; }
+            add { GetMenuItemsForCategoryCompletedField += value; }
+            remove { GetMenuItemsForCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
-            add { bys += value; }
-            remove { bys -= value; }
+            add { GetDataProviderListCompletedField += value; }
+            remove { GetDataProviderListCompletedField -= value; }
         }
     }
 }

@@ -14,134 +14,134 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         public event GetDataCompletedEventHandler GetDataCompleted {
             // Handlers are combined with delegate +=, so adding the same handler twice makes it
             // run twice. Removing a handler that was never added does nothing.
-            add { this.byt += value; }
-            remove { this.byt -= value; }
+            add { this.GetDataCompletedField += value; }
+            remove { this.GetDataCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
-            add { this.byu += value; }
-            remove { this.byu -= value; }
+            add { this.GetEmployeesClockedInCompletedField += value; }
+            remove { this.GetEmployeesClockedInCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
-            add { this.byv += value; }
-            remove { this.byv -= value; }
+            add { this.GetMessagesCompletedField += value; }
+            remove { this.GetMessagesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
-            add { this.byw += value; }
-            remove { this.byw -= value; }
+            add { this.GetCustomersByEmailCompletedField += value; }
+            remove { this.GetCustomersByEmailCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
-            add { this.byx += value; }
-            remove { this.byx -= value; }
+            add { this.GetNewCustomersCompletedField += value; }
+            remove { this.GetNewCustomersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
-            add { this.byy += value; }
-            remove { this.byy -= value; }
+            add { this.GetCurrentCustomersCompletedField += value; }
+            remove { this.GetCurrentCustomersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
-            add { this.byz += value; }
-            remove { this.byz -= value; }
+            add { this.GetVersionCompletedField += value; }
+            remove { this.GetVersionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
-            add { this.bza += value; }
-            remove { this.bza -= value; }
+            add { this.GetSchemaCompletedField += value; }
+            remove { this.GetSchemaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
-            add { this.bzb += value; }
-            remove { this.bzb -= value; }
+            add { this.GetFinancialOverviewCompletedField += value; }
+            remove { this.GetFinancialOverviewCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
-            add { this.bzc += value; }
-            remove { this.bzc -= value; }
+            add { this.GetCashReconciliationCompletedField += value; }
+            remove { this.GetCashReconciliationCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
-            add { this.bzd += value; }
-            remove { this.bzd -= value; }
+            add { this.GetReceiptsCompletedField += value; }
+            remove { this.GetReceiptsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
-            add { this.bze += value; }
-            remove { this.bze -= value; }
+            add { this.GetActiveChoicesCompletedField += value; }
+            remove { this.GetActiveChoicesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
-            add { this.bzf += value; }
-            remove { this.bzf -= value; }
+            add { this.GetRecentMenuItemsForCustomerCompletedField += value; }
+            remove { this.GetRecentMenuItemsForCustomerCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
-            add { this.bzg += value; }
-            remove { this.bzg -= value; }
+            add { this.UpdateCustomerAddressCompletedField += value; }
+            remove { this.UpdateCustomerAddressCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
-            add { this.bzh += value; }
-            remove { this.bzh -= value; }
+            add { this.DeactivateCustomerAddressCompletedField += value; }
+            remove { this.DeactivateCustomerAddressCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
-            add { this.bzi += value; }
-            remove { this.bzi -= value; }
+            add { this.GetActiveChoiceCategoriesCompletedField += value; }
+            remove { this.GetActiveChoiceCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
-            add { this.bzj += value; }
-            remove { this.bzj -= value; }
+            add { this.getTicketsSinceCompletedField += value; }
+            remove { this.getTicketsSinceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
-            add { this.bzk += value; }
-            remove { this.bzk -= value; }
+            add { this.getTicketsSinceWithVoidedCompletedField += value; }
+            remove { this.getTicketsSinceWithVoidedCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
-            add { this.bzl += value; }
-            remove { this.bzl -= value; }
+            add { this.getOpenTicketsCompletedField += value; }
+            remove { this.getOpenTicketsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
-            add { this.bzm += value; }
-            remove { this.bzm -= value; }
+            add { this.getOpenTicketsByUserIdCompletedField += value; }
+            remove { this.getOpenTicketsByUserIdCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
-            add { this.bzn += value; }
-            remove { this.bzn -= value; }
+            add { this.getOpenTicketsByNameCompletedField += value; }
+            remove { this.getOpenTicketsByNameCompletedField -= value; }
         }
         
         /// <remarks/>
         public event splitTicketCompletedEventHandler splitTicketCompleted {
-            add { this.bzo += value; }
-            remove { this.bzo -= value; }
+            add { this.splitTicketCompletedField += value; }
+            remove { this.splitTicketCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -192,15 +192,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <summary>
         /// This receives the InvokeCompletedEventArgs from InvokeAsync as a plain object. It only
-        /// raises the event through bmn; it does not inspect Error or Cancelled.
+        /// raises the event through EndOfDayCompletedField; it does not inspect Error or Cancelled.
         /// </summary>
         private void OnEndOfDayOperationCompleted(object arg) {
             // With no subscriber the result is dropped quietly, including any error.
-            if ((this.bmn != null)) {
+            if ((this.EndOfDayCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged, so subscribers
                 // must check Error before reading the result.
-                this.bmn(this, new EndOfDayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EndOfDayCompletedField(this, new EndOfDayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,12 +242,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         }
         
         /// <summary>
-        /// This is raised through bmo, and only when a handler is attached.
+        /// This is raised through GetFinancialGrossSalesCompletedField, and only when a handler is attached.
         /// </summary>
         private void OnGetFinancialGrossSalesOperationCompleted(object arg) {
-            if ((this.bmo != null)) {
+            if ((this.GetFinancialGrossSalesCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bmo(this, new GetFinancialGrossSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFinancialGrossSalesCompletedField(this, new GetFinancialGrossSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

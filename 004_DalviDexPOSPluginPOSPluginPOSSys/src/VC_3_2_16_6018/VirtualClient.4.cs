@@ -12,15 +12,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             // Lock-free subscribe. Delegates are immutable, so the accessor builds a new
             // invocation list and publishes it only if the backing field still holds the list it
             // started from. No lock is taken, concurrent adds and removes on this event are never
-            // lost, and any reader of bol sees a whole old or new list, never a half-built one.
+            // lost, and any reader of GetFinancialTenderTypeListCompletedField sees a whole old or new list, never a half-built one.
             add {
                 // Snapshot of the current list. It is null while nobody has subscribed, and
                 // Combine treats null as an empty list, so the first subscriber needs no special
                 // case.
-                GetFinancialTenderTypeListCompletedEventHandler handler = this.bol;
+                GetFinancialTenderTypeListCompletedEventHandler handler = this.GetFinancialTenderTypeListCompletedField;
                 GetFinancialTenderTypeListCompletedEventHandler handler2;
-                // Retries only when another thread changed bol between the snapshot and the
-                // exchange. Example: bol holds [h1]; this thread adds h2 while another thread adds
+                // Retries only when another thread changed GetFinancialTenderTypeListCompletedField between the snapshot and the
+                // exchange. Example: GetFinancialTenderTypeListCompletedField holds [h1]; this thread adds h2 while another thread adds
                 // h3 first. The exchange finds [h1, h3] instead of [h1], fails and returns [h1,
                 // h3]; the next pass builds [h1, h3, h2] and publishes it, so both subscriptions
                 // survive. The casts to object make the loop test reference identity, as the
@@ -36,12 +36,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
                     // a handler that is already subscribed appends it again, and it is then called
                     // twice.
                     GetFinancialTenderTypeListCompletedEventHandler handler3 = ((GetFinancialTenderTypeListCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    // Stores handler3 only if bol is still the same reference as handler2, and
-                    // returns whatever bol held before the call. That return value becomes the
-                    // next snapshot, so a retry needs no extra read of the field. If bol was
+                    // Stores handler3 only if GetFinancialTenderTypeListCompletedField is still the same reference as handler2, and
+                    // returns whatever GetFinancialTenderTypeListCompletedField held before the call. That return value becomes the
+                    // next snapshot, so a retry needs no extra read of the field. If GetFinancialTenderTypeListCompletedField was
                     // changed and then set back to the same instance, the exchange still succeeds,
                     // which is harmless because an existing delegate's list cannot change.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bol, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialTenderTypeListCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -50,7 +50,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             remove {
                 // Snapshot; removing from null gives null, so unsubscribing when there are no
                 // subscribers stores null again and returns after one pass.
-                GetFinancialTenderTypeListCompletedEventHandler handler = this.bol;
+                GetFinancialTenderTypeListCompletedEventHandler handler = this.GetFinancialTenderTypeListCompletedField;
                 GetFinancialTenderTypeListCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
@@ -62,7 +62,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
                     GetFinancialTenderTypeListCompletedEventHandler handler3 = ((GetFinancialTenderTypeListCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
                     // Same exchange and retry rule as in add: a concurrent change forces a rebuild
                     // from the returned list, so a racing add cannot undo this removal.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bol, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialTenderTypeListCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -70,26 +70,26 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            // Same lock-free subscribe on its own field, bom; contention on another event never
+            // Same lock-free subscribe on its own field, StartOfDayCompletedField; contention on another event never
             // makes this loop retry.
             add {
-                StartOfDayCompletedEventHandler handler = this.bom;
+                StartOfDayCompletedEventHandler handler = this.StartOfDayCompletedField;
                 StartOfDayCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     StartOfDayCompletedEventHandler handler3 = ((StartOfDayCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bom, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.StartOfDayCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing a handler that was never added leaves bom unchanged.
+            // Removing a handler that was never added leaves StartOfDayCompletedField unchanged.
             remove {
-                StartOfDayCompletedEventHandler handler = this.bom;
+                StartOfDayCompletedEventHandler handler = this.StartOfDayCompletedField;
                 StartOfDayCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     StartOfDayCompletedEventHandler handler3 = ((StartOfDayCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bom, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.StartOfDayCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -97,25 +97,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
-            // Same compare-and-swap subscribe on bon. The loop has no retry limit; it ends on the
-            // first pass in which no other thread changes bon.
+            // Same compare-and-swap subscribe on setFreshItemQtyCompletedField. The loop has no retry limit; it ends on the
+            // first pass in which no other thread changes setFreshItemQtyCompletedField.
             add {
-                setFreshItemQtyCompletedEventHandler handler = this.bon;
+                setFreshItemQtyCompletedEventHandler handler = this.setFreshItemQtyCompletedField;
                 setFreshItemQtyCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     setFreshItemQtyCompletedEventHandler handler3 = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bon, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.setFreshItemQtyCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                setFreshItemQtyCompletedEventHandler handler = this.bon;
+                setFreshItemQtyCompletedEventHandler handler = this.setFreshItemQtyCompletedField;
                 setFreshItemQtyCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     setFreshItemQtyCompletedEventHandler handler3 = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bon, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.setFreshItemQtyCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -123,25 +123,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
-            // Same pattern on boo. Each event keeps a separate list, so a handler added here is
+            // Same pattern on AddDiscountCompletedField. Each event keeps a separate list, so a handler added here is
             // not called for EditDiscountCompleted.
             add {
-                AddDiscountCompletedEventHandler handler = this.boo;
+                AddDiscountCompletedEventHandler handler = this.AddDiscountCompletedField;
                 AddDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddDiscountCompletedEventHandler handler3 = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.boo, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                AddDiscountCompletedEventHandler handler = this.boo;
+                AddDiscountCompletedEventHandler handler = this.AddDiscountCompletedField;
                 AddDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddDiscountCompletedEventHandler handler3 = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.boo, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -149,25 +149,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
-            // Same pattern on bop; a handler subscribed twice needs two removals before it stops
+            // Same pattern on EditDiscountCompletedField; a handler subscribed twice needs two removals before it stops
             // being called.
             add {
-                EditDiscountCompletedEventHandler handler = this.bop;
+                EditDiscountCompletedEventHandler handler = this.EditDiscountCompletedField;
                 EditDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     EditDiscountCompletedEventHandler handler3 = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bop, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.EditDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                EditDiscountCompletedEventHandler handler = this.bop;
+                EditDiscountCompletedEventHandler handler = this.EditDiscountCompletedField;
                 EditDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     EditDiscountCompletedEventHandler handler3 = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bop, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.EditDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -175,25 +175,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted {
-            // Same pattern on boq; the first subscriber replaces null with the handler itself.
+            // Same pattern on UnlinkAllItemsFromDiscountCompletedField; the first subscriber replaces null with the handler itself.
             add {
-                UnlinkAllItemsFromDiscountCompletedEventHandler handler = this.boq;
+                UnlinkAllItemsFromDiscountCompletedEventHandler handler = this.UnlinkAllItemsFromDiscountCompletedField;
                 UnlinkAllItemsFromDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkAllItemsFromDiscountCompletedEventHandler handler3 = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.boq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing the last subscriber sets boq back to null.
+            // Removing the last subscriber sets UnlinkAllItemsFromDiscountCompletedField back to null.
             remove {
-                UnlinkAllItemsFromDiscountCompletedEventHandler handler = this.boq;
+                UnlinkAllItemsFromDiscountCompletedEventHandler handler = this.UnlinkAllItemsFromDiscountCompletedField;
                 UnlinkAllItemsFromDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkAllItemsFromDiscountCompletedEventHandler handler3 = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.boq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -201,25 +201,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
-            // Same pattern on bor; the list is rebuilt on every add, so the cost grows with the
+            // Same pattern on UnlinkAllPriceGroupsFromDiscountCompletedField; the list is rebuilt on every add, so the cost grows with the
             // number of subscribers.
             add {
-                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler handler = this.bor;
+                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler handler = this.UnlinkAllPriceGroupsFromDiscountCompletedField;
                 UnlinkAllPriceGroupsFromDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkAllPriceGroupsFromDiscountCompletedEventHandler handler3 = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bor, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllPriceGroupsFromDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler handler = this.bor;
+                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler handler = this.UnlinkAllPriceGroupsFromDiscountCompletedField;
                 UnlinkAllPriceGroupsFromDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkAllPriceGroupsFromDiscountCompletedEventHandler handler3 = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bor, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllPriceGroupsFromDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -227,24 +227,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
-            // Same pattern on bos; handlers keep the order in which their adds succeeded.
+            // Same pattern on LinkItemToDiscountCompletedField; handlers keep the order in which their adds succeeded.
             add {
-                LinkItemToDiscountCompletedEventHandler handler = this.bos;
+                LinkItemToDiscountCompletedEventHandler handler = this.LinkItemToDiscountCompletedField;
                 LinkItemToDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LinkItemToDiscountCompletedEventHandler handler3 = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bos, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                LinkItemToDiscountCompletedEventHandler handler = this.bos;
+                LinkItemToDiscountCompletedEventHandler handler = this.LinkItemToDiscountCompletedField;
                 LinkItemToDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LinkItemToDiscountCompletedEventHandler handler3 = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bos, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LinkItemToDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -252,24 +252,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
-            // Same pattern on bot.
+            // Same pattern on LinkPriceGroupToDiscountCompletedField.
             add {
-                LinkPriceGroupToDiscountCompletedEventHandler handler = this.bot;
+                LinkPriceGroupToDiscountCompletedEventHandler handler = this.LinkPriceGroupToDiscountCompletedField;
                 LinkPriceGroupToDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LinkPriceGroupToDiscountCompletedEventHandler handler3 = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bot, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LinkPriceGroupToDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                LinkPriceGroupToDiscountCompletedEventHandler handler = this.bot;
+                LinkPriceGroupToDiscountCompletedEventHandler handler = this.LinkPriceGroupToDiscountCompletedField;
                 LinkPriceGroupToDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LinkPriceGroupToDiscountCompletedEventHandler handler3 = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bot, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LinkPriceGroupToDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -277,24 +277,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
-            // Same pattern on bou; adding null leaves the list untouched.
+            // Same pattern on GetItemsForDiscountCompletedField; adding null leaves the list untouched.
             add {
-                GetItemsForDiscountCompletedEventHandler handler = this.bou;
+                GetItemsForDiscountCompletedEventHandler handler = this.GetItemsForDiscountCompletedField;
                 GetItemsForDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemsForDiscountCompletedEventHandler handler3 = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bou, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                GetItemsForDiscountCompletedEventHandler handler = this.bou;
+                GetItemsForDiscountCompletedEventHandler handler = this.GetItemsForDiscountCompletedField;
                 GetItemsForDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemsForDiscountCompletedEventHandler handler3 = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bou, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -302,24 +302,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
-            // Same pattern on bov.
+            // Same pattern on GetPGForDiscountCompletedField.
             add {
-                GetPGForDiscountCompletedEventHandler handler = this.bov;
+                GetPGForDiscountCompletedEventHandler handler = this.GetPGForDiscountCompletedField;
                 GetPGForDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetPGForDiscountCompletedEventHandler handler3 = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bov, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPGForDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                GetPGForDiscountCompletedEventHandler handler = this.bov;
+                GetPGForDiscountCompletedEventHandler handler = this.GetPGForDiscountCompletedField;
                 GetPGForDiscountCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetPGForDiscountCompletedEventHandler handler3 = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bov, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetPGForDiscountCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -327,25 +327,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
-            // Same pattern on bow; printer events each have their own field, so subscribing to one
+            // Same pattern on UnlinkAllChoicesFromPrinterCompletedField; printer events each have their own field, so subscribing to one
             // printer event never affects another.
             add {
-                UnlinkAllChoicesFromPrinterCompletedEventHandler handler = this.bow;
+                UnlinkAllChoicesFromPrinterCompletedEventHandler handler = this.UnlinkAllChoicesFromPrinterCompletedField;
                 UnlinkAllChoicesFromPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkAllChoicesFromPrinterCompletedEventHandler handler3 = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bow, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllChoicesFromPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                UnlinkAllChoicesFromPrinterCompletedEventHandler handler = this.bow;
+                UnlinkAllChoicesFromPrinterCompletedEventHandler handler = this.UnlinkAllChoicesFromPrinterCompletedField;
                 UnlinkAllChoicesFromPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkAllChoicesFromPrinterCompletedEventHandler handler3 = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bow, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllChoicesFromPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -353,24 +353,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
-            // Same pattern on box.
+            // Same pattern on UnlinkAllItemsFromPrinterCompletedField.
             add {
-                UnlinkAllItemsFromPrinterCompletedEventHandler handler = this.box;
+                UnlinkAllItemsFromPrinterCompletedEventHandler handler = this.UnlinkAllItemsFromPrinterCompletedField;
                 UnlinkAllItemsFromPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkAllItemsFromPrinterCompletedEventHandler handler3 = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.box, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                UnlinkAllItemsFromPrinterCompletedEventHandler handler = this.box;
+                UnlinkAllItemsFromPrinterCompletedEventHandler handler = this.UnlinkAllItemsFromPrinterCompletedField;
                 UnlinkAllItemsFromPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkAllItemsFromPrinterCompletedEventHandler handler3 = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.box, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllItemsFromPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -378,24 +378,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
-            // Same pattern on boy.
+            // Same pattern on UnlinkAllJobsFromPrinterCompletedField.
             add {
-                UnlinkAllJobsFromPrinterCompletedEventHandler handler = this.boy;
+                UnlinkAllJobsFromPrinterCompletedEventHandler handler = this.UnlinkAllJobsFromPrinterCompletedField;
                 UnlinkAllJobsFromPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkAllJobsFromPrinterCompletedEventHandler handler3 = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.boy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllJobsFromPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                UnlinkAllJobsFromPrinterCompletedEventHandler handler = this.boy;
+                UnlinkAllJobsFromPrinterCompletedEventHandler handler = this.UnlinkAllJobsFromPrinterCompletedField;
                 UnlinkAllJobsFromPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     UnlinkAllJobsFromPrinterCompletedEventHandler handler3 = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.boy, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.UnlinkAllJobsFromPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -403,24 +403,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
-            // Same pattern on boz.
+            // Same pattern on LinkChoiceToPrinterCompletedField.
             add {
-                LinkChoiceToPrinterCompletedEventHandler handler = this.boz;
+                LinkChoiceToPrinterCompletedEventHandler handler = this.LinkChoiceToPrinterCompletedField;
                 LinkChoiceToPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LinkChoiceToPrinterCompletedEventHandler handler3 = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.boz, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceToPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                LinkChoiceToPrinterCompletedEventHandler handler = this.boz;
+                LinkChoiceToPrinterCompletedEventHandler handler = this.LinkChoiceToPrinterCompletedField;
                 LinkChoiceToPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LinkChoiceToPrinterCompletedEventHandler handler3 = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.boz, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LinkChoiceToPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -428,24 +428,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
-            // Same pattern on bpa.
+            // Same pattern on LinkJobToPrinterCompletedField.
             add {
-                LinkJobToPrinterCompletedEventHandler handler = this.bpa;
+                LinkJobToPrinterCompletedEventHandler handler = this.LinkJobToPrinterCompletedField;
                 LinkJobToPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LinkJobToPrinterCompletedEventHandler handler3 = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpa, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                LinkJobToPrinterCompletedEventHandler handler = this.bpa;
+                LinkJobToPrinterCompletedEventHandler handler = this.LinkJobToPrinterCompletedField;
                 LinkJobToPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     LinkJobToPrinterCompletedEventHandler handler3 = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpa, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.LinkJobToPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -453,25 +453,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
-            // Same pattern on bpb; concurrent subscribers on this event retry only against each
+            // Same pattern on GetChoicesForPrinterCompletedField; concurrent subscribers on this event retry only against each
             // other.
             add {
-                GetChoicesForPrinterCompletedEventHandler handler = this.bpb;
+                GetChoicesForPrinterCompletedEventHandler handler = this.GetChoicesForPrinterCompletedField;
                 GetChoicesForPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetChoicesForPrinterCompletedEventHandler handler3 = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpb, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                GetChoicesForPrinterCompletedEventHandler handler = this.bpb;
+                GetChoicesForPrinterCompletedEventHandler handler = this.GetChoicesForPrinterCompletedField;
                 GetChoicesForPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetChoicesForPrinterCompletedEventHandler handler3 = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpb, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetChoicesForPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -479,24 +479,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
-            // Same pattern on bpc.
+            // Same pattern on GetItemsForPrinterCompletedField.
             add {
-                GetItemsForPrinterCompletedEventHandler handler = this.bpc;
+                GetItemsForPrinterCompletedEventHandler handler = this.GetItemsForPrinterCompletedField;
                 GetItemsForPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemsForPrinterCompletedEventHandler handler3 = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpc, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                GetItemsForPrinterCompletedEventHandler handler = this.bpc;
+                GetItemsForPrinterCompletedEventHandler handler = this.GetItemsForPrinterCompletedField;
                 GetItemsForPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetItemsForPrinterCompletedEventHandler handler3 = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpc, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetItemsForPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -504,24 +504,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
-            // Same pattern on bpd.
+            // Same pattern on GetJobsForPrinterCompletedField.
             add {
-                GetJobsForPrinterCompletedEventHandler handler = this.bpd;
+                GetJobsForPrinterCompletedEventHandler handler = this.GetJobsForPrinterCompletedField;
                 GetJobsForPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetJobsForPrinterCompletedEventHandler handler3 = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpd, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                GetJobsForPrinterCompletedEventHandler handler = this.bpd;
+                GetJobsForPrinterCompletedEventHandler handler = this.GetJobsForPrinterCompletedField;
                 GetJobsForPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetJobsForPrinterCompletedEventHandler handler3 = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpd, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetJobsForPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -529,24 +529,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
-            // Same pattern on bpe.
+            // Same pattern on AddPrinterCompletedField.
             add {
-                AddPrinterCompletedEventHandler handler = this.bpe;
+                AddPrinterCompletedEventHandler handler = this.AddPrinterCompletedField;
                 AddPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddPrinterCompletedEventHandler handler3 = ((AddPrinterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpe, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                AddPrinterCompletedEventHandler handler = this.bpe;
+                AddPrinterCompletedEventHandler handler = this.AddPrinterCompletedField;
                 AddPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddPrinterCompletedEventHandler handler3 = ((AddPrinterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpe, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -554,24 +554,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
-            // Same pattern on bpf.
+            // Same pattern on EditPrinterCompletedField.
             add {
-                EditPrinterCompletedEventHandler handler = this.bpf;
+                EditPrinterCompletedEventHandler handler = this.EditPrinterCompletedField;
                 EditPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     EditPrinterCompletedEventHandler handler3 = ((EditPrinterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpf, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.EditPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                EditPrinterCompletedEventHandler handler = this.bpf;
+                EditPrinterCompletedEventHandler handler = this.EditPrinterCompletedField;
                 EditPrinterCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     EditPrinterCompletedEventHandler handler3 = ((EditPrinterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpf, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.EditPrinterCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -579,24 +579,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
-            // Same pattern on bpg; the work shift events each use a separate field.
+            // Same pattern on GetWorkShiftsCompletedField; the work shift events each use a separate field.
             add {
-                GetWorkShiftsCompletedEventHandler handler = this.bpg;
+                GetWorkShiftsCompletedEventHandler handler = this.GetWorkShiftsCompletedField;
                 GetWorkShiftsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetWorkShiftsCompletedEventHandler handler3 = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpg, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetWorkShiftsCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                GetWorkShiftsCompletedEventHandler handler = this.bpg;
+                GetWorkShiftsCompletedEventHandler handler = this.GetWorkShiftsCompletedField;
                 GetWorkShiftsCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetWorkShiftsCompletedEventHandler handler3 = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpg, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetWorkShiftsCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -604,24 +604,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
-            // Same pattern on bph.
+            // Same pattern on GetClockedInUsersCompletedField.
             add {
-                GetClockedInUsersCompletedEventHandler handler = this.bph;
+                GetClockedInUsersCompletedEventHandler handler = this.GetClockedInUsersCompletedField;
                 GetClockedInUsersCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetClockedInUsersCompletedEventHandler handler3 = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bph, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetClockedInUsersCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                GetClockedInUsersCompletedEventHandler handler = this.bph;
+                GetClockedInUsersCompletedEventHandler handler = this.GetClockedInUsersCompletedField;
                 GetClockedInUsersCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetClockedInUsersCompletedEventHandler handler3 = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bph, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetClockedInUsersCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -629,24 +629,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
-            // Same pattern on bpi.
+            // Same pattern on DeleteWorkShiftCompletedField.
             add {
-                DeleteWorkShiftCompletedEventHandler handler = this.bpi;
+                DeleteWorkShiftCompletedEventHandler handler = this.DeleteWorkShiftCompletedField;
                 DeleteWorkShiftCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     DeleteWorkShiftCompletedEventHandler handler3 = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpi, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.DeleteWorkShiftCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                DeleteWorkShiftCompletedEventHandler handler = this.bpi;
+                DeleteWorkShiftCompletedEventHandler handler = this.DeleteWorkShiftCompletedField;
                 DeleteWorkShiftCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     DeleteWorkShiftCompletedEventHandler handler3 = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpi, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.DeleteWorkShiftCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -654,24 +654,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
-            // Same pattern on bpj.
+            // Same pattern on EditWorkShiftCompletedField.
             add {
-                EditWorkShiftCompletedEventHandler handler = this.bpj;
+                EditWorkShiftCompletedEventHandler handler = this.EditWorkShiftCompletedField;
                 EditWorkShiftCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     EditWorkShiftCompletedEventHandler handler3 = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.EditWorkShiftCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                EditWorkShiftCompletedEventHandler handler = this.bpj;
+                EditWorkShiftCompletedEventHandler handler = this.EditWorkShiftCompletedField;
                 EditWorkShiftCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     EditWorkShiftCompletedEventHandler handler3 = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.EditWorkShiftCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -679,24 +679,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
-            // Same pattern on bpk.
+            // Same pattern on AddWorkShiftCompletedField.
             add {
-                AddWorkShiftCompletedEventHandler handler = this.bpk;
+                AddWorkShiftCompletedEventHandler handler = this.AddWorkShiftCompletedField;
                 AddWorkShiftCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddWorkShiftCompletedEventHandler handler3 = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpk, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddWorkShiftCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove {
-                AddWorkShiftCompletedEventHandler handler = this.bpk;
+                AddWorkShiftCompletedEventHandler handler = this.AddWorkShiftCompletedField;
                 AddWorkShiftCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     AddWorkShiftCompletedEventHandler handler3 = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpk, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.AddWorkShiftCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -704,26 +704,26 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
-            // Same pattern on bpl; as everywhere in this class, subscribing never blocks, it only
+            // Same pattern on GetAllMessagesCompletedField; as everywhere in this class, subscribing never blocks, it only
             // retries.
             add {
-                GetAllMessagesCompletedEventHandler handler = this.bpl;
+                GetAllMessagesCompletedEventHandler handler = this.GetAllMessagesCompletedField;
                 GetAllMessagesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAllMessagesCompletedEventHandler handler3 = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAllMessagesCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing from an empty bpl stores null again and returns after one pass.
+            // Removing from an empty GetAllMessagesCompletedField stores null again and returns after one pass.
             remove {
-                GetAllMessagesCompletedEventHandler handler = this.bpl;
+                GetAllMessagesCompletedEventHandler handler = this.GetAllMessagesCompletedField;
                 GetAllMessagesCompletedEventHandler handler2;
                 do {
                     handler2 = handler;
                     GetAllMessagesCompletedEventHandler handler3 = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bpl, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetAllMessagesCompletedField, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }

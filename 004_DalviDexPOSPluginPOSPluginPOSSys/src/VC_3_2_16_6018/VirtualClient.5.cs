@@ -18,14 +18,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
                 // This read-combine-write is not atomic, and no lock is taken. Two threads
                 // subscribing at the same moment can lose one of the handlers, so subscribe from
                 // one thread or guard the calls outside this class.
-                this.bpm = ((MessageReadCompletedEventHandler)(System.Delegate.Combine(this.bpm, value)));
+                this.MessageReadCompletedField = ((MessageReadCompletedEventHandler)(System.Delegate.Combine(this.MessageReadCompletedField, value)));
             }
             // Remove takes off the last matching entry in the invocation list. If the handler was
             // never added, the field is left as it was. If the last handler is removed, the field
             // becomes null, so code that raises this event must check the field for null before
             // invoking it.
             remove {
-                this.bpm = ((MessageReadCompletedEventHandler)(System.Delegate.Remove(this.bpm, value)));
+                this.MessageReadCompletedField = ((MessageReadCompletedEventHandler)(System.Delegate.Remove(this.MessageReadCompletedField, value)));
             }
         }
         
@@ -36,41 +36,41 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         /// </summary>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
             add {
-                this.bpn = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Combine(this.bpn, value)));
+                this.MessageUnreadForAllCompletedField = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Combine(this.MessageUnreadForAllCompletedField, value)));
             }
             remove {
-                this.bpn = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Remove(this.bpn, value)));
+                this.MessageUnreadForAllCompletedField = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Remove(this.MessageUnreadForAllCompletedField, value)));
             }
         }
         
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
             add {
-                this.bpo = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Combine(this.bpo, value)));
+                this.MessageDeleteForAllCompletedField = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Combine(this.MessageDeleteForAllCompletedField, value)));
             }
             remove {
-                this.bpo = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Remove(this.bpo, value)));
+                this.MessageDeleteForAllCompletedField = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Remove(this.MessageDeleteForAllCompletedField, value)));
             }
         }
         
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
             add {
-                this.bpp = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Combine(this.bpp, value)));
+                this.ReadMsgAndKeepCompletedField = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Combine(this.ReadMsgAndKeepCompletedField, value)));
             }
             remove {
-                this.bpp = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Remove(this.bpp, value)));
+                this.ReadMsgAndKeepCompletedField = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Remove(this.ReadMsgAndKeepCompletedField, value)));
             }
         }
         
         /// <summary>
-        /// This event is separate from MessageDeleteForAllCompleted and keeps its own field, bpq.
+        /// This event is separate from MessageDeleteForAllCompleted and keeps its own field, DeleteMessageCompletedField.
         /// Subscribing to one never raises the other.
         /// </summary>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
             add {
-                this.bpq = ((DeleteMessageCompletedEventHandler)(System.Delegate.Combine(this.bpq, value)));
+                this.DeleteMessageCompletedField = ((DeleteMessageCompletedEventHandler)(System.Delegate.Combine(this.DeleteMessageCompletedField, value)));
             }
             remove {
-                this.bpq = ((DeleteMessageCompletedEventHandler)(System.Delegate.Remove(this.bpq, value)));
+                this.DeleteMessageCompletedField = ((DeleteMessageCompletedEventHandler)(System.Delegate.Remove(this.DeleteMessageCompletedField, value)));
             }
         }
         
@@ -81,37 +81,37 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         /// </summary>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
             add {
-                this.bpr = ((getPreferenceCompletedEventHandler)(System.Delegate.Combine(this.bpr, value)));
+                this.getPreferenceCompletedField = ((getPreferenceCompletedEventHandler)(System.Delegate.Combine(this.getPreferenceCompletedField, value)));
             }
             remove {
-                this.bpr = ((getPreferenceCompletedEventHandler)(System.Delegate.Remove(this.bpr, value)));
+                this.getPreferenceCompletedField = ((getPreferenceCompletedEventHandler)(System.Delegate.Remove(this.getPreferenceCompletedField, value)));
             }
         }
         
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                this.bps = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(this.bps, value)));
+                this.SendMessageCompletedField = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(this.SendMessageCompletedField, value)));
             }
             remove {
-                this.bps = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(this.bps, value)));
+                this.SendMessageCompletedField = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(this.SendMessageCompletedField, value)));
             }
         }
         
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
             add {
-                this.bpt = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Combine(this.bpt, value)));
+                this.EditDWPreferenceCompletedField = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Combine(this.EditDWPreferenceCompletedField, value)));
             }
             remove {
-                this.bpt = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Remove(this.bpt, value)));
+                this.EditDWPreferenceCompletedField = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Remove(this.EditDWPreferenceCompletedField, value)));
             }
         }
         
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
             add {
-                this.bpu = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Combine(this.bpu, value)));
+                this.ChangePinLengthCompletedField = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Combine(this.ChangePinLengthCompletedField, value)));
             }
             remove {
-                this.bpu = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Remove(this.bpu, value)));
+                this.ChangePinLengthCompletedField = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Remove(this.ChangePinLengthCompletedField, value)));
             }
         }
         
@@ -121,19 +121,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         /// </summary>
         public event priGetCompletedEventHandler priGetCompleted {
             add {
-                this.bpv = ((priGetCompletedEventHandler)(System.Delegate.Combine(this.bpv, value)));
+                this.priGetCompletedField = ((priGetCompletedEventHandler)(System.Delegate.Combine(this.priGetCompletedField, value)));
             }
             remove {
-                this.bpv = ((priGetCompletedEventHandler)(System.Delegate.Remove(this.bpv, value)));
+                this.priGetCompletedField = ((priGetCompletedEventHandler)(System.Delegate.Remove(this.priGetCompletedField, value)));
             }
         }
         
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
             add {
-                this.bpw = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Combine(this.bpw, value)));
+                this.getSettingsFromAddInsCompletedField = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Combine(this.getSettingsFromAddInsCompletedField, value)));
             }
             remove {
-                this.bpw = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Remove(this.bpw, value)));
+                this.getSettingsFromAddInsCompletedField = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Remove(this.getSettingsFromAddInsCompletedField, value)));
             }
         }
         
@@ -143,78 +143,78 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         /// </summary>
         public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted {
             add {
-                this.bpx = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.bpx, value)));
+                this.AddDiscountSetCompletedField = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.AddDiscountSetCompletedField, value)));
             }
             remove {
-                this.bpx = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.bpx, value)));
+                this.AddDiscountSetCompletedField = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.AddDiscountSetCompletedField, value)));
             }
         }
         
         public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted {
             add {
-                this.bpy = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.bpy, value)));
+                this.EditDiscountSetCompletedField = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.EditDiscountSetCompletedField, value)));
             }
             remove {
-                this.bpy = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.bpy, value)));
+                this.EditDiscountSetCompletedField = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.EditDiscountSetCompletedField, value)));
             }
         }
         
         public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted {
             add {
-                this.bpz = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Combine(this.bpz, value)));
+                this.GetAllLookUpCompletedField = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Combine(this.GetAllLookUpCompletedField, value)));
             }
             remove {
-                this.bpz = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Remove(this.bpz, value)));
+                this.GetAllLookUpCompletedField = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Remove(this.GetAllLookUpCompletedField, value)));
             }
         }
         
         /// <summary>
-        /// The field names in this class run in order, bpm through bqn, one per event. A new event
+        /// The field names in this class run in order, MessageReadCompletedField through getGetDisplayNameOfSecurityCompletedField, one per event. A new event
         /// needs a fresh field that no other accessor pair writes to, otherwise two events would
         /// share a single invocation list.
         /// </summary>
         public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted {
             add {
-                this.bqa = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.bqa, value)));
+                this.AddTenderTypeCompletedField = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.AddTenderTypeCompletedField, value)));
             }
             remove {
-                this.bqa = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.bqa, value)));
+                this.AddTenderTypeCompletedField = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.AddTenderTypeCompletedField, value)));
             }
         }
         
         public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted {
             add {
-                this.bqb = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Combine(this.bqb, value)));
+                this.GetRestaurantNameCompletedField = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Combine(this.GetRestaurantNameCompletedField, value)));
             }
             remove {
-                this.bqb = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Remove(this.bqb, value)));
+                this.GetRestaurantNameCompletedField = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Remove(this.GetRestaurantNameCompletedField, value)));
             }
         }
         
         public event GetDSForReportCompletedEventHandler GetDSForReportCompleted {
             add {
-                this.bqc = ((GetDSForReportCompletedEventHandler)(System.Delegate.Combine(this.bqc, value)));
+                this.GetDSForReportCompletedField = ((GetDSForReportCompletedEventHandler)(System.Delegate.Combine(this.GetDSForReportCompletedField, value)));
             }
             remove {
-                this.bqc = ((GetDSForReportCompletedEventHandler)(System.Delegate.Remove(this.bqc, value)));
+                this.GetDSForReportCompletedField = ((GetDSForReportCompletedEventHandler)(System.Delegate.Remove(this.GetDSForReportCompletedField, value)));
             }
         }
         
         public event GetRevCenterCompletedEventHandler GetRevCenterCompleted {
             add {
-                this.bqd = ((GetRevCenterCompletedEventHandler)(System.Delegate.Combine(this.bqd, value)));
+                this.GetRevCenterCompletedField = ((GetRevCenterCompletedEventHandler)(System.Delegate.Combine(this.GetRevCenterCompletedField, value)));
             }
             remove {
-                this.bqd = ((GetRevCenterCompletedEventHandler)(System.Delegate.Remove(this.bqd, value)));
+                this.GetRevCenterCompletedField = ((GetRevCenterCompletedEventHandler)(System.Delegate.Remove(this.GetRevCenterCompletedField, value)));
             }
         }
         
         public event GetActiveUsersCompletedEventHandler GetActiveUsersCompleted {
             add {
-                this.bqe = ((GetActiveUsersCompletedEventHandler)(System.Delegate.Combine(this.bqe, value)));
+                this.GetActiveUsersCompletedField = ((GetActiveUsersCompletedEventHandler)(System.Delegate.Combine(this.GetActiveUsersCompletedField, value)));
             }
             remove {
-                this.bqe = ((GetActiveUsersCompletedEventHandler)(System.Delegate.Remove(this.bqe, value)));
+                this.GetActiveUsersCompletedField = ((GetActiveUsersCompletedEventHandler)(System.Delegate.Remove(this.GetActiveUsersCompletedField, value)));
             }
         }
         
@@ -224,86 +224,86 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         /// </summary>
         public event GetDailyReportCompletedEventHandler GetDailyReportCompleted {
             add {
-                this.bqf = ((GetDailyReportCompletedEventHandler)(System.Delegate.Combine(this.bqf, value)));
+                this.GetDailyReportCompletedField = ((GetDailyReportCompletedEventHandler)(System.Delegate.Combine(this.GetDailyReportCompletedField, value)));
             }
             remove {
-                this.bqf = ((GetDailyReportCompletedEventHandler)(System.Delegate.Remove(this.bqf, value)));
+                this.GetDailyReportCompletedField = ((GetDailyReportCompletedEventHandler)(System.Delegate.Remove(this.GetDailyReportCompletedField, value)));
             }
         }
         
         public event GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompleted {
             add {
-                this.bqg = ((GetUsersDailyReportCompletedEventHandler)(System.Delegate.Combine(this.bqg, value)));
+                this.GetUsersDailyReportCompletedField = ((GetUsersDailyReportCompletedEventHandler)(System.Delegate.Combine(this.GetUsersDailyReportCompletedField, value)));
             }
             remove {
-                this.bqg = ((GetUsersDailyReportCompletedEventHandler)(System.Delegate.Remove(this.bqg, value)));
+                this.GetUsersDailyReportCompletedField = ((GetUsersDailyReportCompletedEventHandler)(System.Delegate.Remove(this.GetUsersDailyReportCompletedField, value)));
             }
         }
         
         public event GetAllUsersCompletedEventHandler GetAllUsersCompleted {
             add {
-                this.bqh = ((GetAllUsersCompletedEventHandler)(System.Delegate.Combine(this.bqh, value)));
+                this.GetAllUsersCompletedField = ((GetAllUsersCompletedEventHandler)(System.Delegate.Combine(this.GetAllUsersCompletedField, value)));
             }
             remove {
-                this.bqh = ((GetAllUsersCompletedEventHandler)(System.Delegate.Remove(this.bqh, value)));
+                this.GetAllUsersCompletedField = ((GetAllUsersCompletedEventHandler)(System.Delegate.Remove(this.GetAllUsersCompletedField, value)));
             }
         }
         
         public event GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompleted {
             add {
-                this.bqi = ((GetSecurityTemplateCompletedEventHandler)(System.Delegate.Combine(this.bqi, value)));
+                this.GetSecurityTemplateCompletedField = ((GetSecurityTemplateCompletedEventHandler)(System.Delegate.Combine(this.GetSecurityTemplateCompletedField, value)));
             }
             remove {
-                this.bqi = ((GetSecurityTemplateCompletedEventHandler)(System.Delegate.Remove(this.bqi, value)));
+                this.GetSecurityTemplateCompletedField = ((GetSecurityTemplateCompletedEventHandler)(System.Delegate.Remove(this.GetSecurityTemplateCompletedField, value)));
             }
         }
         
         public event UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompleted {
             add {
-                this.bqj = ((UnlinkJobsFromUserCompletedEventHandler)(System.Delegate.Combine(this.bqj, value)));
+                this.UnlinkJobsFromUserCompletedField = ((UnlinkJobsFromUserCompletedEventHandler)(System.Delegate.Combine(this.UnlinkJobsFromUserCompletedField, value)));
             }
             remove {
-                this.bqj = ((UnlinkJobsFromUserCompletedEventHandler)(System.Delegate.Remove(this.bqj, value)));
+                this.UnlinkJobsFromUserCompletedField = ((UnlinkJobsFromUserCompletedEventHandler)(System.Delegate.Remove(this.UnlinkJobsFromUserCompletedField, value)));
             }
         }
         
         public event LinkJobToUserCompletedEventHandler LinkJobToUserCompleted {
             add {
-                this.bqk = ((LinkJobToUserCompletedEventHandler)(System.Delegate.Combine(this.bqk, value)));
+                this.LinkJobToUserCompletedField = ((LinkJobToUserCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToUserCompletedField, value)));
             }
             remove {
-                this.bqk = ((LinkJobToUserCompletedEventHandler)(System.Delegate.Remove(this.bqk, value)));
+                this.LinkJobToUserCompletedField = ((LinkJobToUserCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToUserCompletedField, value)));
             }
         }
         
         public event getJobsForUserCompletedEventHandler getJobsForUserCompleted {
             add {
-                this.bql = ((getJobsForUserCompletedEventHandler)(System.Delegate.Combine(this.bql, value)));
+                this.getJobsForUserCompletedField = ((getJobsForUserCompletedEventHandler)(System.Delegate.Combine(this.getJobsForUserCompletedField, value)));
             }
             remove {
-                this.bql = ((getJobsForUserCompletedEventHandler)(System.Delegate.Remove(this.bql, value)));
+                this.getJobsForUserCompletedField = ((getJobsForUserCompletedEventHandler)(System.Delegate.Remove(this.getJobsForUserCompletedField, value)));
             }
         }
         
         public event getSecuritySettingsForUserCompletedEventHandler getSecuritySettingsForUserCompleted {
             add {
-                this.bqm = ((getSecuritySettingsForUserCompletedEventHandler)(System.Delegate.Combine(this.bqm, value)));
+                this.getSecuritySettingsForUserCompletedField = ((getSecuritySettingsForUserCompletedEventHandler)(System.Delegate.Combine(this.getSecuritySettingsForUserCompletedField, value)));
             }
             remove {
-                this.bqm = ((getSecuritySettingsForUserCompletedEventHandler)(System.Delegate.Remove(this.bqm, value)));
+                this.getSecuritySettingsForUserCompletedField = ((getSecuritySettingsForUserCompletedEventHandler)(System.Delegate.Remove(this.getSecuritySettingsForUserCompletedField, value)));
             }
         }
         
         /// <summary>
-        /// This is the last accessor pair in the class. Its field, bqn, follows the same
+        /// This is the last accessor pair in the class. Its field, getGetDisplayNameOfSecurityCompletedField, follows the same
         /// null-when-empty rule as every other field here.
         /// </summary>
         public event getGetDisplayNameOfSecurityCompletedEventHandler getGetDisplayNameOfSecurityCompleted {
             add {
-                this.bqn = ((getGetDisplayNameOfSecurityCompletedEventHandler)(System.Delegate.Combine(this.bqn, value)));
+                this.getGetDisplayNameOfSecurityCompletedField = ((getGetDisplayNameOfSecurityCompletedEventHandler)(System.Delegate.Combine(this.getGetDisplayNameOfSecurityCompletedField, value)));
             }
             remove {
-                this.bqn = ((getGetDisplayNameOfSecurityCompletedEventHandler)(System.Delegate.Remove(this.bqn, value)));
+                this.getGetDisplayNameOfSecurityCompletedField = ((getGetDisplayNameOfSecurityCompletedEventHandler)(System.Delegate.Remove(this.getGetDisplayNameOfSecurityCompletedField, value)));
             }
         }
     }

@@ -9,174 +9,174 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            // Subscribing combines the handler into the delegate held in brp, so the same handler
+            // Subscribing combines the handler into the delegate held in GetAllAreaSetsCompletedField, so the same handler
             // added twice is invoked twice for each completed GetAllAreaSets call.
-            add { brp += value; }
+            add { GetAllAreaSetsCompletedField += value; }
             // Removal takes out only the last matching occurrence of the handler; removing one
-            // that was never added leaves brp unchanged, and a null value changes nothing.
-            remove { brp -= value; }
+            // that was never added leaves GetAllAreaSetsCompletedField unchanged, and a null value changes nothing.
+            remove { GetAllAreaSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
             // Each event in this class keeps its handlers in its own field, so subscribing here
             // never affects GetAllAreaSetsCompleted or any other notification.
-            add { brq += value; }
-            remove { brq -= value; }
+            add { GetAreaSetContentsCompletedField += value; }
+            remove { GetAreaSetContentsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            // Once every handler is removed, brr holds null rather than an empty list, and code
+            // Once every handler is removed, AddRevenueCenterCompletedField holds null rather than an empty list, and code
             // that raises the event must check for that before invoking it.
-            add { brr += value; }
-            remove { brr -= value; }
+            add { AddRevenueCenterCompletedField += value; }
+            remove { AddRevenueCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { brs += value; }
-            remove { brs -= value; }
+            add { EditRevenueCenterCompletedField += value; }
+            remove { EditRevenueCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            add { brt += value; }
-            remove { brt -= value; }
+            add { EditTableAreaCompletedField += value; }
+            remove { EditTableAreaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
             // The lower-case event name must stay as written, because callers bind to
             // addTableAreaCompleted and not to a capitalised form.
-            add { bru += value; }
-            remove { bru -= value; }
+            add { addTableAreaCompletedField += value; }
+            remove { addTableAreaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
-            add { brv += value; }
-            remove { brv -= value; }
+            add { UnlinkTableAreaFromRevCenterCompletedField += value; }
+            remove { UnlinkTableAreaFromRevCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
             // Link and unlink completions are separate events, so a caller tracking both results
             // of a revenue center change must subscribe to each one.
-            add { brw += value; }
-            remove { brw -= value; }
+            add { LinkTableAreaToRevCenterCompletedField += value; }
+            remove { LinkTableAreaToRevCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
-            add { brx += value; }
-            remove { brx -= value; }
+            add { UnlinkJobsFromRevCenterCompletedField += value; }
+            remove { UnlinkJobsFromRevCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
-            add { bry += value; }
-            remove { bry -= value; }
+            add { LinkJobToRevCenterCompletedField += value; }
+            remove { LinkJobToRevCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
-            add { brz += value; }
-            remove { brz -= value; }
+            add { GetJobsInAreaSetCompletedField += value; }
+            remove { GetJobsInAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
-            add { bsa += value; }
-            remove { bsa -= value; }
+            add { UnlinkSectionsFromAreaSetCompletedField += value; }
+            remove { UnlinkSectionsFromAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
-            add { bsb += value; }
-            remove { bsb -= value; }
+            add { UnMapJobsFromAreaSetCompletedField += value; }
+            remove { UnMapJobsFromAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
-            add { bsc += value; }
-            remove { bsc -= value; }
+            add { AddAreaToAreaSetCompletedField += value; }
+            remove { AddAreaToAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
-            add { bsd += value; }
-            remove { bsd -= value; }
+            add { AddJobToAreaSetCompletedField += value; }
+            remove { AddJobToAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
-            add { bse += value; }
-            remove { bse -= value; }
+            add { AddSectionSetCompletedField += value; }
+            remove { AddSectionSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
-            add { bsf += value; }
-            remove { bsf -= value; }
+            add { EditSectionSetCompletedField += value; }
+            remove { EditSectionSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
-            add { bsg += value; }
-            remove { bsg -= value; }
+            add { GetAllTenderTypesCompletedField += value; }
+            remove { GetAllTenderTypesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
-            add { bsh += value; }
-            remove { bsh -= value; }
+            add { GetAllDiscountSetsCompletedField += value; }
+            remove { GetAllDiscountSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
-            // The tender-type job events use bsi, bsj and bsk, each separate from the discount-set
-            // job fields bsl, bsm and bsn.
-            add { bsi += value; }
-            remove { bsi -= value; }
+            // The tender-type job events use GetJobsForTenderTypeCompletedField, UnlinkJobsFromTenderTypeCompletedField and LinkJobToTenderTypeCompletedField, each separate from the discount-set
+            // job fields GetJobsForDiscountsCompletedField, UnlinkJobsFromDiscountSetCompletedField and LinkJobToDiscountSetCompletedField.
+            add { GetJobsForTenderTypeCompletedField += value; }
+            remove { GetJobsForTenderTypeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
-            add { bsj += value; }
-            remove { bsj -= value; }
+            add { UnlinkJobsFromTenderTypeCompletedField += value; }
+            remove { UnlinkJobsFromTenderTypeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
-            add { bsk += value; }
-            remove { bsk -= value; }
+            add { LinkJobToTenderTypeCompletedField += value; }
+            remove { LinkJobToTenderTypeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
-            add { bsl += value; }
-            remove { bsl -= value; }
+            add { GetJobsForDiscountsCompletedField += value; }
+            remove { GetJobsForDiscountsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
-            add { bsm += value; }
-            remove { bsm -= value; }
+            add { UnlinkJobsFromDiscountSetCompletedField += value; }
+            remove { UnlinkJobsFromDiscountSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
-            add { bsn += value; }
-            remove { bsn -= value; }
+            add { LinkJobToDiscountSetCompletedField += value; }
+            remove { LinkJobToDiscountSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllReportsCompletedEventHandler GetAllReportsCompleted {
             // A handler that unsubscribes while a call is still outstanding receives no completion
             // notice for that call, because the invocation list is read when the event is raised.
-            add { bso += value; }
-            remove { bso -= value; }
+            add { GetAllReportsCompletedField += value; }
+            remove { GetAllReportsCompletedField -= value; }
         }
     }
 }

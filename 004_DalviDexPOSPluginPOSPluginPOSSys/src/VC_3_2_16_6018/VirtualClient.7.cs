@@ -11,152 +11,152 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         
         /// <remarks/>
         public event GetSingleReportCompletedEventHandler GetSingleReportCompleted {
-            add { bsp += value; }
-            remove { bsp -= value; }
+            add { GetSingleReportCompletedField += value; }
+            remove { GetSingleReportCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted {
-            add { bsq += value; }
-            remove { bsq -= value; }
+            add { GetHTMLFromFileCompletedField += value; }
+            remove { GetHTMLFromFileCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
-            add { bsr += value; }
-            remove { bsr -= value; }
+            add { UnlinkAllPrintersFromChoiceCompletedField += value; }
+            remove { UnlinkAllPrintersFromChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
-            add { bss += value; }
-            remove { bss -= value; }
+            add { LinkPrinterToChoiceCompletedField += value; }
+            remove { LinkPrinterToChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
-            add { bst += value; }
-            remove { bst -= value; }
+            add { LinkSubChoiceCategoryToChoiceCompletedField += value; }
+            remove { LinkSubChoiceCategoryToChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
-            add { bsu += value; }
-            remove { bsu -= value; }
+            add { UnlinkAllSubChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllSubChoiceCategoryFromChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
-            add { bsv += value; }
-            remove { bsv -= value; }
+            add { UnlinkAllChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllChoiceCategoryFromChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
-            add { bsw += value; }
-            remove { bsw -= value; }
+            add { LinkChoiceCategoryToChoiceCompletedField += value; }
+            remove { LinkChoiceCategoryToChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
-            add { bsx += value; }
-            remove { bsx -= value; }
+            add { EditItemGroupCompletedField += value; }
+            remove { EditItemGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
-            add { bsy += value; }
-            remove { bsy -= value; }
+            add { EditChoiceCompletedField += value; }
+            remove { EditChoiceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
-            add { bsz += value; }
-            remove { bsz -= value; }
+            add { UnlinkAllTaxesFromRevClassCompletedField += value; }
+            remove { UnlinkAllTaxesFromRevClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
-            add { bta += value; }
-            remove { bta -= value; }
+            add { LinkTaxToRevClassCompletedField += value; }
+            remove { LinkTaxToRevClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
-            add { btb += value; }
-            remove { btb -= value; }
+            add { UnlinkMenuItemsFromTaxCompletedField += value; }
+            remove { UnlinkMenuItemsFromTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
-            add { btc += value; }
-            remove { btc -= value; }
+            add { UnlinkAllRevClassFromTaxCompletedField += value; }
+            remove { UnlinkAllRevClassFromTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
-            add { btd += value; }
-            remove { btd -= value; }
+            add { LinkTaxToMenuItemCompletedField += value; }
+            remove { LinkTaxToMenuItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
-            add { bte += value; }
-            remove { bte -= value; }
+            add { EditRevenueClassCompletedField += value; }
+            remove { EditRevenueClassCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditTaxCompletedEventHandler EditTaxCompleted {
-            add { btf += value; }
-            remove { btf -= value; }
+            add { EditTaxCompletedField += value; }
+            remove { EditTaxCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
-            add { btg += value; }
-            remove { btg -= value; }
+            add { UnlinkPrintersFromItemCompletedField += value; }
+            remove { UnlinkPrintersFromItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
-            add { bth += value; }
-            remove { bth -= value; }
+            add { getScreenCatSetsCompletedField += value; }
+            remove { getScreenCatSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
-            add { bti += value; }
-            remove { bti -= value; }
+            add { GetAllJobsCompletedField += value; }
+            remove { GetAllJobsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
-            add { btj += value; }
-            remove { btj -= value; }
+            add { GetAllJobsInCatSetCompletedField += value; }
+            remove { GetAllJobsInCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
-            add { btk += value; }
-            remove { btk -= value; }
+            add { AddScreenCatSetCompletedField += value; }
+            remove { AddScreenCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
-            add { btl += value; }
-            remove { btl -= value; }
+            add { EditScreenCatSetCompletedField += value; }
+            remove { EditScreenCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
-            add { btm += value; }
-            remove { btm -= value; }
+            add { ClearScreenCatSetCompletedField += value; }
+            remove { ClearScreenCatSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
-            add { btn += value; }
-            remove { btn -= value; }
+            add { AddCategoryToCategorySetCompletedField += value; }
+            remove { AddCategoryToCategorySetCompletedField -= value; }
         }
     }
 

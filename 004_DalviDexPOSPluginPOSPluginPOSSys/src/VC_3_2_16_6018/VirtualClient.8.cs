@@ -7,32 +7,32 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             // empty and returns the incoming handler. The result comes back typed as Delegate, so
             // the cast is needed to store it in the typed field.
             add {
-                this.bto = ((EnsureUniqueOrdinalForCategorySetCompletedEventHandler)(System.Delegate.Combine(this.bto, value)));
+                this.EnsureUniqueOrdinalForCategorySetCompletedField = ((EnsureUniqueOrdinalForCategorySetCompletedEventHandler)(System.Delegate.Combine(this.EnsureUniqueOrdinalForCategorySetCompletedField, value)));
             }
             // If the handler was never added, Delegate.Remove returns the current list unchanged,
             // so removing an unknown handler is a silent no-op.
             remove {
                 // When the last handler is removed, Delegate.Remove returns null. Any code that
-                // raises this event must check bto for null before invoking it.
-                this.bto = ((EnsureUniqueOrdinalForCategorySetCompletedEventHandler)(System.Delegate.Remove(this.bto, value)));
+                // raises this event must check EnsureUniqueOrdinalForCategorySetCompletedField for null before invoking it.
+                this.EnsureUniqueOrdinalForCategorySetCompletedField = ((EnsureUniqueOrdinalForCategorySetCompletedEventHandler)(System.Delegate.Remove(this.EnsureUniqueOrdinalForCategorySetCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
-            // Each event keeps its own backing field. Reusing btp for another event type would
+            // Each event keeps its own backing field. Reusing UnmapJobsForCategorySetCompletedField for another event type would
             // make the cast throw InvalidCastException once both events had handlers.
             add {
                 // Delegates are immutable, so Combine builds a new invocation list and this
                 // assignment replaces the old one. A copy taken earlier for raising keeps the old
                 // list.
-                this.btp = ((UnmapJobsForCategorySetCompletedEventHandler)(System.Delegate.Combine(this.btp, value)));
+                this.UnmapJobsForCategorySetCompletedField = ((UnmapJobsForCategorySetCompletedEventHandler)(System.Delegate.Combine(this.UnmapJobsForCategorySetCompletedField, value)));
             }
             remove {
                 // If the same handler was added twice, one Remove takes out only its last
                 // occurrence. For example, after two adds and one remove, the handler still runs
                 // once per completion.
-                this.btp = ((UnmapJobsForCategorySetCompletedEventHandler)(System.Delegate.Remove(this.btp, value)));
+                this.UnmapJobsForCategorySetCompletedField = ((UnmapJobsForCategorySetCompletedEventHandler)(System.Delegate.Remove(this.UnmapJobsForCategorySetCompletedField, value)));
             }
         }
         
@@ -41,10 +41,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             // Adding the same handler twice is allowed. For example, after two adds, one
             // completion calls it two times.
             add {
-                this.btq = ((AddJobToCategorySetCompletedEventHandler)(System.Delegate.Combine(this.btq, value)));
+                this.AddJobToCategorySetCompletedField = ((AddJobToCategorySetCompletedEventHandler)(System.Delegate.Combine(this.AddJobToCategorySetCompletedField, value)));
             }
             remove {
-                this.btq = ((AddJobToCategorySetCompletedEventHandler)(System.Delegate.Remove(this.btq, value)));
+                this.AddJobToCategorySetCompletedField = ((AddJobToCategorySetCompletedEventHandler)(System.Delegate.Remove(this.AddJobToCategorySetCompletedField, value)));
             }
         }
         
@@ -52,21 +52,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted {
             add {
                 // Handlers run in the order they were added. This is the order Combine appends
-                // them to btr.
-                this.btr = ((GetCourseGroupsForCourseCompletedEventHandler)(System.Delegate.Combine(this.btr, value)));
+                // them to GetCourseGroupsForCourseCompletedField.
+                this.GetCourseGroupsForCourseCompletedField = ((GetCourseGroupsForCourseCompletedEventHandler)(System.Delegate.Combine(this.GetCourseGroupsForCourseCompletedField, value)));
             }
             remove {
-                this.btr = ((GetCourseGroupsForCourseCompletedEventHandler)(System.Delegate.Remove(this.btr, value)));
+                this.GetCourseGroupsForCourseCompletedField = ((GetCourseGroupsForCourseCompletedEventHandler)(System.Delegate.Remove(this.GetCourseGroupsForCourseCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted {
             add {
-                this.bts = ((GetItemGroupsForCourseCompletedEventHandler)(System.Delegate.Combine(this.bts, value)));
+                this.GetItemGroupsForCourseCompletedField = ((GetItemGroupsForCourseCompletedEventHandler)(System.Delegate.Combine(this.GetItemGroupsForCourseCompletedField, value)));
             }
             remove {
-                this.bts = ((GetItemGroupsForCourseCompletedEventHandler)(System.Delegate.Remove(this.bts, value)));
+                this.GetItemGroupsForCourseCompletedField = ((GetItemGroupsForCourseCompletedEventHandler)(System.Delegate.Remove(this.GetItemGroupsForCourseCompletedField, value)));
             }
         }
         
@@ -75,52 +75,52 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             // Unsubscribing with a new delegate that wraps the same method and target still
             // matches, because Delegate.Remove compares by method and target, not by reference.
             add {
-                this.btt = ((GetAllCoursesCompletedEventHandler)(System.Delegate.Combine(this.btt, value)));
+                this.GetAllCoursesCompletedField = ((GetAllCoursesCompletedEventHandler)(System.Delegate.Combine(this.GetAllCoursesCompletedField, value)));
             }
             remove {
                 // Removing with a null value returns the list unchanged. Adding a null value
                 // through the add accessor likewise leaves the list unchanged.
-                this.btt = ((GetAllCoursesCompletedEventHandler)(System.Delegate.Remove(this.btt, value)));
+                this.GetAllCoursesCompletedField = ((GetAllCoursesCompletedEventHandler)(System.Delegate.Remove(this.GetAllCoursesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted {
             add {
-                this.btu = ((UnlinkCourseGroupFromCourseCompletedEventHandler)(System.Delegate.Combine(this.btu, value)));
+                this.UnlinkCourseGroupFromCourseCompletedField = ((UnlinkCourseGroupFromCourseCompletedEventHandler)(System.Delegate.Combine(this.UnlinkCourseGroupFromCourseCompletedField, value)));
             }
             remove {
-                this.btu = ((UnlinkCourseGroupFromCourseCompletedEventHandler)(System.Delegate.Remove(this.btu, value)));
+                this.UnlinkCourseGroupFromCourseCompletedField = ((UnlinkCourseGroupFromCourseCompletedEventHandler)(System.Delegate.Remove(this.UnlinkCourseGroupFromCourseCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted {
             add {
-                this.btv = ((LinkCourseToCourseGroupCompletedEventHandler)(System.Delegate.Combine(this.btv, value)));
+                this.LinkCourseToCourseGroupCompletedField = ((LinkCourseToCourseGroupCompletedEventHandler)(System.Delegate.Combine(this.LinkCourseToCourseGroupCompletedField, value)));
             }
             remove {
-                this.btv = ((LinkCourseToCourseGroupCompletedEventHandler)(System.Delegate.Remove(this.btv, value)));
+                this.LinkCourseToCourseGroupCompletedField = ((LinkCourseToCourseGroupCompletedEventHandler)(System.Delegate.Remove(this.LinkCourseToCourseGroupCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted {
             add {
-                this.btw = ((UnlinkItemGroupFromCourseCompletedEventHandler)(System.Delegate.Combine(this.btw, value)));
+                this.UnlinkItemGroupFromCourseCompletedField = ((UnlinkItemGroupFromCourseCompletedEventHandler)(System.Delegate.Combine(this.UnlinkItemGroupFromCourseCompletedField, value)));
             }
             remove {
-                this.btw = ((UnlinkItemGroupFromCourseCompletedEventHandler)(System.Delegate.Remove(this.btw, value)));
+                this.UnlinkItemGroupFromCourseCompletedField = ((UnlinkItemGroupFromCourseCompletedEventHandler)(System.Delegate.Remove(this.UnlinkItemGroupFromCourseCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted {
             add {
-                this.btx = ((LinkItemGroupToCourseCompletedEventHandler)(System.Delegate.Combine(this.btx, value)));
+                this.LinkItemGroupToCourseCompletedField = ((LinkItemGroupToCourseCompletedEventHandler)(System.Delegate.Combine(this.LinkItemGroupToCourseCompletedField, value)));
             }
             remove {
-                this.btx = ((LinkItemGroupToCourseCompletedEventHandler)(System.Delegate.Remove(this.btx, value)));
+                this.LinkItemGroupToCourseCompletedField = ((LinkItemGroupToCourseCompletedEventHandler)(System.Delegate.Remove(this.LinkItemGroupToCourseCompletedField, value)));
             }
         }
         
@@ -129,20 +129,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
             add {
                 // If a handler throws while the event is raised, the handlers after it in this
                 // list are not run.
-                this.bty = ((AddCourseCompletedEventHandler)(System.Delegate.Combine(this.bty, value)));
+                this.AddCourseCompletedField = ((AddCourseCompletedEventHandler)(System.Delegate.Combine(this.AddCourseCompletedField, value)));
             }
             remove {
-                this.bty = ((AddCourseCompletedEventHandler)(System.Delegate.Remove(this.bty, value)));
+                this.AddCourseCompletedField = ((AddCourseCompletedEventHandler)(System.Delegate.Remove(this.AddCourseCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditCourseCompletedEventHandler EditCourseCompleted {
             add {
-                this.btz = ((EditCourseCompletedEventHandler)(System.Delegate.Combine(this.btz, value)));
+                this.EditCourseCompletedField = ((EditCourseCompletedEventHandler)(System.Delegate.Combine(this.EditCourseCompletedField, value)));
             }
             remove {
-                this.btz = ((EditCourseCompletedEventHandler)(System.Delegate.Remove(this.btz, value)));
+                this.EditCourseCompletedField = ((EditCourseCompletedEventHandler)(System.Delegate.Remove(this.EditCourseCompletedField, value)));
             }
         }
         
@@ -150,105 +150,105 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted {
             add {
                 // The field and the event share a delegate type. That is why the cast here cannot
-                // fail for values coming from Combine on bua.
-                this.bua = ((AddCourseGroupCompletedEventHandler)(System.Delegate.Combine(this.bua, value)));
+                // fail for values coming from Combine on AddCourseGroupCompletedField.
+                this.AddCourseGroupCompletedField = ((AddCourseGroupCompletedEventHandler)(System.Delegate.Combine(this.AddCourseGroupCompletedField, value)));
             }
             remove {
-                this.bua = ((AddCourseGroupCompletedEventHandler)(System.Delegate.Remove(this.bua, value)));
+                this.AddCourseGroupCompletedField = ((AddCourseGroupCompletedEventHandler)(System.Delegate.Remove(this.AddCourseGroupCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted {
             add {
-                // Active choice sets and all choice sets have separate events, bub and buc. A
+                // Active choice sets and all choice sets have separate events, GetAllActiveChoiceSetsCompletedField and GetAllChoiceSetsCompletedField. A
                 // handler must be added to whichever one matches the call it started.
-                this.bub = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.bub, value)));
+                this.GetAllActiveChoiceSetsCompletedField = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllActiveChoiceSetsCompletedField, value)));
             }
             remove {
-                this.bub = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.bub, value)));
+                this.GetAllActiveChoiceSetsCompletedField = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllActiveChoiceSetsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
             add {
-                this.buc = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.buc, value)));
+                this.GetAllChoiceSetsCompletedField = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllChoiceSetsCompletedField, value)));
             }
             remove {
-                this.buc = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.buc, value)));
+                this.GetAllChoiceSetsCompletedField = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllChoiceSetsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
             add {
-                this.bud = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Combine(this.bud, value)));
+                this.GetAllPrintersCompletedField = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Combine(this.GetAllPrintersCompletedField, value)));
             }
             remove {
-                this.bud = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Remove(this.bud, value)));
+                this.GetAllPrintersCompletedField = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Remove(this.GetAllPrintersCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
             add {
-                this.bue = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Combine(this.bue, value)));
+                this.GetAllChoicesCompletedField = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Combine(this.GetAllChoicesCompletedField, value)));
             }
             remove {
-                this.bue = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Remove(this.bue, value)));
+                this.GetAllChoicesCompletedField = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Remove(this.GetAllChoicesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
             add {
-                this.buf = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.buf, value)));
+                this.GetItemsForCategoryCompletedField = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForCategoryCompletedField, value)));
             }
             remove {
-                this.buf = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.buf, value)));
+                this.GetItemsForCategoryCompletedField = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
             add {
-                // bug is only a backing field name. Subscribers to AddScreenCategoryCompleted are
+                // AddScreenCategoryCompletedField is only a backing field name. Subscribers to AddScreenCategoryCompleted are
                 // stored here like those of every other event.
-                this.bug = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.bug, value)));
+                this.AddScreenCategoryCompletedField = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.AddScreenCategoryCompletedField, value)));
             }
             remove {
-                this.bug = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.bug, value)));
+                this.AddScreenCategoryCompletedField = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.AddScreenCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
             add {
-                this.buh = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Combine(this.buh, value)));
+                this.GetChoicesForCatRSCompletedField = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Combine(this.GetChoicesForCatRSCompletedField, value)));
             }
             remove {
-                this.buh = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Remove(this.buh, value)));
+                this.GetChoicesForCatRSCompletedField = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Remove(this.GetChoicesForCatRSCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
             add {
-                this.bui = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.bui, value)));
+                this.GetItemsForChoiceCategoryCompletedField = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForChoiceCategoryCompletedField, value)));
             }
             remove {
-                this.bui = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.bui, value)));
+                this.GetItemsForChoiceCategoryCompletedField = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForChoiceCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
             add {
-                this.buj = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.buj, value)));
+                this.AddChoiceCategoryCompletedField = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.AddChoiceCategoryCompletedField, value)));
             }
             remove {
-                this.buj = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.buj, value)));
+                this.AddChoiceCategoryCompletedField = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.AddChoiceCategoryCompletedField, value)));
             }
         }
         
@@ -258,43 +258,43 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
                 // The event names getSubChoiceSetsForChoiceCompleted and
                 // getChoiceSetsForChoiceCompleted start with a lowercase letter. Callers must use
                 // this exact casing because C# names are case-sensitive.
-                this.buk = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.buk, value)));
+                this.getSubChoiceSetsForChoiceCompletedField = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.getSubChoiceSetsForChoiceCompletedField, value)));
             }
             remove {
-                this.buk = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.buk, value)));
+                this.getSubChoiceSetsForChoiceCompletedField = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.getSubChoiceSetsForChoiceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
             add {
-                this.bul = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.bul, value)));
+                this.getChoiceSetsForChoiceCompletedField = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.getChoiceSetsForChoiceCompletedField, value)));
             }
             remove {
-                this.bul = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.bul, value)));
+                this.getChoiceSetsForChoiceCompletedField = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.getChoiceSetsForChoiceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
             add {
-                this.bum = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Combine(this.bum, value)));
+                this.GetPrintersForChoiceCompletedField = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Combine(this.GetPrintersForChoiceCompletedField, value)));
             }
             remove {
-                this.bum = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Remove(this.bum, value)));
+                this.GetPrintersForChoiceCompletedField = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Remove(this.GetPrintersForChoiceCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
             add {
-                // The read of bun, the Combine and the write back are separate steps with no lock.
+                // The read of AddItemGroupCompletedField, the Combine and the write back are separate steps with no lock.
                 // Two adds made at the same moment from different threads can therefore keep only
                 // one of the handlers.
-                this.bun = ((AddItemGroupCompletedEventHandler)(System.Delegate.Combine(this.bun, value)));
+                this.AddItemGroupCompletedField = ((AddItemGroupCompletedEventHandler)(System.Delegate.Combine(this.AddItemGroupCompletedField, value)));
             }
             remove {
-                this.bun = ((AddItemGroupCompletedEventHandler)(System.Delegate.Remove(this.bun, value)));
+                this.AddItemGroupCompletedField = ((AddItemGroupCompletedEventHandler)(System.Delegate.Remove(this.AddItemGroupCompletedField, value)));
             }
         }
     }

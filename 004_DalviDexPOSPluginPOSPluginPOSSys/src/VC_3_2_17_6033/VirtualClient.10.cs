@@ -12,7 +12,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         /// <summary>
         /// Every completion event in this class uses explicit add and remove accessors built the
-        /// same way, each on its own backing field, which is clv for this one. Delegates are
+        /// same way, each on its own backing field, which is GetDataCompletedField for this one. Delegates are
         /// immutable, so subscribing means building a new combined delegate and publishing it. The
         /// loop does this without a lock, so concurrent subscribers never overwrite each other's
         /// changes.
@@ -21,7 +21,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
             add {
                 // This is a snapshot of the field. The loop only publishes a list built from a
                 // value it has just confirmed is still current.
-                GetDataCompletedEventHandler handler = clv;
+                GetDataCompletedEventHandler handler = GetDataCompletedField;
                 GetDataCompletedEventHandler previous;
                 do {
                     previous = handler;
@@ -35,14 +35,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
                     // then another thread publishes H1 before this line runs. The exchange fails
                     // and returns H1, and the next pass combines H1 with value, so both handlers
                     // survive.
-                    handler = System.Threading.Interlocked.CompareExchange(ref clv, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetDataCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             // Removal uses the same retry loop, so an unsubscribe racing a subscribe cannot drop
             // the other thread's change.
             remove {
-                GetDataCompletedEventHandler handler = clv;
+                GetDataCompletedEventHandler handler = GetDataCompletedField;
                 GetDataCompletedEventHandler previous;
                 do {
                     previous = handler;
@@ -54,7 +54,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
                     // This is the same publish-if-unchanged step as in add. A failed exchange
                     // means another thread changed the list, and the loop retries against the list
                     // it returned.
-                    handler = System.Threading.Interlocked.CompareExchange(ref clv, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetDataCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -67,22 +67,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         /// </summary>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
             add {
-                GetEmployeesClockedInCompletedEventHandler handler = clw;
+                GetEmployeesClockedInCompletedEventHandler handler = GetEmployeesClockedInCompletedField;
                 GetEmployeesClockedInCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetEmployeesClockedInCompletedEventHandler handler2 = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref clw, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetEmployeesClockedInCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetEmployeesClockedInCompletedEventHandler handler = clw;
+                GetEmployeesClockedInCompletedEventHandler handler = GetEmployeesClockedInCompletedField;
                 GetEmployeesClockedInCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetEmployeesClockedInCompletedEventHandler handler2 = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref clw, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetEmployeesClockedInCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -90,22 +90,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
             add {
-                GetMessagesCompletedEventHandler handler = clx;
+                GetMessagesCompletedEventHandler handler = GetMessagesCompletedField;
                 GetMessagesCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetMessagesCompletedEventHandler handler2 = ((GetMessagesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref clx, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetMessagesCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetMessagesCompletedEventHandler handler = clx;
+                GetMessagesCompletedEventHandler handler = GetMessagesCompletedField;
                 GetMessagesCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetMessagesCompletedEventHandler handler2 = ((GetMessagesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref clx, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetMessagesCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -113,22 +113,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
             add {
-                GetCustomersByEmailCompletedEventHandler handler = cly;
+                GetCustomersByEmailCompletedEventHandler handler = GetCustomersByEmailCompletedField;
                 GetCustomersByEmailCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetCustomersByEmailCompletedEventHandler handler2 = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cly, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetCustomersByEmailCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetCustomersByEmailCompletedEventHandler handler = cly;
+                GetCustomersByEmailCompletedEventHandler handler = GetCustomersByEmailCompletedField;
                 GetCustomersByEmailCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetCustomersByEmailCompletedEventHandler handler2 = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cly, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetCustomersByEmailCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -136,22 +136,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
             add {
-                GetNewCustomersCompletedEventHandler handler = clz;
+                GetNewCustomersCompletedEventHandler handler = GetNewCustomersCompletedField;
                 GetNewCustomersCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetNewCustomersCompletedEventHandler handler2 = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref clz, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetNewCustomersCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetNewCustomersCompletedEventHandler handler = clz;
+                GetNewCustomersCompletedEventHandler handler = GetNewCustomersCompletedField;
                 GetNewCustomersCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetNewCustomersCompletedEventHandler handler2 = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref clz, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetNewCustomersCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -159,22 +159,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
             add {
-                GetCurrentCustomersCompletedEventHandler handler = cma;
+                GetCurrentCustomersCompletedEventHandler handler = GetCurrentCustomersCompletedField;
                 GetCurrentCustomersCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetCurrentCustomersCompletedEventHandler handler2 = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cma, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetCurrentCustomersCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetCurrentCustomersCompletedEventHandler handler = cma;
+                GetCurrentCustomersCompletedEventHandler handler = GetCurrentCustomersCompletedField;
                 GetCurrentCustomersCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetCurrentCustomersCompletedEventHandler handler2 = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cma, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetCurrentCustomersCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -182,22 +182,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetVersionCompletedEventHandler GetVersionCompleted {
             add {
-                GetVersionCompletedEventHandler handler = cmb;
+                GetVersionCompletedEventHandler handler = GetVersionCompletedField;
                 GetVersionCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetVersionCompletedEventHandler handler2 = ((GetVersionCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmb, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetVersionCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetVersionCompletedEventHandler handler = cmb;
+                GetVersionCompletedEventHandler handler = GetVersionCompletedField;
                 GetVersionCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetVersionCompletedEventHandler handler2 = ((GetVersionCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmb, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetVersionCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -205,22 +205,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
             add {
-                GetSchemaCompletedEventHandler handler = cmc;
+                GetSchemaCompletedEventHandler handler = GetSchemaCompletedField;
                 GetSchemaCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetSchemaCompletedEventHandler handler2 = ((GetSchemaCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmc, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetSchemaCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetSchemaCompletedEventHandler handler = cmc;
+                GetSchemaCompletedEventHandler handler = GetSchemaCompletedField;
                 GetSchemaCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetSchemaCompletedEventHandler handler2 = ((GetSchemaCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmc, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetSchemaCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -228,22 +228,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
             add {
-                GetFinancialOverviewCompletedEventHandler handler = cmd;
+                GetFinancialOverviewCompletedEventHandler handler = GetFinancialOverviewCompletedField;
                 GetFinancialOverviewCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetFinancialOverviewCompletedEventHandler handler2 = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmd, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetFinancialOverviewCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetFinancialOverviewCompletedEventHandler handler = cmd;
+                GetFinancialOverviewCompletedEventHandler handler = GetFinancialOverviewCompletedField;
                 GetFinancialOverviewCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetFinancialOverviewCompletedEventHandler handler2 = ((GetFinancialOverviewCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmd, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetFinancialOverviewCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -251,22 +251,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
             add {
-                GetCashReconciliationCompletedEventHandler handler = cme;
+                GetCashReconciliationCompletedEventHandler handler = GetCashReconciliationCompletedField;
                 GetCashReconciliationCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetCashReconciliationCompletedEventHandler handler2 = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cme, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetCashReconciliationCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetCashReconciliationCompletedEventHandler handler = cme;
+                GetCashReconciliationCompletedEventHandler handler = GetCashReconciliationCompletedField;
                 GetCashReconciliationCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetCashReconciliationCompletedEventHandler handler2 = ((GetCashReconciliationCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cme, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetCashReconciliationCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -274,22 +274,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
             add {
-                GetReceiptsCompletedEventHandler handler = cmf;
+                GetReceiptsCompletedEventHandler handler = GetReceiptsCompletedField;
                 GetReceiptsCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetReceiptsCompletedEventHandler handler2 = ((GetReceiptsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmf, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetReceiptsCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetReceiptsCompletedEventHandler handler = cmf;
+                GetReceiptsCompletedEventHandler handler = GetReceiptsCompletedField;
                 GetReceiptsCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetReceiptsCompletedEventHandler handler2 = ((GetReceiptsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmf, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetReceiptsCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -297,22 +297,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
             add {
-                GetActiveChoicesCompletedEventHandler handler = cmg;
+                GetActiveChoicesCompletedEventHandler handler = GetActiveChoicesCompletedField;
                 GetActiveChoicesCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetActiveChoicesCompletedEventHandler handler2 = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmg, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetActiveChoicesCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetActiveChoicesCompletedEventHandler handler = cmg;
+                GetActiveChoicesCompletedEventHandler handler = GetActiveChoicesCompletedField;
                 GetActiveChoicesCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetActiveChoicesCompletedEventHandler handler2 = ((GetActiveChoicesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmg, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetActiveChoicesCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -320,22 +320,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
             add {
-                GetRecentMenuItemsForCustomerCompletedEventHandler handler = cmh;
+                GetRecentMenuItemsForCustomerCompletedEventHandler handler = GetRecentMenuItemsForCustomerCompletedField;
                 GetRecentMenuItemsForCustomerCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetRecentMenuItemsForCustomerCompletedEventHandler handler2 = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmh, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetRecentMenuItemsForCustomerCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetRecentMenuItemsForCustomerCompletedEventHandler handler = cmh;
+                GetRecentMenuItemsForCustomerCompletedEventHandler handler = GetRecentMenuItemsForCustomerCompletedField;
                 GetRecentMenuItemsForCustomerCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetRecentMenuItemsForCustomerCompletedEventHandler handler2 = ((GetRecentMenuItemsForCustomerCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmh, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetRecentMenuItemsForCustomerCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -343,22 +343,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
             add {
-                UpdateCustomerAddressCompletedEventHandler handler = cmi;
+                UpdateCustomerAddressCompletedEventHandler handler = UpdateCustomerAddressCompletedField;
                 UpdateCustomerAddressCompletedEventHandler previous;
                 do {
                     previous = handler;
                     UpdateCustomerAddressCompletedEventHandler handler2 = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmi, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref UpdateCustomerAddressCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                UpdateCustomerAddressCompletedEventHandler handler = cmi;
+                UpdateCustomerAddressCompletedEventHandler handler = UpdateCustomerAddressCompletedField;
                 UpdateCustomerAddressCompletedEventHandler previous;
                 do {
                     previous = handler;
                     UpdateCustomerAddressCompletedEventHandler handler2 = ((UpdateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmi, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref UpdateCustomerAddressCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -366,22 +366,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
             add {
-                DeactivateCustomerAddressCompletedEventHandler handler = cmj;
+                DeactivateCustomerAddressCompletedEventHandler handler = DeactivateCustomerAddressCompletedField;
                 DeactivateCustomerAddressCompletedEventHandler previous;
                 do {
                     previous = handler;
                     DeactivateCustomerAddressCompletedEventHandler handler2 = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmj, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref DeactivateCustomerAddressCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                DeactivateCustomerAddressCompletedEventHandler handler = cmj;
+                DeactivateCustomerAddressCompletedEventHandler handler = DeactivateCustomerAddressCompletedField;
                 DeactivateCustomerAddressCompletedEventHandler previous;
                 do {
                     previous = handler;
                     DeactivateCustomerAddressCompletedEventHandler handler2 = ((DeactivateCustomerAddressCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmj, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref DeactivateCustomerAddressCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -389,22 +389,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event GetActiveChoiceCategoriesCompletedEventHandler GetActiveChoiceCategoriesCompleted {
             add {
-                GetActiveChoiceCategoriesCompletedEventHandler handler = cmk;
+                GetActiveChoiceCategoriesCompletedEventHandler handler = GetActiveChoiceCategoriesCompletedField;
                 GetActiveChoiceCategoriesCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetActiveChoiceCategoriesCompletedEventHandler handler2 = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmk, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetActiveChoiceCategoriesCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                GetActiveChoiceCategoriesCompletedEventHandler handler = cmk;
+                GetActiveChoiceCategoriesCompletedEventHandler handler = GetActiveChoiceCategoriesCompletedField;
                 GetActiveChoiceCategoriesCompletedEventHandler previous;
                 do {
                     previous = handler;
                     GetActiveChoiceCategoriesCompletedEventHandler handler2 = ((GetActiveChoiceCategoriesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmk, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref GetActiveChoiceCategoriesCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -412,22 +412,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event getTicketsSinceCompletedEventHandler getTicketsSinceCompleted {
             add {
-                getTicketsSinceCompletedEventHandler handler = cml;
+                getTicketsSinceCompletedEventHandler handler = getTicketsSinceCompletedField;
                 getTicketsSinceCompletedEventHandler previous;
                 do {
                     previous = handler;
                     getTicketsSinceCompletedEventHandler handler2 = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cml, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getTicketsSinceCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                getTicketsSinceCompletedEventHandler handler = cml;
+                getTicketsSinceCompletedEventHandler handler = getTicketsSinceCompletedField;
                 getTicketsSinceCompletedEventHandler previous;
                 do {
                     previous = handler;
                     getTicketsSinceCompletedEventHandler handler2 = ((getTicketsSinceCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cml, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getTicketsSinceCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -435,22 +435,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event getTicketsSinceWithVoidedCompletedEventHandler getTicketsSinceWithVoidedCompleted {
             add {
-                getTicketsSinceWithVoidedCompletedEventHandler handler = cmm;
+                getTicketsSinceWithVoidedCompletedEventHandler handler = getTicketsSinceWithVoidedCompletedField;
                 getTicketsSinceWithVoidedCompletedEventHandler previous;
                 do {
                     previous = handler;
                     getTicketsSinceWithVoidedCompletedEventHandler handler2 = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmm, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getTicketsSinceWithVoidedCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                getTicketsSinceWithVoidedCompletedEventHandler handler = cmm;
+                getTicketsSinceWithVoidedCompletedEventHandler handler = getTicketsSinceWithVoidedCompletedField;
                 getTicketsSinceWithVoidedCompletedEventHandler previous;
                 do {
                     previous = handler;
                     getTicketsSinceWithVoidedCompletedEventHandler handler2 = ((getTicketsSinceWithVoidedCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmm, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getTicketsSinceWithVoidedCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -458,22 +458,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event getOpenTicketsCompletedEventHandler getOpenTicketsCompleted {
             add {
-                getOpenTicketsCompletedEventHandler handler = cmn;
+                getOpenTicketsCompletedEventHandler handler = getOpenTicketsCompletedField;
                 getOpenTicketsCompletedEventHandler previous;
                 do {
                     previous = handler;
                     getOpenTicketsCompletedEventHandler handler2 = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmn, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getOpenTicketsCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                getOpenTicketsCompletedEventHandler handler = cmn;
+                getOpenTicketsCompletedEventHandler handler = getOpenTicketsCompletedField;
                 getOpenTicketsCompletedEventHandler previous;
                 do {
                     previous = handler;
                     getOpenTicketsCompletedEventHandler handler2 = ((getOpenTicketsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmn, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getOpenTicketsCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -481,22 +481,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event getOpenTicketsByUserIdCompletedEventHandler getOpenTicketsByUserIdCompleted {
             add {
-                getOpenTicketsByUserIdCompletedEventHandler handler = cmo;
+                getOpenTicketsByUserIdCompletedEventHandler handler = getOpenTicketsByUserIdCompletedField;
                 getOpenTicketsByUserIdCompletedEventHandler previous;
                 do {
                     previous = handler;
                     getOpenTicketsByUserIdCompletedEventHandler handler2 = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmo, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getOpenTicketsByUserIdCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                getOpenTicketsByUserIdCompletedEventHandler handler = cmo;
+                getOpenTicketsByUserIdCompletedEventHandler handler = getOpenTicketsByUserIdCompletedField;
                 getOpenTicketsByUserIdCompletedEventHandler previous;
                 do {
                     previous = handler;
                     getOpenTicketsByUserIdCompletedEventHandler handler2 = ((getOpenTicketsByUserIdCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmo, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getOpenTicketsByUserIdCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -504,22 +504,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
             add {
-                getOpenTicketsByNameCompletedEventHandler handler = cmp;
+                getOpenTicketsByNameCompletedEventHandler handler = getOpenTicketsByNameCompletedField;
                 getOpenTicketsByNameCompletedEventHandler previous;
                 do {
                     previous = handler;
                     getOpenTicketsByNameCompletedEventHandler handler2 = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmp, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getOpenTicketsByNameCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                getOpenTicketsByNameCompletedEventHandler handler = cmp;
+                getOpenTicketsByNameCompletedEventHandler handler = getOpenTicketsByNameCompletedField;
                 getOpenTicketsByNameCompletedEventHandler previous;
                 do {
                     previous = handler;
                     getOpenTicketsByNameCompletedEventHandler handler2 = ((getOpenTicketsByNameCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmp, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref getOpenTicketsByNameCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -527,22 +527,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         public event splitTicketCompletedEventHandler splitTicketCompleted {
             add {
-                splitTicketCompletedEventHandler handler = cmq;
+                splitTicketCompletedEventHandler handler = splitTicketCompletedField;
                 splitTicketCompletedEventHandler previous;
                 do {
                     previous = handler;
                     splitTicketCompletedEventHandler handler2 = ((splitTicketCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmq, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref splitTicketCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
             remove {
-                splitTicketCompletedEventHandler handler = cmq;
+                splitTicketCompletedEventHandler handler = splitTicketCompletedField;
                 splitTicketCompletedEventHandler previous;
                 do {
                     previous = handler;
                     splitTicketCompletedEventHandler handler2 = ((splitTicketCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref cmq, handler2, previous);
+                    handler = System.Threading.Interlocked.CompareExchange(ref splitTicketCompletedField, handler2, previous);
                 }
                 while (((object)handler != (object)previous));
             }
@@ -602,18 +602,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         /// <summary>
         /// This runs once per asynchronous EndOfDay call, whether the call succeeded, failed or was
-        /// cancelled. If no handler is attached to bzp at that moment, the result is discarded
+        /// cancelled. If no handler is attached to EndOfDayCompletedField at that moment, the result is discarded
         /// without any notice, and so is any error.
         /// </summary>
         private void OnEndOfDayOperationCompleted(object arg) {
-            if ((this.bzp != null)) {
+            if ((this.EndOfDayCompletedField != null)) {
                 // arg is the InvokeCompletedEventArgs produced by InvokeAsync. Its Results holds
                 // the out values in the same order the synchronous call reads them. They carry no
                 // result from the service when Error is set or the call was cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged, so subscribers can
                 // match this completion to the call that started it and see why it failed.
-                this.bzp(this, new EndOfDayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EndOfDayCompletedField(this, new EndOfDayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -663,13 +663,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         }
         
         /// <summary>
-        /// This uses the same dispatch as EndOfDay, through bzq. If no handler is attached, the
+        /// This uses the same dispatch as EndOfDay, through GetFinancialGrossSalesCompletedField. If no handler is attached, the
         /// sales result and any error are discarded.
         /// </summary>
         private void OnGetFinancialGrossSalesOperationCompleted(object arg) {
-            if ((this.bzq != null)) {
+            if ((this.GetFinancialGrossSalesCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bzq(this, new GetFinancialGrossSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFinancialGrossSalesCompletedField(this, new GetFinancialGrossSalesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -21,7 +21,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
                 // The field is read once before the loop. After that, each pass takes its starting
                 // value from what CompareExchange returned, not from a fresh read. The loop
                 // therefore always works from the value the field held at the last failed swap.
-                GetFinancialTenderTypeListCompletedEventHandler current = cbn;
+                GetFinancialTenderTypeListCompletedEventHandler current = GetFinancialTenderTypeListCompletedField;
                 do {
                     // The snapshot is kept in its own variable. The exit test needs the value that
                     // was actually offered to CompareExchange, while current is overwritten by the
@@ -38,7 +38,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
                     // moment. If another thread subscribed or unsubscribed in between, the
                     // returned value differs, and the loop retries against that newer list. No
                     // subscriber is silently lost.
-                    current = System.Threading.Interlocked.CompareExchange(ref cbn, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetFinancialTenderTypeListCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             // Remove mirrors add. It uses the same snapshot, rebuild and swap steps, with
@@ -47,7 +47,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
                 GetFinancialTenderTypeListCompletedEventHandler expected;
                 // A null field means no subscribers. Remove on null returns null, so the swap
                 // succeeds immediately and unsubscribing from an empty event is harmless.
-                GetFinancialTenderTypeListCompletedEventHandler current = cbn;
+                GetFinancialTenderTypeListCompletedEventHandler current = GetFinancialTenderTypeListCompletedField;
                 do {
                     expected = current;
                     // Delegate.Remove drops only the last occurrence of the value's invocation
@@ -59,7 +59,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
                     // lands if no other thread replaced the list since it was read. Otherwise the
                     // returned value becomes the new starting point and Remove is computed again
                     // from it.
-                    current = System.Threading.Interlocked.CompareExchange(ref cbn, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetFinancialTenderTypeListCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -71,24 +71,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
             add {
                 StartOfDayCompletedEventHandler expected;
-                StartOfDayCompletedEventHandler current = cbo;
+                StartOfDayCompletedEventHandler current = StartOfDayCompletedField;
                 do {
                     expected = current;
                     StartOfDayCompletedEventHandler updated = ((StartOfDayCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
                     // The exchange both publishes the new list and reports contention. A mismatch
                     // in the returned value is the only signal to retry.
-                    current = System.Threading.Interlocked.CompareExchange(ref cbo, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref StartOfDayCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 StartOfDayCompletedEventHandler expected;
-                StartOfDayCompletedEventHandler current = cbo;
+                StartOfDayCompletedEventHandler current = StartOfDayCompletedField;
                 do {
                     expected = current;
                     StartOfDayCompletedEventHandler updated = ((StartOfDayCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
                     // As on add, a changed return value means a concurrent update. Remove is
                     // recomputed from the list that won.
-                    current = System.Threading.Interlocked.CompareExchange(ref cbo, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref StartOfDayCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -100,23 +100,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
             add {
                 setFreshItemQtyCompletedEventHandler expected;
-                setFreshItemQtyCompletedEventHandler current = cbp;
+                setFreshItemQtyCompletedEventHandler current = setFreshItemQtyCompletedField;
                 do {
                     expected = current;
                     setFreshItemQtyCompletedEventHandler updated = ((setFreshItemQtyCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
                     // Retrying against the returned value keeps a handler added here from
                     // overwriting one added concurrently on another thread.
-                    current = System.Threading.Interlocked.CompareExchange(ref cbp, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref setFreshItemQtyCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 setFreshItemQtyCompletedEventHandler expected;
-                setFreshItemQtyCompletedEventHandler current = cbp;
+                setFreshItemQtyCompletedEventHandler current = setFreshItemQtyCompletedField;
                 do {
                     expected = current;
                     setFreshItemQtyCompletedEventHandler updated = ((setFreshItemQtyCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
                     // Without the retry, a racing add could reappear or vanish after this removal.
-                    current = System.Threading.Interlocked.CompareExchange(ref cbp, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref setFreshItemQtyCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -127,23 +127,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
             add {
                 AddDiscountCompletedEventHandler expected;
-                AddDiscountCompletedEventHandler current = cbq;
+                AddDiscountCompletedEventHandler current = AddDiscountCompletedField;
                 do {
                     expected = current;
                     AddDiscountCompletedEventHandler updated = ((AddDiscountCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
                     // The exit test compares object references, not delegate equality. Two
                     // different lists with the same targets still count as a change and force
                     // another pass.
-                    current = System.Threading.Interlocked.CompareExchange(ref cbq, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 AddDiscountCompletedEventHandler expected;
-                AddDiscountCompletedEventHandler current = cbq;
+                AddDiscountCompletedEventHandler current = AddDiscountCompletedField;
                 do {
                     expected = current;
                     AddDiscountCompletedEventHandler updated = ((AddDiscountCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbq, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -155,20 +155,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
             add {
                 EditDiscountCompletedEventHandler expected;
-                EditDiscountCompletedEventHandler current = cbr;
+                EditDiscountCompletedEventHandler current = EditDiscountCompletedField;
                 do {
                     expected = current;
                     EditDiscountCompletedEventHandler updated = ((EditDiscountCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbr, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 EditDiscountCompletedEventHandler expected;
-                EditDiscountCompletedEventHandler current = cbr;
+                EditDiscountCompletedEventHandler current = EditDiscountCompletedField;
                 do {
                     expected = current;
                     EditDiscountCompletedEventHandler updated = ((EditDiscountCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbr, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -180,20 +180,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted {
             add {
                 UnlinkAllItemsFromDiscountCompletedEventHandler expected;
-                UnlinkAllItemsFromDiscountCompletedEventHandler current = cbs;
+                UnlinkAllItemsFromDiscountCompletedEventHandler current = UnlinkAllItemsFromDiscountCompletedField;
                 do {
                     expected = current;
                     UnlinkAllItemsFromDiscountCompletedEventHandler updated = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbs, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllItemsFromDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 UnlinkAllItemsFromDiscountCompletedEventHandler expected;
-                UnlinkAllItemsFromDiscountCompletedEventHandler current = cbs;
+                UnlinkAllItemsFromDiscountCompletedEventHandler current = UnlinkAllItemsFromDiscountCompletedField;
                 do {
                     expected = current;
                     UnlinkAllItemsFromDiscountCompletedEventHandler updated = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbs, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllItemsFromDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -204,20 +204,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
             add {
                 UnlinkAllPriceGroupsFromDiscountCompletedEventHandler expected;
-                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler current = cbt;
+                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler current = UnlinkAllPriceGroupsFromDiscountCompletedField;
                 do {
                     expected = current;
                     UnlinkAllPriceGroupsFromDiscountCompletedEventHandler updated = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbt, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllPriceGroupsFromDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 UnlinkAllPriceGroupsFromDiscountCompletedEventHandler expected;
-                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler current = cbt;
+                UnlinkAllPriceGroupsFromDiscountCompletedEventHandler current = UnlinkAllPriceGroupsFromDiscountCompletedField;
                 do {
                     expected = current;
                     UnlinkAllPriceGroupsFromDiscountCompletedEventHandler updated = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbt, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllPriceGroupsFromDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -228,20 +228,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
             add {
                 LinkItemToDiscountCompletedEventHandler expected;
-                LinkItemToDiscountCompletedEventHandler current = cbu;
+                LinkItemToDiscountCompletedEventHandler current = LinkItemToDiscountCompletedField;
                 do {
                     expected = current;
                     LinkItemToDiscountCompletedEventHandler updated = ((LinkItemToDiscountCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbu, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkItemToDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 LinkItemToDiscountCompletedEventHandler expected;
-                LinkItemToDiscountCompletedEventHandler current = cbu;
+                LinkItemToDiscountCompletedEventHandler current = LinkItemToDiscountCompletedField;
                 do {
                     expected = current;
                     LinkItemToDiscountCompletedEventHandler updated = ((LinkItemToDiscountCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbu, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkItemToDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -252,20 +252,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
             add {
                 LinkPriceGroupToDiscountCompletedEventHandler expected;
-                LinkPriceGroupToDiscountCompletedEventHandler current = cbv;
+                LinkPriceGroupToDiscountCompletedEventHandler current = LinkPriceGroupToDiscountCompletedField;
                 do {
                     expected = current;
                     LinkPriceGroupToDiscountCompletedEventHandler updated = ((LinkPriceGroupToDiscountCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbv, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkPriceGroupToDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 LinkPriceGroupToDiscountCompletedEventHandler expected;
-                LinkPriceGroupToDiscountCompletedEventHandler current = cbv;
+                LinkPriceGroupToDiscountCompletedEventHandler current = LinkPriceGroupToDiscountCompletedField;
                 do {
                     expected = current;
                     LinkPriceGroupToDiscountCompletedEventHandler updated = ((LinkPriceGroupToDiscountCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbv, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkPriceGroupToDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -277,20 +277,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
             add {
                 GetItemsForDiscountCompletedEventHandler expected;
-                GetItemsForDiscountCompletedEventHandler current = cbw;
+                GetItemsForDiscountCompletedEventHandler current = GetItemsForDiscountCompletedField;
                 do {
                     expected = current;
                     GetItemsForDiscountCompletedEventHandler updated = ((GetItemsForDiscountCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbw, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetItemsForDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 GetItemsForDiscountCompletedEventHandler expected;
-                GetItemsForDiscountCompletedEventHandler current = cbw;
+                GetItemsForDiscountCompletedEventHandler current = GetItemsForDiscountCompletedField;
                 do {
                     expected = current;
                     GetItemsForDiscountCompletedEventHandler updated = ((GetItemsForDiscountCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbw, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetItemsForDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -301,20 +301,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
             add {
                 GetPGForDiscountCompletedEventHandler expected;
-                GetPGForDiscountCompletedEventHandler current = cbx;
+                GetPGForDiscountCompletedEventHandler current = GetPGForDiscountCompletedField;
                 do {
                     expected = current;
                     GetPGForDiscountCompletedEventHandler updated = ((GetPGForDiscountCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbx, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetPGForDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 GetPGForDiscountCompletedEventHandler expected;
-                GetPGForDiscountCompletedEventHandler current = cbx;
+                GetPGForDiscountCompletedEventHandler current = GetPGForDiscountCompletedField;
                 do {
                     expected = current;
                     GetPGForDiscountCompletedEventHandler updated = ((GetPGForDiscountCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbx, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetPGForDiscountCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -326,20 +326,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
             add {
                 UnlinkAllChoicesFromPrinterCompletedEventHandler expected;
-                UnlinkAllChoicesFromPrinterCompletedEventHandler current = cby;
+                UnlinkAllChoicesFromPrinterCompletedEventHandler current = UnlinkAllChoicesFromPrinterCompletedField;
                 do {
                     expected = current;
                     UnlinkAllChoicesFromPrinterCompletedEventHandler updated = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cby, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllChoicesFromPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 UnlinkAllChoicesFromPrinterCompletedEventHandler expected;
-                UnlinkAllChoicesFromPrinterCompletedEventHandler current = cby;
+                UnlinkAllChoicesFromPrinterCompletedEventHandler current = UnlinkAllChoicesFromPrinterCompletedField;
                 do {
                     expected = current;
                     UnlinkAllChoicesFromPrinterCompletedEventHandler updated = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cby, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllChoicesFromPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -347,20 +347,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
             add {
                 UnlinkAllItemsFromPrinterCompletedEventHandler expected;
-                UnlinkAllItemsFromPrinterCompletedEventHandler current = cbz;
+                UnlinkAllItemsFromPrinterCompletedEventHandler current = UnlinkAllItemsFromPrinterCompletedField;
                 do {
                     expected = current;
                     UnlinkAllItemsFromPrinterCompletedEventHandler updated = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbz, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllItemsFromPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 UnlinkAllItemsFromPrinterCompletedEventHandler expected;
-                UnlinkAllItemsFromPrinterCompletedEventHandler current = cbz;
+                UnlinkAllItemsFromPrinterCompletedEventHandler current = UnlinkAllItemsFromPrinterCompletedField;
                 do {
                     expected = current;
                     UnlinkAllItemsFromPrinterCompletedEventHandler updated = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cbz, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllItemsFromPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -371,20 +371,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
             add {
                 UnlinkAllJobsFromPrinterCompletedEventHandler expected;
-                UnlinkAllJobsFromPrinterCompletedEventHandler current = cca;
+                UnlinkAllJobsFromPrinterCompletedEventHandler current = UnlinkAllJobsFromPrinterCompletedField;
                 do {
                     expected = current;
                     UnlinkAllJobsFromPrinterCompletedEventHandler updated = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cca, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllJobsFromPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 UnlinkAllJobsFromPrinterCompletedEventHandler expected;
-                UnlinkAllJobsFromPrinterCompletedEventHandler current = cca;
+                UnlinkAllJobsFromPrinterCompletedEventHandler current = UnlinkAllJobsFromPrinterCompletedField;
                 do {
                     expected = current;
                     UnlinkAllJobsFromPrinterCompletedEventHandler updated = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cca, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref UnlinkAllJobsFromPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -392,20 +392,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
             add {
                 LinkChoiceToPrinterCompletedEventHandler expected;
-                LinkChoiceToPrinterCompletedEventHandler current = ccb;
+                LinkChoiceToPrinterCompletedEventHandler current = LinkChoiceToPrinterCompletedField;
                 do {
                     expected = current;
                     LinkChoiceToPrinterCompletedEventHandler updated = ((LinkChoiceToPrinterCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccb, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkChoiceToPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 LinkChoiceToPrinterCompletedEventHandler expected;
-                LinkChoiceToPrinterCompletedEventHandler current = ccb;
+                LinkChoiceToPrinterCompletedEventHandler current = LinkChoiceToPrinterCompletedField;
                 do {
                     expected = current;
                     LinkChoiceToPrinterCompletedEventHandler updated = ((LinkChoiceToPrinterCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccb, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkChoiceToPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -416,20 +416,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
             add {
                 LinkJobToPrinterCompletedEventHandler expected;
-                LinkJobToPrinterCompletedEventHandler current = ccc;
+                LinkJobToPrinterCompletedEventHandler current = LinkJobToPrinterCompletedField;
                 do {
                     expected = current;
                     LinkJobToPrinterCompletedEventHandler updated = ((LinkJobToPrinterCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccc, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkJobToPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 LinkJobToPrinterCompletedEventHandler expected;
-                LinkJobToPrinterCompletedEventHandler current = ccc;
+                LinkJobToPrinterCompletedEventHandler current = LinkJobToPrinterCompletedField;
                 do {
                     expected = current;
                     LinkJobToPrinterCompletedEventHandler updated = ((LinkJobToPrinterCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccc, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref LinkJobToPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -437,20 +437,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
             add {
                 GetChoicesForPrinterCompletedEventHandler expected;
-                GetChoicesForPrinterCompletedEventHandler current = ccd;
+                GetChoicesForPrinterCompletedEventHandler current = GetChoicesForPrinterCompletedField;
                 do {
                     expected = current;
                     GetChoicesForPrinterCompletedEventHandler updated = ((GetChoicesForPrinterCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccd, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetChoicesForPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 GetChoicesForPrinterCompletedEventHandler expected;
-                GetChoicesForPrinterCompletedEventHandler current = ccd;
+                GetChoicesForPrinterCompletedEventHandler current = GetChoicesForPrinterCompletedField;
                 do {
                     expected = current;
                     GetChoicesForPrinterCompletedEventHandler updated = ((GetChoicesForPrinterCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccd, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetChoicesForPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -458,20 +458,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
             add {
                 GetItemsForPrinterCompletedEventHandler expected;
-                GetItemsForPrinterCompletedEventHandler current = cce;
+                GetItemsForPrinterCompletedEventHandler current = GetItemsForPrinterCompletedField;
                 do {
                     expected = current;
                     GetItemsForPrinterCompletedEventHandler updated = ((GetItemsForPrinterCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cce, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetItemsForPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 GetItemsForPrinterCompletedEventHandler expected;
-                GetItemsForPrinterCompletedEventHandler current = cce;
+                GetItemsForPrinterCompletedEventHandler current = GetItemsForPrinterCompletedField;
                 do {
                     expected = current;
                     GetItemsForPrinterCompletedEventHandler updated = ((GetItemsForPrinterCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cce, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetItemsForPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -482,20 +482,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
             add {
                 GetJobsForPrinterCompletedEventHandler expected;
-                GetJobsForPrinterCompletedEventHandler current = ccf;
+                GetJobsForPrinterCompletedEventHandler current = GetJobsForPrinterCompletedField;
                 do {
                     expected = current;
                     GetJobsForPrinterCompletedEventHandler updated = ((GetJobsForPrinterCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccf, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetJobsForPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 GetJobsForPrinterCompletedEventHandler expected;
-                GetJobsForPrinterCompletedEventHandler current = ccf;
+                GetJobsForPrinterCompletedEventHandler current = GetJobsForPrinterCompletedField;
                 do {
                     expected = current;
                     GetJobsForPrinterCompletedEventHandler updated = ((GetJobsForPrinterCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccf, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetJobsForPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -506,20 +506,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
             add {
                 AddPrinterCompletedEventHandler expected;
-                AddPrinterCompletedEventHandler current = ccg;
+                AddPrinterCompletedEventHandler current = AddPrinterCompletedField;
                 do {
                     expected = current;
                     AddPrinterCompletedEventHandler updated = ((AddPrinterCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccg, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 AddPrinterCompletedEventHandler expected;
-                AddPrinterCompletedEventHandler current = ccg;
+                AddPrinterCompletedEventHandler current = AddPrinterCompletedField;
                 do {
                     expected = current;
                     AddPrinterCompletedEventHandler updated = ((AddPrinterCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccg, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -530,20 +530,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
             add {
                 EditPrinterCompletedEventHandler expected;
-                EditPrinterCompletedEventHandler current = cch;
+                EditPrinterCompletedEventHandler current = EditPrinterCompletedField;
                 do {
                     expected = current;
                     EditPrinterCompletedEventHandler updated = ((EditPrinterCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cch, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 EditPrinterCompletedEventHandler expected;
-                EditPrinterCompletedEventHandler current = cch;
+                EditPrinterCompletedEventHandler current = EditPrinterCompletedField;
                 do {
                     expected = current;
                     EditPrinterCompletedEventHandler updated = ((EditPrinterCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cch, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditPrinterCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -555,20 +555,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
             add {
                 GetWorkShiftsCompletedEventHandler expected;
-                GetWorkShiftsCompletedEventHandler current = cci;
+                GetWorkShiftsCompletedEventHandler current = GetWorkShiftsCompletedField;
                 do {
                     expected = current;
                     GetWorkShiftsCompletedEventHandler updated = ((GetWorkShiftsCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cci, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetWorkShiftsCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 GetWorkShiftsCompletedEventHandler expected;
-                GetWorkShiftsCompletedEventHandler current = cci;
+                GetWorkShiftsCompletedEventHandler current = GetWorkShiftsCompletedField;
                 do {
                     expected = current;
                     GetWorkShiftsCompletedEventHandler updated = ((GetWorkShiftsCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cci, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetWorkShiftsCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -579,20 +579,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
             add {
                 GetClockedInUsersCompletedEventHandler expected;
-                GetClockedInUsersCompletedEventHandler current = ccj;
+                GetClockedInUsersCompletedEventHandler current = GetClockedInUsersCompletedField;
                 do {
                     expected = current;
                     GetClockedInUsersCompletedEventHandler updated = ((GetClockedInUsersCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccj, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetClockedInUsersCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 GetClockedInUsersCompletedEventHandler expected;
-                GetClockedInUsersCompletedEventHandler current = ccj;
+                GetClockedInUsersCompletedEventHandler current = GetClockedInUsersCompletedField;
                 do {
                     expected = current;
                     GetClockedInUsersCompletedEventHandler updated = ((GetClockedInUsersCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccj, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetClockedInUsersCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -603,20 +603,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
             add {
                 DeleteWorkShiftCompletedEventHandler expected;
-                DeleteWorkShiftCompletedEventHandler current = cck;
+                DeleteWorkShiftCompletedEventHandler current = DeleteWorkShiftCompletedField;
                 do {
                     expected = current;
                     DeleteWorkShiftCompletedEventHandler updated = ((DeleteWorkShiftCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cck, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref DeleteWorkShiftCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 DeleteWorkShiftCompletedEventHandler expected;
-                DeleteWorkShiftCompletedEventHandler current = cck;
+                DeleteWorkShiftCompletedEventHandler current = DeleteWorkShiftCompletedField;
                 do {
                     expected = current;
                     DeleteWorkShiftCompletedEventHandler updated = ((DeleteWorkShiftCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref cck, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref DeleteWorkShiftCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -627,20 +627,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
             add {
                 EditWorkShiftCompletedEventHandler expected;
-                EditWorkShiftCompletedEventHandler current = ccl;
+                EditWorkShiftCompletedEventHandler current = EditWorkShiftCompletedField;
                 do {
                     expected = current;
                     EditWorkShiftCompletedEventHandler updated = ((EditWorkShiftCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccl, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditWorkShiftCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 EditWorkShiftCompletedEventHandler expected;
-                EditWorkShiftCompletedEventHandler current = ccl;
+                EditWorkShiftCompletedEventHandler current = EditWorkShiftCompletedField;
                 do {
                     expected = current;
                     EditWorkShiftCompletedEventHandler updated = ((EditWorkShiftCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ccl, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref EditWorkShiftCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -652,24 +652,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
             add {
                 AddWorkShiftCompletedEventHandler expected;
-                AddWorkShiftCompletedEventHandler current = ccm;
+                AddWorkShiftCompletedEventHandler current = AddWorkShiftCompletedField;
                 do {
                     expected = current;
                     AddWorkShiftCompletedEventHandler updated = ((AddWorkShiftCompletedEventHandler)(global::System.Delegate.Combine(expected, value)));
                     // Assigning the combined list straight to the field would reopen the race that
                     // this exchange closes.
-                    current = System.Threading.Interlocked.CompareExchange(ref ccm, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddWorkShiftCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
                 AddWorkShiftCompletedEventHandler expected;
-                AddWorkShiftCompletedEventHandler current = ccm;
+                AddWorkShiftCompletedEventHandler current = AddWorkShiftCompletedField;
                 do {
                     expected = current;
                     AddWorkShiftCompletedEventHandler updated = ((AddWorkShiftCompletedEventHandler)(global::System.Delegate.Remove(expected, value)));
                     // Removing the final handler stores null, and the field returns to its initial
                     // empty state.
-                    current = System.Threading.Interlocked.CompareExchange(ref ccm, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddWorkShiftCompletedField, updated, expected);
                 } while ((object)current != (object)expected);
             }
         }

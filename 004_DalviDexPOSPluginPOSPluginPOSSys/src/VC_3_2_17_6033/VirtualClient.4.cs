@@ -8,155 +8,155 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         
         /// <summary>
         /// Each event below keeps its handlers in its own delegate field, so subscribing to one
-        /// completion event never runs the handlers of another. GetAllMessagesCompleted uses ccn.
+        /// completion event never runs the handlers of another. GetAllMessagesCompleted uses GetAllMessagesCompletedField.
         /// </summary>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
             // Delegate combination appends. Adding the same handler twice makes it run twice per
             // completion, in subscription order, and adding null leaves the list unchanged.
-            add { ccn += value; }
+            add { GetAllMessagesCompletedField += value; }
             // Removal takes out only the last matching occurrence of the handler. Removing one
             // that was never added changes nothing, and removing the only remaining handler leaves
-            // ccn null.
-            remove { ccn -= value; }
+            // GetAllMessagesCompletedField null.
+            remove { GetAllMessagesCompletedField -= value; }
         }
         
         /// <summary>
-        /// Same add and remove rules as GetAllMessagesCompleted, with cco as the store, so each
+        /// Same add and remove rules as GetAllMessagesCompleted, with MessageReadCompletedField as the store, so each
         /// pair of accessors must name the same field or handlers could never be removed.
         /// </summary>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
-            add { cco += value; }
-            remove { cco -= value; }
+            add { MessageReadCompletedField += value; }
+            remove { MessageReadCompletedField -= value; }
         }
         
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
-            add { ccp += value; }
-            remove { ccp -= value; }
+            add { MessageUnreadForAllCompletedField += value; }
+            remove { MessageUnreadForAllCompletedField -= value; }
         }
         
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
-            add { ccq += value; }
-            remove { ccq -= value; }
+            add { MessageDeleteForAllCompletedField += value; }
+            remove { MessageDeleteForAllCompletedField -= value; }
         }
         
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
-            add { ccr += value; }
-            remove { ccr -= value; }
+            add { ReadMsgAndKeepCompletedField += value; }
+            remove { ReadMsgAndKeepCompletedField -= value; }
         }
         
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
-            add { ccs += value; }
-            remove { ccs -= value; }
+            add { DeleteMessageCompletedField += value; }
+            remove { DeleteMessageCompletedField -= value; }
         }
         
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
-            add { cct += value; }
-            remove { cct -= value; }
+            add { getPreferenceCompletedField += value; }
+            remove { getPreferenceCompletedField -= value; }
         }
         
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            add { ccu += value; }
-            remove { ccu -= value; }
+            add { SendMessageCompletedField += value; }
+            remove { SendMessageCompletedField -= value; }
         }
         
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
-            add { ccv += value; }
-            remove { ccv -= value; }
+            add { EditDWPreferenceCompletedField += value; }
+            remove { EditDWPreferenceCompletedField -= value; }
         }
         
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
-            add { ccw += value; }
-            remove { ccw -= value; }
+            add { ChangePinLengthCompletedField += value; }
+            remove { ChangePinLengthCompletedField -= value; }
         }
         
         public event priGetCompletedEventHandler priGetCompleted {
-            add { ccx += value; }
-            remove { ccx -= value; }
+            add { priGetCompletedField += value; }
+            remove { priGetCompletedField -= value; }
         }
         
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
-            add { ccy += value; }
-            remove { ccy -= value; }
+            add { getSettingsFromAddInsCompletedField += value; }
+            remove { getSettingsFromAddInsCompletedField -= value; }
         }
         
         public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted {
-            add { ccz += value; }
-            remove { ccz -= value; }
+            add { AddDiscountSetCompletedField += value; }
+            remove { AddDiscountSetCompletedField -= value; }
         }
         
         public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted {
-            add { cda += value; }
-            remove { cda -= value; }
+            add { EditDiscountSetCompletedField += value; }
+            remove { EditDiscountSetCompletedField -= value; }
         }
         
         public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted {
-            add { cdb += value; }
-            remove { cdb -= value; }
+            add { GetAllLookUpCompletedField += value; }
+            remove { GetAllLookUpCompletedField -= value; }
         }
         
         public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted {
-            add { cdc += value; }
-            remove { cdc -= value; }
+            add { AddTenderTypeCompletedField += value; }
+            remove { AddTenderTypeCompletedField -= value; }
         }
         
         public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted {
-            add { cdd += value; }
-            remove { cdd -= value; }
+            add { GetRestaurantNameCompletedField += value; }
+            remove { GetRestaurantNameCompletedField -= value; }
         }
         
         public event GetDSForReportCompletedEventHandler GetDSForReportCompleted {
-            add { cde += value; }
-            remove { cde -= value; }
+            add { GetDSForReportCompletedField += value; }
+            remove { GetDSForReportCompletedField -= value; }
         }
         
         public event GetRevCenterCompletedEventHandler GetRevCenterCompleted {
-            add { cdf += value; }
-            remove { cdf -= value; }
+            add { GetRevCenterCompletedField += value; }
+            remove { GetRevCenterCompletedField -= value; }
         }
         
         public event GetActiveUsersCompletedEventHandler GetActiveUsersCompleted {
-            add { cdg += value; }
-            remove { cdg -= value; }
+            add { GetActiveUsersCompletedField += value; }
+            remove { GetActiveUsersCompletedField -= value; }
         }
         
         public event GetDailyReportCompletedEventHandler GetDailyReportCompleted {
-            add { cdh += value; }
-            remove { cdh -= value; }
+            add { GetDailyReportCompletedField += value; }
+            remove { GetDailyReportCompletedField -= value; }
         }
         
         public event GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompleted {
-            add { cdi += value; }
-            remove { cdi -= value; }
+            add { GetUsersDailyReportCompletedField += value; }
+            remove { GetUsersDailyReportCompletedField -= value; }
         }
         
         public event GetAllUsersCompletedEventHandler GetAllUsersCompleted {
-            add { cdj += value; }
-            remove { cdj -= value; }
+            add { GetAllUsersCompletedField += value; }
+            remove { GetAllUsersCompletedField -= value; }
         }
         
         public event GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompleted {
-            add { cdk += value; }
-            remove { cdk -= value; }
+            add { GetSecurityTemplateCompletedField += value; }
+            remove { GetSecurityTemplateCompletedField -= value; }
         }
         
         public event UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompleted {
-            add { cdl += value; }
-            remove { cdl -= value; }
+            add { UnlinkJobsFromUserCompletedField += value; }
+            remove { UnlinkJobsFromUserCompletedField -= value; }
         }
         
         public event LinkJobToUserCompletedEventHandler LinkJobToUserCompleted {
-            add { cdm += value; }
-            remove { cdm -= value; }
+            add { LinkJobToUserCompletedField += value; }
+            remove { LinkJobToUserCompletedField -= value; }
         }
         
         public event getJobsForUserCompletedEventHandler getJobsForUserCompleted {
-            add { cdn += value; }
-            remove { cdn -= value; }
+            add { getJobsForUserCompletedField += value; }
+            remove { getJobsForUserCompletedField -= value; }
         }
         
         public event getSecuritySettingsForUserCompletedEventHandler getSecuritySettingsForUserCompleted {
-            add { cdo += value; }
-            remove { cdo -= value; }
+            add { getSecuritySettingsForUserCompletedField += value; }
+            remove { getSecuritySettingsForUserCompletedField -= value; }
         }
     }
 }

@@ -51,131 +51,131 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         /// events sharing a field would fire each other's handlers.
         /// </summary>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
-            add { AddHandler(ref ceq, value); }
-            remove { RemoveHandler(ref ceq, value); }
+            add { AddHandler(ref GetAllRevenueCentersCompletedField, value); }
+            remove { RemoveHandler(ref GetAllRevenueCentersCompletedField, value); }
         }
         
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            add { AddHandler(ref cer, value); }
-            remove { RemoveHandler(ref cer, value); }
+            add { AddHandler(ref GetAllAreaSetsCompletedField, value); }
+            remove { RemoveHandler(ref GetAllAreaSetsCompletedField, value); }
         }
         
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            add { AddHandler(ref ces, value); }
-            remove { RemoveHandler(ref ces, value); }
+            add { AddHandler(ref GetAreaSetContentsCompletedField, value); }
+            remove { RemoveHandler(ref GetAreaSetContentsCompletedField, value); }
         }
         
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            add { AddHandler(ref cet, value); }
-            remove { RemoveHandler(ref cet, value); }
+            add { AddHandler(ref AddRevenueCenterCompletedField, value); }
+            remove { RemoveHandler(ref AddRevenueCenterCompletedField, value); }
         }
         
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { AddHandler(ref ceu, value); }
-            remove { RemoveHandler(ref ceu, value); }
+            add { AddHandler(ref EditRevenueCenterCompletedField, value); }
+            remove { RemoveHandler(ref EditRevenueCenterCompletedField, value); }
         }
         
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            add { AddHandler(ref cev, value); }
-            remove { RemoveHandler(ref cev, value); }
+            add { AddHandler(ref EditTableAreaCompletedField, value); }
+            remove { RemoveHandler(ref EditTableAreaCompletedField, value); }
         }
         
         /// <summary>
         /// The lowercase event name is kept as it stands; subscribers must use this exact spelling.
         /// </summary>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
-            add { AddHandler(ref cew, value); }
-            remove { RemoveHandler(ref cew, value); }
+            add { AddHandler(ref addTableAreaCompletedField, value); }
+            remove { RemoveHandler(ref addTableAreaCompletedField, value); }
         }
         
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
-            add { AddHandler(ref cex, value); }
-            remove { RemoveHandler(ref cex, value); }
+            add { AddHandler(ref UnlinkTableAreaFromRevCenterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkTableAreaFromRevCenterCompletedField, value); }
         }
         
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
-            add { AddHandler(ref cey, value); }
-            remove { RemoveHandler(ref cey, value); }
+            add { AddHandler(ref LinkTableAreaToRevCenterCompletedField, value); }
+            remove { RemoveHandler(ref LinkTableAreaToRevCenterCompletedField, value); }
         }
         
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
-            add { AddHandler(ref cez, value); }
-            remove { RemoveHandler(ref cez, value); }
+            add { AddHandler(ref UnlinkJobsFromRevCenterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkJobsFromRevCenterCompletedField, value); }
         }
         
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
-            add { AddHandler(ref cfa, value); }
-            remove { RemoveHandler(ref cfa, value); }
+            add { AddHandler(ref LinkJobToRevCenterCompletedField, value); }
+            remove { RemoveHandler(ref LinkJobToRevCenterCompletedField, value); }
         }
         
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
-            add { AddHandler(ref cfb, value); }
-            remove { RemoveHandler(ref cfb, value); }
+            add { AddHandler(ref GetJobsInAreaSetCompletedField, value); }
+            remove { RemoveHandler(ref GetJobsInAreaSetCompletedField, value); }
         }
         
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
-            add { AddHandler(ref cfc, value); }
-            remove { RemoveHandler(ref cfc, value); }
+            add { AddHandler(ref UnlinkSectionsFromAreaSetCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkSectionsFromAreaSetCompletedField, value); }
         }
         
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
-            add { AddHandler(ref cfd, value); }
-            remove { RemoveHandler(ref cfd, value); }
+            add { AddHandler(ref UnMapJobsFromAreaSetCompletedField, value); }
+            remove { RemoveHandler(ref UnMapJobsFromAreaSetCompletedField, value); }
         }
         
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
-            add { AddHandler(ref cfe, value); }
-            remove { RemoveHandler(ref cfe, value); }
+            add { AddHandler(ref AddAreaToAreaSetCompletedField, value); }
+            remove { RemoveHandler(ref AddAreaToAreaSetCompletedField, value); }
         }
         
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
-            add { AddHandler(ref cff, value); }
-            remove { RemoveHandler(ref cff, value); }
+            add { AddHandler(ref AddJobToAreaSetCompletedField, value); }
+            remove { RemoveHandler(ref AddJobToAreaSetCompletedField, value); }
         }
         
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
-            add { AddHandler(ref cfg, value); }
-            remove { RemoveHandler(ref cfg, value); }
+            add { AddHandler(ref AddSectionSetCompletedField, value); }
+            remove { RemoveHandler(ref AddSectionSetCompletedField, value); }
         }
         
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
-            add { AddHandler(ref cfh, value); }
-            remove { RemoveHandler(ref cfh, value); }
+            add { AddHandler(ref EditSectionSetCompletedField, value); }
+            remove { RemoveHandler(ref EditSectionSetCompletedField, value); }
         }
         
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
-            add { AddHandler(ref cfi, value); }
-            remove { RemoveHandler(ref cfi, value); }
+            add { AddHandler(ref GetAllTenderTypesCompletedField, value); }
+            remove { RemoveHandler(ref GetAllTenderTypesCompletedField, value); }
         }
         
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
-            add { AddHandler(ref cfj, value); }
-            remove { RemoveHandler(ref cfj, value); }
+            add { AddHandler(ref GetAllDiscountSetsCompletedField, value); }
+            remove { RemoveHandler(ref GetAllDiscountSetsCompletedField, value); }
         }
         
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
-            add { AddHandler(ref cfk, value); }
-            remove { RemoveHandler(ref cfk, value); }
+            add { AddHandler(ref GetJobsForTenderTypeCompletedField, value); }
+            remove { RemoveHandler(ref GetJobsForTenderTypeCompletedField, value); }
         }
         
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
-            add { AddHandler(ref cfl, value); }
-            remove { RemoveHandler(ref cfl, value); }
+            add { AddHandler(ref UnlinkJobsFromTenderTypeCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkJobsFromTenderTypeCompletedField, value); }
         }
         
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
-            add { AddHandler(ref cfm, value); }
-            remove { RemoveHandler(ref cfm, value); }
+            add { AddHandler(ref LinkJobToTenderTypeCompletedField, value); }
+            remove { RemoveHandler(ref LinkJobToTenderTypeCompletedField, value); }
         }
         
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
-            add { AddHandler(ref cfn, value); }
-            remove { RemoveHandler(ref cfn, value); }
+            add { AddHandler(ref GetJobsForDiscountsCompletedField, value); }
+            remove { RemoveHandler(ref GetJobsForDiscountsCompletedField, value); }
         }
         
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
-            add { AddHandler(ref cfo, value); }
-            remove { RemoveHandler(ref cfo, value); }
+            add { AddHandler(ref UnlinkJobsFromDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkJobsFromDiscountSetCompletedField, value); }
         }
         
         /// <summary>
@@ -184,8 +184,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         /// between the check and the call.
         /// </summary>
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
-            add { AddHandler(ref cfp, value); }
-            remove { RemoveHandler(ref cfp, value); }
+            add { AddHandler(ref LinkJobToDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref LinkJobToDiscountSetCompletedField, value); }
         }
     }
 }

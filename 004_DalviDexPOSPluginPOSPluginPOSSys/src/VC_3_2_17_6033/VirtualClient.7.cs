@@ -15,115 +15,115 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
             // Delegate += builds a new combined delegate, so a handler added twice runs twice per
             // completion. This accessor takes no lock, so concurrent subscription from several
             // threads can lose a handler.
-            add { cgq += value; }
+            add { EnsureUniqueOrdinalForCategorySetCompletedField += value; }
             // -= removes the last matching occurrence only. Removing a handler that was never
             // added, or passing null, leaves the field unchanged and throws nothing.
-            remove { cgq -= value; }
+            remove { EnsureUniqueOrdinalForCategorySetCompletedField -= value; }
         }
         
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
-            add { cgr += value; }
-            remove { cgr -= value; }
+            add { UnmapJobsForCategorySetCompletedField += value; }
+            remove { UnmapJobsForCategorySetCompletedField -= value; }
         }
         
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
-            add { cgs += value; }
-            remove { cgs -= value; }
+            add { AddJobToCategorySetCompletedField += value; }
+            remove { AddJobToCategorySetCompletedField -= value; }
         }
         
         public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted {
-            add { cgt += value; }
-            remove { cgt -= value; }
+            add { GetCourseGroupsForCourseCompletedField += value; }
+            remove { GetCourseGroupsForCourseCompletedField -= value; }
         }
         
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted {
-            add { cgu += value; }
-            remove { cgu -= value; }
+            add { GetItemGroupsForCourseCompletedField += value; }
+            remove { GetItemGroupsForCourseCompletedField -= value; }
         }
         
         public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted {
-            add { cgv += value; }
-            remove { cgv -= value; }
+            add { GetAllCoursesCompletedField += value; }
+            remove { GetAllCoursesCompletedField -= value; }
         }
         
         public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted {
-            add { cgw += value; }
-            remove { cgw -= value; }
+            add { UnlinkCourseGroupFromCourseCompletedField += value; }
+            remove { UnlinkCourseGroupFromCourseCompletedField -= value; }
         }
         
         public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted {
-            add { cgx += value; }
-            remove { cgx -= value; }
+            add { LinkCourseToCourseGroupCompletedField += value; }
+            remove { LinkCourseToCourseGroupCompletedField -= value; }
         }
         
         public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted {
-            add { cgy += value; }
-            remove { cgy -= value; }
+            add { UnlinkItemGroupFromCourseCompletedField += value; }
+            remove { UnlinkItemGroupFromCourseCompletedField -= value; }
         }
         
         public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted {
-            add { cgz += value; }
-            remove { cgz -= value; }
+            add { LinkItemGroupToCourseCompletedField += value; }
+            remove { LinkItemGroupToCourseCompletedField -= value; }
         }
         
         public event AddCourseCompletedEventHandler AddCourseCompleted {
-            add { cha += value; }
-            remove { cha -= value; }
+            add { AddCourseCompletedField += value; }
+            remove { AddCourseCompletedField -= value; }
         }
         
         public event EditCourseCompletedEventHandler EditCourseCompleted {
-            add { chb += value; }
-            remove { chb -= value; }
+            add { EditCourseCompletedField += value; }
+            remove { EditCourseCompletedField -= value; }
         }
         
         public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted {
-            add { chc += value; }
-            remove { chc -= value; }
+            add { AddCourseGroupCompletedField += value; }
+            remove { AddCourseGroupCompletedField -= value; }
         }
         
         public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted {
-            add { chd += value; }
-            remove { chd -= value; }
+            add { GetAllActiveChoiceSetsCompletedField += value; }
+            remove { GetAllActiveChoiceSetsCompletedField -= value; }
         }
         
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
-            add { che += value; }
-            remove { che -= value; }
+            add { GetAllChoiceSetsCompletedField += value; }
+            remove { GetAllChoiceSetsCompletedField -= value; }
         }
         
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
-            add { chf += value; }
-            remove { chf -= value; }
+            add { GetAllPrintersCompletedField += value; }
+            remove { GetAllPrintersCompletedField -= value; }
         }
         
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
-            add { chg += value; }
-            remove { chg -= value; }
+            add { GetAllChoicesCompletedField += value; }
+            remove { GetAllChoicesCompletedField -= value; }
         }
         
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
-            add { chh += value; }
-            remove { chh -= value; }
+            add { GetItemsForCategoryCompletedField += value; }
+            remove { GetItemsForCategoryCompletedField -= value; }
         }
         
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
-            add { chi += value; }
-            remove { chi -= value; }
+            add { AddScreenCategoryCompletedField += value; }
+            remove { AddScreenCategoryCompletedField -= value; }
         }
         
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
-            add { chj += value; }
-            remove { chj -= value; }
+            add { GetChoicesForCatRSCompletedField += value; }
+            remove { GetChoicesForCatRSCompletedField -= value; }
         }
         
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
-            add { chk += value; }
-            remove { chk -= value; }
+            add { GetItemsForChoiceCategoryCompletedField += value; }
+            remove { GetItemsForChoiceCategoryCompletedField -= value; }
         }
         
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
-            add { chl += value; }
-            remove { chl -= value; }
+            add { AddChoiceCategoryCompletedField += value; }
+            remove { AddChoiceCategoryCompletedField -= value; }
         }
         
         /// <summary>
@@ -131,8 +131,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         /// bind to this exact member name.
         /// </summary>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
-            add { chm += value; }
-            remove { chm -= value; }
+            add { getSubChoiceSetsForChoiceCompletedField += value; }
+            remove { getSubChoiceSetsForChoiceCompletedField -= value; }
         }
         
         /// <summary>
@@ -140,13 +140,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         /// has to check for null before invoking it.
         /// </summary>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
-            add { chn += value; }
-            remove { chn -= value; }
+            add { getChoiceSetsForChoiceCompletedField += value; }
+            remove { getChoiceSetsForChoiceCompletedField -= value; }
         }
         
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
-            add { cho += value; }
-            remove { cho -= value; }
+            add { GetPrintersForChoiceCompletedField += value; }
+            remove { GetPrintersForChoiceCompletedField -= value; }
         }
         
         /// <summary>
@@ -154,8 +154,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         /// is needed on every event in this class.
         /// </summary>
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
-            add { chp += value; }
-            remove { chp -= value; }
+            add { AddItemGroupCompletedField += value; }
+            remove { AddItemGroupCompletedField -= value; }
         }
     }
 }

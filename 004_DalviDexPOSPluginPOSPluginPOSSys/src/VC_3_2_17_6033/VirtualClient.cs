@@ -62,128 +62,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_17_6033 {
         /// only the notices of the call it subscribed to.
         /// </summary>
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { this.bzp += value; }
-            remove { this.bzp -= value; }
+            add { this.EndOfDayCompletedField += value; }
+            remove { this.EndOfDayCompletedField -= value; }
         }
         
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            add { this.bzq += value; }
-            remove { this.bzq -= value; }
+            add { this.GetFinancialGrossSalesCompletedField += value; }
+            remove { this.GetFinancialGrossSalesCompletedField -= value; }
         }
         
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { this.bzr += value; }
-            remove { this.bzr -= value; }
+            add { this.GetFinancialTaxesCompletedField += value; }
+            remove { this.GetFinancialTaxesCompletedField -= value; }
         }
         
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { this.bzs += value; }
-            remove { this.bzs -= value; }
+            add { this.GetFinancialDiscountsCompletedField += value; }
+            remove { this.GetFinancialDiscountsCompletedField -= value; }
         }
         
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { this.bzt += value; }
-            remove { this.bzt -= value; }
+            add { this.GetFinancialAutoGratuitiesCompletedField += value; }
+            remove { this.GetFinancialAutoGratuitiesCompletedField -= value; }
         }
         
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { this.bzu += value; }
-            remove { this.bzu -= value; }
+            add { this.GetFinancialTransactionsCompletedField += value; }
+            remove { this.GetFinancialTransactionsCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { this.bzv += value; }
-            remove { this.bzv -= value; }
+            add { this.DeleteExtendedDataforObjectCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { this.bzw += value; }
-            remove { this.bzw -= value; }
+            add { this.DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { this.bzx += value; }
-            remove { this.bzx -= value; }
+            add { this.DeleteExtendedDataforAppCompletedField += value; }
+            remove { this.DeleteExtendedDataforAppCompletedField -= value; }
         }
         
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { this.bzy += value; }
-            remove { this.bzy -= value; }
+            add { this.GetExtendedDataforAppCompletedField += value; }
+            remove { this.GetExtendedDataforAppCompletedField -= value; }
         }
         
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { this.bzz += value; }
-            remove { this.bzz -= value; }
+            add { this.GetExtendedDataforObjectCompletedField += value; }
+            remove { this.GetExtendedDataforObjectCompletedField -= value; }
         }
         
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { this.caa += value; }
-            remove { this.caa -= value; }
+            add { this.GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { this.cab += value; }
-            remove { this.cab -= value; }
+            add { this.StoreExtendedDataCompletedField += value; }
+            remove { this.StoreExtendedDataCompletedField -= value; }
         }
         
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { this.cac += value; }
-            remove { this.cac -= value; }
+            add { this.StoreExtendedDataBytesCompletedField += value; }
+            remove { this.StoreExtendedDataBytesCompletedField -= value; }
         }
         
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { this.cad += value; }
-            remove { this.cad -= value; }
+            add { this.StoreExtendedDataStringCompletedField += value; }
+            remove { this.StoreExtendedDataStringCompletedField -= value; }
         }
         
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { this.cae += value; }
-            remove { this.cae -= value; }
+            add { this.StoreExtendedDataXMLCompletedField += value; }
+            remove { this.StoreExtendedDataXMLCompletedField -= value; }
         }
         
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
-            add { this.caf += value; }
-            remove { this.caf -= value; }
+            add { this.getFastpayAmountsCompletedField += value; }
+            remove { this.getFastpayAmountsCompletedField -= value; }
         }
         
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
-            add { this.cag += value; }
-            remove { this.cag -= value; }
+            add { this.getFastpayTemplatesCompletedField += value; }
+            remove { this.getFastpayTemplatesCompletedField -= value; }
         }
         
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
-            add { this.cah += value; }
-            remove { this.cah -= value; }
+            add { this.getLoggableEventDefinitionsCompletedField += value; }
+            remove { this.getLoggableEventDefinitionsCompletedField -= value; }
         }
         
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
-            add { this.cai += value; }
-            remove { this.cai -= value; }
+            add { this.editLoggableEventDefinitionCompletedField += value; }
+            remove { this.editLoggableEventDefinitionCompletedField -= value; }
         }
         
         public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted {
-            add { this.caj += value; }
-            remove { this.caj -= value; }
+            add { this.incrementLoggableEventSchemaCompletedField += value; }
+            remove { this.incrementLoggableEventSchemaCompletedField -= value; }
         }
         
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
-            add { this.cak += value; }
-            remove { this.cak -= value; }
+            add { this.getLoggableEventsCompletedField += value; }
+            remove { this.getLoggableEventsCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
-            add { this.cal += value; }
-            remove { this.cal -= value; }
+            add { this.getLoggableEventsByTypeCompletedField += value; }
+            remove { this.getLoggableEventsByTypeCompletedField -= value; }
         }
         
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
-            add { this.cam += value; }
-            remove { this.cam -= value; }
+            add { this.getLoggableEventsByIDCompletedField += value; }
+            remove { this.getLoggableEventsByIDCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
-            add { this.can += value; }
-            remove { this.can -= value; }
+            add { this.getLoggableEventsByTypeAndIDCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndIDCompletedField -= value; }
         }
     }
 }

@@ -6,180 +6,180 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284 {
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
             // Each add/remove pair must name one and the same field. If the two named different
             // fields, a handler could never be detached and would keep firing.
-            add { this.nsz += value; }
+            add { this.GetUserJobNameCompletedField += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing. Passing null to either accessor changes nothing either.
-            remove { this.nsz -= value; }
+            remove { this.GetUserJobNameCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUserNameCompletedEventHandler GetUserNameCompleted {
             // Adding the same handler twice makes it run twice per notification. One remove then
             // takes off only its last occurrence, and the other stays.
-            add { this.nta += value; }
-            remove { this.nta -= value; }
+            add { this.GetUserNameCompletedField += value; }
+            remove { this.GetUserNameCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
             // Delegates are immutable, so += stores a new combined delegate. A list already read
             // out for invoking does not see later subscriptions.
-            add { this.ntb += value; }
-            remove { this.ntb -= value; }
+            add { this.GetPublicKeyCompletedField += value; }
+            remove { this.GetPublicKeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-            add { this.ntc += value; }
-            remove { this.ntc -= value; }
+            add { this.FinalizeTipCardCompletedField += value; }
+            remove { this.FinalizeTipCardCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
-            add { this.ntd += value; }
-            remove { this.ntd -= value; }
+            add { this.AddCardTransactionCompletedField += value; }
+            remove { this.AddCardTransactionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
             // Every event keeps its own field. If two events shared a field, handlers of one would
             // also fire when the other completes.
-            add { this.nte += value; }
-            remove { this.nte -= value; }
+            add { this.LoginCompletedField += value; }
+            remove { this.LoginCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { this.ntf += value; }
-            remove { this.ntf -= value; }
+            add { this.LogoutCompletedField += value; }
+            remove { this.LogoutCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-            add { this.ntg += value; }
-            remove { this.ntg -= value; }
+            add { this.LicenseHasFeatureCompletedField += value; }
+            remove { this.LicenseHasFeatureCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
-            add { this.nth += value; }
-            remove { this.nth -= value; }
+            add { this.GetLicenseFeatureCompletedField += value; }
+            remove { this.GetLicenseFeatureCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
-            add { this.nti += value; }
-            remove { this.nti -= value; }
+            add { this.GetMenuCategoriesCompletedField += value; }
+            remove { this.GetMenuCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
-            add { this.ntj += value; }
-            remove { this.ntj -= value; }
+            add { this.GetDiscountsCompletedField += value; }
+            remove { this.GetDiscountsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
-            add { this.ntk += value; }
-            remove { this.ntk -= value; }
+            add { this.GetMenuItemsForCategoryCompletedField += value; }
+            remove { this.GetMenuItemsForCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
-            add { this.ntl += value; }
-            remove { this.ntl -= value; }
+            add { this.GetDataProviderListCompletedField += value; }
+            remove { this.GetDataProviderListCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDataCompletedEventHandler GetDataCompleted {
-            add { this.ntm += value; }
-            remove { this.ntm -= value; }
+            add { this.GetDataCompletedField += value; }
+            remove { this.GetDataCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
-            add { this.ntn += value; }
-            remove { this.ntn -= value; }
+            add { this.GetEmployeesClockedInCompletedField += value; }
+            remove { this.GetEmployeesClockedInCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
-            add { this.nto += value; }
-            remove { this.nto -= value; }
+            add { this.GetMessagesCompletedField += value; }
+            remove { this.GetMessagesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
-            add { this.ntp += value; }
-            remove { this.ntp -= value; }
+            add { this.GetCustomersByEmailCompletedField += value; }
+            remove { this.GetCustomersByEmailCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
-            add { this.ntq += value; }
-            remove { this.ntq -= value; }
+            add { this.GetNewCustomersCompletedField += value; }
+            remove { this.GetNewCustomersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
-            add { this.ntr += value; }
-            remove { this.ntr -= value; }
+            add { this.GetCurrentCustomersCompletedField += value; }
+            remove { this.GetCurrentCustomersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
-            add { this.nts += value; }
-            remove { this.nts -= value; }
+            add { this.GetVersionCompletedField += value; }
+            remove { this.GetVersionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
-            add { this.ntt += value; }
-            remove { this.ntt -= value; }
+            add { this.GetSchemaCompletedField += value; }
+            remove { this.GetSchemaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
-            add { this.ntu += value; }
-            remove { this.ntu -= value; }
+            add { this.GetFinancialOverviewCompletedField += value; }
+            remove { this.GetFinancialOverviewCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
-            add { this.ntv += value; }
-            remove { this.ntv -= value; }
+            add { this.GetCashReconciliationCompletedField += value; }
+            remove { this.GetCashReconciliationCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
-            add { this.ntw += value; }
-            remove { this.ntw -= value; }
+            add { this.GetReceiptsCompletedField += value; }
+            remove { this.GetReceiptsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetActiveChoicesCompletedEventHandler GetActiveChoicesCompleted {
-            add { this.ntx += value; }
-            remove { this.ntx -= value; }
+            add { this.GetActiveChoicesCompletedField += value; }
+            remove { this.GetActiveChoicesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRecentMenuItemsForCustomerCompletedEventHandler GetRecentMenuItemsForCustomerCompleted {
-            add { this.nty += value; }
-            remove { this.nty -= value; }
+            add { this.GetRecentMenuItemsForCustomerCompletedField += value; }
+            remove { this.GetRecentMenuItemsForCustomerCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UpdateCustomerAddressCompletedEventHandler UpdateCustomerAddressCompleted {
-            add { this.ntz += value; }
-            remove { this.ntz -= value; }
+            add { this.UpdateCustomerAddressCompletedField += value; }
+            remove { this.UpdateCustomerAddressCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeactivateCustomerAddressCompletedEventHandler DeactivateCustomerAddressCompleted {
-            add { this.nua += value; }
+            add { this.DeactivateCustomerAddressCompletedField += value; }
             // Removing the last handler sets the field back to null, so anything that invokes it
             // has to allow for null.
-            remove { this.nua -= value; }
+            remove { this.DeactivateCustomerAddressCompletedField -= value; }
         }
     }
 }

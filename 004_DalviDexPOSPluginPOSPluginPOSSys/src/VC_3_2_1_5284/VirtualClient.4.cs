@@ -13,13 +13,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted
         {
             // Subscribing never takes a lock. Instead it retries an optimistic swap until no other
-            // thread has changed nkt between the read and the write. Two subscribers racing from
+            // thread has changed GetAllReasonsCompletedField between the read and the write. Two subscribers racing from
             // different threads therefore both end up in the invocation list.
             add
             {
                 // Take one snapshot of the current handler chain. It may be null when nobody has
                 // subscribed yet, and Delegate.Combine accepts null as an empty chain.
-                GetAllReasonsCompletedEventHandler GetAllReasonsCompletedEventLocal = this.nkt;
+                GetAllReasonsCompletedEventHandler GetAllReasonsCompletedEventLocal = this.GetAllReasonsCompletedField;
                 // This holds the chain that the next CompareExchange expects to find. It is set
                 // again at the top of every pass, so the initial null is never used as an expected
                 // value.
@@ -29,18 +29,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                 do
                 {
                     // Remember exactly which chain the new delegate was built from.
-                    // CompareExchange publishes only if nkt still holds this same chain.
+                    // CompareExchange publishes only if GetAllReasonsCompletedField still holds this same chain.
                     GetAllReasonsCompletedEventLocalIn2 = GetAllReasonsCompletedEventLocal;
                     // Delegates are immutable, so Combine returns a new chain and leaves the
                     // snapshot untouched. Other threads that are raising the event from the old
                     // chain are not affected. Subscribing the same handler twice adds it twice,
                     // and it then runs twice per completion.
                     GetAllReasonsCompletedEventHandler GetAllReasonsCompletedEventLocal_New = (GetAllReasonsCompletedEventHandler)Delegate.Combine(GetAllReasonsCompletedEventLocalIn2, value);
-                    // This atomically stores the new chain only if nkt still equals the snapshot,
-                    // and returns what nkt held before. If another thread changed it first, the
+                    // This atomically stores the new chain only if GetAllReasonsCompletedField still equals the snapshot,
+                    // and returns what GetAllReasonsCompletedField held before. If another thread changed it first, the
                     // returned value becomes the next snapshot and the loop goes round again.
                     GetAllReasonsCompletedEventLocal = System.Threading.Interlocked
-                                                             .CompareExchange(ref this.nkt, 
+                                                             .CompareExchange(ref this.GetAllReasonsCompletedField, 
                                                                               GetAllReasonsCompletedEventLocal_New, 
                                                                               GetAllReasonsCompletedEventLocalIn2);
                 } while((GetAllReasonsCompletedEventLocal != GetAllReasonsCompletedEventLocalIn2));
@@ -53,7 +53,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
             {
                 // Snapshot the chain. Removing from a null chain yields null, so unsubscribing
                 // when nobody is subscribed does nothing.
-                GetAllReasonsCompletedEventHandler GetAllReasonsCompletedEventLocal = this.nkt;
+                GetAllReasonsCompletedEventHandler GetAllReasonsCompletedEventLocal = this.GetAllReasonsCompletedField;
                 GetAllReasonsCompletedEventHandler GetAllReasonsCompletedEventLocalIn2 = null;
                 do
                 {
@@ -66,10 +66,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     GetAllReasonsCompletedEventHandler GetAllReasonsCompletedEventLocal_Remove =
                         (GetAllReasonsCompletedEventHandler)Delegate.Remove(GetAllReasonsCompletedEventLocalIn2,
                                                                                     value);
-                    // Publish the shorter chain only if nobody changed nkt meanwhile. Otherwise
+                    // Publish the shorter chain only if nobody changed GetAllReasonsCompletedField meanwhile. Otherwise
                     // retry against the value CompareExchange returned.
                     GetAllReasonsCompletedEventLocal = System.Threading.Interlocked
-                                                             .CompareExchange(ref this.nkt, 
+                                                             .CompareExchange(ref this.GetAllReasonsCompletedField, 
                                                                               GetAllReasonsCompletedEventLocal_Remove, 
                                                                               GetAllReasonsCompletedEventLocalIn2);
                 } while((GetAllReasonsCompletedEventLocal != GetAllReasonsCompletedEventLocalIn2));
@@ -81,11 +81,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted
         {
-            // Same lock-free subscribe as GetAllReasonsCompleted, with nku as the backing chain.
+            // Same lock-free subscribe as GetAllReasonsCompleted, with AddVoidReasonCompletedField as the backing chain.
             add
             {
-                // One snapshot of nku per attempt. Null means no subscribers yet.
-                AddVoidReasonCompletedEventHandler AddVoidReasonCompletedEventLocal = this.nku;
+                // One snapshot of AddVoidReasonCompletedField per attempt. Null means no subscribers yet.
+                AddVoidReasonCompletedEventHandler AddVoidReasonCompletedEventLocal = this.AddVoidReasonCompletedField;
                 AddVoidReasonCompletedEventHandler AddVoidReasonCompletedEventLocalIn2 = null;
                 do
                 {
@@ -97,21 +97,21 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                                                                                  Delegate.Combine(
                                                                                                   AddVoidReasonCompletedEventLocalIn2, 
                                                                                                   value);
-                    // Store only if nku is unchanged since the snapshot. Otherwise loop with the
+                    // Store only if AddVoidReasonCompletedField is unchanged since the snapshot. Otherwise loop with the
                     // value returned.
                     AddVoidReasonCompletedEventLocal = System.Threading.Interlocked
-                                                             .CompareExchange(ref this.nku, 
+                                                             .CompareExchange(ref this.AddVoidReasonCompletedField, 
                                                                               AddVoidReasonCompletedEventLocal_New, 
                                                                               AddVoidReasonCompletedEventLocalIn2);
                 } while((AddVoidReasonCompletedEventLocal != AddVoidReasonCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nku. It follows the same retry rule as add.
+            // Lock-free unsubscribe against AddVoidReasonCompletedField. It follows the same retry rule as add.
             remove
             {
-                // Snapshot nku. Removing from null does nothing.
-                AddVoidReasonCompletedEventHandler AddVoidReasonCompletedEventLocal = this.nku;
+                // Snapshot AddVoidReasonCompletedField. Removing from null does nothing.
+                AddVoidReasonCompletedEventHandler AddVoidReasonCompletedEventLocal = this.AddVoidReasonCompletedField;
                 AddVoidReasonCompletedEventHandler AddVoidReasonCompletedEventLocalIn2 = null;
                 do
                 {
@@ -123,7 +123,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     // The swap succeeds only against the snapshot. A concurrent change forces
                     // another pass.
                     AddVoidReasonCompletedEventLocal = System.Threading.Interlocked
-                                                             .CompareExchange(ref this.nku, 
+                                                             .CompareExchange(ref this.AddVoidReasonCompletedField, 
                                                                               AddVoidReasonCompletedEventLocal_Remove, 
                                                                               AddVoidReasonCompletedEventLocalIn2);
                 } while((AddVoidReasonCompletedEventLocal != AddVoidReasonCompletedEventLocalIn2));
@@ -135,11 +135,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted
         {
-            // Lock-free subscribe for EditVoidReasonCompleted, backed by nkv.
+            // Lock-free subscribe for EditVoidReasonCompleted, backed by EditVoidReasonCompletedField.
             add
             {
-                // Snapshot nkv once per attempt. Null means no subscribers yet.
-                EditVoidReasonCompletedEventHandler EditVoidReasonCompletedEventLocal = this.nkv;
+                // Snapshot EditVoidReasonCompletedField once per attempt. Null means no subscribers yet.
+                EditVoidReasonCompletedEventHandler EditVoidReasonCompletedEventLocal = this.EditVoidReasonCompletedField;
                 EditVoidReasonCompletedEventHandler EditVoidReasonCompletedEventLocalIn2 = null;
                 do
                 {
@@ -151,24 +151,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (EditVoidReasonCompletedEventHandler)
                         Delegate.Combine(EditVoidReasonCompletedEventLocalIn2, 
                                          value);
-                    // Publish only if nkv still holds the snapshot. Otherwise retry with the
+                    // Publish only if EditVoidReasonCompletedField still holds the snapshot. Otherwise retry with the
                     // returned chain.
                     EditVoidReasonCompletedEventLocal = System.Threading.Interlocked
                                                               .CompareExchange(ref
                                                                                 this
-                                                                                   .nkv, 
+                                                                                   .EditVoidReasonCompletedField, 
                                                                                EditVoidReasonCompletedEventLocal_New, 
                                                                                EditVoidReasonCompletedEventLocalIn2);
                 } while((EditVoidReasonCompletedEventLocal != EditVoidReasonCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nkv.
+            // Lock-free unsubscribe against EditVoidReasonCompletedField.
             remove
             {
-                // Snapshot nkv. A null chain stays null after removal.
+                // Snapshot EditVoidReasonCompletedField. A null chain stays null after removal.
                 EditVoidReasonCompletedEventHandler EditVoidReasonCompletedEventLocal = this.
-                    nkv;
+                    EditVoidReasonCompletedField;
                 EditVoidReasonCompletedEventHandler EditVoidReasonCompletedEventLocalIn2 = null;
                 do
                 {
@@ -180,9 +180,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (EditVoidReasonCompletedEventHandler)
                         Delegate.Remove(EditVoidReasonCompletedEventLocalIn2, 
                                         value);
-                    // Retry whenever another thread changed nkv between the read and this swap.
+                    // Retry whenever another thread changed EditVoidReasonCompletedField between the read and this swap.
                     EditVoidReasonCompletedEventLocal = System.Threading.Interlocked
-                                                              .CompareExchange(ref this.nkv, 
+                                                              .CompareExchange(ref this.EditVoidReasonCompletedField, 
                                                                                EditVoidReasonCompletedEventLocal_Remove, 
                                                                                EditVoidReasonCompletedEventLocalIn2);
                 } while((EditVoidReasonCompletedEventLocal != EditVoidReasonCompletedEventLocalIn2));
@@ -194,11 +194,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event AddJobCompletedEventHandler AddJobCompleted
         {
-            // Lock-free subscribe for AddJobCompleted, backed by nkw.
+            // Lock-free subscribe for AddJobCompleted, backed by AddJobCompletedField.
             add
             {
-                // Snapshot nkw. It may be null.
-                AddJobCompletedEventHandler AddJobCompletedEventLocal = this.nkw;
+                // Snapshot AddJobCompletedField. It may be null.
+                AddJobCompletedEventHandler AddJobCompletedEventLocal = this.AddJobCompletedField;
                 AddJobCompletedEventHandler AddJobCompletedEventLocalIn2 = null;
                 do
                 {
@@ -209,20 +209,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                                                                                  Delegate.Combine(
                                                                                                   AddJobCompletedEventLocalIn2, 
                                                                                                   value);
-                    // Store only if nkw is unchanged. Otherwise loop.
+                    // Store only if AddJobCompletedField is unchanged. Otherwise loop.
                     AddJobCompletedEventLocal = System.Threading.Interlocked
-                                                      .CompareExchange(ref this.nkw, 
+                                                      .CompareExchange(ref this.AddJobCompletedField, 
                                                                        AddJobCompletedEventLocal_New, 
                                                                        AddJobCompletedEventLocalIn2);
                 } while((AddJobCompletedEventLocal != AddJobCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nkw.
+            // Lock-free unsubscribe against AddJobCompletedField.
             remove
             {
-                // Snapshot nkw. Removal from null does nothing.
-                AddJobCompletedEventHandler AddJobCompletedEventLocal = this.nkw;
+                // Snapshot AddJobCompletedField. Removal from null does nothing.
+                AddJobCompletedEventHandler AddJobCompletedEventLocal = this.AddJobCompletedField;
                 AddJobCompletedEventHandler AddJobCompletedEventLocalIn2 = null;
                 do
                 {
@@ -231,9 +231,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     // nothing.
                     AddJobCompletedEventHandler AddJobCompletedEventLocal_Remove =
                         (AddJobCompletedEventHandler)Delegate.Remove(AddJobCompletedEventLocalIn2, value);
-                    // Retry if nkw moved since the snapshot.
+                    // Retry if AddJobCompletedField moved since the snapshot.
                     AddJobCompletedEventLocal = System.Threading.Interlocked
-                                                      .CompareExchange(ref this.nkw, 
+                                                      .CompareExchange(ref this.AddJobCompletedField, 
                                                                        AddJobCompletedEventLocal_Remove, 
                                                                        AddJobCompletedEventLocalIn2);
                 } while((AddJobCompletedEventLocal != AddJobCompletedEventLocalIn2));
@@ -245,11 +245,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event EditJobCompletedEventHandler EditJobCompleted
         {
-            // Lock-free subscribe for EditJobCompleted, backed by nkx.
+            // Lock-free subscribe for EditJobCompleted, backed by EditJobCompletedField.
             add
             {
-                // Snapshot nkx. It may be null.
-                EditJobCompletedEventHandler EditJobCompletedEventLocal = this.nkx;
+                // Snapshot EditJobCompletedField. It may be null.
+                EditJobCompletedEventHandler EditJobCompletedEventLocal = this.EditJobCompletedField;
                 EditJobCompletedEventHandler EditJobCompletedEventLocalIn2 = null;
                 do
                 {
@@ -263,18 +263,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                                                                                                value);
                     // Publish only against the snapshot. Otherwise retry.
                     EditJobCompletedEventLocal = System.Threading.Interlocked
-                                                       .CompareExchange(ref this.nkx, 
+                                                       .CompareExchange(ref this.EditJobCompletedField, 
                                                                         EditJobCompletedEventLocal_New, 
                                                                         EditJobCompletedEventLocalIn2);
                 } while((EditJobCompletedEventLocal != EditJobCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nkx.
+            // Lock-free unsubscribe against EditJobCompletedField.
             remove
             {
-                // Snapshot nkx. Removal from null does nothing.
-                EditJobCompletedEventHandler EditJobCompletedEventLocal = this.nkx;
+                // Snapshot EditJobCompletedField. Removal from null does nothing.
+                EditJobCompletedEventHandler EditJobCompletedEventLocal = this.EditJobCompletedField;
                 EditJobCompletedEventHandler EditJobCompletedEventLocalIn2 = null;
                 do
                 {
@@ -282,9 +282,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     // Only the last matching occurrence goes.
                     EditJobCompletedEventHandler EditJobCompletedEventLocal_Remove =
                         (EditJobCompletedEventHandler)Delegate.Remove(EditJobCompletedEventLocalIn2, value);
-                    // Retry if nkx changed concurrently.
+                    // Retry if EditJobCompletedField changed concurrently.
                     EditJobCompletedEventLocal = System.Threading.Interlocked
-                                                       .CompareExchange(ref this.nkx, 
+                                                       .CompareExchange(ref this.EditJobCompletedField, 
                                                                         EditJobCompletedEventLocal_Remove, 
                                                                         EditJobCompletedEventLocalIn2);
                 } while((EditJobCompletedEventLocal != EditJobCompletedEventLocalIn2));
@@ -296,11 +296,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted
         {
-            // Lock-free subscribe for GetFreshSheetCompleted, backed by nky.
+            // Lock-free subscribe for GetFreshSheetCompleted, backed by GetFreshSheetCompletedField.
             add
             {
-                // Snapshot nky. It may be null.
-                GetFreshSheetCompletedEventHandler GetFreshSheetCompletedEventLocal = this.nky;
+                // Snapshot GetFreshSheetCompletedField. It may be null.
+                GetFreshSheetCompletedEventHandler GetFreshSheetCompletedEventLocal = this.GetFreshSheetCompletedField;
                 GetFreshSheetCompletedEventHandler GetFreshSheetCompletedEventLocalIn2 = null;
                 do
                 {
@@ -310,31 +310,31 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     GetFreshSheetCompletedEventHandler GetFreshSheetCompletedEventLocal_New =
                         (GetFreshSheetCompletedEventHandler)Delegate.Combine(GetFreshSheetCompletedEventLocalIn2, 
                                                                                      value);
-                    // Store only if nky still equals the snapshot.
+                    // Store only if GetFreshSheetCompletedField still equals the snapshot.
                     GetFreshSheetCompletedEventLocal = System.Threading.Interlocked
-                                                             .CompareExchange(ref this.nky, 
+                                                             .CompareExchange(ref this.GetFreshSheetCompletedField, 
                                                                               GetFreshSheetCompletedEventLocal_New, 
                                                                               GetFreshSheetCompletedEventLocalIn2);
                 } while((GetFreshSheetCompletedEventLocal != GetFreshSheetCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nky.
+            // Lock-free unsubscribe against GetFreshSheetCompletedField.
             remove
             {
-                // Snapshot nky. Removal from null does nothing.
-                GetFreshSheetCompletedEventHandler GetFreshSheetCompletedEventLocal = this.nky;
+                // Snapshot GetFreshSheetCompletedField. Removal from null does nothing.
+                GetFreshSheetCompletedEventHandler GetFreshSheetCompletedEventLocal = this.GetFreshSheetCompletedField;
                 GetFreshSheetCompletedEventHandler GetFreshSheetCompletedEventLocalIn2 = null;
                 do
                 {
                     GetFreshSheetCompletedEventLocalIn2 = GetFreshSheetCompletedEventLocal;
-                    // This removes the last occurrence. An unknown handler leaves nky as it was.
+                    // This removes the last occurrence. An unknown handler leaves GetFreshSheetCompletedField as it was.
                     GetFreshSheetCompletedEventHandler GetFreshSheetCompletedEventLocal_Remove =
                         (GetFreshSheetCompletedEventHandler)Delegate.Remove(GetFreshSheetCompletedEventLocalIn2, 
                                                                                     value);
-                    // Retry on a concurrent change to nky.
+                    // Retry on a concurrent change to GetFreshSheetCompletedField.
                     GetFreshSheetCompletedEventLocal = System.Threading.Interlocked
-                                                             .CompareExchange(ref this.nky, 
+                                                             .CompareExchange(ref this.GetFreshSheetCompletedField, 
                                                                               GetFreshSheetCompletedEventLocal_Remove, 
                                                                               GetFreshSheetCompletedEventLocalIn2);
                 } while((GetFreshSheetCompletedEventLocal != GetFreshSheetCompletedEventLocalIn2));
@@ -346,12 +346,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted
         {
-            // Lock-free subscribe for ClearFreshSheetCompleted, backed by nkz.
+            // Lock-free subscribe for ClearFreshSheetCompleted, backed by ClearFreshSheetCompletedField.
             add
             {
-                // Snapshot nkz. It may be null.
+                // Snapshot ClearFreshSheetCompletedField. It may be null.
                 ClearFreshSheetCompletedEventHandler ClearFreshSheetCompletedEventLocal = this.
-                    nkz;
+                    ClearFreshSheetCompletedField;
                 ClearFreshSheetCompletedEventHandler ClearFreshSheetCompletedEventLocalIn2 = null;
                 do
                 {
@@ -367,19 +367,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     ClearFreshSheetCompletedEventLocal = System.Threading.Interlocked
                                                                .CompareExchange(ref
                                                                                  this.
-                                                                                    nkz, 
+                                                                                    ClearFreshSheetCompletedField, 
                                                                                 ClearFreshSheetCompletedEventLocal_New, 
                                                                                 ClearFreshSheetCompletedEventLocalIn2);
                 } while((ClearFreshSheetCompletedEventLocal != ClearFreshSheetCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nkz.
+            // Lock-free unsubscribe against ClearFreshSheetCompletedField.
             remove
             {
-                // Snapshot nkz. Removal from null does nothing.
+                // Snapshot ClearFreshSheetCompletedField. Removal from null does nothing.
                 ClearFreshSheetCompletedEventHandler ClearFreshSheetCompletedEventLocal = this.
-                    nkz;
+                    ClearFreshSheetCompletedField;
                 ClearFreshSheetCompletedEventHandler ClearFreshSheetCompletedEventLocalIn2 = null;
                 do
                 {
@@ -389,10 +389,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (ClearFreshSheetCompletedEventHandler)Delegate.Remove(
                                                                               ClearFreshSheetCompletedEventLocalIn2, 
                                                                               value);
-                    // Retry if nkz changed since the snapshot.
+                    // Retry if ClearFreshSheetCompletedField changed since the snapshot.
                     ClearFreshSheetCompletedEventLocal = System.Threading.Interlocked
                                                                .CompareExchange(ref
-                                                                                 this.nkz, 
+                                                                                 this.ClearFreshSheetCompletedField, 
                                                                                 ClearFreshSheetCompletedEventLocal_Remove, 
                                                                                 ClearFreshSheetCompletedEventLocalIn2);
                 } while((ClearFreshSheetCompletedEventLocal != ClearFreshSheetCompletedEventLocalIn2));
@@ -404,12 +404,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted
         {
-            // Lock-free subscribe for setFreshItemQtyCompleted, backed by nla.
+            // Lock-free subscribe for setFreshItemQtyCompleted, backed by setFreshItemQtyCompletedField.
             add
             {
-                // Snapshot nla. It may be null.
+                // Snapshot setFreshItemQtyCompletedField. It may be null.
                 setFreshItemQtyCompletedEventHandler setFreshItemQtyCompletedEventLocal = this.
-                    nla;
+                    setFreshItemQtyCompletedField;
                 setFreshItemQtyCompletedEventHandler setFreshItemQtyCompletedEventLocalIn2 = null;
                 do
                 {
@@ -420,23 +420,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (setFreshItemQtyCompletedEventHandler)
                         Delegate.Combine(setFreshItemQtyCompletedEventLocalIn2, 
                                          value);
-                    // Store only if nla is unchanged. Otherwise retry.
+                    // Store only if setFreshItemQtyCompletedField is unchanged. Otherwise retry.
                     setFreshItemQtyCompletedEventLocal = System.Threading.Interlocked
                                                                .CompareExchange(ref
                                                                                  this.
-                                                                                    nla, 
+                                                                                    setFreshItemQtyCompletedField, 
                                                                                 setFreshItemQtyCompletedEventLocal_New, 
                                                                                 setFreshItemQtyCompletedEventLocalIn2);
                 } while((setFreshItemQtyCompletedEventLocal != setFreshItemQtyCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nla.
+            // Lock-free unsubscribe against setFreshItemQtyCompletedField.
             remove
             {
-                // Snapshot nla. Removal from null does nothing.
+                // Snapshot setFreshItemQtyCompletedField. Removal from null does nothing.
                 setFreshItemQtyCompletedEventHandler setFreshItemQtyCompletedEventLocal = this.
-                    nla;
+                    setFreshItemQtyCompletedField;
                 setFreshItemQtyCompletedEventHandler setFreshItemQtyCompletedEventLocalIn2 = null;
                 do
                 {
@@ -446,10 +446,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (setFreshItemQtyCompletedEventHandler)
                         Delegate.Remove(setFreshItemQtyCompletedEventLocalIn2, 
                                         value);
-                    // Retry on a concurrent change to nla.
+                    // Retry on a concurrent change to setFreshItemQtyCompletedField.
                     setFreshItemQtyCompletedEventLocal = System.Threading.Interlocked
                                                                .CompareExchange(ref
-                                                                                 this.nla, 
+                                                                                 this.setFreshItemQtyCompletedField, 
                                                                                 setFreshItemQtyCompletedEventLocal_Remove, 
                                                                                 setFreshItemQtyCompletedEventLocalIn2);
                 } while((setFreshItemQtyCompletedEventLocal != setFreshItemQtyCompletedEventLocalIn2));
@@ -461,11 +461,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event AddDiscountCompletedEventHandler AddDiscountCompleted
         {
-            // Lock-free subscribe for AddDiscountCompleted, backed by nlb.
+            // Lock-free subscribe for AddDiscountCompleted, backed by AddDiscountCompletedField.
             add
             {
-                // Snapshot nlb. It may be null.
-                AddDiscountCompletedEventHandler AddDiscountCompletedEventLocal = this.nlb;
+                // Snapshot AddDiscountCompletedField. It may be null.
+                AddDiscountCompletedEventHandler AddDiscountCompletedEventLocal = this.AddDiscountCompletedField;
                 AddDiscountCompletedEventHandler AddDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -477,18 +477,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                                                                                    value);
                     // Publish only against the snapshot.
                     AddDiscountCompletedEventLocal = System.Threading.Interlocked
-                                                           .CompareExchange(ref this.nlb, 
+                                                           .CompareExchange(ref this.AddDiscountCompletedField, 
                                                                             AddDiscountCompletedEventLocal_New, 
                                                                             AddDiscountCompletedEventLocalIn2);
                 } while((AddDiscountCompletedEventLocal != AddDiscountCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlb.
+            // Lock-free unsubscribe against AddDiscountCompletedField.
             remove
             {
-                // Snapshot nlb. Removal from null does nothing.
-                AddDiscountCompletedEventHandler AddDiscountCompletedEventLocal = this.nlb;
+                // Snapshot AddDiscountCompletedField. Removal from null does nothing.
+                AddDiscountCompletedEventHandler AddDiscountCompletedEventLocal = this.AddDiscountCompletedField;
                 AddDiscountCompletedEventHandler AddDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -496,9 +496,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     // Only the last matching occurrence goes.
                     AddDiscountCompletedEventHandler AddDiscountCompletedEventLocal_Remove =
                         (AddDiscountCompletedEventHandler)Delegate.Remove(AddDiscountCompletedEventLocalIn2, value);
-                    // Retry if nlb changed concurrently.
+                    // Retry if AddDiscountCompletedField changed concurrently.
                     AddDiscountCompletedEventLocal = System.Threading.Interlocked
-                                                           .CompareExchange(ref this.nlb, 
+                                                           .CompareExchange(ref this.AddDiscountCompletedField, 
                                                                             AddDiscountCompletedEventLocal_Remove, 
                                                                             AddDiscountCompletedEventLocalIn2);
                 } while((AddDiscountCompletedEventLocal != AddDiscountCompletedEventLocalIn2));
@@ -510,11 +510,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event EditDiscountCompletedEventHandler EditDiscountCompleted
         {
-            // Lock-free subscribe for EditDiscountCompleted, backed by nlc.
+            // Lock-free subscribe for EditDiscountCompleted, backed by EditDiscountCompletedField.
             add
             {
-                // Snapshot nlc. It may be null.
-                EditDiscountCompletedEventHandler EditDiscountCompletedEventLocal = this.nlc;
+                // Snapshot EditDiscountCompletedField. It may be null.
+                EditDiscountCompletedEventHandler EditDiscountCompletedEventLocal = this.EditDiscountCompletedField;
                 EditDiscountCompletedEventHandler EditDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -525,20 +525,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (EditDiscountCompletedEventHandler)Delegate.Combine(
                                                                             EditDiscountCompletedEventLocalIn2, 
                                                                             value);
-                    // Store only if nlc still equals the snapshot.
+                    // Store only if EditDiscountCompletedField still equals the snapshot.
                     EditDiscountCompletedEventLocal = System.Threading.Interlocked
-                                                            .CompareExchange(ref this.nlc, 
+                                                            .CompareExchange(ref this.EditDiscountCompletedField, 
                                                                              EditDiscountCompletedEventLocal_New, 
                                                                              EditDiscountCompletedEventLocalIn2);
                 } while((EditDiscountCompletedEventLocal != EditDiscountCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlc.
+            // Lock-free unsubscribe against EditDiscountCompletedField.
             remove
             {
-                // Snapshot nlc. Removal from null does nothing.
-                EditDiscountCompletedEventHandler EditDiscountCompletedEventLocal = this.nlc;
+                // Snapshot EditDiscountCompletedField. Removal from null does nothing.
+                EditDiscountCompletedEventHandler EditDiscountCompletedEventLocal = this.EditDiscountCompletedField;
                 EditDiscountCompletedEventHandler EditDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -547,9 +547,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     EditDiscountCompletedEventHandler EditDiscountCompletedEventLocal_Remove =
                         (EditDiscountCompletedEventHandler)Delegate.Remove(EditDiscountCompletedEventLocalIn2, 
                                                                                     value);
-                    // Retry on a concurrent change to nlc.
+                    // Retry on a concurrent change to EditDiscountCompletedField.
                     EditDiscountCompletedEventLocal = System.Threading.Interlocked
-                                                            .CompareExchange(ref this.nlc, 
+                                                            .CompareExchange(ref this.EditDiscountCompletedField, 
                                                                              EditDiscountCompletedEventLocal_Remove, 
                                                                              EditDiscountCompletedEventLocalIn2);
                 } while((EditDiscountCompletedEventLocal != EditDiscountCompletedEventLocalIn2));
@@ -561,13 +561,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted
         {
-            // Lock-free subscribe for UnlinkAllItemsFromDiscountCompleted, backed by nld.
+            // Lock-free subscribe for UnlinkAllItemsFromDiscountCompleted, backed by UnlinkAllItemsFromDiscountCompletedField.
             add
             {
-                // Snapshot nld. It may be null.
+                // Snapshot UnlinkAllItemsFromDiscountCompletedField. It may be null.
                 UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompletedEventLocal = this
                                                                                                                    .
-                                                                                                                   nld;
+                                                                                                                   UnlinkAllItemsFromDiscountCompletedField;
                 UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -579,12 +579,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                             (UnlinkAllItemsFromDiscountCompletedEventHandler)Delegate.Combine(
                                                                                               UnlinkAllItemsFromDiscountCompletedEventLocalIn2, 
                                                                                               value);
-                    // Publish only if nld is unchanged. Otherwise loop.
+                    // Publish only if UnlinkAllItemsFromDiscountCompletedField is unchanged. Otherwise loop.
                     UnlinkAllItemsFromDiscountCompletedEventLocal = System.Threading.Interlocked
                                                                           .CompareExchange(ref
                                                                                             this
                                                                                                .
-                                                                                                nld, 
+                                                                                                UnlinkAllItemsFromDiscountCompletedField, 
                                                                                            UnlinkAllItemsFromDiscountCompletedEventLocal_New, 
                                                                                            UnlinkAllItemsFromDiscountCompletedEventLocalIn2);
                 } while((UnlinkAllItemsFromDiscountCompletedEventLocal !=
@@ -592,13 +592,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
 
             }
 
-            // Lock-free unsubscribe against nld.
+            // Lock-free unsubscribe against UnlinkAllItemsFromDiscountCompletedField.
             remove
             {
-                // Snapshot nld. Removal from null does nothing.
+                // Snapshot UnlinkAllItemsFromDiscountCompletedField. Removal from null does nothing.
                 UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompletedEventLocal = this
                                                                                                                    .
-                                                                                                                   nld;
+                                                                                                                   UnlinkAllItemsFromDiscountCompletedField;
                 UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -609,12 +609,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                             (UnlinkAllItemsFromDiscountCompletedEventHandler)Delegate.Remove(
                                                                                              UnlinkAllItemsFromDiscountCompletedEventLocalIn2, 
                                                                                              value);
-                    // Retry if nld moved since the snapshot.
+                    // Retry if UnlinkAllItemsFromDiscountCompletedField moved since the snapshot.
                     UnlinkAllItemsFromDiscountCompletedEventLocal = System.Threading.Interlocked
                                                                           .CompareExchange(ref
                                                                                             this
                                                                                                .
-                                                                                                nld, 
+                                                                                                UnlinkAllItemsFromDiscountCompletedField, 
                                                                                            UnlinkAllItemsFromDiscountCompletedEventLocal_Remove, 
                                                                                            UnlinkAllItemsFromDiscountCompletedEventLocalIn2);
                 } while((UnlinkAllItemsFromDiscountCompletedEventLocal !=
@@ -627,13 +627,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted
         {
-            // Lock-free subscribe for UnlinkAllPriceGroupsFromDiscountCompleted, backed by nle.
+            // Lock-free subscribe for UnlinkAllPriceGroupsFromDiscountCompleted, backed by UnlinkAllPriceGroupsFromDiscountCompletedField.
             add
             {
-                // Snapshot nle. It may be null.
+                // Snapshot UnlinkAllPriceGroupsFromDiscountCompletedField. It may be null.
                 UnlinkAllPriceGroupsFromDiscountCompletedEventHandler
                     UnlinkAllPriceGroupsFromDiscountCompletedEventLocal =
-                        this.nle;
+                        this.UnlinkAllPriceGroupsFromDiscountCompletedField;
                 UnlinkAllPriceGroupsFromDiscountCompletedEventHandler
                     UnlinkAllPriceGroupsFromDiscountCompletedEventLocalIn2 = null;
                 do
@@ -651,7 +651,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     UnlinkAllPriceGroupsFromDiscountCompletedEventLocal =
                         System.Threading.Interlocked.CompareExchange(ref
                                                                       this.
-                                                                         nle, 
+                                                                         UnlinkAllPriceGroupsFromDiscountCompletedField, 
                                                                      UnlinkAllPriceGroupsFromDiscountCompletedEventLocal_New, 
                                                                      UnlinkAllPriceGroupsFromDiscountCompletedEventLocalIn2);
                 } while((UnlinkAllPriceGroupsFromDiscountCompletedEventLocal !=
@@ -659,13 +659,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
 
             }
 
-            // Lock-free unsubscribe against nle.
+            // Lock-free unsubscribe against UnlinkAllPriceGroupsFromDiscountCompletedField.
             remove
             {
-                // Snapshot nle. Removal from null does nothing.
+                // Snapshot UnlinkAllPriceGroupsFromDiscountCompletedField. Removal from null does nothing.
                 UnlinkAllPriceGroupsFromDiscountCompletedEventHandler
                     UnlinkAllPriceGroupsFromDiscountCompletedEventLocal =
-                        this.nle;
+                        this.UnlinkAllPriceGroupsFromDiscountCompletedField;
                 UnlinkAllPriceGroupsFromDiscountCompletedEventHandler
                     UnlinkAllPriceGroupsFromDiscountCompletedEventLocalIn2 = null;
                 do
@@ -678,11 +678,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                             (UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)Delegate.Remove(
                                                                                                    UnlinkAllPriceGroupsFromDiscountCompletedEventLocalIn2, 
                                                                                                    value);
-                    // Retry on a concurrent change to nle.
+                    // Retry on a concurrent change to UnlinkAllPriceGroupsFromDiscountCompletedField.
                     UnlinkAllPriceGroupsFromDiscountCompletedEventLocal =
                         System.Threading.Interlocked.CompareExchange(ref
                                                                       this.
-                                                                         nle, 
+                                                                         UnlinkAllPriceGroupsFromDiscountCompletedField, 
                                                                      UnlinkAllPriceGroupsFromDiscountCompletedEventLocal_Remove, 
                                                                      UnlinkAllPriceGroupsFromDiscountCompletedEventLocalIn2);
                 } while((UnlinkAllPriceGroupsFromDiscountCompletedEventLocal !=
@@ -695,12 +695,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted
         {
-            // Lock-free subscribe for LinkItemToDiscountCompleted, backed by nlf.
+            // Lock-free subscribe for LinkItemToDiscountCompleted, backed by LinkItemToDiscountCompletedField.
             add
             {
-                // Snapshot nlf. It may be null.
+                // Snapshot LinkItemToDiscountCompletedField. It may be null.
                 LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompletedEventLocal = this.
-                    nlf;
+                    LinkItemToDiscountCompletedField;
                 LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -711,23 +711,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (LinkItemToDiscountCompletedEventHandler)Delegate.Combine(
                                                                                   LinkItemToDiscountCompletedEventLocalIn2, 
                                                                                   value);
-                    // Publish only if nlf is unchanged.
+                    // Publish only if LinkItemToDiscountCompletedField is unchanged.
                     LinkItemToDiscountCompletedEventLocal = System.Threading.Interlocked
                                                                   .CompareExchange(ref
                                                                                     this.
-                                                                                       nlf, 
+                                                                                       LinkItemToDiscountCompletedField, 
                                                                                    LinkItemToDiscountCompletedEventLocal_New, 
                                                                                    LinkItemToDiscountCompletedEventLocalIn2);
                 } while((LinkItemToDiscountCompletedEventLocal != LinkItemToDiscountCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlf.
+            // Lock-free unsubscribe against LinkItemToDiscountCompletedField.
             remove
             {
-                // Snapshot nlf. Removal from null does nothing.
+                // Snapshot LinkItemToDiscountCompletedField. Removal from null does nothing.
                 LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompletedEventLocal = this.
-                    nlf;
+                    LinkItemToDiscountCompletedField;
                 LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -737,11 +737,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (LinkItemToDiscountCompletedEventHandler)Delegate.Remove(
                                                                                  LinkItemToDiscountCompletedEventLocalIn2, 
                                                                                  value);
-                    // Retry if nlf changed concurrently.
+                    // Retry if LinkItemToDiscountCompletedField changed concurrently.
                     LinkItemToDiscountCompletedEventLocal = System.Threading.Interlocked
                                                                   .CompareExchange(ref
                                                                                     this.
-                                                                                       nlf, 
+                                                                                       LinkItemToDiscountCompletedField, 
                                                                                    LinkItemToDiscountCompletedEventLocal_Remove, 
                                                                                    LinkItemToDiscountCompletedEventLocalIn2);
                 } while((LinkItemToDiscountCompletedEventLocal != LinkItemToDiscountCompletedEventLocalIn2));
@@ -753,12 +753,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted
         {
-            // Lock-free subscribe for LinkPriceGroupToDiscountCompleted, backed by nlg.
+            // Lock-free subscribe for LinkPriceGroupToDiscountCompleted, backed by LinkPriceGroupToDiscountCompletedField.
             add
             {
-                // Snapshot nlg. It may be null.
+                // Snapshot LinkPriceGroupToDiscountCompletedField. It may be null.
                 LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompletedEventLocal = this.
-                    nlg;
+                    LinkPriceGroupToDiscountCompletedField;
                 LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -775,19 +775,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                                                                         .CompareExchange(ref
                                                                                           this
                                                                                              .
-                                                                                              nlg, 
+                                                                                              LinkPriceGroupToDiscountCompletedField, 
                                                                                          LinkPriceGroupToDiscountCompletedEventLocal_New, 
                                                                                          LinkPriceGroupToDiscountCompletedEventLocalIn2);
                 } while((LinkPriceGroupToDiscountCompletedEventLocal != LinkPriceGroupToDiscountCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlg.
+            // Lock-free unsubscribe against LinkPriceGroupToDiscountCompletedField.
             remove
             {
-                // Snapshot nlg. Removal from null does nothing.
+                // Snapshot LinkPriceGroupToDiscountCompletedField. Removal from null does nothing.
                 LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompletedEventLocal = this.
-                    nlg;
+                    LinkPriceGroupToDiscountCompletedField;
                 LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -798,11 +798,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                             (LinkPriceGroupToDiscountCompletedEventHandler)Delegate.Remove(
                                                                                            LinkPriceGroupToDiscountCompletedEventLocalIn2, 
                                                                                            value);
-                    // Retry on a concurrent change to nlg.
+                    // Retry on a concurrent change to LinkPriceGroupToDiscountCompletedField.
                     LinkPriceGroupToDiscountCompletedEventLocal = System.Threading.Interlocked
                                                                         .CompareExchange(ref
                                                                                           this.
-                                                                                             nlg, 
+                                                                                             LinkPriceGroupToDiscountCompletedField, 
                                                                                          LinkPriceGroupToDiscountCompletedEventLocal_Remove, 
                                                                                          LinkPriceGroupToDiscountCompletedEventLocalIn2);
                 } while((LinkPriceGroupToDiscountCompletedEventLocal != LinkPriceGroupToDiscountCompletedEventLocalIn2));
@@ -814,12 +814,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted
         {
-            // Lock-free subscribe for GetItemsForDiscountCompleted, backed by nlh.
+            // Lock-free subscribe for GetItemsForDiscountCompleted, backed by GetItemsForDiscountCompletedField.
             add
             {
-                // Snapshot nlh. It may be null.
+                // Snapshot GetItemsForDiscountCompletedField. It may be null.
                 GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompletedEventLocal = this.
-                    nlh;
+                    GetItemsForDiscountCompletedField;
                 GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -830,23 +830,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetItemsForDiscountCompletedEventHandler)Delegate.Combine(
                                                                                    GetItemsForDiscountCompletedEventLocalIn2, 
                                                                                    value);
-                    // Publish only if nlh is unchanged.
+                    // Publish only if GetItemsForDiscountCompletedField is unchanged.
                     GetItemsForDiscountCompletedEventLocal = System.Threading.Interlocked
                                                                    .CompareExchange(ref
                                                                                      this.
-                                                                                        nlh, 
+                                                                                        GetItemsForDiscountCompletedField, 
                                                                                     GetItemsForDiscountCompletedEventLocal_New, 
                                                                                     GetItemsForDiscountCompletedEventLocalIn2);
                 } while((GetItemsForDiscountCompletedEventLocal != GetItemsForDiscountCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlh.
+            // Lock-free unsubscribe against GetItemsForDiscountCompletedField.
             remove
             {
-                // Snapshot nlh. Removal from null does nothing.
+                // Snapshot GetItemsForDiscountCompletedField. Removal from null does nothing.
                 GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompletedEventLocal = this.
-                    nlh;
+                    GetItemsForDiscountCompletedField;
                 GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -856,11 +856,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetItemsForDiscountCompletedEventHandler)Delegate.Remove(
                                                                                   GetItemsForDiscountCompletedEventLocalIn2, 
                                                                                   value);
-                    // Retry if nlh moved.
+                    // Retry if GetItemsForDiscountCompletedField moved.
                     GetItemsForDiscountCompletedEventLocal = System.Threading.Interlocked
                                                                    .CompareExchange(ref
                                                                                      this.
-                                                                                        nlh, 
+                                                                                        GetItemsForDiscountCompletedField, 
                                                                                     GetItemsForDiscountCompletedEventLocal_Remove, 
                                                                                     GetItemsForDiscountCompletedEventLocalIn2);
                 } while((GetItemsForDiscountCompletedEventLocal != GetItemsForDiscountCompletedEventLocalIn2));
@@ -872,12 +872,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted
         {
-            // Lock-free subscribe for GetPGForDiscountCompleted, backed by nli.
+            // Lock-free subscribe for GetPGForDiscountCompleted, backed by GetPGForDiscountCompletedField.
             add
             {
-                // Snapshot nli. It may be null.
+                // Snapshot GetPGForDiscountCompletedField. It may be null.
                 GetPGForDiscountCompletedEventHandler GetPGForDiscountCompletedEventLocal = this.
-                    nli;
+                    GetPGForDiscountCompletedField;
                 GetPGForDiscountCompletedEventHandler GetPGForDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -892,19 +892,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     GetPGForDiscountCompletedEventLocal = System.Threading.Interlocked
                                                                 .CompareExchange(ref
                                                                                   this
-                                                                                     .nli, 
+                                                                                     .GetPGForDiscountCompletedField, 
                                                                                  GetPGForDiscountCompletedEventLocal_New, 
                                                                                  GetPGForDiscountCompletedEventLocalIn2);
                 } while((GetPGForDiscountCompletedEventLocal != GetPGForDiscountCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nli.
+            // Lock-free unsubscribe against GetPGForDiscountCompletedField.
             remove
             {
-                // Snapshot nli. Removal from null does nothing.
+                // Snapshot GetPGForDiscountCompletedField. Removal from null does nothing.
                 GetPGForDiscountCompletedEventHandler GetPGForDiscountCompletedEventLocal = this.
-                    nli;
+                    GetPGForDiscountCompletedField;
                 GetPGForDiscountCompletedEventHandler GetPGForDiscountCompletedEventLocalIn2 = null;
                 do
                 {
@@ -914,11 +914,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetPGForDiscountCompletedEventHandler)Delegate.Remove(
                                                                                GetPGForDiscountCompletedEventLocalIn2, 
                                                                                value);
-                    // Retry on a concurrent change to nli.
+                    // Retry on a concurrent change to GetPGForDiscountCompletedField.
                     GetPGForDiscountCompletedEventLocal = System.Threading.Interlocked
                                                                 .CompareExchange(ref
                                                                                   this
-                                                                                     .nli, 
+                                                                                     .GetPGForDiscountCompletedField, 
                                                                                  GetPGForDiscountCompletedEventLocal_Remove, 
                                                                                  GetPGForDiscountCompletedEventLocalIn2);
                 } while((GetPGForDiscountCompletedEventLocal != GetPGForDiscountCompletedEventLocalIn2));
@@ -930,13 +930,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted
         {
-            // Lock-free subscribe for UnlinkAllChoicesFromPrinterCompleted, backed by nlj.
+            // Lock-free subscribe for UnlinkAllChoicesFromPrinterCompleted, backed by UnlinkAllChoicesFromPrinterCompletedField.
             add
             {
-                // Snapshot nlj. It may be null.
+                // Snapshot UnlinkAllChoicesFromPrinterCompletedField. It may be null.
                 UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompletedEventLocal = this
                                                                                                                       .
-                                                                                                                      nlj;
+                                                                                                                      UnlinkAllChoicesFromPrinterCompletedField;
                 UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompletedEventLocalIn2 =
                     null;
                 do
@@ -949,25 +949,25 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                             (UnlinkAllChoicesFromPrinterCompletedEventHandler)Delegate.Combine(
                                                                                                UnlinkAllChoicesFromPrinterCompletedEventLocalIn2, 
                                                                                                value);
-                    // Publish only if nlj is unchanged.
+                    // Publish only if UnlinkAllChoicesFromPrinterCompletedField is unchanged.
                     UnlinkAllChoicesFromPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                            .CompareExchange(ref
                                                                                              this
                                                                                                 .
-                                                                                                 nlj, 
+                                                                                                 UnlinkAllChoicesFromPrinterCompletedField, 
                                                                                             UnlinkAllChoicesFromPrinterCompletedEventLocal_New, 
                                                                                             UnlinkAllChoicesFromPrinterCompletedEventLocalIn2);
                 } while((UnlinkAllChoicesFromPrinterCompletedEventLocal != UnlinkAllChoicesFromPrinterCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlj.
+            // Lock-free unsubscribe against UnlinkAllChoicesFromPrinterCompletedField.
             remove
             {
-                // Snapshot nlj. Removal from null does nothing.
+                // Snapshot UnlinkAllChoicesFromPrinterCompletedField. Removal from null does nothing.
                 UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompletedEventLocal = this
                                                                                                                       .
-                                                                                                                      nlj;
+                                                                                                                      UnlinkAllChoicesFromPrinterCompletedField;
                 UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompletedEventLocalIn2 =
                     null;
                 do
@@ -979,12 +979,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                             (UnlinkAllChoicesFromPrinterCompletedEventHandler)Delegate.Remove(
                                                                                               UnlinkAllChoicesFromPrinterCompletedEventLocalIn2, 
                                                                                               value);
-                    // Retry if nlj changed.
+                    // Retry if UnlinkAllChoicesFromPrinterCompletedField changed.
                     UnlinkAllChoicesFromPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                            .CompareExchange(ref
                                                                                              this
                                                                                                 .
-                                                                                                 nlj, 
+                                                                                                 UnlinkAllChoicesFromPrinterCompletedField, 
                                                                                             UnlinkAllChoicesFromPrinterCompletedEventLocal_Remove, 
                                                                                             UnlinkAllChoicesFromPrinterCompletedEventLocalIn2);
                 } while((UnlinkAllChoicesFromPrinterCompletedEventLocal != UnlinkAllChoicesFromPrinterCompletedEventLocalIn2));
@@ -996,12 +996,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted
         {
-            // Lock-free subscribe for UnlinkAllItemsFromPrinterCompleted, backed by nlk.
+            // Lock-free subscribe for UnlinkAllItemsFromPrinterCompleted, backed by UnlinkAllItemsFromPrinterCompletedField.
             add
             {
-                // Snapshot nlk. It may be null.
+                // Snapshot UnlinkAllItemsFromPrinterCompletedField. It may be null.
                 UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompletedEventLocal = this.
-                    nlk;
+                    UnlinkAllItemsFromPrinterCompletedField;
                 UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1017,19 +1017,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                                                                          .CompareExchange(ref
                                                                                            this
                                                                                               .
-                                                                                               nlk, 
+                                                                                               UnlinkAllItemsFromPrinterCompletedField, 
                                                                                           UnlinkAllItemsFromPrinterCompletedEventLocal_New, 
                                                                                           UnlinkAllItemsFromPrinterCompletedEventLocalIn2);
                 } while((UnlinkAllItemsFromPrinterCompletedEventLocal != UnlinkAllItemsFromPrinterCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlk.
+            // Lock-free unsubscribe against UnlinkAllItemsFromPrinterCompletedField.
             remove
             {
-                // Snapshot nlk. Removal from null does nothing.
+                // Snapshot UnlinkAllItemsFromPrinterCompletedField. Removal from null does nothing.
                 UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompletedEventLocal = this.
-                    nlk;
+                    UnlinkAllItemsFromPrinterCompletedField;
                 UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1040,12 +1040,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                             (UnlinkAllItemsFromPrinterCompletedEventHandler)Delegate.Remove(
                                                                                             UnlinkAllItemsFromPrinterCompletedEventLocalIn2, 
                                                                                             value);
-                    // Retry on a concurrent change to nlk.
+                    // Retry on a concurrent change to UnlinkAllItemsFromPrinterCompletedField.
                     UnlinkAllItemsFromPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                          .CompareExchange(ref
                                                                                            this
                                                                                               .
-                                                                                               nlk, 
+                                                                                               UnlinkAllItemsFromPrinterCompletedField, 
                                                                                           UnlinkAllItemsFromPrinterCompletedEventLocal_Remove, 
                                                                                           UnlinkAllItemsFromPrinterCompletedEventLocalIn2);
                 } while((UnlinkAllItemsFromPrinterCompletedEventLocal != UnlinkAllItemsFromPrinterCompletedEventLocalIn2));
@@ -1057,12 +1057,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted
         {
-            // Lock-free subscribe for UnlinkAllJobsFromPrinterCompleted, backed by nll.
+            // Lock-free subscribe for UnlinkAllJobsFromPrinterCompleted, backed by UnlinkAllJobsFromPrinterCompletedField.
             add
             {
-                // Snapshot nll. It may be null.
+                // Snapshot UnlinkAllJobsFromPrinterCompletedField. It may be null.
                 UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompletedEventLocal = this.
-                    nll;
+                    UnlinkAllJobsFromPrinterCompletedField;
                 UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1073,24 +1073,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (UnlinkAllJobsFromPrinterCompletedEventHandler)
                         Delegate.Combine(UnlinkAllJobsFromPrinterCompletedEventLocalIn2, 
                                          value);
-                    // Publish only if nll is unchanged.
+                    // Publish only if UnlinkAllJobsFromPrinterCompletedField is unchanged.
                     UnlinkAllJobsFromPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                         .CompareExchange(ref
                                                                                           this
                                                                                              .
-                                                                                              nll, 
+                                                                                              UnlinkAllJobsFromPrinterCompletedField, 
                                                                                          UnlinkAllJobsFromPrinterCompletedEventLocal_New, 
                                                                                          UnlinkAllJobsFromPrinterCompletedEventLocalIn2);
                 } while((UnlinkAllJobsFromPrinterCompletedEventLocal != UnlinkAllJobsFromPrinterCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nll.
+            // Lock-free unsubscribe against UnlinkAllJobsFromPrinterCompletedField.
             remove
             {
-                // Snapshot nll. Removal from null does nothing.
+                // Snapshot UnlinkAllJobsFromPrinterCompletedField. Removal from null does nothing.
                 UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompletedEventLocal = this.
-                    nll;
+                    UnlinkAllJobsFromPrinterCompletedField;
                 UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1101,11 +1101,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                             (UnlinkAllJobsFromPrinterCompletedEventHandler)Delegate.Remove(
                                                                                            UnlinkAllJobsFromPrinterCompletedEventLocalIn2, 
                                                                                            value);
-                    // Retry if nll moved.
+                    // Retry if UnlinkAllJobsFromPrinterCompletedField moved.
                     UnlinkAllJobsFromPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                         .CompareExchange(ref
                                                                                           this.
-                                                                                             nll, 
+                                                                                             UnlinkAllJobsFromPrinterCompletedField, 
                                                                                          UnlinkAllJobsFromPrinterCompletedEventLocal_Remove, 
                                                                                          UnlinkAllJobsFromPrinterCompletedEventLocalIn2);
                 } while((UnlinkAllJobsFromPrinterCompletedEventLocal != UnlinkAllJobsFromPrinterCompletedEventLocalIn2));
@@ -1117,12 +1117,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted
         {
-            // Lock-free subscribe for LinkChoiceToPrinterCompleted, backed by nlm.
+            // Lock-free subscribe for LinkChoiceToPrinterCompleted, backed by LinkChoiceToPrinterCompletedField.
             add
             {
-                // Snapshot nlm. It may be null.
+                // Snapshot LinkChoiceToPrinterCompletedField. It may be null.
                 LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompletedEventLocal = this.
-                    nlm;
+                    LinkChoiceToPrinterCompletedField;
                 LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1137,19 +1137,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     LinkChoiceToPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                    .CompareExchange(ref
                                                                                      this.
-                                                                                        nlm, 
+                                                                                        LinkChoiceToPrinterCompletedField, 
                                                                                     LinkChoiceToPrinterCompletedEventLocal_New, 
                                                                                     LinkChoiceToPrinterCompletedEventLocalIn2);
                 } while((LinkChoiceToPrinterCompletedEventLocal != LinkChoiceToPrinterCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlm.
+            // Lock-free unsubscribe against LinkChoiceToPrinterCompletedField.
             remove
             {
-                // Snapshot nlm. Removal from null does nothing.
+                // Snapshot LinkChoiceToPrinterCompletedField. Removal from null does nothing.
                 LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompletedEventLocal = this.
-                    nlm;
+                    LinkChoiceToPrinterCompletedField;
                 LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1159,11 +1159,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (LinkChoiceToPrinterCompletedEventHandler)Delegate.Remove(
                                                                                   LinkChoiceToPrinterCompletedEventLocalIn2, 
                                                                                   value);
-                    // Retry on a concurrent change to nlm.
+                    // Retry on a concurrent change to LinkChoiceToPrinterCompletedField.
                     LinkChoiceToPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                    .CompareExchange(ref
                                                                                      this.
-                                                                                        nlm, 
+                                                                                        LinkChoiceToPrinterCompletedField, 
                                                                                     LinkChoiceToPrinterCompletedEventLocal_Remove, 
                                                                                     LinkChoiceToPrinterCompletedEventLocalIn2);
                 } while((LinkChoiceToPrinterCompletedEventLocal != LinkChoiceToPrinterCompletedEventLocalIn2));
@@ -1175,12 +1175,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted
         {
-            // Lock-free subscribe for LinkJobToPrinterCompleted, backed by nln.
+            // Lock-free subscribe for LinkJobToPrinterCompleted, backed by LinkJobToPrinterCompletedField.
             add
             {
-                // Snapshot nln. It may be null.
+                // Snapshot LinkJobToPrinterCompletedField. It may be null.
                 LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompletedEventLocal = this.
-                    nln;
+                    LinkJobToPrinterCompletedField;
                 LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1191,23 +1191,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (LinkJobToPrinterCompletedEventHandler)Delegate.Combine(
                                                                                 LinkJobToPrinterCompletedEventLocalIn2, 
                                                                                 value);
-                    // Publish only if nln is unchanged.
+                    // Publish only if LinkJobToPrinterCompletedField is unchanged.
                     LinkJobToPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                 .CompareExchange(ref
                                                                                   this
-                                                                                     .nln, 
+                                                                                     .LinkJobToPrinterCompletedField, 
                                                                                  LinkJobToPrinterCompletedEventLocal_New, 
                                                                                  LinkJobToPrinterCompletedEventLocalIn2);
                 } while((LinkJobToPrinterCompletedEventLocal != LinkJobToPrinterCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nln.
+            // Lock-free unsubscribe against LinkJobToPrinterCompletedField.
             remove
             {
-                // Snapshot nln. Removal from null does nothing.
+                // Snapshot LinkJobToPrinterCompletedField. Removal from null does nothing.
                 LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompletedEventLocal = this.
-                    nln;
+                    LinkJobToPrinterCompletedField;
                 LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1217,11 +1217,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (LinkJobToPrinterCompletedEventHandler)Delegate.Remove(
                                                                                LinkJobToPrinterCompletedEventLocalIn2, 
                                                                                value);
-                    // Retry if nln changed.
+                    // Retry if LinkJobToPrinterCompletedField changed.
                     LinkJobToPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                 .CompareExchange(ref
                                                                                   this
-                                                                                     .nln, 
+                                                                                     .LinkJobToPrinterCompletedField, 
                                                                                  LinkJobToPrinterCompletedEventLocal_Remove, 
                                                                                  LinkJobToPrinterCompletedEventLocalIn2);
                 } while((LinkJobToPrinterCompletedEventLocal != LinkJobToPrinterCompletedEventLocalIn2));
@@ -1233,12 +1233,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted
         {
-            // Lock-free subscribe for GetChoicesForPrinterCompleted, backed by nlo.
+            // Lock-free subscribe for GetChoicesForPrinterCompleted, backed by GetChoicesForPrinterCompletedField.
             add
             {
-                // Snapshot nlo. It may be null.
+                // Snapshot GetChoicesForPrinterCompletedField. It may be null.
                 GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompletedEventLocal = this.
-                    nlo;
+                    GetChoicesForPrinterCompletedField;
                 GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1254,19 +1254,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                                                                     .CompareExchange(ref
                                                                                       this
                                                                                          .
-                                                                                          nlo, 
+                                                                                          GetChoicesForPrinterCompletedField, 
                                                                                      GetChoicesForPrinterCompletedEventLocal_New, 
                                                                                      GetChoicesForPrinterCompletedEventLocalIn2);
                 } while((GetChoicesForPrinterCompletedEventLocal != GetChoicesForPrinterCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlo.
+            // Lock-free unsubscribe against GetChoicesForPrinterCompletedField.
             remove
             {
-                // Snapshot nlo. Removal from null does nothing.
+                // Snapshot GetChoicesForPrinterCompletedField. Removal from null does nothing.
                 GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompletedEventLocal = this.
-                    nlo;
+                    GetChoicesForPrinterCompletedField;
                 GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1276,12 +1276,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetChoicesForPrinterCompletedEventHandler)Delegate.Remove(
                                                                                    GetChoicesForPrinterCompletedEventLocalIn2, 
                                                                                    value);
-                    // Retry on a concurrent change to nlo.
+                    // Retry on a concurrent change to GetChoicesForPrinterCompletedField.
                     GetChoicesForPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                     .CompareExchange(ref
                                                                                       this
                                                                                          .
-                                                                                          nlo, 
+                                                                                          GetChoicesForPrinterCompletedField, 
                                                                                      GetChoicesForPrinterCompletedEventLocal_Remove, 
                                                                                      GetChoicesForPrinterCompletedEventLocalIn2);
                 } while((GetChoicesForPrinterCompletedEventLocal != GetChoicesForPrinterCompletedEventLocalIn2));
@@ -1293,12 +1293,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted
         {
-            // Lock-free subscribe for GetItemsForPrinterCompleted, backed by nlp.
+            // Lock-free subscribe for GetItemsForPrinterCompleted, backed by GetItemsForPrinterCompletedField.
             add
             {
-                // Snapshot nlp. It may be null.
+                // Snapshot GetItemsForPrinterCompletedField. It may be null.
                 GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompletedEventLocal = this.
-                    nlp;
+                    GetItemsForPrinterCompletedField;
                 GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1309,22 +1309,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetItemsForPrinterCompletedEventHandler)Delegate.Combine(
                                                                                   GetItemsForPrinterCompletedEventLocalIn2, 
                                                                                   value);
-                    // Publish only if nlp is unchanged.
+                    // Publish only if GetItemsForPrinterCompletedField is unchanged.
                     GetItemsForPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                   .CompareExchange(ref this.
-                                                                                       nlp, 
+                                                                                       GetItemsForPrinterCompletedField, 
                                                                                    GetItemsForPrinterCompletedEventLocal_New, 
                                                                                    GetItemsForPrinterCompletedEventLocalIn2);
                 } while((GetItemsForPrinterCompletedEventLocal != GetItemsForPrinterCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlp.
+            // Lock-free unsubscribe against GetItemsForPrinterCompletedField.
             remove
             {
-                // Snapshot nlp. Removal from null does nothing.
+                // Snapshot GetItemsForPrinterCompletedField. Removal from null does nothing.
                 GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompletedEventLocal = this.
-                    nlp;
+                    GetItemsForPrinterCompletedField;
                 GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1334,10 +1334,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetItemsForPrinterCompletedEventHandler)Delegate.Remove(
                                                                                  GetItemsForPrinterCompletedEventLocalIn2, 
                                                                                  value);
-                    // Retry if nlp moved.
+                    // Retry if GetItemsForPrinterCompletedField moved.
                     GetItemsForPrinterCompletedEventLocal = System.Threading.Interlocked
                                                                   .CompareExchange(ref this.
-                                                                                       nlp, 
+                                                                                       GetItemsForPrinterCompletedField, 
                                                                                    GetItemsForPrinterCompletedEventLocal_Remove, 
                                                                                    GetItemsForPrinterCompletedEventLocalIn2);
                 } while((GetItemsForPrinterCompletedEventLocal != GetItemsForPrinterCompletedEventLocalIn2));
@@ -1349,12 +1349,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted
         {
-            // Lock-free subscribe for EditSectionSetCompleted, backed by nlq.
+            // Lock-free subscribe for EditSectionSetCompleted, backed by EditSectionSetCompletedField.
             add
             {
-                // Snapshot nlq. It may be null.
+                // Snapshot EditSectionSetCompletedField. It may be null.
                 EditSectionSetCompletedEventHandler EditSectionSetCompletedEventLocal = this.
-                    nlq;
+                    EditSectionSetCompletedField;
                 EditSectionSetCompletedEventHandler EditSectionSetCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1367,19 +1367,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                                                                               value);
                     // Store only against the snapshot.
                     EditSectionSetCompletedEventLocal = System.Threading.Interlocked
-                                                              .CompareExchange(ref this.nlq, 
+                                                              .CompareExchange(ref this.EditSectionSetCompletedField, 
                                                                                EditSectionSetCompletedEventLocal_New, 
                                                                                EditSectionSetCompletedEventLocalIn2);
                 } while((EditSectionSetCompletedEventLocal != EditSectionSetCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlq.
+            // Lock-free unsubscribe against EditSectionSetCompletedField.
             remove
             {
-                // Snapshot nlq. Removal from null does nothing.
+                // Snapshot EditSectionSetCompletedField. Removal from null does nothing.
                 EditSectionSetCompletedEventHandler EditSectionSetCompletedEventLocal = this.
-                    nlq;
+                    EditSectionSetCompletedField;
                 EditSectionSetCompletedEventHandler EditSectionSetCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1389,9 +1389,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (EditSectionSetCompletedEventHandler)Delegate.Remove(
                                                                              EditSectionSetCompletedEventLocalIn2, 
                                                                              value);
-                    // Retry on a concurrent change to nlq.
+                    // Retry on a concurrent change to EditSectionSetCompletedField.
                     EditSectionSetCompletedEventLocal = System.Threading.Interlocked
-                                                              .CompareExchange(ref this.nlq, 
+                                                              .CompareExchange(ref this.EditSectionSetCompletedField, 
                                                                                EditSectionSetCompletedEventLocal_Remove, 
                                                                                EditSectionSetCompletedEventLocalIn2);
                 } while((EditSectionSetCompletedEventLocal != EditSectionSetCompletedEventLocalIn2));
@@ -1403,12 +1403,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted
         {
-            // Lock-free subscribe for GetAllTenderTypesCompleted, backed by nlr.
+            // Lock-free subscribe for GetAllTenderTypesCompleted, backed by GetAllTenderTypesCompletedField.
             add
             {
-                // Snapshot nlr. It may be null.
+                // Snapshot GetAllTenderTypesCompletedField. It may be null.
                 GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompletedEventLocal = this.
-                    nlr;
+                    GetAllTenderTypesCompletedField;
                 GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1419,22 +1419,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetAllTenderTypesCompletedEventHandler)Delegate.Combine(
                                                                                  GetAllTenderTypesCompletedEventLocalIn2, 
                                                                                  value);
-                    // Publish only if nlr is unchanged.
+                    // Publish only if GetAllTenderTypesCompletedField is unchanged.
                     GetAllTenderTypesCompletedEventLocal = System.Threading.Interlocked
                                                                  .CompareExchange(ref this.
-                                                                                      nlr, 
+                                                                                      GetAllTenderTypesCompletedField, 
                                                                                   GetAllTenderTypesCompletedEventLocal_New, 
                                                                                   GetAllTenderTypesCompletedEventLocalIn2);
                 } while((GetAllTenderTypesCompletedEventLocal != GetAllTenderTypesCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlr.
+            // Lock-free unsubscribe against GetAllTenderTypesCompletedField.
             remove
             {
-                // Snapshot nlr. Removal from null does nothing.
+                // Snapshot GetAllTenderTypesCompletedField. Removal from null does nothing.
                 GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompletedEventLocal = this.
-                    nlr;
+                    GetAllTenderTypesCompletedField;
                 GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1444,10 +1444,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetAllTenderTypesCompletedEventHandler)Delegate.Remove(
                                                                                 GetAllTenderTypesCompletedEventLocalIn2, 
                                                                                 value);
-                    // Retry if nlr changed.
+                    // Retry if GetAllTenderTypesCompletedField changed.
                     GetAllTenderTypesCompletedEventLocal = System.Threading.Interlocked
                                                                  .CompareExchange(ref this.
-                                                                                      nlr, 
+                                                                                      GetAllTenderTypesCompletedField, 
                                                                                   GetAllTenderTypesCompletedEventLocal_Remove, 
                                                                                   GetAllTenderTypesCompletedEventLocalIn2);
                 } while((GetAllTenderTypesCompletedEventLocal != GetAllTenderTypesCompletedEventLocalIn2));
@@ -1459,12 +1459,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted
         {
-            // Lock-free subscribe for GetAllDiscountSetsCompleted, backed by nls.
+            // Lock-free subscribe for GetAllDiscountSetsCompleted, backed by GetAllDiscountSetsCompletedField.
             add
             {
-                // Snapshot nls. It may be null.
+                // Snapshot GetAllDiscountSetsCompletedField. It may be null.
                 GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompletedEventLocal = this.
-                    nls;
+                    GetAllDiscountSetsCompletedField;
                 GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1478,19 +1478,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                     // Store only against the snapshot.
                     GetAllDiscountSetsCompletedEventLocal = System.Threading.Interlocked
                                                                   .CompareExchange(ref this.
-                                                                                       nls, 
+                                                                                       GetAllDiscountSetsCompletedField, 
                                                                                    GetAllDiscountSetsCompletedEventLocal_New, 
                                                                                    GetAllDiscountSetsCompletedEventLocalIn2);
                 } while((GetAllDiscountSetsCompletedEventLocal != GetAllDiscountSetsCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nls.
+            // Lock-free unsubscribe against GetAllDiscountSetsCompletedField.
             remove
             {
-                // Snapshot nls. Removal from null does nothing.
+                // Snapshot GetAllDiscountSetsCompletedField. Removal from null does nothing.
                 GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompletedEventLocal = this.
-                    nls;
+                    GetAllDiscountSetsCompletedField;
                 GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1500,10 +1500,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetAllDiscountSetsCompletedEventHandler)Delegate.Remove(
                                                                                  GetAllDiscountSetsCompletedEventLocalIn2, 
                                                                                  value);
-                    // Retry on a concurrent change to nls.
+                    // Retry on a concurrent change to GetAllDiscountSetsCompletedField.
                     GetAllDiscountSetsCompletedEventLocal = System.Threading.Interlocked
                                                                   .CompareExchange(ref this.
-                                                                                       nls, 
+                                                                                       GetAllDiscountSetsCompletedField, 
                                                                                    GetAllDiscountSetsCompletedEventLocal_Remove, 
                                                                                    GetAllDiscountSetsCompletedEventLocalIn2);
                 } while((GetAllDiscountSetsCompletedEventLocal != GetAllDiscountSetsCompletedEventLocalIn2));
@@ -1515,12 +1515,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         /// <remarks/>
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted
         {
-            // Lock-free subscribe for GetJobsForTenderTypeCompleted, backed by nlt.
+            // Lock-free subscribe for GetJobsForTenderTypeCompleted, backed by GetJobsForTenderTypeCompletedField.
             add
             {
-                // Snapshot nlt. It may be null.
+                // Snapshot GetJobsForTenderTypeCompletedField. It may be null.
                 GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompletedEventLocal = this.
-                    nlt;
+                    GetJobsForTenderTypeCompletedField;
                 GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1531,22 +1531,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetJobsForTenderTypeCompletedEventHandler)Delegate.Combine(
                                                                                     GetJobsForTenderTypeCompletedEventLocalIn2, 
                                                                                     value);
-                    // Publish only if nlt is unchanged.
+                    // Publish only if GetJobsForTenderTypeCompletedField is unchanged.
                     GetJobsForTenderTypeCompletedEventLocal = System.Threading.Interlocked
                                                                     .CompareExchange(ref this.
-                                                                                         nlt, 
+                                                                                         GetJobsForTenderTypeCompletedField, 
                                                                                      GetJobsForTenderTypeCompletedEventLocal_New, 
                                                                                      GetJobsForTenderTypeCompletedEventLocalIn2);
                 } while((GetJobsForTenderTypeCompletedEventLocal != GetJobsForTenderTypeCompletedEventLocalIn2));
 
             }
 
-            // Lock-free unsubscribe against nlt.
+            // Lock-free unsubscribe against GetJobsForTenderTypeCompletedField.
             remove
             {
-                // Snapshot nlt. Removal from null does nothing.
+                // Snapshot GetJobsForTenderTypeCompletedField. Removal from null does nothing.
                 GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompletedEventLocal = this.
-                    nlt;
+                    GetJobsForTenderTypeCompletedField;
                 GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompletedEventLocalIn2 = null;
                 do
                 {
@@ -1556,10 +1556,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
                         (GetJobsForTenderTypeCompletedEventHandler)Delegate.Remove(
                                                                                    GetJobsForTenderTypeCompletedEventLocalIn2, 
                                                                                    value);
-                    // Retry if nlt moved since the snapshot.
+                    // Retry if GetJobsForTenderTypeCompletedField moved since the snapshot.
                     GetJobsForTenderTypeCompletedEventLocal = System.Threading.Interlocked
                                                                     .CompareExchange(ref this.
-                                                                                         nlt, 
+                                                                                         GetJobsForTenderTypeCompletedField, 
                                                                                      GetJobsForTenderTypeCompletedEventLocal_Remove, 
                                                                                      GetJobsForTenderTypeCompletedEventLocalIn2);
                 } while((GetJobsForTenderTypeCompletedEventLocal != GetJobsForTenderTypeCompletedEventLocalIn2));

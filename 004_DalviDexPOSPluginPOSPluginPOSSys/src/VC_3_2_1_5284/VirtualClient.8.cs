@@ -46,10 +46,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
             // Every completion event below follows the same pattern: add and remove go through
             // UpdateHandler against the one backing field for that event. Pairing an event with
             // the wrong field would send its callbacks to another event's subscribers.
-            add { UpdateHandler(ref npv, value, true); }
+            add { UpdateHandler(ref AddItemGroupCompletedField, value, true); }
             // Removal gets the same atomic retry as add, so an unsubscribe racing with a subscribe
             // cannot drop either change.
-            remove { UpdateHandler(ref npv, value, false); }
+            remove { UpdateHandler(ref AddItemGroupCompletedField, value, false); }
         }
         
         /// <remarks/>
@@ -57,134 +57,134 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         {
             // Subscribers here are notified when the asynchronous call that gets all menu items
             // completes.
-            add { UpdateHandler(ref npw, value, true); }
-            remove { UpdateHandler(ref npw, value, false); }
+            add { UpdateHandler(ref GetAllMenuItemsCompletedField, value, true); }
+            remove { UpdateHandler(ref GetAllMenuItemsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted
         {
-            add { UpdateHandler(ref npx, value, true); }
-            remove { UpdateHandler(ref npx, value, false); }
+            add { UpdateHandler(ref GetAllActiveCategoriesCompletedField, value, true); }
+            remove { UpdateHandler(ref GetAllActiveCategoriesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddChoiceCompletedEventHandler AddChoiceCompleted
         {
-            add { UpdateHandler(ref npy, value, true); }
-            remove { UpdateHandler(ref npy, value, false); }
+            add { UpdateHandler(ref AddChoiceCompletedField, value, true); }
+            remove { UpdateHandler(ref AddChoiceCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted
         {
-            add { UpdateHandler(ref npz, value, true); }
-            remove { UpdateHandler(ref npz, value, false); }
+            add { UpdateHandler(ref GetTaxesForRevClassCompletedField, value, true); }
+            remove { UpdateHandler(ref GetTaxesForRevClassCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted
         {
-            add { UpdateHandler(ref nqa, value, true); }
-            remove { UpdateHandler(ref nqa, value, false); }
+            add { UpdateHandler(ref GetItemsForTaxCompletedField, value, true); }
+            remove { UpdateHandler(ref GetItemsForTaxCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted
         {
-            add { UpdateHandler(ref nqb, value, true); }
-            remove { UpdateHandler(ref nqb, value, false); }
+            add { UpdateHandler(ref GetRevClassesForTaxCompletedField, value, true); }
+            remove { UpdateHandler(ref GetRevClassesForTaxCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted
         {
-            add { UpdateHandler(ref nqc, value, true); }
-            remove { UpdateHandler(ref nqc, value, false); }
+            add { UpdateHandler(ref AddRevenueClassCompletedField, value, true); }
+            remove { UpdateHandler(ref AddRevenueClassCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddTaxCompletedEventHandler AddTaxCompleted
         {
-            add { UpdateHandler(ref nqd, value, true); }
-            remove { UpdateHandler(ref nqd, value, false); }
+            add { UpdateHandler(ref AddTaxCompletedField, value, true); }
+            remove { UpdateHandler(ref AddTaxCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted
         {
-            add { UpdateHandler(ref nqe, value, true); }
-            remove { UpdateHandler(ref nqe, value, false); }
+            add { UpdateHandler(ref GetCategoriesForCatSetCompletedField, value, true); }
+            remove { UpdateHandler(ref GetCategoriesForCatSetCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted
         {
-            add { UpdateHandler(ref nqf, value, true); }
-            remove { UpdateHandler(ref nqf, value, false); }
+            add { UpdateHandler(ref UnlinkScreenCatFromItemCompletedField, value, true); }
+            remove { UpdateHandler(ref UnlinkScreenCatFromItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted
         {
-            add { UpdateHandler(ref nqg, value, true); }
-            remove { UpdateHandler(ref nqg, value, false); }
+            add { UpdateHandler(ref RemoveAllScreenCatFromItemCompletedField, value, true); }
+            remove { UpdateHandler(ref RemoveAllScreenCatFromItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted
         {
-            add { UpdateHandler(ref nqh, value, true); }
-            remove { UpdateHandler(ref nqh, value, false); }
+            add { UpdateHandler(ref LinkScreenCatToItemCompletedField, value, true); }
+            remove { UpdateHandler(ref LinkScreenCatToItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted
         {
-            add { UpdateHandler(ref nqi, value, true); }
-            remove { UpdateHandler(ref nqi, value, false); }
+            add { UpdateHandler(ref UnlinkChoiceSetFromItemCompletedField, value, true); }
+            remove { UpdateHandler(ref UnlinkChoiceSetFromItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted
         {
-            add { UpdateHandler(ref nqj, value, true); }
-            remove { UpdateHandler(ref nqj, value, false); }
+            add { UpdateHandler(ref LinkChoiceSetToItemCompletedField, value, true); }
+            remove { UpdateHandler(ref LinkChoiceSetToItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted
         {
-            add { UpdateHandler(ref nqk, value, true); }
-            remove { UpdateHandler(ref nqk, value, false); }
+            add { UpdateHandler(ref LinkItemToPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref LinkItemToPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted
         {
-            add { UpdateHandler(ref nql, value, true); }
-            remove { UpdateHandler(ref nql, value, false); }
+            add { UpdateHandler(ref UnlinkItemsFromCatCompletedField, value, true); }
+            remove { UpdateHandler(ref UnlinkItemsFromCatCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted
         {
-            add { UpdateHandler(ref nqm, value, true); }
-            remove { UpdateHandler(ref nqm, value, false); }
+            add { UpdateHandler(ref AddItemToScreenCategoryCompletedField, value, true); }
+            remove { UpdateHandler(ref AddItemToScreenCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted
         {
-            add { UpdateHandler(ref nqn, value, true); }
-            remove { UpdateHandler(ref nqn, value, false); }
+            add { UpdateHandler(ref EditScreenCategoryCompletedField, value, true); }
+            remove { UpdateHandler(ref EditScreenCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted
         {
-            add { UpdateHandler(ref nqo, value, true); }
-            remove { UpdateHandler(ref nqo, value, false); }
+            add { UpdateHandler(ref UnlinkAllChoicesFromCategoryCompletedField, value, true); }
+            remove { UpdateHandler(ref UnlinkAllChoicesFromCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
@@ -192,53 +192,53 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284
         {
             // This field serves only the clocked-in staff query. It is separate from the fields
             // for users by job and for all users.
-            add { UpdateHandler(ref nqp, value, true); }
-            remove { UpdateHandler(ref nqp, value, false); }
+            add { UpdateHandler(ref GetUsersClockedInCompletedField, value, true); }
+            remove { UpdateHandler(ref GetUsersClockedInCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetUsersForJobCompletedEventHandler GetUsersForJobCompleted
         {
-            add { UpdateHandler(ref nqq, value, true); }
-            remove { UpdateHandler(ref nqq, value, false); }
+            add { UpdateHandler(ref GetUsersForJobCompletedField, value, true); }
+            remove { UpdateHandler(ref GetUsersForJobCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetTenderTypesCompletedEventHandler GetTenderTypesCompleted
         {
-            add { UpdateHandler(ref nqr, value, true); }
-            remove { UpdateHandler(ref nqr, value, false); }
+            add { UpdateHandler(ref GetTenderTypesCompletedField, value, true); }
+            remove { UpdateHandler(ref GetTenderTypesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetUsersCompletedEventHandler GetUsersCompleted
         {
-            add { UpdateHandler(ref nqs, value, true); }
-            remove { UpdateHandler(ref nqs, value, false); }
+            add { UpdateHandler(ref GetUsersCompletedField, value, true); }
+            remove { UpdateHandler(ref GetUsersCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetTablesCompletedEventHandler GetTablesCompleted
         {
-            add { UpdateHandler(ref nqt, value, true); }
-            remove { UpdateHandler(ref nqt, value, false); }
+            add { UpdateHandler(ref GetTablesCompletedField, value, true); }
+            remove { UpdateHandler(ref GetTablesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getTablesByAreaCompletedEventHandler getTablesByAreaCompleted
         {
             // The event name starts with a lower-case letter and has to stay matched with its
-            // delegate type getTablesByAreaCompletedEventHandler. It pairs with field nqu, between
+            // delegate type getTablesByAreaCompletedEventHandler. It pairs with field getTablesByAreaCompletedField, between
             // the fields for GetTables and GetTableAreas.
-            add { UpdateHandler(ref nqu, value, true); }
-            remove { UpdateHandler(ref nqu, value, false); }
+            add { UpdateHandler(ref getTablesByAreaCompletedField, value, true); }
+            remove { UpdateHandler(ref getTablesByAreaCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetTableAreasCompletedEventHandler GetTableAreasCompleted
         {
-            add { UpdateHandler(ref nqv, value, true); }
-            remove { UpdateHandler(ref nqv, value, false); }
+            add { UpdateHandler(ref GetTableAreasCompletedField, value, true); }
+            remove { UpdateHandler(ref GetTableAreasCompletedField, value, false); }
         }
     }
 }

@@ -1,19 +1,19 @@
 namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284 {
     public partial class VirtualClient {
-        private UnlinkAllItemsFromDiscountCompletedEventHandler nld;
-        private LinkItemToDiscountCompletedEventHandler nlf;
-        private LinkPriceGroupToDiscountCompletedEventHandler nlg;
-        private GetItemsForDiscountCompletedEventHandler nlh;
-        private GetPGForDiscountCompletedEventHandler nli;
-        private UnlinkAllChoicesFromPrinterCompletedEventHandler nlj;
-        private UnlinkAllItemsFromPrinterCompletedEventHandler nlk;
-        private UnlinkAllJobsFromPrinterCompletedEventHandler nll;
-        private LinkChoiceToPrinterCompletedEventHandler nlm;
-        private LinkJobToPrinterCompletedEventHandler nln;
-        private GetChoicesForPrinterCompletedEventHandler nlo;
-        private GetItemsForPrinterCompletedEventHandler nlp;
-        private GetAllTenderTypesCompletedEventHandler nlr;
-        private GetAllDiscountSetsCompletedEventHandler nls;
-        private GetJobsForTenderTypeCompletedEventHandler nlt;
+        private UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompletedField;
+        private LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompletedField;
+        private LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompletedField;
+        private GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompletedField;
+        private GetPGForDiscountCompletedEventHandler GetPGForDiscountCompletedField;
+        private UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompletedField;
+        private UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompletedField;
+        private UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompletedField;
+        private LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompletedField;
+        private LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompletedField;
+        private GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompletedField;
+        private GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompletedField;
+        private GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompletedField;
+        private GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompletedField;
+        private GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompletedField;
     }
 }

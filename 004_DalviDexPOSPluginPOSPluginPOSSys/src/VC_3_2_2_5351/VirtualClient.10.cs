@@ -12,11 +12,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             // Each add combines the handler into this event's own delegate field, so subscribers
             // of one completion never receive another's. Handlers run in the order they were
             // added, and a handler added twice runs twice.
-            add { cxu += value; }
+            add { ReleaseHeldItemCompletedField += value; }
             // Removing takes out the last matching copy only; removing a handler that was never
             // added leaves the list unchanged. Once the last handler is removed the field becomes
             // null.
-            remove { cxu -= value; }
+            remove { ReleaseHeldItemCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -24,174 +24,174 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             // Every event below follows the same rule: its handler list lives in a field used by
             // no other event. When adding a new operation, give it a fresh field, because sharing
             // one would deliver completions to the wrong subscribers.
-            add { cxv += value; }
-            remove { cxv -= value; }
+            add { addTransactionToTicketCompletedField += value; }
+            remove { addTransactionToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
-            add { cxw += value; }
-            remove { cxw -= value; }
+            add { addItemToTicketCompletedField += value; }
+            remove { addItemToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
-            add { cxx += value; }
-            remove { cxx -= value; }
+            add { addMultipleToTicketCompletedField += value; }
+            remove { addMultipleToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketCompletedEventHandler getTicketCompleted {
-            add { cxy += value; }
-            remove { cxy -= value; }
+            add { getTicketCompletedField += value; }
+            remove { getTicketCompletedField -= value; }
         }
 
 		/// <remarks/>
 		public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
 			// The indentation here differs, but the accessors behave exactly like the ones around
 			// them.
-			add { cxz += value; }
-			remove { cxz -= value; }
+			add { GetUserTicketListForDayCompletedField += value; }
+			remove { GetUserTicketListForDayCompletedField -= value; }
 		}
         
         /// <remarks/>
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
-            add { cya += value; }
-            remove { cya -= value; }
+            add { GetUserJobNameCompletedField += value; }
+            remove { GetUserJobNameCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetUserNameCompletedEventHandler GetUserNameCompleted {
-            add { cyb += value; }
-            remove { cyb -= value; }
+            add { GetUserNameCompletedField += value; }
+            remove { GetUserNameCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
             // Subscribing to this event does not start a call; it only registers interest in the
             // completion of one.
-            add { cyc += value; }
-            remove { cyc -= value; }
+            add { GetPublicKeyCompletedField += value; }
+            remove { GetPublicKeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-            add { cyd += value; }
-            remove { cyd -= value; }
+            add { FinalizeTipCardCompletedField += value; }
+            remove { FinalizeTipCardCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
             // A handler that throws stops the handlers combined after it from running when the
             // delegate is invoked as a whole.
-            add { cye += value; }
-            remove { cye -= value; }
+            add { AddCardTransactionCompletedField += value; }
+            remove { AddCardTransactionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
             // Login and logout have separate handler lists, so a handler meant for both must be
             // added to each.
-            add { cyf += value; }
-            remove { cyf -= value; }
+            add { LoginCompletedField += value; }
+            remove { LoginCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { cyg += value; }
-            remove { cyg -= value; }
+            add { LogoutCompletedField += value; }
+            remove { LogoutCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-            add { cyh += value; }
-            remove { cyh -= value; }
+            add { LicenseHasFeatureCompletedField += value; }
+            remove { LicenseHasFeatureCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
-            add { cyi += value; }
-            remove { cyi -= value; }
+            add { GetLicenseFeatureCompletedField += value; }
+            remove { GetLicenseFeatureCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
-            add { cyj += value; }
-            remove { cyj -= value; }
+            add { GetMenuCategoriesCompletedField += value; }
+            remove { GetMenuCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
-            add { cyk += value; }
-            remove { cyk -= value; }
+            add { GetDiscountsCompletedField += value; }
+            remove { GetDiscountsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
-            add { cyl += value; }
-            remove { cyl -= value; }
+            add { GetMenuItemsForCategoryCompletedField += value; }
+            remove { GetMenuItemsForCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
-            add { cym += value; }
-            remove { cym -= value; }
+            add { GetDataProviderListCompletedField += value; }
+            remove { GetDataProviderListCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDataCompletedEventHandler GetDataCompleted {
-            add { cyn += value; }
-            remove { cyn -= value; }
+            add { GetDataCompletedField += value; }
+            remove { GetDataCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
-            add { cyo += value; }
-            remove { cyo -= value; }
+            add { GetEmployeesClockedInCompletedField += value; }
+            remove { GetEmployeesClockedInCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
-            add { cyp += value; }
-            remove { cyp -= value; }
+            add { GetMessagesCompletedField += value; }
+            remove { GetMessagesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
-            add { cyq += value; }
-            remove { cyq -= value; }
+            add { GetCustomersByEmailCompletedField += value; }
+            remove { GetCustomersByEmailCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
-            add { cyr += value; }
-            remove { cyr -= value; }
+            add { GetNewCustomersCompletedField += value; }
+            remove { GetNewCustomersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
-            add { cys += value; }
-            remove { cys -= value; }
+            add { GetCurrentCustomersCompletedField += value; }
+            remove { GetCurrentCustomersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
-            add { cyt += value; }
-            remove { cyt -= value; }
+            add { GetVersionCompletedField += value; }
+            remove { GetVersionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
-            add { cyu += value; }
-            remove { cyu -= value; }
+            add { GetSchemaCompletedField += value; }
+            remove { GetSchemaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
             // The add and remove accessors must name the same field; if they name different
             // fields, a handler can never be unsubscribed.
-            add { cyv += value; }
-            remove { cyv -= value; }
+            add { GetFinancialOverviewCompletedField += value; }
+            remove { GetFinancialOverviewCompletedField -= value; }
         }
     }
 }

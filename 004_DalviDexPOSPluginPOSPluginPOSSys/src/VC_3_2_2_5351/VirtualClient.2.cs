@@ -61,146 +61,146 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             // Each event keeps its handlers in its own delegate field. Pairing an event with
             // another event's field would send its completion notices to the wrong subscribers.
             // Removing a handler that was never added leaves the list unchanged.
-            add { this.cmr += value; }
-            remove { this.cmr -= value; }
+            add { this.DeleteExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.DeleteExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { this.cms += value; }
-            remove { this.cms -= value; }
+            add { this.DeleteExtendedDataforAppCompletedField += value; }
+            remove { this.DeleteExtendedDataforAppCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { this.cmt += value; }
-            remove { this.cmt -= value; }
+            add { this.GetExtendedDataforAppCompletedField += value; }
+            remove { this.GetExtendedDataforAppCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { this.cmu += value; }
-            remove { this.cmu -= value; }
+            add { this.GetExtendedDataforObjectCompletedField += value; }
+            remove { this.GetExtendedDataforObjectCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { this.cmv += value; }
-            remove { this.cmv -= value; }
+            add { this.GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { this.cmw += value; }
-            remove { this.cmw -= value; }
+            add { this.StoreExtendedDataCompletedField += value; }
+            remove { this.StoreExtendedDataCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { this.cmx += value; }
-            remove { this.cmx -= value; }
+            add { this.StoreExtendedDataBytesCompletedField += value; }
+            remove { this.StoreExtendedDataBytesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { this.cmy += value; }
-            remove { this.cmy -= value; }
+            add { this.StoreExtendedDataStringCompletedField += value; }
+            remove { this.StoreExtendedDataStringCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { this.cmz += value; }
-            remove { this.cmz -= value; }
+            add { this.StoreExtendedDataXMLCompletedField += value; }
+            remove { this.StoreExtendedDataXMLCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
-            add { this.cna += value; }
-            remove { this.cna -= value; }
+            add { this.getLoggableEventsByTypeAndIDCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndIDCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
-            add { this.cnb += value; }
-            remove { this.cnb -= value; }
+            add { this.getLoggableEventsByDateCompletedField += value; }
+            remove { this.getLoggableEventsByDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
-            add { this.cnc += value; }
-            remove { this.cnc -= value; }
+            add { this.getLoggableEventsByTypeAndDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
-            add { this.cnd += value; }
-            remove { this.cnd -= value; }
+            add { this.getLoggableEventsByTypeIDAndDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted {
-            add { this.cne += value; }
-            remove { this.cne -= value; }
+            add { this.GetLoggableEventsByTypeSinceIdCompletedField += value; }
+            remove { this.GetLoggableEventsByTypeSinceIdCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { this.cnf += value; }
-            remove { this.cnf -= value; }
+            add { this.getLoggableEventsByRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
-            add { this.cng += value; }
-            remove { this.cng -= value; }
+            add { this.getLoggableEventsByTypeAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { this.cnh += value; }
-            remove { this.cnh -= value; }
+            add { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event editTableCompletedEventHandler editTableCompleted {
-            add { this.cni += value; }
-            remove { this.cni -= value; }
+            add { this.editTableCompletedField += value; }
+            remove { this.editTableCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addTableCompletedEventHandler addTableCompleted {
-            add { this.cnj += value; }
-            remove { this.cnj -= value; }
+            add { this.addTableCompletedField += value; }
+            remove { this.addTableCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { this.cnk += value; }
-            remove { this.cnk -= value; }
+            add { this.getNoOfPagesForAreaSetCompletedField += value; }
+            remove { this.getNoOfPagesForAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { this.cnl += value; }
-            remove { this.cnl -= value; }
+            add { this.getTableNextLocationCompletedField += value; }
+            remove { this.getTableNextLocationCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { this.cnm += value; }
-            remove { this.cnm -= value; }
+            add { this.getTableLocationXmlByCoordsCompletedField += value; }
+            remove { this.getTableLocationXmlByCoordsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted {
-            add { this.cnn += value; }
-            remove { this.cnn -= value; }
+            add { this.getAllPrefsCollectionCompletedField += value; }
+            remove { this.getAllPrefsCollectionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjCollectionCompletedEventHandler getCustomAttrOfDinerwareObjCollectionCompleted {
-            add { this.cno += value; }
-            remove { this.cno -= value; }
+            add { this.getCustomAttrOfDinerwareObjCollectionCompletedField += value; }
+            remove { this.getCustomAttrOfDinerwareObjCollectionCompletedField -= value; }
         }
     }
 }

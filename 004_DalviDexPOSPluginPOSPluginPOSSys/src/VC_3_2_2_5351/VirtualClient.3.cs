@@ -16,13 +16,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
                 // stores the handler. Adding the same handler twice keeps both copies, and it then
                 // runs twice for each notice, in subscription order. The cast is needed because
                 // Combine returns the base Delegate type.
-                this.cnp = ((getCustomAttrOfPreferenceCollectionCompletedEventHandler)(System.Delegate.Combine(this.cnp, value)));
+                this.getCustomAttrOfPreferenceCollectionCompletedField = ((getCustomAttrOfPreferenceCollectionCompletedEventHandler)(System.Delegate.Combine(this.getCustomAttrOfPreferenceCollectionCompletedField, value)));
             }
             remove {
                 // Delegate.Remove takes out only the last matching copy, so a handler added twice
                 // must be removed twice. Removing a handler that was never added, or passing null,
                 // leaves the field as it was and throws nothing.
-                this.cnp = ((getCustomAttrOfPreferenceCollectionCompletedEventHandler)(System.Delegate.Remove(this.cnp, value)));
+                this.getCustomAttrOfPreferenceCollectionCompletedField = ((getCustomAttrOfPreferenceCollectionCompletedEventHandler)(System.Delegate.Remove(this.getCustomAttrOfPreferenceCollectionCompletedField, value)));
             }
         }
         
@@ -33,19 +33,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         /// </summary>
         public event GetAllPrefsSubcategoryCompletedEventHandler GetAllPrefsSubcategoryCompleted {
             add {
-                this.cnq = ((GetAllPrefsSubcategoryCompletedEventHandler)(System.Delegate.Combine(this.cnq, value)));
+                this.GetAllPrefsSubcategoryCompletedField = ((GetAllPrefsSubcategoryCompletedEventHandler)(System.Delegate.Combine(this.GetAllPrefsSubcategoryCompletedField, value)));
             }
             remove {
-                this.cnq = ((GetAllPrefsSubcategoryCompletedEventHandler)(System.Delegate.Remove(this.cnq, value)));
+                this.GetAllPrefsSubcategoryCompletedField = ((GetAllPrefsSubcategoryCompletedEventHandler)(System.Delegate.Remove(this.GetAllPrefsSubcategoryCompletedField, value)));
             }
         }
         
         public event getwsPrefsCompletedEventHandler getwsPrefsCompleted {
             add {
-                this.cnr = ((getwsPrefsCompletedEventHandler)(System.Delegate.Combine(this.cnr, value)));
+                this.getwsPrefsCompletedField = ((getwsPrefsCompletedEventHandler)(System.Delegate.Combine(this.getwsPrefsCompletedField, value)));
             }
             remove {
-                this.cnr = ((getwsPrefsCompletedEventHandler)(System.Delegate.Remove(this.cnr, value)));
+                this.getwsPrefsCompletedField = ((getwsPrefsCompletedEventHandler)(System.Delegate.Remove(this.getwsPrefsCompletedField, value)));
             }
         }
         
@@ -55,55 +55,55 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         /// </summary>
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
             add {
-                this.cns = ((GetAllPrintJobsCompletedEventHandler)(System.Delegate.Combine(this.cns, value)));
+                this.GetAllPrintJobsCompletedField = ((GetAllPrintJobsCompletedEventHandler)(System.Delegate.Combine(this.GetAllPrintJobsCompletedField, value)));
             }
             remove {
-                this.cns = ((GetAllPrintJobsCompletedEventHandler)(System.Delegate.Remove(this.cns, value)));
+                this.GetAllPrintJobsCompletedField = ((GetAllPrintJobsCompletedEventHandler)(System.Delegate.Remove(this.GetAllPrintJobsCompletedField, value)));
             }
         }
         
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
             add {
-                this.cnt = ((GetAvailableJobsforAllQueuesCompletedEventHandler)(System.Delegate.Combine(this.cnt, value)));
+                this.GetAvailableJobsforAllQueuesCompletedField = ((GetAvailableJobsforAllQueuesCompletedEventHandler)(System.Delegate.Combine(this.GetAvailableJobsforAllQueuesCompletedField, value)));
             }
             remove {
-                this.cnt = ((GetAvailableJobsforAllQueuesCompletedEventHandler)(System.Delegate.Remove(this.cnt, value)));
+                this.GetAvailableJobsforAllQueuesCompletedField = ((GetAvailableJobsforAllQueuesCompletedEventHandler)(System.Delegate.Remove(this.GetAvailableJobsforAllQueuesCompletedField, value)));
             }
         }
         
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
             add {
-                this.cnu = ((GetAvailableJobsinQueueCompletedEventHandler)(System.Delegate.Combine(this.cnu, value)));
+                this.GetAvailableJobsinQueueCompletedField = ((GetAvailableJobsinQueueCompletedEventHandler)(System.Delegate.Combine(this.GetAvailableJobsinQueueCompletedField, value)));
             }
             remove {
-                this.cnu = ((GetAvailableJobsinQueueCompletedEventHandler)(System.Delegate.Remove(this.cnu, value)));
+                this.GetAvailableJobsinQueueCompletedField = ((GetAvailableJobsinQueueCompletedEventHandler)(System.Delegate.Remove(this.GetAvailableJobsinQueueCompletedField, value)));
             }
         }
         
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
             add {
-                this.cnv = ((RequestHandlePrintJobCompletedEventHandler)(System.Delegate.Combine(this.cnv, value)));
+                this.RequestHandlePrintJobCompletedField = ((RequestHandlePrintJobCompletedEventHandler)(System.Delegate.Combine(this.RequestHandlePrintJobCompletedField, value)));
             }
             remove {
-                this.cnv = ((RequestHandlePrintJobCompletedEventHandler)(System.Delegate.Remove(this.cnv, value)));
+                this.RequestHandlePrintJobCompletedField = ((RequestHandlePrintJobCompletedEventHandler)(System.Delegate.Remove(this.RequestHandlePrintJobCompletedField, value)));
             }
         }
         
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
             add {
-                this.cnw = ((NotifyPrintJobHandledCompletedEventHandler)(System.Delegate.Combine(this.cnw, value)));
+                this.NotifyPrintJobHandledCompletedField = ((NotifyPrintJobHandledCompletedEventHandler)(System.Delegate.Combine(this.NotifyPrintJobHandledCompletedField, value)));
             }
             remove {
-                this.cnw = ((NotifyPrintJobHandledCompletedEventHandler)(System.Delegate.Remove(this.cnw, value)));
+                this.NotifyPrintJobHandledCompletedField = ((NotifyPrintJobHandledCompletedEventHandler)(System.Delegate.Remove(this.NotifyPrintJobHandledCompletedField, value)));
             }
         }
         
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
             add {
-                this.cnx = ((GetFinancialTenderTypeListCompletedEventHandler)(System.Delegate.Combine(this.cnx, value)));
+                this.GetFinancialTenderTypeListCompletedField = ((GetFinancialTenderTypeListCompletedEventHandler)(System.Delegate.Combine(this.GetFinancialTenderTypeListCompletedField, value)));
             }
             remove {
-                this.cnx = ((GetFinancialTenderTypeListCompletedEventHandler)(System.Delegate.Remove(this.cnx, value)));
+                this.GetFinancialTenderTypeListCompletedField = ((GetFinancialTenderTypeListCompletedEventHandler)(System.Delegate.Remove(this.GetFinancialTenderTypeListCompletedField, value)));
             }
         }
         
@@ -113,55 +113,55 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         /// </summary>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
             add {
-                this.cny = ((StartOfDayCompletedEventHandler)(System.Delegate.Combine(this.cny, value)));
+                this.StartOfDayCompletedField = ((StartOfDayCompletedEventHandler)(System.Delegate.Combine(this.StartOfDayCompletedField, value)));
             }
             remove {
-                this.cny = ((StartOfDayCompletedEventHandler)(System.Delegate.Remove(this.cny, value)));
+                this.StartOfDayCompletedField = ((StartOfDayCompletedEventHandler)(System.Delegate.Remove(this.StartOfDayCompletedField, value)));
             }
         }
         
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
             add {
-                this.cnz = ((EndOfDayCompletedEventHandler)(System.Delegate.Combine(this.cnz, value)));
+                this.EndOfDayCompletedField = ((EndOfDayCompletedEventHandler)(System.Delegate.Combine(this.EndOfDayCompletedField, value)));
             }
             remove {
-                this.cnz = ((EndOfDayCompletedEventHandler)(System.Delegate.Remove(this.cnz, value)));
+                this.EndOfDayCompletedField = ((EndOfDayCompletedEventHandler)(System.Delegate.Remove(this.EndOfDayCompletedField, value)));
             }
         }
         
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
             add {
-                this.coa = ((GetFinancialGrossSalesCompletedEventHandler)(System.Delegate.Combine(this.coa, value)));
+                this.GetFinancialGrossSalesCompletedField = ((GetFinancialGrossSalesCompletedEventHandler)(System.Delegate.Combine(this.GetFinancialGrossSalesCompletedField, value)));
             }
             remove {
-                this.coa = ((GetFinancialGrossSalesCompletedEventHandler)(System.Delegate.Remove(this.coa, value)));
+                this.GetFinancialGrossSalesCompletedField = ((GetFinancialGrossSalesCompletedEventHandler)(System.Delegate.Remove(this.GetFinancialGrossSalesCompletedField, value)));
             }
         }
         
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
             add {
-                this.cob = ((GetFinancialTaxesCompletedEventHandler)(System.Delegate.Combine(this.cob, value)));
+                this.GetFinancialTaxesCompletedField = ((GetFinancialTaxesCompletedEventHandler)(System.Delegate.Combine(this.GetFinancialTaxesCompletedField, value)));
             }
             remove {
-                this.cob = ((GetFinancialTaxesCompletedEventHandler)(System.Delegate.Remove(this.cob, value)));
+                this.GetFinancialTaxesCompletedField = ((GetFinancialTaxesCompletedEventHandler)(System.Delegate.Remove(this.GetFinancialTaxesCompletedField, value)));
             }
         }
         
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
             add {
-                this.coc = ((GetFinancialDiscountsCompletedEventHandler)(System.Delegate.Combine(this.coc, value)));
+                this.GetFinancialDiscountsCompletedField = ((GetFinancialDiscountsCompletedEventHandler)(System.Delegate.Combine(this.GetFinancialDiscountsCompletedField, value)));
             }
             remove {
-                this.coc = ((GetFinancialDiscountsCompletedEventHandler)(System.Delegate.Remove(this.coc, value)));
+                this.GetFinancialDiscountsCompletedField = ((GetFinancialDiscountsCompletedEventHandler)(System.Delegate.Remove(this.GetFinancialDiscountsCompletedField, value)));
             }
         }
         
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
             add {
-                this.cod = ((GetFinancialAutoGratuitiesCompletedEventHandler)(System.Delegate.Combine(this.cod, value)));
+                this.GetFinancialAutoGratuitiesCompletedField = ((GetFinancialAutoGratuitiesCompletedEventHandler)(System.Delegate.Combine(this.GetFinancialAutoGratuitiesCompletedField, value)));
             }
             remove {
-                this.cod = ((GetFinancialAutoGratuitiesCompletedEventHandler)(System.Delegate.Remove(this.cod, value)));
+                this.GetFinancialAutoGratuitiesCompletedField = ((GetFinancialAutoGratuitiesCompletedEventHandler)(System.Delegate.Remove(this.GetFinancialAutoGratuitiesCompletedField, value)));
             }
         }
         
@@ -171,91 +171,91 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         /// </summary>
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
             add {
-                this.coe = ((GetFinancialTransactionsCompletedEventHandler)(System.Delegate.Combine(this.coe, value)));
+                this.GetFinancialTransactionsCompletedField = ((GetFinancialTransactionsCompletedEventHandler)(System.Delegate.Combine(this.GetFinancialTransactionsCompletedField, value)));
             }
             remove {
-                this.coe = ((GetFinancialTransactionsCompletedEventHandler)(System.Delegate.Remove(this.coe, value)));
+                this.GetFinancialTransactionsCompletedField = ((GetFinancialTransactionsCompletedEventHandler)(System.Delegate.Remove(this.GetFinancialTransactionsCompletedField, value)));
             }
         }
         
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
             add {
-                this.cof = ((DeleteExtendedDataforObjectCompletedEventHandler)(System.Delegate.Combine(this.cof, value)));
+                this.DeleteExtendedDataforObjectCompletedField = ((DeleteExtendedDataforObjectCompletedEventHandler)(System.Delegate.Combine(this.DeleteExtendedDataforObjectCompletedField, value)));
             }
             remove {
-                this.cof = ((DeleteExtendedDataforObjectCompletedEventHandler)(System.Delegate.Remove(this.cof, value)));
+                this.DeleteExtendedDataforObjectCompletedField = ((DeleteExtendedDataforObjectCompletedEventHandler)(System.Delegate.Remove(this.DeleteExtendedDataforObjectCompletedField, value)));
             }
         }
         
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
             add {
-                this.cog = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Combine(this.cog, value)));
+                this.LinkChoiceToPrinterCompletedField = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Combine(this.LinkChoiceToPrinterCompletedField, value)));
             }
             remove {
-                this.cog = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Remove(this.cog, value)));
+                this.LinkChoiceToPrinterCompletedField = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Remove(this.LinkChoiceToPrinterCompletedField, value)));
             }
         }
         
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
             add {
-                this.coh = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Combine(this.coh, value)));
+                this.LinkJobToPrinterCompletedField = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToPrinterCompletedField, value)));
             }
             remove {
-                this.coh = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Remove(this.coh, value)));
+                this.LinkJobToPrinterCompletedField = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToPrinterCompletedField, value)));
             }
         }
         
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
             add {
-                this.coi = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Combine(this.coi, value)));
+                this.GetChoicesForPrinterCompletedField = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Combine(this.GetChoicesForPrinterCompletedField, value)));
             }
             remove {
-                this.coi = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Remove(this.coi, value)));
+                this.GetChoicesForPrinterCompletedField = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Remove(this.GetChoicesForPrinterCompletedField, value)));
             }
         }
         
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
             add {
-                this.coj = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Combine(this.coj, value)));
+                this.GetItemsForPrinterCompletedField = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForPrinterCompletedField, value)));
             }
             remove {
-                this.coj = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Remove(this.coj, value)));
+                this.GetItemsForPrinterCompletedField = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForPrinterCompletedField, value)));
             }
         }
         
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
             add {
-                this.cok = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Combine(this.cok, value)));
+                this.GetJobsForPrinterCompletedField = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Combine(this.GetJobsForPrinterCompletedField, value)));
             }
             remove {
-                this.cok = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Remove(this.cok, value)));
+                this.GetJobsForPrinterCompletedField = ((GetJobsForPrinterCompletedEventHandler)(System.Delegate.Remove(this.GetJobsForPrinterCompletedField, value)));
             }
         }
         
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
             add {
-                this.col = ((AddPrinterCompletedEventHandler)(System.Delegate.Combine(this.col, value)));
+                this.AddPrinterCompletedField = ((AddPrinterCompletedEventHandler)(System.Delegate.Combine(this.AddPrinterCompletedField, value)));
             }
             remove {
-                this.col = ((AddPrinterCompletedEventHandler)(System.Delegate.Remove(this.col, value)));
+                this.AddPrinterCompletedField = ((AddPrinterCompletedEventHandler)(System.Delegate.Remove(this.AddPrinterCompletedField, value)));
             }
         }
         
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
             add {
-                this.com = ((EditPrinterCompletedEventHandler)(System.Delegate.Combine(this.com, value)));
+                this.EditPrinterCompletedField = ((EditPrinterCompletedEventHandler)(System.Delegate.Combine(this.EditPrinterCompletedField, value)));
             }
             remove {
-                this.com = ((EditPrinterCompletedEventHandler)(System.Delegate.Remove(this.com, value)));
+                this.EditPrinterCompletedField = ((EditPrinterCompletedEventHandler)(System.Delegate.Remove(this.EditPrinterCompletedField, value)));
             }
         }
         
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
             add {
-                this.con = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Combine(this.con, value)));
+                this.GetWorkShiftsCompletedField = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Combine(this.GetWorkShiftsCompletedField, value)));
             }
             remove {
-                this.con = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Remove(this.con, value)));
+                this.GetWorkShiftsCompletedField = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Remove(this.GetWorkShiftsCompletedField, value)));
             }
         }
         
@@ -265,10 +265,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         /// </summary>
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
             add {
-                this.coo = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Combine(this.coo, value)));
+                this.GetClockedInUsersCompletedField = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Combine(this.GetClockedInUsersCompletedField, value)));
             }
             remove {
-                this.coo = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Remove(this.coo, value)));
+                this.GetClockedInUsersCompletedField = ((GetClockedInUsersCompletedEventHandler)(System.Delegate.Remove(this.GetClockedInUsersCompletedField, value)));
             }
         }
     }

@@ -9,7 +9,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
 
         /// <summary>
         /// Custom add/remove accessors store subscribers in a private delegate field instead of a
-        /// compiler-generated one, so raising this event means invoking the field (cpq here)
+        /// compiler-generated one, so raising this event means invoking the field (AddUserCompletedField here)
         /// directly. Each event in this class follows the same pattern with its own field.
         /// </summary>
         public event AddUserCompletedEventHandler AddUserCompleted
@@ -20,14 +20,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
                 // field simply yields value, so the first subscriber needs no special case.
                 // Subscribing the same handler twice adds it twice, and it will run twice per
                 // completion.
-                this.cpq = ((AddUserCompletedEventHandler)(System.Delegate.Combine(this.cpq, value)));
+                this.AddUserCompletedField = ((AddUserCompletedEventHandler)(System.Delegate.Combine(this.AddUserCompletedField, value)));
             }
             remove {
                 // Delegate.Remove takes out the last matching occurrence only, so a handler added
                 // twice must be removed twice. Removing a handler that was never added leaves the
                 // field unchanged, and removing the last one sets it back to null, so any code
                 // that raises the event must check for null first.
-                this.cpq = ((AddUserCompletedEventHandler)(System.Delegate.Remove(this.cpq, value)));
+                this.AddUserCompletedField = ((AddUserCompletedEventHandler)(System.Delegate.Remove(this.AddUserCompletedField, value)));
             }
         }
         
@@ -38,20 +38,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         public event GetAllDiscountListCompletedEventHandler GetAllDiscountListCompleted
         {
             add {
-                this.cpr = ((GetAllDiscountListCompletedEventHandler)(System.Delegate.Combine(this.cpr, value)));
+                this.GetAllDiscountListCompletedField = ((GetAllDiscountListCompletedEventHandler)(System.Delegate.Combine(this.GetAllDiscountListCompletedField, value)));
             }
             remove {
-                this.cpr = ((GetAllDiscountListCompletedEventHandler)(System.Delegate.Remove(this.cpr, value)));
+                this.GetAllDiscountListCompletedField = ((GetAllDiscountListCompletedEventHandler)(System.Delegate.Remove(this.GetAllDiscountListCompletedField, value)));
             }
         }
         
         public event GetDiscountSetContentsCompletedEventHandler GetDiscountSetContentsCompleted
         {
             add {
-                this.cps = ((GetDiscountSetContentsCompletedEventHandler)(System.Delegate.Combine(this.cps, value)));
+                this.GetDiscountSetContentsCompletedField = ((GetDiscountSetContentsCompletedEventHandler)(System.Delegate.Combine(this.GetDiscountSetContentsCompletedField, value)));
             }
             remove {
-                this.cps = ((GetDiscountSetContentsCompletedEventHandler)(System.Delegate.Remove(this.cps, value)));
+                this.GetDiscountSetContentsCompletedField = ((GetDiscountSetContentsCompletedEventHandler)(System.Delegate.Remove(this.GetDiscountSetContentsCompletedField, value)));
             }
         }
         
@@ -62,20 +62,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         public event clearDiscountSetCompletedEventHandler clearDiscountSetCompleted
         {
             add {
-                this.cpt = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.cpt, value)));
+                this.clearDiscountSetCompletedField = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.clearDiscountSetCompletedField, value)));
             }
             remove {
-                this.cpt = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.cpt, value)));
+                this.clearDiscountSetCompletedField = ((clearDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.clearDiscountSetCompletedField, value)));
             }
         }
         
         public event addDiscountToDiscountSetCompletedEventHandler addDiscountToDiscountSetCompleted
         {
             add {
-                this.cpu = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.cpu, value)));
+                this.addDiscountToDiscountSetCompletedField = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.addDiscountToDiscountSetCompletedField, value)));
             }
             remove {
-                this.cpu = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.cpu, value)));
+                this.addDiscountToDiscountSetCompletedField = ((addDiscountToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.addDiscountToDiscountSetCompletedField, value)));
             }
         }
         
@@ -86,95 +86,95 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         public event ReorderJobCompletedEventHandler ReorderJobCompleted
         {
             add {
-                this.cpv = ((ReorderJobCompletedEventHandler)(System.Delegate.Combine(this.cpv, value)));
+                this.ReorderJobCompletedField = ((ReorderJobCompletedEventHandler)(System.Delegate.Combine(this.ReorderJobCompletedField, value)));
             }
             remove {
-                this.cpv = ((ReorderJobCompletedEventHandler)(System.Delegate.Remove(this.cpv, value)));
+                this.ReorderJobCompletedField = ((ReorderJobCompletedEventHandler)(System.Delegate.Remove(this.ReorderJobCompletedField, value)));
             }
         }
         
         public event UnlinkAllPrintersFromJobCompletedEventHandler UnlinkAllPrintersFromJobCompleted
         {
             add {
-                this.cpw = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Combine(this.cpw, value)));
+                this.UnlinkAllPrintersFromJobCompletedField = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPrintersFromJobCompletedField, value)));
             }
             remove {
-                this.cpw = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Remove(this.cpw, value)));
+                this.UnlinkAllPrintersFromJobCompletedField = ((UnlinkAllPrintersFromJobCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPrintersFromJobCompletedField, value)));
             }
         }
         
         public event LinkPrinterToJobCompletedEventHandler LinkPrinterToJobCompleted
         {
             add {
-                this.cpx = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Combine(this.cpx, value)));
+                this.LinkPrinterToJobCompletedField = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Combine(this.LinkPrinterToJobCompletedField, value)));
             }
             remove {
-                this.cpx = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Remove(this.cpx, value)));
+                this.LinkPrinterToJobCompletedField = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Remove(this.LinkPrinterToJobCompletedField, value)));
             }
         }
         
         public event GetPrintersForJobCompletedEventHandler GetPrintersForJobCompleted
         {
             add {
-                this.cpy = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Combine(this.cpy, value)));
+                this.GetPrintersForJobCompletedField = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Combine(this.GetPrintersForJobCompletedField, value)));
             }
             remove {
-                this.cpy = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Remove(this.cpy, value)));
+                this.GetPrintersForJobCompletedField = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Remove(this.GetPrintersForJobCompletedField, value)));
             }
         }
         
         /// <summary>
-        /// The backing field names continue in sequence from cpq to cqq, one per event. Giving two
+        /// The backing field names continue in sequence from AddUserCompletedField to UnlinkAllItemsFromPrinterCompletedField, one per event. Giving two
         /// events the same field would route one call's completion to the other call's handlers,
         /// and the cast would then fail at run time if the delegate types differ.
         /// </summary>
         public event GetAllReasonsCompletedEventHandler GetAllReasonsCompleted
         {
             add {
-                this.cpz = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Combine(this.cpz, value)));
+                this.GetAllReasonsCompletedField = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Combine(this.GetAllReasonsCompletedField, value)));
             }
             remove {
-                this.cpz = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Remove(this.cpz, value)));
+                this.GetAllReasonsCompletedField = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Remove(this.GetAllReasonsCompletedField, value)));
             }
         }
         
         public event AddVoidReasonCompletedEventHandler AddVoidReasonCompleted
         {
             add {
-                this.cqa = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.cqa, value)));
+                this.AddVoidReasonCompletedField = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.AddVoidReasonCompletedField, value)));
             }
             remove {
-                this.cqa = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.cqa, value)));
+                this.AddVoidReasonCompletedField = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.AddVoidReasonCompletedField, value)));
             }
         }
         
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted
         {
             add {
-                this.cqb = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.cqb, value)));
+                this.EditVoidReasonCompletedField = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.EditVoidReasonCompletedField, value)));
             }
             remove {
-                this.cqb = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.cqb, value)));
+                this.EditVoidReasonCompletedField = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.EditVoidReasonCompletedField, value)));
             }
         }
         
         public event AddJobCompletedEventHandler AddJobCompleted
         {
             add {
-                this.cqc = ((AddJobCompletedEventHandler)(System.Delegate.Combine(this.cqc, value)));
+                this.AddJobCompletedField = ((AddJobCompletedEventHandler)(System.Delegate.Combine(this.AddJobCompletedField, value)));
             }
             remove {
-                this.cqc = ((AddJobCompletedEventHandler)(System.Delegate.Remove(this.cqc, value)));
+                this.AddJobCompletedField = ((AddJobCompletedEventHandler)(System.Delegate.Remove(this.AddJobCompletedField, value)));
             }
         }
         
         public event EditJobCompletedEventHandler EditJobCompleted
         {
             add {
-                this.cqd = ((EditJobCompletedEventHandler)(System.Delegate.Combine(this.cqd, value)));
+                this.EditJobCompletedField = ((EditJobCompletedEventHandler)(System.Delegate.Combine(this.EditJobCompletedField, value)));
             }
             remove {
-                this.cqd = ((EditJobCompletedEventHandler)(System.Delegate.Remove(this.cqd, value)));
+                this.EditJobCompletedField = ((EditJobCompletedEventHandler)(System.Delegate.Remove(this.EditJobCompletedField, value)));
             }
         }
         
@@ -185,20 +185,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted
         {
             add {
-                this.cqe = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.cqe, value)));
+                this.GetFreshSheetCompletedField = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.GetFreshSheetCompletedField, value)));
             }
             remove {
-                this.cqe = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.cqe, value)));
+                this.GetFreshSheetCompletedField = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.GetFreshSheetCompletedField, value)));
             }
         }
         
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted
         {
             add {
-                this.cqf = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.cqf, value)));
+                this.ClearFreshSheetCompletedField = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.ClearFreshSheetCompletedField, value)));
             }
             remove {
-                this.cqf = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.cqf, value)));
+                this.ClearFreshSheetCompletedField = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.ClearFreshSheetCompletedField, value)));
             }
         }
         
@@ -209,10 +209,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted
         {
             add {
-                this.cqg = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(this.cqg, value)));
+                this.setFreshItemQtyCompletedField = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(this.setFreshItemQtyCompletedField, value)));
             }
             remove {
-                this.cqg = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(this.cqg, value)));
+                this.setFreshItemQtyCompletedField = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(this.setFreshItemQtyCompletedField, value)));
             }
         }
         
@@ -224,80 +224,80 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         public event AddDiscountCompletedEventHandler AddDiscountCompleted
         {
             add {
-                this.cqh = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(this.cqh, value)));
+                this.AddDiscountCompletedField = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(this.AddDiscountCompletedField, value)));
             }
             remove {
-                this.cqh = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(this.cqh, value)));
+                this.AddDiscountCompletedField = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(this.AddDiscountCompletedField, value)));
             }
         }
         
         public event EditDiscountCompletedEventHandler EditDiscountCompleted
         {
             add {
-                this.cqi = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(this.cqi, value)));
+                this.EditDiscountCompletedField = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(this.EditDiscountCompletedField, value)));
             }
             remove {
-                this.cqi = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(this.cqi, value)));
+                this.EditDiscountCompletedField = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(this.EditDiscountCompletedField, value)));
             }
         }
         
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted
         {
             add {
-                this.cqj = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.cqj, value)));
+                this.UnlinkAllItemsFromDiscountCompletedField = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllItemsFromDiscountCompletedField, value)));
             }
             remove {
-                this.cqj = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.cqj, value)));
+                this.UnlinkAllItemsFromDiscountCompletedField = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllItemsFromDiscountCompletedField, value)));
             }
         }
         
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted
         {
             add {
-                this.cqk = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.cqk, value)));
+                this.UnlinkAllPriceGroupsFromDiscountCompletedField = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPriceGroupsFromDiscountCompletedField, value)));
             }
             remove {
-                this.cqk = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.cqk, value)));
+                this.UnlinkAllPriceGroupsFromDiscountCompletedField = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPriceGroupsFromDiscountCompletedField, value)));
             }
         }
         
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted
         {
             add {
-                this.cql = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Combine(this.cql, value)));
+                this.LinkItemToDiscountCompletedField = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Combine(this.LinkItemToDiscountCompletedField, value)));
             }
             remove {
-                this.cql = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Remove(this.cql, value)));
+                this.LinkItemToDiscountCompletedField = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Remove(this.LinkItemToDiscountCompletedField, value)));
             }
         }
         
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted
         {
             add {
-                this.cqm = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Combine(this.cqm, value)));
+                this.LinkPriceGroupToDiscountCompletedField = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Combine(this.LinkPriceGroupToDiscountCompletedField, value)));
             }
             remove {
-                this.cqm = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Remove(this.cqm, value)));
+                this.LinkPriceGroupToDiscountCompletedField = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Remove(this.LinkPriceGroupToDiscountCompletedField, value)));
             }
         }
         
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted
         {
             add {
-                this.cqn = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Combine(this.cqn, value)));
+                this.GetItemsForDiscountCompletedField = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForDiscountCompletedField, value)));
             }
             remove {
-                this.cqn = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Remove(this.cqn, value)));
+                this.GetItemsForDiscountCompletedField = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForDiscountCompletedField, value)));
             }
         }
         
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted
         {
             add {
-                this.cqo = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Combine(this.cqo, value)));
+                this.GetPGForDiscountCompletedField = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Combine(this.GetPGForDiscountCompletedField, value)));
             }
             remove {
-                this.cqo = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Remove(this.cqo, value)));
+                this.GetPGForDiscountCompletedField = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Remove(this.GetPGForDiscountCompletedField, value)));
             }
         }
         
@@ -308,20 +308,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted
         {
             add {
-                this.cqp = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.cqp, value)));
+                this.UnlinkAllChoicesFromPrinterCompletedField = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllChoicesFromPrinterCompletedField, value)));
             }
             remove {
-                this.cqp = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.cqp, value)));
+                this.UnlinkAllChoicesFromPrinterCompletedField = ((UnlinkAllChoicesFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllChoicesFromPrinterCompletedField, value)));
             }
         }
         
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted
         {
             add {
-                this.cqq = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.cqq, value)));
+                this.UnlinkAllItemsFromPrinterCompletedField = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllItemsFromPrinterCompletedField, value)));
             }
             remove {
-                this.cqq = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.cqq, value)));
+                this.UnlinkAllItemsFromPrinterCompletedField = ((UnlinkAllItemsFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllItemsFromPrinterCompletedField, value)));
             }
         }
     }

@@ -13,28 +13,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
                 // the field is still null, the result is just the new handler. Adding a null value
                 // leaves the field unchanged. Adding the same handler twice puts it in the list
                 // twice, so it runs twice on each completion.
-                this.crs = (GetAllUsersCompletedEventHandler)System.Delegate.Combine(this.crs, value);
+                this.GetAllUsersCompletedField = (GetAllUsersCompletedEventHandler)System.Delegate.Combine(this.GetAllUsersCompletedField, value);
             }
             remove {
                 // Remove takes out only the last matching entry. Code that subscribed a handler
                 // twice must remove it twice to stop it firing. Removing a handler that was never
                 // added, or a null value, leaves the list as it was.
-                this.crs = (GetAllUsersCompletedEventHandler)System.Delegate.Remove(this.crs, value);
+                this.GetAllUsersCompletedField = (GetAllUsersCompletedEventHandler)System.Delegate.Remove(this.GetAllUsersCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompleted {
             add {
-                // The handlers are kept in the crt field, so code that raises this completion
+                // The handlers are kept in the GetSecurityTemplateCompletedField field, so code that raises this completion
                 // reads that field, not the event. A null field means nobody is listening, and the
                 // raise has to check for it first.
-                this.crt = (GetSecurityTemplateCompletedEventHandler)System.Delegate.Combine(this.crt, value);
+                this.GetSecurityTemplateCompletedField = (GetSecurityTemplateCompletedEventHandler)System.Delegate.Combine(this.GetSecurityTemplateCompletedField, value);
             }
             remove {
                 // When the last handler is removed, Remove returns null. The field goes back to
                 // the same state as before anything subscribed.
-                this.crt = (GetSecurityTemplateCompletedEventHandler)System.Delegate.Remove(this.crt, value);
+                this.GetSecurityTemplateCompletedField = (GetSecurityTemplateCompletedEventHandler)System.Delegate.Remove(this.GetSecurityTemplateCompletedField, value);
             }
         }
         
@@ -43,23 +43,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // Handlers run in the order they were added. With A then B subscribed, A runs
                 // before B on each completion.
-                this.cru = (UnlinkJobsFromUserCompletedEventHandler)System.Delegate.Combine(this.cru, value);
+                this.UnlinkJobsFromUserCompletedField = (UnlinkJobsFromUserCompletedEventHandler)System.Delegate.Combine(this.UnlinkJobsFromUserCompletedField, value);
             }
             remove {
                 // The delegate is rebuilt with each change, never edited in place. A raise that
                 // already copied the old delegate still runs the old list, even if a handler was
                 // removed after the copy.
-                this.cru = (UnlinkJobsFromUserCompletedEventHandler)System.Delegate.Remove(this.cru, value);
+                this.UnlinkJobsFromUserCompletedField = (UnlinkJobsFromUserCompletedEventHandler)System.Delegate.Remove(this.UnlinkJobsFromUserCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event LinkJobToUserCompletedEventHandler LinkJobToUserCompleted {
             add {
-                this.crv = (LinkJobToUserCompletedEventHandler)System.Delegate.Combine(this.crv, value);
+                this.LinkJobToUserCompletedField = (LinkJobToUserCompletedEventHandler)System.Delegate.Combine(this.LinkJobToUserCompletedField, value);
             }
             remove {
-                this.crv = (LinkJobToUserCompletedEventHandler)System.Delegate.Remove(this.crv, value);
+                this.LinkJobToUserCompletedField = (LinkJobToUserCompletedEventHandler)System.Delegate.Remove(this.LinkJobToUserCompletedField, value);
             }
         }
         
@@ -69,40 +69,40 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
                 // The event name starts with a lowercase letter and matches its handler type.
                 // Renaming one without the other breaks the cast and every subscriber that names
                 // it.
-                this.crw = (getJobsForUserCompletedEventHandler)System.Delegate.Combine(this.crw, value);
+                this.getJobsForUserCompletedField = (getJobsForUserCompletedEventHandler)System.Delegate.Combine(this.getJobsForUserCompletedField, value);
             }
             remove {
-                this.crw = (getJobsForUserCompletedEventHandler)System.Delegate.Remove(this.crw, value);
+                this.getJobsForUserCompletedField = (getJobsForUserCompletedEventHandler)System.Delegate.Remove(this.getJobsForUserCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getSecuritySettingsForUserCompletedEventHandler getSecuritySettingsForUserCompleted {
             add {
-                this.crx = (getSecuritySettingsForUserCompletedEventHandler)System.Delegate.Combine(this.crx, value);
+                this.getSecuritySettingsForUserCompletedField = (getSecuritySettingsForUserCompletedEventHandler)System.Delegate.Combine(this.getSecuritySettingsForUserCompletedField, value);
             }
             remove {
-                this.crx = (getSecuritySettingsForUserCompletedEventHandler)System.Delegate.Remove(this.crx, value);
+                this.getSecuritySettingsForUserCompletedField = (getSecuritySettingsForUserCompletedEventHandler)System.Delegate.Remove(this.getSecuritySettingsForUserCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
             add {
-                this.cry = (UnmapJobsForCategorySetCompletedEventHandler)System.Delegate.Combine(this.cry, value);
+                this.UnmapJobsForCategorySetCompletedField = (UnmapJobsForCategorySetCompletedEventHandler)System.Delegate.Combine(this.UnmapJobsForCategorySetCompletedField, value);
             }
             remove {
-                this.cry = (UnmapJobsForCategorySetCompletedEventHandler)System.Delegate.Remove(this.cry, value);
+                this.UnmapJobsForCategorySetCompletedField = (UnmapJobsForCategorySetCompletedEventHandler)System.Delegate.Remove(this.UnmapJobsForCategorySetCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
             add {
-                this.crz = (AddJobToCategorySetCompletedEventHandler)System.Delegate.Combine(this.crz, value);
+                this.AddJobToCategorySetCompletedField = (AddJobToCategorySetCompletedEventHandler)System.Delegate.Combine(this.AddJobToCategorySetCompletedField, value);
             }
             remove {
-                this.crz = (AddJobToCategorySetCompletedEventHandler)System.Delegate.Remove(this.crz, value);
+                this.AddJobToCategorySetCompletedField = (AddJobToCategorySetCompletedEventHandler)System.Delegate.Remove(this.AddJobToCategorySetCompletedField, value);
             }
         }
         
@@ -111,20 +111,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // Each event has its own field, with no sharing, so subscribing here never affects
                 // GetItemGroupsForCourseCompleted or any other completion.
-                this.csa = (GetCourseGroupsForCourseCompletedEventHandler)System.Delegate.Combine(this.csa, value);
+                this.GetCourseGroupsForCourseCompletedField = (GetCourseGroupsForCourseCompletedEventHandler)System.Delegate.Combine(this.GetCourseGroupsForCourseCompletedField, value);
             }
             remove {
-                this.csa = (GetCourseGroupsForCourseCompletedEventHandler)System.Delegate.Remove(this.csa, value);
+                this.GetCourseGroupsForCourseCompletedField = (GetCourseGroupsForCourseCompletedEventHandler)System.Delegate.Remove(this.GetCourseGroupsForCourseCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted {
             add {
-                this.csb = (GetItemGroupsForCourseCompletedEventHandler)System.Delegate.Combine(this.csb, value);
+                this.GetItemGroupsForCourseCompletedField = (GetItemGroupsForCourseCompletedEventHandler)System.Delegate.Combine(this.GetItemGroupsForCourseCompletedField, value);
             }
             remove {
-                this.csb = (GetItemGroupsForCourseCompletedEventHandler)System.Delegate.Remove(this.csb, value);
+                this.GetItemGroupsForCourseCompletedField = (GetItemGroupsForCourseCompletedEventHandler)System.Delegate.Remove(this.GetItemGroupsForCourseCompletedField, value);
             }
         }
         
@@ -133,50 +133,50 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // A subscriber that stays attached keeps its target object alive for as long as
                 // this client lives. Long-lived callers should unsubscribe when they are finished.
-                this.csc = (GetAllCoursesCompletedEventHandler)System.Delegate.Combine(this.csc, value);
+                this.GetAllCoursesCompletedField = (GetAllCoursesCompletedEventHandler)System.Delegate.Combine(this.GetAllCoursesCompletedField, value);
             }
             remove {
-                this.csc = (GetAllCoursesCompletedEventHandler)System.Delegate.Remove(this.csc, value);
+                this.GetAllCoursesCompletedField = (GetAllCoursesCompletedEventHandler)System.Delegate.Remove(this.GetAllCoursesCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted {
             add {
-                this.csd = (UnlinkCourseGroupFromCourseCompletedEventHandler)System.Delegate.Combine(this.csd, value);
+                this.UnlinkCourseGroupFromCourseCompletedField = (UnlinkCourseGroupFromCourseCompletedEventHandler)System.Delegate.Combine(this.UnlinkCourseGroupFromCourseCompletedField, value);
             }
             remove {
-                this.csd = (UnlinkCourseGroupFromCourseCompletedEventHandler)System.Delegate.Remove(this.csd, value);
+                this.UnlinkCourseGroupFromCourseCompletedField = (UnlinkCourseGroupFromCourseCompletedEventHandler)System.Delegate.Remove(this.UnlinkCourseGroupFromCourseCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted {
             add {
-                this.cse = (LinkCourseToCourseGroupCompletedEventHandler)System.Delegate.Combine(this.cse, value);
+                this.LinkCourseToCourseGroupCompletedField = (LinkCourseToCourseGroupCompletedEventHandler)System.Delegate.Combine(this.LinkCourseToCourseGroupCompletedField, value);
             }
             remove {
-                this.cse = (LinkCourseToCourseGroupCompletedEventHandler)System.Delegate.Remove(this.cse, value);
+                this.LinkCourseToCourseGroupCompletedField = (LinkCourseToCourseGroupCompletedEventHandler)System.Delegate.Remove(this.LinkCourseToCourseGroupCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted {
             add {
-                this.csf = (UnlinkItemGroupFromCourseCompletedEventHandler)System.Delegate.Combine(this.csf, value);
+                this.UnlinkItemGroupFromCourseCompletedField = (UnlinkItemGroupFromCourseCompletedEventHandler)System.Delegate.Combine(this.UnlinkItemGroupFromCourseCompletedField, value);
             }
             remove {
-                this.csf = (UnlinkItemGroupFromCourseCompletedEventHandler)System.Delegate.Remove(this.csf, value);
+                this.UnlinkItemGroupFromCourseCompletedField = (UnlinkItemGroupFromCourseCompletedEventHandler)System.Delegate.Remove(this.UnlinkItemGroupFromCourseCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted {
             add {
-                this.csg = (LinkItemGroupToCourseCompletedEventHandler)System.Delegate.Combine(this.csg, value);
+                this.LinkItemGroupToCourseCompletedField = (LinkItemGroupToCourseCompletedEventHandler)System.Delegate.Combine(this.LinkItemGroupToCourseCompletedField, value);
             }
             remove {
-                this.csg = (LinkItemGroupToCourseCompletedEventHandler)System.Delegate.Remove(this.csg, value);
+                this.LinkItemGroupToCourseCompletedField = (LinkItemGroupToCourseCompletedEventHandler)System.Delegate.Remove(this.LinkItemGroupToCourseCompletedField, value);
             }
         }
         
@@ -185,20 +185,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // The accessor adds the handler and does nothing else. Subscribing after a call
                 // has already completed does not replay the notice for that call.
-                this.csh = (AddCourseCompletedEventHandler)System.Delegate.Combine(this.csh, value);
+                this.AddCourseCompletedField = (AddCourseCompletedEventHandler)System.Delegate.Combine(this.AddCourseCompletedField, value);
             }
             remove {
-                this.csh = (AddCourseCompletedEventHandler)System.Delegate.Remove(this.csh, value);
+                this.AddCourseCompletedField = (AddCourseCompletedEventHandler)System.Delegate.Remove(this.AddCourseCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event EditCourseCompletedEventHandler EditCourseCompleted {
             add {
-                this.csi = (EditCourseCompletedEventHandler)System.Delegate.Combine(this.csi, value);
+                this.EditCourseCompletedField = (EditCourseCompletedEventHandler)System.Delegate.Combine(this.EditCourseCompletedField, value);
             }
             remove {
-                this.csi = (EditCourseCompletedEventHandler)System.Delegate.Remove(this.csi, value);
+                this.EditCourseCompletedField = (EditCourseCompletedEventHandler)System.Delegate.Remove(this.EditCourseCompletedField, value);
             }
         }
         
@@ -207,50 +207,50 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // The two events AddCourseGroupCompleted and AddCourseCompleted are separate, so a
                 // handler for courses hears nothing about course group adds.
-                this.csj = (AddCourseGroupCompletedEventHandler)System.Delegate.Combine(this.csj, value);
+                this.AddCourseGroupCompletedField = (AddCourseGroupCompletedEventHandler)System.Delegate.Combine(this.AddCourseGroupCompletedField, value);
             }
             remove {
-                this.csj = (AddCourseGroupCompletedEventHandler)System.Delegate.Remove(this.csj, value);
+                this.AddCourseGroupCompletedField = (AddCourseGroupCompletedEventHandler)System.Delegate.Remove(this.AddCourseGroupCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted {
             add {
-                this.csk = (EditCourseGroupCompletedEventHandler)System.Delegate.Combine(this.csk, value);
+                this.EditCourseGroupCompletedField = (EditCourseGroupCompletedEventHandler)System.Delegate.Combine(this.EditCourseGroupCompletedField, value);
             }
             remove {
-                this.csk = (EditCourseGroupCompletedEventHandler)System.Delegate.Remove(this.csk, value);
+                this.EditCourseGroupCompletedField = (EditCourseGroupCompletedEventHandler)System.Delegate.Remove(this.EditCourseGroupCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted {
             add {
-                this.csl = (GetAllCourseGroupsCompletedEventHandler)System.Delegate.Combine(this.csl, value);
+                this.GetAllCourseGroupsCompletedField = (GetAllCourseGroupsCompletedEventHandler)System.Delegate.Combine(this.GetAllCourseGroupsCompletedField, value);
             }
             remove {
-                this.csl = (GetAllCourseGroupsCompletedEventHandler)System.Delegate.Remove(this.csl, value);
+                this.GetAllCourseGroupsCompletedField = (GetAllCourseGroupsCompletedEventHandler)System.Delegate.Remove(this.GetAllCourseGroupsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted {
             add {
-                this.csm = (GetCoursesInCourseGroupCompletedEventHandler)System.Delegate.Combine(this.csm, value);
+                this.GetCoursesInCourseGroupCompletedField = (GetCoursesInCourseGroupCompletedEventHandler)System.Delegate.Combine(this.GetCoursesInCourseGroupCompletedField, value);
             }
             remove {
-                this.csm = (GetCoursesInCourseGroupCompletedEventHandler)System.Delegate.Remove(this.csm, value);
+                this.GetCoursesInCourseGroupCompletedField = (GetCoursesInCourseGroupCompletedEventHandler)System.Delegate.Remove(this.GetCoursesInCourseGroupCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted {
             add {
-                this.csn = (GetItemGroupsForCourseGroupCompletedEventHandler)System.Delegate.Combine(this.csn, value);
+                this.GetItemGroupsForCourseGroupCompletedField = (GetItemGroupsForCourseGroupCompletedEventHandler)System.Delegate.Combine(this.GetItemGroupsForCourseGroupCompletedField, value);
             }
             remove {
-                this.csn = (GetItemGroupsForCourseGroupCompletedEventHandler)System.Delegate.Remove(this.csn, value);
+                this.GetItemGroupsForCourseGroupCompletedField = (GetItemGroupsForCourseGroupCompletedEventHandler)System.Delegate.Remove(this.GetItemGroupsForCourseGroupCompletedField, value);
             }
         }
         
@@ -259,30 +259,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // This cast can only fail if the field holds a different delegate type. The
                 // accessors for this field only ever store this one type.
-                this.cso = (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Combine(this.cso, value);
+                this.UnlinkCoursesFromCourseGroupCompletedField = (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Combine(this.UnlinkCoursesFromCourseGroupCompletedField, value);
             }
             remove {
-                this.cso = (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Remove(this.cso, value);
+                this.UnlinkCoursesFromCourseGroupCompletedField = (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Remove(this.UnlinkCoursesFromCourseGroupCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
             add {
-                this.csp = (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Combine(this.csp, value);
+                this.UnlinkItemGroupFromCourseGroupCompletedField = (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Combine(this.UnlinkItemGroupFromCourseGroupCompletedField, value);
             }
             remove {
-                this.csp = (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Remove(this.csp, value);
+                this.UnlinkItemGroupFromCourseGroupCompletedField = (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Remove(this.UnlinkItemGroupFromCourseGroupCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
             add {
-                this.csq = (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Combine(this.csq, value);
+                this.LinkItemGroupToCourseGroupCompletedField = (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Combine(this.LinkItemGroupToCourseGroupCompletedField, value);
             }
             remove {
-                this.csq = (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Remove(this.csq, value);
+                this.LinkItemGroupToCourseGroupCompletedField = (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Remove(this.LinkItemGroupToCourseGroupCompletedField, value);
             }
         }
 
@@ -292,10 +292,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
                 // The revenue center event follows the same rules as the events above. Duplicate
                 // adds fire twice, removes take out the last match, and an empty list is stored as
                 // null.
-                this.csr = (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Combine(this.csr, value);
+                this.GetAllRevenueCentersCompletedField = (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Combine(this.GetAllRevenueCentersCompletedField, value);
             }
             remove {
-                this.csr = (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Remove(this.csr, value);
+                this.GetAllRevenueCentersCompletedField = (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Remove(this.GetAllRevenueCentersCompletedField, value);
             }
         }
     }

@@ -12,57 +12,57 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         /// through AddEventHandler and RemoveEventHandler, passed by ref so the compare-and-swap
         /// acts on the field itself and not on a copy.
         /// </summary>
-        private LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompletedEvent;
+        private LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompletedField;
         
-        private EditItemGroupCompletedEventHandler EditItemGroupCompletedEvent;
+        private EditItemGroupCompletedEventHandler EditItemGroupCompletedField;
         
-        private EditChoiceCompletedEventHandler EditChoiceCompletedEvent;
+        private EditChoiceCompletedEventHandler EditChoiceCompletedField;
         
-        private UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompletedEvent;
+        private UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompletedField;
         
-        private LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompletedEvent;
+        private LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompletedField;
         
-        private UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompletedEvent;
+        private UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompletedField;
         
-        private UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompletedEvent;
+        private UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompletedField;
         
-        private LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompletedEvent;
+        private LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompletedField;
         
-        private EditRevenueClassCompletedEventHandler EditRevenueClassCompletedEvent;
+        private EditRevenueClassCompletedEventHandler EditRevenueClassCompletedField;
         
-        private EditTaxCompletedEventHandler EditTaxCompletedEvent;
+        private EditTaxCompletedEventHandler EditTaxCompletedField;
         
-        private UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompletedEvent;
+        private UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompletedField;
         
-        private getScreenCatSetsCompletedEventHandler getScreenCatSetsCompletedEvent;
+        private getScreenCatSetsCompletedEventHandler getScreenCatSetsCompletedField;
         
-        private GetAllJobsCompletedEventHandler GetAllJobsCompletedEvent;
+        private GetAllJobsCompletedEventHandler GetAllJobsCompletedField;
         
-        private GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompletedEvent;
+        private GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompletedField;
         
-        private AddScreenCatSetCompletedEventHandler AddScreenCatSetCompletedEvent;
+        private AddScreenCatSetCompletedEventHandler AddScreenCatSetCompletedField;
         
-        private EditScreenCatSetCompletedEventHandler EditScreenCatSetCompletedEvent;
+        private EditScreenCatSetCompletedEventHandler EditScreenCatSetCompletedField;
         
-        private ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompletedEvent;
+        private ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompletedField;
         
-        private AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompletedEvent;
+        private AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompletedField;
         
-        private EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompletedEvent;
+        private EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompletedField;
         
-        private GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompletedEvent;
+        private GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompletedField;
         
-        private GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompletedEvent;
+        private GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompletedField;
         
-        private GetAllCategoriesCompletedEventHandler GetAllCategoriesCompletedEvent;
+        private GetAllCategoriesCompletedEventHandler GetAllCategoriesCompletedField;
         
-        private GetAllTaxesCompletedEventHandler GetAllTaxesCompletedEvent;
+        private GetAllTaxesCompletedEventHandler GetAllTaxesCompletedField;
         
-        private GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompletedEvent;
+        private GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompletedField;
         
-        private GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompletedEvent;
+        private GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompletedField;
         
-        private GetAllPrintersCompletedEventHandler GetAllPrintersCompletedEvent;
+        private GetAllPrintersCompletedEventHandler GetAllPrintersCompletedField;
         
         /// <summary>
         /// Adds a handler to a delegate field without a lock. The CompareExchange loop retries
@@ -112,58 +112,58 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         /// pattern so its field keeps that guarantee.
         /// </summary>
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
-            add { AddEventHandler(ref LinkChoiceCategoryToChoiceCompletedEvent, value); }
-            remove { RemoveEventHandler(ref LinkChoiceCategoryToChoiceCompletedEvent, value); }
+            add { AddEventHandler(ref LinkChoiceCategoryToChoiceCompletedField, value); }
+            remove { RemoveEventHandler(ref LinkChoiceCategoryToChoiceCompletedField, value); }
         }
         
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
-            add { AddEventHandler(ref EditItemGroupCompletedEvent, value); }
-            remove { RemoveEventHandler(ref EditItemGroupCompletedEvent, value); }
+            add { AddEventHandler(ref EditItemGroupCompletedField, value); }
+            remove { RemoveEventHandler(ref EditItemGroupCompletedField, value); }
         }
         
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
-            add { AddEventHandler(ref EditChoiceCompletedEvent, value); }
-            remove { RemoveEventHandler(ref EditChoiceCompletedEvent, value); }
+            add { AddEventHandler(ref EditChoiceCompletedField, value); }
+            remove { RemoveEventHandler(ref EditChoiceCompletedField, value); }
         }
         
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
-            add { AddEventHandler(ref UnlinkAllTaxesFromRevClassCompletedEvent, value); }
-            remove { RemoveEventHandler(ref UnlinkAllTaxesFromRevClassCompletedEvent, value); }
+            add { AddEventHandler(ref UnlinkAllTaxesFromRevClassCompletedField, value); }
+            remove { RemoveEventHandler(ref UnlinkAllTaxesFromRevClassCompletedField, value); }
         }
         
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
-            add { AddEventHandler(ref LinkTaxToRevClassCompletedEvent, value); }
-            remove { RemoveEventHandler(ref LinkTaxToRevClassCompletedEvent, value); }
+            add { AddEventHandler(ref LinkTaxToRevClassCompletedField, value); }
+            remove { RemoveEventHandler(ref LinkTaxToRevClassCompletedField, value); }
         }
         
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
-            add { AddEventHandler(ref UnlinkMenuItemsFromTaxCompletedEvent, value); }
-            remove { RemoveEventHandler(ref UnlinkMenuItemsFromTaxCompletedEvent, value); }
+            add { AddEventHandler(ref UnlinkMenuItemsFromTaxCompletedField, value); }
+            remove { RemoveEventHandler(ref UnlinkMenuItemsFromTaxCompletedField, value); }
         }
         
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
-            add { AddEventHandler(ref UnlinkAllRevClassFromTaxCompletedEvent, value); }
-            remove { RemoveEventHandler(ref UnlinkAllRevClassFromTaxCompletedEvent, value); }
+            add { AddEventHandler(ref UnlinkAllRevClassFromTaxCompletedField, value); }
+            remove { RemoveEventHandler(ref UnlinkAllRevClassFromTaxCompletedField, value); }
         }
         
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
-            add { AddEventHandler(ref LinkTaxToMenuItemCompletedEvent, value); }
-            remove { RemoveEventHandler(ref LinkTaxToMenuItemCompletedEvent, value); }
+            add { AddEventHandler(ref LinkTaxToMenuItemCompletedField, value); }
+            remove { RemoveEventHandler(ref LinkTaxToMenuItemCompletedField, value); }
         }
         
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
-            add { AddEventHandler(ref EditRevenueClassCompletedEvent, value); }
-            remove { RemoveEventHandler(ref EditRevenueClassCompletedEvent, value); }
+            add { AddEventHandler(ref EditRevenueClassCompletedField, value); }
+            remove { RemoveEventHandler(ref EditRevenueClassCompletedField, value); }
         }
         
         public event EditTaxCompletedEventHandler EditTaxCompleted {
-            add { AddEventHandler(ref EditTaxCompletedEvent, value); }
-            remove { RemoveEventHandler(ref EditTaxCompletedEvent, value); }
+            add { AddEventHandler(ref EditTaxCompletedField, value); }
+            remove { RemoveEventHandler(ref EditTaxCompletedField, value); }
         }
         
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
-            add { AddEventHandler(ref UnlinkPrintersFromItemCompletedEvent, value); }
-            remove { RemoveEventHandler(ref UnlinkPrintersFromItemCompletedEvent, value); }
+            add { AddEventHandler(ref UnlinkPrintersFromItemCompletedField, value); }
+            remove { RemoveEventHandler(ref UnlinkPrintersFromItemCompletedField, value); }
         }
         
         /// <summary>
@@ -172,38 +172,38 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         /// that refers to them.
         /// </summary>
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
-            add { AddEventHandler(ref getScreenCatSetsCompletedEvent, value); }
-            remove { RemoveEventHandler(ref getScreenCatSetsCompletedEvent, value); }
+            add { AddEventHandler(ref getScreenCatSetsCompletedField, value); }
+            remove { RemoveEventHandler(ref getScreenCatSetsCompletedField, value); }
         }
         
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
-            add { AddEventHandler(ref GetAllJobsCompletedEvent, value); }
-            remove { RemoveEventHandler(ref GetAllJobsCompletedEvent, value); }
+            add { AddEventHandler(ref GetAllJobsCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAllJobsCompletedField, value); }
         }
         
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
-            add { AddEventHandler(ref GetAllJobsInCatSetCompletedEvent, value); }
-            remove { RemoveEventHandler(ref GetAllJobsInCatSetCompletedEvent, value); }
+            add { AddEventHandler(ref GetAllJobsInCatSetCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAllJobsInCatSetCompletedField, value); }
         }
         
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
-            add { AddEventHandler(ref AddScreenCatSetCompletedEvent, value); }
-            remove { RemoveEventHandler(ref AddScreenCatSetCompletedEvent, value); }
+            add { AddEventHandler(ref AddScreenCatSetCompletedField, value); }
+            remove { RemoveEventHandler(ref AddScreenCatSetCompletedField, value); }
         }
         
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
-            add { AddEventHandler(ref EditScreenCatSetCompletedEvent, value); }
-            remove { RemoveEventHandler(ref EditScreenCatSetCompletedEvent, value); }
+            add { AddEventHandler(ref EditScreenCatSetCompletedField, value); }
+            remove { RemoveEventHandler(ref EditScreenCatSetCompletedField, value); }
         }
         
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
-            add { AddEventHandler(ref ClearScreenCatSetCompletedEvent, value); }
-            remove { RemoveEventHandler(ref ClearScreenCatSetCompletedEvent, value); }
+            add { AddEventHandler(ref ClearScreenCatSetCompletedField, value); }
+            remove { RemoveEventHandler(ref ClearScreenCatSetCompletedField, value); }
         }
         
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
-            add { AddEventHandler(ref AddCategoryToCategorySetCompletedEvent, value); }
-            remove { RemoveEventHandler(ref AddCategoryToCategorySetCompletedEvent, value); }
+            add { AddEventHandler(ref AddCategoryToCategorySetCompletedField, value); }
+            remove { RemoveEventHandler(ref AddCategoryToCategorySetCompletedField, value); }
         }
         
         /// <summary>
@@ -211,43 +211,43 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         /// puts it in the list twice, so it runs twice per completion until it is removed twice.
         /// </summary>
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted {
-            add { AddEventHandler(ref EnsureUniqueOrdinalForCategorySetCompletedEvent, value); }
-            remove { RemoveEventHandler(ref EnsureUniqueOrdinalForCategorySetCompletedEvent, value); }
+            add { AddEventHandler(ref EnsureUniqueOrdinalForCategorySetCompletedField, value); }
+            remove { RemoveEventHandler(ref EnsureUniqueOrdinalForCategorySetCompletedField, value); }
         }
         
         public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted {
-            add { AddEventHandler(ref GetAllItemGroupsCompletedEvent, value); }
-            remove { RemoveEventHandler(ref GetAllItemGroupsCompletedEvent, value); }
+            add { AddEventHandler(ref GetAllItemGroupsCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAllItemGroupsCompletedField, value); }
         }
         
         public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted {
-            add { AddEventHandler(ref GetAllRevenueClassesCompletedEvent, value); }
-            remove { RemoveEventHandler(ref GetAllRevenueClassesCompletedEvent, value); }
+            add { AddEventHandler(ref GetAllRevenueClassesCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAllRevenueClassesCompletedField, value); }
         }
         
         public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted {
-            add { AddEventHandler(ref GetAllCategoriesCompletedEvent, value); }
-            remove { RemoveEventHandler(ref GetAllCategoriesCompletedEvent, value); }
+            add { AddEventHandler(ref GetAllCategoriesCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAllCategoriesCompletedField, value); }
         }
         
         public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted {
-            add { AddEventHandler(ref GetAllTaxesCompletedEvent, value); }
-            remove { RemoveEventHandler(ref GetAllTaxesCompletedEvent, value); }
+            add { AddEventHandler(ref GetAllTaxesCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAllTaxesCompletedField, value); }
         }
         
         public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted {
-            add { AddEventHandler(ref GetAllActiveChoiceSetsCompletedEvent, value); }
-            remove { RemoveEventHandler(ref GetAllActiveChoiceSetsCompletedEvent, value); }
+            add { AddEventHandler(ref GetAllActiveChoiceSetsCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAllActiveChoiceSetsCompletedField, value); }
         }
         
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
-            add { AddEventHandler(ref GetAllChoiceSetsCompletedEvent, value); }
-            remove { RemoveEventHandler(ref GetAllChoiceSetsCompletedEvent, value); }
+            add { AddEventHandler(ref GetAllChoiceSetsCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAllChoiceSetsCompletedField, value); }
         }
         
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
-            add { AddEventHandler(ref GetAllPrintersCompletedEvent, value); }
-            remove { RemoveEventHandler(ref GetAllPrintersCompletedEvent, value); }
+            add { AddEventHandler(ref GetAllPrintersCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAllPrintersCompletedField, value); }
         }
     }
 }

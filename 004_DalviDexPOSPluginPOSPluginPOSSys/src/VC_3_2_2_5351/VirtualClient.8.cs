@@ -16,235 +16,235 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351
         
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
             add {
-                this.cur = (GetAllChoicesCompletedEventHandler)System.Delegate.Combine(this.cur, value);
+                this.GetAllChoicesCompletedField = (GetAllChoicesCompletedEventHandler)System.Delegate.Combine(this.GetAllChoicesCompletedField, value);
             }
             remove {
-                this.cur = (GetAllChoicesCompletedEventHandler)System.Delegate.Remove(this.cur, value);
+                this.GetAllChoicesCompletedField = (GetAllChoicesCompletedEventHandler)System.Delegate.Remove(this.GetAllChoicesCompletedField, value);
             }
         }
         
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
             add {
-                this.cus = (GetItemsForCategoryCompletedEventHandler)System.Delegate.Combine(this.cus, value);
+                this.GetItemsForCategoryCompletedField = (GetItemsForCategoryCompletedEventHandler)System.Delegate.Combine(this.GetItemsForCategoryCompletedField, value);
             }
             remove {
-                this.cus = (GetItemsForCategoryCompletedEventHandler)System.Delegate.Remove(this.cus, value);
+                this.GetItemsForCategoryCompletedField = (GetItemsForCategoryCompletedEventHandler)System.Delegate.Remove(this.GetItemsForCategoryCompletedField, value);
             }
         }
         
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
             add {
-                this.cut = (AddScreenCategoryCompletedEventHandler)System.Delegate.Combine(this.cut, value);
+                this.AddScreenCategoryCompletedField = (AddScreenCategoryCompletedEventHandler)System.Delegate.Combine(this.AddScreenCategoryCompletedField, value);
             }
             remove {
-                this.cut = (AddScreenCategoryCompletedEventHandler)System.Delegate.Remove(this.cut, value);
+                this.AddScreenCategoryCompletedField = (AddScreenCategoryCompletedEventHandler)System.Delegate.Remove(this.AddScreenCategoryCompletedField, value);
             }
         }
         
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
             add {
-                this.cuu = (GetChoicesForCatRSCompletedEventHandler)System.Delegate.Combine(this.cuu, value);
+                this.GetChoicesForCatRSCompletedField = (GetChoicesForCatRSCompletedEventHandler)System.Delegate.Combine(this.GetChoicesForCatRSCompletedField, value);
             }
             remove {
-                this.cuu = (GetChoicesForCatRSCompletedEventHandler)System.Delegate.Remove(this.cuu, value);
+                this.GetChoicesForCatRSCompletedField = (GetChoicesForCatRSCompletedEventHandler)System.Delegate.Remove(this.GetChoicesForCatRSCompletedField, value);
             }
         }
         
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
             add {
-                this.cuv = (GetItemsForChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.cuv, value);
+                this.GetItemsForChoiceCategoryCompletedField = (GetItemsForChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.GetItemsForChoiceCategoryCompletedField, value);
             }
             remove {
-                this.cuv = (GetItemsForChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.cuv, value);
+                this.GetItemsForChoiceCategoryCompletedField = (GetItemsForChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.GetItemsForChoiceCategoryCompletedField, value);
             }
         }
         
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
             add {
-                this.cuw = (AddChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.cuw, value);
+                this.AddChoiceCategoryCompletedField = (AddChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.AddChoiceCategoryCompletedField, value);
             }
             remove {
-                this.cuw = (AddChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.cuw, value);
+                this.AddChoiceCategoryCompletedField = (AddChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.AddChoiceCategoryCompletedField, value);
             }
         }
         
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
             add {
-                this.cux = (getSubChoiceSetsForChoiceCompletedEventHandler)System.Delegate.Combine(this.cux, value);
+                this.getSubChoiceSetsForChoiceCompletedField = (getSubChoiceSetsForChoiceCompletedEventHandler)System.Delegate.Combine(this.getSubChoiceSetsForChoiceCompletedField, value);
             }
             remove {
-                this.cux = (getSubChoiceSetsForChoiceCompletedEventHandler)System.Delegate.Remove(this.cux, value);
+                this.getSubChoiceSetsForChoiceCompletedField = (getSubChoiceSetsForChoiceCompletedEventHandler)System.Delegate.Remove(this.getSubChoiceSetsForChoiceCompletedField, value);
             }
         }
         
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
             add {
-                this.cuy = (getChoiceSetsForChoiceCompletedEventHandler)System.Delegate.Combine(this.cuy, value);
+                this.getChoiceSetsForChoiceCompletedField = (getChoiceSetsForChoiceCompletedEventHandler)System.Delegate.Combine(this.getChoiceSetsForChoiceCompletedField, value);
             }
             remove {
-                this.cuy = (getChoiceSetsForChoiceCompletedEventHandler)System.Delegate.Remove(this.cuy, value);
+                this.getChoiceSetsForChoiceCompletedField = (getChoiceSetsForChoiceCompletedEventHandler)System.Delegate.Remove(this.getChoiceSetsForChoiceCompletedField, value);
             }
         }
         
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
             add {
-                this.cuz = (GetPrintersForChoiceCompletedEventHandler)System.Delegate.Combine(this.cuz, value);
+                this.GetPrintersForChoiceCompletedField = (GetPrintersForChoiceCompletedEventHandler)System.Delegate.Combine(this.GetPrintersForChoiceCompletedField, value);
             }
             remove {
-                this.cuz = (GetPrintersForChoiceCompletedEventHandler)System.Delegate.Remove(this.cuz, value);
+                this.GetPrintersForChoiceCompletedField = (GetPrintersForChoiceCompletedEventHandler)System.Delegate.Remove(this.GetPrintersForChoiceCompletedField, value);
             }
         }
         
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
             add {
-                this.cva = (AddItemGroupCompletedEventHandler)System.Delegate.Combine(this.cva, value);
+                this.AddItemGroupCompletedField = (AddItemGroupCompletedEventHandler)System.Delegate.Combine(this.AddItemGroupCompletedField, value);
             }
             remove {
-                this.cva = (AddItemGroupCompletedEventHandler)System.Delegate.Remove(this.cva, value);
+                this.AddItemGroupCompletedField = (AddItemGroupCompletedEventHandler)System.Delegate.Remove(this.AddItemGroupCompletedField, value);
             }
         }
         
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
             add {
-                this.cvb = (GetAllMenuItemsCompletedEventHandler)System.Delegate.Combine(this.cvb, value);
+                this.GetAllMenuItemsCompletedField = (GetAllMenuItemsCompletedEventHandler)System.Delegate.Combine(this.GetAllMenuItemsCompletedField, value);
             }
             remove {
-                this.cvb = (GetAllMenuItemsCompletedEventHandler)System.Delegate.Remove(this.cvb, value);
+                this.GetAllMenuItemsCompletedField = (GetAllMenuItemsCompletedEventHandler)System.Delegate.Remove(this.GetAllMenuItemsCompletedField, value);
             }
         }
         
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
             add {
-                this.cvc = (GetAllActiveCategoriesCompletedEventHandler)System.Delegate.Combine(this.cvc, value);
+                this.GetAllActiveCategoriesCompletedField = (GetAllActiveCategoriesCompletedEventHandler)System.Delegate.Combine(this.GetAllActiveCategoriesCompletedField, value);
             }
             remove {
-                this.cvc = (GetAllActiveCategoriesCompletedEventHandler)System.Delegate.Remove(this.cvc, value);
+                this.GetAllActiveCategoriesCompletedField = (GetAllActiveCategoriesCompletedEventHandler)System.Delegate.Remove(this.GetAllActiveCategoriesCompletedField, value);
             }
         }
         
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
             add {
-                this.cvd = (AddChoiceCompletedEventHandler)System.Delegate.Combine(this.cvd, value);
+                this.AddChoiceCompletedField = (AddChoiceCompletedEventHandler)System.Delegate.Combine(this.AddChoiceCompletedField, value);
             }
             remove {
-                this.cvd = (AddChoiceCompletedEventHandler)System.Delegate.Remove(this.cvd, value);
+                this.AddChoiceCompletedField = (AddChoiceCompletedEventHandler)System.Delegate.Remove(this.AddChoiceCompletedField, value);
             }
         }
         
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
             add {
-                this.cve = (GetTaxesForRevClassCompletedEventHandler)System.Delegate.Combine(this.cve, value);
+                this.GetTaxesForRevClassCompletedField = (GetTaxesForRevClassCompletedEventHandler)System.Delegate.Combine(this.GetTaxesForRevClassCompletedField, value);
             }
             remove {
-                this.cve = (GetTaxesForRevClassCompletedEventHandler)System.Delegate.Remove(this.cve, value);
+                this.GetTaxesForRevClassCompletedField = (GetTaxesForRevClassCompletedEventHandler)System.Delegate.Remove(this.GetTaxesForRevClassCompletedField, value);
             }
         }
         
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
             add {
-                this.cvf = (GetItemsForTaxCompletedEventHandler)System.Delegate.Combine(this.cvf, value);
+                this.GetItemsForTaxCompletedField = (GetItemsForTaxCompletedEventHandler)System.Delegate.Combine(this.GetItemsForTaxCompletedField, value);
             }
             remove {
-                this.cvf = (GetItemsForTaxCompletedEventHandler)System.Delegate.Remove(this.cvf, value);
+                this.GetItemsForTaxCompletedField = (GetItemsForTaxCompletedEventHandler)System.Delegate.Remove(this.GetItemsForTaxCompletedField, value);
             }
         }
         
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
             add {
-                this.cvg = (GetRevClassesForTaxCompletedEventHandler)System.Delegate.Combine(this.cvg, value);
+                this.GetRevClassesForTaxCompletedField = (GetRevClassesForTaxCompletedEventHandler)System.Delegate.Combine(this.GetRevClassesForTaxCompletedField, value);
             }
             remove {
-                this.cvg = (GetRevClassesForTaxCompletedEventHandler)System.Delegate.Remove(this.cvg, value);
+                this.GetRevClassesForTaxCompletedField = (GetRevClassesForTaxCompletedEventHandler)System.Delegate.Remove(this.GetRevClassesForTaxCompletedField, value);
             }
         }
         
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
             add {
-                this.cvh = (AddRevenueClassCompletedEventHandler)System.Delegate.Combine(this.cvh, value);
+                this.AddRevenueClassCompletedField = (AddRevenueClassCompletedEventHandler)System.Delegate.Combine(this.AddRevenueClassCompletedField, value);
             }
             remove {
-                this.cvh = (AddRevenueClassCompletedEventHandler)System.Delegate.Remove(this.cvh, value);
+                this.AddRevenueClassCompletedField = (AddRevenueClassCompletedEventHandler)System.Delegate.Remove(this.AddRevenueClassCompletedField, value);
             }
         }
         
         public event AddTaxCompletedEventHandler AddTaxCompleted {
             add {
-                this.cvi = (AddTaxCompletedEventHandler)System.Delegate.Combine(this.cvi, value);
+                this.AddTaxCompletedField = (AddTaxCompletedEventHandler)System.Delegate.Combine(this.AddTaxCompletedField, value);
             }
             remove {
-                this.cvi = (AddTaxCompletedEventHandler)System.Delegate.Remove(this.cvi, value);
+                this.AddTaxCompletedField = (AddTaxCompletedEventHandler)System.Delegate.Remove(this.AddTaxCompletedField, value);
             }
         }
         
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted {
             add {
-                this.cvj = (GetCategoriesForCatSetCompletedEventHandler)System.Delegate.Combine(this.cvj, value);
+                this.GetCategoriesForCatSetCompletedField = (GetCategoriesForCatSetCompletedEventHandler)System.Delegate.Combine(this.GetCategoriesForCatSetCompletedField, value);
             }
             remove {
-                this.cvj = (GetCategoriesForCatSetCompletedEventHandler)System.Delegate.Remove(this.cvj, value);
+                this.GetCategoriesForCatSetCompletedField = (GetCategoriesForCatSetCompletedEventHandler)System.Delegate.Remove(this.GetCategoriesForCatSetCompletedField, value);
             }
         }
         
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
             add {
-                this.cvk = (UnlinkScreenCatFromItemCompletedEventHandler)System.Delegate.Combine(this.cvk, value);
+                this.UnlinkScreenCatFromItemCompletedField = (UnlinkScreenCatFromItemCompletedEventHandler)System.Delegate.Combine(this.UnlinkScreenCatFromItemCompletedField, value);
             }
             remove {
-                this.cvk = (UnlinkScreenCatFromItemCompletedEventHandler)System.Delegate.Remove(this.cvk, value);
+                this.UnlinkScreenCatFromItemCompletedField = (UnlinkScreenCatFromItemCompletedEventHandler)System.Delegate.Remove(this.UnlinkScreenCatFromItemCompletedField, value);
             }
         }
         
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
             add {
-                this.cvl = (RemoveAllScreenCatFromItemCompletedEventHandler)System.Delegate.Combine(this.cvl, value);
+                this.RemoveAllScreenCatFromItemCompletedField = (RemoveAllScreenCatFromItemCompletedEventHandler)System.Delegate.Combine(this.RemoveAllScreenCatFromItemCompletedField, value);
             }
             remove {
-                this.cvl = (RemoveAllScreenCatFromItemCompletedEventHandler)System.Delegate.Remove(this.cvl, value);
+                this.RemoveAllScreenCatFromItemCompletedField = (RemoveAllScreenCatFromItemCompletedEventHandler)System.Delegate.Remove(this.RemoveAllScreenCatFromItemCompletedField, value);
             }
         }
         
         public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted {
             add {
-                this.cvm = (LinkScreenCatToItemCompletedEventHandler)System.Delegate.Combine(this.cvm, value);
+                this.LinkScreenCatToItemCompletedField = (LinkScreenCatToItemCompletedEventHandler)System.Delegate.Combine(this.LinkScreenCatToItemCompletedField, value);
             }
             remove {
-                this.cvm = (LinkScreenCatToItemCompletedEventHandler)System.Delegate.Remove(this.cvm, value);
+                this.LinkScreenCatToItemCompletedField = (LinkScreenCatToItemCompletedEventHandler)System.Delegate.Remove(this.LinkScreenCatToItemCompletedField, value);
             }
         }
         
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
             add {
-                this.cvn = (UnlinkChoiceSetFromItemCompletedEventHandler)System.Delegate.Combine(this.cvn, value);
+                this.UnlinkChoiceSetFromItemCompletedField = (UnlinkChoiceSetFromItemCompletedEventHandler)System.Delegate.Combine(this.UnlinkChoiceSetFromItemCompletedField, value);
             }
             remove {
-                this.cvn = (UnlinkChoiceSetFromItemCompletedEventHandler)System.Delegate.Remove(this.cvn, value);
+                this.UnlinkChoiceSetFromItemCompletedField = (UnlinkChoiceSetFromItemCompletedEventHandler)System.Delegate.Remove(this.UnlinkChoiceSetFromItemCompletedField, value);
             }
         }
         
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
             add {
-                this.cvo = (LinkChoiceSetToItemCompletedEventHandler)System.Delegate.Combine(this.cvo, value);
+                this.LinkChoiceSetToItemCompletedField = (LinkChoiceSetToItemCompletedEventHandler)System.Delegate.Combine(this.LinkChoiceSetToItemCompletedField, value);
             }
             remove {
-                this.cvo = (LinkChoiceSetToItemCompletedEventHandler)System.Delegate.Remove(this.cvo, value);
+                this.LinkChoiceSetToItemCompletedField = (LinkChoiceSetToItemCompletedEventHandler)System.Delegate.Remove(this.LinkChoiceSetToItemCompletedField, value);
             }
         }
         
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
             add {
-                this.cvp = (LinkItemToPrinterCompletedEventHandler)System.Delegate.Combine(this.cvp, value);
+                this.LinkItemToPrinterCompletedField = (LinkItemToPrinterCompletedEventHandler)System.Delegate.Combine(this.LinkItemToPrinterCompletedField, value);
             }
             remove {
-                this.cvp = (LinkItemToPrinterCompletedEventHandler)System.Delegate.Remove(this.cvp, value);
+                this.LinkItemToPrinterCompletedField = (LinkItemToPrinterCompletedEventHandler)System.Delegate.Remove(this.LinkItemToPrinterCompletedField, value);
             }
         }
         
         public event GetUsersClockedInCompletedEventHandler GetUsersClockedInCompleted {
             add {
-                this.cvq = (GetUsersClockedInCompletedEventHandler)System.Delegate.Combine(this.cvq, value);
+                this.GetUsersClockedInCompletedField = (GetUsersClockedInCompletedEventHandler)System.Delegate.Combine(this.GetUsersClockedInCompletedField, value);
             }
             remove {
-                this.cvq = (GetUsersClockedInCompletedEventHandler)System.Delegate.Remove(this.cvq, value);
+                this.GetUsersClockedInCompletedField = (GetUsersClockedInCompletedEventHandler)System.Delegate.Remove(this.GetUsersClockedInCompletedField, value);
             }
         }
     }

@@ -15,7 +15,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
                 // Combine treats a null field as empty, so the first subscriber becomes the whole
                 // list. Adding the same handler twice stores it twice, and it then runs twice per
                 // completion.
-                this.cqr = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.cqr, value)));
+                this.UnlinkAllJobsFromPrinterCompletedField = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllJobsFromPrinterCompletedField, value)));
             }
             // When the last handler is removed, Remove returns null and the field is empty again.
             // Any code that raises this event must check for null before invoking it.
@@ -23,7 +23,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
                 // Remove takes out the last matching entry only, so a handler added twice needs
                 // two removals. Removing a handler that was never added leaves the list unchanged
                 // and throws nothing.
-                this.cqr = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.cqr, value)));
+                this.UnlinkAllJobsFromPrinterCompletedField = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllJobsFromPrinterCompletedField, value)));
             }
         }
         
@@ -33,22 +33,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
                 // Each event keeps its own backing field, so subscribers to one completion notice
                 // never receive another's. Adding and removing must name the same field, or
                 // unsubscribing would silently fail.
-                this.cqs = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(this.cqs, value)));
+                this.UnMapJobsFromAreaSetCompletedField = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(this.UnMapJobsFromAreaSetCompletedField, value)));
             }
             remove {
                 // Field and delegate type must match the add accessor exactly. Mixing two event
                 // types in one field would make Combine throw at run time.
-                this.cqs = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(this.cqs, value)));
+                this.UnMapJobsFromAreaSetCompletedField = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(this.UnMapJobsFromAreaSetCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
             add {
-                this.cqt = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.cqt, value)));
+                this.AddAreaToAreaSetCompletedField = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.AddAreaToAreaSetCompletedField, value)));
             }
             remove {
-                this.cqt = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.cqt, value)));
+                this.AddAreaToAreaSetCompletedField = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.AddAreaToAreaSetCompletedField, value)));
             }
         }
         
@@ -57,10 +57,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // Combine returns a new list and leaves the old one intact. A raise that has
                 // already read the field keeps invoking the handlers it had at that moment.
-                this.cqu = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.cqu, value)));
+                this.AddJobToAreaSetCompletedField = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.AddJobToAreaSetCompletedField, value)));
             }
             remove {
-                this.cqu = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.cqu, value)));
+                this.AddJobToAreaSetCompletedField = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.AddJobToAreaSetCompletedField, value)));
             }
         }
         
@@ -69,20 +69,20 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // Handlers run in the order they were added, so an earlier subscriber sees the
                 // completion first.
-                this.cqv = ((AddSectionSetCompletedEventHandler)(System.Delegate.Combine(this.cqv, value)));
+                this.AddSectionSetCompletedField = ((AddSectionSetCompletedEventHandler)(System.Delegate.Combine(this.AddSectionSetCompletedField, value)));
             }
             remove {
-                this.cqv = ((AddSectionSetCompletedEventHandler)(System.Delegate.Remove(this.cqv, value)));
+                this.AddSectionSetCompletedField = ((AddSectionSetCompletedEventHandler)(System.Delegate.Remove(this.AddSectionSetCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
             add {
-                this.cqw = ((EditSectionSetCompletedEventHandler)(System.Delegate.Combine(this.cqw, value)));
+                this.EditSectionSetCompletedField = ((EditSectionSetCompletedEventHandler)(System.Delegate.Combine(this.EditSectionSetCompletedField, value)));
             }
             remove {
-                this.cqw = ((EditSectionSetCompletedEventHandler)(System.Delegate.Remove(this.cqw, value)));
+                this.EditSectionSetCompletedField = ((EditSectionSetCompletedEventHandler)(System.Delegate.Remove(this.EditSectionSetCompletedField, value)));
             }
         }
 
@@ -91,30 +91,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // A handler that throws stops the handlers after it on the same list from running
                 // for that completion.
-                this.cqx = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(this.cqx, value)));
+                this.GetAllTenderTypesCompletedField = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(this.GetAllTenderTypesCompletedField, value)));
             }
             remove {
-                this.cqx = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(this.cqx, value)));
+                this.GetAllTenderTypesCompletedField = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(this.GetAllTenderTypesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
             add {
-                this.cqy = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Combine(this.cqy, value)));
+                this.GetAllDiscountSetsCompletedField = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllDiscountSetsCompletedField, value)));
             }
             remove {
-                this.cqy = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Remove(this.cqy, value)));
+                this.GetAllDiscountSetsCompletedField = ((GetAllDiscountSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllDiscountSetsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
             add {
-                this.cqz = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.cqz, value)));
+                this.GetJobsForTenderTypeCompletedField = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.GetJobsForTenderTypeCompletedField, value)));
             }
             remove {
-                this.cqz = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.cqz, value)));
+                this.GetJobsForTenderTypeCompletedField = ((GetJobsForTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.GetJobsForTenderTypeCompletedField, value)));
             }
         }
         
@@ -122,51 +122,51 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
             add {
                 // Passing a null handler adds nothing, because Combine returns the other operand.
-                this.cra = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.cra, value)));
+                this.UnlinkJobsFromTenderTypeCompletedField = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.UnlinkJobsFromTenderTypeCompletedField, value)));
             }
             remove {
                 // Passing a null handler removes nothing and returns the field as it was.
-                this.cra = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.cra, value)));
+                this.UnlinkJobsFromTenderTypeCompletedField = ((UnlinkJobsFromTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.UnlinkJobsFromTenderTypeCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
             add {
-                this.crb = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.crb, value)));
+                this.LinkJobToTenderTypeCompletedField = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToTenderTypeCompletedField, value)));
             }
             remove {
-                this.crb = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.crb, value)));
+                this.LinkJobToTenderTypeCompletedField = ((LinkJobToTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToTenderTypeCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
             add {
-                this.crc = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Combine(this.crc, value)));
+                this.GetJobsForDiscountsCompletedField = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Combine(this.GetJobsForDiscountsCompletedField, value)));
             }
             remove {
-                this.crc = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Remove(this.crc, value)));
+                this.GetJobsForDiscountsCompletedField = ((GetJobsForDiscountsCompletedEventHandler)(System.Delegate.Remove(this.GetJobsForDiscountsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
             add {
-                this.crd = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.crd, value)));
+                this.UnlinkJobsFromDiscountSetCompletedField = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.UnlinkJobsFromDiscountSetCompletedField, value)));
             }
             remove {
-                this.crd = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.crd, value)));
+                this.UnlinkJobsFromDiscountSetCompletedField = ((UnlinkJobsFromDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.UnlinkJobsFromDiscountSetCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
             add {
-                this.cre = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.cre, value)));
+                this.LinkJobToDiscountSetCompletedField = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToDiscountSetCompletedField, value)));
             }
             remove {
-                this.cre = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.cre, value)));
+                this.LinkJobToDiscountSetCompletedField = ((LinkJobToDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToDiscountSetCompletedField, value)));
             }
         }
         
@@ -175,30 +175,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // Each subscription is rebuilt from the current field value, so the list only ever
                 // holds handlers of this one type.
-                this.crf = ((GetAllReportsCompletedEventHandler)(System.Delegate.Combine(this.crf, value)));
+                this.GetAllReportsCompletedField = ((GetAllReportsCompletedEventHandler)(System.Delegate.Combine(this.GetAllReportsCompletedField, value)));
             }
             remove {
-                this.crf = ((GetAllReportsCompletedEventHandler)(System.Delegate.Remove(this.crf, value)));
+                this.GetAllReportsCompletedField = ((GetAllReportsCompletedEventHandler)(System.Delegate.Remove(this.GetAllReportsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetSingleReportCompletedEventHandler GetSingleReportCompleted {
             add {
-                this.crg = ((GetSingleReportCompletedEventHandler)(System.Delegate.Combine(this.crg, value)));
+                this.GetSingleReportCompletedField = ((GetSingleReportCompletedEventHandler)(System.Delegate.Combine(this.GetSingleReportCompletedField, value)));
             }
             remove {
-                this.crg = ((GetSingleReportCompletedEventHandler)(System.Delegate.Remove(this.crg, value)));
+                this.GetSingleReportCompletedField = ((GetSingleReportCompletedEventHandler)(System.Delegate.Remove(this.GetSingleReportCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted {
             add {
-                this.crh = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Combine(this.crh, value)));
+                this.GetHTMLFromFileCompletedField = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Combine(this.GetHTMLFromFileCompletedField, value)));
             }
             remove {
-                this.crh = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Remove(this.crh, value)));
+                this.GetHTMLFromFileCompletedField = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Remove(this.GetHTMLFromFileCompletedField, value)));
             }
         }
         
@@ -207,40 +207,40 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // The add and remove pair here follows the same rules as the others. Any new event
                 // added to this class should reuse the pattern with a field of its own.
-                this.cri = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.cri, value)));
+                this.AddDiscountSetCompletedField = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.AddDiscountSetCompletedField, value)));
             }
             remove {
-                this.cri = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.cri, value)));
+                this.AddDiscountSetCompletedField = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.AddDiscountSetCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted {
             add {
-                this.crj = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.crj, value)));
+                this.EditDiscountSetCompletedField = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Combine(this.EditDiscountSetCompletedField, value)));
             }
             remove {
-                this.crj = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.crj, value)));
+                this.EditDiscountSetCompletedField = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Remove(this.EditDiscountSetCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted {
             add {
-                this.crk = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Combine(this.crk, value)));
+                this.GetAllLookUpCompletedField = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Combine(this.GetAllLookUpCompletedField, value)));
             }
             remove {
-                this.crk = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Remove(this.crk, value)));
+                this.GetAllLookUpCompletedField = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Remove(this.GetAllLookUpCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted {
             add {
-                this.crl = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.crl, value)));
+                this.AddTenderTypeCompletedField = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Combine(this.AddTenderTypeCompletedField, value)));
             }
             remove {
-                this.crl = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.crl, value)));
+                this.AddTenderTypeCompletedField = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Remove(this.AddTenderTypeCompletedField, value)));
             }
         }
 
@@ -249,30 +249,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // Subscribing only registers interest. Nothing is sent to the service until the
                 // matching asynchronous call is started.
-                this.crm = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Combine(this.crm, value)));
+                this.GetRestaurantNameCompletedField = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Combine(this.GetRestaurantNameCompletedField, value)));
             }
             remove {
-                this.crm = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Remove(this.crm, value)));
+                this.GetRestaurantNameCompletedField = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Remove(this.GetRestaurantNameCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetDSForReportCompletedEventHandler GetDSForReportCompleted {
             add {
-                this.crn = ((GetDSForReportCompletedEventHandler)(System.Delegate.Combine(this.crn, value)));
+                this.GetDSForReportCompletedField = ((GetDSForReportCompletedEventHandler)(System.Delegate.Combine(this.GetDSForReportCompletedField, value)));
             }
             remove {
-                this.crn = ((GetDSForReportCompletedEventHandler)(System.Delegate.Remove(this.crn, value)));
+                this.GetDSForReportCompletedField = ((GetDSForReportCompletedEventHandler)(System.Delegate.Remove(this.GetDSForReportCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetRevCenterCompletedEventHandler GetRevCenterCompleted {
             add {
-                this.cro = ((GetRevCenterCompletedEventHandler)(System.Delegate.Combine(this.cro, value)));
+                this.GetRevCenterCompletedField = ((GetRevCenterCompletedEventHandler)(System.Delegate.Combine(this.GetRevCenterCompletedField, value)));
             }
             remove {
-                this.cro = ((GetRevCenterCompletedEventHandler)(System.Delegate.Remove(this.cro, value)));
+                this.GetRevCenterCompletedField = ((GetRevCenterCompletedEventHandler)(System.Delegate.Remove(this.GetRevCenterCompletedField, value)));
             }
         }
 
@@ -281,10 +281,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // The list is stored per client instance, so handlers added on one client are
                 // never told about calls made through another.
-                this.crp = ((GetActiveUsersCompletedEventHandler)(System.Delegate.Combine(this.crp, value)));
+                this.GetActiveUsersCompletedField = ((GetActiveUsersCompletedEventHandler)(System.Delegate.Combine(this.GetActiveUsersCompletedField, value)));
             }
             remove {
-                this.crp = ((GetActiveUsersCompletedEventHandler)(System.Delegate.Remove(this.crp, value)));
+                this.GetActiveUsersCompletedField = ((GetActiveUsersCompletedEventHandler)(System.Delegate.Remove(this.GetActiveUsersCompletedField, value)));
             }
         }
 
@@ -293,10 +293,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // A handler still subscribed keeps its target object reachable for as long as this
                 // client is alive. Remove it when the target is done.
-                this.crq = ((GetDailyReportCompletedEventHandler)(System.Delegate.Combine(this.crq, value)));
+                this.GetDailyReportCompletedField = ((GetDailyReportCompletedEventHandler)(System.Delegate.Combine(this.GetDailyReportCompletedField, value)));
             }
             remove {
-                this.crq = ((GetDailyReportCompletedEventHandler)(System.Delegate.Remove(this.crq, value)));
+                this.GetDailyReportCompletedField = ((GetDailyReportCompletedEventHandler)(System.Delegate.Remove(this.GetDailyReportCompletedField, value)));
             }
         }
 
@@ -305,10 +305,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
             add {
                 // The same rules apply here: null acts as the empty list, duplicate handlers run
                 // once per copy, and each removal takes out the last copy only.
-                this.crr = ((GetUsersDailyReportCompletedEventHandler)(System.Delegate.Combine(this.crr, value)));
+                this.GetUsersDailyReportCompletedField = ((GetUsersDailyReportCompletedEventHandler)(System.Delegate.Combine(this.GetUsersDailyReportCompletedField, value)));
             }
             remove {
-                this.crr = ((GetUsersDailyReportCompletedEventHandler)(System.Delegate.Remove(this.crr, value)));
+                this.GetUsersDailyReportCompletedField = ((GetUsersDailyReportCompletedEventHandler)(System.Delegate.Remove(this.GetUsersDailyReportCompletedField, value)));
             }
         }
     }

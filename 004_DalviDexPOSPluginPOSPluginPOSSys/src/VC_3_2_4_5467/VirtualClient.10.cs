@@ -16,13 +16,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
                 // Delegate.Combine returns the other argument when one side is null, so the first
                 // subscriber becomes the field value as it is. The cast is needed because Combine
                 // returns the base Delegate type.
-                this.dxg = ((MakeTransactionReceiptForPrinterCompletedEventHandler)(System.Delegate.Combine(this.dxg, value)));
+                this.MakeTransactionReceiptForPrinterCompletedField = ((MakeTransactionReceiptForPrinterCompletedEventHandler)(System.Delegate.Combine(this.MakeTransactionReceiptForPrinterCompletedField, value)));
             }
             remove {
                 // Delegate.Remove returns the list unchanged when the handler was never added.
                 // Removing the only handler sets the field back to null, so whatever raises this
                 // event has to test for null first.
-                this.dxg = ((MakeTransactionReceiptForPrinterCompletedEventHandler)(System.Delegate.Remove(this.dxg, value)));
+                this.MakeTransactionReceiptForPrinterCompletedField = ((MakeTransactionReceiptForPrinterCompletedEventHandler)(System.Delegate.Remove(this.MakeTransactionReceiptForPrinterCompletedField, value)));
             }
         }
         
@@ -31,12 +31,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
             add {
                 // Adding the same handler twice stores it twice, and it then runs twice for each
                 // completion. For example, after subscribing A, B, A the list holds three entries.
-                this.dxh = ((CancelTransactionCompletedEventHandler)(System.Delegate.Combine(this.dxh, value)));
+                this.CancelTransactionCompletedField = ((CancelTransactionCompletedEventHandler)(System.Delegate.Combine(this.CancelTransactionCompletedField, value)));
             }
             remove {
                 // Remove takes out only the last matching occurrence. In the A, B, A example, one
                 // removal of A leaves A, B, and a second removal is needed to detach A fully.
-                this.dxh = ((CancelTransactionCompletedEventHandler)(System.Delegate.Remove(this.dxh, value)));
+                this.CancelTransactionCompletedField = ((CancelTransactionCompletedEventHandler)(System.Delegate.Remove(this.CancelTransactionCompletedField, value)));
             }
         }
         
@@ -45,12 +45,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
             add {
                 // Subscribing null changes nothing, because Combine with a null argument hands
                 // back the existing list.
-                this.dxi = ((ReleaseHeldItemsCompletedEventHandler)(System.Delegate.Combine(this.dxi, value)));
+                this.ReleaseHeldItemsCompletedField = ((ReleaseHeldItemsCompletedEventHandler)(System.Delegate.Combine(this.ReleaseHeldItemsCompletedField, value)));
             }
             remove {
                 // Unsubscribing null also leaves the field as it was, because Remove with a null
                 // value returns the source list.
-                this.dxi = ((ReleaseHeldItemsCompletedEventHandler)(System.Delegate.Remove(this.dxi, value)));
+                this.ReleaseHeldItemsCompletedField = ((ReleaseHeldItemsCompletedEventHandler)(System.Delegate.Remove(this.ReleaseHeldItemsCompletedField, value)));
             }
         }
         
@@ -60,10 +60,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
                 // Combine and Remove build a new invocation list instead of editing the old one. A
                 // copy of the field taken before raising keeps the handlers present at that
                 // moment, even if others subscribe or unsubscribe meanwhile.
-                this.dxj = ((ReleaseHeldItemCompletedEventHandler)(System.Delegate.Combine(this.dxj, value)));
+                this.ReleaseHeldItemCompletedField = ((ReleaseHeldItemCompletedEventHandler)(System.Delegate.Combine(this.ReleaseHeldItemCompletedField, value)));
             }
             remove {
-                this.dxj = ((ReleaseHeldItemCompletedEventHandler)(System.Delegate.Remove(this.dxj, value)));
+                this.ReleaseHeldItemCompletedField = ((ReleaseHeldItemCompletedEventHandler)(System.Delegate.Remove(this.ReleaseHeldItemCompletedField, value)));
             }
         }
         
@@ -72,13 +72,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
             add {
                 // Handlers on the combined list run in the order they were subscribed. A handler
                 // that throws stops the ones after it from running on that invocation.
-                this.dxk = ((addTransactionToTicketCompletedEventHandler)(System.Delegate.Combine(this.dxk, value)));
+                this.addTransactionToTicketCompletedField = ((addTransactionToTicketCompletedEventHandler)(System.Delegate.Combine(this.addTransactionToTicketCompletedField, value)));
             }
             remove {
                 // Remove matches on both target and method. A fresh delegate over the same
                 // instance method and object therefore detaches the earlier one, but a new lambda
                 // instance generally does not.
-                this.dxk = ((addTransactionToTicketCompletedEventHandler)(System.Delegate.Remove(this.dxk, value)));
+                this.addTransactionToTicketCompletedField = ((addTransactionToTicketCompletedEventHandler)(System.Delegate.Remove(this.addTransactionToTicketCompletedField, value)));
             }
         }
         
@@ -87,230 +87,230 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
             add {
                 // Each accessor replaces the whole field with the result of Combine or Remove; the
                 // field is never edited in place, and the event keeps no other state.
-                this.dxl = ((addItemToTicketCompletedEventHandler)(System.Delegate.Combine(this.dxl, value)));
+                this.addItemToTicketCompletedField = ((addItemToTicketCompletedEventHandler)(System.Delegate.Combine(this.addItemToTicketCompletedField, value)));
             }
             remove {
-                this.dxl = ((addItemToTicketCompletedEventHandler)(System.Delegate.Remove(this.dxl, value)));
+                this.addItemToTicketCompletedField = ((addItemToTicketCompletedEventHandler)(System.Delegate.Remove(this.addItemToTicketCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
             add {
-                this.dxm = ((addMultipleToTicketCompletedEventHandler)(System.Delegate.Combine(this.dxm, value)));
+                this.addMultipleToTicketCompletedField = ((addMultipleToTicketCompletedEventHandler)(System.Delegate.Combine(this.addMultipleToTicketCompletedField, value)));
             }
             remove {
-                this.dxm = ((addMultipleToTicketCompletedEventHandler)(System.Delegate.Remove(this.dxm, value)));
+                this.addMultipleToTicketCompletedField = ((addMultipleToTicketCompletedEventHandler)(System.Delegate.Remove(this.addMultipleToTicketCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event getTicketCompletedEventHandler getTicketCompleted {
             add {
-                this.dxn = ((getTicketCompletedEventHandler)(System.Delegate.Combine(this.dxn, value)));
+                this.getTicketCompletedField = ((getTicketCompletedEventHandler)(System.Delegate.Combine(this.getTicketCompletedField, value)));
             }
             remove {
-                this.dxn = ((getTicketCompletedEventHandler)(System.Delegate.Remove(this.dxn, value)));
+                this.getTicketCompletedField = ((getTicketCompletedEventHandler)(System.Delegate.Remove(this.getTicketCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
             add {
-                this.dxo = ((GetUserTicketListForDayCompletedEventHandler)(System.Delegate.Combine(this.dxo, value)));
+                this.GetUserTicketListForDayCompletedField = ((GetUserTicketListForDayCompletedEventHandler)(System.Delegate.Combine(this.GetUserTicketListForDayCompletedField, value)));
             }
             remove {
-                this.dxo = ((GetUserTicketListForDayCompletedEventHandler)(System.Delegate.Remove(this.dxo, value)));
+                this.GetUserTicketListForDayCompletedField = ((GetUserTicketListForDayCompletedEventHandler)(System.Delegate.Remove(this.GetUserTicketListForDayCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
             add {
-                this.dxp = ((GetUserJobNameCompletedEventHandler)(System.Delegate.Combine(this.dxp, value)));
+                this.GetUserJobNameCompletedField = ((GetUserJobNameCompletedEventHandler)(System.Delegate.Combine(this.GetUserJobNameCompletedField, value)));
             }
             remove {
-                this.dxp = ((GetUserJobNameCompletedEventHandler)(System.Delegate.Remove(this.dxp, value)));
+                this.GetUserJobNameCompletedField = ((GetUserJobNameCompletedEventHandler)(System.Delegate.Remove(this.GetUserJobNameCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetUserNameCompletedEventHandler GetUserNameCompleted {
             add {
-                this.dxq = ((GetUserNameCompletedEventHandler)(System.Delegate.Combine(this.dxq, value)));
+                this.GetUserNameCompletedField = ((GetUserNameCompletedEventHandler)(System.Delegate.Combine(this.GetUserNameCompletedField, value)));
             }
             remove {
-                this.dxq = ((GetUserNameCompletedEventHandler)(System.Delegate.Remove(this.dxq, value)));
+                this.GetUserNameCompletedField = ((GetUserNameCompletedEventHandler)(System.Delegate.Remove(this.GetUserNameCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
             add {
-                this.dxr = ((GetPublicKeyCompletedEventHandler)(System.Delegate.Combine(this.dxr, value)));
+                this.GetPublicKeyCompletedField = ((GetPublicKeyCompletedEventHandler)(System.Delegate.Combine(this.GetPublicKeyCompletedField, value)));
             }
             remove {
-                this.dxr = ((GetPublicKeyCompletedEventHandler)(System.Delegate.Remove(this.dxr, value)));
+                this.GetPublicKeyCompletedField = ((GetPublicKeyCompletedEventHandler)(System.Delegate.Remove(this.GetPublicKeyCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
             add {
-                this.dxs = ((FinalizeTipCardCompletedEventHandler)(System.Delegate.Combine(this.dxs, value)));
+                this.FinalizeTipCardCompletedField = ((FinalizeTipCardCompletedEventHandler)(System.Delegate.Combine(this.FinalizeTipCardCompletedField, value)));
             }
             remove {
-                this.dxs = ((FinalizeTipCardCompletedEventHandler)(System.Delegate.Remove(this.dxs, value)));
+                this.FinalizeTipCardCompletedField = ((FinalizeTipCardCompletedEventHandler)(System.Delegate.Remove(this.FinalizeTipCardCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
             add {
-                this.dxt = ((AddCardTransactionCompletedEventHandler)(System.Delegate.Combine(this.dxt, value)));
+                this.AddCardTransactionCompletedField = ((AddCardTransactionCompletedEventHandler)(System.Delegate.Combine(this.AddCardTransactionCompletedField, value)));
             }
             remove {
-                this.dxt = ((AddCardTransactionCompletedEventHandler)(System.Delegate.Remove(this.dxt, value)));
+                this.AddCardTransactionCompletedField = ((AddCardTransactionCompletedEventHandler)(System.Delegate.Remove(this.AddCardTransactionCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
             add {
-                this.dxu = ((LoginCompletedEventHandler)(System.Delegate.Combine(this.dxu, value)));
+                this.LoginCompletedField = ((LoginCompletedEventHandler)(System.Delegate.Combine(this.LoginCompletedField, value)));
             }
             remove {
-                this.dxu = ((LoginCompletedEventHandler)(System.Delegate.Remove(this.dxu, value)));
+                this.LoginCompletedField = ((LoginCompletedEventHandler)(System.Delegate.Remove(this.LoginCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted {
             add {
-                this.dxv = ((LogoutCompletedEventHandler)(System.Delegate.Combine(this.dxv, value)));
+                this.LogoutCompletedField = ((LogoutCompletedEventHandler)(System.Delegate.Combine(this.LogoutCompletedField, value)));
             }
             remove {
-                this.dxv = ((LogoutCompletedEventHandler)(System.Delegate.Remove(this.dxv, value)));
+                this.LogoutCompletedField = ((LogoutCompletedEventHandler)(System.Delegate.Remove(this.LogoutCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
             add {
-                this.dxw = ((LicenseHasFeatureCompletedEventHandler)(System.Delegate.Combine(this.dxw, value)));
+                this.LicenseHasFeatureCompletedField = ((LicenseHasFeatureCompletedEventHandler)(System.Delegate.Combine(this.LicenseHasFeatureCompletedField, value)));
             }
             remove {
-                this.dxw = ((LicenseHasFeatureCompletedEventHandler)(System.Delegate.Remove(this.dxw, value)));
+                this.LicenseHasFeatureCompletedField = ((LicenseHasFeatureCompletedEventHandler)(System.Delegate.Remove(this.LicenseHasFeatureCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
             add {
-                this.dxx = ((GetLicenseFeatureCompletedEventHandler)(System.Delegate.Combine(this.dxx, value)));
+                this.GetLicenseFeatureCompletedField = ((GetLicenseFeatureCompletedEventHandler)(System.Delegate.Combine(this.GetLicenseFeatureCompletedField, value)));
             }
             remove {
-                this.dxx = ((GetLicenseFeatureCompletedEventHandler)(System.Delegate.Remove(this.dxx, value)));
+                this.GetLicenseFeatureCompletedField = ((GetLicenseFeatureCompletedEventHandler)(System.Delegate.Remove(this.GetLicenseFeatureCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
             add {
-                this.dxy = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Combine(this.dxy, value)));
+                this.GetMenuCategoriesCompletedField = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Combine(this.GetMenuCategoriesCompletedField, value)));
             }
             remove {
-                this.dxy = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Remove(this.dxy, value)));
+                this.GetMenuCategoriesCompletedField = ((GetMenuCategoriesCompletedEventHandler)(System.Delegate.Remove(this.GetMenuCategoriesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
             add {
-                this.dxz = ((GetDiscountsCompletedEventHandler)(System.Delegate.Combine(this.dxz, value)));
+                this.GetDiscountsCompletedField = ((GetDiscountsCompletedEventHandler)(System.Delegate.Combine(this.GetDiscountsCompletedField, value)));
             }
             remove {
-                this.dxz = ((GetDiscountsCompletedEventHandler)(System.Delegate.Remove(this.dxz, value)));
+                this.GetDiscountsCompletedField = ((GetDiscountsCompletedEventHandler)(System.Delegate.Remove(this.GetDiscountsCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
             add {
-                this.dya = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.dya, value)));
+                this.GetMenuItemsForCategoryCompletedField = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.GetMenuItemsForCategoryCompletedField, value)));
             }
             remove {
-                this.dya = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.dya, value)));
+                this.GetMenuItemsForCategoryCompletedField = ((GetMenuItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.GetMenuItemsForCategoryCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
             add {
-                this.dyb = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Combine(this.dyb, value)));
+                this.GetDataProviderListCompletedField = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Combine(this.GetDataProviderListCompletedField, value)));
             }
             remove {
-                this.dyb = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Remove(this.dyb, value)));
+                this.GetDataProviderListCompletedField = ((GetDataProviderListCompletedEventHandler)(System.Delegate.Remove(this.GetDataProviderListCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetDataCompletedEventHandler GetDataCompleted {
             add {
-                this.dyc = ((GetDataCompletedEventHandler)(System.Delegate.Combine(this.dyc, value)));
+                this.GetDataCompletedField = ((GetDataCompletedEventHandler)(System.Delegate.Combine(this.GetDataCompletedField, value)));
             }
             remove {
-                this.dyc = ((GetDataCompletedEventHandler)(System.Delegate.Remove(this.dyc, value)));
+                this.GetDataCompletedField = ((GetDataCompletedEventHandler)(System.Delegate.Remove(this.GetDataCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
             add {
-                this.dyd = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Combine(this.dyd, value)));
+                this.GetEmployeesClockedInCompletedField = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Combine(this.GetEmployeesClockedInCompletedField, value)));
             }
             remove {
-                this.dyd = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Remove(this.dyd, value)));
+                this.GetEmployeesClockedInCompletedField = ((GetEmployeesClockedInCompletedEventHandler)(System.Delegate.Remove(this.GetEmployeesClockedInCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
             add {
-                this.dye = ((GetMessagesCompletedEventHandler)(System.Delegate.Combine(this.dye, value)));
+                this.GetMessagesCompletedField = ((GetMessagesCompletedEventHandler)(System.Delegate.Combine(this.GetMessagesCompletedField, value)));
             }
             remove {
-                this.dye = ((GetMessagesCompletedEventHandler)(System.Delegate.Remove(this.dye, value)));
+                this.GetMessagesCompletedField = ((GetMessagesCompletedEventHandler)(System.Delegate.Remove(this.GetMessagesCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
             add {
-                this.dyf = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Combine(this.dyf, value)));
+                this.GetCustomersByEmailCompletedField = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Combine(this.GetCustomersByEmailCompletedField, value)));
             }
             remove {
-                this.dyf = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Remove(this.dyf, value)));
+                this.GetCustomersByEmailCompletedField = ((GetCustomersByEmailCompletedEventHandler)(System.Delegate.Remove(this.GetCustomersByEmailCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
             add {
-                this.dyg = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Combine(this.dyg, value)));
+                this.GetNewCustomersCompletedField = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Combine(this.GetNewCustomersCompletedField, value)));
             }
             remove {
-                this.dyg = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Remove(this.dyg, value)));
+                this.GetNewCustomersCompletedField = ((GetNewCustomersCompletedEventHandler)(System.Delegate.Remove(this.GetNewCustomersCompletedField, value)));
             }
         }
         
         /// <remarks/>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
             add {
-                this.dyh = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Combine(this.dyh, value)));
+                this.GetCurrentCustomersCompletedField = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Combine(this.GetCurrentCustomersCompletedField, value)));
             }
             remove {
-                this.dyh = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Remove(this.dyh, value)));
+                this.GetCurrentCustomersCompletedField = ((GetCurrentCustomersCompletedEventHandler)(System.Delegate.Remove(this.GetCurrentCustomersCompletedField, value)));
             }
         }
     }

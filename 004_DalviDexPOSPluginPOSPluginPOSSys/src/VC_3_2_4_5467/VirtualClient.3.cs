@@ -5,19 +5,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
         
         /// <remarks/>
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
-            // Adding a handler puts it at the end of the list held in dob. A handler added twice
+            // Adding a handler puts it at the end of the list held in EditPrinterCompletedField. A handler added twice
             // runs twice on each completion, and adding null leaves the list as it was.
             add {
                 // Delegates are immutable, so += stores a new combined instance. Code that copied
                 // the field earlier still calls the handlers it had when it made the copy.
-                dob += value;
+                EditPrinterCompletedField += value;
             }
             // Removing takes out only the last matching occurrence. Removing a handler that was
             // never added, or null, changes nothing and does not throw.
             remove {
                 // Once the last handler is removed, the field holds null. Any code that reads it
                 // must handle null.
-                dob -= value;
+                EditPrinterCompletedField -= value;
             }
         }
 
@@ -26,110 +26,110 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
             // Each event has its own field. If two events shared one field, the subscribers of one
             // call would also be notified when the other call completes.
             add {
-                doc += value;
+                GetWorkShiftsCompletedField += value;
             }
             remove {
-                doc -= value;
+                GetWorkShiftsCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
             add {
-                dod += value;
+                GetClockedInUsersCompletedField += value;
             }
             remove {
-                dod -= value;
+                GetClockedInUsersCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
             add {
-                doe += value;
+                DeleteWorkShiftCompletedField += value;
             }
             remove {
-                doe -= value;
+                DeleteWorkShiftCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
             add {
-                dof += value;
+                EditWorkShiftCompletedField += value;
             }
             remove {
-                dof -= value;
+                EditWorkShiftCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
             add {
-                dog += value;
+                AddWorkShiftCompletedField += value;
             }
             remove {
-                dog -= value;
+                AddWorkShiftCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
             add {
-                doh += value;
+                GetAllMessagesCompletedField += value;
             }
             remove {
-                doh -= value;
+                GetAllMessagesCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
             add {
-                doi += value;
+                MessageReadCompletedField += value;
             }
             remove {
-                doi -= value;
+                MessageReadCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
             add {
-                doj += value;
+                MessageUnreadForAllCompletedField += value;
             }
             remove {
-                doj -= value;
+                MessageUnreadForAllCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
             add {
-                dok += value;
+                MessageDeleteForAllCompletedField += value;
             }
             remove {
-                dok -= value;
+                MessageDeleteForAllCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
             add {
-                dol += value;
+                ReadMsgAndKeepCompletedField += value;
             }
             remove {
-                dol -= value;
+                ReadMsgAndKeepCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
             add {
-                dom += value;
+                DeleteMessageCompletedField += value;
             }
             remove {
-                dom -= value;
+                DeleteMessageCompletedField -= value;
             }
         }
 
@@ -138,130 +138,130 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
             // The event name keeps the lower-case spelling used elsewhere in this client. Callers
             // subscribe by this exact name, so renaming it breaks them.
             add {
-                don += value;
+                getPreferenceCompletedField += value;
             }
             remove {
-                don -= value;
+                getPreferenceCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                doo += value;
+                SendMessageCompletedField += value;
             }
             remove {
-                doo -= value;
+                SendMessageCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
             add {
-                dop += value;
+                EditDWPreferenceCompletedField += value;
             }
             remove {
-                dop -= value;
+                EditDWPreferenceCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
             add {
-                doq += value;
+                ChangePinLengthCompletedField += value;
             }
             remove {
-                doq -= value;
+                ChangePinLengthCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event priGetCompletedEventHandler priGetCompleted {
             add {
-                dor += value;
+                priGetCompletedField += value;
             }
             remove {
-                dor -= value;
+                priGetCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
             add {
-                dos += value;
+                getSettingsFromAddInsCompletedField += value;
             }
             remove {
-                dos -= value;
+                getSettingsFromAddInsCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
             add {
-                dot += value;
+                getFastpayAmountsCompletedField += value;
             }
             remove {
-                dot -= value;
+                getFastpayAmountsCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
             add {
-                dou += value;
+                getFastpayTemplatesCompletedField += value;
             }
             remove {
-                dou -= value;
+                getFastpayTemplatesCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
             add {
-                dov += value;
+                getLoggableEventDefinitionsCompletedField += value;
             }
             remove {
-                dov -= value;
+                getLoggableEventDefinitionsCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
             add {
-                dow += value;
+                editLoggableEventDefinitionCompletedField += value;
             }
             remove {
-                dow -= value;
+                editLoggableEventDefinitionCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted {
             add {
-                dox += value;
+                incrementLoggableEventSchemaCompletedField += value;
             }
             remove {
-                dox -= value;
+                incrementLoggableEventSchemaCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
             add {
-                doy += value;
+                getLoggableEventsCompletedField += value;
             }
             remove {
-                doy -= value;
+                getLoggableEventsCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
             add {
-                doz += value;
+                getLoggableEventsByTypeCompletedField += value;
             }
             remove {
-                doz -= value;
+                getLoggableEventsByTypeCompletedField -= value;
             }
         }
 
@@ -270,30 +270,30 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
             // These accessors follow the same add and remove pattern as those above, and the same
             // rules for duplicate and missing handlers apply.
             add {
-                dpa += value;
+                getLoggableEventsByIDCompletedField += value;
             }
             remove {
-                dpa -= value;
+                getLoggableEventsByIDCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event getGetDisplayNameOfSecurityCompletedEventHandler getGetDisplayNameOfSecurityCompleted {
             add {
-                dpb += value;
+                getGetDisplayNameOfSecurityCompletedField += value;
             }
             remove {
-                dpb -= value;
+                getGetDisplayNameOfSecurityCompletedField -= value;
             }
         }
 
         /// <remarks/>
         public event LinkSecSettingToUserCompletedEventHandler LinkSecSettingToUserCompleted {
             add {
-                dpc += value;
+                LinkSecSettingToUserCompletedField += value;
             }
             remove {
-                dpc -= value;
+                LinkSecSettingToUserCompletedField -= value;
             }
         }
     }

@@ -10,15 +10,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
             // Adding the same handler twice puts it in the list twice, so it runs twice per notice
             // and needs two removes to detach fully.
-            add { this.dse += value; }
+            add { this.UnlinkItemGroupFromCourseGroupCompletedField += value; }
             // Removing a handler that was never added leaves the field unchanged. Removing the
             // last handler sets the field back to null.
-            remove { this.dse -= value; }
+            remove { this.UnlinkItemGroupFromCourseGroupCompletedField -= value; }
         }
         
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
-            add { this.dsf += value; }
-            remove { this.dsf -= value; }
+            add { this.LinkItemGroupToCourseGroupCompletedField += value; }
+            remove { this.LinkItemGroupToCourseGroupCompletedField -= value; }
         }
         
         /// <summary>
@@ -26,33 +26,33 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467
         /// differs, and that type fixes what a subscriber receives.
         /// </summary>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
-            add { this.dsg += value; }
-            remove { this.dsg -= value; }
+            add { this.GetAllRevenueCentersCompletedField += value; }
+            remove { this.GetAllRevenueCentersCompletedField -= value; }
         }
         
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            add { this.dsh += value; }
-            remove { this.dsh -= value; }
+            add { this.GetAllAreaSetsCompletedField += value; }
+            remove { this.GetAllAreaSetsCompletedField -= value; }
         }
         
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            add { this.dsi += value; }
-            remove { this.dsi -= value; }
+            add { this.GetAreaSetContentsCompletedField += value; }
+            remove { this.GetAreaSetContentsCompletedField -= value; }
         }
         
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            add { this.dsj += value; }
-            remove { this.dsj -= value; }
+            add { this.AddRevenueCenterCompletedField += value; }
+            remove { this.AddRevenueCenterCompletedField -= value; }
         }
         
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { this.dsk += value; }
-            remove { this.dsk -= value; }
+            add { this.EditRevenueCenterCompletedField += value; }
+            remove { this.EditRevenueCenterCompletedField -= value; }
         }
         
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            add { this.dsl += value; }
-            remove { this.dsl -= value; }
+            add { this.EditTableAreaCompletedField += value; }
+            remove { this.EditTableAreaCompletedField -= value; }
         }
         
         /// <summary>
@@ -60,33 +60,33 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467
         /// subscribes to addTableAreaCompleted.
         /// </summary>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
-            add { this.dsm += value; }
-            remove { this.dsm -= value; }
+            add { this.addTableAreaCompletedField += value; }
+            remove { this.addTableAreaCompletedField -= value; }
         }
         
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
-            add { this.dsn += value; }
-            remove { this.dsn -= value; }
+            add { this.UnlinkTableAreaFromRevCenterCompletedField += value; }
+            remove { this.UnlinkTableAreaFromRevCenterCompletedField -= value; }
         }
         
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
-            add { this.dso += value; }
-            remove { this.dso -= value; }
+            add { this.LinkTableAreaToRevCenterCompletedField += value; }
+            remove { this.LinkTableAreaToRevCenterCompletedField -= value; }
         }
         
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
-            add { this.dsp += value; }
-            remove { this.dsp -= value; }
+            add { this.UnlinkJobsFromRevCenterCompletedField += value; }
+            remove { this.UnlinkJobsFromRevCenterCompletedField -= value; }
         }
         
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
-            add { this.dsq += value; }
-            remove { this.dsq -= value; }
+            add { this.LinkJobToRevCenterCompletedField += value; }
+            remove { this.LinkJobToRevCenterCompletedField -= value; }
         }
         
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
-            add { this.dsr += value; }
-            remove { this.dsr -= value; }
+            add { this.GetJobsInAreaSetCompletedField += value; }
+            remove { this.GetJobsInAreaSetCompletedField -= value; }
         }
         
         /// <summary>
@@ -94,23 +94,23 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467
         /// They do not share storage with the single-item link events nearby.
         /// </summary>
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
-            add { this.dss += value; }
-            remove { this.dss -= value; }
+            add { this.UnlinkSectionsFromAreaSetCompletedField += value; }
+            remove { this.UnlinkSectionsFromAreaSetCompletedField -= value; }
         }
         
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
-            add { this.dst += value; }
-            remove { this.dst -= value; }
+            add { this.UnlinkItemsFromCatCompletedField += value; }
+            remove { this.UnlinkItemsFromCatCompletedField -= value; }
         }
         
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
-            add { this.dsu += value; }
-            remove { this.dsu -= value; }
+            add { this.AddItemToScreenCategoryCompletedField += value; }
+            remove { this.AddItemToScreenCategoryCompletedField -= value; }
         }
         
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
-            add { this.dsv += value; }
-            remove { this.dsv -= value; }
+            add { this.EditScreenCategoryCompletedField += value; }
+            remove { this.EditScreenCategoryCompletedField -= value; }
         }
         
         /// <summary>
@@ -118,40 +118,40 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467
         /// not deliver notices from the other.
         /// </summary>
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
-            add { this.dsw += value; }
-            remove { this.dsw -= value; }
+            add { this.UnlinkAllChoicesFromCategoryCompletedField += value; }
+            remove { this.UnlinkAllChoicesFromCategoryCompletedField -= value; }
         }
         
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
-            add { this.dsx += value; }
-            remove { this.dsx -= value; }
+            add { this.AddChoiceToChoiceCategoryCompletedField += value; }
+            remove { this.AddChoiceToChoiceCategoryCompletedField -= value; }
         }
         
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
-            add { this.dsy += value; }
-            remove { this.dsy -= value; }
+            add { this.UnlinkAllItemsFromChoiceCategoryCompletedField += value; }
+            remove { this.UnlinkAllItemsFromChoiceCategoryCompletedField -= value; }
         }
         
         public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted {
-            add { this.dsz += value; }
-            remove { this.dsz -= value; }
+            add { this.LinkItemToChoiceCategoryCompletedField += value; }
+            remove { this.LinkItemToChoiceCategoryCompletedField -= value; }
         }
         
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
-            // Field names pass from dsz to dta here. The pattern continues, and each later event
+            // Field names pass from LinkItemToChoiceCategoryCompletedField to EditChoiceCategoryCompletedField here. The pattern continues, and each later event
             // still owns exactly one field.
-            add { this.dta += value; }
-            remove { this.dta -= value; }
+            add { this.EditChoiceCategoryCompletedField += value; }
+            remove { this.EditChoiceCategoryCompletedField -= value; }
         }
         
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
-            add { this.dtb += value; }
-            remove { this.dtb -= value; }
+            add { this.UnlinkAllPrintersFromChoiceCompletedField += value; }
+            remove { this.UnlinkAllPrintersFromChoiceCompletedField -= value; }
         }
         
         public event LinkPrinterToChoiceCompletedEventHandler LinkPrinterToChoiceCompleted {
-            add { this.dtc += value; }
-            remove { this.dtc -= value; }
+            add { this.LinkPrinterToChoiceCompletedField += value; }
+            remove { this.LinkPrinterToChoiceCompletedField -= value; }
         }
     }
 }

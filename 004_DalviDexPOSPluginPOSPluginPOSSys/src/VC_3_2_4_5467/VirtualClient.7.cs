@@ -35,128 +35,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
         }
         
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
-            add { AddCompletedHandler(ref dtd, value); }
-            remove { RemoveCompletedHandler(ref dtd, value); }
+            add { AddCompletedHandler(ref LinkSubChoiceCategoryToChoiceCompletedField, value); }
+            remove { RemoveCompletedHandler(ref LinkSubChoiceCategoryToChoiceCompletedField, value); }
         }
         
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
-            add { AddCompletedHandler(ref dte, value); }
-            remove { RemoveCompletedHandler(ref dte, value); }
+            add { AddCompletedHandler(ref UnlinkAllSubChoiceCategoryFromChoiceCompletedField, value); }
+            remove { RemoveCompletedHandler(ref UnlinkAllSubChoiceCategoryFromChoiceCompletedField, value); }
         }
         
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
-            add { AddCompletedHandler(ref dtf, value); }
-            remove { RemoveCompletedHandler(ref dtf, value); }
+            add { AddCompletedHandler(ref UnlinkAllChoiceCategoryFromChoiceCompletedField, value); }
+            remove { RemoveCompletedHandler(ref UnlinkAllChoiceCategoryFromChoiceCompletedField, value); }
         }
         
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
-            add { AddCompletedHandler(ref dtg, value); }
-            remove { RemoveCompletedHandler(ref dtg, value); }
+            add { AddCompletedHandler(ref LinkChoiceCategoryToChoiceCompletedField, value); }
+            remove { RemoveCompletedHandler(ref LinkChoiceCategoryToChoiceCompletedField, value); }
         }
         
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
-            add { AddCompletedHandler(ref dth, value); }
-            remove { RemoveCompletedHandler(ref dth, value); }
+            add { AddCompletedHandler(ref EditItemGroupCompletedField, value); }
+            remove { RemoveCompletedHandler(ref EditItemGroupCompletedField, value); }
         }
         
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
-            add { AddCompletedHandler(ref dti, value); }
-            remove { RemoveCompletedHandler(ref dti, value); }
+            add { AddCompletedHandler(ref EditChoiceCompletedField, value); }
+            remove { RemoveCompletedHandler(ref EditChoiceCompletedField, value); }
         }
         
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
-            add { AddCompletedHandler(ref dtj, value); }
-            remove { RemoveCompletedHandler(ref dtj, value); }
+            add { AddCompletedHandler(ref UnlinkAllTaxesFromRevClassCompletedField, value); }
+            remove { RemoveCompletedHandler(ref UnlinkAllTaxesFromRevClassCompletedField, value); }
         }
         
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
-            add { AddCompletedHandler(ref dtk, value); }
-            remove { RemoveCompletedHandler(ref dtk, value); }
+            add { AddCompletedHandler(ref LinkTaxToRevClassCompletedField, value); }
+            remove { RemoveCompletedHandler(ref LinkTaxToRevClassCompletedField, value); }
         }
         
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
-            add { AddCompletedHandler(ref dtl, value); }
-            remove { RemoveCompletedHandler(ref dtl, value); }
+            add { AddCompletedHandler(ref UnlinkMenuItemsFromTaxCompletedField, value); }
+            remove { RemoveCompletedHandler(ref UnlinkMenuItemsFromTaxCompletedField, value); }
         }
         
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
-            add { AddCompletedHandler(ref dtm, value); }
-            remove { RemoveCompletedHandler(ref dtm, value); }
+            add { AddCompletedHandler(ref UnlinkAllRevClassFromTaxCompletedField, value); }
+            remove { RemoveCompletedHandler(ref UnlinkAllRevClassFromTaxCompletedField, value); }
         }
         
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
-            add { AddCompletedHandler(ref dtn, value); }
-            remove { RemoveCompletedHandler(ref dtn, value); }
+            add { AddCompletedHandler(ref LinkTaxToMenuItemCompletedField, value); }
+            remove { RemoveCompletedHandler(ref LinkTaxToMenuItemCompletedField, value); }
         }
         
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
-            add { AddCompletedHandler(ref dto, value); }
-            remove { RemoveCompletedHandler(ref dto, value); }
+            add { AddCompletedHandler(ref EditRevenueClassCompletedField, value); }
+            remove { RemoveCompletedHandler(ref EditRevenueClassCompletedField, value); }
         }
         
         public event EditTaxCompletedEventHandler EditTaxCompleted {
-            add { AddCompletedHandler(ref dtp, value); }
-            remove { RemoveCompletedHandler(ref dtp, value); }
+            add { AddCompletedHandler(ref EditTaxCompletedField, value); }
+            remove { RemoveCompletedHandler(ref EditTaxCompletedField, value); }
         }
         
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
-            add { AddCompletedHandler(ref dtq, value); }
-            remove { RemoveCompletedHandler(ref dtq, value); }
+            add { AddCompletedHandler(ref UnlinkPrintersFromItemCompletedField, value); }
+            remove { RemoveCompletedHandler(ref UnlinkPrintersFromItemCompletedField, value); }
         }
         
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
-            add { AddCompletedHandler(ref dtr, value); }
-            remove { RemoveCompletedHandler(ref dtr, value); }
+            add { AddCompletedHandler(ref getScreenCatSetsCompletedField, value); }
+            remove { RemoveCompletedHandler(ref getScreenCatSetsCompletedField, value); }
         }
         
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
-            add { AddCompletedHandler(ref dts, value); }
-            remove { RemoveCompletedHandler(ref dts, value); }
+            add { AddCompletedHandler(ref GetAllJobsCompletedField, value); }
+            remove { RemoveCompletedHandler(ref GetAllJobsCompletedField, value); }
         }
         
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
-            add { AddCompletedHandler(ref dtt, value); }
-            remove { RemoveCompletedHandler(ref dtt, value); }
+            add { AddCompletedHandler(ref GetAllJobsInCatSetCompletedField, value); }
+            remove { RemoveCompletedHandler(ref GetAllJobsInCatSetCompletedField, value); }
         }
         
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
-            add { AddCompletedHandler(ref dtu, value); }
-            remove { RemoveCompletedHandler(ref dtu, value); }
+            add { AddCompletedHandler(ref AddScreenCatSetCompletedField, value); }
+            remove { RemoveCompletedHandler(ref AddScreenCatSetCompletedField, value); }
         }
         
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
-            add { AddCompletedHandler(ref dtv, value); }
-            remove { RemoveCompletedHandler(ref dtv, value); }
+            add { AddCompletedHandler(ref EditScreenCatSetCompletedField, value); }
+            remove { RemoveCompletedHandler(ref EditScreenCatSetCompletedField, value); }
         }
         
         public event ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompleted {
-            add { AddCompletedHandler(ref dtw, value); }
-            remove { RemoveCompletedHandler(ref dtw, value); }
+            add { AddCompletedHandler(ref ClearScreenCatSetCompletedField, value); }
+            remove { RemoveCompletedHandler(ref ClearScreenCatSetCompletedField, value); }
         }
         
         public event AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompleted {
-            add { AddCompletedHandler(ref dtx, value); }
-            remove { RemoveCompletedHandler(ref dtx, value); }
+            add { AddCompletedHandler(ref AddCategoryToCategorySetCompletedField, value); }
+            remove { RemoveCompletedHandler(ref AddCategoryToCategorySetCompletedField, value); }
         }
         
         public event EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompleted {
-            add { AddCompletedHandler(ref dty, value); }
-            remove { RemoveCompletedHandler(ref dty, value); }
+            add { AddCompletedHandler(ref EnsureUniqueOrdinalForCategorySetCompletedField, value); }
+            remove { RemoveCompletedHandler(ref EnsureUniqueOrdinalForCategorySetCompletedField, value); }
         }
         
         public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted {
-            add { AddCompletedHandler(ref dtz, value); }
-            remove { RemoveCompletedHandler(ref dtz, value); }
+            add { AddCompletedHandler(ref GetAllItemGroupsCompletedField, value); }
+            remove { RemoveCompletedHandler(ref GetAllItemGroupsCompletedField, value); }
         }
         
         public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted {
-            add { AddCompletedHandler(ref dua, value); }
-            remove { RemoveCompletedHandler(ref dua, value); }
+            add { AddCompletedHandler(ref GetAllRevenueClassesCompletedField, value); }
+            remove { RemoveCompletedHandler(ref GetAllRevenueClassesCompletedField, value); }
         }
         
         public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted {
-            add { AddCompletedHandler(ref dub, value); }
-            remove { RemoveCompletedHandler(ref dub, value); }
+            add { AddCompletedHandler(ref GetAllCategoriesCompletedField, value); }
+            remove { RemoveCompletedHandler(ref GetAllCategoriesCompletedField, value); }
         }
     }
 }

@@ -49,128 +49,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
         public event EditMenuItemCompletedEventHandler EditMenuItemCompleted {
             // Each event keeps its own backing field; pairing an add with a different field than
             // its remove would make unsubscribing silently do nothing.
-            add { AddHandler(ref dwf, value); }
-            remove { RemoveHandler(ref dwf, value); }
+            add { AddHandler(ref EditMenuItemCompletedField, value); }
+            remove { RemoveHandler(ref EditMenuItemCompletedField, value); }
         }
 
         /// <remarks/>
         public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted {
-            add { AddHandler(ref dwg, value); }
-            remove { RemoveHandler(ref dwg, value); }
+            add { AddHandler(ref getCategoriesForItemCompletedField, value); }
+            remove { RemoveHandler(ref getCategoriesForItemCompletedField, value); }
         }
 
         /// <remarks/>
         public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted {
-            add { AddHandler(ref dwh, value); }
-            remove { RemoveHandler(ref dwh, value); }
+            add { AddHandler(ref getChoiceSetsForItemCompletedField, value); }
+            remove { RemoveHandler(ref getChoiceSetsForItemCompletedField, value); }
         }
 
         /// <remarks/>
         public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted {
-            add { AddHandler(ref dwi, value); }
-            remove { RemoveHandler(ref dwi, value); }
+            add { AddHandler(ref getPrintersForItemCompletedField, value); }
+            remove { RemoveHandler(ref getPrintersForItemCompletedField, value); }
         }
 
         /// <remarks/>
         public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted {
-            add { AddHandler(ref dwj, value); }
-            remove { RemoveHandler(ref dwj, value); }
+            add { AddHandler(ref getHiddenTaxesForItemCompletedField, value); }
+            remove { RemoveHandler(ref getHiddenTaxesForItemCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetSingleMenuItemCompletedEventHandler GetSingleMenuItemCompleted {
-            add { AddHandler(ref dwk, value); }
-            remove { RemoveHandler(ref dwk, value); }
+            add { AddHandler(ref GetSingleMenuItemCompletedField, value); }
+            remove { RemoveHandler(ref GetSingleMenuItemCompletedField, value); }
         }
 
         /// <remarks/>
         public event splitTicketCompletedEventHandler splitTicketCompleted {
-            add { AddHandler(ref dwl, value); }
-            remove { RemoveHandler(ref dwl, value); }
+            add { AddHandler(ref splitTicketCompletedField, value); }
+            remove { RemoveHandler(ref splitTicketCompletedField, value); }
         }
 
         /// <remarks/>
         public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted {
-            add { AddHandler(ref dwm, value); }
-            remove { RemoveHandler(ref dwm, value); }
+            add { AddHandler(ref CancelPendingTicketCompletedField, value); }
+            remove { RemoveHandler(ref CancelPendingTicketCompletedField, value); }
         }
 
         /// <remarks/>
         public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted {
-            add { AddHandler(ref dwn, value); }
-            remove { RemoveHandler(ref dwn, value); }
+            add { AddHandler(ref CommitPendingTicketCompletedField, value); }
+            remove { RemoveHandler(ref CommitPendingTicketCompletedField, value); }
         }
 
         /// <remarks/>
         public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted {
-            add { AddHandler(ref dwo, value); }
-            remove { RemoveHandler(ref dwo, value); }
+            add { AddHandler(ref CommitPendingTicketWithCardCompletedField, value); }
+            remove { RemoveHandler(ref CommitPendingTicketWithCardCompletedField, value); }
         }
 
         /// <remarks/>
         public event CloseTicketCompletedEventHandler CloseTicketCompleted {
-            add { AddHandler(ref dwp, value); }
-            remove { RemoveHandler(ref dwp, value); }
+            add { AddHandler(ref CloseTicketCompletedField, value); }
+            remove { RemoveHandler(ref CloseTicketCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted {
-            add { AddHandler(ref dwq, value); }
-            remove { RemoveHandler(ref dwq, value); }
+            add { AddHandler(ref GetPendingTicketCompletedField, value); }
+            remove { RemoveHandler(ref GetPendingTicketCompletedField, value); }
         }
 
         /// <remarks/>
         public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted {
-            add { AddHandler(ref dwr, value); }
-            remove { RemoveHandler(ref dwr, value); }
+            add { AddHandler(ref CommitPendingTicketWithNoTransactionCompletedField, value); }
+            remove { RemoveHandler(ref CommitPendingTicketWithNoTransactionCompletedField, value); }
         }
 
         /// <remarks/>
         public event TrialCommitCompletedEventHandler TrialCommitCompleted {
-            add { AddHandler(ref dws, value); }
-            remove { RemoveHandler(ref dws, value); }
+            add { AddHandler(ref TrialCommitCompletedField, value); }
+            remove { RemoveHandler(ref TrialCommitCompletedField, value); }
         }
 
         /// <remarks/>
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
-            add { AddHandler(ref dwt, value); }
-            remove { RemoveHandler(ref dwt, value); }
+            add { AddHandler(ref AssociateCustomerTicketsCompletedField, value); }
+            remove { RemoveHandler(ref AssociateCustomerTicketsCompletedField, value); }
         }
 
         /// <remarks/>
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
-            add { AddHandler(ref dwu, value); }
-            remove { RemoveHandler(ref dwu, value); }
+            add { AddHandler(ref VoidTicketCompletedField, value); }
+            remove { RemoveHandler(ref VoidTicketCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
-            add { AddHandler(ref dwv, value); }
-            remove { RemoveHandler(ref dwv, value); }
+            add { AddHandler(ref GetRecentTicketsForCustomerCompletedField, value); }
+            remove { RemoveHandler(ref GetRecentTicketsForCustomerCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
-            add { AddHandler(ref dww, value); }
-            remove { RemoveHandler(ref dww, value); }
+            add { AddHandler(ref GetTicketMenuItemsCompletedField, value); }
+            remove { RemoveHandler(ref GetTicketMenuItemsCompletedField, value); }
         }
 
         /// <remarks/>
         public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
-            add { AddHandler(ref dwx, value); }
-            remove { RemoveHandler(ref dwx, value); }
+            add { AddHandler(ref getTicketHeadersCompletedField, value); }
+            remove { RemoveHandler(ref getTicketHeadersCompletedField, value); }
         }
 
         /// <remarks/>
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
-            add { AddHandler(ref dwy, value); }
-            remove { RemoveHandler(ref dwy, value); }
+            add { AddHandler(ref getTicketContentsCompletedField, value); }
+            remove { RemoveHandler(ref getTicketContentsCompletedField, value); }
         }
 
         /// <remarks/>
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
-            add { AddHandler(ref dwz, value); }
-            remove { RemoveHandler(ref dwz, value); }
+            add { AddHandler(ref getTransForTicketCompletedField, value); }
+            remove { RemoveHandler(ref getTransForTicketCompletedField, value); }
         }
 
         /// <remarks/>
@@ -178,38 +178,38 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
             // Same pattern as the events above; every Completed event routes through the shared
             // helpers, so thread safety of subscription rests entirely on AddHandler and
             // RemoveHandler.
-            add { AddHandler(ref dxa, value); }
-            remove { RemoveHandler(ref dxa, value); }
+            add { AddHandler(ref canReopenTicketCompletedField, value); }
+            remove { RemoveHandler(ref canReopenTicketCompletedField, value); }
         }
 
         /// <remarks/>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-            add { AddHandler(ref dxb, value); }
-            remove { RemoveHandler(ref dxb, value); }
+            add { AddHandler(ref ReopenClosedTicketCompletedField, value); }
+            remove { RemoveHandler(ref ReopenClosedTicketCompletedField, value); }
         }
 
         /// <remarks/>
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-            add { AddHandler(ref dxc, value); }
-            remove { RemoveHandler(ref dxc, value); }
+            add { AddHandler(ref MakeGuestCheckForPrinterCompletedField, value); }
+            remove { RemoveHandler(ref MakeGuestCheckForPrinterCompletedField, value); }
         }
 
         /// <remarks/>
         public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted {
-            add { AddHandler(ref dxd, value); }
-            remove { RemoveHandler(ref dxd, value); }
+            add { AddHandler(ref MakePrintJobForSlipPrinterCompletedField, value); }
+            remove { RemoveHandler(ref MakePrintJobForSlipPrinterCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted {
-            add { AddHandler(ref dxe, value); }
-            remove { RemoveHandler(ref dxe, value); }
+            add { AddHandler(ref GetGuestCheckCompletedField, value); }
+            remove { RemoveHandler(ref GetGuestCheckCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted {
-            add { AddHandler(ref dxf, value); }
-            remove { RemoveHandler(ref dxf, value); }
+            add { AddHandler(ref GetTransactionReceiptCompletedField, value); }
+            remove { RemoveHandler(ref GetTransactionReceiptCompletedField, value); }
         }
     }
 }

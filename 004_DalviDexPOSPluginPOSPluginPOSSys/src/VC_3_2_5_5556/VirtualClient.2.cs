@@ -91,8 +91,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
                 // the value it found, so a mismatch means another thread changed the list in
                 // between, and the loop retries with the fresh value. Delegates are immutable, so
                 // a lost race discards only the combined copy.
-                do { current = this.dyx; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dyx, (GetFinancialDiscountsCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.GetFinancialDiscountsCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetFinancialDiscountsCompletedField, (GetFinancialDiscountsCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 GetFinancialDiscountsCompletedEventHandler current;
@@ -100,8 +100,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
                 // removed the field becomes null. Removing a handler that was never added leaves
                 // the field unchanged, and the exchange still succeeds on the first pass when no
                 // other thread interferes.
-                do { current = this.dyx; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dyx, (GetFinancialDiscountsCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.GetFinancialDiscountsCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetFinancialDiscountsCompletedField, (GetFinancialDiscountsCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -111,13 +111,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
                 GetFinancialAutoGratuitiesCompletedEventHandler current;
                 // This uses the same compare-and-swap loop. Adding the same handler twice
                 // subscribes it twice, and one removal then takes away only one of the two.
-                do { current = this.dyy; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dyy, (GetFinancialAutoGratuitiesCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.GetFinancialAutoGratuitiesCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetFinancialAutoGratuitiesCompletedField, (GetFinancialAutoGratuitiesCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 GetFinancialAutoGratuitiesCompletedEventHandler current;
-                do { current = this.dyy; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dyy, (GetFinancialAutoGratuitiesCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.GetFinancialAutoGratuitiesCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetFinancialAutoGratuitiesCompletedField, (GetFinancialAutoGratuitiesCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -128,13 +128,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
                 // Adding null changes nothing, because Combine returns the other operand. When no
                 // handler is subscribed the field is null, and Combine with a null first operand
                 // yields the new handler itself.
-                do { current = this.dyz; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dyz, (GetFinancialTransactionsCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.GetFinancialTransactionsCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetFinancialTransactionsCompletedField, (GetFinancialTransactionsCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 GetFinancialTransactionsCompletedEventHandler current;
-                do { current = this.dyz; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dyz, (GetFinancialTransactionsCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.GetFinancialTransactionsCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetFinancialTransactionsCompletedField, (GetFinancialTransactionsCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -145,15 +145,15 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
                 // Each event has its own field, so subscribing here has no effect on the other
                 // extended-data events. The loop has no retry limit; it repeats only while other
                 // threads keep changing this same field.
-                do { current = this.dza; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dza, (DeleteExtendedDataforObjectCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.DeleteExtendedDataforObjectCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.DeleteExtendedDataforObjectCompletedField, (DeleteExtendedDataforObjectCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 DeleteExtendedDataforObjectCompletedEventHandler current;
                 // When the field is already null, Remove returns null and the exchange writes null
                 // back, so removing from an empty event is harmless.
-                do { current = this.dza; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dza, (DeleteExtendedDataforObjectCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.DeleteExtendedDataforObjectCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.DeleteExtendedDataforObjectCompletedField, (DeleteExtendedDataforObjectCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -161,13 +161,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
             add {
                 DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler current;
-                do { current = this.dzb; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzb, (DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.DeleteExtendedDataforObjectwithSubkeyCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.DeleteExtendedDataforObjectwithSubkeyCompletedField, (DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler current;
-                do { current = this.dzb; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzb, (DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.DeleteExtendedDataforObjectwithSubkeyCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.DeleteExtendedDataforObjectwithSubkeyCompletedField, (DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -175,13 +175,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
             add {
                 DeleteExtendedDataforAppCompletedEventHandler current;
-                do { current = this.dzc; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzc, (DeleteExtendedDataforAppCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.DeleteExtendedDataforAppCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.DeleteExtendedDataforAppCompletedField, (DeleteExtendedDataforAppCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 DeleteExtendedDataforAppCompletedEventHandler current;
-                do { current = this.dzc; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzc, (DeleteExtendedDataforAppCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.DeleteExtendedDataforAppCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.DeleteExtendedDataforAppCompletedField, (DeleteExtendedDataforAppCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -189,13 +189,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
             add {
                 GetExtendedDataforAppCompletedEventHandler current;
-                do { current = this.dzd; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzd, (GetExtendedDataforAppCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.GetExtendedDataforAppCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetExtendedDataforAppCompletedField, (GetExtendedDataforAppCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 GetExtendedDataforAppCompletedEventHandler current;
-                do { current = this.dzd; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzd, (GetExtendedDataforAppCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.GetExtendedDataforAppCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetExtendedDataforAppCompletedField, (GetExtendedDataforAppCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -203,13 +203,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
             add {
                 GetExtendedDataforObjectCompletedEventHandler current;
-                do { current = this.dze; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dze, (GetExtendedDataforObjectCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.GetExtendedDataforObjectCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetExtendedDataforObjectCompletedField, (GetExtendedDataforObjectCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 GetExtendedDataforObjectCompletedEventHandler current;
-                do { current = this.dze; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dze, (GetExtendedDataforObjectCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.GetExtendedDataforObjectCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetExtendedDataforObjectCompletedField, (GetExtendedDataforObjectCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -217,13 +217,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
             add {
                 GetExtendedDataforObjectwithSubkeyCompletedEventHandler current;
-                do { current = this.dzf; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzf, (GetExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.GetExtendedDataforObjectwithSubkeyCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetExtendedDataforObjectwithSubkeyCompletedField, (GetExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 GetExtendedDataforObjectwithSubkeyCompletedEventHandler current;
-                do { current = this.dzf; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzf, (GetExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.GetExtendedDataforObjectwithSubkeyCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetExtendedDataforObjectwithSubkeyCompletedField, (GetExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -231,13 +231,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
             add {
                 StoreExtendedDataCompletedEventHandler current;
-                do { current = this.dzg; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzg, (StoreExtendedDataCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.StoreExtendedDataCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataCompletedField, (StoreExtendedDataCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 StoreExtendedDataCompletedEventHandler current;
-                do { current = this.dzg; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzg, (StoreExtendedDataCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.StoreExtendedDataCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataCompletedField, (StoreExtendedDataCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -245,13 +245,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
             add {
                 StoreExtendedDataBytesCompletedEventHandler current;
-                do { current = this.dzh; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzh, (StoreExtendedDataBytesCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.StoreExtendedDataBytesCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataBytesCompletedField, (StoreExtendedDataBytesCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 StoreExtendedDataBytesCompletedEventHandler current;
-                do { current = this.dzh; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzh, (StoreExtendedDataBytesCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.StoreExtendedDataBytesCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataBytesCompletedField, (StoreExtendedDataBytesCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -259,13 +259,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
             add {
                 StoreExtendedDataStringCompletedEventHandler current;
-                do { current = this.dzi; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzi, (StoreExtendedDataStringCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.StoreExtendedDataStringCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataStringCompletedField, (StoreExtendedDataStringCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 StoreExtendedDataStringCompletedEventHandler current;
-                do { current = this.dzi; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzi, (StoreExtendedDataStringCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.StoreExtendedDataStringCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataStringCompletedField, (StoreExtendedDataStringCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -273,13 +273,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
             add {
                 StoreExtendedDataXMLCompletedEventHandler current;
-                do { current = this.dzj; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzj, (StoreExtendedDataXMLCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.StoreExtendedDataXMLCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataXMLCompletedField, (StoreExtendedDataXMLCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 StoreExtendedDataXMLCompletedEventHandler current;
-                do { current = this.dzj; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzj, (StoreExtendedDataXMLCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.StoreExtendedDataXMLCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.StoreExtendedDataXMLCompletedField, (StoreExtendedDataXMLCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -290,13 +290,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
                 // The log-query events follow the same pattern. A handler removed on one thread
                 // while another thread adds one cannot be lost, because whichever exchange fails
                 // reads the other's result and tries again.
-                do { current = this.dzk; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzk, (getLoggableEventsByIDCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.getLoggableEventsByIDCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByIDCompletedField, (getLoggableEventsByIDCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 getLoggableEventsByIDCompletedEventHandler current;
-                do { current = this.dzk; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzk, (getLoggableEventsByIDCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.getLoggableEventsByIDCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByIDCompletedField, (getLoggableEventsByIDCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -304,13 +304,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
             add {
                 getLoggableEventsByTypeAndIDCompletedEventHandler current;
-                do { current = this.dzl; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzl, (getLoggableEventsByTypeAndIDCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.getLoggableEventsByTypeAndIDCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeAndIDCompletedField, (getLoggableEventsByTypeAndIDCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 getLoggableEventsByTypeAndIDCompletedEventHandler current;
-                do { current = this.dzl; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzl, (getLoggableEventsByTypeAndIDCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.getLoggableEventsByTypeAndIDCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeAndIDCompletedField, (getLoggableEventsByTypeAndIDCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -318,13 +318,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
             add {
                 getLoggableEventsByDateCompletedEventHandler current;
-                do { current = this.dzm; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzm, (getLoggableEventsByDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.getLoggableEventsByDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByDateCompletedField, (getLoggableEventsByDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 getLoggableEventsByDateCompletedEventHandler current;
-                do { current = this.dzm; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzm, (getLoggableEventsByDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.getLoggableEventsByDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByDateCompletedField, (getLoggableEventsByDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -332,13 +332,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event getLoggableEventsByTypeAndDateCompletedEventHandler getLoggableEventsByTypeAndDateCompleted {
             add {
                 getLoggableEventsByTypeAndDateCompletedEventHandler current;
-                do { current = this.dzn; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzn, (getLoggableEventsByTypeAndDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.getLoggableEventsByTypeAndDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeAndDateCompletedField, (getLoggableEventsByTypeAndDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 getLoggableEventsByTypeAndDateCompletedEventHandler current;
-                do { current = this.dzn; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzn, (getLoggableEventsByTypeAndDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.getLoggableEventsByTypeAndDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeAndDateCompletedField, (getLoggableEventsByTypeAndDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -346,13 +346,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event getLoggableEventsByTypeIDAndDateCompletedEventHandler getLoggableEventsByTypeIDAndDateCompleted {
             add {
                 getLoggableEventsByTypeIDAndDateCompletedEventHandler current;
-                do { current = this.dzo; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzo, (getLoggableEventsByTypeIDAndDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.getLoggableEventsByTypeIDAndDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeIDAndDateCompletedField, (getLoggableEventsByTypeIDAndDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 getLoggableEventsByTypeIDAndDateCompletedEventHandler current;
-                do { current = this.dzo; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzo, (getLoggableEventsByTypeIDAndDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.getLoggableEventsByTypeIDAndDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeIDAndDateCompletedField, (getLoggableEventsByTypeIDAndDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -360,13 +360,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event GetLoggableEventsByTypeSinceIdCompletedEventHandler GetLoggableEventsByTypeSinceIdCompleted {
             add {
                 GetLoggableEventsByTypeSinceIdCompletedEventHandler current;
-                do { current = this.dzp; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzp, (GetLoggableEventsByTypeSinceIdCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.GetLoggableEventsByTypeSinceIdCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetLoggableEventsByTypeSinceIdCompletedField, (GetLoggableEventsByTypeSinceIdCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 GetLoggableEventsByTypeSinceIdCompletedEventHandler current;
-                do { current = this.dzp; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzp, (GetLoggableEventsByTypeSinceIdCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.GetLoggableEventsByTypeSinceIdCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.GetLoggableEventsByTypeSinceIdCompletedField, (GetLoggableEventsByTypeSinceIdCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -374,13 +374,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
             add {
                 getLoggableEventsByRecordedDateCompletedEventHandler current;
-                do { current = this.dzq; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzq, (getLoggableEventsByRecordedDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.getLoggableEventsByRecordedDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByRecordedDateCompletedField, (getLoggableEventsByRecordedDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 getLoggableEventsByRecordedDateCompletedEventHandler current;
-                do { current = this.dzq; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzq, (getLoggableEventsByRecordedDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.getLoggableEventsByRecordedDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByRecordedDateCompletedField, (getLoggableEventsByRecordedDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -388,13 +388,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
             add {
                 getLoggableEventsByTypeAndRecordedDateCompletedEventHandler current;
-                do { current = this.dzr; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzr, (getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.getLoggableEventsByTypeAndRecordedDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeAndRecordedDateCompletedField, (getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 getLoggableEventsByTypeAndRecordedDateCompletedEventHandler current;
-                do { current = this.dzr; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzr, (getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.getLoggableEventsByTypeAndRecordedDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeAndRecordedDateCompletedField, (getLoggableEventsByTypeAndRecordedDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -402,13 +402,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
             add {
                 getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler current;
-                do { current = this.dzs; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzs, (getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.getLoggableEventsByTypeIDAndRecordedDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeIDAndRecordedDateCompletedField, (getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler current;
-                do { current = this.dzs; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzs, (getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.getLoggableEventsByTypeIDAndRecordedDateCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.getLoggableEventsByTypeIDAndRecordedDateCompletedField, (getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -419,13 +419,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
                 // The table events follow the same pattern. Add and remove may run on any thread
                 // without external locking, since every change to the field goes through
                 // CompareExchange.
-                do { current = this.dzt; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzt, (editTableCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.editTableCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.editTableCompletedField, (editTableCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 editTableCompletedEventHandler current;
-                do { current = this.dzt; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzt, (editTableCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.editTableCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.editTableCompletedField, (editTableCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
         
@@ -433,13 +433,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         public event addTableCompletedEventHandler addTableCompleted {
             add {
                 addTableCompletedEventHandler current;
-                do { current = this.dzu; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzu, (addTableCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
+                do { current = this.addTableCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.addTableCompletedField, (addTableCompletedEventHandler)System.Delegate.Combine(current, value), current) != current);
             }
             remove {
                 addTableCompletedEventHandler current;
-                do { current = this.dzu; }
-                while (System.Threading.Interlocked.CompareExchange(ref this.dzu, (addTableCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
+                do { current = this.addTableCompletedField; }
+                while (System.Threading.Interlocked.CompareExchange(ref this.addTableCompletedField, (addTableCompletedEventHandler)System.Delegate.Remove(current, value), current) != current);
             }
         }
     }

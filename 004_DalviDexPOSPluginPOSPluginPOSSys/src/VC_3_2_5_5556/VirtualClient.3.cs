@@ -12,13 +12,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556
                 // Delegate.Combine treats a null field as an empty list and returns value alone. A
                 // null value leaves the list unchanged. The result is typed as Delegate, so it
                 // must be cast back to the handler type before it is stored.
-                this.dzv = ((getNoOfPagesForAreaSetCompletedEventHandler)(System.Delegate.Combine(this.dzv, value)));
+                this.getNoOfPagesForAreaSetCompletedField = ((getNoOfPagesForAreaSetCompletedEventHandler)(System.Delegate.Combine(this.getNoOfPagesForAreaSetCompletedField, value)));
             }
             remove {
                 // Delegate.Remove takes out only the last matching occurrence. Removing a handler
                 // that was never added, or passing null, returns the list unchanged and does not
                 // throw.
-                this.dzv = ((getNoOfPagesForAreaSetCompletedEventHandler)(System.Delegate.Remove(this.dzv, value)));
+                this.getNoOfPagesForAreaSetCompletedField = ((getNoOfPagesForAreaSetCompletedEventHandler)(System.Delegate.Remove(this.getNoOfPagesForAreaSetCompletedField, value)));
             }
         }
         
@@ -26,49 +26,49 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556
             add {
                 // Adding the same handler twice makes it run twice per completion. For example,
                 // add h, add h, then remove h once, and h still runs one time.
-                this.dzw = ((getTableNextLocationCompletedEventHandler)(System.Delegate.Combine(this.dzw, value)));
+                this.getTableNextLocationCompletedField = ((getTableNextLocationCompletedEventHandler)(System.Delegate.Combine(this.getTableNextLocationCompletedField, value)));
             }
             remove {
                 // Delegates are immutable, so each add or remove builds a new invocation list and
                 // assigns it. Any reference copied from the field earlier keeps the list it held
                 // at that moment.
-                this.dzw = ((getTableNextLocationCompletedEventHandler)(System.Delegate.Remove(this.dzw, value)));
+                this.getTableNextLocationCompletedField = ((getTableNextLocationCompletedEventHandler)(System.Delegate.Remove(this.getTableNextLocationCompletedField, value)));
             }
         }
         
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
             add {
-                this.dzx = ((getTableLocationXmlByCoordsCompletedEventHandler)(System.Delegate.Combine(this.dzx, value)));
+                this.getTableLocationXmlByCoordsCompletedField = ((getTableLocationXmlByCoordsCompletedEventHandler)(System.Delegate.Combine(this.getTableLocationXmlByCoordsCompletedField, value)));
             }
             remove {
-                this.dzx = ((getTableLocationXmlByCoordsCompletedEventHandler)(System.Delegate.Remove(this.dzx, value)));
+                this.getTableLocationXmlByCoordsCompletedField = ((getTableLocationXmlByCoordsCompletedEventHandler)(System.Delegate.Remove(this.getTableLocationXmlByCoordsCompletedField, value)));
             }
         }
 
         public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted {
             add {
-                this.dzy = ((getAllPrefsCollectionCompletedEventHandler)(System.Delegate.Combine(this.dzy, value)));
+                this.getAllPrefsCollectionCompletedField = ((getAllPrefsCollectionCompletedEventHandler)(System.Delegate.Combine(this.getAllPrefsCollectionCompletedField, value)));
             }
             remove {
-                this.dzy = ((getAllPrefsCollectionCompletedEventHandler)(System.Delegate.Remove(this.dzy, value)));
+                this.getAllPrefsCollectionCompletedField = ((getAllPrefsCollectionCompletedEventHandler)(System.Delegate.Remove(this.getAllPrefsCollectionCompletedField, value)));
             }
         }
         
         public event getCustomAttrOfDinerwareObjCollectionCompletedEventHandler getCustomAttrOfDinerwareObjCollectionCompleted {
             add {
-                this.dzz = ((getCustomAttrOfDinerwareObjCollectionCompletedEventHandler)(System.Delegate.Combine(this.dzz, value)));
+                this.getCustomAttrOfDinerwareObjCollectionCompletedField = ((getCustomAttrOfDinerwareObjCollectionCompletedEventHandler)(System.Delegate.Combine(this.getCustomAttrOfDinerwareObjCollectionCompletedField, value)));
             }
             remove {
-                this.dzz = ((getCustomAttrOfDinerwareObjCollectionCompletedEventHandler)(System.Delegate.Remove(this.dzz, value)));
+                this.getCustomAttrOfDinerwareObjCollectionCompletedField = ((getCustomAttrOfDinerwareObjCollectionCompletedEventHandler)(System.Delegate.Remove(this.getCustomAttrOfDinerwareObjCollectionCompletedField, value)));
             }
         }
         
         public event getCustomAttrOfPreferenceCollectionCompletedEventHandler getCustomAttrOfPreferenceCollectionCompleted {
             add {
-                this.eaa = ((getCustomAttrOfPreferenceCollectionCompletedEventHandler)(System.Delegate.Combine(this.eaa, value)));
+                this.getCustomAttrOfPreferenceCollectionCompletedField = ((getCustomAttrOfPreferenceCollectionCompletedEventHandler)(System.Delegate.Combine(this.getCustomAttrOfPreferenceCollectionCompletedField, value)));
             }
             remove {
-                this.eaa = ((getCustomAttrOfPreferenceCollectionCompletedEventHandler)(System.Delegate.Remove(this.eaa, value)));
+                this.getCustomAttrOfPreferenceCollectionCompletedField = ((getCustomAttrOfPreferenceCollectionCompletedEventHandler)(System.Delegate.Remove(this.getCustomAttrOfPreferenceCollectionCompletedField, value)));
             }
         }
         
@@ -78,19 +78,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556
         /// </summary>
         public event GetAllPrefsSubcategoryCompletedEventHandler GetAllPrefsSubcategoryCompleted {
             add {
-                this.eab = ((GetAllPrefsSubcategoryCompletedEventHandler)(System.Delegate.Combine(this.eab, value)));
+                this.GetAllPrefsSubcategoryCompletedField = ((GetAllPrefsSubcategoryCompletedEventHandler)(System.Delegate.Combine(this.GetAllPrefsSubcategoryCompletedField, value)));
             }
             remove {
-                this.eab = ((GetAllPrefsSubcategoryCompletedEventHandler)(System.Delegate.Remove(this.eab, value)));
+                this.GetAllPrefsSubcategoryCompletedField = ((GetAllPrefsSubcategoryCompletedEventHandler)(System.Delegate.Remove(this.GetAllPrefsSubcategoryCompletedField, value)));
             }
         }
         
         public event getwsPrefsCompletedEventHandler getwsPrefsCompleted {
             add {
-                this.eac = ((getwsPrefsCompletedEventHandler)(System.Delegate.Combine(this.eac, value)));
+                this.getwsPrefsCompletedField = ((getwsPrefsCompletedEventHandler)(System.Delegate.Combine(this.getwsPrefsCompletedField, value)));
             }
             remove {
-                this.eac = ((getwsPrefsCompletedEventHandler)(System.Delegate.Remove(this.eac, value)));
+                this.getwsPrefsCompletedField = ((getwsPrefsCompletedEventHandler)(System.Delegate.Remove(this.getwsPrefsCompletedField, value)));
             }
         }
         
@@ -101,10 +101,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556
         /// </summary>
         public event getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler getCustomAttrOfDinerwareObjectCollectionCompleted {
             add {
-                this.ead = ((getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler)(System.Delegate.Combine(this.ead, value)));
+                this.getCustomAttrOfDinerwareObjectCollectionCompletedField = ((getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler)(System.Delegate.Combine(this.getCustomAttrOfDinerwareObjectCollectionCompletedField, value)));
             }
             remove {
-                this.ead = ((getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler)(System.Delegate.Remove(this.ead, value)));
+                this.getCustomAttrOfDinerwareObjectCollectionCompletedField = ((getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler)(System.Delegate.Remove(this.getCustomAttrOfDinerwareObjectCollectionCompletedField, value)));
             }
         }
         
@@ -114,73 +114,73 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556
         /// </summary>
         public event getCustomAttrOfDinerwareObjectCompletedEventHandler getCustomAttrOfDinerwareObjectCompleted {
             add {
-                this.eae = ((getCustomAttrOfDinerwareObjectCompletedEventHandler)(System.Delegate.Combine(this.eae, value)));
+                this.getCustomAttrOfDinerwareObjectCompletedField = ((getCustomAttrOfDinerwareObjectCompletedEventHandler)(System.Delegate.Combine(this.getCustomAttrOfDinerwareObjectCompletedField, value)));
             }
             remove {
-                this.eae = ((getCustomAttrOfDinerwareObjectCompletedEventHandler)(System.Delegate.Remove(this.eae, value)));
+                this.getCustomAttrOfDinerwareObjectCompletedField = ((getCustomAttrOfDinerwareObjectCompletedEventHandler)(System.Delegate.Remove(this.getCustomAttrOfDinerwareObjectCompletedField, value)));
             }
         }
         
         public event TestCompletedEventHandler TestCompleted {
             add {
-                this.eaf = ((TestCompletedEventHandler)(System.Delegate.Combine(this.eaf, value)));
+                this.TestCompletedField = ((TestCompletedEventHandler)(System.Delegate.Combine(this.TestCompletedField, value)));
             }
             remove {
-                this.eaf = ((TestCompletedEventHandler)(System.Delegate.Remove(this.eaf, value)));
+                this.TestCompletedField = ((TestCompletedEventHandler)(System.Delegate.Remove(this.TestCompletedField, value)));
             }
         }
         
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
             add {
-                this.eag = ((GetAllPrintJobsCompletedEventHandler)(System.Delegate.Combine(this.eag, value)));
+                this.GetAllPrintJobsCompletedField = ((GetAllPrintJobsCompletedEventHandler)(System.Delegate.Combine(this.GetAllPrintJobsCompletedField, value)));
             }
             remove {
-                this.eag = ((GetAllPrintJobsCompletedEventHandler)(System.Delegate.Remove(this.eag, value)));
+                this.GetAllPrintJobsCompletedField = ((GetAllPrintJobsCompletedEventHandler)(System.Delegate.Remove(this.GetAllPrintJobsCompletedField, value)));
             }
         }
         
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
             add {
-                this.eah = ((GetAvailableJobsforAllQueuesCompletedEventHandler)(System.Delegate.Combine(this.eah, value)));
+                this.GetAvailableJobsforAllQueuesCompletedField = ((GetAvailableJobsforAllQueuesCompletedEventHandler)(System.Delegate.Combine(this.GetAvailableJobsforAllQueuesCompletedField, value)));
             }
             remove {
-                this.eah = ((GetAvailableJobsforAllQueuesCompletedEventHandler)(System.Delegate.Remove(this.eah, value)));
+                this.GetAvailableJobsforAllQueuesCompletedField = ((GetAvailableJobsforAllQueuesCompletedEventHandler)(System.Delegate.Remove(this.GetAvailableJobsforAllQueuesCompletedField, value)));
             }
         }
         
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
             add {
-                this.eai = ((GetAvailableJobsinQueueCompletedEventHandler)(System.Delegate.Combine(this.eai, value)));
+                this.GetAvailableJobsinQueueCompletedField = ((GetAvailableJobsinQueueCompletedEventHandler)(System.Delegate.Combine(this.GetAvailableJobsinQueueCompletedField, value)));
             }
             remove {
-                this.eai = ((GetAvailableJobsinQueueCompletedEventHandler)(System.Delegate.Remove(this.eai, value)));
+                this.GetAvailableJobsinQueueCompletedField = ((GetAvailableJobsinQueueCompletedEventHandler)(System.Delegate.Remove(this.GetAvailableJobsinQueueCompletedField, value)));
             }
         }
         
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
             add {
-                this.eaj = ((RequestHandlePrintJobCompletedEventHandler)(System.Delegate.Combine(this.eaj, value)));
+                this.RequestHandlePrintJobCompletedField = ((RequestHandlePrintJobCompletedEventHandler)(System.Delegate.Combine(this.RequestHandlePrintJobCompletedField, value)));
             }
             remove {
-                this.eaj = ((RequestHandlePrintJobCompletedEventHandler)(System.Delegate.Remove(this.eaj, value)));
+                this.RequestHandlePrintJobCompletedField = ((RequestHandlePrintJobCompletedEventHandler)(System.Delegate.Remove(this.RequestHandlePrintJobCompletedField, value)));
             }
         }
         
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
             add {
-                this.eak = ((NotifyPrintJobHandledCompletedEventHandler)(System.Delegate.Combine(this.eak, value)));
+                this.NotifyPrintJobHandledCompletedField = ((NotifyPrintJobHandledCompletedEventHandler)(System.Delegate.Combine(this.NotifyPrintJobHandledCompletedField, value)));
             }
             remove {
-                this.eak = ((NotifyPrintJobHandledCompletedEventHandler)(System.Delegate.Remove(this.eak, value)));
+                this.NotifyPrintJobHandledCompletedField = ((NotifyPrintJobHandledCompletedEventHandler)(System.Delegate.Remove(this.NotifyPrintJobHandledCompletedField, value)));
             }
         }
         
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
             add {
-                this.eal = ((GetFinancialTenderTypeListCompletedEventHandler)(System.Delegate.Combine(this.eal, value)));
+                this.GetFinancialTenderTypeListCompletedField = ((GetFinancialTenderTypeListCompletedEventHandler)(System.Delegate.Combine(this.GetFinancialTenderTypeListCompletedField, value)));
             }
             remove {
-                this.eal = ((GetFinancialTenderTypeListCompletedEventHandler)(System.Delegate.Remove(this.eal, value)));
+                this.GetFinancialTenderTypeListCompletedField = ((GetFinancialTenderTypeListCompletedEventHandler)(System.Delegate.Remove(this.GetFinancialTenderTypeListCompletedField, value)));
             }
         }
         
@@ -190,37 +190,37 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556
         /// </summary>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
             add {
-                this.eam = ((StartOfDayCompletedEventHandler)(System.Delegate.Combine(this.eam, value)));
+                this.StartOfDayCompletedField = ((StartOfDayCompletedEventHandler)(System.Delegate.Combine(this.StartOfDayCompletedField, value)));
             }
             remove {
-                this.eam = ((StartOfDayCompletedEventHandler)(System.Delegate.Remove(this.eam, value)));
+                this.StartOfDayCompletedField = ((StartOfDayCompletedEventHandler)(System.Delegate.Remove(this.StartOfDayCompletedField, value)));
             }
         }
         
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
             add {
-                this.ean = ((EndOfDayCompletedEventHandler)(System.Delegate.Combine(this.ean, value)));
+                this.EndOfDayCompletedField = ((EndOfDayCompletedEventHandler)(System.Delegate.Combine(this.EndOfDayCompletedField, value)));
             }
             remove {
-                this.ean = ((EndOfDayCompletedEventHandler)(System.Delegate.Remove(this.ean, value)));
+                this.EndOfDayCompletedField = ((EndOfDayCompletedEventHandler)(System.Delegate.Remove(this.EndOfDayCompletedField, value)));
             }
         }
         
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
             add {
-                this.eao = ((GetFinancialGrossSalesCompletedEventHandler)(System.Delegate.Combine(this.eao, value)));
+                this.GetFinancialGrossSalesCompletedField = ((GetFinancialGrossSalesCompletedEventHandler)(System.Delegate.Combine(this.GetFinancialGrossSalesCompletedField, value)));
             }
             remove {
-                this.eao = ((GetFinancialGrossSalesCompletedEventHandler)(System.Delegate.Remove(this.eao, value)));
+                this.GetFinancialGrossSalesCompletedField = ((GetFinancialGrossSalesCompletedEventHandler)(System.Delegate.Remove(this.GetFinancialGrossSalesCompletedField, value)));
             }
         }
         
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
             add {
-                this.eap = ((GetFinancialTaxesCompletedEventHandler)(System.Delegate.Combine(this.eap, value)));
+                this.GetFinancialTaxesCompletedField = ((GetFinancialTaxesCompletedEventHandler)(System.Delegate.Combine(this.GetFinancialTaxesCompletedField, value)));
             }
             remove {
-                this.eap = ((GetFinancialTaxesCompletedEventHandler)(System.Delegate.Remove(this.eap, value)));
+                this.GetFinancialTaxesCompletedField = ((GetFinancialTaxesCompletedEventHandler)(System.Delegate.Remove(this.GetFinancialTaxesCompletedField, value)));
             }
         }
         
@@ -231,46 +231,46 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556
         /// </summary>
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
             add {
-                this.eaq = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.eaq, value)));
+                this.UnlinkAllJobsFromPrinterCompletedField = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllJobsFromPrinterCompletedField, value)));
             }
             remove {
-                this.eaq = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.eaq, value)));
+                this.UnlinkAllJobsFromPrinterCompletedField = ((UnlinkAllJobsFromPrinterCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllJobsFromPrinterCompletedField, value)));
             }
         }
         
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
             add {
-                this.ear = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Combine(this.ear, value)));
+                this.LinkChoiceToPrinterCompletedField = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Combine(this.LinkChoiceToPrinterCompletedField, value)));
             }
             remove {
-                this.ear = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Remove(this.ear, value)));
+                this.LinkChoiceToPrinterCompletedField = ((LinkChoiceToPrinterCompletedEventHandler)(System.Delegate.Remove(this.LinkChoiceToPrinterCompletedField, value)));
             }
         }
         
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
             add {
-                this.eas = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Combine(this.eas, value)));
+                this.LinkJobToPrinterCompletedField = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Combine(this.LinkJobToPrinterCompletedField, value)));
             }
             remove {
-                this.eas = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Remove(this.eas, value)));
+                this.LinkJobToPrinterCompletedField = ((LinkJobToPrinterCompletedEventHandler)(System.Delegate.Remove(this.LinkJobToPrinterCompletedField, value)));
             }
         }
         
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
             add {
-                this.eat = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Combine(this.eat, value)));
+                this.GetChoicesForPrinterCompletedField = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Combine(this.GetChoicesForPrinterCompletedField, value)));
             }
             remove {
-                this.eat = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Remove(this.eat, value)));
+                this.GetChoicesForPrinterCompletedField = ((GetChoicesForPrinterCompletedEventHandler)(System.Delegate.Remove(this.GetChoicesForPrinterCompletedField, value)));
             }
         }
         
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
             add {
-                this.eau = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Combine(this.eau, value)));
+                this.GetItemsForPrinterCompletedField = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForPrinterCompletedField, value)));
             }
             remove {
-                this.eau = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Remove(this.eau, value)));
+                this.GetItemsForPrinterCompletedField = ((GetItemsForPrinterCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForPrinterCompletedField, value)));
             }
         }
     }

@@ -29,280 +29,280 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// <remarks/>
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
             add {
-                CombineCompletedHandler(ref this.eav, value);
+                CombineCompletedHandler(ref this.GetJobsForPrinterCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.eav, value);
+                RemoveCompletedHandler(ref this.GetJobsForPrinterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
             add {
-                CombineCompletedHandler(ref this.eaw, value);
+                CombineCompletedHandler(ref this.AddPrinterCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.eaw, value);
+                RemoveCompletedHandler(ref this.AddPrinterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
             add {
-                CombineCompletedHandler(ref this.eax, value);
+                CombineCompletedHandler(ref this.EditPrinterCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.eax, value);
+                RemoveCompletedHandler(ref this.EditPrinterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
             add {
-                CombineCompletedHandler(ref this.eay, value);
+                CombineCompletedHandler(ref this.GetWorkShiftsCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.eay, value);
+                RemoveCompletedHandler(ref this.GetWorkShiftsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
             add {
-                CombineCompletedHandler(ref this.eaz, value);
+                CombineCompletedHandler(ref this.GetClockedInUsersCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.eaz, value);
+                RemoveCompletedHandler(ref this.GetClockedInUsersCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
             add {
-                CombineCompletedHandler(ref this.eba, value);
+                CombineCompletedHandler(ref this.DeleteWorkShiftCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.eba, value);
+                RemoveCompletedHandler(ref this.DeleteWorkShiftCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
             add {
-                CombineCompletedHandler(ref this.ebb, value);
+                CombineCompletedHandler(ref this.EditWorkShiftCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebb, value);
+                RemoveCompletedHandler(ref this.EditWorkShiftCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
             add {
-                CombineCompletedHandler(ref this.ebc, value);
+                CombineCompletedHandler(ref this.AddWorkShiftCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebc, value);
+                RemoveCompletedHandler(ref this.AddWorkShiftCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
             add {
-                CombineCompletedHandler(ref this.ebd, value);
+                CombineCompletedHandler(ref this.GetAllMessagesCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebd, value);
+                RemoveCompletedHandler(ref this.GetAllMessagesCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
             add {
-                CombineCompletedHandler(ref this.ebe, value);
+                CombineCompletedHandler(ref this.MessageReadCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebe, value);
+                RemoveCompletedHandler(ref this.MessageReadCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
             add {
-                CombineCompletedHandler(ref this.ebf, value);
+                CombineCompletedHandler(ref this.MessageUnreadForAllCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebf, value);
+                RemoveCompletedHandler(ref this.MessageUnreadForAllCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
             add {
-                CombineCompletedHandler(ref this.ebg, value);
+                CombineCompletedHandler(ref this.MessageDeleteForAllCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebg, value);
+                RemoveCompletedHandler(ref this.MessageDeleteForAllCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
             add {
-                CombineCompletedHandler(ref this.ebh, value);
+                CombineCompletedHandler(ref this.ReadMsgAndKeepCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebh, value);
+                RemoveCompletedHandler(ref this.ReadMsgAndKeepCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
             add {
-                CombineCompletedHandler(ref this.ebi, value);
+                CombineCompletedHandler(ref this.DeleteMessageCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebi, value);
+                RemoveCompletedHandler(ref this.DeleteMessageCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
             add {
-                CombineCompletedHandler(ref this.ebj, value);
+                CombineCompletedHandler(ref this.getPreferenceCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebj, value);
+                RemoveCompletedHandler(ref this.getPreferenceCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                CombineCompletedHandler(ref this.ebk, value);
+                CombineCompletedHandler(ref this.SendMessageCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebk, value);
+                RemoveCompletedHandler(ref this.SendMessageCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
             add {
-                CombineCompletedHandler(ref this.ebl, value);
+                CombineCompletedHandler(ref this.EditDWPreferenceCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebl, value);
+                RemoveCompletedHandler(ref this.EditDWPreferenceCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
             add {
-                CombineCompletedHandler(ref this.ebm, value);
+                CombineCompletedHandler(ref this.ChangePinLengthCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebm, value);
+                RemoveCompletedHandler(ref this.ChangePinLengthCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event priGetCompletedEventHandler priGetCompleted {
             add {
-                CombineCompletedHandler(ref this.ebn, value);
+                CombineCompletedHandler(ref this.priGetCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebn, value);
+                RemoveCompletedHandler(ref this.priGetCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
             add {
-                CombineCompletedHandler(ref this.ebo, value);
+                CombineCompletedHandler(ref this.getSettingsFromAddInsCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebo, value);
+                RemoveCompletedHandler(ref this.getSettingsFromAddInsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
             add {
-                CombineCompletedHandler(ref this.ebp, value);
+                CombineCompletedHandler(ref this.getFastpayAmountsCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebp, value);
+                RemoveCompletedHandler(ref this.getFastpayAmountsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
             add {
-                CombineCompletedHandler(ref this.ebq, value);
+                CombineCompletedHandler(ref this.getFastpayTemplatesCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebq, value);
+                RemoveCompletedHandler(ref this.getFastpayTemplatesCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
             add {
-                CombineCompletedHandler(ref this.ebr, value);
+                CombineCompletedHandler(ref this.getLoggableEventDefinitionsCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebr, value);
+                RemoveCompletedHandler(ref this.getLoggableEventDefinitionsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
             add {
-                CombineCompletedHandler(ref this.ebs, value);
+                CombineCompletedHandler(ref this.editLoggableEventDefinitionCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebs, value);
+                RemoveCompletedHandler(ref this.editLoggableEventDefinitionCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted {
             add {
-                CombineCompletedHandler(ref this.ebt, value);
+                CombineCompletedHandler(ref this.incrementLoggableEventSchemaCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebt, value);
+                RemoveCompletedHandler(ref this.incrementLoggableEventSchemaCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
             add {
-                CombineCompletedHandler(ref this.ebu, value);
+                CombineCompletedHandler(ref this.getLoggableEventsCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebu, value);
+                RemoveCompletedHandler(ref this.getLoggableEventsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
             add {
-                CombineCompletedHandler(ref this.ebv, value);
+                CombineCompletedHandler(ref this.getLoggableEventsByTypeCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebv, value);
+                RemoveCompletedHandler(ref this.getLoggableEventsByTypeCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event getSecuritySettingsForUserCompletedEventHandler getSecuritySettingsForUserCompleted {
             add {
-                CombineCompletedHandler(ref this.ebw, value);
+                CombineCompletedHandler(ref this.getSecuritySettingsForUserCompletedField, value);
             }
             remove {
-                RemoveCompletedHandler(ref this.ebw, value);
+                RemoveCompletedHandler(ref this.getSecuritySettingsForUserCompletedField, value);
             }
         }
     }

@@ -43,154 +43,154 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
             // UpdateCompletedHandler on the event's own field, which stays null while nobody is
             // subscribed. A handler added twice sits in the list twice and needs two removes;
             // passing null to add or remove leaves the field as it is.
-            add { UpdateCompletedHandler(ref eez, value, true); }
-            remove { UpdateCompletedHandler(ref eez, value, false); }
+            add { UpdateCompletedHandler(ref UnlinkCoursesFromCourseGroupCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref UnlinkCoursesFromCourseGroupCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
-            add { UpdateCompletedHandler(ref efa, value, true); }
-            remove { UpdateCompletedHandler(ref efa, value, false); }
+            add { UpdateCompletedHandler(ref UnlinkItemGroupFromCourseGroupCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref UnlinkItemGroupFromCourseGroupCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
-            add { UpdateCompletedHandler(ref efb, value, true); }
-            remove { UpdateCompletedHandler(ref efb, value, false); }
+            add { UpdateCompletedHandler(ref LinkItemGroupToCourseGroupCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref LinkItemGroupToCourseGroupCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
-            add { UpdateCompletedHandler(ref efc, value, true); }
-            remove { UpdateCompletedHandler(ref efc, value, false); }
+            add { UpdateCompletedHandler(ref GetAllRevenueCentersCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetAllRevenueCentersCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            add { UpdateCompletedHandler(ref efd, value, true); }
-            remove { UpdateCompletedHandler(ref efd, value, false); }
+            add { UpdateCompletedHandler(ref GetAllAreaSetsCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetAllAreaSetsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            add { UpdateCompletedHandler(ref efe, value, true); }
-            remove { UpdateCompletedHandler(ref efe, value, false); }
+            add { UpdateCompletedHandler(ref GetAreaSetContentsCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetAreaSetContentsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            add { UpdateCompletedHandler(ref eff, value, true); }
-            remove { UpdateCompletedHandler(ref eff, value, false); }
+            add { UpdateCompletedHandler(ref AddRevenueCenterCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref AddRevenueCenterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { UpdateCompletedHandler(ref efg, value, true); }
-            remove { UpdateCompletedHandler(ref efg, value, false); }
+            add { UpdateCompletedHandler(ref EditRevenueCenterCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref EditRevenueCenterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            add { UpdateCompletedHandler(ref efh, value, true); }
-            remove { UpdateCompletedHandler(ref efh, value, false); }
+            add { UpdateCompletedHandler(ref EditTableAreaCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref EditTableAreaCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
             // The lower-case event name matches the completion event name used by the rest of the
             // client, so callers have to subscribe with exactly this spelling.
-            add { UpdateCompletedHandler(ref efi, value, true); }
-            remove { UpdateCompletedHandler(ref efi, value, false); }
+            add { UpdateCompletedHandler(ref addTableAreaCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref addTableAreaCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
-            add { UpdateCompletedHandler(ref efj, value, true); }
-            remove { UpdateCompletedHandler(ref efj, value, false); }
+            add { UpdateCompletedHandler(ref UnlinkTableAreaFromRevCenterCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref UnlinkTableAreaFromRevCenterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
-            add { UpdateCompletedHandler(ref efk, value, true); }
-            remove { UpdateCompletedHandler(ref efk, value, false); }
+            add { UpdateCompletedHandler(ref LinkTableAreaToRevCenterCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref LinkTableAreaToRevCenterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
-            add { UpdateCompletedHandler(ref efl, value, true); }
-            remove { UpdateCompletedHandler(ref efl, value, false); }
+            add { UpdateCompletedHandler(ref UnlinkJobsFromRevCenterCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref UnlinkJobsFromRevCenterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
-            add { UpdateCompletedHandler(ref efm, value, true); }
-            remove { UpdateCompletedHandler(ref efm, value, false); }
+            add { UpdateCompletedHandler(ref LinkJobToRevCenterCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref LinkJobToRevCenterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
-            add { UpdateCompletedHandler(ref efn, value, true); }
-            remove { UpdateCompletedHandler(ref efn, value, false); }
+            add { UpdateCompletedHandler(ref GetJobsInAreaSetCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref GetJobsInAreaSetCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
-            add { UpdateCompletedHandler(ref efo, value, true); }
-            remove { UpdateCompletedHandler(ref efo, value, false); }
+            add { UpdateCompletedHandler(ref LinkItemToPrinterCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref LinkItemToPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
-            add { UpdateCompletedHandler(ref efp, value, true); }
-            remove { UpdateCompletedHandler(ref efp, value, false); }
+            add { UpdateCompletedHandler(ref UnlinkItemsFromCatCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref UnlinkItemsFromCatCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
-            add { UpdateCompletedHandler(ref efq, value, true); }
-            remove { UpdateCompletedHandler(ref efq, value, false); }
+            add { UpdateCompletedHandler(ref AddItemToScreenCategoryCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref AddItemToScreenCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
-            add { UpdateCompletedHandler(ref efr, value, true); }
-            remove { UpdateCompletedHandler(ref efr, value, false); }
+            add { UpdateCompletedHandler(ref EditScreenCategoryCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref EditScreenCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
-            add { UpdateCompletedHandler(ref efs, value, true); }
-            remove { UpdateCompletedHandler(ref efs, value, false); }
+            add { UpdateCompletedHandler(ref UnlinkAllChoicesFromCategoryCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref UnlinkAllChoicesFromCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
-            add { UpdateCompletedHandler(ref eft, value, true); }
-            remove { UpdateCompletedHandler(ref eft, value, false); }
+            add { UpdateCompletedHandler(ref AddChoiceToChoiceCategoryCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref AddChoiceToChoiceCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
-            add { UpdateCompletedHandler(ref efu, value, true); }
-            remove { UpdateCompletedHandler(ref efu, value, false); }
+            add { UpdateCompletedHandler(ref UnlinkAllItemsFromChoiceCategoryCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref UnlinkAllItemsFromChoiceCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted {
-            add { UpdateCompletedHandler(ref efv, value, true); }
-            remove { UpdateCompletedHandler(ref efv, value, false); }
+            add { UpdateCompletedHandler(ref LinkItemToChoiceCategoryCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref LinkItemToChoiceCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
-            add { UpdateCompletedHandler(ref efw, value, true); }
-            remove { UpdateCompletedHandler(ref efw, value, false); }
+            add { UpdateCompletedHandler(ref EditChoiceCategoryCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref EditChoiceCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
-            add { UpdateCompletedHandler(ref efx, value, true); }
-            remove { UpdateCompletedHandler(ref efx, value, false); }
+            add { UpdateCompletedHandler(ref UnlinkAllPrintersFromChoiceCompletedField, value, true); }
+            remove { UpdateCompletedHandler(ref UnlinkAllPrintersFromChoiceCompletedField, value, false); }
         }
     }
 }

@@ -12,14 +12,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
                 // the result must be assigned back. Combining with a null field just yields the
                 // new handler. Adding the same handler twice adds it twice, and it then runs twice
                 // per completion.
-                this.egy = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Combine(this.egy, value)));
+                this.GetAllTaxesCompletedField = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Combine(this.GetAllTaxesCompletedField, value)));
             }
             remove {
                 // Delegate.Remove takes off the last matching occurrence only. If a handler was
                 // added twice, it stays subscribed once. Removing a handler that was never added
                 // leaves the field unchanged, and removing the last one sets the field to null.
                 // Code that raises the event must therefore check for null first.
-                this.egy = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Remove(this.egy, value)));
+                this.GetAllTaxesCompletedField = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Remove(this.GetAllTaxesCompletedField, value)));
             }
         }
 
@@ -29,10 +29,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// </summary>
         public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted {
             add {
-                this.egz = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.egz, value)));
+                this.GetAllActiveChoiceSetsCompletedField = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllActiveChoiceSetsCompletedField, value)));
             }
             remove {
-                this.egz = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.egz, value)));
+                this.GetAllActiveChoiceSetsCompletedField = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllActiveChoiceSetsCompletedField, value)));
             }
         }
 
@@ -42,10 +42,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// </summary>
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
             add {
-                this.eha = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.eha, value)));
+                this.GetAllChoiceSetsCompletedField = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllChoiceSetsCompletedField, value)));
             }
             remove {
-                this.eha = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.eha, value)));
+                this.GetAllChoiceSetsCompletedField = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllChoiceSetsCompletedField, value)));
             }
         }
 
@@ -54,28 +54,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// </summary>
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
             add {
-                this.ehb = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Combine(this.ehb, value)));
+                this.GetAllPrintersCompletedField = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Combine(this.GetAllPrintersCompletedField, value)));
             }
             remove {
-                this.ehb = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Remove(this.ehb, value)));
+                this.GetAllPrintersCompletedField = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Remove(this.GetAllPrintersCompletedField, value)));
             }
         }
 
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
             add {
-                this.ehc = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Combine(this.ehc, value)));
+                this.GetAllChoicesCompletedField = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Combine(this.GetAllChoicesCompletedField, value)));
             }
             remove {
-                this.ehc = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Remove(this.ehc, value)));
+                this.GetAllChoicesCompletedField = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Remove(this.GetAllChoicesCompletedField, value)));
             }
         }
 
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
             add {
-                this.ehd = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.ehd, value)));
+                this.GetItemsForCategoryCompletedField = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForCategoryCompletedField, value)));
             }
             remove {
-                this.ehd = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.ehd, value)));
+                this.GetItemsForCategoryCompletedField = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForCategoryCompletedField, value)));
             }
         }
 
@@ -86,10 +86,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// </summary>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
             add {
-                this.ehe = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.ehe, value)));
+                this.AddScreenCategoryCompletedField = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.AddScreenCategoryCompletedField, value)));
             }
             remove {
-                this.ehe = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.ehe, value)));
+                this.AddScreenCategoryCompletedField = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.AddScreenCategoryCompletedField, value)));
             }
         }
 
@@ -99,28 +99,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// </summary>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
             add {
-                this.ehf = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Combine(this.ehf, value)));
+                this.GetChoicesForCatRSCompletedField = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Combine(this.GetChoicesForCatRSCompletedField, value)));
             }
             remove {
-                this.ehf = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Remove(this.ehf, value)));
+                this.GetChoicesForCatRSCompletedField = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Remove(this.GetChoicesForCatRSCompletedField, value)));
             }
         }
 
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
             add {
-                this.ehg = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.ehg, value)));
+                this.GetItemsForChoiceCategoryCompletedField = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForChoiceCategoryCompletedField, value)));
             }
             remove {
-                this.ehg = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.ehg, value)));
+                this.GetItemsForChoiceCategoryCompletedField = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForChoiceCategoryCompletedField, value)));
             }
         }
 
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
             add {
-                this.ehh = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.ehh, value)));
+                this.AddChoiceCategoryCompletedField = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.AddChoiceCategoryCompletedField, value)));
             }
             remove {
-                this.ehh = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.ehh, value)));
+                this.AddChoiceCategoryCompletedField = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.AddChoiceCategoryCompletedField, value)));
             }
         }
 
@@ -131,10 +131,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// </summary>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
             add {
-                this.ehi = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.ehi, value)));
+                this.getSubChoiceSetsForChoiceCompletedField = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.getSubChoiceSetsForChoiceCompletedField, value)));
             }
             remove {
-                this.ehi = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.ehi, value)));
+                this.getSubChoiceSetsForChoiceCompletedField = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.getSubChoiceSetsForChoiceCompletedField, value)));
             }
         }
 
@@ -144,109 +144,109 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// </summary>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
             add {
-                this.ehj = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.ehj, value)));
+                this.getChoiceSetsForChoiceCompletedField = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.getChoiceSetsForChoiceCompletedField, value)));
             }
             remove {
-                this.ehj = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.ehj, value)));
+                this.getChoiceSetsForChoiceCompletedField = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.getChoiceSetsForChoiceCompletedField, value)));
             }
         }
 
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
             add {
-                this.ehk = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Combine(this.ehk, value)));
+                this.GetPrintersForChoiceCompletedField = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Combine(this.GetPrintersForChoiceCompletedField, value)));
             }
             remove {
-                this.ehk = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Remove(this.ehk, value)));
+                this.GetPrintersForChoiceCompletedField = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Remove(this.GetPrintersForChoiceCompletedField, value)));
             }
         }
 
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
             add {
-                this.ehl = ((AddItemGroupCompletedEventHandler)(System.Delegate.Combine(this.ehl, value)));
+                this.AddItemGroupCompletedField = ((AddItemGroupCompletedEventHandler)(System.Delegate.Combine(this.AddItemGroupCompletedField, value)));
             }
             remove {
-                this.ehl = ((AddItemGroupCompletedEventHandler)(System.Delegate.Remove(this.ehl, value)));
+                this.AddItemGroupCompletedField = ((AddItemGroupCompletedEventHandler)(System.Delegate.Remove(this.AddItemGroupCompletedField, value)));
             }
         }
 
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
             add {
-                this.ehm = ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Combine(this.ehm, value)));
+                this.GetAllMenuItemsCompletedField = ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Combine(this.GetAllMenuItemsCompletedField, value)));
             }
             remove {
-                this.ehm = ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Remove(this.ehm, value)));
+                this.GetAllMenuItemsCompletedField = ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Remove(this.GetAllMenuItemsCompletedField, value)));
             }
         }
 
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
             add {
-                this.ehn = ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Combine(this.ehn, value)));
+                this.GetAllActiveCategoriesCompletedField = ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Combine(this.GetAllActiveCategoriesCompletedField, value)));
             }
             remove {
-                this.ehn = ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Remove(this.ehn, value)));
+                this.GetAllActiveCategoriesCompletedField = ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Remove(this.GetAllActiveCategoriesCompletedField, value)));
             }
         }
 
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
             add {
-                this.eho = ((AddChoiceCompletedEventHandler)(System.Delegate.Combine(this.eho, value)));
+                this.AddChoiceCompletedField = ((AddChoiceCompletedEventHandler)(System.Delegate.Combine(this.AddChoiceCompletedField, value)));
             }
             remove {
-                this.eho = ((AddChoiceCompletedEventHandler)(System.Delegate.Remove(this.eho, value)));
+                this.AddChoiceCompletedField = ((AddChoiceCompletedEventHandler)(System.Delegate.Remove(this.AddChoiceCompletedField, value)));
             }
         }
 
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
             add {
-                this.ehp = ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Combine(this.ehp, value)));
+                this.GetTaxesForRevClassCompletedField = ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Combine(this.GetTaxesForRevClassCompletedField, value)));
             }
             remove {
-                this.ehp = ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Remove(this.ehp, value)));
+                this.GetTaxesForRevClassCompletedField = ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Remove(this.GetTaxesForRevClassCompletedField, value)));
             }
         }
 
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
             add {
-                this.ehq = ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Combine(this.ehq, value)));
+                this.GetItemsForTaxCompletedField = ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForTaxCompletedField, value)));
             }
             remove {
-                this.ehq = ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Remove(this.ehq, value)));
+                this.GetItemsForTaxCompletedField = ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForTaxCompletedField, value)));
             }
         }
 
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
             add {
-                this.ehr = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Combine(this.ehr, value)));
+                this.GetRevClassesForTaxCompletedField = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Combine(this.GetRevClassesForTaxCompletedField, value)));
             }
             remove {
-                this.ehr = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Remove(this.ehr, value)));
+                this.GetRevClassesForTaxCompletedField = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Remove(this.GetRevClassesForTaxCompletedField, value)));
             }
         }
 
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
             add {
-                this.ehs = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.ehs, value)));
+                this.AddRevenueClassCompletedField = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.AddRevenueClassCompletedField, value)));
             }
             remove {
-                this.ehs = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.ehs, value)));
+                this.AddRevenueClassCompletedField = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.AddRevenueClassCompletedField, value)));
             }
         }
 
         public event AddTaxCompletedEventHandler AddTaxCompleted {
             add {
-                this.eht = ((AddTaxCompletedEventHandler)(System.Delegate.Combine(this.eht, value)));
+                this.AddTaxCompletedField = ((AddTaxCompletedEventHandler)(System.Delegate.Combine(this.AddTaxCompletedField, value)));
             }
             remove {
-                this.eht = ((AddTaxCompletedEventHandler)(System.Delegate.Remove(this.eht, value)));
+                this.AddTaxCompletedField = ((AddTaxCompletedEventHandler)(System.Delegate.Remove(this.AddTaxCompletedField, value)));
             }
         }
 
         public event GetCategoriesForCatSetCompletedEventHandler GetCategoriesForCatSetCompleted {
             add {
-                this.ehu = ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Combine(this.ehu, value)));
+                this.GetCategoriesForCatSetCompletedField = ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Combine(this.GetCategoriesForCatSetCompletedField, value)));
             }
             remove {
-                this.ehu = ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Remove(this.ehu, value)));
+                this.GetCategoriesForCatSetCompletedField = ((GetCategoriesForCatSetCompletedEventHandler)(System.Delegate.Remove(this.GetCategoriesForCatSetCompletedField, value)));
             }
         }
 
@@ -256,19 +256,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// </summary>
         public event UnlinkScreenCatFromItemCompletedEventHandler UnlinkScreenCatFromItemCompleted {
             add {
-                this.ehv = ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(this.ehv, value)));
+                this.UnlinkScreenCatFromItemCompletedField = ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(this.UnlinkScreenCatFromItemCompletedField, value)));
             }
             remove {
-                this.ehv = ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(this.ehv, value)));
+                this.UnlinkScreenCatFromItemCompletedField = ((UnlinkScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(this.UnlinkScreenCatFromItemCompletedField, value)));
             }
         }
 
         public event RemoveAllScreenCatFromItemCompletedEventHandler RemoveAllScreenCatFromItemCompleted {
             add {
-                this.ehw = ((RemoveAllScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(this.ehw, value)));
+                this.RemoveAllScreenCatFromItemCompletedField = ((RemoveAllScreenCatFromItemCompletedEventHandler)(System.Delegate.Combine(this.RemoveAllScreenCatFromItemCompletedField, value)));
             }
             remove {
-                this.ehw = ((RemoveAllScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(this.ehw, value)));
+                this.RemoveAllScreenCatFromItemCompletedField = ((RemoveAllScreenCatFromItemCompletedEventHandler)(System.Delegate.Remove(this.RemoveAllScreenCatFromItemCompletedField, value)));
             }
         }
 
@@ -278,10 +278,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// </summary>
         public event LinkScreenCatToItemCompletedEventHandler LinkScreenCatToItemCompleted {
             add {
-                this.ehx = ((LinkScreenCatToItemCompletedEventHandler)(System.Delegate.Combine(this.ehx, value)));
+                this.LinkScreenCatToItemCompletedField = ((LinkScreenCatToItemCompletedEventHandler)(System.Delegate.Combine(this.LinkScreenCatToItemCompletedField, value)));
             }
             remove {
-                this.ehx = ((LinkScreenCatToItemCompletedEventHandler)(System.Delegate.Remove(this.ehx, value)));
+                this.LinkScreenCatToItemCompletedField = ((LinkScreenCatToItemCompletedEventHandler)(System.Delegate.Remove(this.LinkScreenCatToItemCompletedField, value)));
             }
         }
     }

@@ -34,138 +34,138 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         }
 
         public event AddMenuItemCompletedEventHandler AddMenuItemCompleted {
-            add { AddHandler(ref eja, value); }
-            remove { RemoveHandler(ref eja, value); }
+            add { AddHandler(ref AddMenuItemCompletedField, value); }
+            remove { RemoveHandler(ref AddMenuItemCompletedField, value); }
         }
 
         public event EditMenuItemCompletedEventHandler EditMenuItemCompleted {
-            add { AddHandler(ref ejb, value); }
-            remove { RemoveHandler(ref ejb, value); }
+            add { AddHandler(ref EditMenuItemCompletedField, value); }
+            remove { RemoveHandler(ref EditMenuItemCompletedField, value); }
         }
 
         public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted {
-            add { AddHandler(ref ejc, value); }
-            remove { RemoveHandler(ref ejc, value); }
+            add { AddHandler(ref getCategoriesForItemCompletedField, value); }
+            remove { RemoveHandler(ref getCategoriesForItemCompletedField, value); }
         }
 
         public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted {
-            add { AddHandler(ref ejd, value); }
-            remove { RemoveHandler(ref ejd, value); }
+            add { AddHandler(ref getChoiceSetsForItemCompletedField, value); }
+            remove { RemoveHandler(ref getChoiceSetsForItemCompletedField, value); }
         }
 
         public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted {
-            add { AddHandler(ref eje, value); }
-            remove { RemoveHandler(ref eje, value); }
+            add { AddHandler(ref getPrintersForItemCompletedField, value); }
+            remove { RemoveHandler(ref getPrintersForItemCompletedField, value); }
         }
 
         public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted {
-            add { AddHandler(ref ejf, value); }
-            remove { RemoveHandler(ref ejf, value); }
+            add { AddHandler(ref getHiddenTaxesForItemCompletedField, value); }
+            remove { RemoveHandler(ref getHiddenTaxesForItemCompletedField, value); }
         }
 
         public event getOpenTicketsByNameCompletedEventHandler getOpenTicketsByNameCompleted {
-            add { AddHandler(ref ejg, value); }
-            remove { RemoveHandler(ref ejg, value); }
+            add { AddHandler(ref getOpenTicketsByNameCompletedField, value); }
+            remove { RemoveHandler(ref getOpenTicketsByNameCompletedField, value); }
         }
 
         public event splitTicketCompletedEventHandler splitTicketCompleted {
-            add { AddHandler(ref ejh, value); }
-            remove { RemoveHandler(ref ejh, value); }
+            add { AddHandler(ref splitTicketCompletedField, value); }
+            remove { RemoveHandler(ref splitTicketCompletedField, value); }
         }
 
         public event CancelPendingTicketCompletedEventHandler CancelPendingTicketCompleted {
-            add { AddHandler(ref eji, value); }
-            remove { RemoveHandler(ref eji, value); }
+            add { AddHandler(ref CancelPendingTicketCompletedField, value); }
+            remove { RemoveHandler(ref CancelPendingTicketCompletedField, value); }
         }
 
         public event CommitPendingTicketCompletedEventHandler CommitPendingTicketCompleted {
-            add { AddHandler(ref ejj, value); }
-            remove { RemoveHandler(ref ejj, value); }
+            add { AddHandler(ref CommitPendingTicketCompletedField, value); }
+            remove { RemoveHandler(ref CommitPendingTicketCompletedField, value); }
         }
 
         public event CommitPendingTicketWithCardCompletedEventHandler CommitPendingTicketWithCardCompleted {
-            add { AddHandler(ref ejk, value); }
-            remove { RemoveHandler(ref ejk, value); }
+            add { AddHandler(ref CommitPendingTicketWithCardCompletedField, value); }
+            remove { RemoveHandler(ref CommitPendingTicketWithCardCompletedField, value); }
         }
 
         public event CloseTicketCompletedEventHandler CloseTicketCompleted {
-            add { AddHandler(ref ejl, value); }
-            remove { RemoveHandler(ref ejl, value); }
+            add { AddHandler(ref CloseTicketCompletedField, value); }
+            remove { RemoveHandler(ref CloseTicketCompletedField, value); }
         }
 
         public event GetPendingTicketCompletedEventHandler GetPendingTicketCompleted {
-            add { AddHandler(ref ejm, value); }
-            remove { RemoveHandler(ref ejm, value); }
+            add { AddHandler(ref GetPendingTicketCompletedField, value); }
+            remove { RemoveHandler(ref GetPendingTicketCompletedField, value); }
         }
 
         public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted {
-            add { AddHandler(ref ejn, value); }
-            remove { RemoveHandler(ref ejn, value); }
+            add { AddHandler(ref CommitPendingTicketWithNoTransactionCompletedField, value); }
+            remove { RemoveHandler(ref CommitPendingTicketWithNoTransactionCompletedField, value); }
         }
 
         public event TrialCommitCompletedEventHandler TrialCommitCompleted {
-            add { AddHandler(ref ejo, value); }
-            remove { RemoveHandler(ref ejo, value); }
+            add { AddHandler(ref TrialCommitCompletedField, value); }
+            remove { RemoveHandler(ref TrialCommitCompletedField, value); }
         }
 
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
-            add { AddHandler(ref ejp, value); }
-            remove { RemoveHandler(ref ejp, value); }
+            add { AddHandler(ref AssociateCustomerTicketsCompletedField, value); }
+            remove { RemoveHandler(ref AssociateCustomerTicketsCompletedField, value); }
         }
 
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
-            add { AddHandler(ref ejq, value); }
-            remove { RemoveHandler(ref ejq, value); }
+            add { AddHandler(ref VoidTicketCompletedField, value); }
+            remove { RemoveHandler(ref VoidTicketCompletedField, value); }
         }
 
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
-            add { AddHandler(ref ejr, value); }
-            remove { RemoveHandler(ref ejr, value); }
+            add { AddHandler(ref GetRecentTicketsForCustomerCompletedField, value); }
+            remove { RemoveHandler(ref GetRecentTicketsForCustomerCompletedField, value); }
         }
 
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
-            add { AddHandler(ref ejs, value); }
-            remove { RemoveHandler(ref ejs, value); }
+            add { AddHandler(ref GetTicketMenuItemsCompletedField, value); }
+            remove { RemoveHandler(ref GetTicketMenuItemsCompletedField, value); }
         }
 
         public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
-            add { AddHandler(ref ejt, value); }
-            remove { RemoveHandler(ref ejt, value); }
+            add { AddHandler(ref getTicketHeadersCompletedField, value); }
+            remove { RemoveHandler(ref getTicketHeadersCompletedField, value); }
         }
 
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
-            add { AddHandler(ref eju, value); }
-            remove { RemoveHandler(ref eju, value); }
+            add { AddHandler(ref getTicketContentsCompletedField, value); }
+            remove { RemoveHandler(ref getTicketContentsCompletedField, value); }
         }
 
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
-            add { AddHandler(ref ejv, value); }
-            remove { RemoveHandler(ref ejv, value); }
+            add { AddHandler(ref getTransForTicketCompletedField, value); }
+            remove { RemoveHandler(ref getTransForTicketCompletedField, value); }
         }
 
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
-            add { AddHandler(ref ejw, value); }
-            remove { RemoveHandler(ref ejw, value); }
+            add { AddHandler(ref canReopenTicketCompletedField, value); }
+            remove { RemoveHandler(ref canReopenTicketCompletedField, value); }
         }
 
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-            add { AddHandler(ref ejx, value); }
-            remove { RemoveHandler(ref ejx, value); }
+            add { AddHandler(ref ReopenClosedTicketCompletedField, value); }
+            remove { RemoveHandler(ref ReopenClosedTicketCompletedField, value); }
         }
 
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-            add { AddHandler(ref ejy, value); }
-            remove { RemoveHandler(ref ejy, value); }
+            add { AddHandler(ref MakeGuestCheckForPrinterCompletedField, value); }
+            remove { RemoveHandler(ref MakeGuestCheckForPrinterCompletedField, value); }
         }
 
         public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted {
-            add { AddHandler(ref ejz, value); }
-            remove { RemoveHandler(ref ejz, value); }
+            add { AddHandler(ref MakePrintJobForSlipPrinterCompletedField, value); }
+            remove { RemoveHandler(ref MakePrintJobForSlipPrinterCompletedField, value); }
         }
 
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted {
-            add { AddHandler(ref eka, value); }
-            remove { RemoveHandler(ref eka, value); }
+            add { AddHandler(ref GetGuestCheckCompletedField, value); }
+            remove { RemoveHandler(ref GetGuestCheckCompletedField, value); }
         }
     }
 }

@@ -38,170 +38,170 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
             // Every event accessor goes through UpdateHandler. This makes subscribing and
             // unsubscribing safe when done from several threads at once. The same rules for null,
             // duplicate and empty handlers apply to each event.
-            add { UpdateHandler(ref ekb, value, true); }
-            remove { UpdateHandler(ref ekb, value, false); }
+            add { UpdateHandler(ref GetTransactionReceiptCompletedField, value, true); }
+            remove { UpdateHandler(ref GetTransactionReceiptCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
-            add { UpdateHandler(ref ekc, value, true); }
-            remove { UpdateHandler(ref ekc, value, false); }
+            add { UpdateHandler(ref MakeTransactionReceiptForPrinterCompletedField, value, true); }
+            remove { UpdateHandler(ref MakeTransactionReceiptForPrinterCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
-            add { UpdateHandler(ref ekd, value, true); }
-            remove { UpdateHandler(ref ekd, value, false); }
+            add { UpdateHandler(ref CancelTransactionCompletedField, value, true); }
+            remove { UpdateHandler(ref CancelTransactionCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
-            add { UpdateHandler(ref eke, value, true); }
-            remove { UpdateHandler(ref eke, value, false); }
+            add { UpdateHandler(ref ReleaseHeldItemsCompletedField, value, true); }
+            remove { UpdateHandler(ref ReleaseHeldItemsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
-            add { UpdateHandler(ref ekf, value, true); }
-            remove { UpdateHandler(ref ekf, value, false); }
+            add { UpdateHandler(ref ReleaseHeldItemCompletedField, value, true); }
+            remove { UpdateHandler(ref ReleaseHeldItemCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
-            add { UpdateHandler(ref ekg, value, true); }
-            remove { UpdateHandler(ref ekg, value, false); }
+            add { UpdateHandler(ref addTransactionToTicketCompletedField, value, true); }
+            remove { UpdateHandler(ref addTransactionToTicketCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event addItemToTicketCompletedEventHandler addItemToTicketCompleted {
-            add { UpdateHandler(ref ekh, value, true); }
-            remove { UpdateHandler(ref ekh, value, false); }
+            add { UpdateHandler(ref addItemToTicketCompletedField, value, true); }
+            remove { UpdateHandler(ref addItemToTicketCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event addMultipleToTicketCompletedEventHandler addMultipleToTicketCompleted {
-            add { UpdateHandler(ref eki, value, true); }
-            remove { UpdateHandler(ref eki, value, false); }
+            add { UpdateHandler(ref addMultipleToTicketCompletedField, value, true); }
+            remove { UpdateHandler(ref addMultipleToTicketCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event getTicketCompletedEventHandler getTicketCompleted {
-            add { UpdateHandler(ref ekj, value, true); }
-            remove { UpdateHandler(ref ekj, value, false); }
+            add { UpdateHandler(ref getTicketCompletedField, value, true); }
+            remove { UpdateHandler(ref getTicketCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetUserTicketListForDayCompletedEventHandler GetUserTicketListForDayCompleted {
-            add { UpdateHandler(ref ekk, value, true); }
-            remove { UpdateHandler(ref ekk, value, false); }
+            add { UpdateHandler(ref GetUserTicketListForDayCompletedField, value, true); }
+            remove { UpdateHandler(ref GetUserTicketListForDayCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetUserJobNameCompletedEventHandler GetUserJobNameCompleted {
-            add { UpdateHandler(ref ekl, value, true); }
-            remove { UpdateHandler(ref ekl, value, false); }
+            add { UpdateHandler(ref GetUserJobNameCompletedField, value, true); }
+            remove { UpdateHandler(ref GetUserJobNameCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-            add { UpdateHandler(ref ekm, value, true); }
-            remove { UpdateHandler(ref ekm, value, false); }
+            add { UpdateHandler(ref GetPublicKeyCompletedField, value, true); }
+            remove { UpdateHandler(ref GetPublicKeyCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event DisableServicebusCompletedEventHandler DisableServicebusCompleted {
-            add { UpdateHandler(ref ekn, value, true); }
-            remove { UpdateHandler(ref ekn, value, false); }
+            add { UpdateHandler(ref DisableServicebusCompletedField, value, true); }
+            remove { UpdateHandler(ref DisableServicebusCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-            add { UpdateHandler(ref eko, value, true); }
-            remove { UpdateHandler(ref eko, value, false); }
+            add { UpdateHandler(ref FinalizeTipCardCompletedField, value, true); }
+            remove { UpdateHandler(ref FinalizeTipCardCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
-            add { UpdateHandler(ref ekp, value, true); }
-            remove { UpdateHandler(ref ekp, value, false); }
+            add { UpdateHandler(ref AddCardTransactionCompletedField, value, true); }
+            remove { UpdateHandler(ref AddCardTransactionCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
-            add { UpdateHandler(ref ekq, value, true); }
-            remove { UpdateHandler(ref ekq, value, false); }
+            add { UpdateHandler(ref LoginCompletedField, value, true); }
+            remove { UpdateHandler(ref LoginCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { UpdateHandler(ref ekr, value, true); }
-            remove { UpdateHandler(ref ekr, value, false); }
+            add { UpdateHandler(ref LogoutCompletedField, value, true); }
+            remove { UpdateHandler(ref LogoutCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-            add { UpdateHandler(ref eks, value, true); }
-            remove { UpdateHandler(ref eks, value, false); }
+            add { UpdateHandler(ref LicenseHasFeatureCompletedField, value, true); }
+            remove { UpdateHandler(ref LicenseHasFeatureCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
-            add { UpdateHandler(ref ekt, value, true); }
-            remove { UpdateHandler(ref ekt, value, false); }
+            add { UpdateHandler(ref GetLicenseFeatureCompletedField, value, true); }
+            remove { UpdateHandler(ref GetLicenseFeatureCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
-            add { UpdateHandler(ref eku, value, true); }
-            remove { UpdateHandler(ref eku, value, false); }
+            add { UpdateHandler(ref GetMenuCategoriesCompletedField, value, true); }
+            remove { UpdateHandler(ref GetMenuCategoriesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
-            add { UpdateHandler(ref ekv, value, true); }
-            remove { UpdateHandler(ref ekv, value, false); }
+            add { UpdateHandler(ref GetDiscountsCompletedField, value, true); }
+            remove { UpdateHandler(ref GetDiscountsCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
-            add { UpdateHandler(ref ekw, value, true); }
-            remove { UpdateHandler(ref ekw, value, false); }
+            add { UpdateHandler(ref GetMenuItemsForCategoryCompletedField, value, true); }
+            remove { UpdateHandler(ref GetMenuItemsForCategoryCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
-            add { UpdateHandler(ref ekx, value, true); }
-            remove { UpdateHandler(ref ekx, value, false); }
+            add { UpdateHandler(ref GetDataProviderListCompletedField, value, true); }
+            remove { UpdateHandler(ref GetDataProviderListCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetDataCompletedEventHandler GetDataCompleted {
-            add { UpdateHandler(ref eky, value, true); }
-            remove { UpdateHandler(ref eky, value, false); }
+            add { UpdateHandler(ref GetDataCompletedField, value, true); }
+            remove { UpdateHandler(ref GetDataCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
-            add { UpdateHandler(ref ekz, value, true); }
-            remove { UpdateHandler(ref ekz, value, false); }
+            add { UpdateHandler(ref GetEmployeesClockedInCompletedField, value, true); }
+            remove { UpdateHandler(ref GetEmployeesClockedInCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
-            add { UpdateHandler(ref ela, value, true); }
-            remove { UpdateHandler(ref ela, value, false); }
+            add { UpdateHandler(ref GetMessagesCompletedField, value, true); }
+            remove { UpdateHandler(ref GetMessagesCompletedField, value, false); }
         }
         
         /// <remarks/>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
-            add { UpdateHandler(ref elb, value, true); }
-            remove { UpdateHandler(ref elb, value, false); }
+            add { UpdateHandler(ref GetCustomersByEmailCompletedField, value, true); }
+            remove { UpdateHandler(ref GetCustomersByEmailCompletedField, value, false); }
         }
 
         /// <remarks/>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
-            add { UpdateHandler(ref elc, value, true); }
-            remove { UpdateHandler(ref elc, value, false); }
+            add { UpdateHandler(ref GetNewCustomersCompletedField, value, true); }
+            remove { UpdateHandler(ref GetNewCustomersCompletedField, value, false); }
         }
     }
 }

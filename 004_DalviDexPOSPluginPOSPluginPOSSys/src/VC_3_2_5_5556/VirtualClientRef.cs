@@ -11,75 +11,75 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
         /// null until the first handler is added. Any code that raises one of these events has to
         /// test the field for null first, or calling it throws.
         /// </summary>
-        private GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompletedEvent;
+        private GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompletedField;
         
         /// <summary>
         /// The fields are combined and split with Delegate.Combine and Delegate.Remove, so each
         /// change swaps in a new immutable delegate instead of changing the old one in place.
         /// </summary>
-        private GetPGForDiscountCompletedEventHandler GetPGForDiscountCompletedEvent;
+        private GetPGForDiscountCompletedEventHandler GetPGForDiscountCompletedField;
         
-        private UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompletedEvent;
+        private UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompletedField;
         
-        private UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompletedEvent;
+        private UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompletedField;
         
-        private UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompletedEvent;
+        private UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompletedField;
         
-        private UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompletedEvent;
+        private UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompletedField;
         
-        private AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompletedEvent;
+        private AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompletedField;
         
-        private AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompletedEvent;
+        private AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompletedField;
         
-        private AddSectionSetCompletedEventHandler AddSectionSetCompletedEvent;
+        private AddSectionSetCompletedEventHandler AddSectionSetCompletedField;
         
-        private EditSectionSetCompletedEventHandler EditSectionSetCompletedEvent;
+        private EditSectionSetCompletedEventHandler EditSectionSetCompletedField;
         
-        private GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompletedEvent;
+        private GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompletedField;
         
-        private GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompletedEvent;
+        private GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompletedField;
         
-        private GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompletedEvent;
+        private GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompletedField;
         
-        private UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompletedEvent;
+        private UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompletedField;
         
-        private LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompletedEvent;
+        private LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompletedField;
         
-        private GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompletedEvent;
+        private GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompletedField;
         
-        private UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompletedEvent;
+        private UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompletedField;
         
-        private LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompletedEvent;
+        private LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompletedField;
         
-        private GetAllReportsCompletedEventHandler GetAllReportsCompletedEvent;
+        private GetAllReportsCompletedEventHandler GetAllReportsCompletedField;
         
-        private GetSingleReportCompletedEventHandler GetSingleReportCompletedEvent;
+        private GetSingleReportCompletedEventHandler GetSingleReportCompletedField;
         
-        private GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompletedEvent;
+        private GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompletedField;
         
-        private AddDiscountSetCompletedEventHandler AddDiscountSetCompletedEvent;
+        private AddDiscountSetCompletedEventHandler AddDiscountSetCompletedField;
         
-        private EditDiscountSetCompletedEventHandler EditDiscountSetCompletedEvent;
+        private EditDiscountSetCompletedEventHandler EditDiscountSetCompletedField;
         
-        private GetAllLookUpCompletedEventHandler GetAllLookUpCompletedEvent;
+        private GetAllLookUpCompletedEventHandler GetAllLookUpCompletedField;
         
-        private AddTenderTypeCompletedEventHandler AddTenderTypeCompletedEvent;
+        private AddTenderTypeCompletedEventHandler AddTenderTypeCompletedField;
         
         /// <summary>
         /// The event names the public surface of the proxy, so renaming one breaks every subscriber
         /// that wires up to it by name.
         /// </summary>
-        private GetRestaurantNameCompletedEventHandler GetRestaurantNameCompletedEvent;
+        private GetRestaurantNameCompletedEventHandler GetRestaurantNameCompletedField;
         
         /// <remarks/>
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
             // Adding the same handler twice stores it twice, and it then runs twice per
             // completion. Handlers run in the order they were added.
-            add { GetItemsForDiscountCompletedEvent += value; }
+            add { GetItemsForDiscountCompletedField += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing. If a handler was added twice, one removal takes out only its last
             // occurrence, and the other copy keeps firing.
-            remove { GetItemsForDiscountCompletedEvent -= value; }
+            remove { GetItemsForDiscountCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -87,8 +87,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
             // The accessors only read and then write the field, with no lock around them. When
             // handlers are added or removed from more than one thread, the caller has to serialize
             // those calls itself so that no change gets lost.
-            add { GetPGForDiscountCompletedEvent += value; }
-            remove { GetPGForDiscountCompletedEvent -= value; }
+            add { GetPGForDiscountCompletedField += value; }
+            remove { GetPGForDiscountCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -96,152 +96,152 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_5_5556 {
             // While a handler is still subscribed, the delegate keeps its target object alive for
             // as long as this proxy lives. Detach handlers on disposable owners before those
             // owners go away.
-            add { UnlinkAllChoicesFromPrinterCompletedEvent += value; }
-            remove { UnlinkAllChoicesFromPrinterCompletedEvent -= value; }
+            add { UnlinkAllChoicesFromPrinterCompletedField += value; }
+            remove { UnlinkAllChoicesFromPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
-            add { UnlinkAllItemsFromPrinterCompletedEvent += value; }
-            remove { UnlinkAllItemsFromPrinterCompletedEvent -= value; }
+            add { UnlinkAllItemsFromPrinterCompletedField += value; }
+            remove { UnlinkAllItemsFromPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
-            add { UnlinkSectionsFromAreaSetCompletedEvent += value; }
-            remove { UnlinkSectionsFromAreaSetCompletedEvent -= value; }
+            add { UnlinkSectionsFromAreaSetCompletedField += value; }
+            remove { UnlinkSectionsFromAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
-            add { UnMapJobsFromAreaSetCompletedEvent += value; }
-            remove { UnMapJobsFromAreaSetCompletedEvent -= value; }
+            add { UnMapJobsFromAreaSetCompletedField += value; }
+            remove { UnMapJobsFromAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
-            add { AddAreaToAreaSetCompletedEvent += value; }
-            remove { AddAreaToAreaSetCompletedEvent -= value; }
+            add { AddAreaToAreaSetCompletedField += value; }
+            remove { AddAreaToAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
-            add { AddJobToAreaSetCompletedEvent += value; }
-            remove { AddJobToAreaSetCompletedEvent -= value; }
+            add { AddJobToAreaSetCompletedField += value; }
+            remove { AddJobToAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
-            add { AddSectionSetCompletedEvent += value; }
-            remove { AddSectionSetCompletedEvent -= value; }
+            add { AddSectionSetCompletedField += value; }
+            remove { AddSectionSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
-            add { EditSectionSetCompletedEvent += value; }
-            remove { EditSectionSetCompletedEvent -= value; }
+            add { EditSectionSetCompletedField += value; }
+            remove { EditSectionSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
             // When the last handler is removed, the field goes back to null, which is the same
             // state as no handler ever being added.
-            add { GetAllTenderTypesCompletedEvent += value; }
-            remove { GetAllTenderTypesCompletedEvent -= value; }
+            add { GetAllTenderTypesCompletedField += value; }
+            remove { GetAllTenderTypesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
-            add { GetAllDiscountSetsCompletedEvent += value; }
-            remove { GetAllDiscountSetsCompletedEvent -= value; }
+            add { GetAllDiscountSetsCompletedField += value; }
+            remove { GetAllDiscountSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
-            add { GetJobsForTenderTypeCompletedEvent += value; }
-            remove { GetJobsForTenderTypeCompletedEvent -= value; }
+            add { GetJobsForTenderTypeCompletedField += value; }
+            remove { GetJobsForTenderTypeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
-            add { UnlinkJobsFromTenderTypeCompletedEvent += value; }
-            remove { UnlinkJobsFromTenderTypeCompletedEvent -= value; }
+            add { UnlinkJobsFromTenderTypeCompletedField += value; }
+            remove { UnlinkJobsFromTenderTypeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
-            add { LinkJobToTenderTypeCompletedEvent += value; }
-            remove { LinkJobToTenderTypeCompletedEvent -= value; }
+            add { LinkJobToTenderTypeCompletedField += value; }
+            remove { LinkJobToTenderTypeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
-            add { GetJobsForDiscountsCompletedEvent += value; }
-            remove { GetJobsForDiscountsCompletedEvent -= value; }
+            add { GetJobsForDiscountsCompletedField += value; }
+            remove { GetJobsForDiscountsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
-            add { UnlinkJobsFromDiscountSetCompletedEvent += value; }
-            remove { UnlinkJobsFromDiscountSetCompletedEvent -= value; }
+            add { UnlinkJobsFromDiscountSetCompletedField += value; }
+            remove { UnlinkJobsFromDiscountSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
-            add { LinkJobToDiscountSetCompletedEvent += value; }
-            remove { LinkJobToDiscountSetCompletedEvent -= value; }
+            add { LinkJobToDiscountSetCompletedField += value; }
+            remove { LinkJobToDiscountSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllReportsCompletedEventHandler GetAllReportsCompleted {
             // If a handler throws while the multicast delegate is running, the handlers after it
             // in the list do not run for that completion.
-            add { GetAllReportsCompletedEvent += value; }
-            remove { GetAllReportsCompletedEvent -= value; }
+            add { GetAllReportsCompletedField += value; }
+            remove { GetAllReportsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetSingleReportCompletedEventHandler GetSingleReportCompleted {
-            add { GetSingleReportCompletedEvent += value; }
-            remove { GetSingleReportCompletedEvent -= value; }
+            add { GetSingleReportCompletedField += value; }
+            remove { GetSingleReportCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompleted {
-            add { GetHTMLFromFileCompletedEvent += value; }
-            remove { GetHTMLFromFileCompletedEvent -= value; }
+            add { GetHTMLFromFileCompletedField += value; }
+            remove { GetHTMLFromFileCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddDiscountSetCompletedEventHandler AddDiscountSetCompleted {
-            add { AddDiscountSetCompletedEvent += value; }
-            remove { AddDiscountSetCompletedEvent -= value; }
+            add { AddDiscountSetCompletedField += value; }
+            remove { AddDiscountSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditDiscountSetCompletedEventHandler EditDiscountSetCompleted {
-            add { EditDiscountSetCompletedEvent += value; }
-            remove { EditDiscountSetCompletedEvent -= value; }
+            add { EditDiscountSetCompletedField += value; }
+            remove { EditDiscountSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllLookUpCompletedEventHandler GetAllLookUpCompleted {
-            add { GetAllLookUpCompletedEvent += value; }
-            remove { GetAllLookUpCompletedEvent -= value; }
+            add { GetAllLookUpCompletedField += value; }
+            remove { GetAllLookUpCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddTenderTypeCompletedEventHandler AddTenderTypeCompleted {
-            add { AddTenderTypeCompletedEvent += value; }
-            remove { AddTenderTypeCompletedEvent -= value; }
+            add { AddTenderTypeCompletedField += value; }
+            remove { AddTenderTypeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRestaurantNameCompletedEventHandler GetRestaurantNameCompleted {
             // Once all of a completion's handlers are removed, that completion raises nothing. The
             // call result then reaches no code in the plugin, but the call itself still runs.
-            add { GetRestaurantNameCompletedEvent += value; }
-            remove { GetRestaurantNameCompletedEvent -= value; }
+            add { GetRestaurantNameCompletedField += value; }
+            remove { GetRestaurantNameCompletedField -= value; }
         }
     }
 }

@@ -10,95 +10,95 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585 {
         
         /// <remarks/>
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
-            // Each event keeps its handlers in a delegate field of its own, here enq, so
+            // Each event keeps its handlers in a delegate field of its own, here GetJobsForPrinterCompletedField, so
             // subscribing to one event never runs another event's handlers. Adding the same
             // handler twice puts it in the list twice, and it then runs twice for each completion.
-            add { enq += value; }
-            // Removing a handler that was never added leaves enq unchanged and throws nothing. If
+            add { GetJobsForPrinterCompletedField += value; }
+            // Removing a handler that was never added leaves GetJobsForPrinterCompletedField unchanged and throws nothing. If
             // a handler was added twice, one removal drops only its last occurrence. Once the last
-            // handler is gone, enq is null again, so code that invokes it has to check for null
+            // handler is gone, GetJobsForPrinterCompletedField is null again, so code that invokes it has to check for null
             // first.
-            remove { enq -= value; }
+            remove { GetJobsForPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
             // The same add and remove rules hold here and for every event below. Each event uses
-            // the next field in the sequence, enr through eor, and no two events share a field.
-            add { enr += value; }
-            remove { enr -= value; }
+            // the next field in the sequence, AddPrinterCompletedField through getSecuritySettingsForUserCompletedField, and no two events share a field.
+            add { AddPrinterCompletedField += value; }
+            remove { AddPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditPrinterCompletedEventHandler EditPrinterCompleted {
-            add { ens += value; }
-            remove { ens -= value; }
+            add { EditPrinterCompletedField += value; }
+            remove { EditPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
-            add { ent += value; }
-            remove { ent -= value; }
+            add { GetWorkShiftsCompletedField += value; }
+            remove { GetWorkShiftsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetClockedInUsersCompletedEventHandler GetClockedInUsersCompleted {
-            add { enu += value; }
-            remove { enu -= value; }
+            add { GetClockedInUsersCompletedField += value; }
+            remove { GetClockedInUsersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
-            add { env += value; }
-            remove { env -= value; }
+            add { DeleteWorkShiftCompletedField += value; }
+            remove { DeleteWorkShiftCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
-            add { enw += value; }
-            remove { enw -= value; }
+            add { EditWorkShiftCompletedField += value; }
+            remove { EditWorkShiftCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
-            add { enx += value; }
-            remove { enx -= value; }
+            add { AddWorkShiftCompletedField += value; }
+            remove { AddWorkShiftCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
-            add { eny += value; }
-            remove { eny -= value; }
+            add { GetAllMessagesCompletedField += value; }
+            remove { GetAllMessagesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
-            add { enz += value; }
-            remove { enz -= value; }
+            add { MessageReadCompletedField += value; }
+            remove { MessageReadCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
-            add { eoa += value; }
-            remove { eoa -= value; }
+            add { MessageUnreadForAllCompletedField += value; }
+            remove { MessageUnreadForAllCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
-            add { eob += value; }
-            remove { eob -= value; }
+            add { MessageDeleteForAllCompletedField += value; }
+            remove { MessageDeleteForAllCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
-            add { eoc += value; }
-            remove { eoc -= value; }
+            add { ReadMsgAndKeepCompletedField += value; }
+            remove { ReadMsgAndKeepCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
-            add { eod += value; }
-            remove { eod -= value; }
+            add { DeleteMessageCompletedField += value; }
+            remove { DeleteMessageCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -106,88 +106,88 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585 {
             // The lower-case event names follow the service's operation names as written; renaming
             // an event here changes only what callers subscribe to, not which field stores its
             // handlers.
-            add { eoe += value; }
-            remove { eoe -= value; }
+            add { getPreferenceCompletedField += value; }
+            remove { getPreferenceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            add { eof += value; }
-            remove { eof -= value; }
+            add { SendMessageCompletedField += value; }
+            remove { SendMessageCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
-            add { eog += value; }
-            remove { eog -= value; }
+            add { EditDWPreferenceCompletedField += value; }
+            remove { EditDWPreferenceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
-            add { eoh += value; }
-            remove { eoh -= value; }
+            add { ChangePinLengthCompletedField += value; }
+            remove { ChangePinLengthCompletedField -= value; }
         }
         
         /// <remarks/>
         public event priGetCompletedEventHandler priGetCompleted {
-            add { eoi += value; }
-            remove { eoi -= value; }
+            add { priGetCompletedField += value; }
+            remove { priGetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
-            add { eoj += value; }
-            remove { eoj -= value; }
+            add { getSettingsFromAddInsCompletedField += value; }
+            remove { getSettingsFromAddInsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
-            add { eok += value; }
-            remove { eok -= value; }
+            add { getFastpayAmountsCompletedField += value; }
+            remove { getFastpayAmountsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
-            add { eol += value; }
-            remove { eol -= value; }
+            add { getFastpayTemplatesCompletedField += value; }
+            remove { getFastpayTemplatesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
-            add { eom += value; }
-            remove { eom -= value; }
+            add { getLoggableEventDefinitionsCompletedField += value; }
+            remove { getLoggableEventDefinitionsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
-            add { eon += value; }
-            remove { eon -= value; }
+            add { editLoggableEventDefinitionCompletedField += value; }
+            remove { editLoggableEventDefinitionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted {
-            add { eoo += value; }
-            remove { eoo -= value; }
+            add { incrementLoggableEventSchemaCompletedField += value; }
+            remove { incrementLoggableEventSchemaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
-            add { eop += value; }
-            remove { eop -= value; }
+            add { getLoggableEventsCompletedField += value; }
+            remove { getLoggableEventsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
-            add { eoq += value; }
-            remove { eoq -= value; }
+            add { getLoggableEventsByTypeCompletedField += value; }
+            remove { getLoggableEventsByTypeCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getSecuritySettingsForUserCompletedEventHandler getSecuritySettingsForUserCompleted {
-            // eor is the last field in the sequence, so an event added after this one needs a new
+            // getSecuritySettingsForUserCompletedField is the last field in the sequence, so an event added after this one needs a new
             // field rather than one of those above.
-            add { eor += value; }
-            remove { eor -= value; }
+            add { getSecuritySettingsForUserCompletedField += value; }
+            remove { getSecuritySettingsForUserCompletedField -= value; }
         }
     }
 }

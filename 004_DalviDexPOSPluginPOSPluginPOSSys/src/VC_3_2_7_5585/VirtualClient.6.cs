@@ -14,55 +14,55 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585 {
         /// suffix; the field stays null until the first handler is added, so any code that raises
         /// it must check for null first.
         /// </summary>
-        private UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompletedEvent;
+        private UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompletedField;
         
-        private UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompletedEvent;
+        private UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompletedField;
         
-        private LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompletedEvent;
+        private LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompletedField;
         
-        private GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompletedEvent;
+        private GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompletedField;
         
-        private GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompletedEvent;
+        private GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompletedField;
         
-        private GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompletedEvent;
+        private GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompletedField;
         
-        private AddRevenueCenterCompletedEventHandler AddRevenueCenterCompletedEvent;
+        private AddRevenueCenterCompletedEventHandler AddRevenueCenterCompletedField;
         
-        private EditRevenueCenterCompletedEventHandler EditRevenueCenterCompletedEvent;
+        private EditRevenueCenterCompletedEventHandler EditRevenueCenterCompletedField;
         
-        private EditTableAreaCompletedEventHandler EditTableAreaCompletedEvent;
+        private EditTableAreaCompletedEventHandler EditTableAreaCompletedField;
         
-        private addTableAreaCompletedEventHandler addTableAreaCompletedEvent;
+        private addTableAreaCompletedEventHandler addTableAreaCompletedField;
         
-        private UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompletedEvent;
+        private UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompletedField;
         
-        private LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompletedEvent;
+        private LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompletedField;
         
-        private UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompletedEvent;
+        private UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompletedField;
         
-        private LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompletedEvent;
+        private LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompletedField;
         
-        private GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompletedEvent;
+        private GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompletedField;
         
-        private LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompletedEvent;
+        private LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompletedField;
         
-        private UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompletedEvent;
+        private UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompletedField;
         
-        private AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompletedEvent;
+        private AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompletedField;
         
-        private EditScreenCategoryCompletedEventHandler EditScreenCategoryCompletedEvent;
+        private EditScreenCategoryCompletedEventHandler EditScreenCategoryCompletedField;
         
-        private UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompletedEvent;
+        private UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompletedField;
         
-        private AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompletedEvent;
+        private AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompletedField;
         
-        private UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompletedEvent;
+        private UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompletedField;
         
-        private LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompletedEvent;
+        private LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompletedField;
         
-        private EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompletedEvent;
+        private EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompletedField;
         
-        private UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompletedEvent;
+        private UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompletedField;
         
         /// <remarks/>
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
@@ -75,7 +75,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585 {
                 // one, so the field must be reassigned. Combining with a null field simply yields
                 // the added handler. Adding the same handler twice makes it run twice per
                 // completion.
-                this.UnlinkCoursesFromCourseGroupCompletedEvent = (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Combine(this.UnlinkCoursesFromCourseGroupCompletedEvent, value);
+                this.UnlinkCoursesFromCourseGroupCompletedField = (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Combine(this.UnlinkCoursesFromCourseGroupCompletedField, value);
             }
             // Removal is not synchronized either, so unsubscribing while another thread subscribes
             // can drop one of the two changes.
@@ -84,27 +84,27 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585 {
                 // added twice still runs once after one removal. Removing the only handler sets
                 // the field back to null, and removing one that was never added leaves the field
                 // unchanged without error.
-                this.UnlinkCoursesFromCourseGroupCompletedEvent = (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Remove(this.UnlinkCoursesFromCourseGroupCompletedEvent, value);
+                this.UnlinkCoursesFromCourseGroupCompletedField = (UnlinkCoursesFromCourseGroupCompletedEventHandler)System.Delegate.Remove(this.UnlinkCoursesFromCourseGroupCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
             add {
-                this.UnlinkItemGroupFromCourseGroupCompletedEvent = (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Combine(this.UnlinkItemGroupFromCourseGroupCompletedEvent, value);
+                this.UnlinkItemGroupFromCourseGroupCompletedField = (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Combine(this.UnlinkItemGroupFromCourseGroupCompletedField, value);
             }
             remove {
-                this.UnlinkItemGroupFromCourseGroupCompletedEvent = (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Remove(this.UnlinkItemGroupFromCourseGroupCompletedEvent, value);
+                this.UnlinkItemGroupFromCourseGroupCompletedField = (UnlinkItemGroupFromCourseGroupCompletedEventHandler)System.Delegate.Remove(this.UnlinkItemGroupFromCourseGroupCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
             add {
-                this.LinkItemGroupToCourseGroupCompletedEvent = (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Combine(this.LinkItemGroupToCourseGroupCompletedEvent, value);
+                this.LinkItemGroupToCourseGroupCompletedField = (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Combine(this.LinkItemGroupToCourseGroupCompletedField, value);
             }
             remove {
-                this.LinkItemGroupToCourseGroupCompletedEvent = (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Remove(this.LinkItemGroupToCourseGroupCompletedEvent, value);
+                this.LinkItemGroupToCourseGroupCompletedField = (LinkItemGroupToCourseGroupCompletedEventHandler)System.Delegate.Remove(this.LinkItemGroupToCourseGroupCompletedField, value);
             }
         }
         
@@ -113,60 +113,60 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585 {
             // Handlers added here are only told of completions for calls started after they were
             // added; a completion that arrives while the field is null goes to no one.
             add {
-                this.GetAllRevenueCentersCompletedEvent = (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Combine(this.GetAllRevenueCentersCompletedEvent, value);
+                this.GetAllRevenueCentersCompletedField = (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Combine(this.GetAllRevenueCentersCompletedField, value);
             }
             remove {
-                this.GetAllRevenueCentersCompletedEvent = (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Remove(this.GetAllRevenueCentersCompletedEvent, value);
+                this.GetAllRevenueCentersCompletedField = (GetAllRevenueCentersCompletedEventHandler)System.Delegate.Remove(this.GetAllRevenueCentersCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
             add {
-                this.GetAllAreaSetsCompletedEvent = (GetAllAreaSetsCompletedEventHandler)System.Delegate.Combine(this.GetAllAreaSetsCompletedEvent, value);
+                this.GetAllAreaSetsCompletedField = (GetAllAreaSetsCompletedEventHandler)System.Delegate.Combine(this.GetAllAreaSetsCompletedField, value);
             }
             remove {
-                this.GetAllAreaSetsCompletedEvent = (GetAllAreaSetsCompletedEventHandler)System.Delegate.Remove(this.GetAllAreaSetsCompletedEvent, value);
+                this.GetAllAreaSetsCompletedField = (GetAllAreaSetsCompletedEventHandler)System.Delegate.Remove(this.GetAllAreaSetsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
             add {
-                this.GetAreaSetContentsCompletedEvent = (GetAreaSetContentsCompletedEventHandler)System.Delegate.Combine(this.GetAreaSetContentsCompletedEvent, value);
+                this.GetAreaSetContentsCompletedField = (GetAreaSetContentsCompletedEventHandler)System.Delegate.Combine(this.GetAreaSetContentsCompletedField, value);
             }
             remove {
-                this.GetAreaSetContentsCompletedEvent = (GetAreaSetContentsCompletedEventHandler)System.Delegate.Remove(this.GetAreaSetContentsCompletedEvent, value);
+                this.GetAreaSetContentsCompletedField = (GetAreaSetContentsCompletedEventHandler)System.Delegate.Remove(this.GetAreaSetContentsCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
             add {
-                this.AddRevenueCenterCompletedEvent = (AddRevenueCenterCompletedEventHandler)System.Delegate.Combine(this.AddRevenueCenterCompletedEvent, value);
+                this.AddRevenueCenterCompletedField = (AddRevenueCenterCompletedEventHandler)System.Delegate.Combine(this.AddRevenueCenterCompletedField, value);
             }
             remove {
-                this.AddRevenueCenterCompletedEvent = (AddRevenueCenterCompletedEventHandler)System.Delegate.Remove(this.AddRevenueCenterCompletedEvent, value);
+                this.AddRevenueCenterCompletedField = (AddRevenueCenterCompletedEventHandler)System.Delegate.Remove(this.AddRevenueCenterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
             add {
-                this.EditRevenueCenterCompletedEvent = (EditRevenueCenterCompletedEventHandler)System.Delegate.Combine(this.EditRevenueCenterCompletedEvent, value);
+                this.EditRevenueCenterCompletedField = (EditRevenueCenterCompletedEventHandler)System.Delegate.Combine(this.EditRevenueCenterCompletedField, value);
             }
             remove {
-                this.EditRevenueCenterCompletedEvent = (EditRevenueCenterCompletedEventHandler)System.Delegate.Remove(this.EditRevenueCenterCompletedEvent, value);
+                this.EditRevenueCenterCompletedField = (EditRevenueCenterCompletedEventHandler)System.Delegate.Remove(this.EditRevenueCenterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
             add {
-                this.EditTableAreaCompletedEvent = (EditTableAreaCompletedEventHandler)System.Delegate.Combine(this.EditTableAreaCompletedEvent, value);
+                this.EditTableAreaCompletedField = (EditTableAreaCompletedEventHandler)System.Delegate.Combine(this.EditTableAreaCompletedField, value);
             }
             remove {
-                this.EditTableAreaCompletedEvent = (EditTableAreaCompletedEventHandler)System.Delegate.Remove(this.EditTableAreaCompletedEvent, value);
+                this.EditTableAreaCompletedField = (EditTableAreaCompletedEventHandler)System.Delegate.Remove(this.EditTableAreaCompletedField, value);
             }
         }
         
@@ -176,40 +176,40 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585 {
             // addTableAreaCompletedEventHandler; renaming one without the other breaks the build,
             // and callers subscribe using this exact spelling.
             add {
-                this.addTableAreaCompletedEvent = (addTableAreaCompletedEventHandler)System.Delegate.Combine(this.addTableAreaCompletedEvent, value);
+                this.addTableAreaCompletedField = (addTableAreaCompletedEventHandler)System.Delegate.Combine(this.addTableAreaCompletedField, value);
             }
             remove {
-                this.addTableAreaCompletedEvent = (addTableAreaCompletedEventHandler)System.Delegate.Remove(this.addTableAreaCompletedEvent, value);
+                this.addTableAreaCompletedField = (addTableAreaCompletedEventHandler)System.Delegate.Remove(this.addTableAreaCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
             add {
-                this.UnlinkTableAreaFromRevCenterCompletedEvent = (UnlinkTableAreaFromRevCenterCompletedEventHandler)System.Delegate.Combine(this.UnlinkTableAreaFromRevCenterCompletedEvent, value);
+                this.UnlinkTableAreaFromRevCenterCompletedField = (UnlinkTableAreaFromRevCenterCompletedEventHandler)System.Delegate.Combine(this.UnlinkTableAreaFromRevCenterCompletedField, value);
             }
             remove {
-                this.UnlinkTableAreaFromRevCenterCompletedEvent = (UnlinkTableAreaFromRevCenterCompletedEventHandler)System.Delegate.Remove(this.UnlinkTableAreaFromRevCenterCompletedEvent, value);
+                this.UnlinkTableAreaFromRevCenterCompletedField = (UnlinkTableAreaFromRevCenterCompletedEventHandler)System.Delegate.Remove(this.UnlinkTableAreaFromRevCenterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
             add {
-                this.LinkTableAreaToRevCenterCompletedEvent = (LinkTableAreaToRevCenterCompletedEventHandler)System.Delegate.Combine(this.LinkTableAreaToRevCenterCompletedEvent, value);
+                this.LinkTableAreaToRevCenterCompletedField = (LinkTableAreaToRevCenterCompletedEventHandler)System.Delegate.Combine(this.LinkTableAreaToRevCenterCompletedField, value);
             }
             remove {
-                this.LinkTableAreaToRevCenterCompletedEvent = (LinkTableAreaToRevCenterCompletedEventHandler)System.Delegate.Remove(this.LinkTableAreaToRevCenterCompletedEvent, value);
+                this.LinkTableAreaToRevCenterCompletedField = (LinkTableAreaToRevCenterCompletedEventHandler)System.Delegate.Remove(this.LinkTableAreaToRevCenterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
             add {
-                this.UnlinkJobsFromRevCenterCompletedEvent = (UnlinkJobsFromRevCenterCompletedEventHandler)System.Delegate.Combine(this.UnlinkJobsFromRevCenterCompletedEvent, value);
+                this.UnlinkJobsFromRevCenterCompletedField = (UnlinkJobsFromRevCenterCompletedEventHandler)System.Delegate.Combine(this.UnlinkJobsFromRevCenterCompletedField, value);
             }
             remove {
-                this.UnlinkJobsFromRevCenterCompletedEvent = (UnlinkJobsFromRevCenterCompletedEventHandler)System.Delegate.Remove(this.UnlinkJobsFromRevCenterCompletedEvent, value);
+                this.UnlinkJobsFromRevCenterCompletedField = (UnlinkJobsFromRevCenterCompletedEventHandler)System.Delegate.Remove(this.UnlinkJobsFromRevCenterCompletedField, value);
             }
         }
         
@@ -219,112 +219,112 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585 {
                 // The explicit cast is needed because Delegate.Combine is typed to return
                 // System.Delegate; the combined delegate is still of the field's handler type,
                 // since both operands share it.
-                this.LinkJobToRevCenterCompletedEvent = (LinkJobToRevCenterCompletedEventHandler)System.Delegate.Combine(this.LinkJobToRevCenterCompletedEvent, value);
+                this.LinkJobToRevCenterCompletedField = (LinkJobToRevCenterCompletedEventHandler)System.Delegate.Combine(this.LinkJobToRevCenterCompletedField, value);
             }
             remove {
                 // The cast here holds for the same reason as on add, and it also holds when Remove
                 // returns null, since a null reference casts to any delegate type.
-                this.LinkJobToRevCenterCompletedEvent = (LinkJobToRevCenterCompletedEventHandler)System.Delegate.Remove(this.LinkJobToRevCenterCompletedEvent, value);
+                this.LinkJobToRevCenterCompletedField = (LinkJobToRevCenterCompletedEventHandler)System.Delegate.Remove(this.LinkJobToRevCenterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
             add {
-                this.GetJobsInAreaSetCompletedEvent = (GetJobsInAreaSetCompletedEventHandler)System.Delegate.Combine(this.GetJobsInAreaSetCompletedEvent, value);
+                this.GetJobsInAreaSetCompletedField = (GetJobsInAreaSetCompletedEventHandler)System.Delegate.Combine(this.GetJobsInAreaSetCompletedField, value);
             }
             remove {
-                this.GetJobsInAreaSetCompletedEvent = (GetJobsInAreaSetCompletedEventHandler)System.Delegate.Remove(this.GetJobsInAreaSetCompletedEvent, value);
+                this.GetJobsInAreaSetCompletedField = (GetJobsInAreaSetCompletedEventHandler)System.Delegate.Remove(this.GetJobsInAreaSetCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
             add {
-                this.LinkItemToPrinterCompletedEvent = (LinkItemToPrinterCompletedEventHandler)System.Delegate.Combine(this.LinkItemToPrinterCompletedEvent, value);
+                this.LinkItemToPrinterCompletedField = (LinkItemToPrinterCompletedEventHandler)System.Delegate.Combine(this.LinkItemToPrinterCompletedField, value);
             }
             remove {
-                this.LinkItemToPrinterCompletedEvent = (LinkItemToPrinterCompletedEventHandler)System.Delegate.Remove(this.LinkItemToPrinterCompletedEvent, value);
+                this.LinkItemToPrinterCompletedField = (LinkItemToPrinterCompletedEventHandler)System.Delegate.Remove(this.LinkItemToPrinterCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
             add {
-                this.UnlinkItemsFromCatCompletedEvent = (UnlinkItemsFromCatCompletedEventHandler)System.Delegate.Combine(this.UnlinkItemsFromCatCompletedEvent, value);
+                this.UnlinkItemsFromCatCompletedField = (UnlinkItemsFromCatCompletedEventHandler)System.Delegate.Combine(this.UnlinkItemsFromCatCompletedField, value);
             }
             remove {
-                this.UnlinkItemsFromCatCompletedEvent = (UnlinkItemsFromCatCompletedEventHandler)System.Delegate.Remove(this.UnlinkItemsFromCatCompletedEvent, value);
+                this.UnlinkItemsFromCatCompletedField = (UnlinkItemsFromCatCompletedEventHandler)System.Delegate.Remove(this.UnlinkItemsFromCatCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
             add {
-                this.AddItemToScreenCategoryCompletedEvent = (AddItemToScreenCategoryCompletedEventHandler)System.Delegate.Combine(this.AddItemToScreenCategoryCompletedEvent, value);
+                this.AddItemToScreenCategoryCompletedField = (AddItemToScreenCategoryCompletedEventHandler)System.Delegate.Combine(this.AddItemToScreenCategoryCompletedField, value);
             }
             remove {
-                this.AddItemToScreenCategoryCompletedEvent = (AddItemToScreenCategoryCompletedEventHandler)System.Delegate.Remove(this.AddItemToScreenCategoryCompletedEvent, value);
+                this.AddItemToScreenCategoryCompletedField = (AddItemToScreenCategoryCompletedEventHandler)System.Delegate.Remove(this.AddItemToScreenCategoryCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
             add {
-                this.EditScreenCategoryCompletedEvent = (EditScreenCategoryCompletedEventHandler)System.Delegate.Combine(this.EditScreenCategoryCompletedEvent, value);
+                this.EditScreenCategoryCompletedField = (EditScreenCategoryCompletedEventHandler)System.Delegate.Combine(this.EditScreenCategoryCompletedField, value);
             }
             remove {
-                this.EditScreenCategoryCompletedEvent = (EditScreenCategoryCompletedEventHandler)System.Delegate.Remove(this.EditScreenCategoryCompletedEvent, value);
+                this.EditScreenCategoryCompletedField = (EditScreenCategoryCompletedEventHandler)System.Delegate.Remove(this.EditScreenCategoryCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
             add {
-                this.UnlinkAllChoicesFromCategoryCompletedEvent = (UnlinkAllChoicesFromCategoryCompletedEventHandler)System.Delegate.Combine(this.UnlinkAllChoicesFromCategoryCompletedEvent, value);
+                this.UnlinkAllChoicesFromCategoryCompletedField = (UnlinkAllChoicesFromCategoryCompletedEventHandler)System.Delegate.Combine(this.UnlinkAllChoicesFromCategoryCompletedField, value);
             }
             remove {
-                this.UnlinkAllChoicesFromCategoryCompletedEvent = (UnlinkAllChoicesFromCategoryCompletedEventHandler)System.Delegate.Remove(this.UnlinkAllChoicesFromCategoryCompletedEvent, value);
+                this.UnlinkAllChoicesFromCategoryCompletedField = (UnlinkAllChoicesFromCategoryCompletedEventHandler)System.Delegate.Remove(this.UnlinkAllChoicesFromCategoryCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
             add {
-                this.AddChoiceToChoiceCategoryCompletedEvent = (AddChoiceToChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.AddChoiceToChoiceCategoryCompletedEvent, value);
+                this.AddChoiceToChoiceCategoryCompletedField = (AddChoiceToChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.AddChoiceToChoiceCategoryCompletedField, value);
             }
             remove {
-                this.AddChoiceToChoiceCategoryCompletedEvent = (AddChoiceToChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.AddChoiceToChoiceCategoryCompletedEvent, value);
+                this.AddChoiceToChoiceCategoryCompletedField = (AddChoiceToChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.AddChoiceToChoiceCategoryCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
             add {
-                this.UnlinkAllItemsFromChoiceCategoryCompletedEvent = (UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.UnlinkAllItemsFromChoiceCategoryCompletedEvent, value);
+                this.UnlinkAllItemsFromChoiceCategoryCompletedField = (UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.UnlinkAllItemsFromChoiceCategoryCompletedField, value);
             }
             remove {
-                this.UnlinkAllItemsFromChoiceCategoryCompletedEvent = (UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.UnlinkAllItemsFromChoiceCategoryCompletedEvent, value);
+                this.UnlinkAllItemsFromChoiceCategoryCompletedField = (UnlinkAllItemsFromChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.UnlinkAllItemsFromChoiceCategoryCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted {
             add {
-                this.LinkItemToChoiceCategoryCompletedEvent = (LinkItemToChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.LinkItemToChoiceCategoryCompletedEvent, value);
+                this.LinkItemToChoiceCategoryCompletedField = (LinkItemToChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.LinkItemToChoiceCategoryCompletedField, value);
             }
             remove {
-                this.LinkItemToChoiceCategoryCompletedEvent = (LinkItemToChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.LinkItemToChoiceCategoryCompletedEvent, value);
+                this.LinkItemToChoiceCategoryCompletedField = (LinkItemToChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.LinkItemToChoiceCategoryCompletedField, value);
             }
         }
         
         /// <remarks/>
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
             add {
-                this.EditChoiceCategoryCompletedEvent = (EditChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.EditChoiceCategoryCompletedEvent, value);
+                this.EditChoiceCategoryCompletedField = (EditChoiceCategoryCompletedEventHandler)System.Delegate.Combine(this.EditChoiceCategoryCompletedField, value);
             }
             remove {
-                this.EditChoiceCategoryCompletedEvent = (EditChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.EditChoiceCategoryCompletedEvent, value);
+                this.EditChoiceCategoryCompletedField = (EditChoiceCategoryCompletedEventHandler)System.Delegate.Remove(this.EditChoiceCategoryCompletedField, value);
             }
         }
         
@@ -335,10 +335,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585 {
                 // the backing field and the remove accessor removes from it. A new operation added
                 // to the client needs a matching field, a handler type and this same accessor
                 // pair.
-                this.UnlinkAllPrintersFromChoiceCompletedEvent = (UnlinkAllPrintersFromChoiceCompletedEventHandler)System.Delegate.Combine(this.UnlinkAllPrintersFromChoiceCompletedEvent, value);
+                this.UnlinkAllPrintersFromChoiceCompletedField = (UnlinkAllPrintersFromChoiceCompletedEventHandler)System.Delegate.Combine(this.UnlinkAllPrintersFromChoiceCompletedField, value);
             }
             remove {
-                this.UnlinkAllPrintersFromChoiceCompletedEvent = (UnlinkAllPrintersFromChoiceCompletedEventHandler)System.Delegate.Remove(this.UnlinkAllPrintersFromChoiceCompletedEvent, value);
+                this.UnlinkAllPrintersFromChoiceCompletedField = (UnlinkAllPrintersFromChoiceCompletedEventHandler)System.Delegate.Remove(this.UnlinkAllPrintersFromChoiceCompletedField, value);
             }
         }
     }
