@@ -23,133 +23,133 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event GetSingleMenuItemCompletedEventHandler GetSingleMenuItemCompleted {
-            add { fhh += value; }
-            remove { fhh -= value; }
+            add { GetSingleMenuItemCompletedField += value; }
+            remove { GetSingleMenuItemCompletedField -= value; }
         }
         
         public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted {
-            add { fhi += value; }
-            remove { fhi -= value; }
+            add { GetAllItemGroupsCompletedField += value; }
+            remove { GetAllItemGroupsCompletedField -= value; }
         }
         
         public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted {
-            add { fhj += value; }
-            remove { fhj -= value; }
+            add { GetAllRevenueClassesCompletedField += value; }
+            remove { GetAllRevenueClassesCompletedField -= value; }
         }
         
         public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted {
-            add { fhk += value; }
-            remove { fhk -= value; }
+            add { GetAllCategoriesCompletedField += value; }
+            remove { GetAllCategoriesCompletedField -= value; }
         }
         
         public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted {
-            add { fhl += value; }
-            remove { fhl -= value; }
+            add { GetAllTaxesCompletedField += value; }
+            remove { GetAllTaxesCompletedField -= value; }
         }
         
         public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted {
-            add { fhm += value; }
-            remove { fhm -= value; }
+            add { GetAllActiveChoiceSetsCompletedField += value; }
+            remove { GetAllActiveChoiceSetsCompletedField -= value; }
         }
         
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
-            add { fhn += value; }
-            remove { fhn -= value; }
+            add { GetAllChoiceSetsCompletedField += value; }
+            remove { GetAllChoiceSetsCompletedField -= value; }
         }
         
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
-            add { fho += value; }
-            remove { fho -= value; }
+            add { GetAllPrintersCompletedField += value; }
+            remove { GetAllPrintersCompletedField -= value; }
         }
         
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
-            add { fhp += value; }
-            remove { fhp -= value; }
+            add { GetAllChoicesCompletedField += value; }
+            remove { GetAllChoicesCompletedField -= value; }
         }
         
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
-            add { fhq += value; }
-            remove { fhq -= value; }
+            add { GetItemsForCategoryCompletedField += value; }
+            remove { GetItemsForCategoryCompletedField -= value; }
         }
         
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
-            add { fhr += value; }
-            remove { fhr -= value; }
+            add { AddScreenCategoryCompletedField += value; }
+            remove { AddScreenCategoryCompletedField -= value; }
         }
         
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
-            add { fhs += value; }
-            remove { fhs -= value; }
+            add { GetChoicesForCatRSCompletedField += value; }
+            remove { GetChoicesForCatRSCompletedField -= value; }
         }
         
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
-            add { fht += value; }
-            remove { fht -= value; }
+            add { GetItemsForChoiceCategoryCompletedField += value; }
+            remove { GetItemsForChoiceCategoryCompletedField -= value; }
         }
         
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
-            add { fhu += value; }
-            remove { fhu -= value; }
+            add { AddChoiceCategoryCompletedField += value; }
+            remove { AddChoiceCategoryCompletedField -= value; }
         }
         
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
-            add { fhv += value; }
-            remove { fhv -= value; }
+            add { getSubChoiceSetsForChoiceCompletedField += value; }
+            remove { getSubChoiceSetsForChoiceCompletedField -= value; }
         }
         
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
-            add { fhw += value; }
-            remove { fhw -= value; }
+            add { getChoiceSetsForChoiceCompletedField += value; }
+            remove { getChoiceSetsForChoiceCompletedField -= value; }
         }
         
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
-            add { fhx += value; }
-            remove { fhx -= value; }
+            add { GetPrintersForChoiceCompletedField += value; }
+            remove { GetPrintersForChoiceCompletedField -= value; }
         }
         
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
-            add { fhy += value; }
-            remove { fhy -= value; }
+            add { AddItemGroupCompletedField += value; }
+            remove { AddItemGroupCompletedField -= value; }
         }
         
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
-            add { fhz += value; }
-            remove { fhz -= value; }
+            add { GetAllMenuItemsCompletedField += value; }
+            remove { GetAllMenuItemsCompletedField -= value; }
         }
         
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
-            add { fia += value; }
-            remove { fia -= value; }
+            add { GetAllActiveCategoriesCompletedField += value; }
+            remove { GetAllActiveCategoriesCompletedField -= value; }
         }
         
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
-            add { fib += value; }
-            remove { fib -= value; }
+            add { AddChoiceCompletedField += value; }
+            remove { AddChoiceCompletedField -= value; }
         }
         
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
-            add { fic += value; }
-            remove { fic -= value; }
+            add { GetTaxesForRevClassCompletedField += value; }
+            remove { GetTaxesForRevClassCompletedField -= value; }
         }
         
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
-            add { fid += value; }
-            remove { fid -= value; }
+            add { GetItemsForTaxCompletedField += value; }
+            remove { GetItemsForTaxCompletedField -= value; }
         }
         
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
-            add { fie += value; }
-            remove { fie -= value; }
+            add { GetRevClassesForTaxCompletedField += value; }
+            remove { GetRevClassesForTaxCompletedField -= value; }
         }
         
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
-            add { fif += value; }
-            remove { fif -= value; }
+            add { AddRevenueClassCompletedField += value; }
+            remove { AddRevenueClassCompletedField -= value; }
         }
         
         public event AddTaxCompletedEventHandler AddTaxCompleted {
-            add { fig += value; }
-            remove { fig -= value; }
+            add { AddTaxCompletedField += value; }
+            remove { AddTaxCompletedField -= value; }
         }
     }
 }

@@ -7,168 +7,168 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
         
         /// <remarks/>
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
-            // Each subscribe combines the handler into fki. Adding the same handler twice keeps
-            // both copies in the list, and adding null leaves fki unchanged.
-            add { fki += value; }
+            // Each subscribe combines the handler into AssociateCustomerTicketsCompletedField. Adding the same handler twice keeps
+            // both copies in the list, and adding null leaves AssociateCustomerTicketsCompletedField unchanged.
+            add { AssociateCustomerTicketsCompletedField += value; }
             // Unsubscribing takes out only the last matching copy of the handler. A handler that
-            // was never added leaves fki unchanged, and so does a field that is still null.
-            remove { fki -= value; }
+            // was never added leaves AssociateCustomerTicketsCompletedField unchanged, and so does a field that is still null.
+            remove { AssociateCustomerTicketsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
             // Each event has its own backing delegate, so handlers added here never join those of
             // AssociateCustomerTicketsCompleted or of any other event.
-            add { fkj += value; }
-            remove { fkj -= value; }
+            add { VoidTicketCompletedField += value; }
+            remove { VoidTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
-            add { fkk += value; }
-            remove { fkk -= value; }
+            add { GetRecentTicketsForCustomerCompletedField += value; }
+            remove { GetRecentTicketsForCustomerCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
-            add { fkl += value; }
-            remove { fkl -= value; }
+            add { GetTicketMenuItemsCompletedField += value; }
+            remove { GetTicketMenuItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
-            add { fkm += value; }
-            remove { fkm -= value; }
+            add { getTicketHeadersCompletedField += value; }
+            remove { getTicketHeadersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
-            add { fkn += value; }
-            remove { fkn -= value; }
+            add { getTicketContentsCompletedField += value; }
+            remove { getTicketContentsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
-            add { fko += value; }
-            remove { fko -= value; }
+            add { getTransForTicketCompletedField += value; }
+            remove { getTransForTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
-            add { fkp += value; }
-            remove { fkp -= value; }
+            add { canReopenTicketCompletedField += value; }
+            remove { canReopenTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-            add { fkq += value; }
-            remove { fkq -= value; }
+            add { ReopenClosedTicketCompletedField += value; }
+            remove { ReopenClosedTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-            add { fkr += value; }
-            remove { fkr -= value; }
+            add { MakeGuestCheckForPrinterCompletedField += value; }
+            remove { MakeGuestCheckForPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted {
-            add { fks += value; }
-            remove { fks -= value; }
+            add { MakePrintJobForSlipPrinterCompletedField += value; }
+            remove { MakePrintJobForSlipPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted {
-            add { fkt += value; }
-            remove { fkt -= value; }
+            add { GetGuestCheckCompletedField += value; }
+            remove { GetGuestCheckCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted {
-            add { fku += value; }
-            remove { fku -= value; }
+            add { GetTransactionReceiptCompletedField += value; }
+            remove { GetTransactionReceiptCompletedField -= value; }
         }
         
         /// <remarks/>
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
-            add { fkv += value; }
-            remove { fkv -= value; }
+            add { MakeTransactionReceiptForPrinterCompletedField += value; }
+            remove { MakeTransactionReceiptForPrinterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
-            add { fkw += value; }
-            remove { fkw -= value; }
+            add { CancelTransactionCompletedField += value; }
+            remove { CancelTransactionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
-            add { fkx += value; }
-            remove { fkx -= value; }
+            add { ReleaseHeldItemsCompletedField += value; }
+            remove { ReleaseHeldItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
-            add { fky += value; }
-            remove { fky -= value; }
+            add { ReleaseHeldItemCompletedField += value; }
+            remove { ReleaseHeldItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
-            // Accessors and backing fields pair one to one, here with fkz. If two events pointed
+            // Accessors and backing fields pair one to one, here with addTransactionToTicketCompletedField. If two events pointed
             // at the same field, each event's subscribers would be stored in one shared list.
-            add { fkz += value; }
-            remove { fkz -= value; }
+            add { addTransactionToTicketCompletedField += value; }
+            remove { addTransactionToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event RemoveTaxFromTicketCompletedEventHandler RemoveTaxFromTicketCompleted {
-            // The backing field names continue after fkz with fla through flh. Any new event
+            // The backing field names continue after addTransactionToTicketCompletedField with RemoveTaxFromTicketCompletedField through GetAllScreenCatSetsCompletedField. Any new event
             // accessor needs a field that no other accessor already uses.
-            add { fla += value; }
-            remove { fla -= value; }
+            add { RemoveTaxFromTicketCompletedField += value; }
+            remove { RemoveTaxFromTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddTaxToTicketCompletedEventHandler AddTaxToTicketCompleted {
-            add { flb += value; }
-            remove { flb -= value; }
+            add { AddTaxToTicketCompletedField += value; }
+            remove { AddTaxToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddGratuityCompletedEventHandler AddGratuityCompleted {
-            add { flc += value; }
-            remove { flc -= value; }
+            add { AddGratuityCompletedField += value; }
+            remove { AddGratuityCompletedField -= value; }
         }
         
         /// <remarks/>
         public event RemoveGratuityCompletedEventHandler RemoveGratuityCompleted {
-            add { fld += value; }
-            remove { fld -= value; }
+            add { RemoveGratuityCompletedField += value; }
+            remove { RemoveGratuityCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addDiscountToTicketCompletedEventHandler addDiscountToTicketCompleted {
-            add { fle += value; }
-            remove { fle -= value; }
+            add { addDiscountToTicketCompletedField += value; }
+            remove { addDiscountToTicketCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addDiscountToItemCompletedEventHandler addDiscountToItemCompleted {
-            add { flf += value; }
-            remove { flf -= value; }
+            add { addDiscountToItemCompletedField += value; }
+            remove { addDiscountToItemCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetProviderSettingsCompletedEventHandler GetProviderSettingsCompleted {
-            add { flg += value; }
-            remove { flg -= value; }
+            add { GetProviderSettingsCompletedField += value; }
+            remove { GetProviderSettingsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllScreenCatSetsCompletedEventHandler GetAllScreenCatSetsCompleted {
-            add { flh += value; }
-            remove { flh -= value; }
+            add { GetAllScreenCatSetsCompletedField += value; }
+            remove { GetAllScreenCatSetsCompletedField -= value; }
         }
         
     }

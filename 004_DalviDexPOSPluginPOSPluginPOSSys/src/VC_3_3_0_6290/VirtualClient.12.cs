@@ -26,170 +26,170 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
         
         /// <remarks/>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-            add { this.fli += value; }
-            remove { this.fli -= value; }
+            add { this.GetPublicKeyCompletedField += value; }
+            remove { this.GetPublicKeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompleted {
-            add { this.flj += value; }
-            remove { this.flj -= value; }
+            add { this.GetVoidedTicketItemsCompletedField += value; }
+            remove { this.GetVoidedTicketItemsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event DisableServicebusCompletedEventHandler DisableServicebusCompleted {
-            add { this.flk += value; }
-            remove { this.flk -= value; }
+            add { this.DisableServicebusCompletedField += value; }
+            remove { this.DisableServicebusCompletedField -= value; }
         }
         
         /// <remarks/>
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
-            add { this.fll += value; }
-            remove { this.fll -= value; }
+            add { this.FinalizeTipCardCompletedField += value; }
+            remove { this.FinalizeTipCardCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
-            add { this.flm += value; }
-            remove { this.flm -= value; }
+            add { this.AddCardTransactionCompletedField += value; }
+            remove { this.AddCardTransactionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
-            add { this.fln += value; }
-            remove { this.fln -= value; }
+            add { this.LoginCompletedField += value; }
+            remove { this.LoginCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { this.flo += value; }
-            remove { this.flo -= value; }
+            add { this.LogoutCompletedField += value; }
+            remove { this.LogoutCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLicenseIDCompletedEventHandler GetLicenseIDCompleted {
-            add { this.flp += value; }
-            remove { this.flp -= value; }
+            add { this.GetLicenseIDCompletedField += value; }
+            remove { this.GetLicenseIDCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLicenseCompletedEventHandler GetLicenseCompleted {
-            add { this.flq += value; }
-            remove { this.flq -= value; }
+            add { this.GetLicenseCompletedField += value; }
+            remove { this.GetLicenseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ClockoutCompletedEventHandler ClockoutCompleted {
-            add { this.flr += value; }
-            remove { this.flr -= value; }
+            add { this.ClockoutCompletedField += value; }
+            remove { this.ClockoutCompletedField -= value; }
         }
         
         /// <remarks/>
         public event ClockinCompletedEventHandler ClockinCompleted {
-            add { this.fls += value; }
-            remove { this.fls -= value; }
+            add { this.ClockinCompletedField += value; }
+            remove { this.ClockinCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
-            add { this.flt += value; }
-            remove { this.flt -= value; }
+            add { this.LicenseHasFeatureCompletedField += value; }
+            remove { this.LicenseHasFeatureCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
-            add { this.flu += value; }
-            remove { this.flu -= value; }
+            add { this.GetLicenseFeatureCompletedField += value; }
+            remove { this.GetLicenseFeatureCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
-            add { this.flv += value; }
-            remove { this.flv -= value; }
+            add { this.GetMenuCategoriesCompletedField += value; }
+            remove { this.GetMenuCategoriesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
-            add { this.flw += value; }
-            remove { this.flw -= value; }
+            add { this.GetDiscountsCompletedField += value; }
+            remove { this.GetDiscountsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
-            add { this.flx += value; }
-            remove { this.flx -= value; }
+            add { this.GetMenuItemsForCategoryCompletedField += value; }
+            remove { this.GetMenuItemsForCategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
-            add { this.fly += value; }
-            remove { this.fly -= value; }
+            add { this.GetDataProviderListCompletedField += value; }
+            remove { this.GetDataProviderListCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetDataCompletedEventHandler GetDataCompleted {
-            add { this.flz += value; }
-            remove { this.flz -= value; }
+            add { this.GetDataCompletedField += value; }
+            remove { this.GetDataCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
-            add { this.fma += value; }
-            remove { this.fma -= value; }
+            add { this.GetEmployeesClockedInCompletedField += value; }
+            remove { this.GetEmployeesClockedInCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
-            add { this.fmb += value; }
-            remove { this.fmb -= value; }
+            add { this.GetMessagesCompletedField += value; }
+            remove { this.GetMessagesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
-            add { this.fmc += value; }
-            remove { this.fmc -= value; }
+            add { this.GetCustomersByEmailCompletedField += value; }
+            remove { this.GetCustomersByEmailCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
-            add { this.fmd += value; }
-            remove { this.fmd -= value; }
+            add { this.GetNewCustomersCompletedField += value; }
+            remove { this.GetNewCustomersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
-            add { this.fme += value; }
-            remove { this.fme -= value; }
+            add { this.GetCurrentCustomersCompletedField += value; }
+            remove { this.GetCurrentCustomersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
-            add { this.fmf += value; }
-            remove { this.fmf -= value; }
+            add { this.GetVersionCompletedField += value; }
+            remove { this.GetVersionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
-            add { this.fmg += value; }
-            remove { this.fmg -= value; }
+            add { this.GetSchemaCompletedField += value; }
+            remove { this.GetSchemaCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
-            add { this.fmh += value; }
-            remove { this.fmh -= value; }
+            add { this.GetFinancialOverviewCompletedField += value; }
+            remove { this.GetFinancialOverviewCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
-            add { this.fmi += value; }
-            remove { this.fmi -= value; }
+            add { this.GetCashReconciliationCompletedField += value; }
+            remove { this.GetCashReconciliationCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
-            add { this.fmj += value; }
-            remove { this.fmj -= value; }
+            add { this.GetReceiptsCompletedField += value; }
+            remove { this.GetReceiptsCompletedField -= value; }
         }
     }
 }

@@ -55,123 +55,123 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
         /// leaves the field unchanged. Adding the same handler twice makes it run twice.
         /// </summary>
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
-            add { this.eyn += value; }
-            remove { this.eyn -= value; }
+            add { this.GetExtendedDataforAppCompletedField += value; }
+            remove { this.GetExtendedDataforAppCompletedField -= value; }
         }
         
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { this.eyo += value; }
-            remove { this.eyo -= value; }
+            add { this.GetExtendedDataforObjectCompletedField += value; }
+            remove { this.GetExtendedDataforObjectCompletedField -= value; }
         }
         
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { this.eyp += value; }
-            remove { this.eyp -= value; }
+            add { this.GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { this.eyq += value; }
-            remove { this.eyq -= value; }
+            add { this.StoreExtendedDataCompletedField += value; }
+            remove { this.StoreExtendedDataCompletedField -= value; }
         }
         
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { this.eyr += value; }
-            remove { this.eyr -= value; }
+            add { this.StoreExtendedDataBytesCompletedField += value; }
+            remove { this.StoreExtendedDataBytesCompletedField -= value; }
         }
         
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { this.eys += value; }
-            remove { this.eys -= value; }
+            add { this.StoreExtendedDataStringCompletedField += value; }
+            remove { this.StoreExtendedDataStringCompletedField -= value; }
         }
         
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { this.eyt += value; }
-            remove { this.eyt -= value; }
+            add { this.StoreExtendedDataXMLCompletedField += value; }
+            remove { this.StoreExtendedDataXMLCompletedField -= value; }
         }
         
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { this.eyu += value; }
-            remove { this.eyu -= value; }
+            add { this.getLoggableEventsByRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByRecordedDateCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
-            add { this.eyv += value; }
-            remove { this.eyv -= value; }
+            add { this.getLoggableEventsByTypeAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndRecordedDateCompletedField -= value; }
         }
         
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { this.eyw += value; }
-            remove { this.eyw -= value; }
+            add { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
         
         public event editTableCompletedEventHandler editTableCompleted {
-            add { this.eyx += value; }
-            remove { this.eyx -= value; }
+            add { this.editTableCompletedField += value; }
+            remove { this.editTableCompletedField -= value; }
         }
         
         public event addTableCompletedEventHandler addTableCompleted {
-            add { this.eyy += value; }
-            remove { this.eyy -= value; }
+            add { this.addTableCompletedField += value; }
+            remove { this.addTableCompletedField -= value; }
         }
         
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { this.eyz += value; }
-            remove { this.eyz -= value; }
+            add { this.getNoOfPagesForAreaSetCompletedField += value; }
+            remove { this.getNoOfPagesForAreaSetCompletedField -= value; }
         }
         
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { this.eza += value; }
-            remove { this.eza -= value; }
+            add { this.getTableNextLocationCompletedField += value; }
+            remove { this.getTableNextLocationCompletedField -= value; }
         }
         
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { this.ezb += value; }
-            remove { this.ezb -= value; }
+            add { this.getTableLocationXmlByCoordsCompletedField += value; }
+            remove { this.getTableLocationXmlByCoordsCompletedField -= value; }
         }
         
         public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted {
-            add { this.ezc += value; }
-            remove { this.ezc -= value; }
+            add { this.getAllPrefsCollectionCompletedField += value; }
+            remove { this.getAllPrefsCollectionCompletedField -= value; }
         }
         
         public event GetAllTicketStatusCompletedEventHandler GetAllTicketStatusCompleted {
-            add { this.ezd += value; }
-            remove { this.ezd -= value; }
+            add { this.GetAllTicketStatusCompletedField += value; }
+            remove { this.GetAllTicketStatusCompletedField -= value; }
         }
         
         public event AddTicketStatusCompletedEventHandler AddTicketStatusCompleted {
-            add { this.eze += value; }
-            remove { this.eze -= value; }
+            add { this.AddTicketStatusCompletedField += value; }
+            remove { this.AddTicketStatusCompletedField -= value; }
         }
         
         public event EditTicketStatusCompletedEventHandler EditTicketStatusCompleted {
-            add { this.ezf += value; }
-            remove { this.ezf -= value; }
+            add { this.EditTicketStatusCompletedField += value; }
+            remove { this.EditTicketStatusCompletedField -= value; }
         }
         
         public event getCustomAttrOfDinerwareObjCollectionCompletedEventHandler getCustomAttrOfDinerwareObjCollectionCompleted {
-            add { this.ezg += value; }
-            remove { this.ezg -= value; }
+            add { this.getCustomAttrOfDinerwareObjCollectionCompletedField += value; }
+            remove { this.getCustomAttrOfDinerwareObjCollectionCompletedField -= value; }
         }
         
         public event getCustomAttrOfPreferenceCollectionCompletedEventHandler getCustomAttrOfPreferenceCollectionCompleted {
-            add { this.ezh += value; }
-            remove { this.ezh -= value; }
+            add { this.getCustomAttrOfPreferenceCollectionCompletedField += value; }
+            remove { this.getCustomAttrOfPreferenceCollectionCompletedField -= value; }
         }
         
         public event GetAllPrefsSubcategoryCompletedEventHandler GetAllPrefsSubcategoryCompleted {
-            add { this.ezi += value; }
-            remove { this.ezi -= value; }
+            add { this.GetAllPrefsSubcategoryCompletedField += value; }
+            remove { this.GetAllPrefsSubcategoryCompletedField -= value; }
         }
         
         public event getwsPrefsCompletedEventHandler getwsPrefsCompleted {
-            add { this.ezj += value; }
-            remove { this.ezj -= value; }
+            add { this.getwsPrefsCompletedField += value; }
+            remove { this.getwsPrefsCompletedField -= value; }
         }
         
         public event getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler getCustomAttrOfDinerwareObjectCollectionCompleted {
-            add { this.ezk += value; }
-            remove { this.ezk -= value; }
+            add { this.getCustomAttrOfDinerwareObjectCollectionCompletedField += value; }
+            remove { this.getCustomAttrOfDinerwareObjectCollectionCompletedField -= value; }
         }
     }
 }

@@ -36,152 +36,152 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
             // Each event is backed by its own delegate field. Pairing an add with a different
             // field than its remove would leave handlers that can never be unsubscribed, so keep
             // each add/remove pair on the same field.
-            add { CombineHandler(ref fcl, value); }
-            remove { RemoveHandler(ref fcl, value); }
+            add { CombineHandler(ref ClearFreshSheetCompletedField, value); }
+            remove { RemoveHandler(ref ClearFreshSheetCompletedField, value); }
         }
         
         /// <remarks/>
         public event setFreshItemQtyCompletedEventHandler setFreshItemQtyCompleted {
-            add { CombineHandler(ref fcm, value); }
-            remove { RemoveHandler(ref fcm, value); }
+            add { CombineHandler(ref setFreshItemQtyCompletedField, value); }
+            remove { RemoveHandler(ref setFreshItemQtyCompletedField, value); }
         }
         
         /// <remarks/>
         public event AddDiscountCompletedEventHandler AddDiscountCompleted {
-            add { CombineHandler(ref fcn, value); }
-            remove { RemoveHandler(ref fcn, value); }
+            add { CombineHandler(ref AddDiscountCompletedField, value); }
+            remove { RemoveHandler(ref AddDiscountCompletedField, value); }
         }
         
         /// <remarks/>
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
-            add { CombineHandler(ref fco, value); }
-            remove { RemoveHandler(ref fco, value); }
+            add { CombineHandler(ref EditDiscountCompletedField, value); }
+            remove { RemoveHandler(ref EditDiscountCompletedField, value); }
         }
         
         /// <remarks/>
         public event UnlinkAllItemsFromDiscountCompletedEventHandler UnlinkAllItemsFromDiscountCompleted {
-            add { CombineHandler(ref fcp, value); }
-            remove { RemoveHandler(ref fcp, value); }
+            add { CombineHandler(ref UnlinkAllItemsFromDiscountCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllItemsFromDiscountCompletedField, value); }
         }
         
         /// <remarks/>
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
-            add { CombineHandler(ref fcq, value); }
-            remove { RemoveHandler(ref fcq, value); }
+            add { CombineHandler(ref UnlinkAllPriceGroupsFromDiscountCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllPriceGroupsFromDiscountCompletedField, value); }
         }
         
         /// <remarks/>
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
-            add { CombineHandler(ref fcr, value); }
-            remove { RemoveHandler(ref fcr, value); }
+            add { CombineHandler(ref LinkItemToDiscountCompletedField, value); }
+            remove { RemoveHandler(ref LinkItemToDiscountCompletedField, value); }
         }
         
         /// <remarks/>
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
-            add { CombineHandler(ref fcs, value); }
-            remove { RemoveHandler(ref fcs, value); }
+            add { CombineHandler(ref LinkPriceGroupToDiscountCompletedField, value); }
+            remove { RemoveHandler(ref LinkPriceGroupToDiscountCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
-            add { CombineHandler(ref fct, value); }
-            remove { RemoveHandler(ref fct, value); }
+            add { CombineHandler(ref GetItemsForDiscountCompletedField, value); }
+            remove { RemoveHandler(ref GetItemsForDiscountCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
-            add { CombineHandler(ref fcu, value); }
-            remove { RemoveHandler(ref fcu, value); }
+            add { CombineHandler(ref GetPGForDiscountCompletedField, value); }
+            remove { RemoveHandler(ref GetPGForDiscountCompletedField, value); }
         }
         
         /// <remarks/>
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
-            add { CombineHandler(ref fcv, value); }
-            remove { RemoveHandler(ref fcv, value); }
+            add { CombineHandler(ref UnlinkAllChoicesFromPrinterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllChoicesFromPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event UnlinkAllItemsFromPrinterCompletedEventHandler UnlinkAllItemsFromPrinterCompleted {
-            add { CombineHandler(ref fcw, value); }
-            remove { RemoveHandler(ref fcw, value); }
+            add { CombineHandler(ref UnlinkAllItemsFromPrinterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllItemsFromPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event UnlinkAllJobsFromPrinterCompletedEventHandler UnlinkAllJobsFromPrinterCompleted {
-            add { CombineHandler(ref fcx, value); }
-            remove { RemoveHandler(ref fcx, value); }
+            add { CombineHandler(ref UnlinkAllJobsFromPrinterCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkAllJobsFromPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
-            add { CombineHandler(ref fcy, value); }
-            remove { RemoveHandler(ref fcy, value); }
+            add { CombineHandler(ref AddAreaToAreaSetCompletedField, value); }
+            remove { RemoveHandler(ref AddAreaToAreaSetCompletedField, value); }
         }
         
         /// <remarks/>
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
-            add { CombineHandler(ref fcz, value); }
-            remove { RemoveHandler(ref fcz, value); }
+            add { CombineHandler(ref AddJobToAreaSetCompletedField, value); }
+            remove { RemoveHandler(ref AddJobToAreaSetCompletedField, value); }
         }
         
         /// <remarks/>
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
-            add { CombineHandler(ref fda, value); }
-            remove { RemoveHandler(ref fda, value); }
+            add { CombineHandler(ref AddSectionSetCompletedField, value); }
+            remove { RemoveHandler(ref AddSectionSetCompletedField, value); }
         }
         
         /// <remarks/>
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
-            add { CombineHandler(ref fdb, value); }
-            remove { RemoveHandler(ref fdb, value); }
+            add { CombineHandler(ref EditSectionSetCompletedField, value); }
+            remove { RemoveHandler(ref EditSectionSetCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetAllTenderTypesCompletedEventHandler GetAllTenderTypesCompleted {
-            add { CombineHandler(ref fdc, value); }
-            remove { RemoveHandler(ref fdc, value); }
+            add { CombineHandler(ref GetAllTenderTypesCompletedField, value); }
+            remove { RemoveHandler(ref GetAllTenderTypesCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetAllDiscountSetsCompletedEventHandler GetAllDiscountSetsCompleted {
-            add { CombineHandler(ref fdd, value); }
-            remove { RemoveHandler(ref fdd, value); }
+            add { CombineHandler(ref GetAllDiscountSetsCompletedField, value); }
+            remove { RemoveHandler(ref GetAllDiscountSetsCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetJobsForTenderTypeCompletedEventHandler GetJobsForTenderTypeCompleted {
-            add { CombineHandler(ref fde, value); }
-            remove { RemoveHandler(ref fde, value); }
+            add { CombineHandler(ref GetJobsForTenderTypeCompletedField, value); }
+            remove { RemoveHandler(ref GetJobsForTenderTypeCompletedField, value); }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromTenderTypeCompletedEventHandler UnlinkJobsFromTenderTypeCompleted {
-            add { CombineHandler(ref fdf, value); }
-            remove { RemoveHandler(ref fdf, value); }
+            add { CombineHandler(ref UnlinkJobsFromTenderTypeCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkJobsFromTenderTypeCompletedField, value); }
         }
         
         /// <remarks/>
         public event LinkJobToTenderTypeCompletedEventHandler LinkJobToTenderTypeCompleted {
-            add { CombineHandler(ref fdg, value); }
-            remove { RemoveHandler(ref fdg, value); }
+            add { CombineHandler(ref LinkJobToTenderTypeCompletedField, value); }
+            remove { RemoveHandler(ref LinkJobToTenderTypeCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetJobsForDiscountsCompletedEventHandler GetJobsForDiscountsCompleted {
-            add { CombineHandler(ref fdh, value); }
-            remove { RemoveHandler(ref fdh, value); }
+            add { CombineHandler(ref GetJobsForDiscountsCompletedField, value); }
+            remove { RemoveHandler(ref GetJobsForDiscountsCompletedField, value); }
         }
         
         /// <remarks/>
         public event UnlinkJobsFromDiscountSetCompletedEventHandler UnlinkJobsFromDiscountSetCompleted {
-            add { CombineHandler(ref fdi, value); }
-            remove { RemoveHandler(ref fdi, value); }
+            add { CombineHandler(ref UnlinkJobsFromDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkJobsFromDiscountSetCompletedField, value); }
         }
         
         /// <remarks/>
         public event LinkJobToDiscountSetCompletedEventHandler LinkJobToDiscountSetCompleted {
-            add { CombineHandler(ref fdj, value); }
-            remove { RemoveHandler(ref fdj, value); }
+            add { CombineHandler(ref LinkJobToDiscountSetCompletedField, value); }
+            remove { RemoveHandler(ref LinkJobToDiscountSetCompletedField, value); }
         }
     }
 }

@@ -31,152 +31,152 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
             // the same lock-free helpers, so subscribing or unsubscribing from any thread while a
             // call completes cannot drop a handler. Each event must keep a distinct field, or two
             // events would fire each other's handlers.
-            add { CombineHandler(ref fel, value); }
-            remove { RemoveHandler(ref fel, value); }
+            add { CombineHandler(ref UnmapJobsForCategorySetCompletedField, value); }
+            remove { RemoveHandler(ref UnmapJobsForCategorySetCompletedField, value); }
         }
 
         /// <remarks/>
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
-            add { CombineHandler(ref fem, value); }
-            remove { RemoveHandler(ref fem, value); }
+            add { CombineHandler(ref AddJobToCategorySetCompletedField, value); }
+            remove { RemoveHandler(ref AddJobToCategorySetCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted {
-            add { CombineHandler(ref fen, value); }
-            remove { RemoveHandler(ref fen, value); }
+            add { CombineHandler(ref GetCourseGroupsForCourseCompletedField, value); }
+            remove { RemoveHandler(ref GetCourseGroupsForCourseCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted {
-            add { CombineHandler(ref feo, value); }
-            remove { RemoveHandler(ref feo, value); }
+            add { CombineHandler(ref GetItemGroupsForCourseCompletedField, value); }
+            remove { RemoveHandler(ref GetItemGroupsForCourseCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted {
-            add { CombineHandler(ref fep, value); }
-            remove { RemoveHandler(ref fep, value); }
+            add { CombineHandler(ref GetAllCoursesCompletedField, value); }
+            remove { RemoveHandler(ref GetAllCoursesCompletedField, value); }
         }
 
         /// <remarks/>
         public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted {
-            add { CombineHandler(ref feq, value); }
-            remove { RemoveHandler(ref feq, value); }
+            add { CombineHandler(ref UnlinkCourseGroupFromCourseCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkCourseGroupFromCourseCompletedField, value); }
         }
 
         /// <remarks/>
         public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted {
-            add { CombineHandler(ref fer, value); }
-            remove { RemoveHandler(ref fer, value); }
+            add { CombineHandler(ref LinkCourseToCourseGroupCompletedField, value); }
+            remove { RemoveHandler(ref LinkCourseToCourseGroupCompletedField, value); }
         }
 
         /// <remarks/>
         public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted {
-            add { CombineHandler(ref fes, value); }
-            remove { RemoveHandler(ref fes, value); }
+            add { CombineHandler(ref UnlinkItemGroupFromCourseCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkItemGroupFromCourseCompletedField, value); }
         }
 
         /// <remarks/>
         public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted {
-            add { CombineHandler(ref fet, value); }
-            remove { RemoveHandler(ref fet, value); }
+            add { CombineHandler(ref LinkItemGroupToCourseCompletedField, value); }
+            remove { RemoveHandler(ref LinkItemGroupToCourseCompletedField, value); }
         }
 
         /// <remarks/>
         public event AddCourseCompletedEventHandler AddCourseCompleted {
-            add { CombineHandler(ref feu, value); }
-            remove { RemoveHandler(ref feu, value); }
+            add { CombineHandler(ref AddCourseCompletedField, value); }
+            remove { RemoveHandler(ref AddCourseCompletedField, value); }
         }
 
         /// <remarks/>
         public event EditCourseCompletedEventHandler EditCourseCompleted {
-            add { CombineHandler(ref fev, value); }
-            remove { RemoveHandler(ref fev, value); }
+            add { CombineHandler(ref EditCourseCompletedField, value); }
+            remove { RemoveHandler(ref EditCourseCompletedField, value); }
         }
 
         /// <remarks/>
         public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted {
-            add { CombineHandler(ref few, value); }
-            remove { RemoveHandler(ref few, value); }
+            add { CombineHandler(ref AddCourseGroupCompletedField, value); }
+            remove { RemoveHandler(ref AddCourseGroupCompletedField, value); }
         }
 
         /// <remarks/>
         public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted {
-            add { CombineHandler(ref fex, value); }
-            remove { RemoveHandler(ref fex, value); }
+            add { CombineHandler(ref EditCourseGroupCompletedField, value); }
+            remove { RemoveHandler(ref EditCourseGroupCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted {
-            add { CombineHandler(ref fey, value); }
-            remove { RemoveHandler(ref fey, value); }
+            add { CombineHandler(ref GetAllCourseGroupsCompletedField, value); }
+            remove { RemoveHandler(ref GetAllCourseGroupsCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted {
-            add { CombineHandler(ref fez, value); }
-            remove { RemoveHandler(ref fez, value); }
+            add { CombineHandler(ref GetCoursesInCourseGroupCompletedField, value); }
+            remove { RemoveHandler(ref GetCoursesInCourseGroupCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted {
-            add { CombineHandler(ref ffa, value); }
-            remove { RemoveHandler(ref ffa, value); }
+            add { CombineHandler(ref GetItemGroupsForCourseGroupCompletedField, value); }
+            remove { RemoveHandler(ref GetItemGroupsForCourseGroupCompletedField, value); }
         }
 
         /// <remarks/>
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
-            add { CombineHandler(ref ffb, value); }
-            remove { RemoveHandler(ref ffb, value); }
+            add { CombineHandler(ref UnlinkCoursesFromCourseGroupCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkCoursesFromCourseGroupCompletedField, value); }
         }
 
         /// <remarks/>
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
-            add { CombineHandler(ref ffc, value); }
-            remove { RemoveHandler(ref ffc, value); }
+            add { CombineHandler(ref UnlinkItemGroupFromCourseGroupCompletedField, value); }
+            remove { RemoveHandler(ref UnlinkItemGroupFromCourseGroupCompletedField, value); }
         }
 
         /// <remarks/>
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
-            add { CombineHandler(ref ffd, value); }
-            remove { RemoveHandler(ref ffd, value); }
+            add { CombineHandler(ref LinkItemGroupToCourseGroupCompletedField, value); }
+            remove { RemoveHandler(ref LinkItemGroupToCourseGroupCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
-            add { CombineHandler(ref ffe, value); }
-            remove { RemoveHandler(ref ffe, value); }
+            add { CombineHandler(ref GetAllRevenueCentersCompletedField, value); }
+            remove { RemoveHandler(ref GetAllRevenueCentersCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            add { CombineHandler(ref fff, value); }
-            remove { RemoveHandler(ref fff, value); }
+            add { CombineHandler(ref GetAllAreaSetsCompletedField, value); }
+            remove { RemoveHandler(ref GetAllAreaSetsCompletedField, value); }
         }
 
         /// <remarks/>
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            add { CombineHandler(ref ffg, value); }
-            remove { RemoveHandler(ref ffg, value); }
+            add { CombineHandler(ref GetAreaSetContentsCompletedField, value); }
+            remove { RemoveHandler(ref GetAreaSetContentsCompletedField, value); }
         }
 
         /// <remarks/>
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            add { CombineHandler(ref ffh, value); }
-            remove { RemoveHandler(ref ffh, value); }
+            add { CombineHandler(ref AddRevenueCenterCompletedField, value); }
+            remove { RemoveHandler(ref AddRevenueCenterCompletedField, value); }
         }
 
         /// <remarks/>
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { CombineHandler(ref ffi, value); }
-            remove { RemoveHandler(ref ffi, value); }
+            add { CombineHandler(ref EditRevenueCenterCompletedField, value); }
+            remove { RemoveHandler(ref EditRevenueCenterCompletedField, value); }
         }
 
         /// <remarks/>
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            add { CombineHandler(ref ffj, value); }
-            remove { RemoveHandler(ref ffj, value); }
+            add { CombineHandler(ref EditTableAreaCompletedField, value); }
+            remove { RemoveHandler(ref EditTableAreaCompletedField, value); }
         }
     }
 }

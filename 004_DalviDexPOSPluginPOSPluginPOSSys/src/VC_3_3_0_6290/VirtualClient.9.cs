@@ -12,78 +12,78 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290
             // The += and -= on a delegate field are not atomic, so adding and removing handlers
             // from several threads at once can drop a subscription. Subscribe before starting the
             // matching asynchronous call.
-            add { fgi += value; }
-            remove { fgi -= value; }
+            add { LinkPrinterToChoiceCompletedField += value; }
+            remove { LinkPrinterToChoiceCompletedField -= value; }
         }
         
         public event LinkSubChoiceCategoryToChoiceCompletedEventHandler LinkSubChoiceCategoryToChoiceCompleted {
-            add { fgj += value; }
-            remove { fgj -= value; }
+            add { LinkSubChoiceCategoryToChoiceCompletedField += value; }
+            remove { LinkSubChoiceCategoryToChoiceCompletedField -= value; }
         }
         
         public event UnlinkAllSubChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllSubChoiceCategoryFromChoiceCompleted {
-            add { fgk += value; }
-            remove { fgk -= value; }
+            add { UnlinkAllSubChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllSubChoiceCategoryFromChoiceCompletedField -= value; }
         }
         
         public event UnlinkAllChoiceCategoryFromChoiceCompletedEventHandler UnlinkAllChoiceCategoryFromChoiceCompleted {
-            add { fgl += value; }
-            remove { fgl -= value; }
+            add { UnlinkAllChoiceCategoryFromChoiceCompletedField += value; }
+            remove { UnlinkAllChoiceCategoryFromChoiceCompletedField -= value; }
         }
         
         public event LinkChoiceCategoryToChoiceCompletedEventHandler LinkChoiceCategoryToChoiceCompleted {
-            add { fgm += value; }
-            remove { fgm -= value; }
+            add { LinkChoiceCategoryToChoiceCompletedField += value; }
+            remove { LinkChoiceCategoryToChoiceCompletedField -= value; }
         }
         
         public event EditItemGroupCompletedEventHandler EditItemGroupCompleted {
-            add { fgn += value; }
-            remove { fgn -= value; }
+            add { EditItemGroupCompletedField += value; }
+            remove { EditItemGroupCompletedField -= value; }
         }
         
         public event EditChoiceCompletedEventHandler EditChoiceCompleted {
-            add { fgo += value; }
-            remove { fgo -= value; }
+            add { EditChoiceCompletedField += value; }
+            remove { EditChoiceCompletedField -= value; }
         }
         
         public event UnlinkAllTaxesFromRevClassCompletedEventHandler UnlinkAllTaxesFromRevClassCompleted {
-            add { fgp += value; }
-            remove { fgp -= value; }
+            add { UnlinkAllTaxesFromRevClassCompletedField += value; }
+            remove { UnlinkAllTaxesFromRevClassCompletedField -= value; }
         }
         
         public event LinkTaxToRevClassCompletedEventHandler LinkTaxToRevClassCompleted {
-            add { fgq += value; }
-            remove { fgq -= value; }
+            add { LinkTaxToRevClassCompletedField += value; }
+            remove { LinkTaxToRevClassCompletedField -= value; }
         }
         
         public event UnlinkMenuItemsFromTaxCompletedEventHandler UnlinkMenuItemsFromTaxCompleted {
-            add { fgr += value; }
-            remove { fgr -= value; }
+            add { UnlinkMenuItemsFromTaxCompletedField += value; }
+            remove { UnlinkMenuItemsFromTaxCompletedField -= value; }
         }
         
         public event UnlinkAllRevClassFromTaxCompletedEventHandler UnlinkAllRevClassFromTaxCompleted {
-            add { fgs += value; }
-            remove { fgs -= value; }
+            add { UnlinkAllRevClassFromTaxCompletedField += value; }
+            remove { UnlinkAllRevClassFromTaxCompletedField -= value; }
         }
         
         public event LinkTaxToMenuItemCompletedEventHandler LinkTaxToMenuItemCompleted {
-            add { fgt += value; }
-            remove { fgt -= value; }
+            add { LinkTaxToMenuItemCompletedField += value; }
+            remove { LinkTaxToMenuItemCompletedField -= value; }
         }
         
         public event EditRevenueClassCompletedEventHandler EditRevenueClassCompleted {
-            add { fgu += value; }
-            remove { fgu -= value; }
+            add { EditRevenueClassCompletedField += value; }
+            remove { EditRevenueClassCompletedField -= value; }
         }
         
         public event EditTaxCompletedEventHandler EditTaxCompleted {
-            add { fgv += value; }
-            remove { fgv -= value; }
+            add { EditTaxCompletedField += value; }
+            remove { EditTaxCompletedField -= value; }
         }
         
         public event UnlinkPrintersFromItemCompletedEventHandler UnlinkPrintersFromItemCompleted {
-            add { fgw += value; }
-            remove { fgw -= value; }
+            add { UnlinkPrintersFromItemCompletedField += value; }
+            remove { UnlinkPrintersFromItemCompletedField -= value; }
         }
         
         /// <summary>
@@ -92,18 +92,18 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290
         /// subscribes by that name.
         /// </summary>
         public event getScreenCatSetsCompletedEventHandler getScreenCatSetsCompleted {
-            add { fgx += value; }
-            remove { fgx -= value; }
+            add { getScreenCatSetsCompletedField += value; }
+            remove { getScreenCatSetsCompletedField -= value; }
         }
         
         public event GetAllJobsCompletedEventHandler GetAllJobsCompleted {
-            add { fgy += value; }
-            remove { fgy -= value; }
+            add { GetAllJobsCompletedField += value; }
+            remove { GetAllJobsCompletedField -= value; }
         }
         
         public event GetAllJobsInCatSetCompletedEventHandler GetAllJobsInCatSetCompleted {
-            add { fgz += value; }
-            remove { fgz -= value; }
+            add { GetAllJobsInCatSetCompletedField += value; }
+            remove { GetAllJobsInCatSetCompletedField -= value; }
         }
         
         /// <summary>
@@ -112,38 +112,38 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290
         /// arguments, not by the order they arrive in.
         /// </summary>
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
-            add { fha += value; }
-            remove { fha -= value; }
+            add { AddScreenCatSetCompletedField += value; }
+            remove { AddScreenCatSetCompletedField -= value; }
         }
         
         public event EditScreenCatSetCompletedEventHandler EditScreenCatSetCompleted {
-            add { fhb += value; }
-            remove { fhb -= value; }
+            add { EditScreenCatSetCompletedField += value; }
+            remove { EditScreenCatSetCompletedField -= value; }
         }
         
         public event EditMenuItemCompletedEventHandler EditMenuItemCompleted {
-            add { fhc += value; }
-            remove { fhc -= value; }
+            add { EditMenuItemCompletedField += value; }
+            remove { EditMenuItemCompletedField -= value; }
         }
         
         public event getCategoriesForItemCompletedEventHandler getCategoriesForItemCompleted {
-            add { fhd += value; }
-            remove { fhd -= value; }
+            add { getCategoriesForItemCompletedField += value; }
+            remove { getCategoriesForItemCompletedField -= value; }
         }
         
         public event getChoiceSetsForItemCompletedEventHandler getChoiceSetsForItemCompleted {
-            add { fhe += value; }
-            remove { fhe -= value; }
+            add { getChoiceSetsForItemCompletedField += value; }
+            remove { getChoiceSetsForItemCompletedField -= value; }
         }
         
         public event getPrintersForItemCompletedEventHandler getPrintersForItemCompleted {
-            add { fhf += value; }
-            remove { fhf -= value; }
+            add { getPrintersForItemCompletedField += value; }
+            remove { getPrintersForItemCompletedField -= value; }
         }
         
         public event getHiddenTaxesForItemCompletedEventHandler getHiddenTaxesForItemCompleted {
-            add { fhg += value; }
-            remove { fhg -= value; }
+            add { getHiddenTaxesForItemCompletedField += value; }
+            remove { getHiddenTaxesForItemCompletedField -= value; }
         }
     }
 }

@@ -12,14 +12,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
 
         /// <summary>
         /// Each of the 28 events in this class has hand-written add and remove accessors over its
-        /// own delegate field, here fzm. The field is only ever swapped whole with a
+        /// own delegate field, here GetPublicKeyCompletedField. The field is only ever swapped whole with a
         /// compare-and-swap, so subscribing and unsubscribing from several threads needs no lock.
         /// No two events share a field.
         /// </summary>
         public event GetPublicKeyCompletedEventHandler GetPublicKeyCompleted {
-            // Adding a handler can race with another add or remove on the same event. Suppose fzm
+            // Adding a handler can race with another add or remove on the same event. Suppose GetPublicKeyCompletedField
             // is null and two threads add A and B. Both read null. One builds A and the other
-            // builds B. A's compare-and-swap succeeds, so fzm becomes A. B's swap then finds A
+            // builds B. A's compare-and-swap succeeds, so GetPublicKeyCompletedField becomes A. B's swap then finds A
             // instead of null and fails. B's thread retries, reads A, builds A+B and succeeds.
             // Without the retry B would overwrite A and A would be lost.
             add {
@@ -29,9 +29,9 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
                 // Any pass that lost a race repeats from a fresh read. Each pass is short and
                 // allocates at most one delegate, so retries are cheap.
                 do {
-                    // The snapshot is a local copy. A concurrent write to fzm cannot change it
+                    // The snapshot is a local copy. A concurrent write to GetPublicKeyCompletedField cannot change it
                     // while the new list is being built.
-                    handler = fzm;
+                    handler = GetPublicKeyCompletedField;
                     // Delegates are immutable. Combine returns a new instance and leaves the
                     // snapshot intact, so anyone still holding the old list is unaffected. A null
                     // snapshot gives back value itself, and a null value gives back the snapshot,
@@ -40,7 +40,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
                     // added. Adding the same handler twice makes it run twice.
                     combinedHandler = (GetPublicKeyCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetPublicKeyCompletedEventHandler>(ref this.fzm, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetPublicKeyCompletedEventHandler>(ref this.GetPublicKeyCompletedField, combinedHandler, handler) != (object)handler);
             }
             // Removing a handler uses the same retry loop as adding. A remove that races with an
             // add cannot drop the other thread's handler.
@@ -54,19 +54,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
                 do {
                     // This read must happen inside the loop. A snapshot taken once outside would
                     // keep failing the swap after any concurrent change and never end.
-                    handler = fzm;
+                    handler = GetPublicKeyCompletedField;
                     // Remove takes out the last occurrence of value's invocation list. If value
                     // was added twice, one handler stays registered. If value is not present, or
                     // is null, the snapshot comes back unchanged and the swap writes the same
-                    // reference. Removing the only handler leaves fzm null.
+                    // reference. Removing the only handler leaves GetPublicKeyCompletedField null.
                     combinedHandler = (GetPublicKeyCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetPublicKeyCompletedEventHandler>(ref this.fzm, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetPublicKeyCompletedEventHandler>(ref this.GetPublicKeyCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzn, with the same lock-free add and remove as
+        /// This event is stored in GetVoidedTicketItemsCompletedField, with the same lock-free add and remove as
         /// GetPublicKeyCompleted.
         /// </summary>
         public event GetVoidedTicketItemsCompletedEventHandler GetVoidedTicketItemsCompleted {
@@ -74,24 +74,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
                 GetVoidedTicketItemsCompletedEventHandler handler;
                 GetVoidedTicketItemsCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzn;
+                    handler = GetVoidedTicketItemsCompletedField;
                     combinedHandler = (GetVoidedTicketItemsCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetVoidedTicketItemsCompletedEventHandler>(ref this.fzn, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetVoidedTicketItemsCompletedEventHandler>(ref this.GetVoidedTicketItemsCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetVoidedTicketItemsCompletedEventHandler handler;
                 GetVoidedTicketItemsCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzn;
+                    handler = GetVoidedTicketItemsCompletedField;
                     combinedHandler = (GetVoidedTicketItemsCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetVoidedTicketItemsCompletedEventHandler>(ref this.fzn, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetVoidedTicketItemsCompletedEventHandler>(ref this.GetVoidedTicketItemsCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzo. It follows the same add and remove rules as the events
+        /// This event is stored in DisableServicebusCompletedField. It follows the same add and remove rules as the events
         /// around it.
         /// </summary>
         public event DisableServicebusCompletedEventHandler DisableServicebusCompleted {
@@ -99,24 +99,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
                 DisableServicebusCompletedEventHandler handler;
                 DisableServicebusCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzo;
+                    handler = DisableServicebusCompletedField;
                     combinedHandler = (DisableServicebusCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<DisableServicebusCompletedEventHandler>(ref this.fzo, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<DisableServicebusCompletedEventHandler>(ref this.DisableServicebusCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 DisableServicebusCompletedEventHandler handler;
                 DisableServicebusCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzo;
+                    handler = DisableServicebusCompletedField;
                     combinedHandler = (DisableServicebusCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<DisableServicebusCompletedEventHandler>(ref this.fzo, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<DisableServicebusCompletedEventHandler>(ref this.DisableServicebusCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzp. Handlers run in the order added, and duplicates run once
+        /// This event is stored in FinalizeTipCardCompletedField. Handlers run in the order added, and duplicates run once
         /// per add.
         /// </summary>
         public event FinalizeTipCardCompletedEventHandler FinalizeTipCardCompleted {
@@ -124,24 +124,24 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
                 FinalizeTipCardCompletedEventHandler handler;
                 FinalizeTipCardCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzp;
+                    handler = FinalizeTipCardCompletedField;
                     combinedHandler = (FinalizeTipCardCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<FinalizeTipCardCompletedEventHandler>(ref this.fzp, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<FinalizeTipCardCompletedEventHandler>(ref this.FinalizeTipCardCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 FinalizeTipCardCompletedEventHandler handler;
                 FinalizeTipCardCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzp;
+                    handler = FinalizeTipCardCompletedField;
                     combinedHandler = (FinalizeTipCardCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<FinalizeTipCardCompletedEventHandler>(ref this.fzp, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<FinalizeTipCardCompletedEventHandler>(ref this.FinalizeTipCardCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzq. The compare-and-swap loop guards it the same way as the
+        /// This event is stored in AddCardTransactionCompletedField. The compare-and-swap loop guards it the same way as the
         /// others.
         /// </summary>
         public event AddCardTransactionCompletedEventHandler AddCardTransactionCompleted {
@@ -149,216 +149,216 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
                 AddCardTransactionCompletedEventHandler handler;
                 AddCardTransactionCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzq;
+                    handler = AddCardTransactionCompletedField;
                     combinedHandler = (AddCardTransactionCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<AddCardTransactionCompletedEventHandler>(ref this.fzq, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<AddCardTransactionCompletedEventHandler>(ref this.AddCardTransactionCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 AddCardTransactionCompletedEventHandler handler;
                 AddCardTransactionCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzq;
+                    handler = AddCardTransactionCompletedField;
                     combinedHandler = (AddCardTransactionCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<AddCardTransactionCompletedEventHandler>(ref this.fzq, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<AddCardTransactionCompletedEventHandler>(ref this.AddCardTransactionCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzr, which stays separate from the logout event's field fzs.
+        /// This event is stored in LoginCompletedField, which stays separate from the logout event's field LogoutCompletedField.
         /// </summary>
         public event LoginCompletedEventHandler LoginCompleted {
             add {
                 LoginCompletedEventHandler handler;
                 LoginCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzr;
+                    handler = LoginCompletedField;
                     combinedHandler = (LoginCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<LoginCompletedEventHandler>(ref this.fzr, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<LoginCompletedEventHandler>(ref this.LoginCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 LoginCompletedEventHandler handler;
                 LoginCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzr;
+                    handler = LoginCompletedField;
                     combinedHandler = (LoginCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<LoginCompletedEventHandler>(ref this.fzr, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<LoginCompletedEventHandler>(ref this.LoginCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzs. Adding or removing a logout handler never touches fzr.
+        /// This event is stored in LogoutCompletedField. Adding or removing a logout handler never touches LoginCompletedField.
         /// </summary>
         public event LogoutCompletedEventHandler LogoutCompleted {
             add {
                 LogoutCompletedEventHandler handler;
                 LogoutCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzs;
+                    handler = LogoutCompletedField;
                     combinedHandler = (LogoutCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<LogoutCompletedEventHandler>(ref this.fzs, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<LogoutCompletedEventHandler>(ref this.LogoutCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 LogoutCompletedEventHandler handler;
                 LogoutCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzs;
+                    handler = LogoutCompletedField;
                     combinedHandler = (LogoutCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<LogoutCompletedEventHandler>(ref this.fzs, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<LogoutCompletedEventHandler>(ref this.LogoutCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzt, separate from fzu used by GetLicenseCompleted.
+        /// This event is stored in GetLicenseIDCompletedField, separate from GetLicenseCompletedField used by GetLicenseCompleted.
         /// </summary>
         public event GetLicenseIDCompletedEventHandler GetLicenseIDCompleted {
             add {
                 GetLicenseIDCompletedEventHandler handler;
                 GetLicenseIDCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzt;
+                    handler = GetLicenseIDCompletedField;
                     combinedHandler = (GetLicenseIDCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseIDCompletedEventHandler>(ref this.fzt, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseIDCompletedEventHandler>(ref this.GetLicenseIDCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetLicenseIDCompletedEventHandler handler;
                 GetLicenseIDCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzt;
+                    handler = GetLicenseIDCompletedField;
                     combinedHandler = (GetLicenseIDCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseIDCompletedEventHandler>(ref this.fzt, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseIDCompletedEventHandler>(ref this.GetLicenseIDCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzu.
+        /// This event is stored in GetLicenseCompletedField.
         /// </summary>
         public event GetLicenseCompletedEventHandler GetLicenseCompleted {
             add {
                 GetLicenseCompletedEventHandler handler;
                 GetLicenseCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzu;
+                    handler = GetLicenseCompletedField;
                     combinedHandler = (GetLicenseCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseCompletedEventHandler>(ref this.fzu, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseCompletedEventHandler>(ref this.GetLicenseCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetLicenseCompletedEventHandler handler;
                 GetLicenseCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzu;
+                    handler = GetLicenseCompletedField;
                     combinedHandler = (GetLicenseCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseCompletedEventHandler>(ref this.fzu, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseCompletedEventHandler>(ref this.GetLicenseCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzv, separate from the clock-in event's field fzw.
+        /// This event is stored in ClockoutCompletedField, separate from the clock-in event's field ClockinCompletedField.
         /// </summary>
         public event ClockoutCompletedEventHandler ClockoutCompleted {
             add {
                 ClockoutCompletedEventHandler handler;
                 ClockoutCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzv;
+                    handler = ClockoutCompletedField;
                     combinedHandler = (ClockoutCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ClockoutCompletedEventHandler>(ref this.fzv, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<ClockoutCompletedEventHandler>(ref this.ClockoutCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 ClockoutCompletedEventHandler handler;
                 ClockoutCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzv;
+                    handler = ClockoutCompletedField;
                     combinedHandler = (ClockoutCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ClockoutCompletedEventHandler>(ref this.fzv, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<ClockoutCompletedEventHandler>(ref this.ClockoutCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzw.
+        /// This event is stored in ClockinCompletedField.
         /// </summary>
         public event ClockinCompletedEventHandler ClockinCompleted {
             add {
                 ClockinCompletedEventHandler handler;
                 ClockinCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzw;
+                    handler = ClockinCompletedField;
                     combinedHandler = (ClockinCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ClockinCompletedEventHandler>(ref this.fzw, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<ClockinCompletedEventHandler>(ref this.ClockinCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 ClockinCompletedEventHandler handler;
                 ClockinCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzw;
+                    handler = ClockinCompletedField;
                     combinedHandler = (ClockinCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<ClockinCompletedEventHandler>(ref this.fzw, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<ClockinCompletedEventHandler>(ref this.ClockinCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzx, separate from fzy used by GetLicenseFeatureCompleted.
+        /// This event is stored in LicenseHasFeatureCompletedField, separate from GetLicenseFeatureCompletedField used by GetLicenseFeatureCompleted.
         /// </summary>
         public event LicenseHasFeatureCompletedEventHandler LicenseHasFeatureCompleted {
             add {
                 LicenseHasFeatureCompletedEventHandler handler;
                 LicenseHasFeatureCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzx;
+                    handler = LicenseHasFeatureCompletedField;
                     combinedHandler = (LicenseHasFeatureCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<LicenseHasFeatureCompletedEventHandler>(ref this.fzx, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<LicenseHasFeatureCompletedEventHandler>(ref this.LicenseHasFeatureCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 LicenseHasFeatureCompletedEventHandler handler;
                 LicenseHasFeatureCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzx;
+                    handler = LicenseHasFeatureCompletedField;
                     combinedHandler = (LicenseHasFeatureCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<LicenseHasFeatureCompletedEventHandler>(ref this.fzx, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<LicenseHasFeatureCompletedEventHandler>(ref this.LicenseHasFeatureCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzy.
+        /// This event is stored in GetLicenseFeatureCompletedField.
         /// </summary>
         public event GetLicenseFeatureCompletedEventHandler GetLicenseFeatureCompleted {
             add {
                 GetLicenseFeatureCompletedEventHandler handler;
                 GetLicenseFeatureCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzy;
+                    handler = GetLicenseFeatureCompletedField;
                     combinedHandler = (GetLicenseFeatureCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseFeatureCompletedEventHandler>(ref this.fzy, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseFeatureCompletedEventHandler>(ref this.GetLicenseFeatureCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetLicenseFeatureCompletedEventHandler handler;
                 GetLicenseFeatureCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzy;
+                    handler = GetLicenseFeatureCompletedField;
                     combinedHandler = (GetLicenseFeatureCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseFeatureCompletedEventHandler>(ref this.fzy, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetLicenseFeatureCompletedEventHandler>(ref this.GetLicenseFeatureCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in fzz. It is the last field in the fz run; the following events
+        /// This event is stored in GetMenuCategoriesCompletedField. It is the last field in the fz run; the following events
         /// use the ga fields.
         /// </summary>
         public event GetMenuCategoriesCompletedEventHandler GetMenuCategoriesCompleted {
@@ -366,356 +366,356 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
                 GetMenuCategoriesCompletedEventHandler handler;
                 GetMenuCategoriesCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzz;
+                    handler = GetMenuCategoriesCompletedField;
                     combinedHandler = (GetMenuCategoriesCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetMenuCategoriesCompletedEventHandler>(ref this.fzz, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetMenuCategoriesCompletedEventHandler>(ref this.GetMenuCategoriesCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetMenuCategoriesCompletedEventHandler handler;
                 GetMenuCategoriesCompletedEventHandler combinedHandler;
                 do {
-                    handler = fzz;
+                    handler = GetMenuCategoriesCompletedField;
                     combinedHandler = (GetMenuCategoriesCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetMenuCategoriesCompletedEventHandler>(ref this.fzz, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetMenuCategoriesCompletedEventHandler>(ref this.GetMenuCategoriesCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gaa.
+        /// This event is stored in GetDiscountsCompletedField.
         /// </summary>
         public event GetDiscountsCompletedEventHandler GetDiscountsCompleted {
             add {
                 GetDiscountsCompletedEventHandler handler;
                 GetDiscountsCompletedEventHandler combinedHandler;
                 do {
-                    handler = gaa;
+                    handler = GetDiscountsCompletedField;
                     combinedHandler = (GetDiscountsCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetDiscountsCompletedEventHandler>(ref this.gaa, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetDiscountsCompletedEventHandler>(ref this.GetDiscountsCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetDiscountsCompletedEventHandler handler;
                 GetDiscountsCompletedEventHandler combinedHandler;
                 do {
-                    handler = gaa;
+                    handler = GetDiscountsCompletedField;
                     combinedHandler = (GetDiscountsCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetDiscountsCompletedEventHandler>(ref this.gaa, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetDiscountsCompletedEventHandler>(ref this.GetDiscountsCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gab, separate from fzz used by GetMenuCategoriesCompleted.
+        /// This event is stored in GetMenuItemsForCategoryCompletedField, separate from GetMenuCategoriesCompletedField used by GetMenuCategoriesCompleted.
         /// </summary>
         public event GetMenuItemsForCategoryCompletedEventHandler GetMenuItemsForCategoryCompleted {
             add {
                 GetMenuItemsForCategoryCompletedEventHandler handler;
                 GetMenuItemsForCategoryCompletedEventHandler combinedHandler;
                 do {
-                    handler = gab;
+                    handler = GetMenuItemsForCategoryCompletedField;
                     combinedHandler = (GetMenuItemsForCategoryCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetMenuItemsForCategoryCompletedEventHandler>(ref this.gab, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetMenuItemsForCategoryCompletedEventHandler>(ref this.GetMenuItemsForCategoryCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetMenuItemsForCategoryCompletedEventHandler handler;
                 GetMenuItemsForCategoryCompletedEventHandler combinedHandler;
                 do {
-                    handler = gab;
+                    handler = GetMenuItemsForCategoryCompletedField;
                     combinedHandler = (GetMenuItemsForCategoryCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetMenuItemsForCategoryCompletedEventHandler>(ref this.gab, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetMenuItemsForCategoryCompletedEventHandler>(ref this.GetMenuItemsForCategoryCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gac, separate from gad used by GetDataCompleted.
+        /// This event is stored in GetDataProviderListCompletedField, separate from GetDataCompletedField used by GetDataCompleted.
         /// </summary>
         public event GetDataProviderListCompletedEventHandler GetDataProviderListCompleted {
             add {
                 GetDataProviderListCompletedEventHandler handler;
                 GetDataProviderListCompletedEventHandler combinedHandler;
                 do {
-                    handler = gac;
+                    handler = GetDataProviderListCompletedField;
                     combinedHandler = (GetDataProviderListCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetDataProviderListCompletedEventHandler>(ref this.gac, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetDataProviderListCompletedEventHandler>(ref this.GetDataProviderListCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetDataProviderListCompletedEventHandler handler;
                 GetDataProviderListCompletedEventHandler combinedHandler;
                 do {
-                    handler = gac;
+                    handler = GetDataProviderListCompletedField;
                     combinedHandler = (GetDataProviderListCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetDataProviderListCompletedEventHandler>(ref this.gac, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetDataProviderListCompletedEventHandler>(ref this.GetDataProviderListCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gad.
+        /// This event is stored in GetDataCompletedField.
         /// </summary>
         public event GetDataCompletedEventHandler GetDataCompleted {
             add {
                 GetDataCompletedEventHandler handler;
                 GetDataCompletedEventHandler combinedHandler;
                 do {
-                    handler = gad;
+                    handler = GetDataCompletedField;
                     combinedHandler = (GetDataCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetDataCompletedEventHandler>(ref this.gad, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetDataCompletedEventHandler>(ref this.GetDataCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetDataCompletedEventHandler handler;
                 GetDataCompletedEventHandler combinedHandler;
                 do {
-                    handler = gad;
+                    handler = GetDataCompletedField;
                     combinedHandler = (GetDataCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetDataCompletedEventHandler>(ref this.gad, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetDataCompletedEventHandler>(ref this.GetDataCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gae.
+        /// This event is stored in GetEmployeesClockedInCompletedField.
         /// </summary>
         public event GetEmployeesClockedInCompletedEventHandler GetEmployeesClockedInCompleted {
             add {
                 GetEmployeesClockedInCompletedEventHandler handler;
                 GetEmployeesClockedInCompletedEventHandler combinedHandler;
                 do {
-                    handler = gae;
+                    handler = GetEmployeesClockedInCompletedField;
                     combinedHandler = (GetEmployeesClockedInCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetEmployeesClockedInCompletedEventHandler>(ref this.gae, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetEmployeesClockedInCompletedEventHandler>(ref this.GetEmployeesClockedInCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetEmployeesClockedInCompletedEventHandler handler;
                 GetEmployeesClockedInCompletedEventHandler combinedHandler;
                 do {
-                    handler = gae;
+                    handler = GetEmployeesClockedInCompletedField;
                     combinedHandler = (GetEmployeesClockedInCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetEmployeesClockedInCompletedEventHandler>(ref this.gae, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetEmployeesClockedInCompletedEventHandler>(ref this.GetEmployeesClockedInCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gaf.
+        /// This event is stored in GetMessagesCompletedField.
         /// </summary>
         public event GetMessagesCompletedEventHandler GetMessagesCompleted {
             add {
                 GetMessagesCompletedEventHandler handler;
                 GetMessagesCompletedEventHandler combinedHandler;
                 do {
-                    handler = gaf;
+                    handler = GetMessagesCompletedField;
                     combinedHandler = (GetMessagesCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetMessagesCompletedEventHandler>(ref this.gaf, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetMessagesCompletedEventHandler>(ref this.GetMessagesCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetMessagesCompletedEventHandler handler;
                 GetMessagesCompletedEventHandler combinedHandler;
                 do {
-                    handler = gaf;
+                    handler = GetMessagesCompletedField;
                     combinedHandler = (GetMessagesCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetMessagesCompletedEventHandler>(ref this.gaf, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetMessagesCompletedEventHandler>(ref this.GetMessagesCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gag. The three customer events each keep their own field: gag,
-        /// gah and gai.
+        /// This event is stored in GetCustomersByEmailCompletedField. The three customer events each keep their own field: GetCustomersByEmailCompletedField,
+        /// GetNewCustomersCompletedField and GetCurrentCustomersCompletedField.
         /// </summary>
         public event GetCustomersByEmailCompletedEventHandler GetCustomersByEmailCompleted {
             add {
                 GetCustomersByEmailCompletedEventHandler handler;
                 GetCustomersByEmailCompletedEventHandler combinedHandler;
                 do {
-                    handler = gag;
+                    handler = GetCustomersByEmailCompletedField;
                     combinedHandler = (GetCustomersByEmailCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetCustomersByEmailCompletedEventHandler>(ref this.gag, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetCustomersByEmailCompletedEventHandler>(ref this.GetCustomersByEmailCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetCustomersByEmailCompletedEventHandler handler;
                 GetCustomersByEmailCompletedEventHandler combinedHandler;
                 do {
-                    handler = gag;
+                    handler = GetCustomersByEmailCompletedField;
                     combinedHandler = (GetCustomersByEmailCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetCustomersByEmailCompletedEventHandler>(ref this.gag, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetCustomersByEmailCompletedEventHandler>(ref this.GetCustomersByEmailCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gah.
+        /// This event is stored in GetNewCustomersCompletedField.
         /// </summary>
         public event GetNewCustomersCompletedEventHandler GetNewCustomersCompleted {
             add {
                 GetNewCustomersCompletedEventHandler handler;
                 GetNewCustomersCompletedEventHandler combinedHandler;
                 do {
-                    handler = gah;
+                    handler = GetNewCustomersCompletedField;
                     combinedHandler = (GetNewCustomersCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetNewCustomersCompletedEventHandler>(ref this.gah, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetNewCustomersCompletedEventHandler>(ref this.GetNewCustomersCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetNewCustomersCompletedEventHandler handler;
                 GetNewCustomersCompletedEventHandler combinedHandler;
                 do {
-                    handler = gah;
+                    handler = GetNewCustomersCompletedField;
                     combinedHandler = (GetNewCustomersCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetNewCustomersCompletedEventHandler>(ref this.gah, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetNewCustomersCompletedEventHandler>(ref this.GetNewCustomersCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gai.
+        /// This event is stored in GetCurrentCustomersCompletedField.
         /// </summary>
         public event GetCurrentCustomersCompletedEventHandler GetCurrentCustomersCompleted {
             add {
                 GetCurrentCustomersCompletedEventHandler handler;
                 GetCurrentCustomersCompletedEventHandler combinedHandler;
                 do {
-                    handler = gai;
+                    handler = GetCurrentCustomersCompletedField;
                     combinedHandler = (GetCurrentCustomersCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetCurrentCustomersCompletedEventHandler>(ref this.gai, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetCurrentCustomersCompletedEventHandler>(ref this.GetCurrentCustomersCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetCurrentCustomersCompletedEventHandler handler;
                 GetCurrentCustomersCompletedEventHandler combinedHandler;
                 do {
-                    handler = gai;
+                    handler = GetCurrentCustomersCompletedField;
                     combinedHandler = (GetCurrentCustomersCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetCurrentCustomersCompletedEventHandler>(ref this.gai, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetCurrentCustomersCompletedEventHandler>(ref this.GetCurrentCustomersCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gaj.
+        /// This event is stored in GetVersionCompletedField.
         /// </summary>
         public event GetVersionCompletedEventHandler GetVersionCompleted {
             add {
                 GetVersionCompletedEventHandler handler;
                 GetVersionCompletedEventHandler combinedHandler;
                 do {
-                    handler = gaj;
+                    handler = GetVersionCompletedField;
                     combinedHandler = (GetVersionCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetVersionCompletedEventHandler>(ref this.gaj, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetVersionCompletedEventHandler>(ref this.GetVersionCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetVersionCompletedEventHandler handler;
                 GetVersionCompletedEventHandler combinedHandler;
                 do {
-                    handler = gaj;
+                    handler = GetVersionCompletedField;
                     combinedHandler = (GetVersionCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetVersionCompletedEventHandler>(ref this.gaj, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetVersionCompletedEventHandler>(ref this.GetVersionCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gak.
+        /// This event is stored in GetSchemaCompletedField.
         /// </summary>
         public event GetSchemaCompletedEventHandler GetSchemaCompleted {
             add {
                 GetSchemaCompletedEventHandler handler;
                 GetSchemaCompletedEventHandler combinedHandler;
                 do {
-                    handler = gak;
+                    handler = GetSchemaCompletedField;
                     combinedHandler = (GetSchemaCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetSchemaCompletedEventHandler>(ref this.gak, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetSchemaCompletedEventHandler>(ref this.GetSchemaCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetSchemaCompletedEventHandler handler;
                 GetSchemaCompletedEventHandler combinedHandler;
                 do {
-                    handler = gak;
+                    handler = GetSchemaCompletedField;
                     combinedHandler = (GetSchemaCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetSchemaCompletedEventHandler>(ref this.gak, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetSchemaCompletedEventHandler>(ref this.GetSchemaCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gal, separate from gam used by GetCashReconciliationCompleted.
+        /// This event is stored in GetFinancialOverviewCompletedField, separate from GetCashReconciliationCompletedField used by GetCashReconciliationCompleted.
         /// </summary>
         public event GetFinancialOverviewCompletedEventHandler GetFinancialOverviewCompleted {
             add {
                 GetFinancialOverviewCompletedEventHandler handler;
                 GetFinancialOverviewCompletedEventHandler combinedHandler;
                 do {
-                    handler = gal;
+                    handler = GetFinancialOverviewCompletedField;
                     combinedHandler = (GetFinancialOverviewCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetFinancialOverviewCompletedEventHandler>(ref this.gal, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetFinancialOverviewCompletedEventHandler>(ref this.GetFinancialOverviewCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetFinancialOverviewCompletedEventHandler handler;
                 GetFinancialOverviewCompletedEventHandler combinedHandler;
                 do {
-                    handler = gal;
+                    handler = GetFinancialOverviewCompletedField;
                     combinedHandler = (GetFinancialOverviewCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetFinancialOverviewCompletedEventHandler>(ref this.gal, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetFinancialOverviewCompletedEventHandler>(ref this.GetFinancialOverviewCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gam.
+        /// This event is stored in GetCashReconciliationCompletedField.
         /// </summary>
         public event GetCashReconciliationCompletedEventHandler GetCashReconciliationCompleted {
             add {
                 GetCashReconciliationCompletedEventHandler handler;
                 GetCashReconciliationCompletedEventHandler combinedHandler;
                 do {
-                    handler = gam;
+                    handler = GetCashReconciliationCompletedField;
                     combinedHandler = (GetCashReconciliationCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetCashReconciliationCompletedEventHandler>(ref this.gam, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetCashReconciliationCompletedEventHandler>(ref this.GetCashReconciliationCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetCashReconciliationCompletedEventHandler handler;
                 GetCashReconciliationCompletedEventHandler combinedHandler;
                 do {
-                    handler = gam;
+                    handler = GetCashReconciliationCompletedField;
                     combinedHandler = (GetCashReconciliationCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetCashReconciliationCompletedEventHandler>(ref this.gam, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetCashReconciliationCompletedEventHandler>(ref this.GetCashReconciliationCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
 
         /// <summary>
-        /// This event is stored in gan, the last delegate field in this set.
+        /// This event is stored in GetReceiptsCompletedField, the last delegate field in this set.
         /// </summary>
         public event GetReceiptsCompletedEventHandler GetReceiptsCompleted {
             add {
                 GetReceiptsCompletedEventHandler handler;
                 GetReceiptsCompletedEventHandler combinedHandler;
                 do {
-                    handler = gan;
+                    handler = GetReceiptsCompletedField;
                     combinedHandler = (GetReceiptsCompletedEventHandler)System.Delegate.Combine(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetReceiptsCompletedEventHandler>(ref this.gan, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetReceiptsCompletedEventHandler>(ref this.GetReceiptsCompletedField, combinedHandler, handler) != (object)handler);
             }
             remove {
                 GetReceiptsCompletedEventHandler handler;
                 GetReceiptsCompletedEventHandler combinedHandler;
                 do {
-                    handler = gan;
+                    handler = GetReceiptsCompletedField;
                     combinedHandler = (GetReceiptsCompletedEventHandler)System.Delegate.Remove(handler, value);
                 }
-                while ((object)System.Threading.Interlocked.CompareExchange<GetReceiptsCompletedEventHandler>(ref this.gan, combinedHandler, handler) != (object)handler);
+                while ((object)System.Threading.Interlocked.CompareExchange<GetReceiptsCompletedEventHandler>(ref this.GetReceiptsCompletedField, combinedHandler, handler) != (object)handler);
             }
         }
     }

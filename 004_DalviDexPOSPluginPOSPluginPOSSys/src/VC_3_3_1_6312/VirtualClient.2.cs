@@ -43,128 +43,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// calls complete.
         /// </summary>
         public event getCustomAttrOfDinerwareObjectCompletedEventHandler getCustomAttrOfDinerwareObjectCompleted {
-            add { AddEventHandler(ref fno, value); }
-            remove { RemoveEventHandler(ref fno, value); }
+            add { AddEventHandler(ref getCustomAttrOfDinerwareObjectCompletedField, value); }
+            remove { RemoveEventHandler(ref getCustomAttrOfDinerwareObjectCompletedField, value); }
         }
         
         public event getCustomAttrOfDinerwarePreferenceCompletedEventHandler getCustomAttrOfDinerwarePreferenceCompleted {
-            add { AddEventHandler(ref fnp, value); }
-            remove { RemoveEventHandler(ref fnp, value); }
+            add { AddEventHandler(ref getCustomAttrOfDinerwarePreferenceCompletedField, value); }
+            remove { RemoveEventHandler(ref getCustomAttrOfDinerwarePreferenceCompletedField, value); }
         }
         
         public event TestCompletedEventHandler TestCompleted {
-            add { AddEventHandler(ref fnq, value); }
-            remove { RemoveEventHandler(ref fnq, value); }
+            add { AddEventHandler(ref TestCompletedField, value); }
+            remove { RemoveEventHandler(ref TestCompletedField, value); }
         }
         
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            add { AddEventHandler(ref fnr, value); }
-            remove { RemoveEventHandler(ref fnr, value); }
+            add { AddEventHandler(ref GetAllPrintJobsCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAllPrintJobsCompletedField, value); }
         }
         
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            add { AddEventHandler(ref fns, value); }
-            remove { RemoveEventHandler(ref fns, value); }
+            add { AddEventHandler(ref GetAvailableJobsforAllQueuesCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAvailableJobsforAllQueuesCompletedField, value); }
         }
         
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            add { AddEventHandler(ref fnt, value); }
-            remove { RemoveEventHandler(ref fnt, value); }
+            add { AddEventHandler(ref GetAvailableJobsinQueueCompletedField, value); }
+            remove { RemoveEventHandler(ref GetAvailableJobsinQueueCompletedField, value); }
         }
         
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            add { AddEventHandler(ref fnu, value); }
-            remove { RemoveEventHandler(ref fnu, value); }
+            add { AddEventHandler(ref RequestHandlePrintJobCompletedField, value); }
+            remove { RemoveEventHandler(ref RequestHandlePrintJobCompletedField, value); }
         }
         
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            add { AddEventHandler(ref fnv, value); }
-            remove { RemoveEventHandler(ref fnv, value); }
+            add { AddEventHandler(ref NotifyPrintJobHandledCompletedField, value); }
+            remove { RemoveEventHandler(ref NotifyPrintJobHandledCompletedField, value); }
         }
         
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            add { AddEventHandler(ref fnw, value); }
-            remove { RemoveEventHandler(ref fnw, value); }
+            add { AddEventHandler(ref GetFinancialTenderTypeListCompletedField, value); }
+            remove { RemoveEventHandler(ref GetFinancialTenderTypeListCompletedField, value); }
         }
         
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            add { AddEventHandler(ref fnx, value); }
-            remove { RemoveEventHandler(ref fnx, value); }
+            add { AddEventHandler(ref StartOfDayCompletedField, value); }
+            remove { RemoveEventHandler(ref StartOfDayCompletedField, value); }
         }
         
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { AddEventHandler(ref fny, value); }
-            remove { RemoveEventHandler(ref fny, value); }
+            add { AddEventHandler(ref EndOfDayCompletedField, value); }
+            remove { RemoveEventHandler(ref EndOfDayCompletedField, value); }
         }
         
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            add { AddEventHandler(ref fnz, value); }
-            remove { RemoveEventHandler(ref fnz, value); }
+            add { AddEventHandler(ref GetFinancialGrossSalesCompletedField, value); }
+            remove { RemoveEventHandler(ref GetFinancialGrossSalesCompletedField, value); }
         }
         
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { AddEventHandler(ref foa, value); }
-            remove { RemoveEventHandler(ref foa, value); }
+            add { AddEventHandler(ref GetFinancialTaxesCompletedField, value); }
+            remove { RemoveEventHandler(ref GetFinancialTaxesCompletedField, value); }
         }
         
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { AddEventHandler(ref fob, value); }
-            remove { RemoveEventHandler(ref fob, value); }
+            add { AddEventHandler(ref GetFinancialDiscountsCompletedField, value); }
+            remove { RemoveEventHandler(ref GetFinancialDiscountsCompletedField, value); }
         }
         
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { AddEventHandler(ref foc, value); }
-            remove { RemoveEventHandler(ref foc, value); }
+            add { AddEventHandler(ref GetFinancialAutoGratuitiesCompletedField, value); }
+            remove { RemoveEventHandler(ref GetFinancialAutoGratuitiesCompletedField, value); }
         }
         
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { AddEventHandler(ref fod, value); }
-            remove { RemoveEventHandler(ref fod, value); }
+            add { AddEventHandler(ref GetFinancialTransactionsCompletedField, value); }
+            remove { RemoveEventHandler(ref GetFinancialTransactionsCompletedField, value); }
         }
         
         public event DeleteExtendedDataforObjectCompletedEventHandler DeleteExtendedDataforObjectCompleted {
-            add { AddEventHandler(ref foe, value); }
-            remove { RemoveEventHandler(ref foe, value); }
+            add { AddEventHandler(ref DeleteExtendedDataforObjectCompletedField, value); }
+            remove { RemoveEventHandler(ref DeleteExtendedDataforObjectCompletedField, value); }
         }
         
         public event DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler DeleteExtendedDataforObjectwithSubkeyCompleted {
-            add { AddEventHandler(ref fof, value); }
-            remove { RemoveEventHandler(ref fof, value); }
+            add { AddEventHandler(ref DeleteExtendedDataforObjectwithSubkeyCompletedField, value); }
+            remove { RemoveEventHandler(ref DeleteExtendedDataforObjectwithSubkeyCompletedField, value); }
         }
         
         public event DeleteExtendedDataforAppCompletedEventHandler DeleteExtendedDataforAppCompleted {
-            add { AddEventHandler(ref fog, value); }
-            remove { RemoveEventHandler(ref fog, value); }
+            add { AddEventHandler(ref DeleteExtendedDataforAppCompletedField, value); }
+            remove { RemoveEventHandler(ref DeleteExtendedDataforAppCompletedField, value); }
         }
         
         public event LinkChoiceToPrinterCompletedEventHandler LinkChoiceToPrinterCompleted {
-            add { AddEventHandler(ref foh, value); }
-            remove { RemoveEventHandler(ref foh, value); }
+            add { AddEventHandler(ref LinkChoiceToPrinterCompletedField, value); }
+            remove { RemoveEventHandler(ref LinkChoiceToPrinterCompletedField, value); }
         }
         
         public event LinkJobToPrinterCompletedEventHandler LinkJobToPrinterCompleted {
-            add { AddEventHandler(ref foi, value); }
-            remove { RemoveEventHandler(ref foi, value); }
+            add { AddEventHandler(ref LinkJobToPrinterCompletedField, value); }
+            remove { RemoveEventHandler(ref LinkJobToPrinterCompletedField, value); }
         }
         
         public event GetChoicesForPrinterCompletedEventHandler GetChoicesForPrinterCompleted {
-            add { AddEventHandler(ref foj, value); }
-            remove { RemoveEventHandler(ref foj, value); }
+            add { AddEventHandler(ref GetChoicesForPrinterCompletedField, value); }
+            remove { RemoveEventHandler(ref GetChoicesForPrinterCompletedField, value); }
         }
         
         public event GetItemsForPrinterCompletedEventHandler GetItemsForPrinterCompleted {
-            add { AddEventHandler(ref fok, value); }
-            remove { RemoveEventHandler(ref fok, value); }
+            add { AddEventHandler(ref GetItemsForPrinterCompletedField, value); }
+            remove { RemoveEventHandler(ref GetItemsForPrinterCompletedField, value); }
         }
         
         public event GetJobsForPrinterCompletedEventHandler GetJobsForPrinterCompleted {
-            add { AddEventHandler(ref fol, value); }
-            remove { RemoveEventHandler(ref fol, value); }
+            add { AddEventHandler(ref GetJobsForPrinterCompletedField, value); }
+            remove { RemoveEventHandler(ref GetJobsForPrinterCompletedField, value); }
         }
         
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
-            add { AddEventHandler(ref fom, value); }
-            remove { RemoveEventHandler(ref fom, value); }
+            add { AddEventHandler(ref AddPrinterCompletedField, value); }
+            remove { RemoveEventHandler(ref AddPrinterCompletedField, value); }
         }
     }
 }

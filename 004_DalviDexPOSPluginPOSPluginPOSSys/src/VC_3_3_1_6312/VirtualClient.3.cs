@@ -18,7 +18,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312
             add {
                 // This is a plain read and may be stale. A stale value costs only one extra pass,
                 // because the exchange below checks it.
-                EditPrinterCompletedEventHandler current = this.fon;
+                EditPrinterCompletedEventHandler current = this.EditPrinterCompletedField;
                 EditPrinterCompletedEventHandler previous, updated;
                 // The loop ends only when the exchange reports that the field held exactly
                 // previous. The object casts force a reference comparison, the same test
@@ -40,13 +40,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312
                     // gets [A,B] back, which is not [A], so it loops and stores [A,B,C]. Without
                     // the loop, one of the two handlers would be lost.
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fon, updated, previous);
+                            ref this.EditPrinterCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             // This uses the same loop as add, so a remove racing with an add retries rather than
             // overwriting the other change.
             remove {
-                EditPrinterCompletedEventHandler current = this.fon;
+                EditPrinterCompletedEventHandler current = this.EditPrinterCompletedField;
                 EditPrinterCompletedEventHandler previous, updated;
                 do {
                     previous = current;
@@ -56,686 +56,686 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312
                     // null, which returns the field to its empty state.
                     updated = (EditPrinterCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fon, updated, previous);
+                            ref this.EditPrinterCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same compare-and-swap subscription as EditPrinterCompleted, over foo.
+        /// This uses the same compare-and-swap subscription as EditPrinterCompleted, over GetWorkShiftsCompletedField.
         /// </summary>
         public event GetWorkShiftsCompletedEventHandler GetWorkShiftsCompleted {
             add {
-                GetWorkShiftsCompletedEventHandler current = this.foo;
+                GetWorkShiftsCompletedEventHandler current = this.GetWorkShiftsCompletedField;
                 GetWorkShiftsCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (GetWorkShiftsCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.foo, updated, previous);
+                            ref this.GetWorkShiftsCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
-            // Removing a handler that was never added leaves foo as it was.
+            // Removing a handler that was never added leaves GetWorkShiftsCompletedField as it was.
             remove {
-                GetWorkShiftsCompletedEventHandler current = this.foo;
+                GetWorkShiftsCompletedEventHandler current = this.GetWorkShiftsCompletedField;
                 GetWorkShiftsCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (GetWorkShiftsCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.foo, updated, previous);
+                            ref this.GetWorkShiftsCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fop.
+        /// This uses the same lock-free add and remove loop, over DeleteWorkShiftCompletedField.
         /// </summary>
         public event DeleteWorkShiftCompletedEventHandler DeleteWorkShiftCompleted {
             add {
-                DeleteWorkShiftCompletedEventHandler current = this.fop;
+                DeleteWorkShiftCompletedEventHandler current = this.DeleteWorkShiftCompletedField;
                 DeleteWorkShiftCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (DeleteWorkShiftCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fop, updated, previous);
+                            ref this.DeleteWorkShiftCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                DeleteWorkShiftCompletedEventHandler current = this.fop;
+                DeleteWorkShiftCompletedEventHandler current = this.DeleteWorkShiftCompletedField;
                 DeleteWorkShiftCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (DeleteWorkShiftCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fop, updated, previous);
+                            ref this.DeleteWorkShiftCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over foq.
+        /// This uses the same lock-free add and remove loop, over EditWorkShiftCompletedField.
         /// </summary>
         public event EditWorkShiftCompletedEventHandler EditWorkShiftCompleted {
             add {
-                EditWorkShiftCompletedEventHandler current = this.foq;
+                EditWorkShiftCompletedEventHandler current = this.EditWorkShiftCompletedField;
                 EditWorkShiftCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (EditWorkShiftCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.foq, updated, previous);
+                            ref this.EditWorkShiftCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                EditWorkShiftCompletedEventHandler current = this.foq;
+                EditWorkShiftCompletedEventHandler current = this.EditWorkShiftCompletedField;
                 EditWorkShiftCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (EditWorkShiftCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.foq, updated, previous);
+                            ref this.EditWorkShiftCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fos.
+        /// This uses the same lock-free add and remove loop, over AddWorkShiftCompletedField.
         /// </summary>
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
             add {
-                AddWorkShiftCompletedEventHandler current = this.fos;
+                AddWorkShiftCompletedEventHandler current = this.AddWorkShiftCompletedField;
                 AddWorkShiftCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (AddWorkShiftCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fos, updated, previous);
+                            ref this.AddWorkShiftCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                AddWorkShiftCompletedEventHandler current = this.fos;
+                AddWorkShiftCompletedEventHandler current = this.AddWorkShiftCompletedField;
                 AddWorkShiftCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (AddWorkShiftCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fos, updated, previous);
+                            ref this.AddWorkShiftCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fot. Handlers run in subscription
+        /// This uses the same lock-free add and remove loop, over GetAllMessagesCompletedField. Handlers run in subscription
         /// order.
         /// </summary>
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
             add {
-                GetAllMessagesCompletedEventHandler current = this.fot;
+                GetAllMessagesCompletedEventHandler current = this.GetAllMessagesCompletedField;
                 GetAllMessagesCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (GetAllMessagesCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fot, updated, previous);
+                            ref this.GetAllMessagesCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                GetAllMessagesCompletedEventHandler current = this.fot;
+                GetAllMessagesCompletedEventHandler current = this.GetAllMessagesCompletedField;
                 GetAllMessagesCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (GetAllMessagesCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fot, updated, previous);
+                            ref this.GetAllMessagesCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fou.
+        /// This uses the same lock-free add and remove loop, over MessageReadCompletedField.
         /// </summary>
         public event MessageReadCompletedEventHandler MessageReadCompleted {
             add {
-                MessageReadCompletedEventHandler current = this.fou;
+                MessageReadCompletedEventHandler current = this.MessageReadCompletedField;
                 MessageReadCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (MessageReadCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fou, updated, previous);
+                            ref this.MessageReadCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                MessageReadCompletedEventHandler current = this.fou;
+                MessageReadCompletedEventHandler current = this.MessageReadCompletedField;
                 MessageReadCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (MessageReadCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fou, updated, previous);
+                            ref this.MessageReadCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fov.
+        /// This uses the same lock-free add and remove loop, over MessageUnreadForAllCompletedField.
         /// </summary>
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
             add {
-                MessageUnreadForAllCompletedEventHandler current = this.fov;
+                MessageUnreadForAllCompletedEventHandler current = this.MessageUnreadForAllCompletedField;
                 MessageUnreadForAllCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (MessageUnreadForAllCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fov, updated, previous);
+                            ref this.MessageUnreadForAllCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                MessageUnreadForAllCompletedEventHandler current = this.fov;
+                MessageUnreadForAllCompletedEventHandler current = this.MessageUnreadForAllCompletedField;
                 MessageUnreadForAllCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (MessageUnreadForAllCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fov, updated, previous);
+                            ref this.MessageUnreadForAllCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fow.
+        /// This uses the same lock-free add and remove loop, over MessageDeleteForAllCompletedField.
         /// </summary>
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
             add {
-                MessageDeleteForAllCompletedEventHandler current = this.fow;
+                MessageDeleteForAllCompletedEventHandler current = this.MessageDeleteForAllCompletedField;
                 MessageDeleteForAllCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (MessageDeleteForAllCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fow, updated, previous);
+                            ref this.MessageDeleteForAllCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                MessageDeleteForAllCompletedEventHandler current = this.fow;
+                MessageDeleteForAllCompletedEventHandler current = this.MessageDeleteForAllCompletedField;
                 MessageDeleteForAllCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (MessageDeleteForAllCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fow, updated, previous);
+                            ref this.MessageDeleteForAllCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fox.
+        /// This uses the same lock-free add and remove loop, over ReadMsgAndKeepCompletedField.
         /// </summary>
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
             add {
-                ReadMsgAndKeepCompletedEventHandler current = this.fox;
+                ReadMsgAndKeepCompletedEventHandler current = this.ReadMsgAndKeepCompletedField;
                 ReadMsgAndKeepCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (ReadMsgAndKeepCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fox, updated, previous);
+                            ref this.ReadMsgAndKeepCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                ReadMsgAndKeepCompletedEventHandler current = this.fox;
+                ReadMsgAndKeepCompletedEventHandler current = this.ReadMsgAndKeepCompletedField;
                 ReadMsgAndKeepCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (ReadMsgAndKeepCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fox, updated, previous);
+                            ref this.ReadMsgAndKeepCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over foy.
+        /// This uses the same lock-free add and remove loop, over DeleteMessageCompletedField.
         /// </summary>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
             add {
-                DeleteMessageCompletedEventHandler current = this.foy;
+                DeleteMessageCompletedEventHandler current = this.DeleteMessageCompletedField;
                 DeleteMessageCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (DeleteMessageCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.foy, updated, previous);
+                            ref this.DeleteMessageCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                DeleteMessageCompletedEventHandler current = this.foy;
+                DeleteMessageCompletedEventHandler current = this.DeleteMessageCompletedField;
                 DeleteMessageCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (DeleteMessageCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.foy, updated, previous);
+                            ref this.DeleteMessageCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over foz.
+        /// This uses the same lock-free add and remove loop, over getPreferenceCompletedField.
         /// </summary>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
             add {
-                getPreferenceCompletedEventHandler current = this.foz;
+                getPreferenceCompletedEventHandler current = this.getPreferenceCompletedField;
                 getPreferenceCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getPreferenceCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.foz, updated, previous);
+                            ref this.getPreferenceCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                getPreferenceCompletedEventHandler current = this.foz;
+                getPreferenceCompletedEventHandler current = this.getPreferenceCompletedField;
                 getPreferenceCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getPreferenceCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.foz, updated, previous);
+                            ref this.getPreferenceCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpa.
+        /// This uses the same lock-free add and remove loop, over SendMessageCompletedField.
         /// </summary>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                SendMessageCompletedEventHandler current = this.fpa;
+                SendMessageCompletedEventHandler current = this.SendMessageCompletedField;
                 SendMessageCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (SendMessageCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpa, updated, previous);
+                            ref this.SendMessageCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                SendMessageCompletedEventHandler current = this.fpa;
+                SendMessageCompletedEventHandler current = this.SendMessageCompletedField;
                 SendMessageCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (SendMessageCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpa, updated, previous);
+                            ref this.SendMessageCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpb.
+        /// This uses the same lock-free add and remove loop, over EditDWPreferenceCompletedField.
         /// </summary>
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
             add {
-                EditDWPreferenceCompletedEventHandler current = this.fpb;
+                EditDWPreferenceCompletedEventHandler current = this.EditDWPreferenceCompletedField;
                 EditDWPreferenceCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (EditDWPreferenceCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpb, updated, previous);
+                            ref this.EditDWPreferenceCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                EditDWPreferenceCompletedEventHandler current = this.fpb;
+                EditDWPreferenceCompletedEventHandler current = this.EditDWPreferenceCompletedField;
                 EditDWPreferenceCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (EditDWPreferenceCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpb, updated, previous);
+                            ref this.EditDWPreferenceCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpc.
+        /// This uses the same lock-free add and remove loop, over ChangePinLengthCompletedField.
         /// </summary>
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
             add {
-                ChangePinLengthCompletedEventHandler current = this.fpc;
+                ChangePinLengthCompletedEventHandler current = this.ChangePinLengthCompletedField;
                 ChangePinLengthCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (ChangePinLengthCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpc, updated, previous);
+                            ref this.ChangePinLengthCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                ChangePinLengthCompletedEventHandler current = this.fpc;
+                ChangePinLengthCompletedEventHandler current = this.ChangePinLengthCompletedField;
                 ChangePinLengthCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (ChangePinLengthCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpc, updated, previous);
+                            ref this.ChangePinLengthCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpd.
+        /// This uses the same lock-free add and remove loop, over priGetCompletedField.
         /// </summary>
         public event priGetCompletedEventHandler priGetCompleted {
             add {
-                priGetCompletedEventHandler current = this.fpd;
+                priGetCompletedEventHandler current = this.priGetCompletedField;
                 priGetCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (priGetCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpd, updated, previous);
+                            ref this.priGetCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                priGetCompletedEventHandler current = this.fpd;
+                priGetCompletedEventHandler current = this.priGetCompletedField;
                 priGetCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (priGetCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpd, updated, previous);
+                            ref this.priGetCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpe.
+        /// This uses the same lock-free add and remove loop, over getSettingsFromAddInsCompletedField.
         /// </summary>
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
             add {
-                getSettingsFromAddInsCompletedEventHandler current = this.fpe;
+                getSettingsFromAddInsCompletedEventHandler current = this.getSettingsFromAddInsCompletedField;
                 getSettingsFromAddInsCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getSettingsFromAddInsCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpe, updated, previous);
+                            ref this.getSettingsFromAddInsCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                getSettingsFromAddInsCompletedEventHandler current = this.fpe;
+                getSettingsFromAddInsCompletedEventHandler current = this.getSettingsFromAddInsCompletedField;
                 getSettingsFromAddInsCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getSettingsFromAddInsCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpe, updated, previous);
+                            ref this.getSettingsFromAddInsCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpf.
+        /// This uses the same lock-free add and remove loop, over getFastpayAmountsCompletedField.
         /// </summary>
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
             add {
-                getFastpayAmountsCompletedEventHandler current = this.fpf;
+                getFastpayAmountsCompletedEventHandler current = this.getFastpayAmountsCompletedField;
                 getFastpayAmountsCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getFastpayAmountsCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpf, updated, previous);
+                            ref this.getFastpayAmountsCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                getFastpayAmountsCompletedEventHandler current = this.fpf;
+                getFastpayAmountsCompletedEventHandler current = this.getFastpayAmountsCompletedField;
                 getFastpayAmountsCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getFastpayAmountsCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpf, updated, previous);
+                            ref this.getFastpayAmountsCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpg.
+        /// This uses the same lock-free add and remove loop, over getFastpayTemplatesCompletedField.
         /// </summary>
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
             add {
-                getFastpayTemplatesCompletedEventHandler current = this.fpg;
+                getFastpayTemplatesCompletedEventHandler current = this.getFastpayTemplatesCompletedField;
                 getFastpayTemplatesCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getFastpayTemplatesCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpg, updated, previous);
+                            ref this.getFastpayTemplatesCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                getFastpayTemplatesCompletedEventHandler current = this.fpg;
+                getFastpayTemplatesCompletedEventHandler current = this.getFastpayTemplatesCompletedField;
                 getFastpayTemplatesCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getFastpayTemplatesCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpg, updated, previous);
+                            ref this.getFastpayTemplatesCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fph.
+        /// This uses the same lock-free add and remove loop, over getLoggableEventDefinitionsCompletedField.
         /// </summary>
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
             add {
-                getLoggableEventDefinitionsCompletedEventHandler current = this.fph;
+                getLoggableEventDefinitionsCompletedEventHandler current = this.getLoggableEventDefinitionsCompletedField;
                 getLoggableEventDefinitionsCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventDefinitionsCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fph, updated, previous);
+                            ref this.getLoggableEventDefinitionsCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                getLoggableEventDefinitionsCompletedEventHandler current = this.fph;
+                getLoggableEventDefinitionsCompletedEventHandler current = this.getLoggableEventDefinitionsCompletedField;
                 getLoggableEventDefinitionsCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventDefinitionsCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fph, updated, previous);
+                            ref this.getLoggableEventDefinitionsCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpi.
+        /// This uses the same lock-free add and remove loop, over editLoggableEventDefinitionCompletedField.
         /// </summary>
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
             add {
-                editLoggableEventDefinitionCompletedEventHandler current = this.fpi;
+                editLoggableEventDefinitionCompletedEventHandler current = this.editLoggableEventDefinitionCompletedField;
                 editLoggableEventDefinitionCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (editLoggableEventDefinitionCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpi, updated, previous);
+                            ref this.editLoggableEventDefinitionCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                editLoggableEventDefinitionCompletedEventHandler current = this.fpi;
+                editLoggableEventDefinitionCompletedEventHandler current = this.editLoggableEventDefinitionCompletedField;
                 editLoggableEventDefinitionCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (editLoggableEventDefinitionCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpi, updated, previous);
+                            ref this.editLoggableEventDefinitionCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpj.
+        /// This uses the same lock-free add and remove loop, over incrementLoggableEventSchemaCompletedField.
         /// </summary>
         public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted {
             add {
-                incrementLoggableEventSchemaCompletedEventHandler current = this.fpj;
+                incrementLoggableEventSchemaCompletedEventHandler current = this.incrementLoggableEventSchemaCompletedField;
                 incrementLoggableEventSchemaCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (incrementLoggableEventSchemaCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpj, updated, previous);
+                            ref this.incrementLoggableEventSchemaCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                incrementLoggableEventSchemaCompletedEventHandler current = this.fpj;
+                incrementLoggableEventSchemaCompletedEventHandler current = this.incrementLoggableEventSchemaCompletedField;
                 incrementLoggableEventSchemaCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (incrementLoggableEventSchemaCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpj, updated, previous);
+                            ref this.incrementLoggableEventSchemaCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpk.
+        /// This uses the same lock-free add and remove loop, over getLoggableEventsCompletedField.
         /// </summary>
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
             add {
-                getLoggableEventsCompletedEventHandler current = this.fpk;
+                getLoggableEventsCompletedEventHandler current = this.getLoggableEventsCompletedField;
                 getLoggableEventsCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventsCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpk, updated, previous);
+                            ref this.getLoggableEventsCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                getLoggableEventsCompletedEventHandler current = this.fpk;
+                getLoggableEventsCompletedEventHandler current = this.getLoggableEventsCompletedField;
                 getLoggableEventsCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventsCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpk, updated, previous);
+                            ref this.getLoggableEventsCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpl.
+        /// This uses the same lock-free add and remove loop, over getLoggableEventsByTypeCompletedField.
         /// </summary>
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
             add {
-                getLoggableEventsByTypeCompletedEventHandler current = this.fpl;
+                getLoggableEventsByTypeCompletedEventHandler current = this.getLoggableEventsByTypeCompletedField;
                 getLoggableEventsByTypeCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventsByTypeCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpl, updated, previous);
+                            ref this.getLoggableEventsByTypeCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                getLoggableEventsByTypeCompletedEventHandler current = this.fpl;
+                getLoggableEventsByTypeCompletedEventHandler current = this.getLoggableEventsByTypeCompletedField;
                 getLoggableEventsByTypeCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventsByTypeCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpl, updated, previous);
+                            ref this.getLoggableEventsByTypeCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpm.
+        /// This uses the same lock-free add and remove loop, over getLoggableEventsByIDCompletedField.
         /// </summary>
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
             add {
-                getLoggableEventsByIDCompletedEventHandler current = this.fpm;
+                getLoggableEventsByIDCompletedEventHandler current = this.getLoggableEventsByIDCompletedField;
                 getLoggableEventsByIDCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventsByIDCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpm, updated, previous);
+                            ref this.getLoggableEventsByIDCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                getLoggableEventsByIDCompletedEventHandler current = this.fpm;
+                getLoggableEventsByIDCompletedEventHandler current = this.getLoggableEventsByIDCompletedField;
                 getLoggableEventsByIDCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventsByIDCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpm, updated, previous);
+                            ref this.getLoggableEventsByIDCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpn.
+        /// This uses the same lock-free add and remove loop, over getLoggableEventsByTypeAndIDCompletedField.
         /// </summary>
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
             add {
-                getLoggableEventsByTypeAndIDCompletedEventHandler current = this.fpn;
+                getLoggableEventsByTypeAndIDCompletedEventHandler current = this.getLoggableEventsByTypeAndIDCompletedField;
                 getLoggableEventsByTypeAndIDCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventsByTypeAndIDCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpn, updated, previous);
+                            ref this.getLoggableEventsByTypeAndIDCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
             remove {
-                getLoggableEventsByTypeAndIDCompletedEventHandler current = this.fpn;
+                getLoggableEventsByTypeAndIDCompletedEventHandler current = this.getLoggableEventsByTypeAndIDCompletedField;
                 getLoggableEventsByTypeAndIDCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventsByTypeAndIDCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpn, updated, previous);
+                            ref this.getLoggableEventsByTypeAndIDCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }
         
         /// <summary>
-        /// This uses the same lock-free add and remove loop, over fpo.
+        /// This uses the same lock-free add and remove loop, over getLoggableEventsByDateCompletedField.
         /// </summary>
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
             add {
-                getLoggableEventsByDateCompletedEventHandler current = this.fpo;
+                getLoggableEventsByDateCompletedEventHandler current = this.getLoggableEventsByDateCompletedField;
                 getLoggableEventsByDateCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventsByDateCompletedEventHandler) Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpo, updated, previous);
+                            ref this.getLoggableEventsByDateCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
-            // Removing the last remaining handler sets fpo back to null.
+            // Removing the last remaining handler sets getLoggableEventsByDateCompletedField back to null.
             remove {
-                getLoggableEventsByDateCompletedEventHandler current = this.fpo;
+                getLoggableEventsByDateCompletedEventHandler current = this.getLoggableEventsByDateCompletedField;
                 getLoggableEventsByDateCompletedEventHandler previous, updated;
                 do {
                     previous = current;
                     updated = (getLoggableEventsByDateCompletedEventHandler) Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(
-                            ref this.fpo, updated, previous);
+                            ref this.getLoggableEventsByDateCompletedField, updated, previous);
                 } while ((object)current != (object)previous);
             }
         }

@@ -8,167 +8,167 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// <remarks/>
         public event UnmapJobsForCategorySetCompletedEventHandler UnmapJobsForCategorySetCompleted {
             // The event has no storage of its own: add and remove only combine into or take from
-            // the private delegate field fsp, so any code that raises this event must invoke fsp,
+            // the private delegate field UnmapJobsForCategorySetCompletedField, so any code that raises this event must invoke UnmapJobsForCategorySetCompletedField,
             // not the event.
-            add { fsp += value; }
-            // Removing a handler that was never added leaves fsp unchanged, and removing the last
-            // one sets fsp back to null, so whoever raises it must check for null first.
-            remove { fsp -= value; }
+            add { UnmapJobsForCategorySetCompletedField += value; }
+            // Removing a handler that was never added leaves UnmapJobsForCategorySetCompletedField unchanged, and removing the last
+            // one sets UnmapJobsForCategorySetCompletedField back to null, so whoever raises it must check for null first.
+            remove { UnmapJobsForCategorySetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
             // Each event has exactly one backing field, and the field names run in sequence with
-            // the events (fsq here, then fsr, fss and so on). Editing or reordering an event means
+            // the events (AddJobToCategorySetCompletedField here, then GetCourseGroupsForCourseCompletedField, GetItemGroupsForCourseCompletedField and so on). Editing or reordering an event means
             // keeping its accessors and whatever raises it pointed at the same field.
-            add { fsq += value; }
-            remove { fsq -= value; }
+            add { AddJobToCategorySetCompletedField += value; }
+            remove { AddJobToCategorySetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCourseGroupsForCourseCompletedEventHandler GetCourseGroupsForCourseCompleted {
             // Adding the same handler twice puts it in the list twice, so it runs twice on
             // completion and needs two removals to be gone.
-            add { fsr += value; }
-            remove { fsr -= value; }
+            add { GetCourseGroupsForCourseCompletedField += value; }
+            remove { GetCourseGroupsForCourseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemGroupsForCourseCompletedEventHandler GetItemGroupsForCourseCompleted {
-            add { fss += value; }
-            remove { fss -= value; }
+            add { GetItemGroupsForCourseCompletedField += value; }
+            remove { GetItemGroupsForCourseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllCoursesCompletedEventHandler GetAllCoursesCompleted {
-            add { fst += value; }
-            remove { fst -= value; }
+            add { GetAllCoursesCompletedField += value; }
+            remove { GetAllCoursesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkCourseGroupFromCourseCompletedEventHandler UnlinkCourseGroupFromCourseCompleted {
-            add { fsu += value; }
-            remove { fsu -= value; }
+            add { UnlinkCourseGroupFromCourseCompletedField += value; }
+            remove { UnlinkCourseGroupFromCourseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkCourseToCourseGroupCompletedEventHandler LinkCourseToCourseGroupCompleted {
-            add { fsv += value; }
-            remove { fsv -= value; }
+            add { LinkCourseToCourseGroupCompletedField += value; }
+            remove { LinkCourseToCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseCompletedEventHandler UnlinkItemGroupFromCourseCompleted {
-            add { fsw += value; }
-            remove { fsw -= value; }
+            add { UnlinkItemGroupFromCourseCompletedField += value; }
+            remove { UnlinkItemGroupFromCourseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseCompletedEventHandler LinkItemGroupToCourseCompleted {
-            add { fsx += value; }
-            remove { fsx -= value; }
+            add { LinkItemGroupToCourseCompletedField += value; }
+            remove { LinkItemGroupToCourseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCourseCompletedEventHandler AddCourseCompleted {
-            add { fsy += value; }
-            remove { fsy -= value; }
+            add { AddCourseCompletedField += value; }
+            remove { AddCourseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditCourseCompletedEventHandler EditCourseCompleted {
-            add { fsz += value; }
-            remove { fsz -= value; }
+            add { EditCourseCompletedField += value; }
+            remove { EditCourseCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted {
-            // After fsz the field names carry on from fta onward; the pairing with
+            // After EditCourseCompletedField the field names carry on from AddCourseGroupCompletedField onward; the pairing with
             // AddCourseGroupCompleted comes only from these accessors, not from the names.
-            add { fta += value; }
-            remove { fta -= value; }
+            add { AddCourseGroupCompletedField += value; }
+            remove { AddCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted {
-            add { ftb += value; }
-            remove { ftb -= value; }
+            add { EditCourseGroupCompletedField += value; }
+            remove { EditCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllCourseGroupsCompletedEventHandler GetAllCourseGroupsCompleted {
-            add { ftc += value; }
-            remove { ftc -= value; }
+            add { GetAllCourseGroupsCompletedField += value; }
+            remove { GetAllCourseGroupsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetCoursesInCourseGroupCompletedEventHandler GetCoursesInCourseGroupCompleted {
-            add { ftd += value; }
-            remove { ftd -= value; }
+            add { GetCoursesInCourseGroupCompletedField += value; }
+            remove { GetCoursesInCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetItemGroupsForCourseGroupCompletedEventHandler GetItemGroupsForCourseGroupCompleted {
-            add { fte += value; }
-            remove { fte -= value; }
+            add { GetItemGroupsForCourseGroupCompletedField += value; }
+            remove { GetItemGroupsForCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkCoursesFromCourseGroupCompletedEventHandler UnlinkCoursesFromCourseGroupCompleted {
-            add { ftf += value; }
-            remove { ftf -= value; }
+            add { UnlinkCoursesFromCourseGroupCompletedField += value; }
+            remove { UnlinkCoursesFromCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkItemGroupFromCourseGroupCompletedEventHandler UnlinkItemGroupFromCourseGroupCompleted {
-            add { ftg += value; }
-            remove { ftg -= value; }
+            add { UnlinkItemGroupFromCourseGroupCompletedField += value; }
+            remove { UnlinkItemGroupFromCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event LinkItemGroupToCourseGroupCompletedEventHandler LinkItemGroupToCourseGroupCompleted {
-            add { fth += value; }
-            remove { fth -= value; }
+            add { LinkItemGroupToCourseGroupCompletedField += value; }
+            remove { LinkItemGroupToCourseGroupCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllRevenueCentersCompletedEventHandler GetAllRevenueCentersCompleted {
-            add { fti += value; }
-            remove { fti -= value; }
+            add { GetAllRevenueCentersCompletedField += value; }
+            remove { GetAllRevenueCentersCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            add { ftj += value; }
-            remove { ftj -= value; }
+            add { GetAllAreaSetsCompletedField += value; }
+            remove { GetAllAreaSetsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            add { ftk += value; }
-            remove { ftk -= value; }
+            add { GetAreaSetContentsCompletedField += value; }
+            remove { GetAreaSetContentsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
             // These accessors use plain += and -= with no lock or compare-exchange, so adding and
             // removing handlers from several threads at once can lose an update.
-            add { ftl += value; }
-            remove { ftl -= value; }
+            add { AddRevenueCenterCompletedField += value; }
+            remove { AddRevenueCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { ftm += value; }
-            remove { ftm -= value; }
+            add { EditRevenueCenterCompletedField += value; }
+            remove { EditRevenueCenterCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            // ftn is the last field in this sequence. A new completion event needs its own new
+            // EditTableAreaCompletedField is the last field in this sequence. A new completion event needs its own new
             // field, because sharing one field would fire the other event's handlers too.
-            add { ftn += value; }
-            remove { ftn -= value; }
+            add { EditTableAreaCompletedField += value; }
+            remove { EditTableAreaCompletedField -= value; }
         }
     }
 }

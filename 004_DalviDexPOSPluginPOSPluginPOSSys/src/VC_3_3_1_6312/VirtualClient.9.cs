@@ -18,14 +18,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
                 // Delegate.Combine returns a plain Delegate, so the cast restores the handler type
                 // the field is declared with. Adding the same handler twice keeps both copies, and
                 // that handler then runs twice per completion.
-                this.fvl = ((GetSingleMenuItemCompletedEventHandler)(System.Delegate.Combine(this.fvl, value)));
+                this.GetSingleMenuItemCompletedField = ((GetSingleMenuItemCompletedEventHandler)(System.Delegate.Combine(this.GetSingleMenuItemCompletedField, value)));
             }
             // Delegate.Remove drops only the last matching occurrence of the handler. If the
             // handler is not in the list, the field is left unchanged and no exception is thrown.
             remove {
                 // When the last handler is removed, Remove returns null and the field goes back to
                 // null. Code that raises this event must treat null as having no subscribers.
-                this.fvl = ((GetSingleMenuItemCompletedEventHandler)(System.Delegate.Remove(this.fvl, value)));
+                this.GetSingleMenuItemCompletedField = ((GetSingleMenuItemCompletedEventHandler)(System.Delegate.Remove(this.GetSingleMenuItemCompletedField, value)));
             }
         }
         
@@ -35,12 +35,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event GetAllItemGroupsCompletedEventHandler GetAllItemGroupsCompleted {
             add {
-                this.fvm = ((GetAllItemGroupsCompletedEventHandler)(System.Delegate.Combine(this.fvm, value)));
+                this.GetAllItemGroupsCompletedField = ((GetAllItemGroupsCompletedEventHandler)(System.Delegate.Combine(this.GetAllItemGroupsCompletedField, value)));
             }
             remove {
                 // Removing a handler subscribed twice still leaves one copy attached. Unsubscribe
                 // once for each subscription.
-                this.fvm = ((GetAllItemGroupsCompletedEventHandler)(System.Delegate.Remove(this.fvm, value)));
+                this.GetAllItemGroupsCompletedField = ((GetAllItemGroupsCompletedEventHandler)(System.Delegate.Remove(this.GetAllItemGroupsCompletedField, value)));
             }
         }
         
@@ -50,10 +50,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event GetAllRevenueClassesCompletedEventHandler GetAllRevenueClassesCompleted {
             add {
-                this.fvn = ((GetAllRevenueClassesCompletedEventHandler)(System.Delegate.Combine(this.fvn, value)));
+                this.GetAllRevenueClassesCompletedField = ((GetAllRevenueClassesCompletedEventHandler)(System.Delegate.Combine(this.GetAllRevenueClassesCompletedField, value)));
             }
             remove {
-                this.fvn = ((GetAllRevenueClassesCompletedEventHandler)(System.Delegate.Remove(this.fvn, value)));
+                this.GetAllRevenueClassesCompletedField = ((GetAllRevenueClassesCompletedEventHandler)(System.Delegate.Remove(this.GetAllRevenueClassesCompletedField, value)));
             }
         }
         
@@ -63,19 +63,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event GetAllCategoriesCompletedEventHandler GetAllCategoriesCompleted {
             add {
-                this.fvo = ((GetAllCategoriesCompletedEventHandler)(System.Delegate.Combine(this.fvo, value)));
+                this.GetAllCategoriesCompletedField = ((GetAllCategoriesCompletedEventHandler)(System.Delegate.Combine(this.GetAllCategoriesCompletedField, value)));
             }
             remove {
-                this.fvo = ((GetAllCategoriesCompletedEventHandler)(System.Delegate.Remove(this.fvo, value)));
+                this.GetAllCategoriesCompletedField = ((GetAllCategoriesCompletedEventHandler)(System.Delegate.Remove(this.GetAllCategoriesCompletedField, value)));
             }
         }
         
         public event GetAllTaxesCompletedEventHandler GetAllTaxesCompleted {
             add {
-                this.fvp = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Combine(this.fvp, value)));
+                this.GetAllTaxesCompletedField = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Combine(this.GetAllTaxesCompletedField, value)));
             }
             remove {
-                this.fvp = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Remove(this.fvp, value)));
+                this.GetAllTaxesCompletedField = ((GetAllTaxesCompletedEventHandler)(System.Delegate.Remove(this.GetAllTaxesCompletedField, value)));
             }
         }
         
@@ -85,46 +85,46 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event GetAllActiveChoiceSetsCompletedEventHandler GetAllActiveChoiceSetsCompleted {
             add {
-                this.fvq = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.fvq, value)));
+                this.GetAllActiveChoiceSetsCompletedField = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllActiveChoiceSetsCompletedField, value)));
             }
             remove {
-                this.fvq = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.fvq, value)));
+                this.GetAllActiveChoiceSetsCompletedField = ((GetAllActiveChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllActiveChoiceSetsCompletedField, value)));
             }
         }
         
         public event GetAllChoiceSetsCompletedEventHandler GetAllChoiceSetsCompleted {
             add {
-                this.fvr = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.fvr, value)));
+                this.GetAllChoiceSetsCompletedField = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Combine(this.GetAllChoiceSetsCompletedField, value)));
             }
             remove {
-                this.fvr = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.fvr, value)));
+                this.GetAllChoiceSetsCompletedField = ((GetAllChoiceSetsCompletedEventHandler)(System.Delegate.Remove(this.GetAllChoiceSetsCompletedField, value)));
             }
         }
         
         public event GetAllPrintersCompletedEventHandler GetAllPrintersCompleted {
             add {
-                this.fvs = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Combine(this.fvs, value)));
+                this.GetAllPrintersCompletedField = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Combine(this.GetAllPrintersCompletedField, value)));
             }
             remove {
-                this.fvs = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Remove(this.fvs, value)));
+                this.GetAllPrintersCompletedField = ((GetAllPrintersCompletedEventHandler)(System.Delegate.Remove(this.GetAllPrintersCompletedField, value)));
             }
         }
         
         public event GetAllChoicesCompletedEventHandler GetAllChoicesCompleted {
             add {
-                this.fvt = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Combine(this.fvt, value)));
+                this.GetAllChoicesCompletedField = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Combine(this.GetAllChoicesCompletedField, value)));
             }
             remove {
-                this.fvt = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Remove(this.fvt, value)));
+                this.GetAllChoicesCompletedField = ((GetAllChoicesCompletedEventHandler)(System.Delegate.Remove(this.GetAllChoicesCompletedField, value)));
             }
         }
         
         public event GetItemsForCategoryCompletedEventHandler GetItemsForCategoryCompleted {
             add {
-                this.fvu = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.fvu, value)));
+                this.GetItemsForCategoryCompletedField = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForCategoryCompletedField, value)));
             }
             remove {
-                this.fvu = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.fvu, value)));
+                this.GetItemsForCategoryCompletedField = ((GetItemsForCategoryCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForCategoryCompletedField, value)));
             }
         }
         
@@ -134,10 +134,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event AddScreenCategoryCompletedEventHandler AddScreenCategoryCompleted {
             add {
-                this.fvv = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.fvv, value)));
+                this.AddScreenCategoryCompletedField = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Combine(this.AddScreenCategoryCompletedField, value)));
             }
             remove {
-                this.fvv = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.fvv, value)));
+                this.AddScreenCategoryCompletedField = ((AddScreenCategoryCompletedEventHandler)(System.Delegate.Remove(this.AddScreenCategoryCompletedField, value)));
             }
         }
         
@@ -146,28 +146,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event GetChoicesForCatRSCompletedEventHandler GetChoicesForCatRSCompleted {
             add {
-                this.fvw = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Combine(this.fvw, value)));
+                this.GetChoicesForCatRSCompletedField = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Combine(this.GetChoicesForCatRSCompletedField, value)));
             }
             remove {
-                this.fvw = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Remove(this.fvw, value)));
+                this.GetChoicesForCatRSCompletedField = ((GetChoicesForCatRSCompletedEventHandler)(System.Delegate.Remove(this.GetChoicesForCatRSCompletedField, value)));
             }
         }
         
         public event GetItemsForChoiceCategoryCompletedEventHandler GetItemsForChoiceCategoryCompleted {
             add {
-                this.fvx = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.fvx, value)));
+                this.GetItemsForChoiceCategoryCompletedField = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForChoiceCategoryCompletedField, value)));
             }
             remove {
-                this.fvx = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.fvx, value)));
+                this.GetItemsForChoiceCategoryCompletedField = ((GetItemsForChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForChoiceCategoryCompletedField, value)));
             }
         }
         
         public event AddChoiceCategoryCompletedEventHandler AddChoiceCategoryCompleted {
             add {
-                this.fvy = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.fvy, value)));
+                this.AddChoiceCategoryCompletedField = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Combine(this.AddChoiceCategoryCompletedField, value)));
             }
             remove {
-                this.fvy = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.fvy, value)));
+                this.AddChoiceCategoryCompletedField = ((AddChoiceCategoryCompletedEventHandler)(System.Delegate.Remove(this.AddChoiceCategoryCompletedField, value)));
             }
         }
         
@@ -177,10 +177,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event getSubChoiceSetsForChoiceCompletedEventHandler getSubChoiceSetsForChoiceCompleted {
             add {
-                this.fvz = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.fvz, value)));
+                this.getSubChoiceSetsForChoiceCompletedField = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.getSubChoiceSetsForChoiceCompletedField, value)));
             }
             remove {
-                this.fvz = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.fvz, value)));
+                this.getSubChoiceSetsForChoiceCompletedField = ((getSubChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.getSubChoiceSetsForChoiceCompletedField, value)));
             }
         }
         
@@ -189,10 +189,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event getChoiceSetsForChoiceCompletedEventHandler getChoiceSetsForChoiceCompleted {
             add {
-                this.fwa = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.fwa, value)));
+                this.getChoiceSetsForChoiceCompletedField = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Combine(this.getChoiceSetsForChoiceCompletedField, value)));
             }
             remove {
-                this.fwa = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.fwa, value)));
+                this.getChoiceSetsForChoiceCompletedField = ((getChoiceSetsForChoiceCompletedEventHandler)(System.Delegate.Remove(this.getChoiceSetsForChoiceCompletedField, value)));
             }
         }
         
@@ -201,19 +201,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event GetPrintersForChoiceCompletedEventHandler GetPrintersForChoiceCompleted {
             add {
-                this.fwb = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Combine(this.fwb, value)));
+                this.GetPrintersForChoiceCompletedField = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Combine(this.GetPrintersForChoiceCompletedField, value)));
             }
             remove {
-                this.fwb = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Remove(this.fwb, value)));
+                this.GetPrintersForChoiceCompletedField = ((GetPrintersForChoiceCompletedEventHandler)(System.Delegate.Remove(this.GetPrintersForChoiceCompletedField, value)));
             }
         }
         
         public event AddItemGroupCompletedEventHandler AddItemGroupCompleted {
             add {
-                this.fwc = ((AddItemGroupCompletedEventHandler)(System.Delegate.Combine(this.fwc, value)));
+                this.AddItemGroupCompletedField = ((AddItemGroupCompletedEventHandler)(System.Delegate.Combine(this.AddItemGroupCompletedField, value)));
             }
             remove {
-                this.fwc = ((AddItemGroupCompletedEventHandler)(System.Delegate.Remove(this.fwc, value)));
+                this.AddItemGroupCompletedField = ((AddItemGroupCompletedEventHandler)(System.Delegate.Remove(this.AddItemGroupCompletedField, value)));
             }
         }
         
@@ -223,10 +223,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event GetAllMenuItemsCompletedEventHandler GetAllMenuItemsCompleted {
             add {
-                this.fwd = ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Combine(this.fwd, value)));
+                this.GetAllMenuItemsCompletedField = ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Combine(this.GetAllMenuItemsCompletedField, value)));
             }
             remove {
-                this.fwd = ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Remove(this.fwd, value)));
+                this.GetAllMenuItemsCompletedField = ((GetAllMenuItemsCompletedEventHandler)(System.Delegate.Remove(this.GetAllMenuItemsCompletedField, value)));
             }
         }
         
@@ -235,19 +235,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event GetAllActiveCategoriesCompletedEventHandler GetAllActiveCategoriesCompleted {
             add {
-                this.fwe = ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Combine(this.fwe, value)));
+                this.GetAllActiveCategoriesCompletedField = ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Combine(this.GetAllActiveCategoriesCompletedField, value)));
             }
             remove {
-                this.fwe = ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Remove(this.fwe, value)));
+                this.GetAllActiveCategoriesCompletedField = ((GetAllActiveCategoriesCompletedEventHandler)(System.Delegate.Remove(this.GetAllActiveCategoriesCompletedField, value)));
             }
         }
         
         public event AddChoiceCompletedEventHandler AddChoiceCompleted {
             add {
-                this.fwf = ((AddChoiceCompletedEventHandler)(System.Delegate.Combine(this.fwf, value)));
+                this.AddChoiceCompletedField = ((AddChoiceCompletedEventHandler)(System.Delegate.Combine(this.AddChoiceCompletedField, value)));
             }
             remove {
-                this.fwf = ((AddChoiceCompletedEventHandler)(System.Delegate.Remove(this.fwf, value)));
+                this.AddChoiceCompletedField = ((AddChoiceCompletedEventHandler)(System.Delegate.Remove(this.AddChoiceCompletedField, value)));
             }
         }
         
@@ -257,37 +257,37 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event GetTaxesForRevClassCompletedEventHandler GetTaxesForRevClassCompleted {
             add {
-                this.fwg = ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Combine(this.fwg, value)));
+                this.GetTaxesForRevClassCompletedField = ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Combine(this.GetTaxesForRevClassCompletedField, value)));
             }
             remove {
-                this.fwg = ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Remove(this.fwg, value)));
+                this.GetTaxesForRevClassCompletedField = ((GetTaxesForRevClassCompletedEventHandler)(System.Delegate.Remove(this.GetTaxesForRevClassCompletedField, value)));
             }
         }
         
         public event GetItemsForTaxCompletedEventHandler GetItemsForTaxCompleted {
             add {
-                this.fwh = ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Combine(this.fwh, value)));
+                this.GetItemsForTaxCompletedField = ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForTaxCompletedField, value)));
             }
             remove {
-                this.fwh = ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Remove(this.fwh, value)));
+                this.GetItemsForTaxCompletedField = ((GetItemsForTaxCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForTaxCompletedField, value)));
             }
         }
         
         public event GetRevClassesForTaxCompletedEventHandler GetRevClassesForTaxCompleted {
             add {
-                this.fwi = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Combine(this.fwi, value)));
+                this.GetRevClassesForTaxCompletedField = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Combine(this.GetRevClassesForTaxCompletedField, value)));
             }
             remove {
-                this.fwi = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Remove(this.fwi, value)));
+                this.GetRevClassesForTaxCompletedField = ((GetRevClassesForTaxCompletedEventHandler)(System.Delegate.Remove(this.GetRevClassesForTaxCompletedField, value)));
             }
         }
         
         public event AddRevenueClassCompletedEventHandler AddRevenueClassCompleted {
             add {
-                this.fwj = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.fwj, value)));
+                this.AddRevenueClassCompletedField = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Combine(this.AddRevenueClassCompletedField, value)));
             }
             remove {
-                this.fwj = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.fwj, value)));
+                this.AddRevenueClassCompletedField = ((AddRevenueClassCompletedEventHandler)(System.Delegate.Remove(this.AddRevenueClassCompletedField, value)));
             }
         }
         
@@ -297,10 +297,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         /// </summary>
         public event AddTaxCompletedEventHandler AddTaxCompleted {
             add {
-                this.fwk = ((AddTaxCompletedEventHandler)(System.Delegate.Combine(this.fwk, value)));
+                this.AddTaxCompletedField = ((AddTaxCompletedEventHandler)(System.Delegate.Combine(this.AddTaxCompletedField, value)));
             }
             remove {
-                this.fwk = ((AddTaxCompletedEventHandler)(System.Delegate.Remove(this.fwk, value)));
+                this.AddTaxCompletedField = ((AddTaxCompletedEventHandler)(System.Delegate.Remove(this.AddTaxCompletedField, value)));
             }
         }
     }

@@ -66,147 +66,147 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         public event GetExtendedDataforAppCompletedEventHandler GetExtendedDataforAppCompleted {
             // Handlers are added to a multicast delegate, so subscribing twice means the handler
             // runs twice per completion.
-            add { this.fmq += value; }
+            add { this.GetExtendedDataforAppCompletedField += value; }
             // Removing a handler that was never added has no effect.
-            remove { this.fmq -= value; }
+            remove { this.GetExtendedDataforAppCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectCompletedEventHandler GetExtendedDataforObjectCompleted {
-            add { this.fmr += value; }
-            remove { this.fmr -= value; }
+            add { this.GetExtendedDataforObjectCompletedField += value; }
+            remove { this.GetExtendedDataforObjectCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetExtendedDataforObjectwithSubkeyCompletedEventHandler GetExtendedDataforObjectwithSubkeyCompleted {
-            add { this.fms += value; }
-            remove { this.fms -= value; }
+            add { this.GetExtendedDataforObjectwithSubkeyCompletedField += value; }
+            remove { this.GetExtendedDataforObjectwithSubkeyCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataCompletedEventHandler StoreExtendedDataCompleted {
-            add { this.fmt += value; }
-            remove { this.fmt -= value; }
+            add { this.StoreExtendedDataCompletedField += value; }
+            remove { this.StoreExtendedDataCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataBytesCompletedEventHandler StoreExtendedDataBytesCompleted {
-            add { this.fmu += value; }
-            remove { this.fmu -= value; }
+            add { this.StoreExtendedDataBytesCompletedField += value; }
+            remove { this.StoreExtendedDataBytesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataStringCompletedEventHandler StoreExtendedDataStringCompleted {
-            add { this.fmv += value; }
-            remove { this.fmv -= value; }
+            add { this.StoreExtendedDataStringCompletedField += value; }
+            remove { this.StoreExtendedDataStringCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StoreExtendedDataXMLCompletedEventHandler StoreExtendedDataXMLCompleted {
-            add { this.fmw += value; }
-            remove { this.fmw -= value; }
+            add { this.StoreExtendedDataXMLCompletedField += value; }
+            remove { this.StoreExtendedDataXMLCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByRecordedDateCompletedEventHandler getLoggableEventsByRecordedDateCompleted {
-            add { this.fmx += value; }
-            remove { this.fmx -= value; }
+            add { this.getLoggableEventsByRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeAndRecordedDateCompletedEventHandler getLoggableEventsByTypeAndRecordedDateCompleted {
-            add { this.fmy += value; }
-            remove { this.fmy -= value; }
+            add { this.getLoggableEventsByTypeAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getLoggableEventsByTypeIDAndRecordedDateCompletedEventHandler getLoggableEventsByTypeIDAndRecordedDateCompleted {
-            add { this.fmz += value; }
-            remove { this.fmz -= value; }
+            add { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField += value; }
+            remove { this.getLoggableEventsByTypeIDAndRecordedDateCompletedField -= value; }
         }
         
         /// <remarks/>
         public event editTableCompletedEventHandler editTableCompleted {
-            add { this.fna += value; }
-            remove { this.fna -= value; }
+            add { this.editTableCompletedField += value; }
+            remove { this.editTableCompletedField -= value; }
         }
         
         /// <remarks/>
         public event addTableCompletedEventHandler addTableCompleted {
-            add { this.fnb += value; }
-            remove { this.fnb -= value; }
+            add { this.addTableCompletedField += value; }
+            remove { this.addTableCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getNoOfPagesForAreaSetCompletedEventHandler getNoOfPagesForAreaSetCompleted {
-            add { this.fnc += value; }
-            remove { this.fnc -= value; }
+            add { this.getNoOfPagesForAreaSetCompletedField += value; }
+            remove { this.getNoOfPagesForAreaSetCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTableNextLocationCompletedEventHandler getTableNextLocationCompleted {
-            add { this.fnd += value; }
-            remove { this.fnd -= value; }
+            add { this.getTableNextLocationCompletedField += value; }
+            remove { this.getTableNextLocationCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getTableLocationXmlByCoordsCompletedEventHandler getTableLocationXmlByCoordsCompleted {
-            add { this.fne += value; }
-            remove { this.fne -= value; }
+            add { this.getTableLocationXmlByCoordsCompletedField += value; }
+            remove { this.getTableLocationXmlByCoordsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getAllPrefsCollectionCompletedEventHandler getAllPrefsCollectionCompleted {
-            add { this.fnf += value; }
-            remove { this.fnf -= value; }
+            add { this.getAllPrefsCollectionCompletedField += value; }
+            remove { this.getAllPrefsCollectionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllTicketStatusCompletedEventHandler GetAllTicketStatusCompleted {
-            add { this.fng += value; }
-            remove { this.fng -= value; }
+            add { this.GetAllTicketStatusCompletedField += value; }
+            remove { this.GetAllTicketStatusCompletedField -= value; }
         }
         
         /// <remarks/>
         public event AddTicketStatusCompletedEventHandler AddTicketStatusCompleted {
-            add { this.fnh += value; }
-            remove { this.fnh -= value; }
+            add { this.AddTicketStatusCompletedField += value; }
+            remove { this.AddTicketStatusCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EditTicketStatusCompletedEventHandler EditTicketStatusCompleted {
-            add { this.fni += value; }
-            remove { this.fni -= value; }
+            add { this.EditTicketStatusCompletedField += value; }
+            remove { this.EditTicketStatusCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjCollectionCompletedEventHandler getCustomAttrOfDinerwareObjCollectionCompleted {
-            add { this.fnj += value; }
-            remove { this.fnj -= value; }
+            add { this.getCustomAttrOfDinerwareObjCollectionCompletedField += value; }
+            remove { this.getCustomAttrOfDinerwareObjCollectionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getCustomAttrOfPreferenceCollectionCompletedEventHandler getCustomAttrOfPreferenceCollectionCompleted {
-            add { this.fnk += value; }
-            remove { this.fnk -= value; }
+            add { this.getCustomAttrOfPreferenceCollectionCompletedField += value; }
+            remove { this.getCustomAttrOfPreferenceCollectionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllPrefsSubcategoryCompletedEventHandler GetAllPrefsSubcategoryCompleted {
-            add { this.fnl += value; }
-            remove { this.fnl -= value; }
+            add { this.GetAllPrefsSubcategoryCompletedField += value; }
+            remove { this.GetAllPrefsSubcategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getwsPrefsCompletedEventHandler getwsPrefsCompleted {
-            add { this.fnm += value; }
-            remove { this.fnm -= value; }
+            add { this.getwsPrefsCompletedField += value; }
+            remove { this.getwsPrefsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler getCustomAttrOfDinerwareObjectCollectionCompleted {
-            add { this.fnn += value; }
-            remove { this.fnn -= value; }
+            add { this.getCustomAttrOfDinerwareObjectCollectionCompletedField += value; }
+            remove { this.getCustomAttrOfDinerwareObjectCollectionCompletedField -= value; }
         }
     }
 }

@@ -16,14 +16,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
                 // Delegate.Combine returns a plain Delegate, which is why the cast is needed.
                 // Adding null leaves the chain as it was. Adding the same handler twice makes it
                 // run twice for each completion.
-                this.gcr = ((EditPrinterCompletedEventHandler)(System.Delegate.Combine(this.gcr, value)));
+                this.EditPrinterCompletedField = ((EditPrinterCompletedEventHandler)(System.Delegate.Combine(this.EditPrinterCompletedField, value)));
             }
             remove {
                 // Delegate.Remove takes out only the last matching entry in the chain. Removing a
                 // handler that was never added changes nothing. Removing the only remaining
                 // handler sets the field to null, so anything that invokes it must test for null
                 // first.
-                this.gcr = ((EditPrinterCompletedEventHandler)(System.Delegate.Remove(this.gcr, value)));
+                this.EditPrinterCompletedField = ((EditPrinterCompletedEventHandler)(System.Delegate.Remove(this.EditPrinterCompletedField, value)));
             }
         }
         
@@ -35,13 +35,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 // Delegates are immutable, so each add or remove stores a new instance in the
                 // field. A copy of the field taken earlier still holds the old list of handlers.
-                this.gcs = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Combine(this.gcs, value)));
+                this.GetWorkShiftsCompletedField = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Combine(this.GetWorkShiftsCompletedField, value)));
             }
             remove {
                 // Remove matches on the same target and method. A handler written as an anonymous
                 // method must therefore be kept in a variable to be removed later, because a
                 // separately written copy of the same code does not match.
-                this.gcs = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Remove(this.gcs, value)));
+                this.GetWorkShiftsCompletedField = ((GetWorkShiftsCompletedEventHandler)(System.Delegate.Remove(this.GetWorkShiftsCompletedField, value)));
             }
         }
         
@@ -49,10 +49,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 // Handlers run in the order they were added, so a subscriber that relies on
                 // another having run must be added after it.
-                this.gct = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.gct, value)));
+                this.DeleteWorkShiftCompletedField = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.DeleteWorkShiftCompletedField, value)));
             }
             remove {
-                this.gct = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.gct, value)));
+                this.DeleteWorkShiftCompletedField = ((DeleteWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.DeleteWorkShiftCompletedField, value)));
             }
         }
         
@@ -60,73 +60,73 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // When the chain is invoked and one handler throws, the handlers after it in the chain
             // do not run.
             add {
-                this.gcu = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.gcu, value)));
+                this.EditWorkShiftCompletedField = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.EditWorkShiftCompletedField, value)));
             }
             remove {
-                this.gcu = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.gcu, value)));
+                this.EditWorkShiftCompletedField = ((EditWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.EditWorkShiftCompletedField, value)));
             }
         }
         
         public event AddWorkShiftCompletedEventHandler AddWorkShiftCompleted {
             add {
-                this.gcv = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.gcv, value)));
+                this.AddWorkShiftCompletedField = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Combine(this.AddWorkShiftCompletedField, value)));
             }
             remove {
-                this.gcv = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.gcv, value)));
+                this.AddWorkShiftCompletedField = ((AddWorkShiftCompletedEventHandler)(System.Delegate.Remove(this.AddWorkShiftCompletedField, value)));
             }
         }
         
         public event GetAllMessagesCompletedEventHandler GetAllMessagesCompleted {
             add {
-                this.gcw = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Combine(this.gcw, value)));
+                this.GetAllMessagesCompletedField = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Combine(this.GetAllMessagesCompletedField, value)));
             }
             remove {
-                this.gcw = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Remove(this.gcw, value)));
+                this.GetAllMessagesCompletedField = ((GetAllMessagesCompletedEventHandler)(System.Delegate.Remove(this.GetAllMessagesCompletedField, value)));
             }
         }
         
         public event MessageReadCompletedEventHandler MessageReadCompleted {
             add {
-                this.gcx = ((MessageReadCompletedEventHandler)(System.Delegate.Combine(this.gcx, value)));
+                this.MessageReadCompletedField = ((MessageReadCompletedEventHandler)(System.Delegate.Combine(this.MessageReadCompletedField, value)));
             }
             remove {
-                this.gcx = ((MessageReadCompletedEventHandler)(System.Delegate.Remove(this.gcx, value)));
+                this.MessageReadCompletedField = ((MessageReadCompletedEventHandler)(System.Delegate.Remove(this.MessageReadCompletedField, value)));
             }
         }
         
         public event MessageUnreadForAllCompletedEventHandler MessageUnreadForAllCompleted {
             add {
-                this.gcy = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Combine(this.gcy, value)));
+                this.MessageUnreadForAllCompletedField = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Combine(this.MessageUnreadForAllCompletedField, value)));
             }
             remove {
-                this.gcy = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Remove(this.gcy, value)));
+                this.MessageUnreadForAllCompletedField = ((MessageUnreadForAllCompletedEventHandler)(System.Delegate.Remove(this.MessageUnreadForAllCompletedField, value)));
             }
         }
         
         public event MessageDeleteForAllCompletedEventHandler MessageDeleteForAllCompleted {
             add {
-                this.gcz = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Combine(this.gcz, value)));
+                this.MessageDeleteForAllCompletedField = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Combine(this.MessageDeleteForAllCompletedField, value)));
             }
             remove {
-                this.gcz = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Remove(this.gcz, value)));
+                this.MessageDeleteForAllCompletedField = ((MessageDeleteForAllCompletedEventHandler)(System.Delegate.Remove(this.MessageDeleteForAllCompletedField, value)));
             }
         }
         
         public event ReadMsgAndKeepCompletedEventHandler ReadMsgAndKeepCompleted {
             add {
-                this.gda = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Combine(this.gda, value)));
+                this.ReadMsgAndKeepCompletedField = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Combine(this.ReadMsgAndKeepCompletedField, value)));
             }
             remove {
-                this.gda = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Remove(this.gda, value)));
+                this.ReadMsgAndKeepCompletedField = ((ReadMsgAndKeepCompletedEventHandler)(System.Delegate.Remove(this.ReadMsgAndKeepCompletedField, value)));
             }
         }
         
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted {
             add {
-                this.gdb = ((DeleteMessageCompletedEventHandler)(System.Delegate.Combine(this.gdb, value)));
+                this.DeleteMessageCompletedField = ((DeleteMessageCompletedEventHandler)(System.Delegate.Combine(this.DeleteMessageCompletedField, value)));
             }
             remove {
-                this.gdb = ((DeleteMessageCompletedEventHandler)(System.Delegate.Remove(this.gdb, value)));
+                this.DeleteMessageCompletedField = ((DeleteMessageCompletedEventHandler)(System.Delegate.Remove(this.DeleteMessageCompletedField, value)));
             }
         }
         
@@ -136,73 +136,73 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         /// </summary>
         public event getPreferenceCompletedEventHandler getPreferenceCompleted {
             add {
-                this.gdc = ((getPreferenceCompletedEventHandler)(System.Delegate.Combine(this.gdc, value)));
+                this.getPreferenceCompletedField = ((getPreferenceCompletedEventHandler)(System.Delegate.Combine(this.getPreferenceCompletedField, value)));
             }
             remove {
-                this.gdc = ((getPreferenceCompletedEventHandler)(System.Delegate.Remove(this.gdc, value)));
+                this.getPreferenceCompletedField = ((getPreferenceCompletedEventHandler)(System.Delegate.Remove(this.getPreferenceCompletedField, value)));
             }
         }
         
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                this.gdd = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(this.gdd, value)));
+                this.SendMessageCompletedField = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(this.SendMessageCompletedField, value)));
             }
             remove {
-                this.gdd = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(this.gdd, value)));
+                this.SendMessageCompletedField = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(this.SendMessageCompletedField, value)));
             }
         }
         
         public event EditDWPreferenceCompletedEventHandler EditDWPreferenceCompleted {
             add {
-                this.gde = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Combine(this.gde, value)));
+                this.EditDWPreferenceCompletedField = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Combine(this.EditDWPreferenceCompletedField, value)));
             }
             remove {
-                this.gde = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Remove(this.gde, value)));
+                this.EditDWPreferenceCompletedField = ((EditDWPreferenceCompletedEventHandler)(System.Delegate.Remove(this.EditDWPreferenceCompletedField, value)));
             }
         }
         
         public event ChangePinLengthCompletedEventHandler ChangePinLengthCompleted {
             add {
-                this.gdf = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Combine(this.gdf, value)));
+                this.ChangePinLengthCompletedField = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Combine(this.ChangePinLengthCompletedField, value)));
             }
             remove {
-                this.gdf = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Remove(this.gdf, value)));
+                this.ChangePinLengthCompletedField = ((ChangePinLengthCompletedEventHandler)(System.Delegate.Remove(this.ChangePinLengthCompletedField, value)));
             }
         }
         
         public event priGetCompletedEventHandler priGetCompleted {
             add {
-                this.gdg = ((priGetCompletedEventHandler)(System.Delegate.Combine(this.gdg, value)));
+                this.priGetCompletedField = ((priGetCompletedEventHandler)(System.Delegate.Combine(this.priGetCompletedField, value)));
             }
             remove {
-                this.gdg = ((priGetCompletedEventHandler)(System.Delegate.Remove(this.gdg, value)));
+                this.priGetCompletedField = ((priGetCompletedEventHandler)(System.Delegate.Remove(this.priGetCompletedField, value)));
             }
         }
         
         public event getSettingsFromAddInsCompletedEventHandler getSettingsFromAddInsCompleted {
             add {
-                this.gdh = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Combine(this.gdh, value)));
+                this.getSettingsFromAddInsCompletedField = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Combine(this.getSettingsFromAddInsCompletedField, value)));
             }
             remove {
-                this.gdh = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Remove(this.gdh, value)));
+                this.getSettingsFromAddInsCompletedField = ((getSettingsFromAddInsCompletedEventHandler)(System.Delegate.Remove(this.getSettingsFromAddInsCompletedField, value)));
             }
         }
         
         public event getFastpayAmountsCompletedEventHandler getFastpayAmountsCompleted {
             add {
-                this.gdi = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Combine(this.gdi, value)));
+                this.getFastpayAmountsCompletedField = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Combine(this.getFastpayAmountsCompletedField, value)));
             }
             remove {
-                this.gdi = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Remove(this.gdi, value)));
+                this.getFastpayAmountsCompletedField = ((getFastpayAmountsCompletedEventHandler)(System.Delegate.Remove(this.getFastpayAmountsCompletedField, value)));
             }
         }
         
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {
             add {
-                this.gdj = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Combine(this.gdj, value)));
+                this.getFastpayTemplatesCompletedField = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Combine(this.getFastpayTemplatesCompletedField, value)));
             }
             remove {
-                this.gdj = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Remove(this.gdj, value)));
+                this.getFastpayTemplatesCompletedField = ((getFastpayTemplatesCompletedEventHandler)(System.Delegate.Remove(this.getFastpayTemplatesCompletedField, value)));
             }
         }
         
@@ -213,73 +213,73 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         /// </summary>
         public event getLoggableEventDefinitionsCompletedEventHandler getLoggableEventDefinitionsCompleted {
             add {
-                this.gdk = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Combine(this.gdk, value)));
+                this.getLoggableEventDefinitionsCompletedField = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventDefinitionsCompletedField, value)));
             }
             remove {
-                this.gdk = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Remove(this.gdk, value)));
+                this.getLoggableEventDefinitionsCompletedField = ((getLoggableEventDefinitionsCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventDefinitionsCompletedField, value)));
             }
         }
         
         public event editLoggableEventDefinitionCompletedEventHandler editLoggableEventDefinitionCompleted {
             add {
-                this.gdl = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Combine(this.gdl, value)));
+                this.editLoggableEventDefinitionCompletedField = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Combine(this.editLoggableEventDefinitionCompletedField, value)));
             }
             remove {
-                this.gdl = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Remove(this.gdl, value)));
+                this.editLoggableEventDefinitionCompletedField = ((editLoggableEventDefinitionCompletedEventHandler)(System.Delegate.Remove(this.editLoggableEventDefinitionCompletedField, value)));
             }
         }
         
         public event incrementLoggableEventSchemaCompletedEventHandler incrementLoggableEventSchemaCompleted {
             add {
-                this.gdm = ((incrementLoggableEventSchemaCompletedEventHandler)(System.Delegate.Combine(this.gdm, value)));
+                this.incrementLoggableEventSchemaCompletedField = ((incrementLoggableEventSchemaCompletedEventHandler)(System.Delegate.Combine(this.incrementLoggableEventSchemaCompletedField, value)));
             }
             remove {
-                this.gdm = ((incrementLoggableEventSchemaCompletedEventHandler)(System.Delegate.Remove(this.gdm, value)));
+                this.incrementLoggableEventSchemaCompletedField = ((incrementLoggableEventSchemaCompletedEventHandler)(System.Delegate.Remove(this.incrementLoggableEventSchemaCompletedField, value)));
             }
         }
         
         public event getLoggableEventsCompletedEventHandler getLoggableEventsCompleted {
             add {
-                this.gdn = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Combine(this.gdn, value)));
+                this.getLoggableEventsCompletedField = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsCompletedField, value)));
             }
             remove {
-                this.gdn = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Remove(this.gdn, value)));
+                this.getLoggableEventsCompletedField = ((getLoggableEventsCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByTypeCompletedEventHandler getLoggableEventsByTypeCompleted {
             add {
-                this.gdo = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Combine(this.gdo, value)));
+                this.getLoggableEventsByTypeCompletedField = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeCompletedField, value)));
             }
             remove {
-                this.gdo = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Remove(this.gdo, value)));
+                this.getLoggableEventsByTypeCompletedField = ((getLoggableEventsByTypeCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByIDCompletedEventHandler getLoggableEventsByIDCompleted {
             add {
-                this.gdp = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Combine(this.gdp, value)));
+                this.getLoggableEventsByIDCompletedField = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByIDCompletedField, value)));
             }
             remove {
-                this.gdp = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Remove(this.gdp, value)));
+                this.getLoggableEventsByIDCompletedField = ((getLoggableEventsByIDCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByIDCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByTypeAndIDCompletedEventHandler getLoggableEventsByTypeAndIDCompleted {
             add {
-                this.gdq = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Combine(this.gdq, value)));
+                this.getLoggableEventsByTypeAndIDCompletedField = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByTypeAndIDCompletedField, value)));
             }
             remove {
-                this.gdq = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Remove(this.gdq, value)));
+                this.getLoggableEventsByTypeAndIDCompletedField = ((getLoggableEventsByTypeAndIDCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByTypeAndIDCompletedField, value)));
             }
         }
         
         public event getLoggableEventsByDateCompletedEventHandler getLoggableEventsByDateCompleted {
             add {
-                this.gdr = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Combine(this.gdr, value)));
+                this.getLoggableEventsByDateCompletedField = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Combine(this.getLoggableEventsByDateCompletedField, value)));
             }
             remove {
-                this.gdr = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Remove(this.gdr, value)));
+                this.getLoggableEventsByDateCompletedField = ((getLoggableEventsByDateCompletedEventHandler)(System.Delegate.Remove(this.getLoggableEventsByDateCompletedField, value)));
             }
         }
     }

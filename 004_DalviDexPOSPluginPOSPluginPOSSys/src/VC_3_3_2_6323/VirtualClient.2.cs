@@ -21,14 +21,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 getCustomAttrOfDinerwareObjectCompletedEventHandler current;
                 do {
-                    current = gbs;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbs, (getCustomAttrOfDinerwareObjectCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = getCustomAttrOfDinerwareObjectCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref getCustomAttrOfDinerwareObjectCompletedField, (getCustomAttrOfDinerwareObjectCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 getCustomAttrOfDinerwareObjectCompletedEventHandler current;
                 do {
-                    current = gbs;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbs, (getCustomAttrOfDinerwareObjectCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = getCustomAttrOfDinerwareObjectCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref getCustomAttrOfDinerwareObjectCompletedField, (getCustomAttrOfDinerwareObjectCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -37,14 +37,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 getCustomAttrOfDinerwarePreferenceCompletedEventHandler current;
                 do {
-                    current = gbt;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbt, (getCustomAttrOfDinerwarePreferenceCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = getCustomAttrOfDinerwarePreferenceCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref getCustomAttrOfDinerwarePreferenceCompletedField, (getCustomAttrOfDinerwarePreferenceCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 getCustomAttrOfDinerwarePreferenceCompletedEventHandler current;
                 do {
-                    current = gbt;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbt, (getCustomAttrOfDinerwarePreferenceCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = getCustomAttrOfDinerwarePreferenceCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref getCustomAttrOfDinerwarePreferenceCompletedField, (getCustomAttrOfDinerwarePreferenceCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -53,14 +53,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 TestCompletedEventHandler current;
                 do {
-                    current = gbu;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbu, (TestCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = TestCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref TestCompletedField, (TestCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 TestCompletedEventHandler current;
                 do {
-                    current = gbu;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbu, (TestCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = TestCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref TestCompletedField, (TestCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -69,14 +69,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetAllPrintJobsCompletedEventHandler current;
                 do {
-                    current = gbv;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbv, (GetAllPrintJobsCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetAllPrintJobsCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetAllPrintJobsCompletedField, (GetAllPrintJobsCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetAllPrintJobsCompletedEventHandler current;
                 do {
-                    current = gbv;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbv, (GetAllPrintJobsCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetAllPrintJobsCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetAllPrintJobsCompletedField, (GetAllPrintJobsCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -85,14 +85,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetAvailableJobsforAllQueuesCompletedEventHandler current;
                 do {
-                    current = gbw;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbw, (GetAvailableJobsforAllQueuesCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetAvailableJobsforAllQueuesCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetAvailableJobsforAllQueuesCompletedField, (GetAvailableJobsforAllQueuesCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetAvailableJobsforAllQueuesCompletedEventHandler current;
                 do {
-                    current = gbw;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbw, (GetAvailableJobsforAllQueuesCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetAvailableJobsforAllQueuesCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetAvailableJobsforAllQueuesCompletedField, (GetAvailableJobsforAllQueuesCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -101,14 +101,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetAvailableJobsinQueueCompletedEventHandler current;
                 do {
-                    current = gbx;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbx, (GetAvailableJobsinQueueCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetAvailableJobsinQueueCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetAvailableJobsinQueueCompletedField, (GetAvailableJobsinQueueCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetAvailableJobsinQueueCompletedEventHandler current;
                 do {
-                    current = gbx;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbx, (GetAvailableJobsinQueueCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetAvailableJobsinQueueCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetAvailableJobsinQueueCompletedField, (GetAvailableJobsinQueueCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -117,14 +117,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 RequestHandlePrintJobCompletedEventHandler current;
                 do {
-                    current = gby;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gby, (RequestHandlePrintJobCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = RequestHandlePrintJobCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref RequestHandlePrintJobCompletedField, (RequestHandlePrintJobCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 RequestHandlePrintJobCompletedEventHandler current;
                 do {
-                    current = gby;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gby, (RequestHandlePrintJobCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = RequestHandlePrintJobCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref RequestHandlePrintJobCompletedField, (RequestHandlePrintJobCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -133,14 +133,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 NotifyPrintJobHandledCompletedEventHandler current;
                 do {
-                    current = gbz;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbz, (NotifyPrintJobHandledCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = NotifyPrintJobHandledCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref NotifyPrintJobHandledCompletedField, (NotifyPrintJobHandledCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 NotifyPrintJobHandledCompletedEventHandler current;
                 do {
-                    current = gbz;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gbz, (NotifyPrintJobHandledCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = NotifyPrintJobHandledCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref NotifyPrintJobHandledCompletedField, (NotifyPrintJobHandledCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -149,14 +149,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetFinancialTenderTypeListCompletedEventHandler current;
                 do {
-                    current = gca;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gca, (GetFinancialTenderTypeListCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetFinancialTenderTypeListCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialTenderTypeListCompletedField, (GetFinancialTenderTypeListCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetFinancialTenderTypeListCompletedEventHandler current;
                 do {
-                    current = gca;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gca, (GetFinancialTenderTypeListCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetFinancialTenderTypeListCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialTenderTypeListCompletedField, (GetFinancialTenderTypeListCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -165,14 +165,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 StartOfDayCompletedEventHandler current;
                 do {
-                    current = gcb;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcb, (StartOfDayCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = StartOfDayCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref StartOfDayCompletedField, (StartOfDayCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 StartOfDayCompletedEventHandler current;
                 do {
-                    current = gcb;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcb, (StartOfDayCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = StartOfDayCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref StartOfDayCompletedField, (StartOfDayCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -181,14 +181,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 EndOfDayCompletedEventHandler current;
                 do {
-                    current = gcc;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcc, (EndOfDayCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = EndOfDayCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref EndOfDayCompletedField, (EndOfDayCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 EndOfDayCompletedEventHandler current;
                 do {
-                    current = gcc;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcc, (EndOfDayCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = EndOfDayCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref EndOfDayCompletedField, (EndOfDayCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -197,14 +197,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetFinancialGrossSalesCompletedEventHandler current;
                 do {
-                    current = gcd;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcd, (GetFinancialGrossSalesCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetFinancialGrossSalesCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialGrossSalesCompletedField, (GetFinancialGrossSalesCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetFinancialGrossSalesCompletedEventHandler current;
                 do {
-                    current = gcd;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcd, (GetFinancialGrossSalesCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetFinancialGrossSalesCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialGrossSalesCompletedField, (GetFinancialGrossSalesCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -213,14 +213,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetFinancialTaxesCompletedEventHandler current;
                 do {
-                    current = gce;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gce, (GetFinancialTaxesCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetFinancialTaxesCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialTaxesCompletedField, (GetFinancialTaxesCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetFinancialTaxesCompletedEventHandler current;
                 do {
-                    current = gce;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gce, (GetFinancialTaxesCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetFinancialTaxesCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialTaxesCompletedField, (GetFinancialTaxesCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -229,14 +229,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetFinancialDiscountsCompletedEventHandler current;
                 do {
-                    current = gcf;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcf, (GetFinancialDiscountsCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetFinancialDiscountsCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialDiscountsCompletedField, (GetFinancialDiscountsCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetFinancialDiscountsCompletedEventHandler current;
                 do {
-                    current = gcf;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcf, (GetFinancialDiscountsCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetFinancialDiscountsCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialDiscountsCompletedField, (GetFinancialDiscountsCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -245,14 +245,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetFinancialAutoGratuitiesCompletedEventHandler current;
                 do {
-                    current = gcg;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcg, (GetFinancialAutoGratuitiesCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetFinancialAutoGratuitiesCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialAutoGratuitiesCompletedField, (GetFinancialAutoGratuitiesCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetFinancialAutoGratuitiesCompletedEventHandler current;
                 do {
-                    current = gcg;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcg, (GetFinancialAutoGratuitiesCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetFinancialAutoGratuitiesCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialAutoGratuitiesCompletedField, (GetFinancialAutoGratuitiesCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -261,14 +261,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetFinancialTransactionsCompletedEventHandler current;
                 do {
-                    current = gch;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gch, (GetFinancialTransactionsCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetFinancialTransactionsCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialTransactionsCompletedField, (GetFinancialTransactionsCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetFinancialTransactionsCompletedEventHandler current;
                 do {
-                    current = gch;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gch, (GetFinancialTransactionsCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetFinancialTransactionsCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetFinancialTransactionsCompletedField, (GetFinancialTransactionsCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -277,14 +277,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 DeleteExtendedDataforObjectCompletedEventHandler current;
                 do {
-                    current = gci;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gci, (DeleteExtendedDataforObjectCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = DeleteExtendedDataforObjectCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref DeleteExtendedDataforObjectCompletedField, (DeleteExtendedDataforObjectCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 DeleteExtendedDataforObjectCompletedEventHandler current;
                 do {
-                    current = gci;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gci, (DeleteExtendedDataforObjectCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = DeleteExtendedDataforObjectCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref DeleteExtendedDataforObjectCompletedField, (DeleteExtendedDataforObjectCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -293,14 +293,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler current;
                 do {
-                    current = gcj;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcj, (DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = DeleteExtendedDataforObjectwithSubkeyCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref DeleteExtendedDataforObjectwithSubkeyCompletedField, (DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler current;
                 do {
-                    current = gcj;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcj, (DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = DeleteExtendedDataforObjectwithSubkeyCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref DeleteExtendedDataforObjectwithSubkeyCompletedField, (DeleteExtendedDataforObjectwithSubkeyCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -309,14 +309,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 DeleteExtendedDataforAppCompletedEventHandler current;
                 do {
-                    current = gck;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gck, (DeleteExtendedDataforAppCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = DeleteExtendedDataforAppCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref DeleteExtendedDataforAppCompletedField, (DeleteExtendedDataforAppCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 DeleteExtendedDataforAppCompletedEventHandler current;
                 do {
-                    current = gck;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gck, (DeleteExtendedDataforAppCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = DeleteExtendedDataforAppCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref DeleteExtendedDataforAppCompletedField, (DeleteExtendedDataforAppCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -325,14 +325,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 LinkChoiceToPrinterCompletedEventHandler current;
                 do {
-                    current = gcl;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcl, (LinkChoiceToPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = LinkChoiceToPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref LinkChoiceToPrinterCompletedField, (LinkChoiceToPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 LinkChoiceToPrinterCompletedEventHandler current;
                 do {
-                    current = gcl;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcl, (LinkChoiceToPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = LinkChoiceToPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref LinkChoiceToPrinterCompletedField, (LinkChoiceToPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -341,14 +341,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 LinkJobToPrinterCompletedEventHandler current;
                 do {
-                    current = gcm;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcm, (LinkJobToPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = LinkJobToPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref LinkJobToPrinterCompletedField, (LinkJobToPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 LinkJobToPrinterCompletedEventHandler current;
                 do {
-                    current = gcm;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcm, (LinkJobToPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = LinkJobToPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref LinkJobToPrinterCompletedField, (LinkJobToPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -357,14 +357,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetChoicesForPrinterCompletedEventHandler current;
                 do {
-                    current = gcn;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcn, (GetChoicesForPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetChoicesForPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetChoicesForPrinterCompletedField, (GetChoicesForPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetChoicesForPrinterCompletedEventHandler current;
                 do {
-                    current = gcn;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcn, (GetChoicesForPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetChoicesForPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetChoicesForPrinterCompletedField, (GetChoicesForPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -373,14 +373,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetItemsForPrinterCompletedEventHandler current;
                 do {
-                    current = gco;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gco, (GetItemsForPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetItemsForPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetItemsForPrinterCompletedField, (GetItemsForPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetItemsForPrinterCompletedEventHandler current;
                 do {
-                    current = gco;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gco, (GetItemsForPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetItemsForPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetItemsForPrinterCompletedField, (GetItemsForPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -389,14 +389,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 GetJobsForPrinterCompletedEventHandler current;
                 do {
-                    current = gcp;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcp, (GetJobsForPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = GetJobsForPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetJobsForPrinterCompletedField, (GetJobsForPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 GetJobsForPrinterCompletedEventHandler current;
                 do {
-                    current = gcp;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcp, (GetJobsForPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = GetJobsForPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetJobsForPrinterCompletedField, (GetJobsForPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
 
@@ -405,14 +405,14 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 AddPrinterCompletedEventHandler current;
                 do {
-                    current = gcq;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcq, (AddPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
+                    current = AddPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref AddPrinterCompletedField, (AddPrinterCompletedEventHandler)System.Delegate.Combine(current, value), current), current));
             }
             remove {
                 AddPrinterCompletedEventHandler current;
                 do {
-                    current = gcq;
-                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref gcq, (AddPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
+                    current = AddPrinterCompletedField;
+                } while (!object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref AddPrinterCompletedField, (AddPrinterCompletedEventHandler)System.Delegate.Remove(current, value), current), current));
             }
         }
     }

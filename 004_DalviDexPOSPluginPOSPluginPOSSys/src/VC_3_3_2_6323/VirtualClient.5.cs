@@ -9,13 +9,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             add {
                 // Adding the same handler twice makes it run twice per completion. Adding null
                 // leaves the list unchanged.
-                ghs += value;
+                addTableAreaCompletedField += value;
             }
             remove {
                 // Removal drops only the most recently added matching handler. A handler that was
                 // never added is ignored. Once the last handler goes, the field is null, so code
                 // that raises the event must test for null first.
-                ghs -= value;
+                addTableAreaCompletedField -= value;
             }
         }
 
@@ -25,37 +25,37 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         /// </summary>
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
             add {
-                ght += value;
+                UnlinkTableAreaFromRevCenterCompletedField += value;
             }
             remove {
-                ght -= value;
+                UnlinkTableAreaFromRevCenterCompletedField -= value;
             }
         }
         
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
             add {
-                ghu += value;
+                LinkTableAreaToRevCenterCompletedField += value;
             }
             remove {
-                ghu -= value;
+                LinkTableAreaToRevCenterCompletedField -= value;
             }
         }
         
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
             add {
-                ghv += value;
+                UnlinkJobsFromRevCenterCompletedField += value;
             }
             remove {
-                ghv -= value;
+                UnlinkJobsFromRevCenterCompletedField -= value;
             }
         }
         
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
             add {
-                ghw += value;
+                LinkJobToRevCenterCompletedField += value;
             }
             remove {
-                ghw -= value;
+                LinkJobToRevCenterCompletedField -= value;
             }
         }
         
@@ -65,19 +65,19 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         /// </summary>
         public event GetJobsInAreaSetCompletedEventHandler GetJobsInAreaSetCompleted {
             add {
-                ghx += value;
+                GetJobsInAreaSetCompletedField += value;
             }
             remove {
-                ghx -= value;
+                GetJobsInAreaSetCompletedField -= value;
             }
         }
         
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
             add {
-                ghy += value;
+                UnlinkSectionsFromAreaSetCompletedField += value;
             }
             remove {
-                ghy -= value;
+                UnlinkSectionsFromAreaSetCompletedField -= value;
             }
         }
         
@@ -87,28 +87,28 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         /// </summary>
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
             add {
-                ghz += value;
+                UnMapJobsFromAreaSetCompletedField += value;
             }
             remove {
-                ghz -= value;
+                UnMapJobsFromAreaSetCompletedField -= value;
             }
         }
         
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
             add {
-                gia += value;
+                LinkChoiceSetToItemCompletedField += value;
             }
             remove {
-                gia -= value;
+                LinkChoiceSetToItemCompletedField -= value;
             }
         }
         
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
             add {
-                gib += value;
+                LinkItemToPrinterCompletedField += value;
             }
             remove {
-                gib -= value;
+                LinkItemToPrinterCompletedField -= value;
             }
         }
         
@@ -118,127 +118,127 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
         /// </summary>
         public event reorderChoiceCatsCompletedEventHandler reorderChoiceCatsCompleted {
             add {
-                gic += value;
+                reorderChoiceCatsCompletedField += value;
             }
             remove {
-                gic -= value;
+                reorderChoiceCatsCompletedField -= value;
             }
         }
         
         public event reorderItemGroupsCompletedEventHandler reorderItemGroupsCompleted {
             add {
-                gid += value;
+                reorderItemGroupsCompletedField += value;
             }
             remove {
-                gid -= value;
+                reorderItemGroupsCompletedField -= value;
             }
         }
         
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
             add {
-                gie += value;
+                UnlinkItemsFromCatCompletedField += value;
             }
             remove {
-                gie -= value;
+                UnlinkItemsFromCatCompletedField -= value;
             }
         }
         
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
             add {
-                gif += value;
+                AddItemToScreenCategoryCompletedField += value;
             }
             remove {
-                gif -= value;
+                AddItemToScreenCategoryCompletedField -= value;
             }
         }
         
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
             add {
-                gig += value;
+                EditScreenCategoryCompletedField += value;
             }
             remove {
-                gig -= value;
+                EditScreenCategoryCompletedField -= value;
             }
         }
         
         public event reorderScreenCategoryCompletedEventHandler reorderScreenCategoryCompleted {
             add {
-                gih += value;
+                reorderScreenCategoryCompletedField += value;
             }
             remove {
-                gih -= value;
+                reorderScreenCategoryCompletedField -= value;
             }
         }
         
         public event LinkCategoryToRCandItemGpCompletedEventHandler LinkCategoryToRCandItemGpCompleted {
             add {
-                gii += value;
+                LinkCategoryToRCandItemGpCompletedField += value;
             }
             remove {
-                gii -= value;
+                LinkCategoryToRCandItemGpCompletedField -= value;
             }
         }
         
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
             add {
-                gij += value;
+                UnlinkAllChoicesFromCategoryCompletedField += value;
             }
             remove {
-                gij -= value;
+                UnlinkAllChoicesFromCategoryCompletedField -= value;
             }
         }
         
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
             add {
-                gik += value;
+                AddChoiceToChoiceCategoryCompletedField += value;
             }
             remove {
-                gik -= value;
+                AddChoiceToChoiceCategoryCompletedField -= value;
             }
         }
         
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
             add {
-                gil += value;
+                UnlinkAllItemsFromChoiceCategoryCompletedField += value;
             }
             remove {
-                gil -= value;
+                UnlinkAllItemsFromChoiceCategoryCompletedField -= value;
             }
         }
         
         public event LinkItemToChoiceCategoryCompletedEventHandler LinkItemToChoiceCategoryCompleted {
             add {
-                gim += value;
+                LinkItemToChoiceCategoryCompletedField += value;
             }
             remove {
-                gim -= value;
+                LinkItemToChoiceCategoryCompletedField -= value;
             }
         }
         
         public event ClearChoiceCategoryCompletedEventHandler ClearChoiceCategoryCompleted {
             add {
-                gin += value;
+                ClearChoiceCategoryCompletedField += value;
             }
             remove {
-                gin -= value;
+                ClearChoiceCategoryCompletedField -= value;
             }
         }
         
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
             add {
-                gio += value;
+                EditChoiceCategoryCompletedField += value;
             }
             remove {
-                gio -= value;
+                EditChoiceCategoryCompletedField -= value;
             }
         }
         
         public event UnlinkAllPrintersFromChoiceCompletedEventHandler UnlinkAllPrintersFromChoiceCompleted {
             add {
-                gip += value;
+                UnlinkAllPrintersFromChoiceCompletedField += value;
             }
             remove {
-                gip -= value;
+                UnlinkAllPrintersFromChoiceCompletedField -= value;
             }
         }
 

@@ -17,7 +17,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
                 // This is a snapshot of the current list, and null means no handlers. The field
                 // passed to CompareExchange decides which event the handler joins, so it must be
                 // the same field that is read here.
-                GetAllReportsCompletedEventHandler GetAllReportsCompletedEvent = this.gfs;
+                GetAllReportsCompletedEventHandler GetAllReportsCompletedEvent = this.GetAllReportsCompletedField;
                 // The retry test casts both sides to object so it compares references. Delegate
                 // equality compares targets and methods, so a different list holding the same
                 // handlers would count as a match and end the loop even though the swap failed and
@@ -35,7 +35,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
                     // it returns whatever it found there. If another thread subscribed or
                     // unsubscribed after the read, the returned value differs, nothing is written,
                     // and the loop retries on that newer list, so neither change is lost.
-                    GetAllReportsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfs, handler3, handler2);
+                    GetAllReportsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllReportsCompletedField, handler3, handler2);
                 }
                 while ((object)GetAllReportsCompletedEvent != (object)handler2);
             }
@@ -44,7 +44,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // change.
             remove {
                 GetAllReportsCompletedEventHandler handler2;
-                GetAllReportsCompletedEventHandler GetAllReportsCompletedEvent = this.gfs;
+                GetAllReportsCompletedEventHandler GetAllReportsCompletedEvent = this.GetAllReportsCompletedField;
                 do {
                     handler2 = GetAllReportsCompletedEvent;
                     // Delegate.Remove drops the last occurrence of value from the list. If value
@@ -55,7 +55,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
                     // Removal builds a new list. Any copy of the old list that was read elsewhere
                     // still contains the handler, so it can run once more after this accessor
                     // returns.
-                    GetAllReportsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfs, handler3, handler2);
+                    GetAllReportsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllReportsCompletedField, handler3, handler2);
                 }
                 while ((object)GetAllReportsCompletedEvent != (object)handler2);
             }
@@ -67,13 +67,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // field, so subscribing here never changes the handlers of any other event.
             add {
                 GetSingleReportCompletedEventHandler handler2;
-                GetSingleReportCompletedEventHandler GetSingleReportCompletedEvent = this.gft;
+                GetSingleReportCompletedEventHandler GetSingleReportCompletedEvent = this.GetSingleReportCompletedField;
                 do {
                     handler2 = GetSingleReportCompletedEvent;
                     // A null value leaves the list unchanged and the swap rewrites the same
                     // reference, so subscribing null has no effect and raises no error.
                     GetSingleReportCompletedEventHandler handler3 = ((GetSingleReportCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetSingleReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gft, handler3, handler2);
+                    GetSingleReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetSingleReportCompletedField, handler3, handler2);
                 }
                 while ((object)GetSingleReportCompletedEvent != (object)handler2);
             }
@@ -81,13 +81,13 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // not throw in that case.
             remove {
                 GetSingleReportCompletedEventHandler handler2;
-                GetSingleReportCompletedEventHandler GetSingleReportCompletedEvent = this.gft;
+                GetSingleReportCompletedEventHandler GetSingleReportCompletedEvent = this.GetSingleReportCompletedField;
                 do {
                     handler2 = GetSingleReportCompletedEvent;
                     // When the last handler goes, Remove returns null, so the field reads exactly
                     // as it did before anything subscribed.
                     GetSingleReportCompletedEventHandler handler3 = ((GetSingleReportCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetSingleReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gft, handler3, handler2);
+                    GetSingleReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetSingleReportCompletedField, handler3, handler2);
                 }
                 while ((object)GetSingleReportCompletedEvent != (object)handler2);
             }
@@ -99,11 +99,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // go round several times, but every pass rebuilds from the newest list.
             add {
                 GetHTMLFromFileCompletedEventHandler handler2;
-                GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompletedEvent = this.gfu;
+                GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompletedEvent = this.GetHTMLFromFileCompletedField;
                 do {
                     handler2 = GetHTMLFromFileCompletedEvent;
                     GetHTMLFromFileCompletedEventHandler handler3 = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetHTMLFromFileCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfu, handler3, handler2);
+                    GetHTMLFromFileCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetHTMLFromFileCompletedField, handler3, handler2);
                 }
                 while ((object)GetHTMLFromFileCompletedEvent != (object)handler2);
             }
@@ -111,11 +111,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // as one unbroken run in the current list; otherwise nothing is removed.
             remove {
                 GetHTMLFromFileCompletedEventHandler handler2;
-                GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompletedEvent = this.gfu;
+                GetHTMLFromFileCompletedEventHandler GetHTMLFromFileCompletedEvent = this.GetHTMLFromFileCompletedField;
                 do {
                     handler2 = GetHTMLFromFileCompletedEvent;
                     GetHTMLFromFileCompletedEventHandler handler3 = ((GetHTMLFromFileCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetHTMLFromFileCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfu, handler3, handler2);
+                    GetHTMLFromFileCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetHTMLFromFileCompletedField, handler3, handler2);
                 }
                 while ((object)GetHTMLFromFileCompletedEvent != (object)handler2);
             }
@@ -127,11 +127,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // existing list.
             add {
                 GetReportHtmlCompletedEventHandler handler2;
-                GetReportHtmlCompletedEventHandler GetReportHtmlCompletedEvent = this.gfv;
+                GetReportHtmlCompletedEventHandler GetReportHtmlCompletedEvent = this.GetReportHtmlCompletedField;
                 do {
                     handler2 = GetReportHtmlCompletedEvent;
                     GetReportHtmlCompletedEventHandler handler3 = ((GetReportHtmlCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetReportHtmlCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfv, handler3, handler2);
+                    GetReportHtmlCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetReportHtmlCompletedField, handler3, handler2);
                 }
                 while ((object)GetReportHtmlCompletedEvent != (object)handler2);
             }
@@ -139,11 +139,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // the earlier one stays subscribed.
             remove {
                 GetReportHtmlCompletedEventHandler handler2;
-                GetReportHtmlCompletedEventHandler GetReportHtmlCompletedEvent = this.gfv;
+                GetReportHtmlCompletedEventHandler GetReportHtmlCompletedEvent = this.GetReportHtmlCompletedField;
                 do {
                     handler2 = GetReportHtmlCompletedEvent;
                     GetReportHtmlCompletedEventHandler handler3 = ((GetReportHtmlCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetReportHtmlCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfv, handler3, handler2);
+                    GetReportHtmlCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetReportHtmlCompletedField, handler3, handler2);
                 }
                 while ((object)GetReportHtmlCompletedEvent != (object)handler2);
             }
@@ -155,11 +155,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // assignment. That is what lets the retry test notice a competing update.
             add {
                 GetReportXlsxCompletedEventHandler handler2;
-                GetReportXlsxCompletedEventHandler GetReportXlsxCompletedEvent = this.gfw;
+                GetReportXlsxCompletedEventHandler GetReportXlsxCompletedEvent = this.GetReportXlsxCompletedField;
                 do {
                     handler2 = GetReportXlsxCompletedEvent;
                     GetReportXlsxCompletedEventHandler handler3 = ((GetReportXlsxCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetReportXlsxCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfw, handler3, handler2);
+                    GetReportXlsxCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetReportXlsxCompletedField, handler3, handler2);
                 }
                 while ((object)GetReportXlsxCompletedEvent != (object)handler2);
             }
@@ -167,11 +167,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // the field.
             remove {
                 GetReportXlsxCompletedEventHandler handler2;
-                GetReportXlsxCompletedEventHandler GetReportXlsxCompletedEvent = this.gfw;
+                GetReportXlsxCompletedEventHandler GetReportXlsxCompletedEvent = this.GetReportXlsxCompletedField;
                 do {
                     handler2 = GetReportXlsxCompletedEvent;
                     GetReportXlsxCompletedEventHandler handler3 = ((GetReportXlsxCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetReportXlsxCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfw, handler3, handler2);
+                    GetReportXlsxCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetReportXlsxCompletedField, handler3, handler2);
                 }
                 while ((object)GetReportXlsxCompletedEvent != (object)handler2);
             }
@@ -183,11 +183,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // delegate type. Combine throws only when the types differ.
             add {
                 GetReportCSVCompletedEventHandler handler2;
-                GetReportCSVCompletedEventHandler GetReportCSVCompletedEvent = this.gfx;
+                GetReportCSVCompletedEventHandler GetReportCSVCompletedEvent = this.GetReportCSVCompletedField;
                 do {
                     handler2 = GetReportCSVCompletedEvent;
                     GetReportCSVCompletedEventHandler handler3 = ((GetReportCSVCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetReportCSVCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfx, handler3, handler2);
+                    GetReportCSVCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetReportCSVCompletedField, handler3, handler2);
                 }
                 while ((object)GetReportCSVCompletedEvent != (object)handler2);
             }
@@ -195,11 +195,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // against the list the other one published.
             remove {
                 GetReportCSVCompletedEventHandler handler2;
-                GetReportCSVCompletedEventHandler GetReportCSVCompletedEvent = this.gfx;
+                GetReportCSVCompletedEventHandler GetReportCSVCompletedEvent = this.GetReportCSVCompletedField;
                 do {
                     handler2 = GetReportCSVCompletedEvent;
                     GetReportCSVCompletedEventHandler handler3 = ((GetReportCSVCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetReportCSVCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfx, handler3, handler2);
+                    GetReportCSVCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetReportCSVCompletedField, handler3, handler2);
                 }
                 while ((object)GetReportCSVCompletedEvent != (object)handler2);
             }
@@ -211,22 +211,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // from inside its own invocation.
             add {
                 GetReportPDFCompletedEventHandler handler2;
-                GetReportPDFCompletedEventHandler GetReportPDFCompletedEvent = this.gfy;
+                GetReportPDFCompletedEventHandler GetReportPDFCompletedEvent = this.GetReportPDFCompletedField;
                 do {
                     handler2 = GetReportPDFCompletedEvent;
                     GetReportPDFCompletedEventHandler handler3 = ((GetReportPDFCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetReportPDFCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfy, handler3, handler2);
+                    GetReportPDFCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetReportPDFCompletedField, handler3, handler2);
                 }
                 while ((object)GetReportPDFCompletedEvent != (object)handler2);
             }
             // Removing and re-adding the same handler moves it to the end of the invocation order.
             remove {
                 GetReportPDFCompletedEventHandler handler2;
-                GetReportPDFCompletedEventHandler GetReportPDFCompletedEvent = this.gfy;
+                GetReportPDFCompletedEventHandler GetReportPDFCompletedEvent = this.GetReportPDFCompletedField;
                 do {
                     handler2 = GetReportPDFCompletedEvent;
                     GetReportPDFCompletedEventHandler handler3 = ((GetReportPDFCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetReportPDFCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfy, handler3, handler2);
+                    GetReportPDFCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetReportPDFCompletedField, handler3, handler2);
                 }
                 while ((object)GetReportPDFCompletedEvent != (object)handler2);
             }
@@ -238,11 +238,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // handler.
             add {
                 GetReportRTFCompletedEventHandler handler2;
-                GetReportRTFCompletedEventHandler GetReportRTFCompletedEvent = this.gfz;
+                GetReportRTFCompletedEventHandler GetReportRTFCompletedEvent = this.GetReportRTFCompletedField;
                 do {
                     handler2 = GetReportRTFCompletedEvent;
                     GetReportRTFCompletedEventHandler handler3 = ((GetReportRTFCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetReportRTFCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfz, handler3, handler2);
+                    GetReportRTFCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetReportRTFCompletedField, handler3, handler2);
                 }
                 while ((object)GetReportRTFCompletedEvent != (object)handler2);
             }
@@ -250,11 +250,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // the loop after a single pass.
             remove {
                 GetReportRTFCompletedEventHandler handler2;
-                GetReportRTFCompletedEventHandler GetReportRTFCompletedEvent = this.gfz;
+                GetReportRTFCompletedEventHandler GetReportRTFCompletedEvent = this.GetReportRTFCompletedField;
                 do {
                     handler2 = GetReportRTFCompletedEvent;
                     GetReportRTFCompletedEventHandler handler3 = ((GetReportRTFCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetReportRTFCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gfz, handler3, handler2);
+                    GetReportRTFCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetReportRTFCompletedField, handler3, handler2);
                 }
                 while ((object)GetReportRTFCompletedEvent != (object)handler2);
             }
@@ -266,22 +266,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // subscribers are never invoked for those calls.
             add {
                 AddDiscountSetCompletedEventHandler handler2;
-                AddDiscountSetCompletedEventHandler AddDiscountSetCompletedEvent = this.gga;
+                AddDiscountSetCompletedEventHandler AddDiscountSetCompletedEvent = this.AddDiscountSetCompletedField;
                 do {
                     handler2 = AddDiscountSetCompletedEvent;
                     AddDiscountSetCompletedEventHandler handler3 = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    AddDiscountSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gga, handler3, handler2);
+                    AddDiscountSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.AddDiscountSetCompletedField, handler3, handler2);
                 }
                 while ((object)AddDiscountSetCompletedEvent != (object)handler2);
             }
             // Unsubscribing the only discount-set handler resets the field to null.
             remove {
                 AddDiscountSetCompletedEventHandler handler2;
-                AddDiscountSetCompletedEventHandler AddDiscountSetCompletedEvent = this.gga;
+                AddDiscountSetCompletedEventHandler AddDiscountSetCompletedEvent = this.AddDiscountSetCompletedField;
                 do {
                     handler2 = AddDiscountSetCompletedEvent;
                     AddDiscountSetCompletedEventHandler handler3 = ((AddDiscountSetCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    AddDiscountSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gga, handler3, handler2);
+                    AddDiscountSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.AddDiscountSetCompletedField, handler3, handler2);
                 }
                 while ((object)AddDiscountSetCompletedEvent != (object)handler2);
             }
@@ -293,11 +293,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // separate lists, and each list must be unsubscribed on its own.
             add {
                 EditDiscountSetCompletedEventHandler handler2;
-                EditDiscountSetCompletedEventHandler EditDiscountSetCompletedEvent = this.ggb;
+                EditDiscountSetCompletedEventHandler EditDiscountSetCompletedEvent = this.EditDiscountSetCompletedField;
                 do {
                     handler2 = EditDiscountSetCompletedEvent;
                     EditDiscountSetCompletedEventHandler handler3 = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    EditDiscountSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggb, handler3, handler2);
+                    EditDiscountSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.EditDiscountSetCompletedField, handler3, handler2);
                 }
                 while ((object)EditDiscountSetCompletedEvent != (object)handler2);
             }
@@ -305,11 +305,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // method unsubscribes the one added earlier.
             remove {
                 EditDiscountSetCompletedEventHandler handler2;
-                EditDiscountSetCompletedEventHandler EditDiscountSetCompletedEvent = this.ggb;
+                EditDiscountSetCompletedEventHandler EditDiscountSetCompletedEvent = this.EditDiscountSetCompletedField;
                 do {
                     handler2 = EditDiscountSetCompletedEvent;
                     EditDiscountSetCompletedEventHandler handler3 = ((EditDiscountSetCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    EditDiscountSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggb, handler3, handler2);
+                    EditDiscountSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.EditDiscountSetCompletedField, handler3, handler2);
                 }
                 while ((object)EditDiscountSetCompletedEvent != (object)handler2);
             }
@@ -321,11 +321,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // attempt started from.
             add {
                 GetAllLookUpCompletedEventHandler handler2;
-                GetAllLookUpCompletedEventHandler GetAllLookUpCompletedEvent = this.ggc;
+                GetAllLookUpCompletedEventHandler GetAllLookUpCompletedEvent = this.GetAllLookUpCompletedField;
                 do {
                     handler2 = GetAllLookUpCompletedEvent;
                     GetAllLookUpCompletedEventHandler handler3 = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetAllLookUpCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggc, handler3, handler2);
+                    GetAllLookUpCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllLookUpCompletedField, handler3, handler2);
                 }
                 while ((object)GetAllLookUpCompletedEvent != (object)handler2);
             }
@@ -334,11 +334,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // unchanged.
             remove {
                 GetAllLookUpCompletedEventHandler handler2;
-                GetAllLookUpCompletedEventHandler GetAllLookUpCompletedEvent = this.ggc;
+                GetAllLookUpCompletedEventHandler GetAllLookUpCompletedEvent = this.GetAllLookUpCompletedField;
                 do {
                     handler2 = GetAllLookUpCompletedEvent;
                     GetAllLookUpCompletedEventHandler handler3 = ((GetAllLookUpCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetAllLookUpCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggc, handler3, handler2);
+                    GetAllLookUpCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllLookUpCompletedField, handler3, handler2);
                 }
                 while ((object)GetAllLookUpCompletedEvent != (object)handler2);
             }
@@ -350,11 +350,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // the swap and retry.
             add {
                 AddTenderTypeCompletedEventHandler handler2;
-                AddTenderTypeCompletedEventHandler AddTenderTypeCompletedEvent = this.ggd;
+                AddTenderTypeCompletedEventHandler AddTenderTypeCompletedEvent = this.AddTenderTypeCompletedField;
                 do {
                     handler2 = AddTenderTypeCompletedEvent;
                     AddTenderTypeCompletedEventHandler handler3 = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    AddTenderTypeCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggd, handler3, handler2);
+                    AddTenderTypeCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.AddTenderTypeCompletedField, handler3, handler2);
                 }
                 while ((object)AddTenderTypeCompletedEvent != (object)handler2);
             }
@@ -362,11 +362,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // succeeded.
             remove {
                 AddTenderTypeCompletedEventHandler handler2;
-                AddTenderTypeCompletedEventHandler AddTenderTypeCompletedEvent = this.ggd;
+                AddTenderTypeCompletedEventHandler AddTenderTypeCompletedEvent = this.AddTenderTypeCompletedField;
                 do {
                     handler2 = AddTenderTypeCompletedEvent;
                     AddTenderTypeCompletedEventHandler handler3 = ((AddTenderTypeCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    AddTenderTypeCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggd, handler3, handler2);
+                    AddTenderTypeCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.AddTenderTypeCompletedField, handler3, handler2);
                 }
                 while ((object)AddTenderTypeCompletedEvent != (object)handler2);
             }
@@ -378,22 +378,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // unchanged.
             add {
                 GetRestaurantNameCompletedEventHandler handler2;
-                GetRestaurantNameCompletedEventHandler GetRestaurantNameCompletedEvent = this.gge;
+                GetRestaurantNameCompletedEventHandler GetRestaurantNameCompletedEvent = this.GetRestaurantNameCompletedField;
                 do {
                     handler2 = GetRestaurantNameCompletedEvent;
                     GetRestaurantNameCompletedEventHandler handler3 = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetRestaurantNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gge, handler3, handler2);
+                    GetRestaurantNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetRestaurantNameCompletedField, handler3, handler2);
                 }
                 while ((object)GetRestaurantNameCompletedEvent != (object)handler2);
             }
             // Unsubscribing a null value is accepted and changes nothing.
             remove {
                 GetRestaurantNameCompletedEventHandler handler2;
-                GetRestaurantNameCompletedEventHandler GetRestaurantNameCompletedEvent = this.gge;
+                GetRestaurantNameCompletedEventHandler GetRestaurantNameCompletedEvent = this.GetRestaurantNameCompletedField;
                 do {
                     handler2 = GetRestaurantNameCompletedEvent;
                     GetRestaurantNameCompletedEventHandler handler3 = ((GetRestaurantNameCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetRestaurantNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.gge, handler3, handler2);
+                    GetRestaurantNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetRestaurantNameCompletedField, handler3, handler2);
                 }
                 while ((object)GetRestaurantNameCompletedEvent != (object)handler2);
             }
@@ -405,11 +405,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // or one with the same target and method.
             add {
                 GetDSForReportCompletedEventHandler handler2;
-                GetDSForReportCompletedEventHandler GetDSForReportCompletedEvent = this.ggf;
+                GetDSForReportCompletedEventHandler GetDSForReportCompletedEvent = this.GetDSForReportCompletedField;
                 do {
                     handler2 = GetDSForReportCompletedEvent;
                     GetDSForReportCompletedEventHandler handler3 = ((GetDSForReportCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetDSForReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggf, handler3, handler2);
+                    GetDSForReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetDSForReportCompletedField, handler3, handler2);
                 }
                 while ((object)GetDSForReportCompletedEvent != (object)handler2);
             }
@@ -417,11 +417,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // last in the list at the moment of the successful swap.
             remove {
                 GetDSForReportCompletedEventHandler handler2;
-                GetDSForReportCompletedEventHandler GetDSForReportCompletedEvent = this.ggf;
+                GetDSForReportCompletedEventHandler GetDSForReportCompletedEvent = this.GetDSForReportCompletedField;
                 do {
                     handler2 = GetDSForReportCompletedEvent;
                     GetDSForReportCompletedEventHandler handler3 = ((GetDSForReportCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetDSForReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggf, handler3, handler2);
+                    GetDSForReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetDSForReportCompletedField, handler3, handler2);
                 }
                 while ((object)GetDSForReportCompletedEvent != (object)handler2);
             }
@@ -433,11 +433,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // that exact spelling.
             add {
                 addFavoriteReportCompletedEventHandler handler2;
-                addFavoriteReportCompletedEventHandler addFavoriteReportCompletedEvent = this.ggg;
+                addFavoriteReportCompletedEventHandler addFavoriteReportCompletedEvent = this.addFavoriteReportCompletedField;
                 do {
                     handler2 = addFavoriteReportCompletedEvent;
                     addFavoriteReportCompletedEventHandler handler3 = ((addFavoriteReportCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    addFavoriteReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggg, handler3, handler2);
+                    addFavoriteReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.addFavoriteReportCompletedField, handler3, handler2);
                 }
                 while ((object)addFavoriteReportCompletedEvent != (object)handler2);
             }
@@ -445,11 +445,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // before any subscription.
             remove {
                 addFavoriteReportCompletedEventHandler handler2;
-                addFavoriteReportCompletedEventHandler addFavoriteReportCompletedEvent = this.ggg;
+                addFavoriteReportCompletedEventHandler addFavoriteReportCompletedEvent = this.addFavoriteReportCompletedField;
                 do {
                     handler2 = addFavoriteReportCompletedEvent;
                     addFavoriteReportCompletedEventHandler handler3 = ((addFavoriteReportCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    addFavoriteReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggg, handler3, handler2);
+                    addFavoriteReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.addFavoriteReportCompletedField, handler3, handler2);
                 }
                 while ((object)addFavoriteReportCompletedEvent != (object)handler2);
             }
@@ -461,11 +461,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // favourites notify different handler lists.
             add {
                 deleteFavoriteReportCompletedEventHandler handler2;
-                deleteFavoriteReportCompletedEventHandler deleteFavoriteReportCompletedEvent = this.ggh;
+                deleteFavoriteReportCompletedEventHandler deleteFavoriteReportCompletedEvent = this.deleteFavoriteReportCompletedField;
                 do {
                     handler2 = deleteFavoriteReportCompletedEvent;
                     deleteFavoriteReportCompletedEventHandler handler3 = ((deleteFavoriteReportCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    deleteFavoriteReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggh, handler3, handler2);
+                    deleteFavoriteReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteFavoriteReportCompletedField, handler3, handler2);
                 }
                 while ((object)deleteFavoriteReportCompletedEvent != (object)handler2);
             }
@@ -473,11 +473,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // because Remove searches only this event's list.
             remove {
                 deleteFavoriteReportCompletedEventHandler handler2;
-                deleteFavoriteReportCompletedEventHandler deleteFavoriteReportCompletedEvent = this.ggh;
+                deleteFavoriteReportCompletedEventHandler deleteFavoriteReportCompletedEvent = this.deleteFavoriteReportCompletedField;
                 do {
                     handler2 = deleteFavoriteReportCompletedEvent;
                     deleteFavoriteReportCompletedEventHandler handler3 = ((deleteFavoriteReportCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    deleteFavoriteReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggh, handler3, handler2);
+                    deleteFavoriteReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteFavoriteReportCompletedField, handler3, handler2);
                 }
                 while ((object)deleteFavoriteReportCompletedEvent != (object)handler2);
             }
@@ -489,11 +489,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // makes this one retry.
             add {
                 GetRevCenterCompletedEventHandler handler2;
-                GetRevCenterCompletedEventHandler GetRevCenterCompletedEvent = this.ggi;
+                GetRevCenterCompletedEventHandler GetRevCenterCompletedEvent = this.GetRevCenterCompletedField;
                 do {
                     handler2 = GetRevCenterCompletedEvent;
                     GetRevCenterCompletedEventHandler handler3 = ((GetRevCenterCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetRevCenterCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggi, handler3, handler2);
+                    GetRevCenterCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetRevCenterCompletedField, handler3, handler2);
                 }
                 while ((object)GetRevCenterCompletedEvent != (object)handler2);
             }
@@ -501,11 +501,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // returned, not from a stale copy.
             remove {
                 GetRevCenterCompletedEventHandler handler2;
-                GetRevCenterCompletedEventHandler GetRevCenterCompletedEvent = this.ggi;
+                GetRevCenterCompletedEventHandler GetRevCenterCompletedEvent = this.GetRevCenterCompletedField;
                 do {
                     handler2 = GetRevCenterCompletedEvent;
                     GetRevCenterCompletedEventHandler handler3 = ((GetRevCenterCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetRevCenterCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggi, handler3, handler2);
+                    GetRevCenterCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetRevCenterCompletedField, handler3, handler2);
                 }
                 while ((object)GetRevCenterCompletedEvent != (object)handler2);
             }
@@ -517,11 +517,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // order their swaps succeed.
             add {
                 GetActiveUsersCompletedEventHandler handler2;
-                GetActiveUsersCompletedEventHandler GetActiveUsersCompletedEvent = this.ggj;
+                GetActiveUsersCompletedEventHandler GetActiveUsersCompletedEvent = this.GetActiveUsersCompletedField;
                 do {
                     handler2 = GetActiveUsersCompletedEvent;
                     GetActiveUsersCompletedEventHandler handler3 = ((GetActiveUsersCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetActiveUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggj, handler3, handler2);
+                    GetActiveUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetActiveUsersCompletedField, handler3, handler2);
                 }
                 while ((object)GetActiveUsersCompletedEvent != (object)handler2);
             }
@@ -529,11 +529,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // runs before that add's swap succeeds.
             remove {
                 GetActiveUsersCompletedEventHandler handler2;
-                GetActiveUsersCompletedEventHandler GetActiveUsersCompletedEvent = this.ggj;
+                GetActiveUsersCompletedEventHandler GetActiveUsersCompletedEvent = this.GetActiveUsersCompletedField;
                 do {
                     handler2 = GetActiveUsersCompletedEvent;
                     GetActiveUsersCompletedEventHandler handler3 = ((GetActiveUsersCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetActiveUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggj, handler3, handler2);
+                    GetActiveUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetActiveUsersCompletedField, handler3, handler2);
                 }
                 while ((object)GetActiveUsersCompletedEvent != (object)handler2);
             }
@@ -545,22 +545,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // in place.
             add {
                 GetDailyReportCompletedEventHandler handler2;
-                GetDailyReportCompletedEventHandler GetDailyReportCompletedEvent = this.ggk;
+                GetDailyReportCompletedEventHandler GetDailyReportCompletedEvent = this.GetDailyReportCompletedField;
                 do {
                     handler2 = GetDailyReportCompletedEvent;
                     GetDailyReportCompletedEventHandler handler3 = ((GetDailyReportCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetDailyReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggk, handler3, handler2);
+                    GetDailyReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetDailyReportCompletedField, handler3, handler2);
                 }
                 while ((object)GetDailyReportCompletedEvent != (object)handler2);
             }
             // When Remove returns the same reference, the swap succeeds without changing anything.
             remove {
                 GetDailyReportCompletedEventHandler handler2;
-                GetDailyReportCompletedEventHandler GetDailyReportCompletedEvent = this.ggk;
+                GetDailyReportCompletedEventHandler GetDailyReportCompletedEvent = this.GetDailyReportCompletedField;
                 do {
                     handler2 = GetDailyReportCompletedEvent;
                     GetDailyReportCompletedEventHandler handler3 = ((GetDailyReportCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetDailyReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggk, handler3, handler2);
+                    GetDailyReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetDailyReportCompletedField, handler3, handler2);
                 }
                 while ((object)GetDailyReportCompletedEvent != (object)handler2);
             }
@@ -572,22 +572,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // only if it is added to each.
             add {
                 GetUsersDailyReportCompletedEventHandler handler2;
-                GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompletedEvent = this.ggl;
+                GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompletedEvent = this.GetUsersDailyReportCompletedField;
                 do {
                     handler2 = GetUsersDailyReportCompletedEvent;
                     GetUsersDailyReportCompletedEventHandler handler3 = ((GetUsersDailyReportCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetUsersDailyReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggl, handler3, handler2);
+                    GetUsersDailyReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetUsersDailyReportCompletedField, handler3, handler2);
                 }
                 while ((object)GetUsersDailyReportCompletedEvent != (object)handler2);
             }
             // Removing the only per-user daily-report handler sets the field back to null.
             remove {
                 GetUsersDailyReportCompletedEventHandler handler2;
-                GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompletedEvent = this.ggl;
+                GetUsersDailyReportCompletedEventHandler GetUsersDailyReportCompletedEvent = this.GetUsersDailyReportCompletedField;
                 do {
                     handler2 = GetUsersDailyReportCompletedEvent;
                     GetUsersDailyReportCompletedEventHandler handler3 = ((GetUsersDailyReportCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetUsersDailyReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggl, handler3, handler2);
+                    GetUsersDailyReportCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetUsersDailyReportCompletedField, handler3, handler2);
                 }
                 while ((object)GetUsersDailyReportCompletedEvent != (object)handler2);
             }
@@ -598,22 +598,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // Subscribing null leaves the user list handlers exactly as they were.
             add {
                 GetAllUsersCompletedEventHandler handler2;
-                GetAllUsersCompletedEventHandler GetAllUsersCompletedEvent = this.ggm;
+                GetAllUsersCompletedEventHandler GetAllUsersCompletedEvent = this.GetAllUsersCompletedField;
                 do {
                     handler2 = GetAllUsersCompletedEvent;
                     GetAllUsersCompletedEventHandler handler3 = ((GetAllUsersCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetAllUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggm, handler3, handler2);
+                    GetAllUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllUsersCompletedField, handler3, handler2);
                 }
                 while ((object)GetAllUsersCompletedEvent != (object)handler2);
             }
             // Only the later copy of a handler that was added twice is removed by each call.
             remove {
                 GetAllUsersCompletedEventHandler handler2;
-                GetAllUsersCompletedEventHandler GetAllUsersCompletedEvent = this.ggm;
+                GetAllUsersCompletedEventHandler GetAllUsersCompletedEvent = this.GetAllUsersCompletedField;
                 do {
                     handler2 = GetAllUsersCompletedEvent;
                     GetAllUsersCompletedEventHandler handler3 = ((GetAllUsersCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetAllUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggm, handler3, handler2);
+                    GetAllUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetAllUsersCompletedField, handler3, handler2);
                 }
                 while ((object)GetAllUsersCompletedEvent != (object)handler2);
             }
@@ -624,11 +624,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // The event name is spelled as declared, and subscribers must match that spelling.
             add {
                 GetJobedUsersCompletedEventHandler handler2;
-                GetJobedUsersCompletedEventHandler GetJobedUsersCompletedEvent = this.ggn;
+                GetJobedUsersCompletedEventHandler GetJobedUsersCompletedEvent = this.GetJobedUsersCompletedField;
                 do {
                     handler2 = GetJobedUsersCompletedEvent;
                     GetJobedUsersCompletedEventHandler handler3 = ((GetJobedUsersCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetJobedUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggn, handler3, handler2);
+                    GetJobedUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetJobedUsersCompletedField, handler3, handler2);
                 }
                 while ((object)GetJobedUsersCompletedEvent != (object)handler2);
             }
@@ -636,11 +636,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // each event keeps its own field.
             remove {
                 GetJobedUsersCompletedEventHandler handler2;
-                GetJobedUsersCompletedEventHandler GetJobedUsersCompletedEvent = this.ggn;
+                GetJobedUsersCompletedEventHandler GetJobedUsersCompletedEvent = this.GetJobedUsersCompletedField;
                 do {
                     handler2 = GetJobedUsersCompletedEvent;
                     GetJobedUsersCompletedEventHandler handler3 = ((GetJobedUsersCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetJobedUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggn, handler3, handler2);
+                    GetJobedUsersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetJobedUsersCompletedField, handler3, handler2);
                 }
                 while ((object)GetJobedUsersCompletedEvent != (object)handler2);
             }
@@ -651,11 +651,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // Each attempt's swap either stores the whole new list or stores nothing.
             add {
                 GetSecurityTemplateCompletedEventHandler handler2;
-                GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompletedEvent = this.ggo;
+                GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompletedEvent = this.GetSecurityTemplateCompletedField;
                 do {
                     handler2 = GetSecurityTemplateCompletedEvent;
                     GetSecurityTemplateCompletedEventHandler handler3 = ((GetSecurityTemplateCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    GetSecurityTemplateCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggo, handler3, handler2);
+                    GetSecurityTemplateCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetSecurityTemplateCompletedField, handler3, handler2);
                 }
                 while ((object)GetSecurityTemplateCompletedEvent != (object)handler2);
             }
@@ -663,11 +663,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // change published before its own swap.
             remove {
                 GetSecurityTemplateCompletedEventHandler handler2;
-                GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompletedEvent = this.ggo;
+                GetSecurityTemplateCompletedEventHandler GetSecurityTemplateCompletedEvent = this.GetSecurityTemplateCompletedField;
                 do {
                     handler2 = GetSecurityTemplateCompletedEvent;
                     GetSecurityTemplateCompletedEventHandler handler3 = ((GetSecurityTemplateCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    GetSecurityTemplateCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggo, handler3, handler2);
+                    GetSecurityTemplateCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetSecurityTemplateCompletedField, handler3, handler2);
                 }
                 while ((object)GetSecurityTemplateCompletedEvent != (object)handler2);
             }
@@ -678,22 +678,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // Handlers added here keep their add order when they are invoked.
             add {
                 UnlinkJobsFromUserCompletedEventHandler handler2;
-                UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompletedEvent = this.ggp;
+                UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompletedEvent = this.UnlinkJobsFromUserCompletedField;
                 do {
                     handler2 = UnlinkJobsFromUserCompletedEvent;
                     UnlinkJobsFromUserCompletedEventHandler handler3 = ((UnlinkJobsFromUserCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    UnlinkJobsFromUserCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggp, handler3, handler2);
+                    UnlinkJobsFromUserCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromUserCompletedField, handler3, handler2);
                 }
                 while ((object)UnlinkJobsFromUserCompletedEvent != (object)handler2);
             }
             // Removing a handler that was never added leaves the list unchanged.
             remove {
                 UnlinkJobsFromUserCompletedEventHandler handler2;
-                UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompletedEvent = this.ggp;
+                UnlinkJobsFromUserCompletedEventHandler UnlinkJobsFromUserCompletedEvent = this.UnlinkJobsFromUserCompletedField;
                 do {
                     handler2 = UnlinkJobsFromUserCompletedEvent;
                     UnlinkJobsFromUserCompletedEventHandler handler3 = ((UnlinkJobsFromUserCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    UnlinkJobsFromUserCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggp, handler3, handler2);
+                    UnlinkJobsFromUserCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.UnlinkJobsFromUserCompletedField, handler3, handler2);
                 }
                 while ((object)UnlinkJobsFromUserCompletedEvent != (object)handler2);
             }
@@ -704,22 +704,22 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // This event's field is separate from those of the category-set events below.
             add {
                 ClearScreenCatSetCompletedEventHandler handler2;
-                ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompletedEvent = this.ggq;
+                ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompletedEvent = this.ClearScreenCatSetCompletedField;
                 do {
                     handler2 = ClearScreenCatSetCompletedEvent;
                     ClearScreenCatSetCompletedEventHandler handler3 = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    ClearScreenCatSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggq, handler3, handler2);
+                    ClearScreenCatSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ClearScreenCatSetCompletedField, handler3, handler2);
                 }
                 while ((object)ClearScreenCatSetCompletedEvent != (object)handler2);
             }
             // Removing the last handler leaves the field null again.
             remove {
                 ClearScreenCatSetCompletedEventHandler handler2;
-                ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompletedEvent = this.ggq;
+                ClearScreenCatSetCompletedEventHandler ClearScreenCatSetCompletedEvent = this.ClearScreenCatSetCompletedField;
                 do {
                     handler2 = ClearScreenCatSetCompletedEvent;
                     ClearScreenCatSetCompletedEventHandler handler3 = ((ClearScreenCatSetCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    ClearScreenCatSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggq, handler3, handler2);
+                    ClearScreenCatSetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ClearScreenCatSetCompletedField, handler3, handler2);
                 }
                 while ((object)ClearScreenCatSetCompletedEvent != (object)handler2);
             }
@@ -731,11 +731,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // clear both copies.
             add {
                 AddCategoryToCategorySetCompletedEventHandler handler2;
-                AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompletedEvent = this.ggr;
+                AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompletedEvent = this.AddCategoryToCategorySetCompletedField;
                 do {
                     handler2 = AddCategoryToCategorySetCompletedEvent;
                     AddCategoryToCategorySetCompletedEventHandler handler3 = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    AddCategoryToCategorySetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggr, handler3, handler2);
+                    AddCategoryToCategorySetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.AddCategoryToCategorySetCompletedField, handler3, handler2);
                 }
                 while ((object)AddCategoryToCategorySetCompletedEvent != (object)handler2);
             }
@@ -743,11 +743,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // from.
             remove {
                 AddCategoryToCategorySetCompletedEventHandler handler2;
-                AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompletedEvent = this.ggr;
+                AddCategoryToCategorySetCompletedEventHandler AddCategoryToCategorySetCompletedEvent = this.AddCategoryToCategorySetCompletedField;
                 do {
                     handler2 = AddCategoryToCategorySetCompletedEvent;
                     AddCategoryToCategorySetCompletedEventHandler handler3 = ((AddCategoryToCategorySetCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    AddCategoryToCategorySetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggr, handler3, handler2);
+                    AddCategoryToCategorySetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.AddCategoryToCategorySetCompletedField, handler3, handler2);
                 }
                 while ((object)AddCategoryToCategorySetCompletedEvent != (object)handler2);
             }
@@ -759,11 +759,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // subscribers all end up in the list.
             add {
                 EnsureUniqueOrdinalForCategorySetCompletedEventHandler handler2;
-                EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompletedEvent = this.ggs;
+                EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompletedEvent = this.EnsureUniqueOrdinalForCategorySetCompletedField;
                 do {
                     handler2 = EnsureUniqueOrdinalForCategorySetCompletedEvent;
                     EnsureUniqueOrdinalForCategorySetCompletedEventHandler handler3 = ((EnsureUniqueOrdinalForCategorySetCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    EnsureUniqueOrdinalForCategorySetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggs, handler3, handler2);
+                    EnsureUniqueOrdinalForCategorySetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.EnsureUniqueOrdinalForCategorySetCompletedField, handler3, handler2);
                 }
                 while ((object)EnsureUniqueOrdinalForCategorySetCompletedEvent != (object)handler2);
             }
@@ -771,11 +771,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_2_6323 {
             // unchanged.
             remove {
                 EnsureUniqueOrdinalForCategorySetCompletedEventHandler handler2;
-                EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompletedEvent = this.ggs;
+                EnsureUniqueOrdinalForCategorySetCompletedEventHandler EnsureUniqueOrdinalForCategorySetCompletedEvent = this.EnsureUniqueOrdinalForCategorySetCompletedField;
                 do {
                     handler2 = EnsureUniqueOrdinalForCategorySetCompletedEvent;
                     EnsureUniqueOrdinalForCategorySetCompletedEventHandler handler3 = ((EnsureUniqueOrdinalForCategorySetCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    EnsureUniqueOrdinalForCategorySetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ggs, handler3, handler2);
+                    EnsureUniqueOrdinalForCategorySetCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.EnsureUniqueOrdinalForCategorySetCompletedField, handler3, handler2);
                 }
                 while ((object)EnsureUniqueOrdinalForCategorySetCompletedEvent != (object)handler2);
             }

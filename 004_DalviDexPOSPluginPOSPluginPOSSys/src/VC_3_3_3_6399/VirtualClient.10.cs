@@ -49,158 +49,158 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event CommitPendingTicketWithNoTransactionCompletedEventHandler CommitPendingTicketWithNoTransactionCompleted {
             // Each event must use its own field in both add and remove. A remove that points at a
             // different field finds nothing and leaves the handler attached, with no error.
-            add { SubscribeHandler(ref hau, value); }
-            remove { UnsubscribeHandler(ref hau, value); }
+            add { SubscribeHandler(ref CommitPendingTicketWithNoTransactionCompletedField, value); }
+            remove { UnsubscribeHandler(ref CommitPendingTicketWithNoTransactionCompletedField, value); }
         }
         
         /// <remarks/>
         public event TrialCommitCompletedEventHandler TrialCommitCompleted {
-            add { SubscribeHandler(ref hav, value); }
-            remove { UnsubscribeHandler(ref hav, value); }
+            add { SubscribeHandler(ref TrialCommitCompletedField, value); }
+            remove { UnsubscribeHandler(ref TrialCommitCompletedField, value); }
         }
         
         /// <remarks/>
         public event AssociateCustomerTicketsCompletedEventHandler AssociateCustomerTicketsCompleted {
-            add { SubscribeHandler(ref haw, value); }
-            remove { UnsubscribeHandler(ref haw, value); }
+            add { SubscribeHandler(ref AssociateCustomerTicketsCompletedField, value); }
+            remove { UnsubscribeHandler(ref AssociateCustomerTicketsCompletedField, value); }
         }
         
         /// <remarks/>
         public event VoidTicketCompletedEventHandler VoidTicketCompleted {
-            add { SubscribeHandler(ref hax, value); }
-            remove { UnsubscribeHandler(ref hax, value); }
+            add { SubscribeHandler(ref VoidTicketCompletedField, value); }
+            remove { UnsubscribeHandler(ref VoidTicketCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetRecentTicketsForCustomerCompletedEventHandler GetRecentTicketsForCustomerCompleted {
-            add { SubscribeHandler(ref hay, value); }
-            remove { UnsubscribeHandler(ref hay, value); }
+            add { SubscribeHandler(ref GetRecentTicketsForCustomerCompletedField, value); }
+            remove { UnsubscribeHandler(ref GetRecentTicketsForCustomerCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetTicketMenuItemsCompletedEventHandler GetTicketMenuItemsCompleted {
-            add { SubscribeHandler(ref haz, value); }
-            remove { UnsubscribeHandler(ref haz, value); }
+            add { SubscribeHandler(ref GetTicketMenuItemsCompletedField, value); }
+            remove { UnsubscribeHandler(ref GetTicketMenuItemsCompletedField, value); }
         }
         
         /// <remarks/>
         public event getTicketHeadersCompletedEventHandler getTicketHeadersCompleted {
-            add { SubscribeHandler(ref hba, value); }
-            remove { UnsubscribeHandler(ref hba, value); }
+            add { SubscribeHandler(ref getTicketHeadersCompletedField, value); }
+            remove { UnsubscribeHandler(ref getTicketHeadersCompletedField, value); }
         }
         
         /// <remarks/>
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
-            add { SubscribeHandler(ref hbb, value); }
-            remove { UnsubscribeHandler(ref hbb, value); }
+            add { SubscribeHandler(ref getTicketContentsCompletedField, value); }
+            remove { UnsubscribeHandler(ref getTicketContentsCompletedField, value); }
         }
         
         /// <remarks/>
         public event getTransForTicketCompletedEventHandler getTransForTicketCompleted {
-            add { SubscribeHandler(ref hbc, value); }
-            remove { UnsubscribeHandler(ref hbc, value); }
+            add { SubscribeHandler(ref getTransForTicketCompletedField, value); }
+            remove { UnsubscribeHandler(ref getTransForTicketCompletedField, value); }
         }
         
         /// <remarks/>
         public event canReopenTicketCompletedEventHandler canReopenTicketCompleted {
-            add { SubscribeHandler(ref hbd, value); }
-            remove { UnsubscribeHandler(ref hbd, value); }
+            add { SubscribeHandler(ref canReopenTicketCompletedField, value); }
+            remove { UnsubscribeHandler(ref canReopenTicketCompletedField, value); }
         }
         
         /// <remarks/>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
-            add { SubscribeHandler(ref hbe, value); }
-            remove { UnsubscribeHandler(ref hbe, value); }
+            add { SubscribeHandler(ref ReopenClosedTicketCompletedField, value); }
+            remove { UnsubscribeHandler(ref ReopenClosedTicketCompletedField, value); }
         }
         
         /// <remarks/>
         public event MakeGuestCheckForPrinterCompletedEventHandler MakeGuestCheckForPrinterCompleted {
-            add { SubscribeHandler(ref hbf, value); }
-            remove { UnsubscribeHandler(ref hbf, value); }
+            add { SubscribeHandler(ref MakeGuestCheckForPrinterCompletedField, value); }
+            remove { UnsubscribeHandler(ref MakeGuestCheckForPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event MakePrintJobForSlipPrinterCompletedEventHandler MakePrintJobForSlipPrinterCompleted {
-            add { SubscribeHandler(ref hbg, value); }
-            remove { UnsubscribeHandler(ref hbg, value); }
+            add { SubscribeHandler(ref MakePrintJobForSlipPrinterCompletedField, value); }
+            remove { UnsubscribeHandler(ref MakePrintJobForSlipPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetGuestCheckCompletedEventHandler GetGuestCheckCompleted {
-            add { SubscribeHandler(ref hbh, value); }
-            remove { UnsubscribeHandler(ref hbh, value); }
+            add { SubscribeHandler(ref GetGuestCheckCompletedField, value); }
+            remove { UnsubscribeHandler(ref GetGuestCheckCompletedField, value); }
         }
         
         /// <remarks/>
         public event GetTransactionReceiptCompletedEventHandler GetTransactionReceiptCompleted {
-            add { SubscribeHandler(ref hbi, value); }
-            remove { UnsubscribeHandler(ref hbi, value); }
+            add { SubscribeHandler(ref GetTransactionReceiptCompletedField, value); }
+            remove { UnsubscribeHandler(ref GetTransactionReceiptCompletedField, value); }
         }
         
         /// <remarks/>
         public event MakeTransactionReceiptForPrinterCompletedEventHandler MakeTransactionReceiptForPrinterCompleted {
-            add { SubscribeHandler(ref hbj, value); }
-            remove { UnsubscribeHandler(ref hbj, value); }
+            add { SubscribeHandler(ref MakeTransactionReceiptForPrinterCompletedField, value); }
+            remove { UnsubscribeHandler(ref MakeTransactionReceiptForPrinterCompletedField, value); }
         }
         
         /// <remarks/>
         public event CancelTransactionCompletedEventHandler CancelTransactionCompleted {
-            add { SubscribeHandler(ref hbk, value); }
-            remove { UnsubscribeHandler(ref hbk, value); }
+            add { SubscribeHandler(ref CancelTransactionCompletedField, value); }
+            remove { UnsubscribeHandler(ref CancelTransactionCompletedField, value); }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemsCompletedEventHandler ReleaseHeldItemsCompleted {
-            add { SubscribeHandler(ref hbl, value); }
-            remove { UnsubscribeHandler(ref hbl, value); }
+            add { SubscribeHandler(ref ReleaseHeldItemsCompletedField, value); }
+            remove { UnsubscribeHandler(ref ReleaseHeldItemsCompletedField, value); }
         }
         
         /// <remarks/>
         public event ReleaseHeldItemCompletedEventHandler ReleaseHeldItemCompleted {
-            add { SubscribeHandler(ref hbm, value); }
-            remove { UnsubscribeHandler(ref hbm, value); }
+            add { SubscribeHandler(ref ReleaseHeldItemCompletedField, value); }
+            remove { UnsubscribeHandler(ref ReleaseHeldItemCompletedField, value); }
         }
         
         /// <remarks/>
         public event addTransactionToTicketCompletedEventHandler addTransactionToTicketCompleted {
-            add { SubscribeHandler(ref hbn, value); }
-            remove { UnsubscribeHandler(ref hbn, value); }
+            add { SubscribeHandler(ref addTransactionToTicketCompletedField, value); }
+            remove { UnsubscribeHandler(ref addTransactionToTicketCompletedField, value); }
         }
         
         /// <remarks/>
         public event RemoveTaxFromTicketCompletedEventHandler RemoveTaxFromTicketCompleted {
-            add { SubscribeHandler(ref hbo, value); }
-            remove { UnsubscribeHandler(ref hbo, value); }
+            add { SubscribeHandler(ref RemoveTaxFromTicketCompletedField, value); }
+            remove { UnsubscribeHandler(ref RemoveTaxFromTicketCompletedField, value); }
         }
         
         /// <remarks/>
         public event AddTaxToTicketCompletedEventHandler AddTaxToTicketCompleted {
-            add { SubscribeHandler(ref hbp, value); }
-            remove { UnsubscribeHandler(ref hbp, value); }
+            add { SubscribeHandler(ref AddTaxToTicketCompletedField, value); }
+            remove { UnsubscribeHandler(ref AddTaxToTicketCompletedField, value); }
         }
         
         /// <remarks/>
         public event AddGratuityCompletedEventHandler AddGratuityCompleted {
-            add { SubscribeHandler(ref hbq, value); }
-            remove { UnsubscribeHandler(ref hbq, value); }
+            add { SubscribeHandler(ref AddGratuityCompletedField, value); }
+            remove { UnsubscribeHandler(ref AddGratuityCompletedField, value); }
         }
         
         /// <remarks/>
         public event RemoveGratuityCompletedEventHandler RemoveGratuityCompleted {
-            add { SubscribeHandler(ref hbr, value); }
-            remove { UnsubscribeHandler(ref hbr, value); }
+            add { SubscribeHandler(ref RemoveGratuityCompletedField, value); }
+            remove { UnsubscribeHandler(ref RemoveGratuityCompletedField, value); }
         }
         
         /// <remarks/>
         public event addDiscountToTicketCompletedEventHandler addDiscountToTicketCompleted {
-            add { SubscribeHandler(ref hbs, value); }
-            remove { UnsubscribeHandler(ref hbs, value); }
+            add { SubscribeHandler(ref addDiscountToTicketCompletedField, value); }
+            remove { UnsubscribeHandler(ref addDiscountToTicketCompletedField, value); }
         }
         
         /// <remarks/>
         public event addDiscountToItemCompletedEventHandler addDiscountToItemCompleted {
-            add { SubscribeHandler(ref hbt, value); }
-            remove { UnsubscribeHandler(ref hbt, value); }
+            add { SubscribeHandler(ref addDiscountToItemCompletedField, value); }
+            remove { UnsubscribeHandler(ref addDiscountToItemCompletedField, value); }
         }
     }
 }

@@ -24,12 +24,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         /// in e.Error instead of being thrown, so handlers must check it before reading the reply.
         /// </summary>
         private void OnAddItemGroupOperationCompleted(object arg) {
-            // With nothing attached to gyn, the reply and any error are dropped with no trace.
-            if ((this.gyn != null)) {
+            // With nothing attached to AddItemGroupCompletedField, the reply and any error are dropped with no trace.
+            if ((this.AddItemGroupCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // e.Results holds the raw reply values, and the event args read the result from
                 // it. e.UserState is the object the caller passed in, returned unchanged.
-                this.gyn(this, new AddItemGroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddItemGroupCompletedField(this, new AddItemGroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -67,10 +67,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         }
         
         private void OnGetAllMenuItemsOperationCompleted(object arg) {
-            // Without a handler on gyo, the menu item list and any error are discarded.
-            if ((this.gyo != null)) {
+            // Without a handler on GetAllMenuItemsCompletedField, the menu item list and any error are discarded.
+            if ((this.GetAllMenuItemsCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gyo(this, new GetAllMenuItemsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetAllMenuItemsCompletedField(this, new GetAllMenuItemsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -100,10 +100,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         }
         
         private void OnGetAllActiveCategoriesOperationCompleted(object arg) {
-            // Without a handler on gyp, the category list and any error are discarded.
-            if ((this.gyp != null)) {
+            // Without a handler on GetAllActiveCategoriesCompletedField, the category list and any error are discarded.
+            if ((this.GetAllActiveCategoriesCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gyp(this, new GetAllActiveCategoriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetAllActiveCategoriesCompletedField(this, new GetAllActiveCategoriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -138,10 +138,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         }
         
         private void OnAddChoiceOperationCompleted(object arg) {
-            // Without a handler on gyq, the returned value and any error are discarded.
-            if ((this.gyq != null)) {
+            // Without a handler on AddChoiceCompletedField, the returned value and any error are discarded.
+            if ((this.AddChoiceCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gyq(this, new AddChoiceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddChoiceCompletedField(this, new AddChoiceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -178,10 +178,10 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         }
         
         private void OnGetTaxesForRevClassOperationCompleted(object arg) {
-            // Without a handler on gyr, the tax list and any error are discarded.
-            if ((this.gyr != null)) {
+            // Without a handler on GetTaxesForRevClassCompletedField, the tax list and any error are discarded.
+            if ((this.GetTaxesForRevClassCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gyr(this, new GetTaxesForRevClassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetTaxesForRevClassCompletedField(this, new GetTaxesForRevClassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -12,11 +12,11 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             // Subscribing replaces this event's own delegate field with a new combined delegate.
             // Adding the same handler twice makes it run twice for one completion. A null handler
             // leaves the list unchanged.
-            add { gpv += value; }
+            add { AddTicketStatusCompletedField += value; }
             // Unsubscribing removes only the last matching occurrence, so a handler added twice
             // must be removed twice. Removing a handler that was never added changes nothing and
             // throws nothing.
-            remove { gpv -= value; }
+            remove { AddTicketStatusCompletedField -= value; }
         }
         
         /// <remarks/>
@@ -25,140 +25,140 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             // completion notice reaches only the handlers attached to that event. Keep each add
             // and remove pair on the same field, or removal would silently miss the subscribed
             // handler and it would keep firing.
-            add { gpw += value; }
-            remove { gpw -= value; }
+            add { EditTicketStatusCompletedField += value; }
+            remove { EditTicketStatusCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjCollectionCompletedEventHandler getCustomAttrOfDinerwareObjCollectionCompleted {
-            add { gpx += value; }
-            remove { gpx -= value; }
+            add { getCustomAttrOfDinerwareObjCollectionCompletedField += value; }
+            remove { getCustomAttrOfDinerwareObjCollectionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getCustomAttrOfPreferenceCollectionCompletedEventHandler getCustomAttrOfPreferenceCollectionCompleted {
-            add { gpy += value; }
-            remove { gpy -= value; }
+            add { getCustomAttrOfPreferenceCollectionCompletedField += value; }
+            remove { getCustomAttrOfPreferenceCollectionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllPrefsSubcategoryCompletedEventHandler GetAllPrefsSubcategoryCompleted {
-            add { gpz += value; }
-            remove { gpz -= value; }
+            add { GetAllPrefsSubcategoryCompletedField += value; }
+            remove { GetAllPrefsSubcategoryCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getwsPrefsCompletedEventHandler getwsPrefsCompleted {
-            add { gqa += value; }
-            remove { gqa -= value; }
+            add { getwsPrefsCompletedField += value; }
+            remove { getwsPrefsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjectCollectionCompletedEventHandler getCustomAttrOfDinerwareObjectCollectionCompleted {
-            add { gqb += value; }
-            remove { gqb -= value; }
+            add { getCustomAttrOfDinerwareObjectCollectionCompletedField += value; }
+            remove { getCustomAttrOfDinerwareObjectCollectionCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getCustomAttrOfDinerwareObjectCompletedEventHandler getCustomAttrOfDinerwareObjectCompleted {
-            add { gqc += value; }
-            remove { gqc -= value; }
+            add { getCustomAttrOfDinerwareObjectCompletedField += value; }
+            remove { getCustomAttrOfDinerwareObjectCompletedField -= value; }
         }
         
         /// <remarks/>
         public event getCustomAttrOfDinerwarePreferenceCompletedEventHandler getCustomAttrOfDinerwarePreferenceCompleted {
-            add { gqd += value; }
-            remove { gqd -= value; }
+            add { getCustomAttrOfDinerwarePreferenceCompletedField += value; }
+            remove { getCustomAttrOfDinerwarePreferenceCompletedField -= value; }
         }
         
         /// <remarks/>
         public event TestCompletedEventHandler TestCompleted {
-            add { gqe += value; }
-            remove { gqe -= value; }
+            add { TestCompletedField += value; }
+            remove { TestCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAllPrintJobsCompletedEventHandler GetAllPrintJobsCompleted {
-            add { gqf += value; }
-            remove { gqf -= value; }
+            add { GetAllPrintJobsCompletedField += value; }
+            remove { GetAllPrintJobsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAvailableJobsforAllQueuesCompletedEventHandler GetAvailableJobsforAllQueuesCompleted {
-            add { gqg += value; }
-            remove { gqg -= value; }
+            add { GetAvailableJobsforAllQueuesCompletedField += value; }
+            remove { GetAvailableJobsforAllQueuesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetAvailableJobsinQueueCompletedEventHandler GetAvailableJobsinQueueCompleted {
-            add { gqh += value; }
-            remove { gqh -= value; }
+            add { GetAvailableJobsinQueueCompletedField += value; }
+            remove { GetAvailableJobsinQueueCompletedField -= value; }
         }
         
         /// <remarks/>
         public event RequestHandlePrintJobCompletedEventHandler RequestHandlePrintJobCompleted {
-            add { gqi += value; }
-            remove { gqi -= value; }
+            add { RequestHandlePrintJobCompletedField += value; }
+            remove { RequestHandlePrintJobCompletedField -= value; }
         }
         
         /// <remarks/>
         public event NotifyPrintJobHandledCompletedEventHandler NotifyPrintJobHandledCompleted {
-            add { gqj += value; }
-            remove { gqj -= value; }
+            add { NotifyPrintJobHandledCompletedField += value; }
+            remove { NotifyPrintJobHandledCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialTenderTypeListCompletedEventHandler GetFinancialTenderTypeListCompleted {
-            add { gqk += value; }
-            remove { gqk -= value; }
+            add { GetFinancialTenderTypeListCompletedField += value; }
+            remove { GetFinancialTenderTypeListCompletedField -= value; }
         }
         
         /// <remarks/>
         public event StartOfDayCompletedEventHandler StartOfDayCompleted {
-            add { gql += value; }
-            remove { gql -= value; }
+            add { StartOfDayCompletedField += value; }
+            remove { StartOfDayCompletedField -= value; }
         }
         
         /// <remarks/>
         public event EndOfDayCompletedEventHandler EndOfDayCompleted {
-            add { gqm += value; }
-            remove { gqm -= value; }
+            add { EndOfDayCompletedField += value; }
+            remove { EndOfDayCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            add { gqn += value; }
-            remove { gqn -= value; }
+            add { GetFinancialGrossSalesCompletedField += value; }
+            remove { GetFinancialGrossSalesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialTaxesCompletedEventHandler GetFinancialTaxesCompleted {
-            add { gqo += value; }
-            remove { gqo -= value; }
+            add { GetFinancialTaxesCompletedField += value; }
+            remove { GetFinancialTaxesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialDiscountsCompletedEventHandler GetFinancialDiscountsCompleted {
-            add { gqp += value; }
-            remove { gqp -= value; }
+            add { GetFinancialDiscountsCompletedField += value; }
+            remove { GetFinancialDiscountsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialAutoGratuitiesCompletedEventHandler GetFinancialAutoGratuitiesCompleted {
-            add { gqq += value; }
-            remove { gqq -= value; }
+            add { GetFinancialAutoGratuitiesCompletedField += value; }
+            remove { GetFinancialAutoGratuitiesCompletedField -= value; }
         }
         
         /// <remarks/>
         public event GetFinancialTransactionsCompletedEventHandler GetFinancialTransactionsCompleted {
-            add { gqr += value; }
-            remove { gqr -= value; }
+            add { GetFinancialTransactionsCompletedField += value; }
+            remove { GetFinancialTransactionsCompletedField -= value; }
         }
         
         /// <remarks/>
         public event UnlinkAllChoicesFromPrinterCompletedEventHandler UnlinkAllChoicesFromPrinterCompleted {
-            add { gqs += value; }
-            remove { gqs -= value; }
+            add { UnlinkAllChoicesFromPrinterCompletedField += value; }
+            remove { UnlinkAllChoicesFromPrinterCompletedField -= value; }
         }
     }
 }

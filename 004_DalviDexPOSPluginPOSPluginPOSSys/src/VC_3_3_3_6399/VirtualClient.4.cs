@@ -15,7 +15,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
                     // Handlers are called in the order they were added. Adding the same handler
                     // twice puts it on the list twice, so it runs twice per completion until it is
                     // removed twice.
-                    this.gsu = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Combine(this.gsu, value)));
+                    this.LinkPrinterToJobCompletedField = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Combine(this.LinkPrinterToJobCompletedField, value)));
                 }
             }
             // Delegate.Remove takes off the last matching entry in the invocation list and returns
@@ -27,7 +27,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
                     // The cast is needed because Delegate.Remove returns the base Delegate type.
                     // It cannot fail here, since every entry in the list was added through this
                     // accessor with the same handler type.
-                    this.gsu = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Remove(this.gsu, value)));
+                    this.LinkPrinterToJobCompletedField = ((LinkPrinterToJobCompletedEventHandler)(System.Delegate.Remove(this.LinkPrinterToJobCompletedField, value)));
                 }
             }
         }
@@ -38,12 +38,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             // field, so handlers for one operation never run for another.
             add {
                 lock (this) {
-                    this.gsv = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Combine(this.gsv, value)));
+                    this.GetPrintersForJobCompletedField = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Combine(this.GetPrintersForJobCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gsv = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Remove(this.gsv, value)));
+                    this.GetPrintersForJobCompletedField = ((GetPrintersForJobCompletedEventHandler)(System.Delegate.Remove(this.GetPrintersForJobCompletedField, value)));
                 }
             }
         }
@@ -54,12 +54,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             // field into a local and test it for null before calling it.
             add {
                 lock (this) {
-                    this.gsw = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Combine(this.gsw, value)));
+                    this.GetAllReasonsCompletedField = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Combine(this.GetAllReasonsCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gsw = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Remove(this.gsw, value)));
+                    this.GetAllReasonsCompletedField = ((GetAllReasonsCompletedEventHandler)(System.Delegate.Remove(this.GetAllReasonsCompletedField, value)));
                 }
             }
         }
@@ -70,12 +70,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             // a caller can listen for adds without also getting edits.
             add {
                 lock (this) {
-                    this.gsx = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.gsx, value)));
+                    this.AddVoidReasonCompletedField = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.AddVoidReasonCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gsx = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.gsx, value)));
+                    this.AddVoidReasonCompletedField = ((AddVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.AddVoidReasonCompletedField, value)));
                 }
             }
         }
@@ -84,12 +84,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event EditVoidReasonCompletedEventHandler EditVoidReasonCompleted {
             add {
                 lock (this) {
-                    this.gsy = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.gsy, value)));
+                    this.EditVoidReasonCompletedField = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Combine(this.EditVoidReasonCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gsy = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.gsy, value)));
+                    this.EditVoidReasonCompletedField = ((EditVoidReasonCompletedEventHandler)(System.Delegate.Remove(this.EditVoidReasonCompletedField, value)));
                 }
             }
         }
@@ -98,12 +98,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event AddJobCompletedEventHandler AddJobCompleted {
             add {
                 lock (this) {
-                    this.gsz = ((AddJobCompletedEventHandler)(System.Delegate.Combine(this.gsz, value)));
+                    this.AddJobCompletedField = ((AddJobCompletedEventHandler)(System.Delegate.Combine(this.AddJobCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gsz = ((AddJobCompletedEventHandler)(System.Delegate.Remove(this.gsz, value)));
+                    this.AddJobCompletedField = ((AddJobCompletedEventHandler)(System.Delegate.Remove(this.AddJobCompletedField, value)));
                 }
             }
         }
@@ -112,12 +112,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event EditJobCompletedEventHandler EditJobCompleted {
             add {
                 lock (this) {
-                    this.gta = ((EditJobCompletedEventHandler)(System.Delegate.Combine(this.gta, value)));
+                    this.EditJobCompletedField = ((EditJobCompletedEventHandler)(System.Delegate.Combine(this.EditJobCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gta = ((EditJobCompletedEventHandler)(System.Delegate.Remove(this.gta, value)));
+                    this.EditJobCompletedField = ((EditJobCompletedEventHandler)(System.Delegate.Remove(this.EditJobCompletedField, value)));
                 }
             }
         }
@@ -126,12 +126,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event GetFreshSheetCompletedEventHandler GetFreshSheetCompleted {
             add {
                 lock (this) {
-                    this.gtb = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.gtb, value)));
+                    this.GetFreshSheetCompletedField = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.GetFreshSheetCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtb = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.gtb, value)));
+                    this.GetFreshSheetCompletedField = ((GetFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.GetFreshSheetCompletedField, value)));
                 }
             }
         }
@@ -140,12 +140,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event ClearFreshSheetCompletedEventHandler ClearFreshSheetCompleted {
             add {
                 lock (this) {
-                    this.gtc = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.gtc, value)));
+                    this.ClearFreshSheetCompletedField = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Combine(this.ClearFreshSheetCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtc = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.gtc, value)));
+                    this.ClearFreshSheetCompletedField = ((ClearFreshSheetCompletedEventHandler)(System.Delegate.Remove(this.ClearFreshSheetCompletedField, value)));
                 }
             }
         }
@@ -156,12 +156,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             // subscribers have to use it exactly as written.
             add {
                 lock (this) {
-                    this.gtd = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(this.gtd, value)));
+                    this.setFreshItemQtyCompletedField = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Combine(this.setFreshItemQtyCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtd = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(this.gtd, value)));
+                    this.setFreshItemQtyCompletedField = ((setFreshItemQtyCompletedEventHandler)(System.Delegate.Remove(this.setFreshItemQtyCompletedField, value)));
                 }
             }
         }
@@ -173,12 +173,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             // never a half-built list.
             add {
                 lock (this) {
-                    this.gte = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(this.gte, value)));
+                    this.AddDiscountCompletedField = ((AddDiscountCompletedEventHandler)(System.Delegate.Combine(this.AddDiscountCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gte = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(this.gte, value)));
+                    this.AddDiscountCompletedField = ((AddDiscountCompletedEventHandler)(System.Delegate.Remove(this.AddDiscountCompletedField, value)));
                 }
             }
         }
@@ -187,12 +187,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event EditDiscountCompletedEventHandler EditDiscountCompleted {
             add {
                 lock (this) {
-                    this.gtf = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(this.gtf, value)));
+                    this.EditDiscountCompletedField = ((EditDiscountCompletedEventHandler)(System.Delegate.Combine(this.EditDiscountCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtf = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(this.gtf, value)));
+                    this.EditDiscountCompletedField = ((EditDiscountCompletedEventHandler)(System.Delegate.Remove(this.EditDiscountCompletedField, value)));
                 }
             }
         }
@@ -204,12 +204,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             // match and stays attached.
             add {
                 lock (this) {
-                    this.gtg = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.gtg, value)));
+                    this.UnlinkAllItemsFromDiscountCompletedField = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllItemsFromDiscountCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtg = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.gtg, value)));
+                    this.UnlinkAllItemsFromDiscountCompletedField = ((UnlinkAllItemsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllItemsFromDiscountCompletedField, value)));
                 }
             }
         }
@@ -218,12 +218,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event UnlinkAllPriceGroupsFromDiscountCompletedEventHandler UnlinkAllPriceGroupsFromDiscountCompleted {
             add {
                 lock (this) {
-                    this.gth = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.gth, value)));
+                    this.UnlinkAllPriceGroupsFromDiscountCompletedField = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Combine(this.UnlinkAllPriceGroupsFromDiscountCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gth = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.gth, value)));
+                    this.UnlinkAllPriceGroupsFromDiscountCompletedField = ((UnlinkAllPriceGroupsFromDiscountCompletedEventHandler)(System.Delegate.Remove(this.UnlinkAllPriceGroupsFromDiscountCompletedField, value)));
                 }
             }
         }
@@ -232,12 +232,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event LinkItemToDiscountCompletedEventHandler LinkItemToDiscountCompleted {
             add {
                 lock (this) {
-                    this.gti = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Combine(this.gti, value)));
+                    this.LinkItemToDiscountCompletedField = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Combine(this.LinkItemToDiscountCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gti = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Remove(this.gti, value)));
+                    this.LinkItemToDiscountCompletedField = ((LinkItemToDiscountCompletedEventHandler)(System.Delegate.Remove(this.LinkItemToDiscountCompletedField, value)));
                 }
             }
         }
@@ -246,12 +246,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event LinkPriceGroupToDiscountCompletedEventHandler LinkPriceGroupToDiscountCompleted {
             add {
                 lock (this) {
-                    this.gtj = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Combine(this.gtj, value)));
+                    this.LinkPriceGroupToDiscountCompletedField = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Combine(this.LinkPriceGroupToDiscountCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtj = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Remove(this.gtj, value)));
+                    this.LinkPriceGroupToDiscountCompletedField = ((LinkPriceGroupToDiscountCompletedEventHandler)(System.Delegate.Remove(this.LinkPriceGroupToDiscountCompletedField, value)));
                 }
             }
         }
@@ -260,12 +260,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event GetItemsForDiscountCompletedEventHandler GetItemsForDiscountCompleted {
             add {
                 lock (this) {
-                    this.gtk = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Combine(this.gtk, value)));
+                    this.GetItemsForDiscountCompletedField = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Combine(this.GetItemsForDiscountCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtk = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Remove(this.gtk, value)));
+                    this.GetItemsForDiscountCompletedField = ((GetItemsForDiscountCompletedEventHandler)(System.Delegate.Remove(this.GetItemsForDiscountCompletedField, value)));
                 }
             }
         }
@@ -274,12 +274,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event GetPGForDiscountCompletedEventHandler GetPGForDiscountCompleted {
             add {
                 lock (this) {
-                    this.gtl = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Combine(this.gtl, value)));
+                    this.GetPGForDiscountCompletedField = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Combine(this.GetPGForDiscountCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtl = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Remove(this.gtl, value)));
+                    this.GetPGForDiscountCompletedField = ((GetPGForDiscountCompletedEventHandler)(System.Delegate.Remove(this.GetPGForDiscountCompletedField, value)));
                 }
             }
         }
@@ -290,12 +290,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             // keeps the objects they belong to alive as long as the client lives.
             add {
                 lock (this) {
-                    this.gtm = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Combine(this.gtm, value)));
+                    this.GetJobsInAreaSetCompletedField = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Combine(this.GetJobsInAreaSetCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtm = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Remove(this.gtm, value)));
+                    this.GetJobsInAreaSetCompletedField = ((GetJobsInAreaSetCompletedEventHandler)(System.Delegate.Remove(this.GetJobsInAreaSetCompletedField, value)));
                 }
             }
         }
@@ -304,12 +304,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event UnlinkSectionsFromAreaSetCompletedEventHandler UnlinkSectionsFromAreaSetCompleted {
             add {
                 lock (this) {
-                    this.gtn = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(this.gtn, value)));
+                    this.UnlinkSectionsFromAreaSetCompletedField = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(this.UnlinkSectionsFromAreaSetCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtn = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(this.gtn, value)));
+                    this.UnlinkSectionsFromAreaSetCompletedField = ((UnlinkSectionsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(this.UnlinkSectionsFromAreaSetCompletedField, value)));
                 }
             }
         }
@@ -318,12 +318,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event UnMapJobsFromAreaSetCompletedEventHandler UnMapJobsFromAreaSetCompleted {
             add {
                 lock (this) {
-                    this.gto = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(this.gto, value)));
+                    this.UnMapJobsFromAreaSetCompletedField = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Combine(this.UnMapJobsFromAreaSetCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gto = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(this.gto, value)));
+                    this.UnMapJobsFromAreaSetCompletedField = ((UnMapJobsFromAreaSetCompletedEventHandler)(System.Delegate.Remove(this.UnMapJobsFromAreaSetCompletedField, value)));
                 }
             }
         }
@@ -332,12 +332,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event AddAreaToAreaSetCompletedEventHandler AddAreaToAreaSetCompleted {
             add {
                 lock (this) {
-                    this.gtp = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.gtp, value)));
+                    this.AddAreaToAreaSetCompletedField = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.AddAreaToAreaSetCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtp = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.gtp, value)));
+                    this.AddAreaToAreaSetCompletedField = ((AddAreaToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.AddAreaToAreaSetCompletedField, value)));
                 }
             }
         }
@@ -346,12 +346,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event AddJobToAreaSetCompletedEventHandler AddJobToAreaSetCompleted {
             add {
                 lock (this) {
-                    this.gtq = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.gtq, value)));
+                    this.AddJobToAreaSetCompletedField = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Combine(this.AddJobToAreaSetCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtq = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.gtq, value)));
+                    this.AddJobToAreaSetCompletedField = ((AddJobToAreaSetCompletedEventHandler)(System.Delegate.Remove(this.AddJobToAreaSetCompletedField, value)));
                 }
             }
         }
@@ -360,12 +360,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event AddSectionSetCompletedEventHandler AddSectionSetCompleted {
             add {
                 lock (this) {
-                    this.gtr = ((AddSectionSetCompletedEventHandler)(System.Delegate.Combine(this.gtr, value)));
+                    this.AddSectionSetCompletedField = ((AddSectionSetCompletedEventHandler)(System.Delegate.Combine(this.AddSectionSetCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtr = ((AddSectionSetCompletedEventHandler)(System.Delegate.Remove(this.gtr, value)));
+                    this.AddSectionSetCompletedField = ((AddSectionSetCompletedEventHandler)(System.Delegate.Remove(this.AddSectionSetCompletedField, value)));
                 }
             }
         }
@@ -374,12 +374,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
         public event EditSectionSetCompletedEventHandler EditSectionSetCompleted {
             add {
                 lock (this) {
-                    this.gts = ((EditSectionSetCompletedEventHandler)(System.Delegate.Combine(this.gts, value)));
+                    this.EditSectionSetCompletedField = ((EditSectionSetCompletedEventHandler)(System.Delegate.Combine(this.EditSectionSetCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gts = ((EditSectionSetCompletedEventHandler)(System.Delegate.Remove(this.gts, value)));
+                    this.EditSectionSetCompletedField = ((EditSectionSetCompletedEventHandler)(System.Delegate.Remove(this.EditSectionSetCompletedField, value)));
                 }
             }
         }
@@ -390,12 +390,12 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
             // locking and combining rules as every event above.
             add {
                 lock (this) {
-                    this.gtt = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(this.gtt, value)));
+                    this.GetAllTenderTypesCompletedField = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Combine(this.GetAllTenderTypesCompletedField, value)));
                 }
             }
             remove {
                 lock (this) {
-                    this.gtt = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(this.gtt, value)));
+                    this.GetAllTenderTypesCompletedField = ((GetAllTenderTypesCompletedEventHandler)(System.Delegate.Remove(this.GetAllTenderTypesCompletedField, value)));
                 }
             }
         }

@@ -23,128 +23,128 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_3_6399 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(wsItemTemplate))]
     public partial class VirtualClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event GetAllAreaSetsCompletedEventHandler GetAllAreaSetsCompleted {
-            add { gvu += value; }
-            remove { gvu -= value; }
+            add { GetAllAreaSetsCompletedField += value; }
+            remove { GetAllAreaSetsCompletedField -= value; }
         }
 
         public event GetAreaSetContentsCompletedEventHandler GetAreaSetContentsCompleted {
-            add { gvv += value; }
-            remove { gvv -= value; }
+            add { GetAreaSetContentsCompletedField += value; }
+            remove { GetAreaSetContentsCompletedField -= value; }
         }
 
         public event AddRevenueCenterCompletedEventHandler AddRevenueCenterCompleted {
-            add { gvw += value; }
-            remove { gvw -= value; }
+            add { AddRevenueCenterCompletedField += value; }
+            remove { AddRevenueCenterCompletedField -= value; }
         }
 
         public event EditRevenueCenterCompletedEventHandler EditRevenueCenterCompleted {
-            add { gvx += value; }
-            remove { gvx -= value; }
+            add { EditRevenueCenterCompletedField += value; }
+            remove { EditRevenueCenterCompletedField -= value; }
         }
 
         public event EditTableAreaCompletedEventHandler EditTableAreaCompleted {
-            add { gvy += value; }
-            remove { gvy -= value; }
+            add { EditTableAreaCompletedField += value; }
+            remove { EditTableAreaCompletedField -= value; }
         }
 
         public event EditTableAreaBackgroundByURLCompletedEventHandler EditTableAreaBackgroundByURLCompleted {
-            add { gvz += value; }
-            remove { gvz -= value; }
+            add { EditTableAreaBackgroundByURLCompletedField += value; }
+            remove { EditTableAreaBackgroundByURLCompletedField -= value; }
         }
 
         public event EditTableAreaBackgroundByBase64StringCompletedEventHandler EditTableAreaBackgroundByBase64StringCompleted {
-            add { gwa += value; }
-            remove { gwa -= value; }
+            add { EditTableAreaBackgroundByBase64StringCompletedField += value; }
+            remove { EditTableAreaBackgroundByBase64StringCompletedField -= value; }
         }
 
         public event addTableAreaCompletedEventHandler addTableAreaCompleted {
-            add { gwb += value; }
-            remove { gwb -= value; }
+            add { addTableAreaCompletedField += value; }
+            remove { addTableAreaCompletedField -= value; }
         }
 
         public event UnlinkTableAreaFromRevCenterCompletedEventHandler UnlinkTableAreaFromRevCenterCompleted {
-            add { gwc += value; }
-            remove { gwc -= value; }
+            add { UnlinkTableAreaFromRevCenterCompletedField += value; }
+            remove { UnlinkTableAreaFromRevCenterCompletedField -= value; }
         }
 
         public event LinkTableAreaToRevCenterCompletedEventHandler LinkTableAreaToRevCenterCompleted {
-            add { gwd += value; }
-            remove { gwd -= value; }
+            add { LinkTableAreaToRevCenterCompletedField += value; }
+            remove { LinkTableAreaToRevCenterCompletedField -= value; }
         }
 
         public event UnlinkJobsFromRevCenterCompletedEventHandler UnlinkJobsFromRevCenterCompleted {
-            add { gwe += value; }
-            remove { gwe -= value; }
+            add { UnlinkJobsFromRevCenterCompletedField += value; }
+            remove { UnlinkJobsFromRevCenterCompletedField -= value; }
         }
 
         public event LinkJobToRevCenterCompletedEventHandler LinkJobToRevCenterCompleted {
-            add { gwf += value; }
-            remove { gwf -= value; }
+            add { LinkJobToRevCenterCompletedField += value; }
+            remove { LinkJobToRevCenterCompletedField -= value; }
         }
 
         public event UnlinkChoiceSetFromItemCompletedEventHandler UnlinkChoiceSetFromItemCompleted {
-            add { gwg += value; }
-            remove { gwg -= value; }
+            add { UnlinkChoiceSetFromItemCompletedField += value; }
+            remove { UnlinkChoiceSetFromItemCompletedField -= value; }
         }
 
         public event LinkChoiceSetToItemCompletedEventHandler LinkChoiceSetToItemCompleted {
-            add { gwh += value; }
-            remove { gwh -= value; }
+            add { LinkChoiceSetToItemCompletedField += value; }
+            remove { LinkChoiceSetToItemCompletedField -= value; }
         }
 
         public event LinkItemToPrinterCompletedEventHandler LinkItemToPrinterCompleted {
-            add { gwi += value; }
-            remove { gwi -= value; }
+            add { LinkItemToPrinterCompletedField += value; }
+            remove { LinkItemToPrinterCompletedField -= value; }
         }
 
         public event reorderChoiceCatsCompletedEventHandler reorderChoiceCatsCompleted {
-            add { gwj += value; }
-            remove { gwj -= value; }
+            add { reorderChoiceCatsCompletedField += value; }
+            remove { reorderChoiceCatsCompletedField -= value; }
         }
 
         public event reorderItemGroupsCompletedEventHandler reorderItemGroupsCompleted {
-            add { gwk += value; }
-            remove { gwk -= value; }
+            add { reorderItemGroupsCompletedField += value; }
+            remove { reorderItemGroupsCompletedField -= value; }
         }
 
         public event UnlinkItemsFromCatCompletedEventHandler UnlinkItemsFromCatCompleted {
-            add { gwl += value; }
-            remove { gwl -= value; }
+            add { UnlinkItemsFromCatCompletedField += value; }
+            remove { UnlinkItemsFromCatCompletedField -= value; }
         }
 
         public event AddItemToScreenCategoryCompletedEventHandler AddItemToScreenCategoryCompleted {
-            add { gwm += value; }
-            remove { gwm -= value; }
+            add { AddItemToScreenCategoryCompletedField += value; }
+            remove { AddItemToScreenCategoryCompletedField -= value; }
         }
 
         public event EditScreenCategoryCompletedEventHandler EditScreenCategoryCompleted {
-            add { gwn += value; }
-            remove { gwn -= value; }
+            add { EditScreenCategoryCompletedField += value; }
+            remove { EditScreenCategoryCompletedField -= value; }
         }
 
         public event reorderScreenCategoryCompletedEventHandler reorderScreenCategoryCompleted {
-            add { gwo += value; }
-            remove { gwo -= value; }
+            add { reorderScreenCategoryCompletedField += value; }
+            remove { reorderScreenCategoryCompletedField -= value; }
         }
 
         public event LinkCategoryToRCandItemGpCompletedEventHandler LinkCategoryToRCandItemGpCompleted {
-            add { gwp += value; }
-            remove { gwp -= value; }
+            add { LinkCategoryToRCandItemGpCompletedField += value; }
+            remove { LinkCategoryToRCandItemGpCompletedField -= value; }
         }
 
         public event UnlinkAllChoicesFromCategoryCompletedEventHandler UnlinkAllChoicesFromCategoryCompleted {
-            add { gwq += value; }
-            remove { gwq -= value; }
+            add { UnlinkAllChoicesFromCategoryCompletedField += value; }
+            remove { UnlinkAllChoicesFromCategoryCompletedField -= value; }
         }
 
         public event AddChoiceToChoiceCategoryCompletedEventHandler AddChoiceToChoiceCategoryCompleted {
-            add { gwr += value; }
-            remove { gwr -= value; }
+            add { AddChoiceToChoiceCategoryCompletedField += value; }
+            remove { AddChoiceToChoiceCategoryCompletedField -= value; }
         }
 
         public event UnlinkAllItemsFromChoiceCategoryCompletedEventHandler UnlinkAllItemsFromChoiceCategoryCompleted {
-            add { gws += value; }
-            remove { gws -= value; }
+            add { UnlinkAllItemsFromChoiceCategoryCompletedField += value; }
+            remove { UnlinkAllItemsFromChoiceCategoryCompletedField -= value; }
         }
     }
 }
