@@ -172,7 +172,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         
         /// <remarks/>
         public event getTicketContentsCompletedEventHandler getTicketContentsCompleted {
-            // The backing fields change from the getCategoriesForItemCompletedField to getTicketHeadersCompletedField run to getTicketContentsCompletedField here. The pairing still
+            // Each event keeps its own field, named after it. The pairing still
             // needs the add and remove of each event to name the same field.
             add { getTicketContentsCompletedField += value; }
             remove { getTicketContentsCompletedField -= value; }

@@ -21,8 +21,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_0_2_4678 {
         }
         
         /// <summary>
-        /// Every accessor pair follows this pattern. The fields run from canReopenTicketCompletedField to GetDataProviderListCompletedField, one per event
-        /// in declaration order, so a new event needs a field that no other event uses.
+        /// Every accessor pair follows this pattern. Each event has its own field, named after the event,
+        /// so a new event needs a field that no other event uses.
         /// </summary>
         public event ReopenClosedTicketCompletedEventHandler ReopenClosedTicketCompleted {
             add { ReopenClosedTicketCompletedField += value; }

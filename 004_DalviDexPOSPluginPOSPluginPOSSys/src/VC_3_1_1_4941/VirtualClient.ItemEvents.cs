@@ -175,7 +175,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_1_1_4941 {
         
         /// <remarks/>
         public event GetCustomerFavoritesCompletedEventHandler GetCustomerFavoritesCompleted {
-            // Field names run in sequence, so GetCustomerFavoritesCompletedField follows GetCustomerCompletedField. A new event needs a field of its
+            // Each event has its own field, named after it. A new event needs a field of its
             // own, because two events sharing one field would fire each other's subscribers.
             add { this.GetCustomerFavoritesCompletedField += value; }
             remove { this.GetCustomerFavoritesCompletedField -= value; }

@@ -107,7 +107,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_10_5664 {
         }
         /// <remarks/>
         public event GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompleted {
-            // Each financial figure has its own event and its own member, from GetFinancialGrossSalesCompletedField through GetFinancialAutoGratuitiesCompletedField. A
+            // Each financial figure has its own event and its own field. A
             // handler attaches to one figure at a time, not to a shared event.
             add { GetFinancialGrossSalesCompletedField += value; }
             remove { GetFinancialGrossSalesCompletedField -= value; }

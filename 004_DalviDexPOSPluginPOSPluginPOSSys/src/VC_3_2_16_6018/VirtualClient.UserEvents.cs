@@ -169,7 +169,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_16_6018 {
         }
         
         /// <summary>
-        /// The field names in this class run in order, MessageReadCompletedField through getGetDisplayNameOfSecurityCompletedField, one per event. A new event
+        /// Each event in this class has its own field, named after the event. A new event
         /// needs a fresh field that no other accessor pair writes to, otherwise two events would
         /// share a single invocation list.
         /// </summary>

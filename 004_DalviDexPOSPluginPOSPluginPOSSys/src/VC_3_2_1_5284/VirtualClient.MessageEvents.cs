@@ -149,7 +149,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_1_5284 {
                     GetFinancialGrossSalesCompletedEventOld = GetFinancialGrossSalesCompletedEventSeen;
                     GetFinancialGrossSalesCompletedEventHandler GetFinancialGrossSalesCompletedEventNew;
                     GetFinancialGrossSalesCompletedEventNew = (GetFinancialGrossSalesCompletedEventHandler)System.Delegate.Remove(GetFinancialGrossSalesCompletedEventOld, value);
-                    // GetFinancialTenderTypeListCompletedField through DeleteMessageCompletedField each back exactly one event, so a retry here is caused only
+                    // Each of these fields backs exactly one event, so a retry here is caused only
                     // by concurrent changes to GetFinancialGrossSalesCompleted, never by traffic
                     // on the other events.
                     GetFinancialGrossSalesCompletedEventSeen = System.Threading.Interlocked.CompareExchange(ref this.GetFinancialGrossSalesCompletedField, GetFinancialGrossSalesCompletedEventNew, GetFinancialGrossSalesCompletedEventOld);

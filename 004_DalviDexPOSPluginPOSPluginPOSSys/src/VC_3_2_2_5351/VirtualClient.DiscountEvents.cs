@@ -124,7 +124,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_2_5351 {
         }
         
         /// <summary>
-        /// The backing field names continue in sequence from AddUserCompletedField to UnlinkAllItemsFromPrinterCompletedField, one per event. Giving two
+        /// Each event has its own backing field, named after the event. Giving two
         /// events the same field would route one call's completion to the other call's handlers,
         /// and the cast would then fail at run time if the delegate types differ.
         /// </summary>

@@ -122,7 +122,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
 
         /// <remarks/>
         public event AddScreenCatSetCompletedEventHandler AddScreenCatSetCompleted {
-            // The field names continue past GetAllJobsInCatSetCompletedField with AddScreenCatSetCompletedField. A new event needs a field that no other
+            // This event has its own field, AddScreenCatSetCompletedField. A new event needs a field that no other
             // event uses.
             add { this.AddScreenCatSetCompletedField += value; }
             remove { this.AddScreenCatSetCompletedField -= value; }

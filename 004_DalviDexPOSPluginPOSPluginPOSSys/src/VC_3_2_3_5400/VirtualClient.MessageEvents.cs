@@ -526,7 +526,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_3_5400 {
             }
         }
         /// <summary>
-        /// The field names continue past getFastpayAmountsCompletedField with getFastpayTemplatesCompletedField. This event uses the same lock-free add and
+        /// This event has its own field, getFastpayTemplatesCompletedField, and uses the same lock-free add and
         /// remove.
         /// </summary>
         public event getFastpayTemplatesCompletedEventHandler getFastpayTemplatesCompleted {

@@ -534,8 +534,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467 {
         }
         
         /// <summary>
-        /// Same lock-free add and remove, stored in EditCourseGroupCompletedField. The field sequence passes from AddCourseGroupCompletedField to EditCourseGroupCompletedField
-        /// and then on to GetAllCourseGroupsCompletedField, so keep each event paired with its own field when editing.
+        /// Same lock-free add and remove, stored in EditCourseGroupCompletedField. Each event has its own field,
+        /// named after it, so keep each event paired with its own field when editing.
         /// </summary>
         public event EditCourseGroupCompletedEventHandler EditCourseGroupCompleted {
             add {

@@ -138,7 +138,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_4_5467
         }
         
         public event EditChoiceCategoryCompletedEventHandler EditChoiceCategoryCompleted {
-            // Field names pass from LinkItemToChoiceCategoryCompletedField to EditChoiceCategoryCompletedField here. The pattern continues, and each later event
+            // This event has its own field, EditChoiceCategoryCompletedField. The pattern continues, and each later event
             // still owns exactly one field.
             add { this.EditChoiceCategoryCompletedField += value; }
             remove { this.EditChoiceCategoryCompletedField -= value; }

@@ -24,7 +24,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_2_7_5585 {
         /// <remarks/>
         public event AddPrinterCompletedEventHandler AddPrinterCompleted {
             // The same add and remove rules hold here and for every event below. Each event uses
-            // the next field in the sequence, AddPrinterCompletedField through getSecuritySettingsForUserCompletedField, and no two events share a field.
+            // its own field, named after the event, and no two events share a field.
             add { AddPrinterCompletedField += value; }
             remove { AddPrinterCompletedField -= value; }
         }

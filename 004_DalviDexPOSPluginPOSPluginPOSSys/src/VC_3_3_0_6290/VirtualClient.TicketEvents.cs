@@ -123,7 +123,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_0_6290 {
         
         /// <remarks/>
         public event RemoveTaxFromTicketCompletedEventHandler RemoveTaxFromTicketCompleted {
-            // The backing field names continue after addTransactionToTicketCompletedField with RemoveTaxFromTicketCompletedField through GetAllScreenCatSetsCompletedField. Any new event
+            // Each event has its own backing field, named after the event. Any new event
             // accessor needs a field that no other accessor already uses.
             add { RemoveTaxFromTicketCompletedField += value; }
             remove { RemoveTaxFromTicketCompletedField -= value; }

@@ -18,8 +18,8 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         
         /// <remarks/>
         public event AddJobToCategorySetCompletedEventHandler AddJobToCategorySetCompleted {
-            // Each event has exactly one backing field, and the field names run in sequence with
-            // the events (AddJobToCategorySetCompletedField here, then GetCourseGroupsForCourseCompletedField, GetItemGroupsForCourseCompletedField and so on). Editing or reordering an event means
+            // Each event has exactly one backing field, named after the event
+            // (AddJobToCategorySetCompletedField here). Editing or reordering an event means
             // keeping its accessors and whatever raises it pointed at the same field.
             add { AddJobToCategorySetCompletedField += value; }
             remove { AddJobToCategorySetCompletedField -= value; }
@@ -83,7 +83,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.Dinerware.VC_3_3_1_6312 {
         
         /// <remarks/>
         public event AddCourseGroupCompletedEventHandler AddCourseGroupCompleted {
-            // After EditCourseCompletedField the field names carry on from AddCourseGroupCompletedField onward; the pairing with
+            // AddCourseGroupCompletedField backs this event; the pairing with
             // AddCourseGroupCompleted comes only from these accessors, not from the names.
             add { AddCourseGroupCompletedField += value; }
             remove { AddCourseGroupCompletedField -= value; }
