@@ -1270,10 +1270,10 @@ namespace DalviDex.POSPlugin.POSPlugin
                         break;
                     case 2:
                         POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
-                        string n_4 = Micros3700.FindDalviDexUser();
+                        string nMicros3700UserID = Micros3700.FindDalviDexUser();
                         // The user ID must parse as an int; otherwise the exception leaves this
                         // method.
-                        bCloseTicket = Micros3700.CloseTicket(int.Parse(n_4), strPOSOID, strDefaultTenderName);
+                        bCloseTicket = Micros3700.CloseTicket(int.Parse(nMicros3700UserID), strPOSOID, strDefaultTenderName);
                         break;
                     case 3:
                         POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
@@ -1281,33 +1281,33 @@ namespace DalviDex.POSPlugin.POSPlugin
                         break;
                     case 8:
                         POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
-                        string n_11 = Micros9700.FindDalviDexUser();
-                        bCloseTicket = Micros9700.CloseTicket(int.Parse(n_11), strPOSOID, strDefaultTenderName);
+                        string nMicros9700UserID = Micros9700.FindDalviDexUser();
+                        bCloseTicket = Micros9700.CloseTicket(int.Parse(nMicros9700UserID), strPOSOID, strDefaultTenderName);
                         break;
                     case 11:
                         POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
-                        string nv_11 = Quest_1_9.FindDalviDexUser();
-                        bCloseTicket = Quest_1_9.CloseTicket(int.Parse(nv_11), strPOSOID, strDefaultTenderName);
+                        string nQuest19UserID = Quest_1_9.FindDalviDexUser();
+                        bCloseTicket = Quest_1_9.CloseTicket(int.Parse(nQuest19UserID), strPOSOID, strDefaultTenderName);
                         break;
                     case 12:
                         POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
-                        string nv_12 = InfoGenesisOnSite.FindDalviDexUser();
-                        bCloseTicket = InfoGenesisOnSite.CloseTicket(int.Parse(nv_12), strPOSOID, strDefaultTenderName);
+                        string nInfoGenesisOnSiteUserID = InfoGenesisOnSite.FindDalviDexUser();
+                        bCloseTicket = InfoGenesisOnSite.CloseTicket(int.Parse(nInfoGenesisOnSiteUserID), strPOSOID, strDefaultTenderName);
                         break;
                     case 13:
                         POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
-                        string nv_13 = MicrosSimphony.FindDalviDexUser();
-                        bCloseTicket = MicrosSimphony.CloseTicket(int.Parse(nv_13), strPOSOID, strDefaultTenderName);
+                        string nMicrosSimphonyUserID = MicrosSimphony.FindDalviDexUser();
+                        bCloseTicket = MicrosSimphony.CloseTicket(int.Parse(nMicrosSimphonyUserID), strPOSOID, strDefaultTenderName);
                         break;
                     case 17:
                         POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
-                        string na_12 = InfoGenesisASP.FindDalviDexUser();
-                        bCloseTicket = InfoGenesisASP.CloseTicket(int.Parse(na_12), strPOSOID, strDefaultTenderName);
+                        string nInfoGenesisASPUserID = InfoGenesisASP.FindDalviDexUser();
+                        bCloseTicket = InfoGenesisASP.CloseTicket(int.Parse(nInfoGenesisASPUserID), strPOSOID, strDefaultTenderName);
                         break;
                     case 19:
                         POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
-                        string na_19 = Quest_1_5.FindDalviDexUser();
-                        bCloseTicket = Quest_1_5.CloseTicket(int.Parse(na_19), strPOSOID, strDefaultTenderName);
+                        string nQuest15UserID = Quest_1_5.FindDalviDexUser();
+                        bCloseTicket = Quest_1_5.CloseTicket(int.Parse(nQuest15UserID), strPOSOID, strDefaultTenderName);
                         break;
                 }
             }
