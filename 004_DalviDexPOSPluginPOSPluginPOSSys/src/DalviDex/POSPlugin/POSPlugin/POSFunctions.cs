@@ -1276,7 +1276,6 @@ namespace DalviDex.POSPlugin.POSPlugin
                         bCloseTicket = Micros3700.CloseTicket(int.Parse(nMicros3700UserID), strPOSOID, strDefaultTenderName);
                         break;
                     case 3:
-                        POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                         // Type 3 does not close the ticket here.
                         break;
                     case 8:
