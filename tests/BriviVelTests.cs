@@ -13,7 +13,7 @@ using Xunit;
 namespace EnterpriseApplications.Tests
 {
     /// <summary>
-    /// 001, the BriviVel library (jobs B1-B5), called as a product's installer and services call it. Its
+    /// 001, the BriviVel library, called as a product's installer and services call it. Its
     /// posts go to the cloud stand-in (tests/app.config points the BriviVelURL* settings at it), the
     /// Windows programs it runs are the stand-ins of stubs/bin (on PATH; they log to STUB_LOG), and it
     /// installs into "Program Files/BriviVel" under the root of its own folder ("/" here).

@@ -19,7 +19,7 @@ using Xunit;
 namespace EnterpriseApplications.Tests
 {
     /// <summary>
-    /// 002, the updater service "BriviVel US" (jobs U1-U3), and the monitor service "BriviVel MS" that
+    /// 002, the updater service "BriviVel US", and the monitor service "BriviVel MS" that
     /// 001 bundles beside it. The hourly work (Execute) is called directly; the services themselves are
     /// started under Mono's service host from the files BriviVel.dll bundles, and their installer
     /// classes run under an in-process installer host.
@@ -50,7 +50,7 @@ namespace EnterpriseApplications.Tests
             File.WriteAllText(package + "data.txt", "new data");
             string zip = Path.Combine(run.Dir, "update.zip");
             ZipFile.CreateFromDirectory(package, zip);
-            // The product's installer: B1, then B5 with the product's folder.
+            // The product's installer: InstallBriviVel, then SetAppPath with the product's folder.
             Assert.True(new BriviVel.Installer(guid).InstallBriviVel());
             Assert.True(new BriviVel.Updater().SetAppPath(guid, product));
             CloudStandIn.Server.Admin("Update", "<Update Identifier='" + guid + "' Info='" + guid + "|Test product|app.exe|0|1' SoftwareGUID='"

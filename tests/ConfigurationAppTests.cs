@@ -11,7 +11,7 @@ using AppProgram = ConfigApp::DalviDex.POSPlugin.ConfigurationApp.Program;
 namespace EnterpriseApplications.Tests
 {
     /// <summary>
-    /// 005, the configuration app (job C1), started as its users start it: POSPluginApp_4.0.exe under
+    /// 005, the configuration app, started as its users start it: POSPluginApp_4.0.exe under
     /// mono, in a folder of its own, its .config pointing at the cloud stand-in on 127.0.0.1:18765.
     /// (In the tests' AppDomain Mono's System.Web swaps the configuration system at the first
     /// HttpUtility call, after which appSettings read empty, so the app runs in its own process.)

@@ -10,7 +10,7 @@ using Xunit;
 namespace EnterpriseApplications.Tests
 {
     /// <summary>
-    /// 007, service "MelbeTor" (jobs M1-M3), run from a folder of the run the way mono-service runs it
+    /// 007, service "MelbeTor", run from a folder of the run the way mono-service runs it
     /// (ProgramDomain), its .config pointing at the cloud stand-in on 127.0.0.1:18765 and at a local FTP
     /// server (Debian's python3-pyftpdlib) that serves the new POSPlugin_4.0.exe.
     /// </summary>

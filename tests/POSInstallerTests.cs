@@ -10,7 +10,7 @@ using AppCrypto = ConfigApp::DalviDex.POSPlugin.POSPlugin.Crypto;
 namespace EnterpriseApplications.Tests
 {
     /// <summary>
-    /// 003, the POS plugin's installer class (jobs I1-I3), run as its installer host runs it: loaded from
+    /// 003, the POS plugin's installer class, run as its installer host runs it: loaded from
     /// the target folder of the run ("POSPlugin", with capitals, as on Windows), with POSInstaller.dll.config
     /// beside it pointing at the cloud stand-in, and the context parameter DP_TargetDir.
     /// </summary>

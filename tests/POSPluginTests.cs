@@ -18,7 +18,7 @@ using Xunit;
 namespace EnterpriseApplications.Tests
 {
     /// <summary>
-    /// 004, the POS plugin's services (jobs P1-P9), run as their users run them: under Mono's service
+    /// 004, the POS plugin's services, run as their users run them: under Mono's service
     /// host from a folder holding POSPlugin_4.0.exe, its .config (pointing at the cloud stand-in) and
     /// the options file "o", or in this process through the services' own start, pass and stop. The
     /// in-process services keep "o" beside POSPlugin_4.0.exe in the test folder, as the program does.

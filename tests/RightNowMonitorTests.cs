@@ -12,7 +12,7 @@ using Xunit;
 namespace EnterpriseApplications.Tests
 {
     /// <summary>
-    /// 006, service "RNMonitor" (jobs R1-R4), run from a folder of the run the way mono-service runs it
+    /// 006, service "RNMonitor", run from a folder of the run the way mono-service runs it
     /// (ProgramDomain), with its .config pointing at the cloud stand-in on 127.0.0.1:18765.
     /// </summary>
     public class RightNowMonitorTests : IDisposable
@@ -45,7 +45,7 @@ namespace EnterpriseApplications.Tests
                 Assert.Equal(2, later.Length);
                 Assert.All(later, p => Assert.Contains("&AddRNMonitorInstall=False&", p));
                 Assert.All(later, p => Assert.Contains("&RNMonitorStatusUpdate=True&", p));
-                // The later cycle goes on to the service restarts (R2).
+                // The later cycle goes on to the service restarts (ReStartServices).
                 run.WaitForPost("LE", "Failure+to+Start+Stopped+Service");
             }
         }
