@@ -233,7 +233,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     // each maps it to a different field.
                     switch (nPOSTypeID)
                     {
-                        case 3:
+                        case (int)Enums.POSType.POSItouch:
                             {
                                 xForWrite.Append("<NetworkDrive><![CDATA[" + strNetworkDrive + "]]></NetworkDrive>");
                                 xForWrite.Append("<POSitouchOrderRequestFolder><![CDATA[" + strPOSitouchOrderRequestFolder + "]]></POSitouchOrderRequestFolder>");
@@ -242,13 +242,13 @@ namespace DalviDex.POSPlugin.POSPlugin
                                 xForWrite.Append("<POSitouchItemResponseFolder><![CDATA[" + strPOSitouchItemResponseFolder + "]]></POSitouchItemResponseFolder>");
                                 break;
                             }
-                        case 11:
-                        case 19:
+                        case (int)Enums.POSType.Quest_1_9:
+                        case (int)Enums.POSType.Quest_1_5:
                             {
                                 xForWrite.Append("<QuestURL><![CDATA[" + strQuestURL + "]]></QuestURL>");
                                 break;
                             }
-                        case 9:
+                        case (int)Enums.POSType.Aloha:
                             {
                                 xForWrite.Append("<NetworkDrive><![CDATA[" + strAlohaDirectory + "]]></NetworkDrive>");
                                 xForWrite.Append("<AlohaInterval><![CDATA[" + nExportInterval + "]]></AlohaInterval>");
@@ -257,12 +257,12 @@ namespace DalviDex.POSPlugin.POSPlugin
                                 xForWrite.Append("<FileName><![CDATA[" + strFileName + "]]></FileName>");
                                 break;
                             }
-                        case 1011:
+                        case (int)Enums.POSType.DigitalDining:
                             {
                                 xForWrite.Append("<NetworkDrive><![CDATA[" + strDDXmlDirectory + "]]></NetworkDrive>");
                                 break;
                             }
-                        case 1034:
+                        case (int)Enums.POSType.RestaurantManager:
                             {
                                 xForWrite.Append("<NetworkDrive><![CDATA[" + strRMDbfDirectory + "]]></NetworkDrive>");
                                 break;
@@ -483,7 +483,7 @@ namespace DalviDex.POSPlugin.POSPlugin
             // settings.
             switch (nPOSTypeID)
             {
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     {
                         CheckAndSetValue<string>(ref this.strNetworkDrive, aNode, "NetworkDrive", bInitialLoad);
                         CheckAndSetValue<string>(ref this.strPOSitouchOrderRequestFolder, aNode, "POSitouchOrderRequestFolder", bInitialLoad);
@@ -492,7 +492,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         CheckAndSetValue<string>(ref this.strPOSitouchItemResponseFolder, aNode, "POSitouchItemResponseFolder", bInitialLoad);
                         break;
                     }
-                case 9:
+                case (int)Enums.POSType.Aloha:
                     {
                         CheckAndSetValue<string>(ref this.strAlohaDirectory, aNode, "NetworkDrive", bInitialLoad);
 
@@ -502,18 +502,18 @@ namespace DalviDex.POSPlugin.POSPlugin
                         CheckAndSetValue<string>(ref this.strFileName, aNode, "FileName", bInitialLoad);
                         break;
                     }
-                case 11:
-                case 19:
+                case (int)Enums.POSType.Quest_1_9:
+                case (int)Enums.POSType.Quest_1_5:
                     {
                         CheckAndSetValue<string>(ref this.strQuestURL, aNode, "QuestURL", bInitialLoad);
                         break;
                     }
-                case 1011:
+                case (int)Enums.POSType.DigitalDining:
                     {
                         CheckAndSetValue<string>(ref this.strDDXmlDirectory, aNode, "NetworkDrive", bInitialLoad);
                         break;
                     }
-                case 1034:
+                case (int)Enums.POSType.RestaurantManager:
                     {
                         CheckAndSetValue<string>(ref this.strRMDbfDirectory, aNode, "NetworkDrive", bInitialLoad);
                         break;

@@ -32,7 +32,7 @@ namespace DalviDex.POSPlugin.POSPlugin
         #region Construction 
         public AlohaGrindService()
         {
-            if (options.nPOSTypeID == 9)
+            if (options.nPOSTypeID == (int)Enums.POSType.Aloha)
             {
                 InitializeComponent();
             }

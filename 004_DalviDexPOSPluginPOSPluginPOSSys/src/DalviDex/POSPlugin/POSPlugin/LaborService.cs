@@ -46,7 +46,7 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             try
             {
-                if (options.nPOSTypeID == 1002)
+                if (options.nPOSTypeID == (int)Enums.POSType.PixelPoint)
                 {
                     // dtDelay is always ahead of now here, so this always sleeps 5 seconds on that
                     // POS type.
@@ -104,31 +104,31 @@ namespace DalviDex.POSPlugin.POSPlugin
             // POS types not listed here do no labour work at all.
             switch (options.nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     GetLaborData();
                     GetLaborUpdate();
                     break;
-                case 1002:
+                case (int)Enums.POSType.PixelPoint:
                     GetLaborData();
                     GetLaborUpdate();
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     GetLaborData();
                     GetLaborUpdate();
                     break;
-                case 1011:
+                case (int)Enums.POSType.DigitalDining:
                     GetLaborData();
                     GetLaborUpdate();
                     break;
-                case 1034:
+                case (int)Enums.POSType.RestaurantManager:
                     GetLaborData();
                     GetLaborUpdate();
                     break;
-                case 9:
+                case (int)Enums.POSType.Aloha:
                     GetLaborData();
                     GetLaborUpdate();
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     GetLaborData();
                     GetLaborUpdate();
                     break;

@@ -248,28 +248,28 @@ namespace DalviDex.POSPlugin.POSPlugin
                 // their defaults on a fresh start.
                 switch (nPOSTypeID)
                 {
-                    case 3: // 'Radiant (INFO-Flo)'
+                    case (int)Enums.POSType.POSItouch: // 'Radiant (INFO-Flo)'
                         strb.Append("<NetworkDrive><![CDATA[" + strNetworkDrive + "]]></NetworkDrive>");
                         strb.Append("<POSitouchOrderRequestFolder><![CDATA[" + strPOSitouchOrderRequestFolder + "]]></POSitouchOrderRequestFolder>");
                         strb.Append("<POSitouchOrderResponseFolder><![CDATA[" + strPOSitouchOrderResponseFolder + "]]></POSitouchOrderResponseFolder>");
                         strb.Append("<POSitouchItemRequestFolder><![CDATA[" + strPOSitouchItemRequestFolder + "]]></POSitouchItemRequestFolder>");
                         strb.Append("<POSitouchItemResponseFolder><![CDATA[" + strPOSitouchItemResponseFolder +"]]></POSitouchItemResponseFolder>");
                         break;
-                    case 9: // 'Aloha (NCR)'
+                    case (int)Enums.POSType.Aloha: // 'Aloha (NCR)'
                         strb.Append("<NetworkDrive><![CDATA[" + strAlohaDirectory + "]]></NetworkDrive>");
                         strb.Append("<AlohaInterval><![CDATA[" + nExportInterval + "]]></AlohaInterval>");
                         strb.Append("<StartTime><![CDATA[" + nStartTime + "]]></StartTime>");
                         strb.Append("<EndTime><![CDATA[" + nEndTime + "]]></EndTime>");
                         strb.Append("<FileName><![CDATA[" +strFileName + "]]></FileName>");
                         break;
-                    case 11: // 'MICROS 3700'
-                    case 19: // 'MICROS Res 5.x'
+                    case (int)Enums.POSType.Quest_1_9: // 'MICROS 3700'
+                    case (int)Enums.POSType.Quest_1_5: // 'MICROS Res 5.x'
                         strb.Append("<QuestURL><![CDATA[" + strQuestURL + "]]></QuestURL>");
                         break;
-                    case 1011: // 'DigitalDining (XML)'
+                    case (int)Enums.POSType.DigitalDining: // 'DigitalDining (XML)'
                         strb.Append("<NetworkDrive><![CDATA[" + strDDXmlDirectory + "]]></NetworkDrive>");
                         break;
-                    case 1034: // 'ResMgmt (Navision-Dbf)'
+                    case (int)Enums.POSType.RestaurantManager: // 'ResMgmt (Navision-Dbf)'
                         strb.Append("<NetworkDrive><![CDATA[" + strRMDbfDirectory + "]]></NetworkDrive>");
                         break;
                 }
@@ -666,7 +666,7 @@ namespace DalviDex.POSPlugin.POSPlugin
             // for each type (3, 9, 1011, 1034), and other types read no folder settings.
             switch (nPOSTypeID)
             {
-                case 3: // 'Radiant (INFO-Flo)'
+                case (int)Enums.POSType.POSItouch: // 'Radiant (INFO-Flo)'
                     if (aNode.SelectSingleNode("NetworkDrive") != null)
                     {
                         CheckAndSetValue(ref strNetworkDrive, aNode, "NetworkDrive", bInitialLoad);
@@ -689,7 +689,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     }
                     break;
 
-                case 9: // 'Aloha (NCR)'
+                case (int)Enums.POSType.Aloha: // 'Aloha (NCR)'
                     if (aNode.SelectSingleNode("NetworkDrive") != null)
                     {
                         CheckAndSetValue(ref strAlohaDirectory, aNode, "NetworkDrive", bInitialLoad);
@@ -713,20 +713,20 @@ namespace DalviDex.POSPlugin.POSPlugin
                     
                     break;
 
-                case 11: // 'MICROS 3700'
-                case 19: // 'MICROS Res 5.x'
+                case (int)Enums.POSType.Quest_1_9: // 'MICROS 3700'
+                case (int)Enums.POSType.Quest_1_5: // 'MICROS Res 5.x'
                     if (aNode.SelectSingleNode("QuestURL") != null)
                     {
                         CheckAndSetValue(ref strQuestURL, aNode, "QuestURL", bInitialLoad);
                     }
                     break;
-                case 1011: // 'DigitalDining (XML)'
+                case (int)Enums.POSType.DigitalDining: // 'DigitalDining (XML)'
                     if (aNode.SelectSingleNode("NetworkDrive") != null)
                     {
                         CheckAndSetValue(ref strDDXmlDirectory, aNode, "NetworkDrive", bInitialLoad);
                     }
                     break;
-                case 1034: //'ResMgmt (Navision-Dbf)'
+                case (int)Enums.POSType.RestaurantManager: //'ResMgmt (Navision-Dbf)'
                     if (aNode.SelectSingleNode("NetworkDrive") != null)
                     {
                         CheckAndSetValue(ref strRMDbfDirectory, aNode, "NetworkDrive", bInitialLoad);

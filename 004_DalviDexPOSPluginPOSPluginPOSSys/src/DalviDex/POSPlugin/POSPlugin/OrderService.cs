@@ -98,7 +98,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                 // GetOrderInformation sleeps for this long after each pass.
                 switch (options.nPOSTypeID)
                 {
-                    case 1:
+                    case (int)Enums.POSType.Dinerware_3:
                         options.nPollingIntervalOrderService = 2000;
                         break;
                     default:
@@ -158,7 +158,7 @@ namespace DalviDex.POSPlugin.POSPlugin
 
             // For POSID 148 with a closed ticket mode set, except POS type 12, only closed tickets
             // are sent and the open and closed tab polling below is skipped.
-            if (this.options.POSID == 148 && this.options.closedTicketMode != 0 && options.nPOSTypeID != 12)
+            if (this.options.POSID == 148 && this.options.closedTicketMode != 0 && options.nPOSTypeID != (int)Enums.POSType.InfoGenesisOnSite)
             {
                 if (!this.bStopping)
                 {

@@ -52,7 +52,7 @@ namespace DalviDex.POSPlugin.POSPlugin
             try
             {
 
-                if (this.options.nPOSTypeID == 1002)
+                if (this.options.nPOSTypeID == (int)Enums.POSType.PixelPoint)
                 {
                     if (!(DateTime.Now > DateTime.Now.AddSeconds(5)))
                     {

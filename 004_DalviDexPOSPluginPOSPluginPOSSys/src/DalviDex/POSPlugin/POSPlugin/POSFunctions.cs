@@ -47,7 +47,7 @@ namespace DalviDex.POSPlugin.POSPlugin
 		/// </summary>
 		internal void CleanUpRequestAndResponseFiles()
 		{
-			if (nPOSTypeID == 3) //POSitouch
+			if (nPOSTypeID == (int)Enums.POSType.POSItouch) //POSitouch
 			{
 				POSSystems.POSItouch.POSInterface pi = (POSSystems.POSItouch.POSInterface)POSInterface;
 				pi.CleanUpRequestAndResponseFiles();
@@ -64,41 +64,41 @@ namespace DalviDex.POSPlugin.POSPlugin
             // Types without a case here return false without contacting any POS.
             switch (nPOSTypeID)
             {
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     // The order ID goes by ref, so the back end may rewrite the caller's copy,
                     // though this method only returns the bool.
                     return Micros3700.VoidCheck(ref strPOSOrderID);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     return Micros9700.VoidCheck(ref strPOSOrderID, strWorkstation);
                     break;
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     return Dinerware.VoidCheck(ref strPOSOrderID);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     return POSItouch.VoidCheck(ref strPOSOrderID);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     return Quest_1_9.VoidCheck(ref strPOSOrderID, strWorkstation);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     return InfoGenesisOnSite.VoidCheck(ref strPOSOrderID, strWorkstation);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     return MicrosSimphony.VoidCheck(ref strPOSOrderID, strWorkstation);
                     break;
-                case 17:
+                case (int)Enums.POSType.InfoGenesisASP:
                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                     return InfoGenesisASP.VoidCheck(ref strPOSOrderID, strWorkstation);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     return Quest_1_5.VoidCheck(ref strPOSOrderID, strWorkstation);
                     break;
@@ -113,19 +113,19 @@ namespace DalviDex.POSPlugin.POSPlugin
             // items one at a time.
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     return AddToOrder_Dinerware(ref node, strNoAlcoholItemID, strUserID, ref strError);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     return AddToOrder_Micros3700(ref node, strNoAlcoholItemID, strUserID, ref strTabID, ref strError);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     return AddToOrder_Micros9700(ref node, strNoAlcoholItemID, strUserID, strWorkstation, ref strTabID, ref strError);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     return AddToOrder_POSitouch(ref node, strNoAlcoholItemID, strUserID, ref strTabID, strTableNumber, strServerNumber, strRevenueCenter, ref strError);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     return AddToOrder_Simphony(ref node, strNoAlcoholItemID, strUserID, strTableNumber, strRevenueCenter, ref strTabID, ref strError);
                     break;
                 default:
@@ -757,7 +757,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             // with POSIID "0".
                             switch (nPOSTypeID)
                             {
-                                case 12:
+                                case (int)Enums.POSType.InfoGenesisOnSite:
                                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                                     if (InfoGenesisOnSite.AddToOrder(strPOSID, strTable, strServerNumber, strRevenueCenter, loopSwirlItemNode, bAddingNoAlcoholItem))
                                     {
@@ -766,7 +766,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                                         nPOSItemID = -1;
                                     }
                                     break;
-                                case 17:
+                                case (int)Enums.POSType.InfoGenesisASP:
                                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                                     if (InfoGenesisASP.AddToOrder(strPOSID, strTable, strServerNumber, strRevenueCenter, loopSwirlItemNode, bAddingNoAlcoholItem))
                                         nPOSItemID = -1;
@@ -810,39 +810,39 @@ namespace DalviDex.POSPlugin.POSPlugin
             // false.
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     return Dinerware.DiscountCheck(strPOSOrderID, nDiscountAmount, strAppName, strDiscountObjectNumber);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     return Micros3700.DiscountCheck(strPOSOrderID, nDiscountAmount, strAppName, strDiscountObjectNumber);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     return POSItouch.DiscountCheck(strPOSOrderID, nDiscountAmount, strAppName);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     return Micros9700.DiscountCheck(strPOSOrderID, nDiscountAmount, strAppName, strWorkstation);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     return Quest_1_9.DiscountCheck(strPOSOrderID, nDiscountAmount, strAppName, strWorkstation);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     return InfoGenesisOnSite.DiscountCheck(strPOSOrderID, nDiscountAmount, strAppName, strWorkstation);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     return MicrosSimphony.DiscountCheck(strPOSOrderID, nDiscountAmount, strAppName, strWorkstation);
                     break;
-                case 17:
+                case (int)Enums.POSType.InfoGenesisASP:
                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                     return InfoGenesisASP.DiscountCheck(strPOSOrderID, nDiscountAmount, strAppName, strWorkstation);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     return Quest_1_5.DiscountCheck(strPOSOrderID, nDiscountAmount, strAppName, strWorkstation);
                     break;
@@ -869,12 +869,12 @@ namespace DalviDex.POSPlugin.POSPlugin
 
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     // Type 1 needs a numeric order ID; int.Parse throws on any other.
                     blnPreauth = Dinerware.PreAuthCard(int.Parse(strPOSOrderID), strCardNumber, strTrack1, strTrack2, dtExpiration, strPostalCode, nPreauthTotal, ref nTransactionID);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     int i_result = -1;
                     // The back end returns -1 to ask for another try, 1 for success and anything
@@ -889,7 +889,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         blnPreauth = true;
                     }
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     int n_result = -1;
                     while (n_result == -1)
@@ -901,7 +901,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         blnPreauth = true;
                     }
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     int m_result = -1;
                     while (m_result == -1)
@@ -914,7 +914,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     }
                     break;
 
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     int v_result = -1;
                     while (v_result == -1)
@@ -926,7 +926,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         blnPreauth = true;
                     }
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     int r_result = -1;
                     while (r_result == -1)
@@ -938,7 +938,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         blnPreauth = true;
                     }
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     int s_result = -1;
                     while (s_result == -1)
@@ -950,7 +950,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         blnPreauth = true;
                     }
                     break;
-                case 17:
+                case (int)Enums.POSType.InfoGenesisASP:
                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                     int t_result = -1;
                     while (t_result == -1)
@@ -962,7 +962,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         blnPreauth = true;
                     }
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     int u_result = -1;
                     while (u_result == -1)
@@ -1077,7 +1077,7 @@ namespace DalviDex.POSPlugin.POSPlugin
 
                 switch (nPOSTypeID)
                 {
-                    case 1:
+                    case (int)Enums.POSType.Dinerware_3:
                         POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                         // A payment with EP set is reported to the POS through NotifyPayment
                         // instead of being charged through MakePayment.
@@ -1086,7 +1086,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         else
                             bPaymentSuccess = Dinerware.MakePayment(int.Parse(strPOSOID), n_PType, strCCNumber, strCCTrack1, strCCTrack2, dt_ExpirationDate, strApprovalNumber, decTotal, decTipAmount, bCreditCardTip, ref bCloseTicket);
                         break;
-                    case 2:
+                    case (int)Enums.POSType.Micros3700:
                         POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                         int n_result = -1;
                         // -1 means try again; the call repeats with no limit until it returns any
@@ -1103,7 +1103,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             bPaymentSuccess = true;
                         }
                         break;
-                    case 3:
+                    case (int)Enums.POSType.POSItouch:
                         POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                         int m_result = -1;
                         while (m_result == -1)
@@ -1118,7 +1118,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             bPaymentSuccess = true;
                         }
                         break;
-                    case 8:
+                    case (int)Enums.POSType.Micros9700:
                         POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                         int s_result = -1;
                         while (s_result == -1)
@@ -1135,7 +1135,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             bPaymentSuccess = true;
                         }
                         break;
-                    case 11:
+                    case (int)Enums.POSType.Quest_1_9:
                         POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                         int v_result = -1;
                         while (v_result == -1)
@@ -1150,7 +1150,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             bPaymentSuccess = true;
                         }
                         break;
-                    case 12:
+                    case (int)Enums.POSType.InfoGenesisOnSite:
                         POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                         int r_result = -1;
                         while (r_result == -1)
@@ -1165,7 +1165,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             bPaymentSuccess = true;
                         }
                         break;
-                    case 13:
+                    case (int)Enums.POSType.MicrosSimphony:
                         POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                         int t_result = -1;
                         while (t_result == -1)
@@ -1180,7 +1180,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             bPaymentSuccess = true;
                         }
                         break;
-                    case 17:
+                    case (int)Enums.POSType.InfoGenesisASP:
                         POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                         int u_result = -1;
                         while (u_result == -1)
@@ -1195,7 +1195,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                             bPaymentSuccess = true;
                         }
                         break;
-                    case 19:
+                    case (int)Enums.POSType.Quest_1_5:
                         POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                         int v_resultb = -1;
                         while (v_resultb == -1)
@@ -1238,21 +1238,21 @@ namespace DalviDex.POSPlugin.POSPlugin
             {
                 switch (nPOSTypeID)
                 {
-                    case 4://RunVPOS
+                    case (int)Enums.POSType.CloudPOS://RunVPOS
                         break;
-                    case 5://Squirrel
+                    case (int)Enums.POSType.PointOfGiving://Squirrel
                         break;
-                    case 6://CompuMax2000
+                    case (int)Enums.POSType.PaymentOnly://CompuMax2000
                         break;
-                    case 7://QuikPOS
+                    case (int)Enums.POSType.NoPOS://QuikPOS
                         break;
-                    case 9://Aloha
+                    case (int)Enums.POSType.Aloha://Aloha
                         break;
-                    case 10:
+                    case (int)Enums.POSType.Squirrel:
                         break;
-                    case 18:
+                    case (int)Enums.POSType.Revel:
                         break;
-                    case 1:
+                    case (int)Enums.POSType.Dinerware_3:
                         POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                         // "0" means no user was found, and then the ticket stays open.
                         string nUserID = Dinerware.FindDalviDexUser(); //what ID do we tag this with?
@@ -1268,42 +1268,42 @@ namespace DalviDex.POSPlugin.POSPlugin
                             }
                         }
                         break;
-                    case 2:
+                    case (int)Enums.POSType.Micros3700:
                         POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                         string nMicros3700UserID = Micros3700.FindDalviDexUser();
                         // The user ID must parse as an int; otherwise the exception leaves this
                         // method.
                         bCloseTicket = Micros3700.CloseTicket(int.Parse(nMicros3700UserID), strPOSOID, strDefaultTenderName);
                         break;
-                    case 3:
+                    case (int)Enums.POSType.POSItouch:
                         // Type 3 does not close the ticket here.
                         break;
-                    case 8:
+                    case (int)Enums.POSType.Micros9700:
                         POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                         string nMicros9700UserID = Micros9700.FindDalviDexUser();
                         bCloseTicket = Micros9700.CloseTicket(int.Parse(nMicros9700UserID), strPOSOID, strDefaultTenderName);
                         break;
-                    case 11:
+                    case (int)Enums.POSType.Quest_1_9:
                         POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                         string nQuest19UserID = Quest_1_9.FindDalviDexUser();
                         bCloseTicket = Quest_1_9.CloseTicket(int.Parse(nQuest19UserID), strPOSOID, strDefaultTenderName);
                         break;
-                    case 12:
+                    case (int)Enums.POSType.InfoGenesisOnSite:
                         POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                         string nInfoGenesisOnSiteUserID = InfoGenesisOnSite.FindDalviDexUser();
                         bCloseTicket = InfoGenesisOnSite.CloseTicket(int.Parse(nInfoGenesisOnSiteUserID), strPOSOID, strDefaultTenderName);
                         break;
-                    case 13:
+                    case (int)Enums.POSType.MicrosSimphony:
                         POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                         string nMicrosSimphonyUserID = MicrosSimphony.FindDalviDexUser();
                         bCloseTicket = MicrosSimphony.CloseTicket(int.Parse(nMicrosSimphonyUserID), strPOSOID, strDefaultTenderName);
                         break;
-                    case 17:
+                    case (int)Enums.POSType.InfoGenesisASP:
                         POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                         string nInfoGenesisASPUserID = InfoGenesisASP.FindDalviDexUser();
                         bCloseTicket = InfoGenesisASP.CloseTicket(int.Parse(nInfoGenesisASPUserID), strPOSOID, strDefaultTenderName);
                         break;
-                    case 19:
+                    case (int)Enums.POSType.Quest_1_5:
                         POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                         string nQuest15UserID = Quest_1_5.FindDalviDexUser();
                         bCloseTicket = Quest_1_5.CloseTicket(int.Parse(nQuest15UserID), strPOSOID, strDefaultTenderName);
@@ -1395,7 +1395,7 @@ namespace DalviDex.POSPlugin.POSPlugin
 
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
@@ -1407,7 +1407,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     }
 
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
@@ -1419,7 +1419,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     }
 
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
@@ -1432,7 +1432,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         POSItouch.CreateNewCheck(ref strReturn, nEmployeeID, nTableID.ToString(), nRevenueCenterID.ToString(), nCheckType, ref strError);
                     }
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
@@ -1443,7 +1443,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         Micros9700.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, ref strError);
                     }
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
@@ -1454,7 +1454,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         Quest_1_9.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, ref strError);
                     }
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
@@ -1465,13 +1465,13 @@ namespace DalviDex.POSPlugin.POSPlugin
                         InfoGenesisOnSite.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, strTable, nCheckType, strTableNumber, ref strError);
                     }
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     // Type 13 has a single create call and passes the group flag in, where the
                     // other types choose between two calls.
                     MicrosSimphony.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, bUseGroupFunctions, ref strError); 
                     break;
-                case 17:
+                case (int)Enums.POSType.InfoGenesisASP:
                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
@@ -1482,7 +1482,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                         InfoGenesisASP.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, strTable, nCheckType, strTableNumber, ref strError);
                     }
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     if (bUseGroupFunctions)
                     {
@@ -1493,17 +1493,17 @@ namespace DalviDex.POSPlugin.POSPlugin
                         Quest_1_5.CreateNewCheck(ref strReturn, strTemplateCheckID, nEmployeeID, nRevenueCenterID, nTableID, nCheckType, strCreditCardBillNumber, strCreditCardBillName, strWorkstation, strTableNumber, ref strError);
                     }
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
 
             }
@@ -1569,20 +1569,20 @@ namespace DalviDex.POSPlugin.POSPlugin
             bool blnCreateAllInOneCheck = false;
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     //Not yet supported for dinerware
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     //Not yet supported for micros3700
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     //not yet supported for positouch
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     blnCreateAllInOneCheck = Micros9700.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, ref strError);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     blnCreateAllInOneCheck = Quest_1_9.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, ref strError);
                     // "RETRY" from the back end gets exactly one more attempt. A second "RETRY" is
@@ -1592,21 +1592,21 @@ namespace DalviDex.POSPlugin.POSPlugin
                         blnCreateAllInOneCheck = Quest_1_9.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, ref strError);
                     }
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     blnCreateAllInOneCheck = InfoGenesisOnSite.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strServerNumber, strTableNumber, strRevenueCenter, strTemplateCheckID, nCheckType, ref nodeItems, nodePayments, ref strError);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     // Only type 13 fills strPOSCheckID; the other types leave the caller's value
                     // unchanged.
                     blnCreateAllInOneCheck = MicrosSimphony.CreateAllInOneCheck(ref strReturn, ref strPOSCheckID, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, strRevenueCenter, strTableNumber, ref nodeItems, nodePayments, ref strError);
                     break;
-                case 17:
+                case (int)Enums.POSType.InfoGenesisASP:
                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                     blnCreateAllInOneCheck = InfoGenesisASP.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strServerNumber, strTableNumber, strRevenueCenter, strTemplateCheckID, nCheckType, ref nodeItems, nodePayments, ref strError);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     blnCreateAllInOneCheck = Quest_1_5.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal,ref strTaxTotal, ref strAutoGratTotal,strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, ref strError);
                     if (!blnCreateAllInOneCheck && strError == "RETRY")
@@ -1614,17 +1614,17 @@ namespace DalviDex.POSPlugin.POSPlugin
                         blnCreateAllInOneCheck = Quest_1_5.CreateAllInOneCheck(ref strReturn, ref strCreditCardAuthCode, ref strCheckSubtotal, ref strTaxTotal, ref strAutoGratTotal, strTemplateCheckID, nCheckType, strCardNumber, strWorkstation, ref nodeItems, nodePayments, ref strError);
                     }
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
 
             }
@@ -1638,67 +1638,67 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     return Dinerware.GetMenuItems(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     return Micros3700.GetMenuItems(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     return POSItouch.GetMenuItems(ref nodeOrder);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     return Micros9700.GetMenuItems(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     return Quest_1_9.GetMenuItems(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     return InfoGenesisOnSite.GetMenuItems(ref nodeOrder);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     return MicrosSimphony.GetMenuItems(ref nodeOrder);
                     break;
-                case 17:
+                case (int)Enums.POSType.InfoGenesisASP:
                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                     return InfoGenesisASP.GetMenuItems(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     return Quest_1_5.GetMenuItems(ref nodeOrder);
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     return Aloha.GetMenuItems(ref nodeOrder);
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     return PixelPoint.GetMenuItems(ref nodeOrder);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     return DigitalDining.GetMenuItems(ref nodeOrder);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     return RestaurantManager.GetMenuItems(ref nodeOrder);
                     break;
@@ -1713,67 +1713,67 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     return Dinerware.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     return Micros3700.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     return POSItouch.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     return Micros9700.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     return Quest_1_9.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     return InfoGenesisOnSite.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     return MicrosSimphony.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 17:
+                case (int)Enums.POSType.InfoGenesisASP:
                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                     return InfoGenesisASP.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     return Quest_1_5.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     return Aloha.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     return PixelPoint.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     return DigitalDining.GetMenuItemChoices(ref nodeOrder);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     return RestaurantManager.GetMenuItemChoices(ref nodeOrder);
                     break;
@@ -1790,55 +1790,55 @@ namespace DalviDex.POSPlugin.POSPlugin
             bool bReturn = false;
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     bReturn = Dinerware.HasOpenTickets(nPOSID);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     bReturn = Micros3700.HasOpenTickets(nPOSID);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     bReturn = POSItouch.HasOpenTickets(nPOSID);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     bReturn = Micros9700.HasOpenTickets(nPOSID);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     bReturn = Quest_1_9.HasOpenTickets(nPOSID);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     bReturn = InfoGenesisOnSite.HasOpenTickets(nPOSID);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     bReturn = MicrosSimphony.HasOpenTickets(nPOSID);
                     break;
-                case 17:
+                case (int)Enums.POSType.InfoGenesisASP:
                     POSSystems.InfoGenesisASP.POSInterface InfoGenesisASP = (POSSystems.InfoGenesisASP.POSInterface)POSInterface;
                     bReturn = InfoGenesisASP.HasOpenTickets(nPOSID);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     bReturn = Quest_1_5.HasOpenTickets(nPOSID);
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
             }
             return bReturn;
@@ -1896,7 +1896,7 @@ namespace DalviDex.POSPlugin.POSPlugin
             nTotalTickets = 0;
             switch(nPOSTypeID)
             {
-                case 9:
+                case (int)Enums.POSType.Aloha:
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     return Aloha.GetOpenTicketsOnly(nPOSID, ref nTotalTickets);
                     break;
@@ -1912,52 +1912,52 @@ namespace DalviDex.POSPlugin.POSPlugin
             nTotalTickets = 0;
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     return Dinerware.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     return Micros3700.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     return POSItouch.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     return Micros9700.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     return Quest_1_9.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     return MicrosSimphony.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     return InfoGenesisOnSite.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
 
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     return Quest_1_5.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     return PixelPoint.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     return DigitalDining.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     return RestaurantManager.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
-                case 9:
+                case (int)Enums.POSType.Aloha:
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     return Aloha.GetOpenTickets(nPOSID, ref nTotalTickets, bFullData);
                     break;
@@ -1970,7 +1970,7 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     return Micros9700.GetListOfClosedTickets(dtLastClosedTabCloseDate);
                     break;
@@ -1984,7 +1984,7 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     // Only type 12 fills node (a Ts child) and raises nLastOrderID to the highest order
                     // ID read; both are passed by ref.
@@ -2001,34 +2001,34 @@ namespace DalviDex.POSPlugin.POSPlugin
             {
                 switch (nPOSTypeID)
                 {
-                    case 1:
+                    case (int)Enums.POSType.Dinerware_3:
                         POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                         Dinerware.GetOrderInfo(strPOSOrderID, ref nodeT);
 
                         break;
-                    case 2:
+                    case (int)Enums.POSType.Micros3700:
                         POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                         Micros3700.GetOrderInfo(strPOSOrderID, ref nodeT);
 
                         break;
-                    case 3:
+                    case (int)Enums.POSType.POSItouch:
                         POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                         POSItouch.GetOrderInfo(strPOSOrderID, ref nodeT);
 
                         break;
-                    case 8:
+                    case (int)Enums.POSType.Micros9700:
                         POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                         Micros9700.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
-                    case 11:
+                    case (int)Enums.POSType.Quest_1_9:
                         POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                         Quest_1_9.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
-                    case 13:
+                    case (int)Enums.POSType.MicrosSimphony:
                         POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                         MicrosSimphony.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
-                    case 12:
+                    case (int)Enums.POSType.InfoGenesisOnSite:
                         POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
 
                         // Type 12 is always passed "0" for revenue center and table.
@@ -2036,36 +2036,36 @@ namespace DalviDex.POSPlugin.POSPlugin
                         string strTableID = "0";
                         InfoGenesisOnSite.GetOrderInfo(strPOSOrderID, strRevenueCenterID, strTableID, ref nodeT);
                         break;
-                    case 19:
+                    case (int)Enums.POSType.Quest_1_5:
                         POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                         Quest_1_5.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
-                    case 4://RunVPOS
+                    case (int)Enums.POSType.CloudPOS://RunVPOS
                         break;
-                    case 5://Squirrel
+                    case (int)Enums.POSType.PointOfGiving://Squirrel
                         break;
-                    case 6://CompuMax2000
+                    case (int)Enums.POSType.PaymentOnly://CompuMax2000
                         break;
-                    case 7://QuikPOS
+                    case (int)Enums.POSType.NoPOS://QuikPOS
                         break;
-                    case 9://Aloha
+                    case (int)Enums.POSType.Aloha://Aloha
                         POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                         Aloha.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
-                    case 10:
+                    case (int)Enums.POSType.Squirrel:
 
                         break;
-                    case 18://DigitalDining
+                    case (int)Enums.POSType.Revel://DigitalDining
                         break;
-                    case 1002://PixelPoint
+                    case (int)Enums.POSType.PixelPoint://PixelPoint
                         POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                         PixelPoint.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
-                    case 1011://DigitalDining
+                    case (int)Enums.POSType.DigitalDining://DigitalDining
                         POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                         DigitalDining.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
-                    case 1034://RestaurantManager
+                    case (int)Enums.POSType.RestaurantManager://RestaurantManager
                         POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                         RestaurantManager.GetOrderInfo(strPOSOrderID, ref nodeT);
                         break;
@@ -2083,64 +2083,64 @@ namespace DalviDex.POSPlugin.POSPlugin
 
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetDiscountTypes(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetDiscountTypes(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetDiscountTypes(ref nodeOrder);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetDiscountTypes(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     Quest_1_9.GetDiscountTypes(ref nodeOrder);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetDiscountTypes(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     InfoGenesisOnSite.GetDiscountTypes(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     Quest_1_5.GetDiscountTypes(ref nodeOrder);
                     break;
 
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetDiscountTypes(ref nodeOrder);
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetDiscountTypes(ref nodeOrder);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetDiscountTypes(ref nodeOrder);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetDiscountTypes(ref nodeOrder);
                     break;
@@ -2152,49 +2152,49 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetPrinters(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetPrinters(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetPrinters(ref nodeOrder);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetPrinters(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     Quest_1_9.GetPrinters(ref nodeOrder);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetPrinters(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     InfoGenesisOnSite.GetPrinters(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     Quest_1_5.GetPrinters(ref nodeOrder);
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     break;
             }
         }
@@ -2203,29 +2203,29 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetWorkstations(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     Quest_1_9.GetWorkstations(ref nodeOrder);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetWorkstations(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     InfoGenesisOnSite.GetWorkstations(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     Quest_1_5.GetWorkstations(ref nodeOrder);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     break;
             }
         }
@@ -2234,63 +2234,63 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetTenderTypes(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetTenderTypes(ref nodeOrder);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetTenderTypes(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetTenderTypes(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     Quest_1_9.GetTenderTypes(ref nodeOrder);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetTenderTypes(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     InfoGenesisOnSite.GetTenderTypes(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     Quest_1_5.GetTenderTypes(ref nodeOrder);
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetTenderTypes(ref nodeOrder);
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetTenderTypes(ref nodeOrder);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetTenderTypes(ref nodeOrder);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetTenderTypes(ref nodeOrder);
                     break;
@@ -2301,63 +2301,63 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     Quest_1_9.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     InfoGenesisOnSite.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     Quest_1_5.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetRevenueCenters(ref nodeOrder);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetRevenueCenters(ref nodeOrder);
                     break;
@@ -2368,63 +2368,63 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetTables(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetTables(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetTables(ref nodeOrder);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetTables(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     Quest_1_9.GetTables(ref nodeOrder);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetTables(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     InfoGenesisOnSite.GetTables(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     Quest_1_5.GetTables(ref nodeOrder);
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetTables(ref nodeOrder);
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetTables(ref nodeOrder);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetTables(ref nodeOrder);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetTables(ref nodeOrder);
                     break;
@@ -2443,63 +2443,63 @@ namespace DalviDex.POSPlugin.POSPlugin
 
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetUsers(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetUsers(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetUsers(ref nodeOrder);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetUsers(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     Quest_1_9.GetUsers(ref nodeOrder);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetUsers(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     InfoGenesisOnSite.GetUsers(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     Quest_1_5.GetUsers(ref nodeOrder);
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5://Squirrel
+                case (int)Enums.POSType.PointOfGiving://Squirrel
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetUsers(ref nodeOrder);
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetUsers(ref nodeOrder);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetUsers(ref nodeOrder);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetUsers(ref nodeOrder);
                     break;
@@ -2527,11 +2527,11 @@ namespace DalviDex.POSPlugin.POSPlugin
 
             switch (nPOSTypeID)
             {
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.PriceTicket(nodeItems, strRevenueCenter, strWorkstation, ref decGrandTotal, ref decTaxTotal, ref decAutoGratTotal, ref strError);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.PriceTicket(nodeItems, strRevenueCenter, ref decGrandTotal, ref decTaxTotal, ref decAutoGratTotal, ref strError);
                     break;
@@ -2565,59 +2565,59 @@ namespace DalviDex.POSPlugin.POSPlugin
             }
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetVersion(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetVersion(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetVersion(ref nodeOrder);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetVersion(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     Quest_1_9.GetVersion(ref nodeOrder);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetVersion(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     InfoGenesisOnSite.GetVersion(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     Quest_1_5.GetVersion(ref nodeOrder);
                     break;
-                case 4://RunVPOS
+                case (int)Enums.POSType.CloudPOS://RunVPOS
                     break;
-                case 5:
+                case (int)Enums.POSType.PointOfGiving:
                     break;
-                case 6://CompuMax2000
+                case (int)Enums.POSType.PaymentOnly://CompuMax2000
                     break;
-                case 7://QuikPOS
+                case (int)Enums.POSType.NoPOS://QuikPOS
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     break;
-                case 10:
+                case (int)Enums.POSType.Squirrel:
                     POSSystems.Squirrel.POSInterface Squirrel = (POSSystems.Squirrel.POSInterface)POSInterface;
                     Squirrel.GetVersion(ref nodeOrder);
                     break;
-                case 18://DigitalDining
+                case (int)Enums.POSType.Revel://DigitalDining
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetVersion(ref nodeOrder);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetVersion(ref nodeOrder);
                     break;
@@ -2655,31 +2655,31 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetLaborData(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetLaborData(ref nodeOrder);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetLaborData(ref nodeOrder);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetLaborData(ref nodeOrder);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetLaborData(ref nodeOrder);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetLaborData(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetLaborData(ref nodeOrder);
                     break;
@@ -2691,31 +2691,31 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     return Dinerware.GetLaborUpdate(ref nClockedIn);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     return Micros3700.GetLaborUpdate(ref nClockedIn);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     return PixelPoint.GetLaborUpdate(ref nClockedIn);
                     break;        
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     return DigitalDining.GetLaborUpdate(ref nClockedIn);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     return RestaurantManager.GetLaborUpdate(ref nClockedIn);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     return Aloha.GetLaborUpdate(ref nClockedIn);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     return POSItouch.GetLaborUpdate(ref nClockedIn);
                     break;
@@ -2728,35 +2728,35 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetVoidTickets(ref Voids);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetVoidTickets(ref Voids);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetVoidTickets(ref Voids);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetVoidTickets(ref Voids);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetVoidTickets(ref Voids);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetVoidTickets(ref Voids);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetVoidTickets(ref Voids);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetVoidTickets(ref Voids);
                     break;
@@ -2768,7 +2768,7 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetTransferSubtotal(ref TransferSubtotal);
                     break;
@@ -2779,7 +2779,7 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     return Dinerware.GetVoidTickets(ref nVoidTicket);
                     break;
@@ -2792,39 +2792,39 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetTicketVoidReasons(ref VoidTicketReasons);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetTicketVoidReasons(ref VoidTicketReasons);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetTicketVoidReasons(ref VoidTicketReasons);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetTicketVoidReasons(ref VoidTicketReasons);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetTicketVoidReasons(ref VoidTicketReasons);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetTicketVoidReasons(ref VoidTicketReasons);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetTicketVoidReasons(ref VoidTicketReasons);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetTicketVoidReasons(ref VoidTicketReasons);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetTicketVoidReasons(ref VoidTicketReasons);
                     break;
@@ -2837,39 +2837,39 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetCategoryItems(ref CategoryItems);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetCategoryItems(ref CategoryItems);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetCategoryItems(ref CategoryItems);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetCategoryItems(ref CategoryItems);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetCategoryItems(ref CategoryItems);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetCategoryItems(ref CategoryItems);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetCategoryItems(ref CategoryItems);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetCategoryItems(ref CategoryItems);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetCategoryItems(ref CategoryItems);
                     break;
@@ -2881,35 +2881,35 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.UpdateCategory(ref Category);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.UpdateCategory(ref Category);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.UpdateCategory(ref Category);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.UpdateCategory(ref Category);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.UpdateCategory(ref Category);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.UpdateCategory(ref Category);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.UpdateCategory(ref Category);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.UpdateCategory(ref Category);
                     break;
@@ -2920,39 +2920,39 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetTicketPaymentInfo(ref PaymentInfo);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetTicketPaymentInfo(ref PaymentInfo);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetTicketPaymentInfo(ref PaymentInfo);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetTicketPaymentInfo(ref PaymentInfo);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetTicketPaymentInfo(ref PaymentInfo);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetTicketPaymentInfo(ref PaymentInfo);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetTicketPaymentInfo(ref PaymentInfo);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetTicketPaymentInfo(ref PaymentInfo);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetTicketPaymentInfo(ref PaymentInfo);
                     break;
@@ -2963,31 +2963,31 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 1:
+                case (int)Enums.POSType.Dinerware_3:
                     POSSystems.Dinerware.POSInterface Dinerware = (POSSystems.Dinerware.POSInterface)POSInterface;
                     Dinerware.GetOutOfStockInfo(ref nodeOrder);
                     break;
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetOutOfStockInfo(ref nodeOrder);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetOutOfStockInfo(ref nodeOrder);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetOutOfStockInfo(ref nodeOrder);
                     break;
-                case 11:
+                case (int)Enums.POSType.Quest_1_9:
                     POSSystems.Quest_1_9.POSInterface Quest_1_9 = (POSSystems.Quest_1_9.POSInterface)POSInterface;
                     Quest_1_9.GetOutOfStockInfo(ref nodeOrder);
                     break;
-                case 12:
+                case (int)Enums.POSType.InfoGenesisOnSite:
                     POSSystems.InfoGenesisOnSite.POSInterface InfoGenesisOnSite = (POSSystems.InfoGenesisOnSite.POSInterface)POSInterface;
                     InfoGenesisOnSite.GetOutOfStockInfo(ref nodeOrder);
                     break;
-                case 19:
+                case (int)Enums.POSType.Quest_1_5:
                     POSSystems.Quest_1_5.POSInterface Quest_1_5 = (POSSystems.Quest_1_5.POSInterface)POSInterface;
                     Quest_1_5.GetOutOfStockInfo(ref nodeOrder);
                     break;
@@ -2998,35 +2998,35 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetTipsService(ref TipsService);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetTipsService(ref TipsService);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetTipsService(ref TipsService);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetTipsService(ref TipsService);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetTipsService(ref TipsService);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetTipsService(ref TipsService);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetTipsService(ref TipsService);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetTipsService(ref TipsService);
                     break;
@@ -3038,35 +3038,35 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetDiscounts(ref Discounts);
                     break;
-                case 8:
+                case (int)Enums.POSType.Micros9700:
                     POSSystems.Micros9700.POSInterface Micros9700 = (POSSystems.Micros9700.POSInterface)POSInterface;
                     Micros9700.GetDiscounts(ref Discounts);
                     break;
-                case 13:
+                case (int)Enums.POSType.MicrosSimphony:
                     POSSystems.MicrosSimphony.POSInterface MicrosSimphony = (POSSystems.MicrosSimphony.POSInterface)POSInterface;
                     MicrosSimphony.GetDiscounts(ref Discounts);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetDiscounts(ref Discounts);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetDiscounts(ref Discounts);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetDiscounts(ref Discounts);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetDiscounts(ref Discounts);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetDiscounts(ref Discounts);
                     break;
@@ -3080,27 +3080,27 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetJobClass(ref nodeJobClass);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetJobClass(ref nodeJobClass);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetJobClass(ref nodeJobClass);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetJobClass(ref nodeJobClass);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetJobClass(ref nodeJobClass);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetJobClass(ref nodeJobClass);
                     break;
@@ -3111,27 +3111,27 @@ namespace DalviDex.POSPlugin.POSPlugin
         {
             switch (nPOSTypeID)
             {
-                case 2:
+                case (int)Enums.POSType.Micros3700:
                     POSSystems.Micros3700.POSInterface Micros3700 = (POSSystems.Micros3700.POSInterface)POSInterface;
                     Micros3700.GetJobDepartment(ref nodeJobDepartment);
                     break;
-                case 1002://PixelPoint
+                case (int)Enums.POSType.PixelPoint://PixelPoint
                     POSSystems.PixelPoint.POSInterface PixelPoint = (POSSystems.PixelPoint.POSInterface)POSInterface;
                     PixelPoint.GetJobDepartment(ref nodeJobDepartment);
                     break;
-                case 1011://DigitalDining
+                case (int)Enums.POSType.DigitalDining://DigitalDining
                     POSSystems.DigitalDining.POSInterface DigitalDining = (POSSystems.DigitalDining.POSInterface)POSInterface;
                     DigitalDining.GetJobDepartment(ref nodeJobDepartment);
                     break;
-                case 1034://RestaurantManager
+                case (int)Enums.POSType.RestaurantManager://RestaurantManager
                     POSSystems.RestaurantManager.POSInterface RestaurantManager = (POSSystems.RestaurantManager.POSInterface)POSInterface;
                     RestaurantManager.GetJobDepartment(ref nodeJobDepartment);
                     break;
-                case 3:
+                case (int)Enums.POSType.POSItouch:
                     POSSystems.POSItouch.POSInterface POSItouch = (POSSystems.POSItouch.POSInterface)POSInterface;
                     POSItouch.GetJobDepartment(ref nodeJobDepartment);
                     break;
-                case 9://Aloha
+                case (int)Enums.POSType.Aloha://Aloha
                     POSSystems.Aloha.POSInterface Aloha = (POSSystems.Aloha.POSInterface)POSInterface;
                     Aloha.GetJobDepartment(ref nodeJobDepartment);
                     break;

@@ -187,49 +187,49 @@ namespace DalviDex.POSPlugin.POSPlugin
                 // POSFunctions is still built with it.
                 switch (options.nPOSTypeID)
                 {
-                    case 1:
+                    case (int)Enums.POSType.Dinerware_3:
                         POSInterface = new POSSystems.Dinerware.POSInterface(options.strIPAddress, options.strAPI_PortNumber, options.POSID, strURLError, options.bVerbose);
                         break;
-                    case 2:
+                    case (int)Enums.POSType.Micros3700:
                         POSInterface = new POSSystems.Micros3700.POSInterface(options.strIPAddress, options.POSID, strURLErrorJava, options.bVerbose, true, options.strDB_UserName, options.strDB_Password, options.ConvertDateTimeFormat);
                         break;
-                    case 3:
+                    case (int)Enums.POSType.POSItouch:
                         POSInterface = new POSSystems.POSItouch.POSInterface(options, strURLErrorJava);
                         break;
-                    case 8:
+                    case (int)Enums.POSType.Micros9700:
                         POSInterface = new POSSystems.Micros9700.POSInterface(options.strIPAddress, options.POSID, strURLErrorJava, options.bVerbose, false, options.strDB_Name, options.strDB_UserName, options.strDB_Password);
                         break;
-                    case 9:
+                    case (int)Enums.POSType.Aloha:
                         POSInterface = new POSSystems.Aloha.POSInterface(options, strURLErrorJava, options.strAlohaDirectory);
                         break;
-                    case 10:
+                    case (int)Enums.POSType.Squirrel:
                         POSInterface = new POSSystems.Squirrel.POSInterface();
                         break;
-                    case 11:
+                    case (int)Enums.POSType.Quest_1_9:
                         POSInterface = new POSSystems.Quest_1_9.POSInterface(options.strQuestURL, options.strAPI_IPAddress, options.strDB_Name, options.strDB_IPAddress, options.strDB_UserName, options.strDB_Password, options.POSID, strURLError, options.bVerbose, true);
                         break;
-                    case 12:
+                    case (int)Enums.POSType.InfoGenesisOnSite:
                         POSInterface = new POSSystems.InfoGenesisOnSite.POSInterface(options.strAPI_IPAddress, options.strAPI_UserName, options.strAPI_Password, options.strDB_IPAddress, options.strDB_UserName, options.strDB_Password, options.POSID, strURLError, options.bVerbose);
                         break;
-                    case 13:
+                    case (int)Enums.POSType.MicrosSimphony:
                         POSInterface = new POSSystems.MicrosSimphony.POSInterface(options.strIPAddress, options.POSID, strURLError, options.bVerbose, false, options.strDB_Name, options.strDB_UserName, options.strDB_Password);
                         break;
-                    case 17:
+                    case (int)Enums.POSType.InfoGenesisASP:
                         POSInterface = new POSSystems.InfoGenesisASP.POSInterface(options.strAPI_IPAddress, options.strAPI_UserName, options.strAPI_Password, options.POSID, strURLError, options.bVerbose);
                         break;
-                    case 19:
+                    case (int)Enums.POSType.Quest_1_5:
                         POSInterface = new POSSystems.Quest_1_5.POSInterface(options.strQuestURL, options.strAPI_IPAddress, options.strDB_Name, options.strDB_IPAddress, options.strDB_UserName, options.strDB_Password, options.POSID, strURLError, options.bVerbose, true);
                         break;
-                    case 21:
+                    case (int)Enums.POSType.FuturePOS:
                         POSInterface = new POSSystems.FuturePOS.POSInterface(options.strIPAddress, options.POSID, strURLErrorJava, options.bVerbose, false);
                         break;
-                    case 1002:
+                    case (int)Enums.POSType.PixelPoint:
                         POSInterface = new POSSystems.PixelPoint.POSInterface(options.strIPAddress, options.POSID, strURLErrorJava, options.bVerbose, true, options.strDB_UserName, options.strDB_Password, options.ConvertDateTimeFormat);
                         break;
-                    case 1011:
+                    case (int)Enums.POSType.DigitalDining:
                         POSInterface = new POSSystems.DigitalDining.POSInterface(options.strIPAddress, options.POSID, strURLErrorJava, options.bVerbose, options.strDDXmlDirectory);
                         break;
-                    case 1034:
+                    case (int)Enums.POSType.RestaurantManager:
                         POSInterface = new POSSystems.RestaurantManager.POSInterface(options, strURLErrorJava, options.strRMDbfDirectory, options.ConvertDateTimeFormat);
                         break;
                 }

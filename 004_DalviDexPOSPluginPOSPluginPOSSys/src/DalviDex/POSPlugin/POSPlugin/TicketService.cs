@@ -200,7 +200,7 @@ namespace DalviDex.POSPlugin.POSPlugin
             // SendClosedTabs switches on the mode itself.
             if ((int)options.closedTicketMode == 0)
             {
-                if (options.nPOSTypeID == 12 && !bStopping && !bSendingClosedTabs)
+                if (options.nPOSTypeID == (int)Enums.POSType.InfoGenesisOnSite && !bStopping && !bSendingClosedTabs)
                 {
                     ServiceThread.AddThread(new ServiceThread.ServiceThreadMethodDelegate(SendClosedTabs), new ServiceThread.LogErrorDelegate(WriteEntry));
                     bSendingClosedTabs = true;
@@ -211,7 +211,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                     ServiceThread.AddThread(new ServiceThread.ServiceThreadMethodDelegate(SendOpenTabs), new ServiceThread.LogErrorDelegate(WriteEntry));
                     bSendingOpenTabs = true;
 
-                    if (options.nPOSTypeID == 9)
+                    if (options.nPOSTypeID == (int)Enums.POSType.Aloha)
                     {
                         // Process is blocked for these 5 s. SendOpenTabs is always queued 5 s
                         // ahead of SendOpenTabsOnly.
@@ -231,10 +231,10 @@ namespace DalviDex.POSPlugin.POSPlugin
                     bProcessingTabs = true;
                 }
 
-                if (options.nPOSTypeID == 8 ||
-                    options.nPOSTypeID == 13 ||
-                    options.nPOSTypeID == 11 ||
-                    options.nPOSTypeID == 19)
+                if (options.nPOSTypeID == (int)Enums.POSType.Micros9700 ||
+                    options.nPOSTypeID == (int)Enums.POSType.MicrosSimphony ||
+                    options.nPOSTypeID == (int)Enums.POSType.Quest_1_9 ||
+                    options.nPOSTypeID == (int)Enums.POSType.Quest_1_5)
                 {
                     if (!bStopping && !bTicketsToPrice)
                     {
@@ -244,7 +244,7 @@ namespace DalviDex.POSPlugin.POSPlugin
                 }
             }
 
-            if (options.nPOSTypeID == 3)
+            if (options.nPOSTypeID == (int)Enums.POSType.POSItouch)
             {
                 if (!bStopping && !bPurgePOSIFiles)
                 {
