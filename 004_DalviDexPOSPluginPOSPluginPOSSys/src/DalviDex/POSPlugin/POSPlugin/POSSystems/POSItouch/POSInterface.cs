@@ -2682,8 +2682,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 
 				// Uses the last 5 digits of the tick count, which differ between calls made close
 				// together.
-				string strSequence = DateTime.Now.Ticks.ToString().PadLeft(5, '0');
-				strSequence = "ORDER" + strSequence.Substring(strSequence.Length - 5, 5);
+				string strSequence = "ORDER" + (DateTime.Now.Ticks % 100000).ToString("D5");
 				if (BuildFile(this.strItemRequestFolder, strSequence + ".xml", strbOrder.ToString()) == false)
 				{
 					return bOrderCreated;
@@ -2857,8 +2856,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 				strbOrder.AppendLine("\t</UpdateOrder>");
 				strbOrder.AppendLine("</Orders>");
 
-				string strSequence = DateTime.Now.Ticks.ToString().PadLeft(5, '0');
-				strSequence = "ORDER" + strSequence.Substring(strSequence.Length - 5, 5);
+				string strSequence = "ORDER" + (DateTime.Now.Ticks % 100000).ToString("D5");
 				if (BuildFile(this.strItemRequestFolder, strSequence + ".xml", strbOrder.ToString()) == false)
 				{
 					return orderAdded;
@@ -4847,8 +4845,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
                                 strbOrder.AppendLine("\t</UpdateOrder>");
                                 strbOrder.AppendLine("</Orders>");
 
-                                string strSequence = DateTime.Now.Ticks.ToString().PadLeft(5, '0');
-                                strSequence = "ORDER" + strSequence.Substring(strSequence.Length - 5, 5);
+                                string strSequence = "ORDER" + (DateTime.Now.Ticks % 100000).ToString("D5");
                                 if (BuildFile(this.strItemRequestFolder, strSequence + ".xml", strbOrder.ToString()) == false)
                                 {
                                     nResponseCode = -1;
@@ -4975,8 +4972,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.POSItouch
 				strbOrder.AppendLine("\t\t</Payment>");
 				strbOrder.AppendLine("\t</UpdateOrder>");
 				strbOrder.AppendLine("</Orders>");
-				string strSequence = DateTime.Now.Ticks.ToString().PadLeft(5, '0');
-				strSequence = "ORDER" + strSequence.Substring(strSequence.Length - 5, 5);
+				string strSequence = "ORDER" + (DateTime.Now.Ticks % 100000).ToString("D5");
 				if (BuildFile(this.strItemRequestFolder, strSequence + ".xml", strbOrder.ToString()) == false)
 				{
 					nResponseCode = -1;

@@ -2121,7 +2121,6 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.PixelPoint
                                 if (itemsReader["ItemName"].ToString() != null)
                                 {
                                     attOrderNodeItemsIAdd = node.OwnerDocument.CreateAttribute("Na");
-                                    attOrderNodeItemsIAdd.Value = string.Empty;
                                     attOrderNodeItemsIAdd.Value = Helpers.EncodeXML(itemsReader["ItemName"].ToString());
                                     nodeISingle.Attributes.Append(attOrderNodeItemsIAdd);
                                 }
