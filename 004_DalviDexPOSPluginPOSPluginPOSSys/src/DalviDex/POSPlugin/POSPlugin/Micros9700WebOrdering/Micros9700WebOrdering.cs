@@ -491,6 +491,9 @@ namespace DalviDex.POSPlugin.POSPlugin.Micros9700WebOrdering {
         private ItemChoiceType itemChoiceTypeField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Amount", typeof(decimal))]
+        [System.Xml.Serialization.XmlElementAttribute("Percentage", typeof(decimal))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemChoiceType")]
         public decimal Item {
             get {
                 return this.itemField;
@@ -501,6 +504,7 @@ namespace DalviDex.POSPlugin.POSPlugin.Micros9700WebOrdering {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public ItemChoiceType ItemChoiceType {
             get {
                 return this.itemChoiceTypeField;
