@@ -2263,7 +2263,7 @@ namespace DalviDex.POSPlugin.POSPlugin.POSSystems.PixelPoint
                                 nodeISingleMainParent = nodeIComponentSingle;
 
                             }
-                            else if (itemsReader["ItemType"].ToString() == "1" && itemsReader["SpecialInstructions"].ToString().Trim().Length > 0)
+                            else if (itemsReader["SpecialInstructions"].ToString().Trim().Length > 0)
                             {
                                 try
                                 {
