@@ -92,6 +92,34 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void ExecuteUpdatesAnInstalledAddOnInItsOwnFolder()
+        {
+            string product = Path.Combine(run.Dir, "product") + "/";
+            string addOn = Path.Combine(run.Dir, "addon") + "/";
+            string package = Path.Combine(run.Dir, "package") + "/";
+            Directory.CreateDirectory(product);
+            Directory.CreateDirectory(addOn);
+            Directory.CreateDirectory(package);
+            Exe(product + "app.exe", "1.0.0.0", "");
+            Exe(addOn + "addon.exe", "1.0.0.0", "");
+            Exe(package + "addon.exe", "2.0.0.0", "");
+            Exe(package + "preprocessor.exe", "1.0.0.0", "");
+            Exe(package + "postprocessor.exe", "1.0.0.0", "");
+            string zip = Path.Combine(run.Dir, "update.zip");
+            ZipFile.CreateFromDirectory(package, zip);
+            Assert.True(new BriviVel.Updater().SetAppPath("u3product", product));
+            Assert.True(new BriviVel.Updater().SetAppPath("u3addon", addOn));
+            // The add-on comes in its product's line; only the add-on has a new version.
+            CloudStandIn.Server.Admin("Update", "<Update Identifier='u3product' Info='u3product|Test product|app.exe|0|1|u3addon^Add-on^addon.exe^0^1'/>");
+            CloudStandIn.Server.Admin("Update", "<Update SoftwareGUID='u3addon' SoftwareVersionID='8' FileName='update.zip' File='" + zip + "'/>");
+
+            Execute(new UpdaterService());
+
+            Assert.Equal("8", BriviVelRun.Field(run.Posts("NSU").Single(), "SoftwareVersionID"));
+            Assert.Equal(File.ReadAllBytes(package + "addon.exe"), File.ReadAllBytes(addOn + "addon.exe"));
+        }
+
+        [Fact]
         public void ExecuteReinstallsTheMonitorWhenItsHeartbeatIsStale()
         {
             Registry.LocalMachine.CreateSubKey(@"SOFTWARE\BriviVel").SetValue("MS", DateTime.Now.AddHours(-4).ToString());
@@ -162,7 +190,7 @@ namespace EnterpriseApplications.Tests
             Software main = software.Item(0), addOn = software.Item(1);
             Assert.Equal(new object[] { "r1product", product, "app.exe", 1, 2, 3, 2, 6 },
                 new object[] { main.SoftwareGUID, main.AppPath, main.EXEName, main.VersionMajor, main.VersionMinor, main.BuildNumber, main.Days, main.Hours });
-            Assert.Equal(new object[] { "r1addon", "", "addon.exe", 4, 5, 6, 0, 12 },
+            Assert.Equal(new object[] { "r1addon", product, "addon.exe", 4, 5, 6, 0, 12 },
                 new object[] { addOn.SoftwareGUID, addOn.AppPath, addOn.EXEName, addOn.VersionMajor, addOn.VersionMinor, addOn.BuildNumber, addOn.Days, addOn.Hours });
 
             // "DELETE" drops the product's line.

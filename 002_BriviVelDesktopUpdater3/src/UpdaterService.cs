@@ -206,7 +206,7 @@ namespace BriviVel.Desktop.Updater_3
 											string strAddProcessName = strAddOnPipes.GetValue(2).ToString();
 											int nAddMajor = int.Parse(strAddOnPipes.GetValue(3).ToString());
 											int nAddMinor = int.Parse(strAddOnPipes.GetValue(4).ToString());
-											string strAddPath = string.Empty;
+											string strAddPath = objAddInstallationPath.ToString();
 											FileVersionInfo fviAdd = FileVersionInfo.GetVersionInfo(FixSlash(objAddInstallationPath.ToString()) + strAddProcessName);
 											Software swAdd = new Software(strAddGUID, strAddPath, strAddProcessName, fviAdd.FileMajorPart, fviAdd.FileMinorPart, fviAdd.FileBuildPart, nAddMajor, nAddMinor);
 											software.Add(swAdd);
