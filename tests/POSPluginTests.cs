@@ -543,5 +543,25 @@ namespace EnterpriseApplications.Tests
                 refusing.Close();
             }
         }
+
+        [Fact]
+        public void ADaytimeGrindWindowHoldsTheToolOutsideItsHoursAfterTheRunAtStart()
+        {
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 9);
+            string log = Path.Combine(dir, "windows-programs.log");
+            Environment.SetEnvironmentVariable("STUB_LOG", log);
+            AlohaGrindService service = new AlohaGrindService();
+            // A window of two hours, ending before the current hour or (early in the day) starting after it;
+            // the tool runs from the start hour to the hour after the end.
+            int start = DateTime.Now.Hour >= 4 ? DateTime.Now.Hour - 3 : DateTime.Now.Hour + 2;
+            service.options.strFileName = "grind.exe";
+            service.options.nStartTime = start;
+            service.options.nEndTime = start + 1;
+
+            Call(service, "Process");
+            Call(service, "Process");
+
+            Assert.Equal(new[] { "grind.exe date data" }, File.ReadAllLines(log));
+        }
     }
 }
