@@ -563,5 +563,22 @@ namespace EnterpriseApplications.Tests
 
             Assert.Equal(new[] { "grind.exe date data" }, File.ReadAllLines(log));
         }
+
+        [Fact]
+        public void AMissingEndOfDayFolderLeavesTheEndOfDayToBeCheckedAgain()
+        {
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 9);
+            AlohaGrindService service = new AlohaGrindService();
+            FieldInfo check = typeof(AlohaGrindService).GetField("CheckEndOfDayAtInstall", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            // Yesterday's folder is neither under the tool's default folder nor two levels above AlohaDirectory.
+            service.options.strFileName = "";
+            Call(service, "CheckAlohaEndofDayTime");
+            Assert.Equal(1, check.GetValue(service));
+            service.options.strFileName = "grind.exe";
+            service.options.strAlohaDirectory = Path.Combine(dir, "Aloha", "Data");
+            Call(service, "CheckAlohaEndofDayTime");
+            Assert.Equal(1, check.GetValue(service));
+        }
     }
 }

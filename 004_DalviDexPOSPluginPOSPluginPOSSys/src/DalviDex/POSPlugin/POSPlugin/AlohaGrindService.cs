@@ -294,8 +294,10 @@ namespace DalviDex.POSPlugin.POSPlugin
                         string strAlohaDir = "D:\\Bootdrv\\Aloha\\" + strFolderName;
                         DirectoryInfo dbinfo = new DirectoryInfo(strAlohaDir);
                         // Only the hour and minute of this value are used by OnTimer. A missing
-                        // folder gives a placeholder creation time rather than an exception, so
-                        // the flag may still be cleared.
+                        // folder would give a placeholder creation time rather than an exception, so
+                        // it returns with the flag still set and the next tick looks again.
+                        if (!dbinfo.Exists)
+                            return;
                         AlohaEndOfDayTime = DateTime.Parse(dbinfo.CreationTime.ToString());
                         CheckEndOfDayAtInstall = 0;
                     }
@@ -307,6 +309,8 @@ namespace DalviDex.POSPlugin.POSPlugin
                         strAlohaDir = Path.GetDirectoryName(strAlohaDir);
                         strAlohaDir = Path.GetDirectoryName(strAlohaDir);
                         DirectoryInfo dbinfo = new DirectoryInfo(strAlohaDir+"\\"+strFolderName);
+                        if (!dbinfo.Exists)
+                            return;
                         AlohaEndOfDayTime = DateTime.Parse(dbinfo.CreationTime.ToString());
                         CheckEndOfDayAtInstall = 0;                       
                     }
