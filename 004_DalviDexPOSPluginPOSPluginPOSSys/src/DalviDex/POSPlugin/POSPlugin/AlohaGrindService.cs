@@ -132,11 +132,11 @@ namespace DalviDex.POSPlugin.POSPlugin
                 {
                     if (options.nStartTime != 0 && options.nEndTime != 0)
                     {
-                        // A start after the end crosses midnight and either test passes. Example:
+                        // A start at or after the end crosses midnight and either test passes. Example:
                         // start 22, end 4: 23:00 passes on the first test, 05:00 passes because the
                         // hour before is 4, 06:00 fails both. Otherwise both must pass: start 9,
                         // end 17 runs from 09:00 to 18:59.
-                        if (options.nStartTime > options.nEndTime ? DateTime.Now.Hour >= options.nStartTime || DateTime.Now.AddHours(-1).Hour <= options.nEndTime
+                        if (options.nStartTime >= options.nEndTime ? DateTime.Now.Hour >= options.nStartTime || DateTime.Now.AddHours(-1).Hour <= options.nEndTime
                             : DateTime.Now.Hour >= options.nStartTime && DateTime.Now.AddHours(-1).Hour <= options.nEndTime)
                         {
                             RunAlohaGrindFile();
