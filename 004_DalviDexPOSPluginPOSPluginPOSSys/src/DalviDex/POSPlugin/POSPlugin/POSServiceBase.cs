@@ -594,9 +594,9 @@ namespace DalviDex.POSPlugin.POSPlugin
                 {
                     ServicePoint sp = request.ServicePoint;
                     sp.ConnectionLeaseTimeout = 0;
-                    request = null;
                     request.KeepAlive = false;
                     request.Abort();
+                    request = null;
                     TempLocalLog("WebException, Error: " + we.ToString() + " TimeSend " + StartTime.ToString() + " TimeEnd " + DateTime.Now.ToString() + " TimeOut " + nTimeout.ToString() + "Error posting query: " + JavastrURL);  
                 }
                 catch (Exception ex)
