@@ -472,12 +472,12 @@ namespace DalviDex.POSPlugin.POSPlugin
                     int count = 0;
 
                     // The 15-minute gap counts from the last read that returned data, and from
-                    // construction before the first one. Inside the gap, break leaves the while
-                    // loop itself, so this thread method returns rather than waiting for the next
-                    // pass.
+                    // construction before the first one. Inside the gap, the loop sleeps as at its
+                    // end (0 meaning 120 s) and tries again on its next pass.
                     if (DateTime.Now < dtSendOpenTabsOnly.AddMinutes(nSendOpenTabsOnlyMinutes))
                     {
-                        break;
+                        Thread.Sleep(options.nPollingIntervalTicketService != 0 ? options.nPollingIntervalTicketService : 120 * 1000);
+                        continue;
                     }
                     lastOpenTicketStr = strXMLHeader + functions.GetOpenTicketsOnly(ref count).Trim();
                     // A bare header means no data. Nothing is posted and the 15-minute timer is
