@@ -438,13 +438,15 @@ namespace DalviDex.POSPlugin.POSPlugin
                                             if (strSDIID.Length > 0 && strItemID.Length > 0)
                                             {
                                                 string results = string.Empty;
-                                                // Retries until the reply contains "!" with no
-                                                // limit, so a server that never replies with it
-                                                // keeps this loop going.
-                                                while (results.IndexOf("!") == -1)
+                                                // Retries, 1 s apart, until the reply contains "!":
+                                                // an item left unacknowledged comes back with the
+                                                // next fetch and is added again. The loop is left
+                                                // early only when the service stops.
+                                                while (results.IndexOf("!") == -1 && !this.bStopping)
                                                 {
                                                     GenerateHeartBeat(strDW_ATOS_ServiceKey);
                                                     results = this.PostRequest(strURL_ATO, functions.GetBaseCall("<I SDIID=\"" + strSDIID + "\" PIID=\"" + strItemID + "\"><![CDATA[" + strError + "]]></I>"));
+                                                    if (results.IndexOf("!") == -1) { System.Threading.Thread.Sleep(1000); }
                                                 }
                                             }
                                         }
