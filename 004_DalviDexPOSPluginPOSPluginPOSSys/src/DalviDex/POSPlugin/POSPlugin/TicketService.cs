@@ -328,8 +328,8 @@ namespace DalviDex.POSPlugin.POSPlugin
                     {
                         if (count == 0)
                         {
-                            // bDelChk records that an empty list has already been posted. It is
-                            // cleared only after a non-empty list is posted, so repeated empty
+                            // bDelChk records that an empty list has already been accepted. It
+                            // is cleared only after a non-empty list is posted, so repeated empty
                             // reads post once, not on every pass.
                             if (!bDelChk)
                             {
@@ -356,9 +356,9 @@ namespace DalviDex.POSPlugin.POSPlugin
                                 {
                                     lastUnusables = string.Empty;
                                 }
-                                // This is set whatever the reply was. A rejected empty-list post
-                                // is not retried until a non-empty list has been posted again.
-                                bDelChk = true;
+                                // This is set only on a "!" reply. A rejected empty-list post is
+                                // sent again on the next pass, like a rejected list below.
+                                bDelChk = strPostRequest.Trim().ToUpper() == "!";
                                 strPostRequest = null;
                             }
                             // lastUnusables is cleared so the next non-empty list always differs
