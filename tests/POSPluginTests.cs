@@ -580,5 +580,120 @@ namespace EnterpriseApplications.Tests
             Call(service, "CheckAlohaEndofDayTime");
             Assert.Equal(1, check.GetValue(service));
         }
+
+        [Fact]
+        public void APostThatFindsNoServerIsLoggedAsItsWebExceptionAndAnswersEmpty()
+        {
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 0);
+            LaborService service = new LaborService();
+            // Nothing listens on 18767.
+            string url = "http://127.0.0.1:18767/V1/" + Guid.NewGuid().ToString("N");
+
+            Assert.Equal("", service.PostRequest(url, "<X/>", 5000));
+            Assert.Equal("", service.JavaApiPostRequest(url, "<X/>", 5000));
+
+            // Both failures go to the network log, which is emptied during the 11 a.m. hour.
+            string[] logged = new EventLog("POSPluginConnInfo").Entries.Cast<EventLogEntry>().Select(e => e.Message).Where(m => m.EndsWith(url)).ToArray();
+            Assert.DoesNotContain(logged, m => m.Contains("NullReferenceException"));
+            Assert.True(DateTime.Now.Hour == 11 || logged.Count(m => m.StartsWith("WebException, Error: System.Net.WebException")) == 2, string.Join("\n", logged));
+        }
+
+        [Fact]
+        public void TheAlohaOpenTicketListLoopWaitsOutItsFifteenMinutesInsteadOfDyingAndBeingRestarted()
+        {
+            WriteOptions(Path.Combine(exeDir, "o"), 7, 9, o => o.strAlohaDirectory = dir);
+            TicketService service = new TicketService();
+
+            // The start queues the loop; the next tick checks the service's loops.
+            Call(service, "OnStart", new object[] { new string[0] });
+            try
+            {
+                Thread.Sleep(1000);
+                Call(service, "Execute");
+
+                Assert.False(WaitFor(() => Posted("LE").Select(f => Field(f, "ErrorMessage")).Any(m => m != null && m.StartsWith("Restarting SendOpenTabsOnly")), 3));
+            }
+            finally
+            {
+                Call(service, "OnStop");
+            }
+        }
+
+        [Fact]
+        public void AnAddedItemsAcknowledgementIsRetriedASecondApartAndLeftWhenTheServiceStops()
+        {
+            DinerwareSite();
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"GATO\" NA=\"0\"><T ID=\"c1\" I=\"100\" U=\"1\" T=\"1\" S=\"12\" RC=\"1\" WS=\"1\"><SDI SDIID=\"g1\" POSId=\"30\" Q=\"1\" D=\"\" POSIID=\"\"/></T></X>");
+            int[] tries = { 0 };
+            HttpListener refusing = Refusing(tries);
+            try
+            {
+                OrderService service = new OrderService();
+                service.strURL_ATO = "http://127.0.0.1:18766/V1/ATO";
+                Call(service, "OnStart", new object[] { new string[0] });
+                Thread pass = new Thread(() => Call(service, "Execute")) { IsBackground = true };
+                pass.Start();
+
+                Assert.True(WaitFor(() => tries[0] > 0, 20));
+                Thread.Sleep(2000);
+                Call(service, "OnStop");
+
+                Assert.True(pass.Join(5000), "the pass did not end when the service stopped");
+                Assert.InRange(tries[0], 2, 5);
+            }
+            finally
+            {
+                refusing.Close();
+            }
+        }
+
+        // A location on 18766 that answers every post with "?"; tries[0] counts the posts.
+        static HttpListener Refusing(int[] tries)
+        {
+            HttpListener refusing = new HttpListener();
+            refusing.Prefixes.Add("http://127.0.0.1:18766/");
+            refusing.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext c = refusing.GetContext();
+                        Interlocked.Increment(ref tries[0]);
+                        c.Response.OutputStream.Write(new byte[] { (byte)'?' }, 0, 1);
+                        c.Response.Close();
+                    }
+                }
+                catch { }
+            }) { IsBackground = true }.Start();
+            return refusing;
+        }
+
+        [Fact]
+        public void AnEmptyOpenTicketListThatIsNotAcceptedIsSentAgainOnTheNextPass()
+        {
+            DinerwareSite();
+            // No ticket is open.
+            XElement state = XElement.Parse(Dinerware);
+            state.Elements("Ticket").Remove();
+            DinerwareStandIn.Server.SetState(state.ToString());
+            int[] tries = { 0 };
+            HttpListener refusing = Refusing(tries);
+            TicketService service = new TicketService();
+            service.strURL_OT = "http://127.0.0.1:18766/V1/OT";
+            service.options.nPollingIntervalTicketService = 200;
+
+            Call(service, "OnStart", new object[] { new string[0] });
+            try
+            {
+                Assert.True(WaitFor(() => tries[0] >= 2, 10));
+            }
+            finally
+            {
+                Call(service, "OnStop");
+                refusing.Close();
+            }
+        }
     }
 }
