@@ -132,12 +132,13 @@ namespace DalviDex.POSPlugin.POSPlugin
                 {
                     if (options.nStartTime != 0 && options.nEndTime != 0)
                     {
-                        // A start at or after the end crosses midnight and either test passes. Example:
-                        // start 22, end 4: 23:00 passes on the first test, 05:00 passes because the
-                        // hour before is 4, 06:00 fails both. Otherwise both must pass: start 9,
-                        // end 17 runs from 09:00 to 18:59.
-                        if (options.nStartTime >= options.nEndTime ? DateTime.Now.Hour >= options.nStartTime || DateTime.Now.AddHours(-1).Hour <= options.nEndTime
-                            : DateTime.Now.Hour >= options.nStartTime && DateTime.Now.AddHours(-1).Hour <= options.nEndTime)
+                        // A start at or after the end crosses midnight and either test passes.
+                        // Example: start 22, end 4: 23:00 passes on the first test, 05:00 passes
+                        // because the hour before is 4, 06:00 fails both. Otherwise both must
+                        // pass: start 9, end 17 runs from 09:00 to 18:59.
+                        bool bAfterStart = DateTime.Now.Hour >= options.nStartTime;
+                        bool bBeforeEnd = DateTime.Now.AddHours(-1).Hour <= options.nEndTime;
+                        if (options.nStartTime >= options.nEndTime ? bAfterStart || bBeforeEnd : bAfterStart && bBeforeEnd)
                         {
                             RunAlohaGrindFile();
                             return;
@@ -294,8 +295,8 @@ namespace DalviDex.POSPlugin.POSPlugin
                         string strAlohaDir = "D:\\Bootdrv\\Aloha\\" + strFolderName;
                         DirectoryInfo dbinfo = new DirectoryInfo(strAlohaDir);
                         // Only the hour and minute of this value are used by OnTimer. A missing
-                        // folder would give a placeholder creation time rather than an exception, so
-                        // it returns with the flag still set and the next tick looks again.
+                        // folder would give a placeholder creation time rather than an exception,
+                        // so it returns with the flag still set and the next tick looks again.
                         if (!dbinfo.Exists)
                             return;
                         AlohaEndOfDayTime = DateTime.Parse(dbinfo.CreationTime.ToString());
