@@ -510,24 +510,8 @@ namespace EnterpriseApplications.Tests
             DinerwareSite();
             CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"NT\"><T SDOID=\"n1\" U=\"1\" RC=\"1\" T=\"5\" Ta=\"12\" C=\"1\" CBN=\"\" CN=\"\" CP=\"\" WS=\"1\" TN=\"12\"/></X>");
             // A location that answers the acknowledgement with anything but "!".
-            int tries = 0;
-            HttpListener refusing = new HttpListener();
-            refusing.Prefixes.Add("http://127.0.0.1:18766/");
-            refusing.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        HttpListenerContext c = refusing.GetContext();
-                        Interlocked.Increment(ref tries);
-                        c.Response.OutputStream.Write(new byte[] { (byte)'?' }, 0, 1);
-                        c.Response.Close();
-                    }
-                }
-                catch { }
-            }) { IsBackground = true }.Start();
+            int[] tries = { 0 };
+            HttpListener refusing = Refusing(tries);
             try
             {
                 OrderService service = new OrderService();
@@ -535,7 +519,7 @@ namespace EnterpriseApplications.Tests
 
                 Call(service, "Execute");
 
-                Assert.Equal(2, tries);
+                Assert.Equal(2, tries[0]);
                 Assert.True(WaitFor(() => Posted("LE").Any(f => Field(f, "ErrorMessage").StartsWith("ProcessTabsToCreate failed to call NTC for ticket n1 ")), 10));
             }
             finally
