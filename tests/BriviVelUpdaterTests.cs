@@ -200,6 +200,24 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void RefreshSoftwareKeepsTheAddOnsOfAProductNoLongerInstalled()
+        {
+            string addOn = Path.Combine(run.Dir, "addon") + "/";
+            Directory.CreateDirectory(addOn);
+            Exe(addOn + "addon.exe", "4.5.6.0", "");
+            // The product's saved line is still there, but only its add-on is in the registry.
+            Assert.True(new BriviVel.Updater().SetAppPath("r2addon", addOn));
+            Directory.CreateDirectory(BriviVelRun.InstallRoot + "SWU");
+            File.WriteAllText(BriviVelRun.InstallRoot + "SWU/r2product", run.Encrypt("r2product|Test product|app.exe|2|6|r2addon^Add-on^addon.exe^0^12"));
+            UpdaterService service = new UpdaterService();
+
+            Call(service, "RefreshSoftware");
+
+            Software found = ((SoftwareCollection)Field(service, "software")).Item(0);
+            Assert.Equal(new object[] { "r2addon", addOn, 4, 5, 6 }, new object[] { found.SoftwareGUID, found.AppPath, found.VersionMajor, found.VersionMinor, found.BuildNumber });
+        }
+
+        [Fact]
         public void VerifyLastUpdateAsksForANewVersionOnlyOnceTheDaysAndHoursHavePassed()
         {
             CloudStandIn.Server.Admin("Update", "<Update Identifier='r2product' SoftwareGUID='r2product' SoftwareVersionID='7'/>");

@@ -420,6 +420,26 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void TicketServiceStartedAgainInTheSameProcessQueuesItsTicketLoopsAgain()
+        {
+            DinerwareSite();
+            TicketService service = new TicketService();
+            Call(service, "OnStart", new object[] { new string[0] });
+            Call(service, "OnStop");
+            CloudStandIn.Server.Admin("Queue", "<X POSID=\"7\" Fetch=\"GTTV\"><T SDOID=\"v1\" POSOID=\"200\" WS=\"1\"/></X>");
+
+            Call(service, "OnStart", new object[] { new string[0] });
+            try
+            {
+                Assert.True(WaitFor(() => Posted("VT").Any(), 20));
+            }
+            finally
+            {
+                Call(service, "OnStop");
+            }
+        }
+
+        [Fact]
         public void OutOfStockServiceSendsThePOSsOutOfStockItemsOnce()
         {
             DinerwareSite();

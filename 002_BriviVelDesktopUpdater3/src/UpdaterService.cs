@@ -182,7 +182,7 @@ namespace BriviVel.Desktop.Updater_3
 							{
 								FileInfo fi = new FileInfo(strFile);
 								string strGUID = strPipes.GetValue(0).ToString();
-								object objInstallationPath = GetRegistryKey().OpenSubKey(strGUID).GetValue("Path");
+								object objInstallationPath = GetRegistryKey().OpenSubKey(strGUID)?.GetValue("Path");
 								if(objInstallationPath != null)
 								{
 									string strProcessName = strPipes.GetValue(2).ToString();
@@ -200,7 +200,7 @@ namespace BriviVel.Desktop.Updater_3
 									{
 										string[] strAddOnPipes = strAddOn.Split(char.Parse(TextSeparator));
 										string strAddGUID = strAddOnPipes.GetValue(0).ToString();
-										object objAddInstallationPath = GetRegistryKey().OpenSubKey(strAddGUID).GetValue("Path");
+										object objAddInstallationPath = GetRegistryKey().OpenSubKey(strAddGUID)?.GetValue("Path");
 										if(objAddInstallationPath != null)
 										{
 											string strAddProcessName = strAddOnPipes.GetValue(2).ToString();

@@ -1106,12 +1106,15 @@ namespace DalviDex.POSPlugin.POSPlugin
 
                 WriteEntry(ServiceName, "Stopping...");
 
-                // bStopping is set first so every loop leaves at its next while test. Only these
-                // two flags are cleared, so after a restart in the same process Process can queue
-                // these two loops again, while the pricing and purge flags stay set.
+                // bStopping is set first so every loop leaves at its next while test. The loop
+                // flags are cleared so that after a restart in the same process Process queues
+                // the loops again.
                 bStopping = true;
                 bSendingOpenTabs = false;
                 bSendingClosedTabs = false;
+                bTicketsToPrice = false;
+                bPurgePOSIFiles = false;
+                bProcessingTabs = false;
 
                 // This gives loops 5 s to finish their current pass. A loop still sleeping or
                 // posting after that is stopped by KillThreads, and each loop breaks out on
